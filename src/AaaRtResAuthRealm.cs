@@ -1,0 +1,185 @@
+using System;
+using System.Linq;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+    /// <summary>
+    /// Relation record under uni/userext/authrealm, named by its target path and filled by the
+    /// controller only.
+    /// </summary>
+    public class AaaRtResAuthRealm : ManagedObject {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        private const UInt32 FLD_MASK0 = 15;
+        public AaaRtResAuthRealm() {
+         }
+
+        /// <summary>
+        /// Sets the parent and adds this object to the parent's children in one step.
+        /// </summary>
+        public AaaRtResAuthRealm(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        /// <summary>
+        /// tDn is the naming attribute, so this overload is the one able to produce a full name.
+        /// </summary>
+        public AaaRtResAuthRealm(ManagedObject pMo, string tDn) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        public override void MarkDirty() {
+            // All four low dirty bits are set at once.
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        public static string[] AccessPrivilege = new string[] { "aaa", "admin"};
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295"  });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"   }, new string[] { "0-4294967295"  });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never"  }, new string[] { "0-4294967295"  });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295"  });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295"  });
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "fabricSecRelnHolder", "unspecified"   }, new string[] { "0-4294967295"  });
+        /// <summary>
+        /// Naming access places tDn in the brackets of the name pattern below.
+        /// </summary>
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] {  }, new string[] { "0-4294967295"  });
+
+        /// <summary>
+        /// Pattern "rtfabricResAuthRealm-{[TDn]}" must match MakeRn; target "uni/y" gives
+        /// "rtfabricResAuthRealm-[uni/y]".
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("AaaRtResAuthRealm", "aaaRtResAuthRealm", "rtfabricResAuthRealm-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "aaa", "admin"}, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta });
+
+        // Property accessors
+        protected internal string ChildAction { get { return childAction; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string TCl { get { return tCl; } }
+        public string TDn { get { return tDn; } }
+        // End Property accessors
+
+        public void AddChild(ManagedObject mo) {
+            child.Add(mo);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "aaaRtResAuthRealm", option);
+        }
+
+        /// <summary>
+        /// Under Dirty, a clean object is skipped entirely, children included; every attribute
+        /// needs All.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All) {
+                // With rn empty and dn set, rn becomes the text after dn's last slash; a slash
+                // inside the target cuts the name short.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tCl", tCl);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tDn", tDn);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Must be read before attribute navigation, which hides the element's emptiness.
+            bool isEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                    case "childAction":
+                        childAction = r.Value;
+                        break;
+                    case "dn":
+                        dn = r.Value;
+                        break;
+                    case "lcOwn":
+                        lcOwn = r.Value;
+                        break;
+                    case "modTs":
+                        modTs = r.Value;
+                        break;
+                    case "rn":
+                        // Relies on dn being read earlier in attribute order; otherwise an empty
+                        // rn stays empty.
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        break;
+                    case "status":
+                        status = r.Value;
+                        break;
+                    case "tCl":
+                        tCl = r.Value;
+                        break;
+                    case "tDn":
+                        tDn = r.Value;
+                        break;
+                    default:
+                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                    }
+                } catch {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // No children to read for a self-closed element; continuing would walk into the next
+            // sibling.
+            if (isEmptyElement) {
+                return;
+            }
+            // Children are created by element name and each parses its own subtree until this
+            // element's end tag.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                AciBase obj = ClassFactory.CreateObject(r.Name);
+                child.Add(obj);
+                obj.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        public override string MakeRn() {
+            return string.Format("rtfabricResAuthRealm-[{0}]", tDn);
+        }
+
+        public string MakePDn() {
+            return string.Format("uni/userext/authrealm");
+        }
+    }
+}

@@ -1,0 +1,320 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+using System.ComponentModel.DataAnnotations;
+    /// <summary>
+    /// Relation record for query groups, named "rtqueryGroupRel-[tDn]"; its target class list
+    /// includes callhomeSrc.
+    /// </summary>
+    public class CallhomeRtQueryGroupRel : ManagedObject {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        /// <summary>
+        /// Mask value 15 covers the low four dirty bits and is assigned whole by MarkDirty.
+        /// </summary>
+        private const uint FLD_MASK0 = 15U;
+        public static string[] AccessPrivilege = new string[]
+            {
+                "admin"
+            };
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
+            "Dn",
+            "dn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0U,
+            256U,
+            null,
+            new string[] {
+            },
+            new string[] {
+            "0-4294967295"
+            });
+
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
+            "LcOwn",
+            "lcOwn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {
+                "defaultValue",
+                "implicit",
+                "local",
+                "policy",
+                "replica",
+                "resolveOnBehalf"
+            },
+            new string[] {
+                "0-4294967295"
+            });
+
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
+            "ModTs",
+            "modTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {
+                "defaultValue",
+                "never"
+            },
+            new string[] {
+                "0-4294967295"
+            });
+
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
+            "Rn",
+            "rn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0U,
+            256U,
+            null,
+            new string[] {
+            },
+            new string[] {
+            "0-4294967295"
+            });
+
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
+            "Status",
+            "status",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadWrite,
+            null,
+            null,
+            @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            new string[] {
+            },
+            new string[] {
+            "0-4294967295"
+            });
+
+        /// <summary>
+        /// Known target class names are callhomeSrc, defaultValue and unspecified.
+        /// </summary>
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta(
+            "TCl",
+            "tCl",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {
+                "callhomeSrc",
+                "defaultValue",
+                "unspecified"
+            },
+            new string[] {
+                "0-4294967295"
+            });
+
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta(
+            "TDn",
+            "tDn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.Naming,
+            0U,
+            256U,
+            null,
+            new string[] {
+            },
+            new string[] {
+            "0-4294967295"
+            });
+
+        /// <summary>
+        /// Keep "rtqueryGroupRel-{[TDn]}" matched with the format in MakeRn.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta(
+            "CallhomeRtQueryGroupRel",
+            "callhomeRtQueryGroupRel",
+            "rtqueryGroupRel-{[TDn]}",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[] {
+            },
+            new string[] {
+            "admin"
+            },
+            new AciPropertyMeta[] {DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta});
+
+        public CallhomeRtQueryGroupRel() {}
+        /// <summary>
+        /// Two-way parent link; the parent must be non-null.
+        /// </summary>
+        public CallhomeRtQueryGroupRel(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public CallhomeRtQueryGroupRel(ManagedObject pMo, string tDn) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+        public override void MarkDirty() {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction {
+            get { return childAction; }
+        }
+
+        public string LcOwn {
+            get { return lcOwn; }
+        }
+
+        public string ModTs {
+            get { return modTs; }
+        }
+
+        public string TCl {
+            get { return tCl; }
+        }
+
+        public string TDn {
+            get { return tDn; }
+        }
+
+        public void AddChild(ManagedObject mo) { 
+            child.Add(mo);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "callhomeRtQueryGroupRel", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // A clean record in Dirty mode returns before any output, children included.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            // Attributes are written only in All mode; Dirty mode leaves the element without
+            // attributes.
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All) {
+                // An empty rn with a set dn falls back to the last slash segment of dn, for
+                // example "p/rtqueryGroupRel-[z]" gives "rtqueryGroupRel-[z]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tCl", tCl);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tDn", tDn);
+            }
+
+            childWriteXml(w, option);
+
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Checked first because moving to the attributes takes the reader off the element
+            // node.
+            bool _isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "rn":
+                            // The fallback works only when dn appears before rn among the
+                            // attributes.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        case "tCl":
+                            tCl = r.Value;
+                            break;
+                        case "tDn":
+                            tDn = r.Value;
+                            break;
+                        default:
+                            // Extra attributes are stored with the first letter upper-cased; a
+                            // duplicate name throws, and the catch below adds the same key again.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                } catch {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (_isEmpty) {
+                return;
+            }
+            // Loads nested elements until the closing tag, skipping text, comments and whitespace
+            // nodes.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                // The child is added before it loads, so a failed load still leaves a partly
+                // filled child in the list.
+                AciBase _child = ClassFactory.CreateObject(r.Name);
+                child.Add(_child);
+                _child.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        public override string MakeRn() {
+            return string.Format("rtqueryGroupRel-[{0}]", tDn);
+        }
+
+        public string MakePDn() {
+            return string.Format("None");
+        }
+    }
+}

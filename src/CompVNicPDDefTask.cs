@@ -1,0 +1,406 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Text.RegularExpressions;
+namespace Calranex.Aci {
+    /// <summary>
+    /// Object model for the background task that updates a virtual network card definition. Like
+    /// the definition, it is output only.
+    /// </summary>
+    public class CompVNicPDDefTask : ManagedObject {
+        private string childAction;
+        private string data;
+        private string descr;
+        private string endTs;
+        private uint fail;
+        private string id;
+        private string invErrCode;
+        private string invErrDescr;
+        private string invRslt;
+        private string lcOwn;
+        private string modTs;
+        private string oDn;
+        private string operSt;
+        private string originMinority;
+        private uint runId;
+        private string startTs;
+        /// <summary>
+        /// Escaped because try is a C# keyword. Holds 0 to 255.
+        /// </summary>
+        private byte @try;
+        private string ts;
+        /// <summary>
+        /// Bits 0 to 3, applied all at once by MarkDirty. The field count is not reflected in it.
+        /// </summary>
+        private const uint FLD_MASK0 = 15U;
+        public CompVNicPDDefTask () {
+        }
+
+        /// <summary>
+        /// Records the parent and registers this object with it. A null parent throws when the
+        /// parent is called on.
+        /// </summary>
+        public CompVNicPDDefTask (ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty () {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction {
+            get {
+                return childAction;
+            }
+        }
+
+        public string Data {
+            get {
+                return data;
+            }
+        }
+
+        public string Descr {
+            get {
+                return descr;
+            }
+        }
+
+        public string EndTs {
+            get {
+                return endTs;
+            }
+        }
+
+        public uint Fail {
+            get {
+                return fail;
+            }
+        }
+
+        public string Id {
+            get {
+                return id;
+            }
+        }
+
+        public string InvErrCode {
+            get {
+                return invErrCode;
+            }
+        }
+
+        public string InvErrDescr {
+            get {
+                return invErrDescr;
+            }
+        }
+
+        public string InvRslt {
+            get {
+                return invRslt;
+            }
+        }
+
+        public string LcOwn {
+            get {
+                return lcOwn;
+            }
+        }
+
+        public string ModTs {
+            get {
+                return modTs;
+            }
+        }
+
+        public string ODn {
+            get {
+                return oDn;
+            }
+        }
+
+        public string OperSt {
+            get {
+                return operSt;
+            }
+        }
+
+        public string OriginMinority {
+            get {
+                return originMinority;
+            }
+        }
+
+        public uint RunId {
+            get {
+                return runId;
+            }
+        }
+
+        public string StartTs {
+            get {
+                return startTs;
+            }
+        }
+
+        public byte Try {
+            get {
+                return @try;
+            }
+        }
+
+        public string Ts {
+            get {
+                return ts;
+            }
+        }
+
+        public void AddChild (ManagedObject mo) {
+            child.Add((AciBase) mo);
+        }
+
+        public override void WriteXml (XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
+            WriteXml(w, "compVNicPDDefTask", option);
+        }
+
+        /// <summary>
+        /// Under Dirty only the element and its children are written. All writes every attribute,
+        /// with numeric fields in XmlConvert's invariant form.
+        /// </summary>
+        public override void WriteXml (XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) {
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return ;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("data", data);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("descr", descr);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("endTs", endTs);
+            }
+            if (option == WriteXmlOption.All) {
+                // A uint is never null, so fail is always written, as "0" when it was never
+                // loaded.
+                w.WriteAttributeString("fail", XmlConvert.ToString(fail));
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("id", id);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("invErrCode", invErrCode);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("invErrDescr", invErrDescr);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("invRslt", invRslt);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("oDn", oDn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("operSt", operSt);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("originMinority", originMinority);
+            }
+            if (option == WriteXmlOption.All) {
+                // A missing rn falls back to the last segment of dn. For example,
+                // "a/b/compVNicPDDefTask-VNicUpdate" gives "compVNicPDDefTask-VNicUpdate".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("runId", XmlConvert.ToString(runId));
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("startTs", startTs);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                // Written as a decimal string, for example 3 gives "3".
+                w.WriteAttributeString("try", XmlConvert.ToString(@try));
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("ts", ts);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml (XmlReader r, AciHandle Acihandle=null) {
+            // Captured while the reader is still on the element, before attribute navigation
+            // changes what IsEmptyElement reports.
+            var emptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                    case "childAction":
+                        childAction =  r.Value;
+                        break;
+                    case "data":
+                        data =  r.Value;
+                        break;
+                    case "descr":
+                        descr =  r.Value;
+                        break;
+                    case "dn":
+                        dn =  r.Value;
+                        break;
+                    case "endTs":
+                        endTs =  r.Value;
+                        break;
+                    case "fail":
+                        // A value that is not a uint, such as "-1" or "4294967296", throws here.
+                        // The catch below then keeps the raw text as an extra property, and fail
+                        // keeps its earlier value.
+                        fail =  XmlConvert.ToUInt32(r.Value);
+                        break;
+                    case "id":
+                        id =  r.Value;
+                        break;
+                    case "invErrCode":
+                        invErrCode =  r.Value;
+                        break;
+                    case "invErrDescr":
+                        invErrDescr =  r.Value;
+                        break;
+                    case "invRslt":
+                        invRslt =  r.Value;
+                        break;
+                    case "lcOwn":
+                        lcOwn =  r.Value;
+                        break;
+                    case "modTs":
+                        modTs =  r.Value;
+                        break;
+                    case "oDn":
+                        oDn =  r.Value;
+                        break;
+                    case "operSt":
+                        operSt =  r.Value;
+                        break;
+                    case "originMinority":
+                        originMinority =  r.Value;
+                        break;
+                    case "rn":
+                        // dn is only available if it came before rn in the attributes. Otherwise
+                        // an empty rn stays empty.
+                        rn =  string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        break;
+                    case "runId":
+                        // Parsed the same way as fail. Overflow or bad text ends up in the extra
+                        // properties.
+                        runId =  XmlConvert.ToUInt32(r.Value);
+                        break;
+                    case "startTs":
+                        startTs =  r.Value;
+                        break;
+                    case "status":
+                        status =  r.Value;
+                        break;
+                    case "try":
+                        // The value must be 0 to 255. For example, "256" throws and is kept as an
+                        // extra property.
+                        @try =  XmlConvert.ToByte(r.Value);
+                        break;
+                    case "ts":
+                        ts =  r.Value;
+                        break;
+                    default:
+                        // Unknown attribute names are kept with the first letter capitalised, for
+                        // example "foo" becomes "Foo".
+                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                    }
+                } catch {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children and no end tag to read up to.
+            if (emptyElement) {
+                return ;
+            }
+            while (r.Read()) {
+                // This element's end tag, because each child's load consumes its own subtree.
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return ;
+                }
+                if(r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                // The child's class comes from its element name, and the child is added before it
+                // reads its subtree.
+                AciBase newchild = ClassFactory.CreateObject(r.Name);
+                child.Add(newchild);
+                newchild.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        public override string MakeRn () {
+            // Builds the relative name from id, matching the naming pattern in Meta. IdMeta lists
+            // "VNicUpdate", which gives "compVNicPDDefTask-VNicUpdate".
+            return string.Format("compVNicPDDefTask-{0}", id);
+        }
+
+        public string MakePDn () {
+            return string.Format("None");
+        }
+        public static string[] AccessPrivilege = new string[] {"admin"};
+        public static readonly AciPropertyMeta DataMeta = new AciPropertyMeta("Data", "data", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 512U, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta EndTsMeta = new AciPropertyMeta("EndTs", "endTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta FailMeta = new AciPropertyMeta("Fail", "fail", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+        /// <summary>
+        /// id is the naming property, limited to the listed values.
+        /// </summary>
+        public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta("Id", "id", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, null, null, null, new string[] {"VNicUpdate", "defaultValue", "none"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta InvErrCodeMeta = new AciPropertyMeta("InvErrCode", "invErrCode", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta InvErrDescrMeta = new AciPropertyMeta("InvErrDescr", "invErrDescr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+        /// <summary>
+        /// A comma-separated list of up to 33 of these result codes, or an empty string, since
+        /// every part of the pattern may repeat zero times.
+        /// </summary>
+        public static readonly AciPropertyMeta InvRsltMeta = new AciPropertyMeta("InvRslt", "invRslt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}", new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta("ODn", "oDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta("OperSt", "operSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta OriginMinorityMeta = new AciPropertyMeta("OriginMinority", "originMinority", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "false", "no", "true", "yes"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta RunIdMeta = new AciPropertyMeta("RunId", "runId", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta StartTsMeta = new AciPropertyMeta("StartTs", "startTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        /// <summary>
+        /// Up to three of created, modified or deleted joined by commas. The empty string also
+        /// matches.
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta TryMeta = new AciPropertyMeta("Try", "try", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta("Ts", "ts", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        /// <summary>
+        /// No child classes are allowed here, only admin may read it, and every property's metadata
+        /// is listed.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("CompVNicPDDefTask", "compVNicPDDefTask", "compVNicPDDefTask-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] {DataMeta, DescrMeta, DnMeta, EndTsMeta, FailMeta, IdMeta, InvErrCodeMeta, InvErrDescrMeta, InvRsltMeta, LcOwnMeta, ModTsMeta, ODnMeta, OperStMeta, OriginMinorityMeta, RnMeta, RunIdMeta, StartTsMeta, StatusMeta, TryMeta, TsMeta});
+    }
+}

@@ -1,0 +1,205 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Xml;
+using System.Text.RegularExpressions;
+using Microsoft.CSharp.RuntimeBinder;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only relation object linking a leaf port to an on-demand diagnostic test, round-tripped
+    /// through XML.
+    /// </summary>
+    public class EqptRtLpOdDiag : ManagedObject
+    {
+        private string childAction;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        /// <summary>
+        /// Four bits for four own fields; MarkDirty replaces the mask rather than OR-ing into it.
+        /// </summary>
+        private const uint FLD_MASK0 = 15u;
+
+        public EqptRtLpOdDiag()
+        {
+        }
+
+
+        /// <summary>
+        /// Sets the parent and registers with it; calling with null fails on the second step.
+        /// </summary>
+        public EqptRtLpOdDiag(ManagedObject pMo)
+        {
+            this.SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty()
+        {
+            base.dirtyMask0 = FLD_MASK0;
+        }
+
+        public void AddChild(ManagedObject mo)
+        {
+            base.child.Add(mo);
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // Saved first, because moving to attributes leaves the element node and its emptiness
+            // flag.
+            bool isEmptyElement = r.IsEmptyElement;
+            base.SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+
+                        case "rn":
+                            // Falls back to the dn tail only if dn preceded rn: "m/n/rtlpOdDiag"
+                            // gives "rtlpOdDiag".
+                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                            break;
+
+                        case "status":
+                            this.status = r.Value;
+                            break;
+
+                        case "tCl":
+                            this.tCl = r.Value;
+                            break;
+
+                        case "tDn":
+                            this.tDn = r.Value;
+                            break;
+
+                        default:
+                            // Keeps unknown attributes in the extra bag with the first letter
+                            // capitalised.
+                            base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    // Any exception on a known attribute routes its value to the extra bag so the
+                    // load goes on.
+                    base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (!isEmptyElement)
+            {
+                while (r.Read())
+                {
+                    if (r.NodeType == XmlNodeType.EndElement)
+                    {
+                        // Returns at this element's own end tag; child elements handle their own
+                        // end tags.
+                        return;
+                    }
+                    if (r.NodeType == XmlNodeType.Element)
+                    {
+                        // Builds the child by tag name and lets it parse recursively with the same
+                        // handle.
+                        AciBase diag = ClassFactory.CreateObject(r.Name);
+                        this.child.Add(diag);
+                        diag.LoadFromXml(r, Acihandle);
+                    }
+                }
+            }
+        }
+
+        public string MakePDn() => 
+            string.Format("None", new object[0]);
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = 0)
+        {
+            this.WriteXml(w, "eqptRtLpOdDiag", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = 0)
+        {
+            // In Dirty mode a clean object and its whole subtree are omitted.
+            if (!(option == WriteXmlOption.Dirty && !this.IsDirty()))
+            {
+                w.WriteStartElement(localName);
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("childAction", this.childAction);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("dn", this.dn);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("modTs", this.modTs);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    // An empty rn is replaced by the last dn segment, as in loading.
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("status", this.status);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("tCl", this.tCl);
+                }
+                if (option == WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("tDn", this.tDn);
+                }
+                this.childWriteXml(w, option);
+                w.WriteEndElement();
+            }
+        }
+
+        protected internal string ChildAction =>
+            this.childAction;
+
+        public string ModTs =>
+            this.modTs;
+
+        public string TCl =>
+            this.tCl;
+
+        public string TDn =>
+            this.tDn;
+
+        public static string[] AccessPrivilege =
+        {
+            "access-equipment", "admin", "fabric-equipment"
+        };
+
+        /// <summary>
+        /// dn may be up to 256 (0x100) characters long.
+        /// </summary>
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 0x100, null, new string[0], new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 0x100, null, new string[0], new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[0], new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "eqptdiagpLpTsOd", "eqptdiagpTsOdLeafP", "unspecified" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 0x100, null, new string[0], new string[] { "0-4294967295" });
+        /// <summary>
+        /// Output-only object reported by the controller; clients never create it.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("EqptRtLpOdDiag", "eqptRtLpOdDiag", "rtlpOdDiag", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[0], new string[] { "access-equipment", "admin", "fabric-equipment" }, new AciPropertyMeta[] { DnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta });
+    }
+}

@@ -1,0 +1,263 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Xml;
+
+namespace Calranex.Aci {
+    /// <summary>
+    /// Read-only relation record that links a MAC address export policy group to its target, named
+    /// by the target's distinguished name.
+    /// </summary>
+    public class FabricRtFabricmacexpg : ManagedObject {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+    
+        private static Dictionary<string, int> childTypes;
+    
+        public FabricRtFabricmacexpg() {
+            
+        }
+        /// <summary>
+        /// Attaching to the parent here means the parent's child list holds this object from
+        /// construction on.
+        /// </summary>
+        public FabricRtFabricmacexpg(ManagedObject pMo) {
+            this.SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+        /// <summary>
+        /// Sets tDn, the only naming property, so MakeRn can build the relative name right away.
+        /// </summary>
+        public FabricRtFabricmacexpg(ManagedObject pMo, string tDn) {
+            this.SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+        
+        public static string[] AccessPrivilege = {
+            "admin",
+            "fabric-connectivity-l3"
+        };
+    
+        /// <summary>
+        /// Four low bits set; MarkDirty writes the same value into dirtyMask0.
+        /// </summary>
+        private static readonly uint FLD_MASK0 = 0xfu;
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint) 0, (uint) 256, null, new string [0], new string [] { @"0-4294967295" });
+        
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string [] { @"defaultValue", @"implicit", @"local", @"policy", @"replica", @"resolveOnBehalf" }, new string [] { @"0-4294967295" });
+        
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string [] { @"defaultValue", @"never" }, new string [] { @"0-4294967295" });
+        
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint) 0, (uint) 256, null, new string [0], new string [] { @"0-4294967295" });
+        
+        /// <summary>
+        /// Allows up to three comma-separated entries taken from created, modified and deleted, as
+        /// well as the empty string.
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string [0] {  }, new string [] { @"0-4294967295" });
+        
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string [] { @"defaultValue", @"polDefRelnHolder", @"unspecified" }, new string [] { @"0-4294967295" });
+        
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, (uint) 0, (uint) 256, null, new string [0], new string [] { @"0-4294967295" });
+        
+        /// <summary>
+        /// The naming template inserts TDn in brackets, which MakeRn reproduces by hand; keep the
+        /// two in step.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("FabricRtFabricmacexpg", "fabricRtFabricmacexpg", "rtpolFabricmacexpg-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[0], new string [] {
+            "admin",
+            "fabric-connectivity-l3"
+        }, new AciPropertyMeta[] {
+            DnMeta,
+            LcOwnMeta,
+            ModTsMeta,
+            RnMeta,
+            StatusMeta,
+            TClMeta,
+            TDnMeta
+        });
+    
+        protected internal string ChildAction {
+            get {
+                return this.childAction;
+            }
+        }
+    
+        public string LcOwn {
+            get {
+                return this.lcOwn;
+            }
+        }
+    
+        public string ModTs {
+            get {
+                return this.modTs;
+            }
+        }
+    
+        public string TCl {
+            get {
+                return this.tCl;
+            }
+        }
+    
+        public string TDn {
+            get {
+                return this.tDn;
+            }
+        }
+
+        public void AddChild(ManagedObject mo) {
+            this.child.Add(mo);
+        }
+
+        /// <summary>
+        /// Sets every bit of the mask at once rather than one bit per property.
+        /// </summary>
+        public override void MarkDirty() {
+            dirtyMask0 = (uint) 0xfu;
+        }
+    
+    	/// <summary>
+    	/// Method that exports xml of the current managed objects and all its children.
+    	/// </summary>
+    	/// <see cref="XmlWriter"/>
+    	/// <param name="w"> an object of type XmlWriter</param>
+    	/// <returns>Void</returns>
+    	public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
+            WriteXml(w, "fabricRtFabricmacexpg", option);
+        }
+
+    	/// <summary>
+    	/// Method that exports xml of the current managed objects and all its children under the given element name.
+    	/// </summary>
+    	/// <see cref="XmlWriter"/>
+    	/// <param name="w"> an object of type XmlWriter</param>
+    	/// <param name="localName"> the element name to write</param>
+    	/// <returns>Void</returns>
+    	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) {
+            // In Dirty mode an unchanged object writes nothing, not even an empty element, so its
+            // children are skipped too.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("childAction", this.childAction);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("modTs", this.modTs);
+            }
+            if (WriteXmlOption.All == option) {
+                // With no rn, the last path segment of dn is used, e.g. dn "a/b/rtx-[c]" gives rn
+                // "rtx-[c]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("tCl", this.tCl);
+            }
+            if (WriteXmlOption.All == option) {
+                w.WriteAttributeString("tDn", this.tDn);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+        
+         /// <summary>
+        /// Method that loads xml of the current object and all its children
+        /// </summary>
+        /// <see cref="XmlReader"/>
+        /// <param name="r"> an object of type XmlReader</param>
+        /// <returns>Void</returns>
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Read before the attribute loop, because moving onto attributes changes what the
+            // reader reports for the element.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                    case  "childAction":
+                          this.childAction = r.Value;
+                          break;
+                    case  "dn":
+                          this.dn = r.Value;
+                          break;
+                    case  "lcOwn":
+                          this.lcOwn = r.Value;
+                          break;
+                    case  "modTs":
+                          this.modTs = r.Value;
+                          break;
+                    // The fallback to dn only works if dn appears before rn among the attributes.
+                    case  "rn":
+                          this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                          break;
+                    case  "status":
+                          this.status = r.Value;
+                          break;
+                    case  "tCl":
+                          this.tCl = r.Value;
+                          break;
+                    case  "tDn":
+                          this.tDn = r.Value;
+                          break;
+                    default:
+                          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          break;
+                    }
+                } catch {
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children and no end tag, so reading further would
+            // consume the parent's content.
+            if (isEmpty)
+                return;
+            // The first end element seen here is this element's own and stops the loop; each child
+            // element loads itself recursively.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                AciBase t = ClassFactory.CreateObject(r.Name);
+                child.Add(t);
+                t.LoadFromXml(r, Acihandle);
+    		}
+        }
+        /// <summary>
+    	/// Method returns the Rn for a MO of this type by using the naming properties of this MO
+    	/// </summary>
+    	/// <returns>string</returns>
+        public override string MakeRn() {
+             // For tDn "x/y" this gives "rtpolFabricmacexpg-[x/y]"; the brackets hold the slashes
+             // of the target dn.
+             return string.Format("rtpolFabricmacexpg-[{0}]", tDn);
+        }
+        
+        /// <summary>
+        /// Always returns the fixed text "None", whatever the object's state.
+        /// </summary>
+        public string MakePDn() {
+            return string.Format("None");
+        }
+    }
+}

@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Web.Script.Serialization;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Timers;
+using System.Windows;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.CodeDom;
+
+using Microsoft.CSharp.RuntimeBinder;
+using System.Dynamic;
+
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// A class that represents most properties and state in the MO Hierarchy.
+    /// </summary>
+    public class FabricRtProtectionGrp : ManagedObject
+    {
+        /// <summary>
+        /// Parent and tDn stay unset; MakeRn returns "rtinfraProtectionGrp-[]" until tDn is loaded.
+        /// </summary>
+        public FabricRtProtectionGrp()  {
+        }
+        public FabricRtProtectionGrp(ManagedObject pMo)  {
+            this.SetParentManagedObject(pMo);
+            // The back-reference is set before the parent adds this object, so the parent sees it
+            // as linked.
+            pMo.AddManagedObject(this);
+        }
+        public FabricRtProtectionGrp(ManagedObject pMo, string tDn)  {
+            this.SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            // tDn comes after registration, so the parent cannot read the final name while it adds
+            // this object.
+            this.tDn = tDn;
+        }
+
+        /// <summary>
+        /// Dirty flags are used to track changes to support client programs that fetch an MO and
+        /// perform updates and then reconcile changes with the server.
+        /// </summary>
+        public override void MarkDirty() {
+            // MarkDirty sets every mask bit, so the whole object is treated as changed.
+            this.dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction {
+            get {
+                return this.childAction;
+            }
+        }
+
+        public string LcOwn {
+            get {
+                return this.lcOwn;
+            }
+        }
+
+        public string ModTs {
+            get {
+                return this.modTs;
+            }
+        }
+
+        public string TCl {
+            get {
+                return this.tCl;
+            }
+        }
+
+        public string TDn {
+            get {
+                return this.tDn;
+            }
+        }
+
+        public void AddChild(ManagedObject mo) {
+            this.child.Add(mo);
+        }
+
+        /// <summary>
+        /// Serialization method - Writes the values of this MO as attributes and its children as elements.
+        /// </summary>
+        /// <param name="option">
+        /// The option parameter can be specified during XML serialization to select content at different "Levels" of serialization.
+        /// </param>
+        public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            this.WriteXml(w, "fabricRtProtectionGrp", option);
+        }
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // A clean object in Dirty mode writes nothing, and its children are dropped with it.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) { return; }
+            w.WriteStartElement(localName);
+            // Attributes are emitted only for All; any other option leaves just the element and
+            // its children.
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("childAction", this.childAction);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("modTs", this.modTs);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                // rn falls back to dn's last segment: "q/rtinfraProtectionGrp-[z]" gives
+                // "rtinfraProtectionGrp-[z]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("tCl", this.tCl);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("tDn", this.tDn);
+            }
+            // Child elements follow the attributes, as an XmlWriter needs attributes finished
+            // before content.
+            this.childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+        /// <summary>
+        /// Deserialization method - Reads and sets this MO's properties and deserializes child MOs.
+        /// </summary>
+        public override void LoadFromXml(System.Xml.XmlReader r, AciHandle Acihandle = null) {
+            // The flag is read before MoveToNextAttribute moves the reader away from the element
+            // node.
+            bool fIsEmptyElement = r.IsEmptyElement;
+            this.SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                    case "childAction": 
+                        this.childAction = r.Value;
+                        break;
+                    case "dn": 
+                        this.dn = r.Value;
+                        break;
+                    case "lcOwn": 
+                        this.lcOwn = r.Value;
+                        break;
+                    case "modTs": 
+                        this.modTs = r.Value;
+                        break;
+                    case "rn": 
+                        // Derives rn from dn only when dn has already appeared earlier among the
+                        // attributes.
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            break;
+                    case "status": 
+                        this.status = r.Value;
+                        break;
+                    case "tCl": 
+                        this.tCl = r.Value;
+                        break;
+                    case "tDn": 
+                        this.tDn = r.Value;
+                        break;
+                    // Unknown attributes go to xtraProperty under a first-letter-upper-cased key;
+                    // duplicates throw.
+                    default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+
+                    }
+                }
+                catch (Exception)
+                {
+                    // The fallback Add is not guarded, so a duplicate name here ends the load with
+                    // an exception.
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // Self-closing elements have no end tag to stop at, so reading must not continue past
+            // them.
+            if (fIsEmptyElement) { return; }
+            while (r.Read()) {
+                // This end tag is this element's own, since each child call reads through its own
+                // end tag.
+                if (r.NodeType == XmlNodeType.EndElement) { return; }
+                if (r.NodeType != XmlNodeType.Element) { continue; }
+                AciBase t = ClassFactory.CreateObject(r.Name);
+                this.child.Add(t);
+                t.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        /// <summary>
+        /// A readable unique symbol that identifies this instance.
+        /// </summary>
+        public override string MakeRn() {
+            // tDn "uni/z" gives "rtinfraProtectionGrp-[uni/z]", matching the rn pattern in Meta.
+            return string.Format("rtinfraProtectionGrp-[{0}]", tDn);
+        }
+        /// <summary>
+        ///Method for creating complete Parent DN of this instance.
+        /// </summary>
+        public string MakePDn() {
+            return string.Format("None");
+        }
+
+        public static String[] AccessPrivilege = { "" };
+
+        /// <summary>
+        /// Place holders for property meta-data.
+        /// </summary>
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue","never"}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","infraNodeCfgCont","unspecified"}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+
+        public static readonly AciMoMeta Meta = new AciMoMeta("FabricRtProtectionGrp", "fabricRtProtectionGrp", "rtinfraProtectionGrp-{"+"[TDn]"+"}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{""} , new AciPropertyMeta[]{DnMeta,LcOwnMeta,ModTsMeta,RnMeta,StatusMeta,TClMeta,TDnMeta}) ;
+
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+
+        //Hierarchy of this MO in the Object Model
+        //[fabricRtProtectionGrp]
+        private const uint FLD_MASK0   = 0xfU; // for 1-4 properties
+        private static Dictionary<String, int> propertyIndexMap;
+
+    }
+}

@@ -1,0 +1,395 @@
+using System;
+using System.Linq;
+using System.Xml;
+using System.Xml.XPath;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Relation record that links an export destination to its target, with the fixed relative name
+    /// "rtExportDestination" given in Meta. It has no constructor taking tDn and does not override
+    /// MakeRn.
+    /// </summary>
+    public class FileRtExportDestination : ManagedObject
+    {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        /// <summary>
+        /// Four low bits set; MarkDirty replaces the whole mask with this value.
+        /// </summary>
+        private const uint FLD_MASK0 = 15u;
+
+        /// <summary>
+        /// read only property default constructor
+        /// </summary>
+        public FileRtExportDestination()
+        {
+        }
+
+       /// <summary>
+        /// explicit constructor for FileRtExportDestination
+        /// </summary>
+        public FileRtExportDestination(ManagedObject pMo)
+        {
+            // The parent is set before the object is registered with it, so registration sees a
+            // linked child.
+            this.SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty()
+        {
+            // Assigns the full mask and replaces any earlier bits.
+            dirtyMask0 = FLD_MASK0;
+        }
+
+
+		/// <summary>
+		/// Kept internal and protected, unlike the other accessors.
+		/// </summary>
+		protected internal string ChildAction
+		{
+		    get	{ return childAction;	}
+		}
+		public string LcOwn
+		{
+		    get { return lcOwn;	}
+        }
+		public string ModTs
+		{
+		    get { return modTs;	}
+        }
+		public string TCl
+		{
+		    get { return tCl;	}
+        }
+		public string TDn
+		{
+		    get { return tDn;	}
+		}
+
+        public void AddChild(ManagedObject mo)
+        {
+            // Throws InvalidCastException if mo is not an AciBase.
+            this.child.Add((AciBase)mo);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) 
+        {
+            WriteXml(w, "fileRtExportDestination", option);
+        }
+        /// <summary>
+        /// Dirty mode skips a clean object entirely; for a dirty one it emits only the element and
+        /// its children, since attributes are written only for All.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) 
+        {
+            if (option == WriteXmlOption.Dirty && !this.IsDirty())
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All)
+            {
+                // Null fields are written as empty attributes.
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                 // An empty rn is rebuilt from the text after the last slash in dn. Example: dn
+                 // "p/rtExportDestination" gives "rtExportDestination".
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("tCl", tCl);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("tDn", tDn);
+            }
+            // Writing children before the end tag keeps them nested in this element.
+            childWriteXml(w, option);
+          	w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // Taken before the attribute walk, because moving onto attributes changes what
+            // IsEmptyElement reports.
+            bool skipLoadFromXml = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+                        case "rn":
+                            // The dn fallback works only if dn appeared earlier among the
+                            // attributes; otherwise an empty rn is kept empty.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            this.status = r.Value;
+                            break;
+                        case "tCl":
+                            this.tCl = r.Value;
+                            break;
+                        case "tDn":
+                            this.tDn = r.Value;
+                            break;
+                        default:
+                            // Unrecognised attributes go to the extra-property map under a name
+                            // with an upper-case first letter.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    // A failed assignment falls back to storing the raw value; a duplicate key
+                    // here would throw.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            
+            // An empty element has no end tag to wait for, so reading further would run into
+            // sibling nodes.
+            if (skipLoadFromXml) // it is indicating empty xml - ex. <x />
+            {
+                return;
+            }
+            while (r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                {
+                    // Each child consumes through its own end tag, so the next end tag closes this
+                    // element.
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
+                // Children are built from the element name and attached before they load.
+                AciBase _childObj = ClassFactory.CreateObject(r.Name);
+                this.child.Add(_childObj);
+                _childObj.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        public string MakePDn()
+        {
+            // Always returns the literal "None".
+            return string.Format("None");
+        }
+
+        /// <summary>
+        /// The set of access privileges required to work with this class or property.
+        /// Each element represents a privilege.  Each array represents a role which
+        /// is a set of privileges
+        /// </summary>        
+        public static string[] AccessPrivilege = new string[]{"admin"};
+
+        /// <summary>
+        /// This property contains a name combining the name and value of the naming property.
+        /// <para/>
+        /// Name of the object.
+        /// </summary>
+        /// <para/>
+        /// <para>
+        /// Type: string.
+        /// </para>
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property describes owner of the configuration. Configuration can be modified for stabilization of the fabric dynamically, and such modifications become the 'local' owned.
+        /// <para/>
+        /// It describes owner of the configuration. The following constants can be used for value of this property. Note: Value may be a bitmask representing aggregation of multiple flags. Following are the valid values of the bitmask:
+        /// <para/>
+        /// "local" can be part of "policy," "replica'",  "resolveOnBehalf" and "implicit"
+        /// <para/>
+        /// "policy" can be part of "replica", "resolveOnBehalf" and "implicit"
+        /// <para/>
+        /// "replica" can be part of "resolveOnBehalf",  or "implicit"
+        /// <para/>
+        /// "resolveOnBehalf" can be part of "implicit".
+        /// <para/>
+        /// Constants         Description
+        /// <para/>
+        /// defaultValue      Default value.
+        /// <para/>
+        /// implicit          Implicit object - A object by default existing in the system.  For example, Rtctrl default policy.
+        /// <para/>
+        /// local             Local – Objects created for the stabilization of the system.  For example, HSRP configuration is a fabric contract that needs to be pushed to implement the fabric route peering.  That can be driven from the system, instead of the user.  In this case, HSRP configuration is local.
+        /// <para/>
+        /// policy            Configuration is pushed from user policy acquired from the central system (e.g. Calranex APIC Controller).
+        /// <para/>
+        /// replica           Replicated configuration.  When the user copies a full fabric configuration (VZAny set to enable all the communication between all EPGs without using contract) to a different fabric (Multi-Pod) for ease of configuration.
+        /// <para/>
+        /// resolveOnBehalf   Configuration is actively pushed by non-user agents, not via user or automatically by the system for the system to function besides per-device basis instantiation. One example is an vCenter or VM manager pushing configuration.
+        /// <para/>
+        /// <para>
+        /// Type: string.
+        /// </para>
+        /// <para>
+        /// Constants:
+        /// </para>
+        /// <para>
+        /// * DefaultValue: "defaultValue"
+        /// </para>
+        /// <para>
+        /// * Implicit: "implicit"
+        /// </para>
+        /// <para>
+        /// * Local: "local"
+        /// </para>
+        /// <para>
+        /// * Policy: "policy"
+        /// </para>
+        /// <para>
+        /// * Replica: "replica"
+        /// </para>
+        /// <para>
+        /// * ResolveOnBehalf: "resolveOnBehalf"
+        /// </para>
+        /// </summary>
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{ "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property records the time of last modification of the managed object.
+        /// <para/>
+        /// It records the time of last modification of the managed object. If the object has not been modified after system start, it will return 'never'. 'defaultValue' indicates time is not set.
+        /// <para/>
+        /// Type: string.
+        /// <para/>
+        /// Range: 1970-01-01T00:00:00.000+00:00 - 2038-01-19T03:14:07.000+00:00
+        /// <para/>
+        /// Default value: "defaultValue"
+        /// </summary>
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{ "defaultValue", "never" }, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property describes name of the object.
+        /// <para/>
+        /// It describes name of the object. It is also commonly used to construct distinguish name (DN) of the object (with some exceptions). Value may contain '[', ']', ' '.
+        /// <para/>
+        /// Type: string.
+        /// <para/>
+        /// Range: 0 - 256 characters.
+        /// </summary>
+        /// <para/>
+        /// <para>
+        /// Type: string.
+        /// </para>
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property represents the admin provided configuration.
+        /// <para/>
+        /// This property is used to represent the admin provided configuration for the object. It is a bitmask of modified, created, or deleted, implying all the properties in the managed object when pushed against it are same.
+        /// <para/>
+        /// <para>
+        /// Type: string.
+        /// </para>
+        /// <para>
+        /// Constants:
+        /// </para>
+        /// <para>
+        /// * Created
+        /// </para>
+        /// <para>
+        /// <para>
+        /// * Deleted
+        /// </para>
+        /// </para>
+        /// <para>
+        /// <para>
+        /// * Modified
+        /// </para>
+        /// </para>
+        /// <para>
+        /// Bit mask:
+        /// </para>
+        /// <para>
+        /// * Created(0)
+        /// </para>
+        /// <para>
+        /// * Deleted(1)
+        /// </para>
+        /// <para>
+        /// * Modified(2)
+        /// </para>
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property holds the target class name.
+        /// <para/>
+        /// Type: string.
+        /// <para/>
+        /// Constants:
+        /// <para/>
+        /// * configExportP
+        /// <para/>
+        /// * DefaultValue: "defaultValue"
+        /// <para/>
+        /// * Unspecified: "unspecified"
+        /// <para/>
+        /// Default value: "defaultValue"
+        /// </summary>
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{ "configExportP", "defaultValue", "unspecified" }, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// This property holds the target distinguished name (DN).
+        /// <para/>
+        /// Type: string.
+        /// <para/>
+        /// Range: 0 - 256 characters.
+        /// </summary>
+        /// <para/>
+        /// <para>
+        /// Type: string.
+        /// </para>
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}, new string[]{@"0-4294967295"});
+    
+        /// <summary>
+        /// The relative name is the fixed "rtExportDestination" with no naming property, so each
+        /// parent holds at most one such record.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("FileRtExportDestination", "fileRtExportDestination", "rtExportDestination", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"admin"}, new AciPropertyMeta[]{DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta} );
+
+    }
+}

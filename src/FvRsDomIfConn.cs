@@ -1,0 +1,394 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+/// <summary>
+/// Read-only relationship record linking a domain to an interface; every property has only a
+/// getter, so its state comes from the constructor parent link or from LoadFromXml.
+/// </summary>
+public class FvRsDomIfConn :  ManagedObject {
+
+        #region Constructors 
+
+        private string childAction;
+        private string forceResolve;
+        private string lcOwn;
+        private string modTs;
+        private string rType;
+        private string state;
+        private string stateQual;
+        private string tCl;
+        private string tDn;
+        private uint tSKey;
+        private string tType;
+        
+        private const uint FLD_MASK0 = 15u;
+        
+
+        public FvRsDomIfConn() {
+        }
+        
+        /// <summary>
+        /// Sets the parent and registers this object in the parent's child collection, so the new
+        /// object is written out with the parent.
+        /// </summary>
+        public FvRsDomIfConn(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+        
+        /// <summary>
+        /// Sets every bit covered by FLD_MASK0 (15, the low four bits) rather than OR-ing in one
+        /// field, so a later Dirty write treats the object as changed.
+        /// </summary>
+        public  override void MarkDirty()            {            
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        #endregion
+        #region ManagedObject implementation
+
+        protected internal string ChildAction {
+            get {
+                return childAction;
+            }
+        }
+        public string ForceResolve {
+            get {
+                return forceResolve;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// defaultValue, implicit, local, policy, replica, resolveOnBehalf
+        public string LcOwn {
+            get {
+                return lcOwn;
+            }
+        }
+        public string ModTs {
+            get {
+                return modTs;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// local, mo, service
+        public string RType {
+            get {
+                return rType;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// formed, invalid-target, missing-target, unformed
+        public string State {
+            get {
+                return state;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// default-target, mismatch-target, none
+        public string StateQual {
+            get {
+                return stateQual;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// l2BD, l2Dom, unspecified, vlanCktEp, vxlanCktEp
+        public string TCl {
+            get {
+                return tCl;
+            }
+        }
+        public string TDn {
+            get {
+                return tDn;
+            }
+        }
+        public uint TSKey {
+            get {
+                return tSKey;
+            }
+        }
+        /// </para>
+        /// <para>Values: </para>
+        /// all, mo, name
+        public string TType {
+            get {
+                return tType;
+            }
+        }
+        
+        public void AddChild(ManagedObject mo) {
+            child.Add(mo);
+        }
+        
+        public    override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "fvRsDomIfConn", option);
+        }
+        
+        // Write attributes of Element
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // In Dirty mode an unchanged object writes nothing at all, not even an empty element,
+            // and its children are skipped with it.
+            if (option == WriteXmlOption.Dirty && IsDirty() == false) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            // Every attribute is written only in All mode, so a Dirty write of a changed object
+            // emits a bare element holding only its children.
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("forceResolve", forceResolve);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("rType", rType);
+            }
+            if (option == WriteXmlOption.All) {
+                // When rn is empty but dn is set, rn is taken as everything after the last slash
+                // of dn; for a dn of "a/b/rsdomIfConn" that gives "rsdomIfConn".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("state", state);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("stateQual", stateQual);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tCl", tCl);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tDn", tDn);
+            }
+            if (option == WriteXmlOption.All) {
+                // tSKey is a uint and is written through XmlConvert so it comes out in invariant
+                // culture digits; an unset value writes "0".
+                w.WriteAttributeString("tSKey", XmlConvert.ToString(tSKey));
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tType", tType);
+            }
+            // Children are written inside this element, so they must come after all attributes and
+            // before the end tag.
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+        
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // IsEmptyElement must be read before walking the attributes, because
+            // MoveToNextAttribute moves the reader off the element node.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                switch (r.Name) {
+                    case "childAction":
+                        this.childAction = r.Value;
+                        break;
+                    case "dn":
+                        this.dn = r.Value;
+                        break;
+                    case "forceResolve":
+                        this.forceResolve = r.Value;
+                        break;
+                    case "lcOwn":
+                        this.lcOwn = r.Value;
+                        break;
+                    case "modTs":
+                        this.modTs = r.Value;
+                        break;
+                    case "rType":
+                        this.rType = r.Value;
+                        break;
+                    case "rn":
+                        // An empty rn is rebuilt from dn only if dn was read earlier in attribute
+                        // order; if rn comes first, the empty value is kept.
+                        this.rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        break;
+                    case "state":
+                        this.state = r.Value;
+                        break;
+                    case "stateQual":
+                        this.stateQual = r.Value;
+                        break;
+                    case "status":
+                        this.status = r.Value;
+                        break;
+                    case "tCl":
+                        this.tCl = r.Value;
+                        break;
+                    case "tDn":
+                        this.tDn = r.Value;
+                        break;
+                    case "tSKey":
+                        // A tSKey that is not a valid unsigned 32-bit number throws here, and the
+                        // catch below files the raw text under extra properties instead.
+                        this.tSKey = XmlConvert.ToUInt32(r.Value);
+                        break;
+                    case "tType":
+                        this.tType = r.Value;
+                        break;
+
+                    default:
+                        // Unknown attributes are kept under their name with the first letter
+                        // upper-cased; a duplicate name makes Add throw, and that exception is not
+                        // caught here.
+                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                }
+                } catch(Exception e) {
+                  // Any failure while parsing a known attribute keeps the raw value as an extra
+                  // property, so one bad attribute does not stop the load.
+                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children and no end tag, so reading further would
+            // consume the parent's following nodes.
+            if (isEmpty) {
+                return;
+            }
+            // Each child element is built by name through the class factory and loads its own
+            // subtree; the matching end tag of this element ends the loop.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                AciBase obj = ClassFactory.CreateObject(r.Name);
+                child.Add(obj);
+                obj.LoadFromXml(r, Acihandle);
+            }
+        }
+        
+        // Method MakePDn
+        public string MakePDn() {
+            // This class has no parent dn pattern, so it always returns the literal text "None".
+            return String.Format("None");
+        }
+        #endregion
+        public static string[] AccessPrivilege = { "admin" };
+        /// <summary>
+        /// Dn and Rn are limited to 0 to 256 characters.
+        /// </summary>
+        public static readonly AciPropertyMeta DnMeta =  new AciPropertyMeta(
+                "Dn", "dn",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, 0, 256, 
+                null,
+                new string[] {  },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta ForceResolveMeta =  new AciPropertyMeta(
+                "ForceResolve", "forceResolve",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "defaultValue", "false", "no", "true", "yes" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta LcOwnMeta =  new AciPropertyMeta(
+                "LcOwn", "lcOwn",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta ModTsMeta =  new AciPropertyMeta(
+                "ModTs", "modTs",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
+                new string[] { "defaultValue", "never" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta RTypeMeta =  new AciPropertyMeta(
+                "RType", "rType",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "defaultValue", "local", "mo", "service" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta RnMeta =  new AciPropertyMeta(
+                "Rn", "rn",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, 0, 256, 
+                null,
+                new string[] {  },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta StateMeta =  new AciPropertyMeta(
+                "State", "state",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta StateQualMeta =  new AciPropertyMeta(
+                "StateQual", "stateQual",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "default-target", "defaultValue", "mismatch-target", "none" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta StatusMeta =  new AciPropertyMeta(
+                "Status", "status",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
+                new string[] {  },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta TClMeta =  new AciPropertyMeta(
+                "TCl", "tCl",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "defaultValue", "l2BD", "l2Dom", "unspecified", "vlanCktEp", "vxlanCktEp" },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta TDnMeta =  new AciPropertyMeta(
+                "TDn", "tDn",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadWrite, 0, 256, 
+                null,
+                new string[] {  },
+                new string[] { "0-4294967295" } );
+        public static readonly AciPropertyMeta TSKeyMeta =  new AciPropertyMeta(
+                "TSKey", "tSKey",  
+                typeof(UInt32), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] {  },
+                new string[] { "1-4096" } );
+        public static readonly AciPropertyMeta TTypeMeta =  new AciPropertyMeta(
+                "TType", "tType",  
+                typeof(String), _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly, null, null, 
+                null,
+                new string[] { "all", "defaultValue", "mo", "name" },
+                new string[] { "0-4294967295" } );
+        /// <summary>
+        /// The relative name is the fixed text "rsdomIfConn", so a parent can hold at most one of
+        /// these records.
+        /// </summary>
+        public static readonly AciMoMeta Meta =  new AciMoMeta(
+                "FvRsDomIfConn", "fvRsDomIfConn", "rsdomIfConn", _VersionMeta.Version102j,
+                AciMoMeta.AccessType.OutputOnly, 
+                new string[] {  },
+                new string[] { "admin" },
+                new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TSKeyMeta, TTypeMeta});
+    }
+}

@@ -1,0 +1,229 @@
+//------------------------------------------------------------------------------
+namespace Calranex.Aci
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Linq;
+	using System.Runtime.Serialization.Json;
+	using System.Text.RegularExpressions;
+	using System.Xml;
+
+//------------------------------------------------------------------------------
+public class FvRtBd : ManagedObject
+{
+		/// <summary>
+		/// Holds the relative name of the target object. It is the naming property and is set only
+		/// by the constructor or by LoadFromXml.
+		/// </summary>
+		private string      childAction;
+		private string      lcOwn;
+		private string      modTs;
+		private string      tCl;
+		private string      tDn;
+
+/// <summary>
+/// Sets the four lowest dirty bits. MarkDirty overwrites the mask with this value.
+/// </summary>
+private const uint FLD_MASK0 = 0xF;
+
+private static System.Collections.Generic.Dictionary<string, int> childTable;
+
+public			FvRtBd()
+{
+}
+
+public			FvRtBd(ManagedObject pMo)
+{
+	// The parent must be non-null because it is dereferenced next. The back-link is set before the
+	// parent adds this child.
+	SetParentManagedObject(pMo);
+	pMo.AddManagedObject(this);
+}
+
+public			FvRtBd(ManagedObject pMo, string tDn)
+{
+	SetParentManagedObject(pMo);
+	pMo.AddManagedObject(this);
+	// The naming value is assigned after the parent has already registered this object.
+	this.tDn = tDn
+	;
+}
+
+public override void MarkDirty()
+{
+	dirtyMask0                              = FLD_MASK0;
+}
+
+protected internal		string   ChildAction	{ get { return childAction; } }
+
+public			string   LcOwn	{ get { return lcOwn; } }
+
+public			string   ModTs	{ get { return modTs; } }
+
+public			string   TCl	{ get { return tCl; } }
+
+public			string   TDn	{ get { return tDn; } }
+
+/// <summary>
+/// Adds child ManagedObject mo to FvRtBd.
+/// </summary>
+public void AddChild(ManagedObject mo)
+{
+	child.Add(mo);
+}
+
+public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+{
+    WriteXml(w, "fvRtBd", option);
+}
+
+public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+{
+	// In Dirty mode a clean object emits nothing at all.
+	if (option == WriteXmlOption.Dirty && !IsDirty()) {
+        return; 
+    }
+    w.WriteStartElement(localName);
+	// Attributes appear only when option is the enum's zero value. Other options write just the
+	// element and its children.
+	if (option == 0) {
+		w.WriteAttributeString("childAction", this.childAction);
+	}
+	if (option == 0) {
+		w.WriteAttributeString("dn", this.dn);
+	}
+	if (option == 0) {
+		w.WriteAttributeString("lcOwn", this.lcOwn);
+	}
+	if (option == 0) {
+		w.WriteAttributeString("modTs", this.modTs);
+	}
+	if (option == 0) {
+        // An empty rn is filled from the text after the last '/' in dn. For example, dn "a/b/c"
+        // gives "c".
+        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, "^.*/", ""));
+    }
+	if (option == 0) {
+		w.WriteAttributeString("status", status);
+	}
+	if (option == 0) {
+		w.WriteAttributeString("tCl", this.tCl);
+	}
+	if (option == 0) {
+		w.WriteAttributeString("tDn", this.tDn);
+	}
+	this.childWriteXml(w, option);
+	w.WriteEndElement();
+}
+
+public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+{
+	// This must be captured first, because positioning on an attribute changes what IsEmptyElement
+	// reports.
+	bool isEmptyElmt = r.IsEmptyElement;
+	SetHandle(Acihandle);
+	while (r.MoveToNextAttribute())
+	{
+		try {
+			switch (r.Name)
+			{
+				case "childAction":
+					this.childAction = r.Value;
+					break;
+				case "dn":
+					this.dn = r.Value;
+					break;
+				case "lcOwn":
+					this.lcOwn = r.Value;
+					break;
+				case "modTs":
+					this.modTs = r.Value;
+					break;
+				case "rn":
+					rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, "^.*/", "");
+					break;
+				case "status":
+					status = r.Value;
+					break;
+				case "tCl":
+					this.tCl = r.Value;
+					break;
+				case "tDn":
+					this.tDn = r.Value;
+					break;
+				default:
+					// Attributes that have no field are kept with a capitalised name.
+					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					break;
+			};
+		} catch {
+			this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+		}
+	}
+	// A self-closing element has no children and no end tag.
+	if (isEmptyElmt) {
+		return;
+	}
+	while (r.Read())
+	{
+		// Children consume their own subtrees, so the first end tag reached here closes this
+		// element.
+		if (r.NodeType == XmlNodeType.EndElement) {
+			return; 
+		}
+		if (r.NodeType != XmlNodeType.Element) { 
+			continue;
+		}
+		// The element name chooses the child class. The child is added before it loads its
+		// content.
+		AciBase child = ClassFactory.CreateObject(r.Name);
+		this.child.Add(child);
+		child.LoadFromXml(r, Acihandle);
+	}
+}
+
+/// <summary>
+/// Makes the relative name for FvRtBd.
+/// </summary>
+public override string MakeRn()
+{
+	// The result follows the "rtbd-{[TDn]}" pattern in Meta. For example, tDn "x" gives
+	// "rtbd-[x]", and a null tDn gives "rtbd-[]".
+	return string.Format("rtbd-[{0}]",tDn);
+}
+
+/// <summary>
+/// Makes the parent distinguished name for FvRtBd.
+/// </summary>
+public string MakePDn()
+{
+	return string.Format("None");
+}
+
+/// <summary>
+/// This must stay the same as the privilege list passed to Meta.
+/// </summary>
+public static string[] AccessPrivilege = new string[] { "admin", "tenant-connectivity-l2" };
+
+public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] { }, new string[] { "0-4294967295" });
+public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] { }, new string[] { "0-4294967295" });
+public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { }, new string[] { "0-4294967295" });
+/// <summary>
+/// The target class is limited to these values.
+/// </summary>
+public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "fvAEPg", "unspecified" }, new string[] { "0-4294967295" });
+/// <summary>
+/// TDn is the only Naming property, limited to 0–256 characters.
+/// </summary>
+public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0u, 256u, null, new string[] { }, new string[] { "0-4294967295" });
+
+/// <summary>
+/// The property order here follows the attribute order used by WriteXml.
+/// </summary>
+public static readonly AciMoMeta Meta = new AciMoMeta("FvRtBd", "fvRtBd", "rtbd-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin", "tenant-connectivity-l2" }, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta });
+
+}
+//------------------------------------------------------------------------------
+}

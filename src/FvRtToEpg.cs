@@ -1,0 +1,266 @@
+namespace Calranex.Aci
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.CompilerServices;
+    using Microsoft.CSharp.RuntimeBinder;
+    using System.Xml;
+
+    /// <summary>
+    /// Relation to an endpoint-group target. Its tCl allows three target classes, more than the
+    /// other two relations.
+    /// </summary>
+    public class FvRtToEpg: ManagedObject
+    {
+
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+
+        /// <summary>
+        /// All four bits are set by MarkDirty; keep the two in step.
+        /// </summary>
+        private const uint FLD_MASK0 = 0xfu;
+        private static Dictionary<string, int> propertyIndexes;
+        
+
+        public FvRtToEpg() { }
+
+        public FvRtToEpg(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject((AciBase) this);
+        }
+
+        /// <summary>
+        /// tDn is the naming value used by MakeRn.
+        /// </summary>
+        public FvRtToEpg(ManagedObject pMo, string tDn)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject((AciBase) this);
+            this.tDn = tDn;
+        }
+
+        public override void MarkDirty()
+        {
+            this.dirtyMask0 = 0xfu;
+        }
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return this.childAction;
+            }
+        }
+
+        public string LcOwn
+        {
+            get
+            {
+                return this.lcOwn;
+            }
+        }
+
+        public string ModTs
+        {
+            get
+            {
+                return this.modTs;
+            }
+        }
+
+        public string TCl
+        {
+            get
+            {
+                return this.tCl;
+            }
+        }
+
+        public string TDn
+        {
+            get
+            {
+                return this.tDn;
+            }
+        }
+        
+        public void AddChild(ManagedObject mo)
+        {
+            base.child.Add((AciBase)mo);
+        }
+
+        public override void WriteXml(XmlWriter w,  WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "fvRtToEpg", option);
+        }
+
+        /// <summary>
+        /// A clean object under Dirty writes no element at all. Attributes appear only under All.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            if ((option == WriteXmlOption.Dirty) && (!IsDirty()))
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("childAction", this.childAction);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("modTs", this.modTs);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                // Falls back to the last dn segment; for example, "uni/tn-a/ap-b" gives "ap-b".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("tCl", this.tCl);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("tDn", this.tDn);
+            }
+            // Children follow the attributes, as XmlWriter requires.
+            childWriteXml(w,option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            
+            // Must be read while the reader still sits on the element, before the attribute loop
+            // moves it.
+            bool isEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+
+                        // Uses dn only if dn came earlier in the attribute order; otherwise rn
+                        // stays empty.
+                        case "rn":
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
+                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                      : r.Value;
+                            break;
+
+                        case "status":
+                            this.status = r.Value;
+                            break;
+
+                        case "tCl":
+                            this.tCl = r.Value;
+                            break;
+
+                        case "tDn":
+                            this.tDn = r.Value;
+                            break;
+
+                        // Unknown attributes are kept in xtraProperty under a name with an
+                        // upper-case first letter.
+                        default:
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch (Exception)
+                {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no end tag; returning here stops the loop from reading
+            // into the parent.
+            if (isEmptyElement)
+            {
+                return;
+            }
+            // Child elements are loaded recursively. The first end tag at this level ends this
+            // element.
+            while(r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
+                AciBase retchild = ClassFactory.CreateObject(r.Name);
+                base.child.Add(retchild);
+                retchild.LoadFromXml(r, Acihandle);
+            
+            }
+        }
+
+        /// <summary>
+        /// For example, tDn "uni/tn-a" gives "rtdbgacToEpg-[uni/tn-a]".
+        /// </summary>
+        public override string MakeRn()
+        {
+            return string.Format("rtdbgacToEpg-[{0}]", tDn);
+        }
+
+        public string MakePDn()
+        {
+            return string.Format("None");
+        }
+
+        // Constants
+        public static string[] AccessPrivilege = {"admin", "tenant-epg", "tenant-network-profile"};
+
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { }, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"dbgacEpToEpg", "dbgacIpToEpg", "dbgacToEpgCmn", "defaultValue", "unspecified"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] { }, new string[] {"0-4294967295"});
+        /// <summary>
+        /// The naming pattern must match MakeRn.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("FvRtToEpg", "fvRtToEpg", "rtdbgacToEpg-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, AccessPrivilege, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta });
+
+    }
+}

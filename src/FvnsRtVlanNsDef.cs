@@ -1,0 +1,198 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Xml;
+namespace Calranex.Aci {
+    /// <summary>
+    /// Output-only record of a domain that uses this VLAN pool. The name comes from TDn, so TDn is
+    /// the one naming property, and every other field is only filled in from controller XML.
+    /// </summary>
+    public class FvnsRtVlanNsDef : ManagedObject {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        private const uint FLD_MASK0 = 15u;
+
+        public FvnsRtVlanNsDef() {
+        }
+        
+        /// <summary>
+        /// Links both ways: the parent is recorded here and this object joins the parent's list of
+        /// managed objects. pMo must not be null.
+        /// </summary>
+        public FvnsRtVlanNsDef(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+        
+        /// <summary>
+        /// Same as the one-argument constructor but also sets TDn. TDn is the only value the name
+        /// is built from, so MakeRn depends on it.
+        /// </summary>
+        public FvnsRtVlanNsDef(ManagedObject pMo, string tDn) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        /// If the ManagedObject has some property changed, but not reflected on remote BIGMO (DataChange Event Notfication), use this method to set it dirty then commit the change.
+        public override void MarkDirty() {
+            // Sets the whole first dirty mask to FLD_MASK0 at once, not just one field, so IsDirty
+            // reports a change afterwards.
+            dirtyMask0 = FLD_MASK0;
+        }
+        
+        public static string[] AccessPrivilege = {"",};
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] {}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] {}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "infraADomP", "l2extDomDef", "l2extDomP", "l3extDomDef", "l3extDomP", "physDomP", "unspecified", "vmmDomP", "vmmDomPDef"}, new string[] {"0-4294967295"});
+        
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string),  _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0u, 256u, null, new string[] {}, new string[] {"0-4294967295"});
+        
+        /// <summary>
+        /// The name pattern uses the TDn property, matching what MakeRn builds.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("FvnsRtVlanNsDef", "fvnsRtVlanNsDef", "rtinfraVlanNsDef-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"",}, new AciPropertyMeta[] {DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta});
+        
+        protected internal string ChildAction {
+            get { return this.childAction; }
+        }
+        
+        public string LcOwn {
+            get { return this.lcOwn; }
+        }
+
+        public string ModTs {
+            get { return this.modTs; }
+        }
+
+        public string TCl {
+            get { return this.tCl; }
+        }
+
+        public string TDn {
+            get { return this.tDn; }
+        }        
+
+        public void AddChild(ManagedObject mo) {
+            this.child.Add(mo);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "fvnsRtVlanNsDef", option);
+        }
+
+        /// <summary>
+        /// With WriteXmlOption.Dirty a clean object writes nothing, not even its element. A dirty
+        /// one writes an element with no attributes, because every attribute below is written only
+        /// for WriteXmlOption.All.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("childAction", this.childAction);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("dn", this.dn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("lcOwn", this.lcOwn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
+            // When rn is empty but dn is set, rn is taken as the part of dn after its last '/'.
+            // For example, dn "a/b/c" gives "c".
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
+            
+            // Children go inside this element, so this call must stay between the start and end
+            // element calls.
+            childWriteXml(w, option);
+            
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Read before moving through the attributes. Once the reader sits on an attribute,
+            // IsEmptyElement no longer describes the element.
+            var empty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while(r.MoveToNextAttribute()) {
+                try {
+                switch (r.Name) {
+                    case "childAction":
+                        this.childAction = r.Value;
+                        break;
+                    case "dn":
+                        this.dn = r.Value;
+                        break;
+                    case "lcOwn":
+                        this.lcOwn = r.Value;
+                        break;
+                    case "modTs":
+                        this.modTs = r.Value;
+                        break;
+                    case "rn":
+                        // The fallback uses dn only if the dn attribute came earlier in the
+                        // element. If rn comes first and is empty, rn stays empty.
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        break;                    
+                    case "status":
+                        this.status = r.Value;
+                        break;
+                    case "tCl":
+                        this.tCl = r.Value;
+                        break;
+                    case "tDn":
+                        this.tDn = r.Value;
+                        break;
+                default:
+                    // Unknown attributes are kept under a name with its first letter in upper case
+                    // instead of being dropped.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    break;
+                }
+                } catch {
+                    // Any exception while storing a known attribute also sends it to the extra
+                    // properties, so one attribute never stops the rest from loading.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (empty) {
+                return;
+            }
+            // Each child element is built by its element name and loads its own subtree. The first
+            // end element reached here is this element's own, which ends the load.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                } else {
+                    AciBase child = null;
+                    child = ClassFactory.CreateObject(r.Name);
+                    this.child.Add(child);
+                    child.LoadFromXml(r, Acihandle);
+                }
+            }
+        }
+
+        public override string MakeRn() {
+            // For example, tDn "x" gives "rtinfraVlanNsDef-[x]". A null tDn gives
+            // "rtinfraVlanNsDef-[]".
+            return string.Format("rtinfraVlanNsDef-[{0}]", tDn);
+        }
+
+        public string MakePDn() {
+            return string.Format("None");
+        }
+    }
+}

@@ -1,0 +1,357 @@
+using System;
+
+namespace Calranex.Aci {
+    ///<summary>
+    ///A class that represents details of floor in which this AP is connected.
+    ///</summary>
+    public class GeoFloor : ManagedObject {
+        public static string[] AccessPrivilege = new String[] { "admin" };
+        
+        
+        ///<summary>
+        ///A regular expression that is used to validate __descr__ property value.
+        ///</summary>
+        public const string DescrValidationRegExp = "^[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}$";
+        
+        ///<summary>
+        ///A property class that represents __descr__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta DescrMeta;
+
+        ///<summary>
+        ///A property class that represents __dn__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta DnMeta;
+
+        ///<summary>
+        ///A property class that represents __lcOwn__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta LcOwnMeta;
+
+        ///<summary>
+        ///A property class that represents __modTs__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta ModTsMeta;
+
+        ///<summary>
+        ///A regular expression that is used to validate __name__ property value.
+        ///</summary>
+        public const string NameValidationRegExp = "^[\\-\\.:_a-zA-Z0-9]{1,64}$";
+        
+        ///<summary>
+        ///A property class that represents __name__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta NameMeta;
+
+        ///<summary>
+        ///A property class that represents __rn__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta RnMeta;
+
+        ///<summary>
+        ///A property class that represents __status__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta StatusMeta;
+
+        ///<summary>
+        ///A property class that represents __uid__ property in the Meta Data.
+        ///</summary>
+        public static readonly AciPropertyMeta UidMeta;
+
+        ///<summary>
+        ///A meta class that represents geoFloor in the Managed Information Tree
+        ///</summary>
+        public static readonly AciMoMeta Meta;
+        
+        ///<summary>
+        ///A string that represents childAction property in the MO.
+        ///</summary>
+        private string childAction;
+
+        ///<summary>
+        ///A string that represents descr property in the MO.
+        ///</summary>
+        private string descr;
+
+        ///<summary>
+        ///A string that represents lcOwn property in the MO.
+        ///</summary>
+        private string lcOwn;
+
+        ///<summary>
+        ///A string that represents modTs property in the MO.
+        ///</summary>
+        private string modTs;
+
+        ///<summary>
+        ///A string that represents name property in the MO.
+        ///</summary>
+        private string name;
+
+        ///<summary>
+        ///A Number that represents uid property in the MO.
+        ///</summary>
+        private ushort uid;
+        /// <summary>
+        /// The same bit layout as GeoBuilding: 1 for dn, 2 for rn, 4 for status, 8 for the extra
+        /// properties, 16 for descr and 32 for name. 63 is the full set.
+        /// </summary>
+        private const uint FLD_MASK0_DESCR = 16u;
+        private const uint FLD_MASK0_NAME = 32u;
+        private const uint FLD_MASK0 = 63u;
+        
+        static GeoFloor() {
+            // The Descr pattern has no anchors here, while DescrValidationRegExp anchors the same
+            // class of up to 128 characters.
+            DescrMeta = 
+                       new AciPropertyMeta(
+                       "Descr", "descr", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadWrite, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", 
+                       new string[] {}, 
+                       new string[] {
+                               "0-4294967295"});
+            DnMeta = 
+                       new AciPropertyMeta(
+                       "Dn", "dn", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, 
+                       new string[] {
+                               "0-4294967295"});
+            LcOwnMeta = 
+                       new AciPropertyMeta(
+                       "LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadOnly, null, null, null, 
+                       new string[] {
+                               "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, 
+                       new string[] {
+                               "0-4294967295"});
+            ModTsMeta = 
+                       new AciPropertyMeta(
+                       "ModTs", "modTs", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
+                       new string[] {
+                               "defaultValue", "never"}, new string[] {
+                               "0-4294967295"});
+            // Name is the naming property, 1 to 64 characters. It feeds the "floor-{name}"
+            // template and MakeRn.
+            NameMeta = 
+                       new AciPropertyMeta(
+                       "Name", "name", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.Naming, null, null, "[\\-\\.:_a-zA-Z0-9]{1,64}", new string[] {}, 
+                       new string[] {
+                               "0-4294967295"});
+            RnMeta = 
+                       new AciPropertyMeta(
+                       "Rn", "rn", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, 
+                       new string[] {
+                               "0-4294967295"});
+            StatusMeta = 
+                       new AciPropertyMeta(
+                       "Status", "status", typeof(string), _VersionMeta.Version102j, 
+                       AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, 
+                       new string[] {
+                               "0-4294967295"});
+            // Uid is a ushort. Incoming values above 65535 fail to convert and are kept in
+            // xtraProperty instead.
+            UidMeta = 
+                       new AciPropertyMeta(
+                       "Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 
+                       null, null, null, new string[] {}, new string[] {
+                               "0-4294967295"});
+            // InputOutput, and GeoRoom is the one child class listed.
+            Meta = 
+                       new AciMoMeta(
+                       "GeoFloor", "geoFloor", "floor-{name}", _VersionMeta.Version102j, 
+                       AciMoMeta.AccessType.InputOutput, new string[] {
+                               "GeoRoom"}, new String[] {
+                               "admin"}, new AciPropertyMeta[] {
+                               DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta, UidMeta});
+        }
+        public GeoFloor() {
+        }
+        public GeoFloor(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+        /// <summary>
+        /// Sets every tracked bit, so a later Dirty write sends all of the fields that can change.
+        /// </summary>
+        public override void MarkDirty() {
+            dirtyMask0 = FLD_MASK0;
+        }
+        protected internal string ChildAction {
+            get {
+                return childAction;
+            }
+        }
+        [System.ComponentModel.DataAnnotations.RegularExpression(DescrValidationRegExp)]
+        public string Descr {
+            get {
+                return descr;
+            }
+            set {
+                // Validation runs first, so an invalid value throws ValidationException and leaves
+                // the field and its dirty bit unchanged. Null passes the regex check.
+                System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) {
+                    MemberName = "Descr"});
+                dirtyMask0 |= FLD_MASK0_DESCR;
+                descr = value;
+            }
+        }
+        public string LcOwn {
+            get {
+                return lcOwn;
+            }
+        }
+        public string ModTs {
+            get {
+                return modTs;
+            }
+        }
+        [System.ComponentModel.DataAnnotations.RegularExpression(NameValidationRegExp)]
+        public string Name {
+            get {
+                return name;
+            }
+            set {
+                // Same order as Descr. Null passes the check even though the pattern needs at
+                // least one character.
+                System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) {
+                    MemberName = "Name"});
+                dirtyMask0 |= FLD_MASK0_NAME;
+                name = value;
+            }
+        }
+        public ushort Uid {
+            get {
+                return uid;
+            }
+        }
+        public void AddChild(ManagedObject mo) {
+            child.Add(mo);
+        }
+        public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
+            WriteXml(w, "geoFloor", option);
+        }
+        /// <summary>
+        /// Dirty writes skip the element entirely when it is clean. Otherwise only attributes whose
+        /// bits are set are written, while lcOwn, modTs, uid and childAction are written for All
+        /// only.
+        /// </summary>
+        public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option= WriteXmlOption.All) {
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)) {
+                w.WriteAttributeString("descr", descr);
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 1) != 0)) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_NAME) != 0)) {
+                w.WriteAttributeString("name", name);
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0)) {
+                // An empty rn is taken from the last part of dn. For example "x/floor-2" gives
+                // "floor-2".
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0)) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+            }
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 8) != 0)) {
+                foreach (string key in xtraProperty.Keys) {
+                    w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);
+                }
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+        /// <summary>
+        /// isEmpty must be read before MoveToNextAttribute moves the reader onto an attribute.
+        /// Attributes that are unknown or fail to convert go into xtraProperty.
+        /// </summary>
+        public override void LoadFromXml(System.Xml.XmlReader r, AciHandle Acihandle=null) {
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "descr":
+                            descr = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "name":
+                            name = r.Value;
+                            break;
+                        case "rn":
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        case "uid":
+                            // A uid that is not a number, or is above 65535, throws here. The
+                            // catch then keeps the value as "Uid" in xtraProperty.
+                            uid = System.Xml.XmlConvert.ToUInt16(r.Value);
+                            break;
+                        default:
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch (Exception) {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (isEmpty) {
+                return;
+            }
+            // Reads child elements through ClassFactory until this element's end tag.
+            while (r.Read()) {
+                if (r.NodeType == System.Xml.XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != System.Xml.XmlNodeType.Element) {
+                    continue;
+                }
+                AciBase NewMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(NewMo);
+                NewMo.LoadFromXml(r, Acihandle);
+            }
+        }
+        /// <summary>
+        /// Example: name "2" gives "floor-2". A null name gives "floor-".
+        /// </summary>
+        public override string MakeRn() {
+            return String.Format("floor-{0}", name);
+        }
+        public string MakePDn() {
+            return String.Format("None");
+        }
+    }
+}

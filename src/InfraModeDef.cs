@@ -1,0 +1,220 @@
+#pragma warning disable 625
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Microsoft.CSharp.RuntimeBinder;
+
+namespace Calranex.Aci
+{
+    /*
+    *******************************************************************************
+    * This class is auto-generated.                                               *
+    *******************************************************************************
+    */
+#if (DCNMDK)
+    [Serializable]
+#endif
+    public class InfraModeDef : ManagedObject
+    {
+        public InfraModeDef()
+        {
+        }
+        public InfraModeDef(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+        /// <summary>
+        /// Child Action.
+        /// Value: `ChildAction` for property `childAction`.
+        /// </summary>
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+        }
+
+        /// <summary>
+        /// Owner.
+        /// Value: `LcOwn` for property `lcOwn`.
+        /// </summary>
+        public string LcOwn
+        {
+            get
+            {
+                return lcOwn;
+            }
+        }
+
+        /// <summary>
+        /// Modification Time.
+        /// Value: `ModTs` for property `modTs`.
+        /// </summary>
+        public string ModTs
+        {
+            get
+            {
+                return modTs;
+            }
+        }
+
+        /// <summary>
+        /// Mode.
+        /// Value: `Mode` for property `mode`.
+        /// </summary>
+        public string Mode
+        {
+            get
+            {
+                return mode;
+            }
+        }
+
+        /// <summary>
+        /// Add a child of ManagedObject
+        /// </summary>
+        public void AddChild(ManagedObject mo)
+        {
+            child.Add(mo);
+        }
+
+        public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option=WriteXmlOption.All)
+        {
+            WriteXml(w, "infraModeDef", option);
+        }
+
+        public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All)
+        {
+            if (option == WriteXmlOption.Dirty && !(IsDirty()))
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("mode", mode);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("status", status);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(System.Xml.XmlReader r, AciHandle Acihandle = null)
+        {
+            var b = (r.IsEmptyElement);
+            SetHandle(Acihandle);
+            while(r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch(r.Name)
+                    {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "mode":
+                            mode = r.Value;
+                            break;
+                        case "rn":
+                            rn = ((string.IsNullOrEmpty(r.Value)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        default:
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (b) return;
+            while(r.Read())
+            {
+                if (r.NodeType == System.Xml.XmlNodeType.EndElement)
+                {
+                    return;
+                }
+                if (r.NodeType != System.Xml.XmlNodeType.Element)
+                {
+                    continue;
+                }
+                AciBase _value = ClassFactory.CreateObject(r.Name);
+                child.Add(_value);
+                _value.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        public string MakePDn()
+        {
+            return string.Format("None");
+        }
+        public static string[] AccessPrivilege = { "admin" };
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta ModeMeta = new AciPropertyMeta("Mode", "mode", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "native", "regular", "untagged"}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciMoMeta Meta = new AciMoMeta("InfraModeDef", "infraModeDef", "encapmode", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" }, new AciPropertyMeta[] {DnMeta, LcOwnMeta, ModTsMeta, ModeMeta, RnMeta, StatusMeta});
+
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string mode;
+
+        [NonSerialized]
+        private const uint FLD_MASK0 = unchecked((uint)((1U << 0) + (1U << 1) + (1U << 2) + (1U << 3)));
+        
+#pragma warning restore 429, 219
+
+        [NonSerialized]
+        private static Dictionary<string, int> jhy;
+
+    }
+}

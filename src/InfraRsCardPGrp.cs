@@ -1,0 +1,259 @@
+using System;
+using System.Xml;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Relation object that points to a card policy group through TDn. Only TDn and status are sent
+    /// as changes. The layout is the same as InfraRsAttEntP, without isUsingConnSel.
+    /// </summary>
+    public class InfraRsCardPGrp : ManagedObject
+    {
+
+        public static string[] AccessPrivilege = {"access-connectivity-l1", "access-equipment", "admin"};
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ForceResolveMeta = new AciPropertyMeta("ForceResolve", "forceResolve", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "false", "no", "true", "yes" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta RTypeMeta = new AciPropertyMeta("RType", "rType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "local", "mo", "service" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StateMeta = new AciPropertyMeta("State", "state", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StateQualMeta = new AciPropertyMeta("StateQual", "stateQual", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "default-target", "defaultValue", "mismatch-target", "none" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "infraAccCardPGrp", "unspecified" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TTypeMeta = new AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "all", "defaultValue", "mo", "name" }, new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(UInt16), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" });
+
+    /// <summary>
+    /// The rn prefix "rscardPGrp" names this object under its parent. Only fault and health classes
+    /// appear as children.
+    /// </summary>
+    public static readonly AciMoMeta Meta = new AciMoMeta("InfraRsCardPGrp", "infraRsCardPGrp", "rscardPGrp", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultInst", "HealthInst" }, new string[] { "access-connectivity-l1", "access-equipment", "admin" }, new AciPropertyMeta[] {DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TTypeMeta, UidMeta});
+
+        public InfraRsCardPGrp() {}
+
+        /// <summary>
+        /// Links parent and child in both directions. A null parent throws at AddManagedObject.
+        /// </summary>
+        public InfraRsCardPGrp(ManagedObject pMo) 
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        private string childAction;
+        private string forceResolve;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        private string rType;
+        private string state;
+        private string stateQual;
+        private string tCl;
+        private string tDn;
+        private string tType;
+        private UInt16 uid;
+        /// <summary>
+        /// Bit 4 of the dirty mask. Bits 0 to 3 are dn, rn, status and the extra properties, as
+        /// read in WriteXml.
+        /// </summary>
+        private const UInt32 FLD_MASK0_TDN = (uint)0x1U << (int)4;
+        /// <summary>
+        /// Covers bits 0 to 4, so MarkDirty flags every tracked field for the next Dirty write.
+        /// </summary>
+        private const uint FLD_MASK0 = (uint)0x1f;
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+        protected internal string ChildAction { get { return childAction; } }
+        public string ForceResolve { get { return forceResolve; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string MonPolDn { get { return monPolDn; } }
+        public string RType { get { return rType; } }
+        public string State { get { return state; } }
+        public string StateQual { get { return stateQual; } }
+        public string TCl { get { return tCl; } }
+        public string TDn { 
+            get { 
+                return tDn;
+            }
+            // Flags the field on every assignment, including one that sets the same value again.
+            set { 
+                dirtyMask0 |= FLD_MASK0_TDN;
+                tDn = value;
+            }
+        }
+        public string TType { get { return tType; } }
+        public UInt16 Uid { get { return uid; } }
+
+        public void AddChild(ManagedObject mo) {
+            child.Add((AciBase)mo);
+        }
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "infraRsCardPGrp", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // A clean object is skipped entirely in Dirty mode, along with its children.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1U) != 0) {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("forceResolve", forceResolve);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("monPolDn", monPolDn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("rType", rType);
+            }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) {
+                // Without an rn, it is taken from the last part of dn. For example,
+                // "a/b/rscardPGrp" gives "rscardPGrp".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("state", state);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("stateQual", stateQual);
+            }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) {
+                w.WriteAttributeString("status", status);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tCl", tCl);
+            }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
+                w.WriteAttributeString("tDn", tDn);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("tType", tType);
+            }
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            }
+            // Bit 3 controls every extra property as one group.
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8U) != 0)
+            {
+                foreach(string name in xtraProperty.Keys)
+                {
+                    // must confirm it does not start with a capital
+                    // standard XML Attribute name
+                    w.WriteAttributeString(Utils.FirstCharLower(name), xtraProperty[name]);
+				}
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Saved before MoveToNextAttribute moves the reader off the element.
+            var isEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    // Unknown attributes and values that fail to convert go into xtraProperty with
+                    // a capitalised first letter. A duplicate key throws out of the catch.
+                    switch (r.Name) {
+                        case "childAction" :
+                            childAction = r.Value;
+                            break;
+                        case "dn" :
+                            dn = r.Value;
+                            break;
+                        case "forceResolve" :
+                            forceResolve = r.Value;
+                            break;
+                        case "lcOwn" :
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs" :
+                            modTs = r.Value;
+                            break;
+                        case "monPolDn" :
+                            monPolDn = r.Value;
+                            break;
+                        case "rType" :
+                            rType = r.Value;
+                            break;
+                        case "rn" :
+                            // dn fills in a missing rn only when the dn attribute came earlier in
+                            // the element.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                            break;
+                        case "state" :
+                            state = r.Value;
+                            break;
+                        case "stateQual" :
+                            stateQual = r.Value;
+                            break;
+                        case "status" :
+                            status = r.Value;
+                            break;
+                        case "tCl" :
+                            tCl = r.Value;
+                            break;
+                        case "tDn" :
+                            tDn = r.Value;
+                            break;
+                        case "tType" :
+                            tType = r.Value;
+                            break;
+                        case "uid" :
+                            // A value outside the UInt16 range throws here, and the raw text is
+                            // kept as "Uid" in xtraProperty.
+                            uid = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        default :
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+
+            if (isEmptyElement) return;
+
+            // Stops at the first EndElement it sees, which is this element's own end once every
+            // child has read its own subtree.
+            while(r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element)
+                    continue;
+
+                AciBase child = (AciBase)ClassFactory.CreateObject( r.Name);
+                this.child.Add((AciBase)child);
+                child.LoadFromXml(r, Acihandle);
+            }
+        }
+        public string MakePDn()
+        {
+            return string.Format("None");
+        }
+    }
+}

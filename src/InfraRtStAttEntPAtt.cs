@@ -1,0 +1,254 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Xml;
+
+
+namespace Calranex.Aci {
+    /// <summary>
+    /// Read-only relation record named by its target dn, with the rn built as
+    /// "rtfvStAttEntPAtt-[tDn]". It writes itself and its children to XML and reads them back.
+    /// </summary>
+    public class InfraRtStAttEntPAtt : ManagedObject {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        /// <summary>
+        /// Bits 1|2|4|8 = 15. MarkDirty sets exactly these, so any new tracked field needs its bit
+        /// added here.
+        /// </summary>
+        private const UInt32 FLD_MASK0 = (UInt32)1u | (UInt32)2u | (UInt32)4u | (UInt32)8u;
+
+        public InfraRtStAttEntPAtt() {
+        }
+
+        /// <summary>
+        /// Links child and parent both ways. pMo must not be null.
+        /// </summary>
+        public InfraRtStAttEntPAtt(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        /// <summary>
+        /// tDn names the record, so MakeRn needs it set.
+        /// </summary>
+        public InfraRtStAttEntPAtt(ManagedObject pMo, string tDn) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        public override void MarkDirty() {
+            // Overwrites the mask instead of OR-ing into it, marking all tracked fields dirty.
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction {
+            get {
+                return this.childAction;
+            }
+        }
+
+        public string LcOwn {
+            get {
+                return this.lcOwn;
+            }
+        }
+
+        public string ModTs {
+            get {
+                return this.modTs;
+            }
+        }
+
+        public string TCl {
+            get {
+                return this.tCl;
+            }
+        }
+
+        public string TDn {
+            get {
+                return this.tDn;
+            }
+        }
+
+        public void AddChild(ManagedObject mo) {
+            // Throws InvalidCastException for a ManagedObject that is not an AciBase.
+            this.child.Add((AciBase)mo);
+        }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "infraRtStAttEntPAtt", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // A Dirty write of a clean object emits nothing, not even the element.
+            if ((option == WriteXmlOption.Dirty) && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            // Attributes go out only for All. A Dirty write yields a bare element plus its
+            // children.
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("childAction", this.childAction);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("modTs", this.modTs);
+            }
+            if ((WriteXmlOption.All == option)) {
+                // An empty rn is rebuilt from the text after the last "/" in dn. For
+                // "x/y/rtfvStAttEntPAtt-[z]" that gives "rtfvStAttEntPAtt-[z]". A "/" inside the
+                // bracketed tDn also cuts the result there.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("status", this.status);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("tCl", this.tCl);
+            }
+            if ((WriteXmlOption.All == option)) {
+                w.WriteAttributeString("tDn", this.tDn);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Read before the attribute loop, which moves the reader onto the attributes.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                    case "childAction":
+                        this.childAction = r.Value;
+                        break;
+                    case "dn":
+                        this.dn = r.Value;
+                        break;
+                    case "lcOwn":
+                        this.lcOwn = r.Value;
+                        break;
+                    case "modTs":
+                        this.modTs = r.Value;
+                        break;
+                    case "rn":
+                        // The fallback works only if "dn" was read earlier in attribute order.
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        break;
+                    case "status":
+                        this.status = r.Value;
+                        break;
+                    case "tCl":
+                        this.tCl = r.Value;
+                        break;
+                    case "tDn":
+                        this.tDn = r.Value;
+                        break;
+                    default:
+                        // A duplicate key makes Add throw. The catch repeats the same Add, so the
+                        // second throw escapes.
+                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        break;
+                    }
+                }
+                catch {
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                }
+            }
+            // A self-closing element has no body to read.
+            if (isEmpty) {
+                return;
+            }
+            // Ends at the first EndElement. Each child load must stop at its own end tag.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                // The element name picks the class. A child is listed before it is loaded.
+                AciBase iMo = (AciBase)ClassFactory.CreateObject(r.Name);
+                this.child.Add(iMo);
+                iMo.LoadFromXml(r,Acihandle);
+            }
+        }
+
+        public override string MakeRn() {
+            // Example: tDn "uni/p" gives "rtfvStAttEntPAtt-[uni/p]". A null tDn gives empty
+            // brackets.
+            return string.Format("rtfvStAttEntPAtt-[{0}]",this.tDn);
+        }
+
+        public string MakePDn() {
+            return string.Format("None");
+        }
+
+        /// <summary>
+        /// Same three privileges as Meta's list. Edit both together.
+        /// </summary>
+        public static string[] AccessPrivilege = new string[]{"access-connectivity-l1", "access-connectivity-l2", "admin"};
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new String[]{
+            "0-4294967295"
+        });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{
+            "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"
+        }, new String[]{
+            "0-4294967295"
+        });
+        /// <summary>
+        /// Optional milliseconds and only a "+hh:mm" offset. "defaultValue" and "never" are listed
+        /// apart from the pattern.
+        /// </summary>
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{
+            "defaultValue", "never"
+        }, new String[]{
+            "0-4294967295"
+        });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{
+            
+        }, new String[]{
+            "0-4294967295"
+        });
+        /// <summary>
+        /// The only writable attribute: up to three comma-joined words from created, modified and
+        /// deleted.
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{
+            
+        }, new String[]{
+            "0-4294967295"
+        });
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{
+            "defaultValue", "fvAttEntityPathAtt", "unspecified"
+        }, new String[]{
+            "0-4294967295"
+        });
+        /// <summary>
+        /// Naming attribute of up to 256 characters, placed in the "{[TDn]}" slot.
+        /// </summary>
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[]{
+            
+        }, new String[]{
+            "0-4294967295"
+        });
+        /// <summary>
+        /// Must match the MakeRn format. childAction is not in the property list.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("InfraRtStAttEntPAtt", "infraRtStAttEntPAtt", "rtfvStAttEntPAtt-{[TDn]}",  _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{
+            
+        }, new string[]{"access-connectivity-l1", "access-connectivity-l2", "admin"}, new AciPropertyMeta[]{DnMeta,LcOwnMeta,ModTsMeta,RnMeta,StatusMeta,TClMeta,TDnMeta});
+    }
+}

@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Linq;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci
+{
+	/// <summary>
+	/// Read-only relation record of class l1RtPhysRtdConf; adds tSKey to the fields of the other
+	/// relation records.
+	/// </summary>
+	public class L1RtPhysRtdConf: ManagedObject
+{
+        
+	
+	
+		
+		String childAction;
+		String lcOwn;
+		String modTs;
+		String parentSKey;
+		String tCl;
+		
+		String tDn;
+		String tSKey;
+		private static Dictionary<String, int> propTable;
+		
+		
+		
+		
+		/// <summary>
+		/// Bits 0 to 3 are the dirty fields; tSKey has no bit of its own here.
+		/// </summary>
+		private new const UInt32 FLD_MASK0 = (UInt32)1U << 0 | 
+			(UInt32)1U << 1 | 
+			(UInt32)1U << 2 | 
+			(UInt32)1U << 3;
+	
+		
+		public L1RtPhysRtdConf():
+			base() {
+		}
+		
+		public L1RtPhysRtdConf(ManagedObject pMo):
+			base() {
+			SetParentManagedObject(pMo);
+			// The parent registers this object as its child on construction.
+			pMo.AddManagedObject(this);
+		}
+			
+		public override void MarkDirty()
+		{
+			dirtyMask0 = FLD_MASK0;
+		}
+		
+		
+		
+		
+		
+		
+		
+		protected internal new String ChildAction {
+			get {
+				return this.childAction;
+			}
+		}
+		
+		public String LcOwn {
+			get {
+				return this.lcOwn;
+			}
+		}
+		
+		public String ModTs {
+			get {
+				return this.modTs;
+			}
+		}
+		
+		public String ParentSKey {
+			get {
+				return this.parentSKey;
+			}
+		}
+		
+		public String TCl {
+			get {
+				return this.tCl;
+			}
+		}
+		
+		public String TDn {
+			get {
+				return this.tDn;
+			}
+		}
+		
+		public String TSKey {
+			get {
+				return this.tSKey;
+			}
+		}
+  		public void AddChild(ManagedObject mo)
+        {
+               child.Add((AciBase)mo);
+        }
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+			WriteXml(w,"l1RtPhysRtdConf", option);
+		}
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+			// In Dirty mode a clean object writes nothing, children included.
+			if (option == WriteXmlOption.Dirty && !IsDirty())
+             return; 
+			
+			
+			w.WriteStartElement(localName);
+			
+			
+			// All attributes, tSKey included, are written only in All mode.
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("childAction",childAction);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("dn",dn);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("lcOwn",lcOwn);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("modTs",modTs);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("parentSKey",parentSKey);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				if (string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)))
+				{ 					
+					w.WriteAttributeString("rn",Regex.Replace(dn, @"^.*/", ""));
+				}
+				else
+				   w.WriteAttributeString("rn",rn);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("status",status);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("tCl",tCl);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("tDn",tDn);
+			
+			
+			
+			if(WriteXmlOption.All == option)
+				w.WriteAttributeString("tSKey",tSKey);
+			
+			
+			
+			
+			
+			childWriteXml(w,option);
+			
+			w.WriteEndElement();
+		}
+		
+		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+		{
+			
+			// Read before the attribute walk moves the reader off the element.
+			bool IsChildExist = !r.IsEmptyElement;
+			
+			
+			
+			
+			SetHandle(Acihandle);
+			
+			
+			while (r.MoveToNextAttribute()) {                
+                try
+                {                    
+                    switch (r.Name)
+                    {
+							case "childAction":
+								this.childAction = r.Value;
+								break;
+
+							case "dn":
+								this.dn = r.Value;
+								break;
+
+							case "lcOwn":
+								this.lcOwn = r.Value;
+								break;
+
+							case "modTs":
+								this.modTs = r.Value;
+								break;
+
+							case "parentSKey":
+								this.parentSKey = r.Value;
+								break;
+
+							case "rn":
+								// Falls back to the dn only if dn came earlier in the attribute
+								// order.
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "",RegexOptions.Compiled) : r.Value;
+								break;
+
+							case "status":
+								this.status = r.Value;
+								break;
+
+							case "tCl":
+								this.tCl = r.Value;
+								break;
+
+							case "tDn":
+								this.tDn = r.Value;
+								break;
+
+							case "tSKey":
+								this.tSKey = r.Value;
+								break;
+
+						default:
+							// Unknown attributes are kept with their first letter upper-cased.
+							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						break;
+					}
+				}
+				catch
+				{
+					// A failure while storing a known attribute keeps the raw value rather than
+					// ending the load.
+					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				}
+				
+			}
+			
+			// An empty element has no children and no end tag to read up to.
+			if (!IsChildExist) return ;
+			
+			while (r.Read())
+			{
+				if (r.NodeType == XmlNodeType.EndElement)
+				{
+					// Child loads consume their own end tags, so this end tag is this element's.
+					return;
+				}
+				if (r.NodeType != XmlNodeType.Element)
+				{					
+					continue;
+				}
+				
+				
+				// The element name picks the child class; the child is added before it loads.
+				AciBase ClassName = ClassFactory.CreateObject(r.Name);
+				child.Add(ClassName);
+				ClassName.LoadFromXml(r,Acihandle);	
+			}
+			
+		}
+		/***************End Function LoadFromXml****************/		
+		
+	
+    			
+		
+		public string MakePDn()
+    	{
+            return string.Format("None");
+    	}      	
+    	
+		
+    	
+	
+		public static string[] AccessPrivilege={
+												""};
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue" ,"never"}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta ParentSKeyMeta = new AciPropertyMeta("ParentSKey", "parentSKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue", "l3RtdIf", "unspecified"}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+		public static readonly AciPropertyMeta TSKeyMeta = new AciPropertyMeta("TSKey", "tSKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[]{}
+		,new string[]{"0-4294967295"}
+		);
+
+		/// <summary>
+		/// Fixed relative name "rtphysRtdConf" with no naming property, so at most one per parent;
+		/// the meta lists all nine properties, tSKey included.
+		/// </summary>
+		public static readonly AciMoMeta Meta = new AciMoMeta("L1RtPhysRtdConf", "l1RtPhysRtdConf","rtphysRtdConf" ,_VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly,new string[] {}
+		,new string[] {""}
+		,new AciPropertyMeta[]{ DnMeta, LcOwnMeta, ModTsMeta, ParentSKeyMeta, RnMeta, StatusMeta, TClMeta, TDnMeta, TSKeyMeta}
+		);
+
+    }
+}

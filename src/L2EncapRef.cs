@@ -1,0 +1,380 @@
+namespace Calranex.Aci
+{
+    using System;
+    using System.Xml;
+
+    
+    /// <summary>
+    /// Read-only record of one encapsulation reference, named by encap and written as
+    /// "encap-[encap]" under the "encapuni" container.
+    /// </summary>
+    public class L2EncapRef : ManagedObject
+    {
+        private string childAction;
+        private string consumer;
+        private string encap;
+        private string lcOwn;
+        private string modTs;
+        /**
+        * <summary>A mask to track the contents of the managed object that have been changed.</summary>
+        */
+        private const uint FLD_MASK0 = 0xf;
+
+        /**
+	* <summary>
+	*	This is an internal object.
+	* </summary>
+	*/
+        public L2EncapRef() { }
+        
+        /**
+	* <summary>
+	*	All objects are child to other objects execpt the root managed object. 
+	* </summary>
+	* <param name="pMo">Parent managed object</param>
+	*/
+        public L2EncapRef(ManagedObject pMo) {
+			// The parent is linked first, then this object is added to the parent's child list.
+			SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+		}
+		
+        /**
+	* <summary>
+	*	A naming constructor for single naming objects. The contructor allows to create the child and
+	*	and object through its constructor at the same time. Any value specified at construction is 
+	*	written to the model but is not deployed to the device.
+	* </summary>
+	* <param name="pMo">Parent managed object</param>
+            * <param name ="encap">Label</param>
+	*/
+        public L2EncapRef(ManagedObject pMo, string encap) {
+			// encap is set only after the object is added to the parent, so the name is not final
+			// while the parent takes it in.
+			SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+			this.encap = encap;
+		}
+		
+		/**
+	* <summary>
+	*	Mark this managed object as changed when SETTING any thing to its children. 
+	* </summary>
+	*/		
+		public override void MarkDirty()
+		{
+			// Every bit of the 0xf mask is set; fields are not tracked one at a time.
+			dirtyMask0 = FLD_MASK0;
+		}
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+        }
+
+        public string Consumer
+        {
+            get
+            {
+                return consumer;
+            }
+        }
+
+        public string Encap
+        {
+            get
+            {
+                return encap;
+            }
+        }
+
+        public string LcOwn
+        {
+            get
+            {
+                return lcOwn;
+            }
+        }
+
+        public string ModTs
+        {
+            get
+            {
+                return modTs;
+            }
+        }
+
+
+        /// <summary>
+        /// Adds straight to the child list without setting the parent link.
+        /// </summary>
+        public void AddChild(ManagedObject mo)
+        {
+            base.child.Add(mo);
+        }
+
+
+
+        /// <summary>
+        /// Calls WriteXml.
+        /// </summary>
+        /// <param name="w">XmlWriter to write to.</param>
+        /// <param name="option">
+        /// Whether to write out all properties or, 
+        /// only the ones that have been changed.
+        /// </param>
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "l2EncapRef", option);
+        }
+
+        /// <summary>
+        /// Exports properties as XML attributes and recursively calls to write child elements.
+        /// </summary>
+        /// <param name="w">XmlWriter to write to.</param>
+        /// <param name="localName">Element name of the starting tag.</param>
+        /// <param name="option">
+        /// Whether to write out all properties or, 
+        /// only the ones that have been changed.
+        /// </param>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // An unchanged object writes nothing in Dirty mode, so its whole subtree is skipped as
+            // well.
+            if (option == WriteXmlOption.Dirty && !IsDirty())
+                return;
+            w.WriteStartElement(localName);
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("childAction", childAction);  
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("consumer", consumer);  
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("dn", dn);  
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("encap", encap);  
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("lcOwn", lcOwn);  
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("modTs", modTs);  
+            
+            
+            // When rn is empty, the part of dn after the last slash is used. For example,
+            // "x/encapuni/encap-[vlan-10]" gives "encap-[vlan-10]".
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);   
+            
+            
+            if (option != WriteXmlOption.Dirty)
+                w.WriteAttributeString("status", status);  
+            
+            // Children are written before the element is closed so that they stay nested inside
+            // it.
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// Sets the properties and recusively calls to load child elements.
+        /// </summary>
+        /// <param name="r">XmlReader to read from.</param>
+        /// <param name="Acihandle">Handle to an existing APIC session.</param>
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // Read before the reader moves to the attributes, since that move changes what
+            // IsEmptyElement reports.
+            bool isEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())       
+            {
+                try {
+                switch (r.Name)
+                {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "consumer":
+                            consumer = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "encap":
+                            encap = r.Value;
+                            break;
+                        case "lcOwn":
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "rn":
+                            // An empty rn is rebuilt from dn only when dn appeared earlier in the
+                            // same element.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        default :
+                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                }
+                } catch {
+                       // A failed assignment keeps the raw value as an extra property, and loading
+                       // goes on.
+                       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children to read.
+            if (isEmptyElement) return;
+
+            while (r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                    return;
+                if (r.NodeType != XmlNodeType.Element)
+                    continue;
+                // The class is chosen by element name, and the child is added to the list before
+                // its subtree is loaded.
+                AciBase moo = ClassFactory.CreateObject(r.Name);
+                child.Add(moo);
+                moo.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        /**
+        * <summary>This method is used to help constructing the RN for the managed object</summary>
+        */
+        public override string MakeRn()
+        { 
+            // For example, encap "vlan-10" gives "encap-[vlan-10]".
+            return string.Format("encap-[{0}]", encap);
+        }
+
+        /**
+         * <summary>This method is used to help constructing the Partial DN for single naming objects</summary>
+         */
+        public string MakePDn()
+        {
+        // A fixed relative name that matches the naming pattern of the container class.
+        return string.Format("encapuni");  
+        }
+        /**     
+	* <summary>Meta Definition</summary>
+	*/
+        /**
+	* <summary>
+	*	Privileges for the instances of this managed object.
+    *   The privilege bit segments are separated as follows:
+    *   AAA check (3 bits) | RBAC check (5 bits) | AC check (21 bits)
+    *   The AAA check bits can be validated using the following bit fields:
+    *   READ - 0x400000000, WRITE - 0x800000000, DELETE - 0x1800000000.
+    *   Example:
+    *   If a user has access to only view(or read) the managed object,
+           the privilege_bit_mask for this would be 0x400000000
+    *   If a user has to write to/modify the managed object the value
+           to be used is 0x800000000
+    *   If a user has to delete the managed object the value to be used is 0x1800000000
+	*/
+        public static string[] AccessPrivilege=	new string[]{"access-connectivity-l2",
+	"admin"};
+        /**
+	* <summary>
+	*	This is a property definition for 'consumer' field. 
+	*
+	* Range: 0-256<br/>
+	*	Required: No<br/>
+	*	Default: defaultValue<br/>
+	*	This is a simple data type string<br/>
+	*	Access Type: ReadOnly</summary>
+	*/
+        public static readonly AciPropertyMeta ConsumerMeta = new AciPropertyMeta("Consumer","consumer", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,(uint)0, (uint)256, null, new string[] {}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'dn' field. 
+	*
+	* Range: 0-256<br/>
+	*	Required: No<br/>
+	*	Default: defaultValue<br/>
+	*	This is a simple data type string<br/>
+	*	Access Type: ReadOnly</summary>
+	*/
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn","dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,(uint)0, (uint)256, null, new string[] {}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'encap' field. 
+	*
+	*	Required: No<br/>
+	*	Default: unknown<br/>
+	*	This is a simple data type string<br/>
+	*	Access Type: Naming</summary>
+	*/
+        public static readonly AciPropertyMeta EncapMeta = new AciPropertyMeta("Encap","encap", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming,null, null, "(unknown)|(vlan-[1-9][0-9]*)|(vxlan-[1-9][0-9]*)|(nvgre-[1-9][0-9]*)", new string[] {}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'lcOwn' field. 
+	*
+	*	Required: No<br/>
+	*	Default: local<br/>
+	*	This is a simple data type EventGenSourceEnum<br/>
+	*	Access Type: ReadOnly<br/>
+	*	Valid values:<ul><li>defaultValue</li><li>implicit</li><li>local</li><li>policy</li><li>replica</li><li>resolveOnBehalf</li></ul></summary>
+	*/
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn","lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,null, null, null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'modTs' field. 
+	*
+	*	Required: No<br/>
+	*	Default: never<br/>
+	*	This is a simple data type string<br/>
+	*	Access Type: ReadOnly</summary>
+	*/
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs","modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never"}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'rn' field. 
+	*
+	* Range: 0-256<br/>
+	*	Required: No<br/>
+	*	Default: defaultValue<br/>
+	*	This is a simple data type string<br/>
+	*	Access Type: ReadOnly</summary>
+	*/
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn","rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,(uint)0, (uint)256, null, new string[] {}, new string[] {"0-4294967295"} );
+	
+        /**
+	* <summary>
+	*	This is a property definition for 'status' field. 
+	*
+	*	Required: No<br/>
+	*	Default: notApplicable<br/>
+	*	This is a simple data type DeleteStatusEnum<br/>
+	*	Access Type: ReadWrite</summary>
+	*/
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status","status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite,null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"} );
+	
+        /// <summary> Definition for Parent: L2EncapUni</summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("L2EncapRef","l2EncapRef", "encap-{[Encap]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"access-connectivity-l2","admin"} , new AciPropertyMeta[]{		ConsumerMeta,		DnMeta,		EncapMeta,		LcOwnMeta,		ModTsMeta,		RnMeta,		StatusMeta	});
+    }
+
+}

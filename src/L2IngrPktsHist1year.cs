@@ -1,0 +1,595 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Xml;
+using System.Linq;
+
+namespace Calranex.Aci
+{
+using System.Web;
+    /// <summary>
+    /// A class that represents the most current configuration of a specific managed object in the ACI system.
+    /// </summary>
+    
+    public class L2IngrPktsHist1year : ManagedObject
+    {
+        private string childAction;
+        private ushort cnt;
+        private ulong dropAvg;
+        private ulong dropCum;
+        private ulong dropMax;
+        private ulong dropMin;
+        private ulong dropPer;
+        private double dropRate;
+        private ushort dropSpct;
+        private string dropThr;
+        private long dropTr;
+        private ulong floodAvg;
+        private ulong floodCum;
+        private ulong floodMax;
+        private ulong floodMin;
+        private ulong floodPer;
+        private double floodRate;
+        private ushort floodSpct;
+        private string floodThr;
+        private long floodTr;
+        private ushort index;
+        private uint lastCollOffset;
+        private string modTs;
+        private ulong multicastAvg;
+        private ulong multicastCum;
+        private ulong multicastMax;
+        private ulong multicastMin;
+        private ulong multicastPer;
+        private double multicastRate;
+        private ushort multicastSpct;
+        private string multicastThr;
+        private long multicastTr;
+        private string repIntvEnd;
+        private string repIntvStart;
+        private ulong unicastAvg;
+        private ulong unicastCum;
+        private ulong unicastMax;
+        private ulong unicastMin;
+        private ulong unicastPer;
+        private double unicastRate;
+        private ushort unicastSpct;
+        private string unicastThr;
+        private long unicastTr;
+
+        /// <summary>
+        /// All bits of the mask that MarkDirty sets at once; only the four low bits are used.
+        /// </summary>
+        private const uint FLD_MASK0 = 15u;
+        
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        
+        public L2IngrPktsHist1year()
+        {
+
+        }
+
+
+        /// <summary>
+        /// The parent link is set and the object is registered as the parent's child in one step,
+        /// so pMo must not be null. Calling this twice with the same parent adds the object twice.
+        /// </summary>
+        public L2IngrPktsHist1year(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+
+        public override void MarkDirty()
+        {
+            // 15u sets the low four bits of the first dirty mask, marking every tracked field as
+            // changed so that a Dirty-mode write will include this object.
+            dirtyMask0 = FLD_MASK0;
+        }
+
+
+        #region Meta
+
+        public static string[] AccessPrivilege = new string[] {"admin"};
+
+        /// <summary>
+        /// Declared as ushort, so values above 65535 will not parse in LoadFromXml even though the
+        /// listed range is wider.
+        /// </summary>
+        public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropAvgMeta = new AciPropertyMeta("DropAvg", "dropAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropCumMeta = new AciPropertyMeta("DropCum", "dropCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropMaxMeta = new AciPropertyMeta("DropMax", "dropMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropMinMeta = new AciPropertyMeta("DropMin", "dropMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropPerMeta = new AciPropertyMeta("DropPer", "dropPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropRateMeta = new AciPropertyMeta("DropRate", "dropRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropSpctMeta = new AciPropertyMeta("DropSpct", "dropSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// A threshold value is a comma-separated list of up to 58 of the listed flags; 57 repeats
+        /// of "flag," plus one final flag. The pattern has no anchors, so an empty string also
+        /// matches.
+        /// </summary>
+        public static readonly AciPropertyMeta DropThrMeta = new AciPropertyMeta("DropThr", "dropThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta DropTrMeta = new AciPropertyMeta("DropTr", "dropTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodAvgMeta = new AciPropertyMeta("FloodAvg", "floodAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodCumMeta = new AciPropertyMeta("FloodCum", "floodCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodMaxMeta = new AciPropertyMeta("FloodMax", "floodMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodMinMeta = new AciPropertyMeta("FloodMin", "floodMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodPerMeta = new AciPropertyMeta("FloodPer", "floodPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodRateMeta = new AciPropertyMeta("FloodRate", "floodRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodSpctMeta = new AciPropertyMeta("FloodSpct", "floodSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodThrMeta = new AciPropertyMeta("FloodThr", "floodThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta FloodTrMeta = new AciPropertyMeta("FloodTr", "floodTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// Index is the naming property; its value becomes the rn suffix through MakeRn.
+        /// </summary>
+        public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta("Index", "index", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset", "lastCollOffset", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// A timestamp such as "2000-01-31T23:59:59.123+05:30", with optional milliseconds and
+        /// offset. "defaultValue" and "never" are also accepted as constants.
+        /// </summary>
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue","never"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastAvgMeta = new AciPropertyMeta("MulticastAvg", "multicastAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastCumMeta = new AciPropertyMeta("MulticastCum", "multicastCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastMaxMeta = new AciPropertyMeta("MulticastMax", "multicastMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastMinMeta = new AciPropertyMeta("MulticastMin", "multicastMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastPerMeta = new AciPropertyMeta("MulticastPer", "multicastPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastRateMeta = new AciPropertyMeta("MulticastRate", "multicastRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastSpctMeta = new AciPropertyMeta("MulticastSpct", "multicastSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastThrMeta = new AciPropertyMeta("MulticastThr", "multicastThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta MulticastTrMeta = new AciPropertyMeta("MulticastTr", "multicastTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd", "repIntvEnd", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart", "repIntvStart", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, new string[] {}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// Status is a comma list of up to three of created, modified and deleted, for example
+        /// "created,modified".
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, default(uint?), default(uint?), @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastAvgMeta = new AciPropertyMeta("UnicastAvg", "unicastAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastCumMeta = new AciPropertyMeta("UnicastCum", "unicastCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastMaxMeta = new AciPropertyMeta("UnicastMax", "unicastMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastMinMeta = new AciPropertyMeta("UnicastMin", "unicastMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastPerMeta = new AciPropertyMeta("UnicastPer", "unicastPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastRateMeta = new AciPropertyMeta("UnicastRate", "unicastRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastSpctMeta = new AciPropertyMeta("UnicastSpct", "unicastSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastThrMeta = new AciPropertyMeta("UnicastThr", "unicastThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta UnicastTrMeta = new AciPropertyMeta("UnicastTr", "unicastTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?), default(uint?), null, new string[] {}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// The rn template "HDl2IngrPkts1year-{index}" must stay in step with MakeRn. OutputOnly
+        /// together with the read-only property metas means the controller fills in these values;
+        /// only Status is writable.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("L2IngrPktsHist1year", "l2IngrPktsHist1year", "HDl2IngrPkts1year-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] {"admin"}, new AciPropertyMeta[]{CntMeta, DnMeta, DropAvgMeta, DropCumMeta, DropMaxMeta, DropMinMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, FloodAvgMeta, FloodCumMeta, FloodMaxMeta, FloodMinMeta, FloodPerMeta, FloodRateMeta, FloodSpctMeta, FloodThrMeta, FloodTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, MulticastAvgMeta, MulticastCumMeta, MulticastMaxMeta, MulticastMinMeta, MulticastPerMeta, MulticastRateMeta, MulticastSpctMeta, MulticastThrMeta, MulticastTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UnicastAvgMeta, UnicastCumMeta, UnicastMaxMeta, UnicastMinMeta, UnicastPerMeta, UnicastRateMeta, UnicastSpctMeta, UnicastThrMeta, UnicastTrMeta});
+
+        #endregion
+        
+        #region Property
+
+        /// <summary>
+        /// childAction is read and written in XML but kept out of the public surface.
+        /// </summary>
+        protected internal string ChildAction { get { return childAction; } }
+        public ushort Cnt { get { return cnt; } }
+        public ulong DropAvg { get { return dropAvg; } }
+        public ulong DropCum { get { return dropCum; } }
+        public ulong DropMax { get { return dropMax; } }
+        public ulong DropMin { get { return dropMin; } }
+        public ulong DropPer { get { return dropPer; } }
+        public double DropRate { get { return dropRate; } }
+        public ushort DropSpct { get { return dropSpct; } }
+        public string DropThr { get { return dropThr; } }
+        public long DropTr { get { return dropTr; } }
+        public ulong FloodAvg { get { return floodAvg; } }
+        public ulong FloodCum { get { return floodCum; } }
+        public ulong FloodMax { get { return floodMax; } }
+        public ulong FloodMin { get { return floodMin; } }
+        public ulong FloodPer { get { return floodPer; } }
+        public double FloodRate { get { return floodRate; } }
+        public ushort FloodSpct { get { return floodSpct; } }
+        public string FloodThr { get { return floodThr; } }
+        public long FloodTr { get { return floodTr; } }
+        public ushort Index { get { return index; } }
+        public uint LastCollOffset { get { return lastCollOffset; } }
+        public string ModTs { get { return modTs; } }
+        public ulong MulticastAvg { get { return multicastAvg; } }
+        public ulong MulticastCum { get { return multicastCum; } }
+        public ulong MulticastMax { get { return multicastMax; } }
+        public ulong MulticastMin { get { return multicastMin; } }
+        public ulong MulticastPer { get { return multicastPer; } }
+        public double MulticastRate { get { return multicastRate; } }
+        public ushort MulticastSpct { get { return multicastSpct; } }
+        public string MulticastThr { get { return multicastThr; } }
+        public long MulticastTr { get { return multicastTr; } }
+        public string RepIntvEnd { get { return repIntvEnd; } }
+        public string RepIntvStart { get { return repIntvStart; } }
+        public ulong UnicastAvg { get { return unicastAvg; } }
+        public ulong UnicastCum { get { return unicastCum; } }
+        public ulong UnicastMax { get { return unicastMax; } }
+        public ulong UnicastMin { get { return unicastMin; } }
+        public ulong UnicastPer { get { return unicastPer; } }
+        public double UnicastRate { get { return unicastRate; } }
+        public ushort UnicastSpct { get { return unicastSpct; } }
+        public string UnicastThr { get { return unicastThr; } }
+        public long UnicastTr { get { return unicastTr; } }
+
+
+        #endregion
+
+                
+        #region Outside Constructs
+
+
+        /// <summary>
+        /// Add a child ManagedObject.
+        /// </summary>
+        /// <param name="mo">The ManagedObject to be added as a child to this.</param>
+        public void AddChild(ManagedObject mo) { child.Add((AciBase)mo); }
+
+
+
+        #endregion
+
+                      
+        #region Super Class Overides
+
+
+        /// <summary>
+        /// Make an XML representation from this object.
+        /// </summary>
+        /// <param name="w">XmlWriter instance.</param>
+        /// <param name="option">Flags indicating what to output.</param>
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // The tag name is encoded with XmlConvert.EncodeLocalName; this one has only name-safe
+            // characters, so it is written unchanged.
+            WriteXml(w, XmlConvert.EncodeLocalName("l2IngrPktsHist1year"), option);
+        }
+
+
+        /// <summary>
+        /// Make an XML representation from this object specifying the tag to be used in the child element and what to include.
+        /// </summary>
+        /// <param name="w">XmlWriter instance.</param>
+        /// <param name="localName">A string that represents the child element representing this object..</param>
+        /// <param name="option">Flags indicating what to output.</param>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // In Dirty mode an unchanged object writes nothing at all, not even its element or its
+            // children. A dirty object writes an empty start and end element plus its children,
+            // because every attribute below is limited to All mode.
+            if (option == WriteXmlOption.Dirty && !IsDirty())
+                return;
+            w.WriteStartElement(localName);
+            // WriteAttributeString accepts a null value and writes an empty attribute, so string
+            // fields that were never loaded come out as "" rather than being skipped.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropAvg", XmlConvert.ToString(dropAvg));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropCum", XmlConvert.ToString(dropCum));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropMax", XmlConvert.ToString(dropMax));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropMin", XmlConvert.ToString(dropMin));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropPer", XmlConvert.ToString(dropPer));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropRate", XmlConvert.ToString(dropRate));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropSpct", XmlConvert.ToString(dropSpct));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropThr", dropThr);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dropTr", XmlConvert.ToString(dropTr));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodAvg", XmlConvert.ToString(floodAvg));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodCum", XmlConvert.ToString(floodCum));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodMax", XmlConvert.ToString(floodMax));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodMin", XmlConvert.ToString(floodMin));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodPer", XmlConvert.ToString(floodPer));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodRate", XmlConvert.ToString(floodRate));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodSpct", XmlConvert.ToString(floodSpct));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodThr", floodThr);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("floodTr", XmlConvert.ToString(floodTr));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("index", XmlConvert.ToString(index));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastAvg", XmlConvert.ToString(multicastAvg));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastCum", XmlConvert.ToString(multicastCum));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastMax", XmlConvert.ToString(multicastMax));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastMin", XmlConvert.ToString(multicastMin));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastPer", XmlConvert.ToString(multicastPer));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastRate", XmlConvert.ToString(multicastRate));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastSpct", XmlConvert.ToString(multicastSpct));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastThr", multicastThr);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", XmlConvert.ToString(multicastTr));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastMax", XmlConvert.ToString(unicastMax));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastMin", XmlConvert.ToString(unicastMin));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastRate", XmlConvert.ToString(unicastRate));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastSpct", XmlConvert.ToString(unicastSpct));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastThr", unicastThr);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("unicastTr", XmlConvert.ToString(unicastTr));
+
+            // Children are written inside this element and after all of its attributes; attributes
+            // cannot be added once child content has started.
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+
+        /// <summary>
+        /// Fill in a MO from an XmlReader object.
+        /// </summary>
+        /// <param name="r">Reader for getting the values representing a ManagedObject.</param>
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // IsEmptyElement has to be captured before the attribute loop, because
+            // MoveToNextAttribute moves the reader onto attribute nodes, where the element's
+            // emptiness can no longer be read.
+            bool isEmptyElement = r.IsEmptyElement;
+            // The handle is set before any child is created, and the same handle is passed on to
+            // each child's LoadFromXml.
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "cnt":
+                            // Parsed with XmlConvert, which is culture-independent and accepts no
+                            // thousands separators; overflow or a bad format is handled by the
+                            // catch below.
+                            cnt = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "dropAvg":
+                            dropAvg = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "dropCum":
+                            dropCum = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "dropMax":
+                            dropMax = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "dropMin":
+                            dropMin = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "dropPer":
+                            dropPer = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "dropRate":
+                            dropRate = XmlConvert.ToDouble(r.Value);
+                            break;
+                        case "dropSpct":
+                            dropSpct = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "dropThr":
+                            // String fields are stored exactly as received; the regex patterns in
+                            // the metas are not checked here.
+                            dropThr = (string)r.Value;
+                            break;
+                        case "dropTr":
+                            dropTr = XmlConvert.ToInt64(r.Value);
+                            break;
+                        case "floodAvg":
+                            floodAvg = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "floodCum":
+                            floodCum = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "floodMax":
+                            floodMax = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "floodMin":
+                            floodMin = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "floodPer":
+                            floodPer = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "floodRate":
+                            floodRate = XmlConvert.ToDouble(r.Value);
+                            break;
+                        case "floodSpct":
+                            floodSpct = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "floodThr":
+                            floodThr = (string)r.Value;
+                            break;
+                        case "floodTr":
+                            floodTr = XmlConvert.ToInt64(r.Value);
+                            break;
+                        case "index":
+                            index = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "lastCollOffset":
+                            lastCollOffset = XmlConvert.ToUInt32(r.Value);
+                            break;
+                        case "modTs":
+                            modTs = (string)r.Value;
+                            break;
+                        case "multicastAvg":
+                            multicastAvg = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "multicastCum":
+                            multicastCum = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "multicastMax":
+                            multicastMax = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "multicastMin":
+                            multicastMin = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "multicastPer":
+                            multicastPer = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "multicastRate":
+                            multicastRate = XmlConvert.ToDouble(r.Value);
+                            break;
+                        case "multicastSpct":
+                            multicastSpct = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "multicastThr":
+                            multicastThr = (string)r.Value;
+                            break;
+                        case "multicastTr":
+                            multicastTr = XmlConvert.ToInt64(r.Value);
+                            break;
+                        case "repIntvEnd":
+                            repIntvEnd = (string)r.Value;
+                            break;
+                        case "repIntvStart":
+                            repIntvStart = (string)r.Value;
+                            break;
+                        case "rn":
+                            // When rn is empty, it is derived from the text after the last slash
+                            // of dn, so "a/b/HDl2IngrPkts1year-3" gives "HDl2IngrPkts1year-3".
+                            // This only works if dn was read before rn; attributes are processed
+                            // in document order, so an rn that comes before dn stays empty.
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            status = (string)r.Value;
+                            break;
+                        case "unicastAvg":
+                            unicastAvg = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "unicastCum":
+                            unicastCum = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "unicastMax":
+                            unicastMax = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "unicastMin":
+                            unicastMin = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "unicastPer":
+                            unicastPer = XmlConvert.ToUInt64(r.Value);
+                            break;
+                        case "unicastRate":
+                            unicastRate = XmlConvert.ToDouble(r.Value);
+                            break;
+                        case "unicastSpct":
+                            unicastSpct = XmlConvert.ToUInt16(r.Value);
+                            break;
+                        case "unicastThr":
+                            unicastThr = (string)r.Value;
+                            break;
+                        case "unicastTr":
+                            unicastTr = XmlConvert.ToInt64(r.Value);
+                            break;
+                        default:
+                            // Attributes this class does not know are kept in xtraProperty under
+                            // the name with its first letter upper-cased, such as "fooBar"
+                            // becoming "FooBar", rather than being dropped. Two unknown attributes
+                            // that map to the same key would make Add throw outside the try block.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    // A value that fails to parse, for example "70000" for a ushort field or a
+                    // non-numeric string, throws from XmlConvert; it is kept as text in
+                    // xtraProperty under the capitalised name, the typed field keeps its previous
+                    // value, and loading carries on.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // For a self-closing element there is no content and no end tag, so reading further
+            // would consume the parent's nodes; return right after the attributes.
+            if (isEmptyElement) return;
+            // Each child element is built by ClassFactory from its tag name and must consume its
+            // own subtree, so that the reader is left on that child's end tag; the next EndElement
+            // seen at this level then closes this object and ends the method.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) return;
+                if (r.NodeType != XmlNodeType.Element) continue;
+                // A child's tag decides its class, and the child is added to the list before it is
+                // loaded, so a child that throws while loading still stays in the list partly
+                // filled.
+                AciBase _MoClass = ClassFactory.CreateObject(r.Name);
+                child.Add(_MoClass);
+                _MoClass.LoadFromXml(r, Acihandle);
+            }
+        }
+
+
+        /// <summary>
+        /// Return the naming value for this MO.
+        /// </summary>
+        /// <returns>Naming value for this MO as formatted in the Rn.</returns>
+        public override string MakeRn()
+        {
+            // index 7 gives "HDl2IngrPkts1year-7", which must agree with the rn template in Meta.
+            return string.Format("HDl2IngrPkts1year-{0}", index.ToString());
+        }
+
+
+        public string MakePDn()
+        {
+            // This always returns the literal "None", whatever the object's dn or parent.
+            return string.Format("None");
+        }
+
+
+
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,224 @@
+using System;
+using System.Web;
+using System.Text.RegularExpressions;
+using System.Linq;
+using System.Xml;
+
+namespace Calranex.Aci {
+#region class:L2RtEpDefRefToL2MacEp
+    public partial class L2RtEpDefRefToL2MacEp:ManagedObject
+    {
+        public L2RtEpDefRefToL2MacEp()
+        {
+        }
+        
+        public L2RtEpDefRefToL2MacEp(ManagedObject pMo)
+        {
+        	SetParentManagedObject(pMo);
+        	pMo.AddManagedObject(this);
+        }
+        /// <summary>
+        /// The object is added to the parent before tDn is set, so the parent receives it without
+        /// its naming value.
+        /// </summary>
+        public L2RtEpDefRefToL2MacEp(ManagedObject pMo, string tDn)
+        {
+        	SetParentManagedObject(pMo);
+                        pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+        
+        /// <summary>
+        /// Sets every dirty bit at once; there is no per-field marking.
+        /// </summary>
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+        }
+        public string LcOwn
+        {
+            get
+            {
+                return lcOwn;
+            }
+        }
+        public string ModTs
+        {
+            get
+            {
+                return modTs;
+            }
+        }
+        public string TCl
+        {
+            get
+            {
+                return tCl;
+            }
+        }
+        public string TDn
+        {
+            get
+            {
+                return tDn;
+            }
+        }
+        public void AddChild(ManagedObject mo)
+        {
+            this.child.Add(mo);
+        }
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "l2RtEpDefRefToL2MacEp", option);
+        }
+        /// <summary>
+        /// With Dirty, a clean object is skipped entirely, children included; a dirty one gets an
+        /// element with no attributes plus its children.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            if (option == WriteXmlOption.Dirty && !IsDirty())
+            {
+                return;
+            }
+            w.WriteStartElement(localName);
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("childAction", this.childAction);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("dn", this.dn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("modTs", this.modTs);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                // An empty rn falls back to the text after the last "/" in dn.
+                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn;
+                w.WriteAttributeString("rn", _value);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("status", this.status);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("tCl", this.tCl);
+            }
+            if (WriteXmlOption.All == option)
+            {
+                w.WriteAttributeString("tDn", this.tDn);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+        
+        /// <summary>
+        /// IsEmptyElement has to be captured first, before the reader moves onto the attributes.
+        /// </summary>
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+                        case "rn":
+                            // This works only when dn came before rn in the attribute order;
+                            // otherwise rn stays empty.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            this.status = r.Value;
+                            break;
+                        case "tCl":
+                            this.tCl = r.Value;
+                            break;
+                        case "tDn":
+                            this.tDn = r.Value;
+                            break;
+                        default:
+                            // A duplicate name makes Add throw, and the catch retries the same
+                            // Add.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                   }
+                }
+                catch
+                {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has nothing more to read; reading on would consume the
+            // parent's nodes.
+            if (isEmpty)
+              return;
+            while (r.Read()) 
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                {
+                    break;
+                }
+                if (r.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
+                switch (r.Name)
+                {
+                    default:
+                         // Each child reads its own subtree, so the loop resumes after that
+                         // child's end tag.
+                         AciBase _child = ClassFactory.CreateObject(r.Name);
+                         this.child.Add(_child);
+                         _child.LoadFromXml(r, Acihandle);
+                         break;
+                }
+            }
+        }
+        /// <summary>
+        /// Builds "rtfvEpDefRefToL2MacEp-[x]"; a null tDn gives empty brackets.
+        /// </summary>
+        public override string MakeRn()
+        {
+            return System.String.Format("rtfvEpDefRefToL2MacEp-[{0}]", this.tDn);
+        }
+        /// <summary>
+        /// Always returns the literal text "None".
+        /// </summary>
+        public string MakePDn()
+        {
+            return System.String.Format("None");
+        }
+    }
+#endregion // class L2RtEpDefRefToL2MacEp
+}

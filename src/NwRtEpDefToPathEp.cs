@@ -1,0 +1,204 @@
+using System;
+using System.Linq;
+using System.Xml;
+using System.Text.RegularExpressions;
+using System.Collections.Generic;
+
+namespace Calranex.Aci {
+	/// <summary>
+	/// Relation object named by its target DN. The rn is built from tDn, so tDn must be set before
+	/// naming the object.
+	/// </summary>
+	public class NwRtEpDefToPathEp : ManagedObject {
+
+        public NwRtEpDefToPathEp() {
+	    }
+	    /// <summary>
+	    /// Leaves tDn unset, so MakeRn yields "rtfvEpDefToPathEp-[]" until tDn is loaded.
+	    /// </summary>
+	    public NwRtEpDefToPathEp( ManagedObject pMo ) {
+			SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+		}
+		public static string[] AccessPrivilege = { "admin" };
+
+	    /// <summary>
+	    /// Registers with the parent before tDn is assigned.
+	    /// </summary>
+	    public  NwRtEpDefToPathEp(ManagedObject pMo, string tDn) {
+		         SetParentManagedObject(pMo);
+		         pMo.AddManagedObject(this);
+			      
+		         this.tDn = tDn; 
+		}
+
+		/// <summary>
+		/// Sets all four mask bits, marking every field as changed.
+		/// </summary>
+		public override void MarkDirty() {
+			dirtyMask0 = FLD_MASK0;
+		}
+
+		private string childAction;
+		private string lcOwn;
+		private string modTs;
+		private string parentSKey;
+		private string tCl;
+		private string tDn;
+
+		protected internal string ChildAction {
+			get { return childAction; }
+		}
+
+		public string LcOwn {
+			get { return lcOwn; }
+		}
+
+		public string ModTs {
+			get { return modTs; }
+		}
+
+		public string ParentSKey {
+			get { return parentSKey; }
+		}
+
+		public string TCl {
+			get { return tCl; }
+		}
+
+		public string TDn {
+			get { return tDn; }
+		}
+		public void AddChild(ManagedObject mo)
+		{
+		    child.Add(mo);
+		}
+
+		public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+			WriteXml(w, "nwRtEpDefToPathEp",option);
+		}
+
+		public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+		{
+            // In Dirty mode an unchanged object is omitted entirely, along with its children.
+            if ( option == WriteXmlOption.Dirty && !IsDirty())
+                return;
+            w.WriteStartElement(localName);
+			// Only All mode writes attributes. Dirty mode writes a bare element followed by its
+			// children.
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("childAction",  childAction);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("dn",  dn);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("lcOwn",  lcOwn);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("modTs",  modTs);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("parentSKey",  parentSKey);
+			// An unset rn is replaced by the last dn segment. For example, dn "m/n" gives "n".
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : rn);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("status",  status);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("tCl",  tCl);
+			if ( option == WriteXmlOption.All ) 
+			   w.WriteAttributeString("tDn",  tDn);
+			childWriteXml(w,option);
+			w.WriteEndElement();
+
+
+		}
+
+		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+			// Taken before attribute traversal, because IsEmptyElement is false on attribute
+			// nodes.
+			bool empty = r.IsEmptyElement;
+			SetHandle(Acihandle);
+			while ( r.MoveToNextAttribute()) {
+				try {
+				   switch(r.Name) {
+					  case "childAction"   :  childAction  = r.Value;  break;
+					  case "dn"   :  dn  = r.Value;  break;
+					  case "lcOwn"   :  lcOwn  = r.Value;  break;
+					  case "modTs"   :  modTs  = r.Value;  break;
+					  case "parentSKey"   :  parentSKey  = r.Value;  break;
+					  // The dn fallback applies only when dn appeared earlier in the attribute
+					  // order than rn.
+					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : r.Value; break;
+					  case "status"   :  status  = r.Value;  break;
+					  case "tCl"   :  tCl  = r.Value;  break;
+					  case "tDn"   :  tDn  = r.Value;  break;
+					  // Unknown attributes are stored with an upper-cased first letter.
+					  default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; 
+				     }
+					} catch (Exception e) {
+					    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					}
+			}
+			// Self-closing element: there are no children and no end tag to read past.
+			if   (empty ) return;
+			while (r.Read()) {
+			  // This element's own end tag. Nested end tags are consumed by the child loaders.
+			  if ( r.NodeType == XmlNodeType.EndElement ) break;
+			  if ( r.NodeType != XmlNodeType.Element ) continue;
+                // Child instances are created by the factory from the tag name.
+                AciBase ch = ClassFactory.CreateObject(r.Name);
+                child.Add(ch);
+                ch.LoadFromXml(r, Acihandle);
+			}
+		}
+
+		/// <summary>
+		/// Matches the label "rtfvEpDefToPathEp-{[TDn]}". For example, tDn "e/f" gives
+		/// "rtfvEpDefToPathEp-[e/f]".
+		/// </summary>
+		public override string MakeRn() {
+			return string.Format("rtfvEpDefToPathEp-[{0}]",  tDn);	
+		}
+
+		public string MakePDn() {
+		     // Always returns the literal text "None".
+		     return string.Format("None");
+		}
+		
+		private const uint FLD_MASK0 = (uint)0x0000000FL;		
+
+		
+		private static Dictionary<string, int> propertyIndex;
+
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never" }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta ParentSKeyMeta = new AciPropertyMeta("ParentSKey", "parentSKey", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { }, new string[] { "0-4294967295" });
+
+		public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "fvEpDef", "unspecified" }, new string[] { "0-4294967295" });
+
+		/// <summary>
+		/// Naming property that supplies the bracketed part of the rn.
+		/// </summary>
+		public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+
+
+		public static readonly AciMoMeta Meta = new AciMoMeta(
+             /* Mo Name   : */ "NwRtEpDefToPathEp",
+             /* RN format : */ "nwRtEpDefToPathEp",
+		     /* Label     : */ "rtfvEpDefToPathEp-{[TDn]}", 
+		     /* Cvers     : */ _VersionMeta.Version102j, 
+		     /* Access    : */ AciMoMeta.AccessType.OutputOnly, 
+		     /* Parent(s) : */ new string[]{   }, 
+		     /* Priv.     : */ new string[]{ "admin" },
+		     /* Properties: */new AciPropertyMeta[]{ DnMeta,LcOwnMeta,ModTsMeta,ParentSKeyMeta,RnMeta,StatusMeta,TClMeta,TDnMeta}
+		);
+
+	}
+}

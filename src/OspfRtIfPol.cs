@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Text.RegularExpressions;
+using Dynamic = System.Dynamic;
+
+namespace Calranex.Aci
+{
+using System.ComponentModel.DataAnnotations;
+
+///<summary>
+///Definition of the organizationally defined interface policy for OSPF.
+/// A source relation to this class that resolves to a named object must resolve to the object with the target DN.
+///</summary>
+public partial class OspfRtIfPol : ManagedObject
+{
+    private string childAction;
+    private string lcOwn;
+    private string modTs;
+    private string tCl;
+    private string tDn;
+
+    private const uint FLD_MASK0 = 0x0fU;
+    private static Dictionary<string, int> propertyIndexMap = null;
+
+    /// <summary>
+    /// Parameterless constructor; the object is not attached to any parent.
+    /// </summary>
+    public OspfRtIfPol()
+        : base()
+    {
+    }
+
+    /// <summary>
+    /// Sets the parent reference first and then registers this object with the parent, so the
+    /// parent's child list and this object's parent agree.
+    /// </summary>
+    public OspfRtIfPol(ManagedObject pMo)
+        : this()
+    {
+        SetParentManagedObject(pMo);
+        pMo.AddManagedObject(this);
+    }
+
+    /// <summary>
+    /// Same as the parent constructor, but also sets the naming property, so MakeRn can build the
+    /// relative name from tDn.
+    /// </summary>
+    public OspfRtIfPol(ManagedObject pMo, string tDn)
+        : this()
+    {
+        SetParentManagedObject(pMo);
+        pMo.AddManagedObject(this);
+        this.tDn = tDn;
+    }
+
+    /// <summary>
+    /// Sets all four low bits of the dirty mask (0x0f), so the whole object counts as changed
+    /// rather than single fields.
+    /// </summary>
+    public override void MarkDirty() 
+    {
+        this.dirtyMask0 = (long)FLD_MASK0;
+    }
+
+    ///<summary>
+    ///A property that controls creation, modification, and deletion of the containing managed object.
+    ///Valid values are "deleted";"created";"modified";"nop";"none"
+    ///</summary>
+    protected internal string ChildAction {
+        get
+        {
+            return this.childAction;
+        }
+    }
+
+    ///<summary>
+    ///The LcOwn property.
+    ///Valid values are "defaultValue";"implicit";"local";"policy";"replica";"resolveOnBehalf"
+    ///</summary>
+    public string LcOwn {
+        get
+        {
+            return this.lcOwn;
+        }
+    }
+
+    ///<summary>
+    ///The ModTs property.
+    ///Valid values are "2000-01-01T00:00:00:000+00:00";"defaultValue";"never"
+    ///</summary>
+    public string ModTs {
+        get
+        {
+            return this.modTs;
+        }
+    }
+
+    ///<summary>
+    ///The TCl property.
+    ///Valid values are "defaultValue";"ospfIfP";"unspecified"
+    ///</summary>
+    public string TCl {
+        get
+        {
+            return this.tCl;
+        }
+    }
+
+    ///<summary>
+    ///The TDn property.
+    ///Valid values are no valid values
+    ///</summary>
+    public string TDn {
+        get
+        {
+            return this.tDn;
+        }
+    }
+
+    public void AddChild(ManagedObject mo)
+    {
+        this.child.Add(mo);
+    }
+
+    #region WriteXml
+    /// <summary>
+    /// Writes under the class's own element name, ospfRtIfPol.
+    /// </summary>
+    public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+    {
+        WriteXml(w, "ospfRtIfPol", option);
+    }
+
+    public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+    {
+        // With the Dirty option, an object that is not dirty writes nothing, and neither do its
+        // children.
+        if (option == WriteXmlOption.Dirty && !IsDirty())
+        {
+            return;
+        }
+
+        w.WriteStartElement(localName);
+        // Every attribute is written only for the All option; under any other option the element
+        // is written with no attributes and only its children.
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("childAction", this.childAction);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("dn", this.dn);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("lcOwn", this.lcOwn);
+        }
+
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("modTs", this.modTs);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            // If rn is empty, it is taken from the last segment of dn. The greedy pattern strips
+            // everything up to the last slash, so "a/b/rtifPol-[x]" gives "rtifPol-[x]".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("status", this.status);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("tCl", this.tCl);
+        }
+        if (option == WriteXmlOption.All)
+        {
+            w.WriteAttributeString("tDn", this.tDn);
+        }
+
+        // Children are written inside this element, before it is closed.
+        childWriteXml(w, option);
+
+        w.WriteEndElement();
+    }
+    #endregion
+    
+    #region LoadFromXml
+    /// <summary>
+    /// Reads the attributes of the current element and then, recursively, its child elements until
+    /// the matching end tag.
+    /// </summary>
+    public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+    {
+        // Captured before moving onto the attributes, because on an attribute node the reader no
+        // longer reports whether the element itself is empty.
+        bool isEmptyElement = r.IsEmptyElement;
+        SetHandle(Acihandle);
+
+        while (r.MoveToNextAttribute())
+        {
+            try
+            {
+                switch (r.Name)
+                {
+                    case "childAction":
+                        this.childAction = r.Value;
+                        break;
+                    case "dn":
+                        this.dn = r.Value;
+                        break;
+                    case "lcOwn":
+                        this.lcOwn = r.Value;
+                        break;
+                    case "modTs":
+                        this.modTs = r.Value;
+                        break;
+                    case "rn":
+                        // The rn fallback only works if dn has already been read; when rn comes
+                        // before dn in the reply, an empty rn stays empty.
+                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        break;
+                    case "status":
+                        this.status = r.Value;
+                        break;
+                    case "tCl":
+                        this.tCl = r.Value;
+                        break;
+                    case "tDn":
+                        this.tDn = r.Value;
+                        break;
+                    // Attributes this class does not know are kept under a name with its first
+                    // letter upper-cased instead of being dropped.
+                    default:
+                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                }
+            }
+            catch
+            {
+                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            }
+        }
+
+        // A self-closing element has no children and no end tag, so reading on would consume the
+        // parent's content.
+        if (isEmptyElement)
+            return;
+
+        while (r.Read())
+        {
+            // Each child consumes its own subtree, so the first end tag reached here closes this
+            // element.
+            if (r.NodeType == XmlNodeType.EndElement)
+                return;
+            if (r.NodeType != XmlNodeType.Element)
+                continue;
+
+            // The element name selects the class to create; the child is added before it loads, so
+            // it stays in the list even if loading fails.
+            AciBase _loadDn = ClassFactory.CreateObject(r.Name);
+
+            child.Add(_loadDn);
+            _loadDn.LoadFromXml(r, Acihandle);
+        }
+    }
+    #endregion
+
+    #region MakeRn
+    /// <summary>
+    /// The relative name wraps the target DN in brackets, for example tDn "x" gives "rtifPol-[x]",
+    /// which matches the rn pattern in Meta.
+    /// </summary>
+    public override string MakeRn() 
+    {
+        return string.Format("rtifPol-[{0}]",
+                             tDn);
+    }
+    #endregion
+    
+    #region MakePDn
+    /// <summary>
+    /// Always returns the literal "None".
+    /// </summary>
+    public string MakePDn() 
+    {
+        string pDn = string.Format("None"
+            );
+        return pDn;
+    }
+    #endregion
+    
+    /* Meta Information of class OspfRtIfPol */
+    public static string[] AccessPrivilege = new string[]{"admin","tenant-ext-protocol-l3"};
+    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+	public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+    public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "ospfIfP", "unspecified"}, new string[] {"0-4294967295"});
+    /// <summary>
+    /// tDn is the naming property, limited here to a length of 0 to 256.
+    /// </summary>
+    public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+    /// <summary>
+    /// The rn pattern "rtifPol-{[TDn]}" must stay in step with MakeRn.
+    /// </summary>
+    public static readonly AciMoMeta Meta = new AciMoMeta("OspfRtIfPol", "ospfRtIfPol", "rtifPol-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly,
+                                                    new string[] {}, new string[] {"admin", "tenant-ext-protocol-l3"}, new AciPropertyMeta[] {DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta});
+}
+}

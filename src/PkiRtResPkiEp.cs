@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only relation record that lists a setting pointing at the certificate endpoint. It is
+    /// output-only, according to Meta.
+    /// </summary>
+    public class PkiRtResPkiEp : ManagedObject 
+    {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+
+        public PkiRtResPkiEp()
+        {
+        }
+
+        /// <summary>
+        /// Registers this object with its parent so that it is included in the parent's XML output.
+        /// </summary>
+        public PkiRtResPkiEp(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public PkiRtResPkiEp(ManagedObject pMo, string tDn)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+        }
+
+        public string LcOwn
+        {
+            get
+            {
+                return lcOwn;
+            }
+        }
+
+        public string ModTs
+        {
+            get
+            {
+                return modTs;
+            }
+        }
+
+        public string TCl
+        {
+            get
+            {
+                return tCl;
+            }
+        }
+
+        public string TDn
+        {
+            get
+            {
+                return tDn;
+            }
+        }
+
+        public void AddChild(ManagedObject mo)
+        {
+           child.Add((AciBase)mo);
+        }
+
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "pkiRtResPkiEp", option);
+        }
+
+        /// <summary>
+        /// A Dirty write of a dirty object emits only the element and its children, because all the
+        /// attributes are limited to All. A clean object emits nothing.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            if ((option == WriteXmlOption.Dirty) && !IsDirty())
+            { 
+                // skip write, if option is dirty & object is not dirty
+                return;
+            }
+
+            w.WriteStartElement(localName);
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("childAction", this.childAction);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("dn", this.dn);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("lcOwn", this.lcOwn);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("modTs", this.modTs);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            // When rn is empty, it falls back to the last segment of dn. For example,
+            // "a/b/rtfabricResPkiEp-[x]" gives "rtfabricResPkiEp-[x]".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : this.rn);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("status", this.status);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("tCl", this.tCl);
+            }
+
+            if (option == WriteXmlOption.All)
+            {
+            w.WriteAttributeString("tDn", this.tDn);
+            }
+
+
+            // Children must follow the attributes, because XmlWriter allows no attributes after
+            // child content.
+            childWriteXml(w, option);
+
+
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // This is captured before the attributes are walked, because afterwards the reader
+            // sits on an attribute and IsEmptyElement no longer applies to the element.
+            bool empty = r.IsEmptyElement;
+
+            SetHandle(Acihandle);
+
+            while(r.MoveToNextAttribute())
+            {
+               try {
+               switch(r.Name)
+               {
+                  case "childAction":
+                  this.childAction = r.Value;
+                  break;
+
+                  case "dn":
+                  this.dn = r.Value;
+                  break;
+
+                  case "lcOwn":
+                  this.lcOwn = r.Value;
+                  break;
+
+                  case "modTs":
+                  this.modTs = r.Value;
+                  break;
+
+                  case "rn":
+                  // The dn fallback depends on the order of attributes: it only works if dn was
+                  // read earlier in the element.
+                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+                  break;
+
+                  case "status":
+                  this.status = r.Value;
+                  break;
+
+                  case "tCl":
+                  this.tCl = r.Value;
+                  break;
+
+                  case "tDn":
+                  this.tDn = r.Value;
+                  break;
+
+                  // Unknown attribute names are kept in xtraProperty with the first letter
+                  // upper-cased, instead of being lost.
+                  default:
+                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                  break;
+               }
+               }
+               catch
+               {
+                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+               }
+              
+            }
+
+             if (empty)
+             {
+                 return;  // if the sOBJ was empty element (no child element) then return
+             }
+
+             // Every child element is built by ClassFactory from its name and reads its own
+             // subtree. Reading ends at this element's end tag.
+             while (r.Read())
+             {
+
+                 if (r.NodeType == XmlNodeType.EndElement)   // if we are at the end of the element that was being processed
+                 {
+                     break;
+                 }
+
+                 if (r.NodeType != XmlNodeType.Element)   // since we only want to deal with the start element & its attributes
+                 {
+                      continue;
+                 }
+
+                 AciBase sOBJ = ClassFactory.CreateObject(r.Name);
+                 this.child.Add(sOBJ);
+                 sOBJ.LoadFromXml(r, Acihandle);
+
+             }
+        }
+
+        // Method to create the relative name of the managed object
+        public override string MakeRn()
+        {
+            // The rn form "rtfabricResPkiEp-[tDn]" must match the naming pattern in Meta.
+            return string.Format("rtfabricResPkiEp-[{0}]", this.tDn);
+        }
+
+        // Method to create the parent relative name of the managed object
+        public string MakePDn()
+        {
+            // The parent is always this fixed dn, whatever the object's own fields hold.
+            return string.Format("uni/userext/pkiext");
+        }
+
+        /// <summary>
+        /// Four set bits, all of which MarkDirty applies at once.
+        /// </summary>
+        private const uint FLD_MASK0 = 0x0Fu;
+        static Dictionary<string, int> _mask_vs_fldpos = null;
+
+
+
+        public static string[] AccessPrivilege = { "aaa","admin" };
+        // The AciPropertyMeta property holds the information about a property like whats its Access type, its name, data types etc
+        public new readonly static AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256, null, new string[]{}, new string[]{"0-4294967295",});
+        public readonly static AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf",}, new string[]{"0-4294967295",});
+        /// <summary>
+        /// modTs accepts timestamps like "2021-06-01T08:00:00.000+00:00", or "never".
+        /// </summary>
+        public readonly static AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue","never",}, new string[]{"0-4294967295",});
+        public new readonly static AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256, null, new string[]{}, new string[]{"0-4294967295",});
+        /// <summary>
+        /// This is the only ReadWrite property. It allows up to three comma-separated values, each
+        /// created, modified or deleted.
+        /// </summary>
+        public new readonly static AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295",});
+        public readonly static AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","fabricSecRelnHolder","unspecified",}, new string[]{"0-4294967295",});
+        public readonly static AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0u, 256, null, new string[]{}, new string[]{"0-4294967295",});
+
+        public readonly static AciMoMeta Meta = new AciMoMeta("PkiRtResPkiEp", "pkiRtResPkiEp", "rtfabricResPkiEp-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"aaa","admin",},
+          new AciPropertyMeta[]{DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta});
+    }  // End of PkiRtResPkiEp
+
+}   // End of namespace Calranex.Aci

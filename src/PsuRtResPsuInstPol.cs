@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only relation object linking this power-supply instance policy to a fabric instance
+    /// that resolves it. Its rn is the fixed "rtresPsuInstPol", so there is one per parent.
+    /// </summary>
+    public class PsuRtResPsuInstPol : ManagedObject
+    {
+        public static string[] AccessPrivilege = new string[] { "admin", "fabric-protocol-util" };
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, new string[] { }, new string[] {"0-4294967295" } );
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"  }, new string[] {"0-4294967295" } );
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never"  }, new string[] {"0-4294967295" } );
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, new string[] { }, new string[] {"0-4294967295" } );
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { }, new string[] {"0-4294967295" } );
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "fabricInst", "unspecified"  }, new string[] {"0-4294967295" } );
+        /// <summary>
+        /// TDn is read-only and not part of the name, so the rn stays constant whatever the target
+        /// is.
+        /// </summary>
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(System.String), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, new string[] { }, new string[] {"0-4294967295" } );
+
+        public static readonly AciMoMeta Meta = new AciMoMeta("PsuRtResPsuInstPol", "psuRtResPsuInstPol", "rtresPsuInstPol", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  },  new string[] { "admin", "fabric-protocol-util"  }, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta  }  );
+
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+
+        private const uint FLD_MASK0 = (uint)15;
+        private static Dictionary<string, int> propertyIndex;
+
+        public PsuRtResPsuInstPol()
+        {
+        }
+
+        public PsuRtResPsuInstPol(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty()
+        {
+            // Marking all four bits dirty makes a Dirty-mode write emit this object even though it
+            // has no writable fields of its own.
+            dirtyMask0 = (uint)15;
+        }
+
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return childAction;
+            }
+        }
+
+        public string LcOwn
+        {
+            get
+            {
+                return lcOwn;
+            }
+        }
+
+        public string ModTs
+        {
+            get
+            {
+                return modTs;
+            }
+        }
+
+        public string TCl
+        {
+            get
+            {
+                return tCl;
+            }
+        }
+
+        public string TDn
+        {
+            get
+            {
+                return tDn;
+            }
+        }
+
+
+        public void AddChild(ManagedObject mo)
+        {
+            child.Add(mo);
+        }
+
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "psuRtResPsuInstPol", option);
+
+
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // An unchanged object is omitted in Dirty mode. A dirty one still writes no
+            // attributes, because each attribute is written only in All mode.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) { return; }
+
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("childAction", childAction); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("dn", dn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", lcOwn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
+            // An empty rn is rebuilt from dn, so "x/y/rtresPsuInstPol" gives "rtresPsuInstPol". If
+            // both are empty, the empty rn is written as is.
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
+
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // This must be captured first, because MoveToNextAttribute leaves the reader on an
+            // attribute.
+            var empty = r.IsEmptyElement; //current element, such as <a />
+            SetHandle(Acihandle);
+
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "rn":
+                            // The rn is recovered from dn only when the dn attribute was already
+                            // read.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        case "tCl":
+                            tCl = r.Value;
+                            break;
+                        case "tDn":
+                            tDn = r.Value;
+                            break;
+                        default:
+                            // Unrecognised attributes are kept in upper-first form so newer
+                            // controller fields survive a load.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    // Any failure while storing a known attribute files it as an extra property. A
+                    // duplicate name there throws.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+
+            // An empty element has no end tag to wait for, so the method stops here.
+            if (empty) { return; }
+            while (r.Read())
+            {
+                //end of Mo element
+                if (r.NodeType == XmlNodeType.EndElement) { return; }
+
+
+                if (r.NodeType != XmlNodeType.Element) { continue; }
+
+
+
+                // Each nested element is built by name and added before loading, so it is kept
+                // even if its own load throws.
+                AciBase child = ClassFactory.CreateObject(r.Name);
+                this.child.Add(child);
+                child.LoadFromXml(r, Acihandle);
+
+
+            }
+        }
+		public string MakePDn() {
+			return string.Format("None");//None
+		}
+    }
+}

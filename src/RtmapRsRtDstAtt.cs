@@ -1,0 +1,225 @@
+using System;
+using System.Xml;
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only relation from a route-map rule to a destination target, named by the target's
+    /// distinguished name. All state arrives through LoadFromXml or the tDn constructor, because
+    /// every property has only a getter.
+    /// </summary>
+    public  class RtmapRsRtDstAtt:ManagedObject
+    {
+        public RtmapRsRtDstAtt()
+        {
+        }
+
+        /// <summary>
+        /// Links this object both ways: it records the parent and registers itself in the parent's
+        /// children. The parent must not be null, or the AddManagedObject call throws.
+        /// </summary>
+        public RtmapRsRtDstAtt(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        /// <summary>
+        /// Only this constructor sets tDn, which MakeRn needs to build the name. An object made by
+        /// the other constructors has no name until tDn is loaded from XML.
+        /// </summary>
+        public RtmapRsRtDstAtt(ManagedObject pMo, String tDn)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        private string childAction; private string forceResolve; private string lcOwn; private string modTs; private string rType; private string state; private string stateQual; private string tCl; private string tDn; private string tSKey; private string tType;
+        /// <summary>
+        /// The mask 0xf sets the low four bits. MarkDirty sets dirtyMask0 to exactly this mask and
+        /// drops any other bits already set.
+        /// </summary>
+        private const uint FLD_MASK0 = 0xfu;
+        public override void MarkDirty() {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction { get { return childAction; } }
+        public string ForceResolve { get { return forceResolve; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string RType { get { return rType; } }
+        public string State { get { return state; } }
+        public string StateQual { get { return stateQual; } }
+        public string TCl { get { return tCl; } }
+        public string TDn { get { return tDn; } }
+        public string TSKey { get { return tSKey; } }
+        public string TType { get { return tType; } }
+        public void AddChild(ManagedObject mo) { child.Add(mo); }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+            WriteXml(w, "rtmapRsRtDstAtt", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName,WriteXmlOption option=WriteXmlOption.All)
+        {
+            // With the Dirty option, a clean object writes nothing, not even its element, so its
+            // children are skipped too. Every attribute below is written only with the All option,
+            // so a dirty object written with Dirty produces a bare element that holds only its
+            // children.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) { return; }
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("childAction", childAction); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("dn", dn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("forceResolve", forceResolve); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", lcOwn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
+            // When rn is null or empty but dn is set, rn is taken as the text after the last slash
+            // of dn. For example, dn "a/b/rsrtDstAtt-[x]" gives "rsrtDstAtt-[x]". If the target
+            // name itself holds a slash, only the part after that slash is kept.
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tSKey", tSKey); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+    
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // IsEmptyElement must be read before MoveToNextAttribute moves the reader onto an
+            // attribute node.
+            bool empty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+    
+            while(r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch(r.Name)
+                    {
+                    case "childAction": childAction = r.Value;
+                        break;
+                    case "dn": dn = r.Value;
+                        break;
+                    case "forceResolve": forceResolve = r.Value;
+                        break;
+                    case "lcOwn": lcOwn = r.Value;
+                        break;
+                    case "modTs": modTs = r.Value;
+                        break;
+                    case "rType": rType = r.Value;
+                        break;
+                    // The fallback from dn only works when dn is read before rn. XML attribute
+                    // order is not fixed, so if rn comes first and is empty, it stays empty.
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        break;
+                    case "state": state = r.Value;
+                        break;
+                    case "stateQual": stateQual = r.Value;
+                        break;
+                    case "status": status = r.Value;
+                        break;
+                    case "tCl": tCl = r.Value;
+                        break;
+                    case "tDn": tDn = r.Value;
+                        break;
+                    case "tSKey": tSKey = r.Value;
+                        break;
+                    case "tType": tType = r.Value;
+                        break;
+                    default:
+                        // Unknown attributes are kept under a name with its first letter in
+                        // capitals. A repeated name makes the Add throw, and the catch below then
+                        // tries the same Add again.
+                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    // Any failure in the switch, including a duplicate key in xtraProperty, ends
+                    // up here. A second failure in this Add is not caught and stops the load.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+    
+            // A self-closing element has no children and no end tag, so reading on would consume
+            // the siblings that follow it.
+            if(empty){return;}
+            while(r.Read())
+            {
+                // The first end tag met at this level ends this element. Each child's LoadFromXml
+                // consumes its own subtree, so inner end tags do not reach this check.
+                if(r.NodeType == XmlNodeType.EndElement){return;}
+                if(r.NodeType != XmlNodeType.Element){continue;}
+    
+                // The element name picks the class to build. The child is added to the list before
+                // it loads, so if loading fails it stays there partly filled.
+                AciBase addChild = ClassFactory.CreateObject(r.Name);
+
+                child.Add(addChild);
+                addChild.LoadFromXml(r, Acihandle);
+            }/* End of while*/
+            return;
+        }
+
+        public override string MakeRn()
+        {
+            // The name puts tDn inside brackets. For example, tDn "uni/x" gives
+            // "rsrtDstAtt-[uni/x]". A null tDn gives "rsrtDstAtt-[]".
+            return string.Format("rsrtDstAtt-[{0}]", tDn);
+        }
+
+        public string MakePDn()
+        {
+            return string.Format("None");
+        }
+
+        public static string[] AccessPrivilege = new string[] {"admin","fabric-connectivity-l3","tenant-connectivity-l3","tenant-ext-connectivity-l3"};
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta ForceResolveMeta = new AciPropertyMeta("ForceResolve", "forceResolve", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "false", "no", "true", "yes"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta RTypeMeta = new AciPropertyMeta("RType", "rType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "local", "mo", "service"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta StateMeta = new AciPropertyMeta("State", "state", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "formed", "invalid-target", "missing-target", "unformed"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta StateQualMeta = new AciPropertyMeta("StateQual", "stateQual", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"default-target", "defaultValue", "mismatch-target", "none"}, new string[] {"0-4294967295"});
+
+        /// <summary>
+        /// Status is the only property marked ReadWrite. Its pattern allows up to three
+        /// comma-separated words from created, modified and deleted, for example
+        /// "created,modified".
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "rtpfxRule", "unspecified"}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta TSKeyMeta = new AciPropertyMeta("TSKey", "tSKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"[\-\.:_a-zA-Z0-9]{0,16}", new string[] {}, new string[] {"0-4294967295"});
+
+        public static readonly AciPropertyMeta TTypeMeta = new AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"all", "defaultValue", "mo", "name"}, new string[] {"0-4294967295"});
+    
+
+        /// <summary>
+        /// The class metadata lists the same privileges as AccessPrivilege. If one list changes,
+        /// the other must be changed to match.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("RtmapRsRtDstAtt", "rtmapRsRtDstAtt", "rsrtDstAtt-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin","fabric-connectivity-l3","tenant-connectivity-l3","tenant-ext-connectivity-l3"}, new AciPropertyMeta[] {DnMeta,ForceResolveMeta,LcOwnMeta,ModTsMeta,RTypeMeta,RnMeta,StateMeta,StateQualMeta,StatusMeta,TClMeta,TDnMeta,TSKeyMeta,TTypeMeta});
+    }
+}

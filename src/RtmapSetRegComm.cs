@@ -1,0 +1,271 @@
+namespace Calranex.Aci
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text.RegularExpressions;
+    using System.Xml;
+
+    /// <summary>
+    /// Read-only route-map set action carrying a regular community setting. Its metadata marks it
+    /// output-only, so instances are filled from controller replies rather than built up for
+    /// writing.
+    /// </summary>
+    public class RtmapSetRegComm : Calranex.Aci.ManagedObject
+    {
+        public static string[] AccessPrivilege = new string[] { "admin", "fabric-connectivity-l3", "tenant-connectivity-l3", "tenant-ext-connectivity-l3" };
+        private const uint FLD_MASK0 = 15;
+        private string childAction;
+        private string descr;
+        private string lcOwn;
+        private static Dictionary<string, int> local_AttrMap;
+        private string modTs;
+        private string name;
+        private string setCriteria;
+        private string type;
+
+        public RtmapSetRegComm(Calranex.Aci.ManagedObject pMo)
+        {
+            this.SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public RtmapSetRegComm()
+        {
+        }
+
+        public void AddChild(Calranex.Aci.ManagedObject mo)
+        {
+            this.child.Add(mo);
+        }
+
+        public string MakePDn()
+        {
+            return string.Format("None", new object[0]);
+        }
+
+        public override void MarkDirty()
+        {
+            // Sets all four bits of FLD_MASK0 (15 = 0b1111), so IsDirty reports a change and a
+            // Dirty-mode write emits this element.
+            this.dirtyMask0 = 15;
+        }
+
+        public override void WriteXml(XmlWriter w, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)
+        {
+            this.WriteXml(w, "rtmapSetRegComm", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)
+        {
+            // With Dirty, a clean object and its whole subtree are skipped. Any other option
+            // writes the element even when clean.
+            if ((option != Calranex.Aci.WriteXmlOption.Dirty) || this.IsDirty())
+            {
+                w.WriteStartElement(localName);
+                // Attributes are written only for All. Under Dirty or any other option the element
+                // carries only its name and its children.
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("childAction", this.childAction);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("descr", this.descr);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("dn", base.dn);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("lcOwn", this.lcOwn);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("modTs", this.modTs);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("name", this.name);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    // When rn is empty but dn is known, rn is taken from the last dn segment, e.g.
+                    // dn "a/b/sregcomm" gives rn "sregcomm". If both are empty, rn is written as
+                    // it stands.
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : base.rn);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("setCriteria", this.setCriteria);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("status", base.status);
+                }
+                if (option == Calranex.Aci.WriteXmlOption.All)
+                {
+                    w.WriteAttributeString("type", this.type);
+                }
+                // Children must be written before WriteEndElement so they nest inside this
+                // element.
+                this.childWriteXml(w, option);
+                w.WriteEndElement();
+            }
+        }
+
+        public override void LoadFromXml(XmlReader r, Calranex.Aci.AciHandle Acihandle = null)
+        {
+            // Must be read before MoveToNextAttribute moves the reader off the element node, since
+            // IsEmptyElement is only meaningful there.
+            bool isEmpty = r.IsEmptyElement;
+            this.SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+                        case "descr":
+                            this.descr = r.Value;
+                            break;
+                        case "dn":
+                            base.dn = r.Value;
+                            break;
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+                        case "name":
+                            this.name = r.Value;
+                            break;
+                        case "rn":
+                            // The rn fallback depends on dn having been read first. If the rn
+                            // attribute comes before dn, an empty rn stays empty.
+                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : r.Value;
+                            break;
+                        case "setCriteria":
+                            this.setCriteria = r.Value;
+                            break;
+                        case "status":
+                            base.status = r.Value;
+                            break;
+                        case "type":
+                            this.type = r.Value;
+                            break;
+                        default:
+                            // Unknown attributes are kept under their name with the first letter
+                            // upper-cased, so newer controller fields are not lost.
+                            this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    // Any failure while storing an attribute also falls back to xtraProperty. An
+                    // attribute name that is already present there makes Add throw out of the
+                    // catch.
+                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children and no end tag, so reading on would consume
+            // the parent's content.
+            if (!isEmpty)
+            {
+                while (r.Read())
+                {
+                    // The first EndElement at this level closes this object. Each nested child's
+                    // own end tag is consumed by the child's LoadFromXml.
+                    if (r.NodeType == XmlNodeType.EndElement)
+                    {
+                        break;
+                    }
+                    if (r.NodeType == XmlNodeType.Element)
+                    {
+                        // The child's class is chosen by element name, and the child reads its own
+                        // subtree with the same handle.
+                        Calranex.Aci.AciBase childMo = Calranex.Aci.ClassFactory.CreateObject(r.Name);
+                        this.child.Add(childMo);
+                        childMo.LoadFromXml(r, Acihandle);
+                    }
+                }
+            }
+        }
+
+        public static readonly Calranex.Aci.AciPropertyMeta DescrMeta = new Calranex.Aci.AciPropertyMeta("Descr", "descr", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadWrite, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", new string[0], new string[] { "0-4294967295" });
+
+        public static readonly Calranex.Aci.AciPropertyMeta DnMeta = new Calranex.Aci.AciPropertyMeta("Dn", "dn", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, 0, 0x100, null, new string[0], new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta LcOwnMeta = new Calranex.Aci.AciPropertyMeta("LcOwn", "lcOwn", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta ModTsMeta = new Calranex.Aci.AciPropertyMeta("ModTs", "modTs", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta NameMeta = new Calranex.Aci.AciPropertyMeta("Name", "name", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadWrite, 0, 0x40, null, new string[0], new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta RnMeta = new Calranex.Aci.AciPropertyMeta("Rn", "rn", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, 0, 0x100, null, new string[0], new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta SetCriteriaMeta = new Calranex.Aci.AciPropertyMeta("SetCriteria", "setCriteria", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "append", "defaultValue", "none", "replace" }, new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta StatusMeta = new Calranex.Aci.AciPropertyMeta("Status", "status", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[0], new string[] { "0-4294967295" });
+        public static readonly Calranex.Aci.AciPropertyMeta TypeMeta = new Calranex.Aci.AciPropertyMeta("Type", "type", typeof(string), Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "ext-gen-community", "ip-nh", "local-pref", "metric", "ospf-fwd-addr", "ospf-nssa", "reg-community", "rt-tag", "rt-weight", "rtt-community" }, new string[] { "0-4294967295" });
+        /// <summary>
+        /// Relative-name prefix "sregcomm". Allowed children are RtmapSetCommItem objects.
+        /// </summary>
+        public static readonly Calranex.Aci.AciMoMeta Meta = new Calranex.Aci.AciMoMeta("RtmapSetRegComm", "rtmapSetRegComm", "sregcomm", Calranex.Aci._VersionMeta.Version102j, Calranex.Aci.AciMoMeta.AccessType.OutputOnly, new string[] { "RtmapSetCommItem" }, new string[] { "admin", "fabric-connectivity-l3", "tenant-connectivity-l3", "tenant-ext-connectivity-l3" }, new Calranex.Aci.AciPropertyMeta[] { DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, SetCriteriaMeta, StatusMeta, TypeMeta });
+
+        protected internal string ChildAction
+        {
+            get
+            {
+                return this.childAction;
+            }
+        }
+
+        public string Descr
+        {
+            get
+            {
+                return this.descr;
+            }
+        }
+
+        public string LcOwn
+        {
+            get
+            {
+                return this.lcOwn;
+            }
+        }
+
+        public string ModTs
+        {
+            get
+            {
+                return this.modTs;
+            }
+        }
+
+        public string Name
+        {
+            get
+            {
+                return this.name;
+            }
+        }
+
+        public string SetCriteria
+        {
+            get
+            {
+                return this.setCriteria;
+            }
+        }
+
+        public string Type
+        {
+            get
+            {
+                return this.type;
+            }
+        }
+    }
+}

@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Text.RegularExpressions;
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+
+namespace Calranex.Aci
+    
+{
+	/// <summary>
+	/// Source entry under "sys/retry", named by SrcDn. Its RN has the form "src-[&lt;srcDn&gt;]",
+	/// and it lists SpanRetryTarget as its child class.
+	/// </summary>
+	public class SpanRetrySrc : ManagedObject 
+	{
+					#region RN
+		/// <summary>
+		/// The RN embeds srcDn in brackets. For example, srcDn "topology/x" gives
+		/// "src-[topology/x]". A null srcDn gives "src-[]".
+		/// </summary>
+		public override string MakeRn()
+		{
+			return string.Format("src-[{0}]", this.srcDn);
+		}
+		/// <summary>
+		/// Returns the constant parent DN "sys/retry". It is the same for every instance.
+		/// </summary>
+		public string MakePDn()
+		{
+			return string.Format("sys/retry");
+		}
+		#endregion
+
+		#region Class properties
+		// Managed object access privileges
+		public static string[] AccessPrivilege = 
+		{
+
+			 "admin",
+		};
+
+		// Property metas
+
+		public static readonly AciPropertyMeta AdminStMeta = new AciPropertyMeta(
+			"AdminSt", "adminSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "disabled", "enabled", }, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
+			"Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
+			"LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf", }, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
+			"ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue", "never", }, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
+			"Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.CreateOnly, 1, 128, null, new string[] {}, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta OperErrMeta = new AciPropertyMeta(
+			"OperErr", "operErr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((sock-err|init-err|mem-err|proto-err|ipc-err|int-err),){0,5}(sock-err|init-err|mem-err|proto-err|ipc-err|int-err){0,1}", new string[] {}, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta(
+			"OperSt", "operSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "disabled", "enabled", "failed", "initializing", "unknown", }, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
+			"Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295", });
+
+
+		/// <summary>
+		/// SrcDn is the Naming property. It identifies this object among its siblings, and Meta's
+		/// RN template "src-{[SrcDn]}" is built from it.
+		/// </summary>
+		public static readonly AciPropertyMeta SrcDnMeta = new AciPropertyMeta(
+			"SrcDn", "srcDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[] {}, new string[] {"0-4294967295", });
+
+
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
+			"Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295", });
+
+
+		private string adminSt;
+		public string AdminSt
+		{
+			get
+			{
+	        	return this.adminSt;
+			}
+		}
+	    // Childs and parent normalization
+		private string childAction;
+		protected internal string ChildAction
+		{
+			get
+			{
+				return this.childAction;
+			}
+		}
+	
+		private string lcOwn;
+		public string LcOwn
+		{
+			get
+			{
+				return this.lcOwn;
+			}
+		}
+		
+		private string modTs;
+		public string ModTs
+		{
+			get
+			{
+				return this.modTs;
+			}
+		}
+		
+		private string name;
+		public string Name
+		{
+			get
+			{
+				return this.name;
+			}
+		}
+		
+		private string operErr;
+		public string OperErr
+		{
+			get
+			{
+				return this.operErr;
+			}
+		}
+		
+		private string operSt;
+		public string OperSt
+		{
+			get
+			{
+				return this.operSt;
+			}
+		}
+		
+		private string srcDn;
+		public string SrcDn
+		{
+			get
+			{
+				return this.srcDn;
+			}
+		}
+
+		/// <summary>
+		/// 15 is binary 1111, so MarkDirty sets the four lowest bits of dirtyMask0.
+		/// </summary>
+		private const uint FLD_MASK0 = 15u;
+		#endregion
+
+		#region Constructors
+
+		public SpanRetrySrc()
+		{
+		}
+
+		/// <summary>
+		/// This constructor leaves srcDn null, so MakeRn yields "src-[]" until the field is loaded
+		/// from XML.
+		/// </summary>
+		public SpanRetrySrc(ManagedObject pMo)
+        {
+			// Set parent mo -> need to set parent mo first since other inits depend on parent
+       	    this.SetParentManagedObject(pMo); 
+			// Add to child list of parent
+			pMo.AddManagedObject(this);
+       	}
+		#endregion
+
+		#region Public functions
+		/// <summary>
+		/// The parent is set and registration is done before srcDn is assigned. While
+		/// AddManagedObject runs, srcDn is still null.
+		/// </summary>
+		public SpanRetrySrc(ManagedObject pMo, string srcDn)
+        {
+			// Set parent mo -> need to set parent mo first since other inits depend on parent
+       	    this.SetParentManagedObject(pMo); 
+			// Add to child list of parent
+			pMo.AddManagedObject(this);
+			this.srcDn = srcDn;
+		}
+
+		public override void MarkDirty()
+		{
+			// This overwrites the whole mask, replacing any bits set earlier.
+			this.dirtyMask0 = FLD_MASK0;
+		}
+
+		public void AddChild(ManagedObject mo) 
+		{
+            // The cast throws if mo is not an AciBase.
+            this.child.Add((AciBase)mo);
+		}
+
+		public static readonly AciMoMeta Meta = new AciMoMeta(
+			"SpanRetrySrc", "spanRetrySrc", "src-{[SrcDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, 
+			new string[] {"SpanRetryTarget", }, new string[] { "admin",  }, 
+			new AciPropertyMeta[] { AdminStMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OperErrMeta, OperStMeta, RnMeta, SrcDnMeta, StatusMeta,  });
+		#endregion
+
+
+		// Unique keys for properties which higher level object use to dereference.
+		private static Dictionary< string, int> uniqueKeys;
+
+
+					#region Writer
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+			WriteXml( w, "spanRetrySrc", option);
+		}
+
+		/// <summary>
+		/// With Dirty, a clean object writes nothing. Attributes are written only for All, so Dirty
+		/// output carries just the element and its children.
+		/// </summary>
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+		{
+			if (option == WriteXmlOption.Dirty && !IsDirty())
+			{
+				return;
+			}
+
+			w.WriteStartElement(localName);
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("adminSt", this.adminSt);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("childAction", this.childAction);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("dn", this.dn);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("lcOwn", this.lcOwn);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("modTs", this.modTs);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("name", this.name);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("operErr", this.operErr);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("operSt", this.operSt);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				// When rn is empty but dn is set, everything up to the last slash of dn is
+				// removed. For example, dn "sys/retry/src-[a]" gives "src-[a]".
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("srcDn", this.srcDn);
+			}
+			
+			if (option == WriteXmlOption.All)
+			{
+				w.WriteAttributeString("status", this.status);
+			}
+			
+			childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+
+		#endregion
+
+		#region Loader
+		/// <summary>
+		/// Reads attributes, then child elements, until this element's end tag.
+		/// </summary>
+		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+			// Check if the current element is empty
+			var isEmptyElement = r.IsEmptyElement;
+
+			// Set the handle of the MO to the passed in handle
+            SetHandle(Acihandle);
+			
+			while (r.MoveToNextAttribute())
+			{
+				try
+				{
+					switch (r.Name)
+					{
+						
+						case "adminSt":
+							this.adminSt = r.Value;
+							break;
+						
+						case "childAction":
+							this.childAction = r.Value;
+							break;
+						
+						case "dn":
+							this.dn = r.Value;
+							break;
+						
+						case "lcOwn":
+							this.lcOwn = r.Value;
+							break;
+						
+						case "modTs":
+							this.modTs = r.Value;
+							break;
+						
+						case "name":
+							this.name = r.Value;
+							break;
+						
+						case "operErr":
+							this.operErr = r.Value;
+							break;
+						
+						case "operSt":
+							this.operSt = r.Value;
+							break;
+						
+						case "rn":
+							// The dn fallback applies only if the dn attribute was read before rn
+							// in the same element.
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							break;
+						
+						case "srcDn":
+							this.srcDn = r.Value;
+							break;
+						
+						case "status":
+							this.status = r.Value;
+							break;
+						
+
+						default:
+							// Unknown attributes are stored with their first letter uppercased
+							// instead of being discarded.
+							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							break;
+					}
+				}
+				catch(Exception)
+				{
+					// A failed assignment stores the raw value as an extra property, and loading
+					// continues.
+					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+
+			// An empty element has no end tag. Reading on would consume the next sibling.
+			if (isEmptyElement)
+			{
+				return;
+			}
+
+			// There are child nodes and we have already moved to the next node
+			while(r.Read())
+			{
+				// End of current element
+				if (r.NodeType == XmlNodeType.EndElement)
+				{
+					// Children consume their own end tags, so this EndElement closes this element.
+					return;
+				}
+
+				// Child elements
+				if (r.NodeType != XmlNodeType.Element)
+				{
+					continue;
+				}
+
+			
+					// Populate child object - override or non-overriden cases
+					AciBase child = ClassFactory.CreateObject(r.Name);
+					// The child is added before it is loaded, so a child that fails partway
+					// through still stays in the list.
+					this.child.Add(child);
+					child.LoadFromXml(r, Acihandle);
+							}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+    /// <summary>
+    /// Relation record naming its target by tDn. The tDn is part of the rn, so each target gets its
+    /// own record under the parent.
+    /// </summary>
+    public class StsRtNodeAtt : ManagedObject {
+        public StsRtNodeAtt() : base() {}
+
+
+        public static string[] AccessPrivilege = { "admin"};
+
+        public StsRtNodeAtt(ManagedObject pMo) : base() {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        /// <summary>
+        /// Sets the naming value so that MakeRn can produce the rn. A null tDn would give
+        /// "rtnodeAtt-[]".
+        /// </summary>
+        public StsRtNodeAtt(ManagedObject pMo, string tDn) : base() {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+            this.tDn = tDn;
+        }
+
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string tCl;
+        private string tDn;
+        private string tSKey;
+        private const uint FLD_MASK0 = 0x00000fU;
+        static Dictionary<string, int> lmm = null;
+
+        /// <summary>
+        /// Marks every field bit in FLD_MASK0 as changed, so that a Dirty write treats the object
+        /// as modified.
+        /// </summary>
+        public override void MarkDirty() {
+           dirtyMask0 = FLD_MASK0;
+        }
+
+        protected internal string ChildAction { get { return childAction; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string TCl { get { return tCl; } }
+        public string TDn { get { return tDn; } }
+        public string TSKey { get { return tSKey; } }
+
+        public void AddChild(ManagedObject mo) { this.child.Add(mo); }
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+             WriteXml(w, "stsRtNodeAtt", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // With the Dirty option an unchanged object writes nothing. A dirty one writes only
+            // its children, because the attributes are emitted only for All.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) return;
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dn", this.dn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
+            // When rn is missing it is taken from the last dn segment. A target dn holding slashes
+            // inside the brackets would be cut there too, e.g. "p/rtnodeAtt-[a/b]" gives "b]".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tSKey", this.tSKey);
+
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // This must be captured before moving onto the attributes, because IsEmptyElement is
+            // false on an attribute node.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch(r.Name) {
+                        case "childAction":
+                            this.childAction = r.Value.ToString();
+                          break;
+                        case "dn":
+                            this.dn = r.Value.ToString();
+                          break;
+                        case "lcOwn":
+                            this.lcOwn = r.Value.ToString();
+                          break;
+                        case "modTs":
+                            this.modTs = r.Value.ToString();
+                          break;
+                        case "rn":
+                            // The fallback to the dn tail needs dn to be read earlier on the same
+                            // element. Otherwise an empty rn stays empty.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value.ToString();
+                          break;
+                        case "status":
+                            this.status = r.Value.ToString();
+                          break;
+                        case "tCl":
+                            this.tCl = r.Value.ToString();
+                          break;
+                        case "tDn":
+                            this.tDn = r.Value.ToString();
+                          break;
+                        case "tSKey":
+                            this.tSKey = r.Value.ToString();
+                          break;
+                        default:
+                          // Unknown attributes are kept with the first letter upper-cased, so
+                          // unrecognised controller fields are not lost.
+                          xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                          break;
+                    }
+                } catch (Exception) {
+                    // A failing known attribute is stored raw in the extra properties rather than
+                    // stopping the load.
+                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                }
+            }
+            // A self-closing element has no end tag. Reading on would consume the following
+            // sibling.
+            if (isEmpty) return;
+
+            while(r.Read()) {
+                // The first end tag reached is this element's own, because each child load
+                // consumes its own end tag.
+                if (r.NodeType == XmlNodeType.EndElement) return;
+                if (r.NodeType != XmlNodeType.Element) continue;
+                AciBase _child = ClassFactory.CreateObject(r.Name);
+                this.child.Add(_child);
+                _child.LoadFromXml(r, Acihandle);
+            }
+        }
+        /// <summary>
+        /// The rn wraps the whole target dn in brackets, e.g. tDn "topology/pod-1/node-101" gives
+        /// "rtnodeAtt-[topology/pod-1/node-101]".
+        /// </summary>
+        public override string MakeRn() {
+            return string.Format("rtnodeAtt-[{0}]", this.tDn);
+        }
+
+        public string MakePDn() {
+            return string.Format("None");
+        }
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 0x100U, null, new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue","never"}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 0x100U, null, new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"});
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","stsVNode","unspecified"}, new string[]{"0-4294967295"});
+        /// <summary>
+        /// tDn is the naming property (Naming access), so changing it changes the rn and therefore
+        /// the identity of the object.
+        /// </summary>
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0U, 0x100U, null, new string[]{}, new string[]{"0-4294967295"});
+        /// <summary>
+        /// The target key is limited to the range 1 to 65535.
+        /// </summary>
+        public static readonly AciPropertyMeta TSKeyMeta = new AciPropertyMeta("TSKey", "tSKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue"}, new string[]{"1-65535"});
+
+        /// <summary>
+        /// The rn template is filled from TDn inside brackets, matching MakeRn.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("StsRtNodeAtt", "stsRtNodeAtt", "rtnodeAtt-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"admin"}, new AciPropertyMeta[]{DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta, TSKeyMeta});
+    }
+    //EOF
+
+}

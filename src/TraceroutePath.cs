@@ -1,0 +1,288 @@
+namespace Calranex.Aci {
+
+    using System;
+    using System.Xml;
+    using System.Collections.Generic;
+    using System.Text.RegularExpressions; 
+
+    /// <summary>
+    /// A traceroute path result, named "path-{id}" under a TracerouteNode parent. Its fields are
+    /// filled by LoadFromXml and exposed only through getters, so the object mirrors what was read
+    /// rather than building a request.
+    /// </summary>
+    public class TraceroutePath : ManagedObject {
+
+        private string childAction;
+        private string flags;
+        private byte id;
+        private string modTs;
+        private string type;
+        /// <summary>
+        /// Covers the low four dirty bits. MarkDirty sets all of them at once, so a Dirty write
+        /// emits this element even though no field here has its own setter.
+        /// </summary>
+        private const uint FLD_MASK0 = 0x0fu;
+        private static Dictionary<string, int> lrq; 
+
+        /// <summary>
+        /// Lists the same privileges as Meta.priv below, and the two lists must be kept in step by
+        /// hand.
+        /// </summary>
+        public static string[] AccessPrivilege = new string[] { "admin","fabric-protocol-util","tenant-ext-connectivity-util","tenant-protocol-util" }; 
+
+        public TraceroutePath() {
+        }
+
+        /// <summary>
+        /// Attaches to pMo both ways, parent link first and then child registration, so pMo must
+        /// not be null.
+        /// </summary>
+        public TraceroutePath(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty() {
+            this.dirtyMask0 = TraceroutePath.FLD_MASK0;
+        }
+
+        protected internal string ChildAction { get { return childAction; } }
+        public string Flags { get { return flags; } }
+        public byte Id { get { return id; } }
+        public string ModTs { get { return modTs; } }
+        public string Type { get { return type; } }
+
+        public void AddChild(ManagedObject mo) {
+            child.Add((AciBase)mo);
+        }
+
+        /// <summary>
+        /// Uses the element name "traceroutePath", which matches Meta.nameLiteral and the name
+        /// ClassFactory is given when reading.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "traceroutePath", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            // In Dirty mode a clean object and its whole subtree are skipped, so children of a
+            // clean path are never written.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+            // Attributes go out only in All mode, while a dirty write emits the bare element plus
+            // children. A null field is passed straight to WriteAttributeString.
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+                w.WriteAttributeString("dn", dn);
+                w.WriteAttributeString("flags", flags);
+                w.WriteAttributeString("id", XmlConvert.ToString(id));
+                w.WriteAttributeString("modTs", modTs);
+                // When rn is empty, it is derived from the last dn segment. For example, dn
+                // "a/b/path-3" gives rn "path-3".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("status", status);
+                w.WriteAttributeString("type", type);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // IsEmptyElement has to be read before the attribute loop, because MoveToNextAttribute
+            // moves the reader off the element node.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) {
+                try {
+                    switch (r.Name) {
+                        case "childAction":
+                            childAction = r.Value;
+                            break;
+                        case "dn":
+                            dn = r.Value;
+                            break;
+                        case "flags":
+                            flags = r.Value;
+                            break;
+                        case "id":
+                            // XmlConvert.ToByte throws for values outside 0 to 255 or for
+                            // non-numeric text. The catch below then keeps the raw string in
+                            // xtraProperty and leaves id at 0.
+                            id = XmlConvert.ToByte(r.Value);
+                            break;
+                        case "modTs":
+                            modTs = r.Value;
+                            break;
+                        case "rn":
+                            // The dn-based fallback only works if dn came before rn in the
+                            // attribute order, and otherwise an empty rn stays empty.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            status = r.Value;
+                            break;
+                        case "type":
+                            type = r.Value;
+                            break;
+                        default:
+                            // Unknown attributes are kept under a capitalised key. A repeated name
+                            // makes Add throw inside the catch handler, and that exception
+                            // escapes.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                } catch {
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            if (isEmpty) {
+                return;
+            }
+            // Each child element is built by ClassFactory from its tag name and is added before it
+            // loads, so a load failure leaves a partly loaded child in the list. The loop stops at
+            // this element's EndElement.
+            while (r.Read()) {
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                if (r.NodeType == XmlNodeType.Element) {
+                    AciBase childObject = ClassFactory.CreateObject(r.Name);
+                    child.Add(childObject);
+                    childObject.LoadFromXml(r, Acihandle);
+                }
+            }
+        }
+
+        public override string MakeRn() {
+            // Builds the rn from id, so id 7 gives "path-7", in line with rnFormat "path-{id}".
+            return string.Format("path-{0}", id.ToString());
+        }
+
+        public string MakePDn() {
+            return "None";
+        }
+
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
+            name: "Dn",
+            nameLiteral: "dn",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            min: 0,
+            max: 256,
+            regex: null,
+            enums: new string[] {},
+            validators: new string[] { "0-4294967295" }
+        );
+
+        /// <summary>
+        /// Flags is either empty or exactly "complete".
+        /// </summary>
+        public static readonly AciPropertyMeta FlagsMeta = new AciPropertyMeta(
+            name: "Flags",
+            nameLiteral: "flags",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            min: default(uint?),
+            max: default(uint?),
+            regex: "(complete){0,1}",
+            enums: new string[] {},
+            validators: new string[] { "0-4294967295" }
+        );
+
+        /// <summary>
+        /// Id is the naming property that drives MakeRn. Its type is byte, so the 0-4294967295
+        /// validator is wider than what parsing accepts.
+        /// </summary>
+        public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
+            name: "Id",
+            nameLiteral: "id",
+            type: typeof(byte),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.Naming,
+            min: default(uint?),
+            max: default(uint?),
+            regex: null,
+            enums: new string[] {},
+            validators: new string[] { "0-4294967295" }
+        );
+
+        /// <summary>
+        /// Accepts timestamps such as 2000-01-31T23:59:59.123+05:30, or the enum words
+        /// "defaultValue" and "never".
+        /// </summary>
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
+            name: "ModTs",
+            nameLiteral: "modTs",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            min: default(uint?),
+            max: default(uint?),
+            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            enums: new string[] { "defaultValue", "never" },
+            validators: new string[] { "0-4294967295" }
+        );
+
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
+            name: "Rn",
+            nameLiteral: "rn",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            min: 0,
+            max: 256,
+            regex: null,
+            enums: new string[] {},
+            validators: new string[] { "0-4294967295" }
+        );
+
+        /// <summary>
+        /// Status is the only writable property, and allows up to three comma-separated words from
+        /// created, modified and deleted.
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
+            name: "Status",
+            nameLiteral: "status",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadWrite,
+            min: default(uint?),
+            max: default(uint?),
+            regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            enums: new string[] {},
+            validators: new string[] { "0-4294967295" }
+        );
+
+        public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta(
+            name: "Type",
+            nameLiteral: "type",
+            type: typeof(string),
+            version: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            min: default(uint?),
+            max: default(uint?),
+            regex: null,
+            enums: new string[] { "defaultValue", "external", "internal" },
+            validators: new string[] { "0-4294967295" }
+        );
+
+        /// <summary>
+        /// Marked OutputOnly with one parent type. propertyMetas covers dn and rn but not
+        /// childAction.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta(
+            name: "TraceroutePath",
+            nameLiteral: "traceroutePath",
+            rnFormat: @"path-{id}",
+            version: _VersionMeta.Version102j,
+            access: AciMoMeta.AccessType.OutputOnly,
+            parents: new string[] { "TracerouteNode" },
+            priv: new string[] { "admin", "fabric-protocol-util", "tenant-ext-connectivity-util", "tenant-protocol-util" },
+            propertyMetas: new AciPropertyMeta[] {DnMeta, FlagsMeta, IdMeta, ModTsMeta, RnMeta, StatusMeta, TypeMeta}
+        );
+    }
+}

@@ -1,0 +1,362 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Xml;
+using System.Text.RegularExpressions;
+using System.Linq;
+namespace Calranex.Aci {
+/// <summary>
+/// A container read from the controller; rn is "attentpcont-" followed by the name, and fields are
+/// set only by LoadFromXml.
+/// </summary>
+public class VmmAttEntityPCont : ManagedObject {
+
+
+        #region property fields
+        private string childAction;
+        private string descr;
+        private ulong id;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        private string name;
+        #endregion
+
+        #region constants
+        /// <summary>
+        /// Four low bits set; MarkDirty copies the whole mask, so every tracked field counts as
+        /// dirty at once.
+        /// </summary>
+        private const uint FLD_MASK0 = 0b1111;
+        #endregion
+
+        #region class initializer
+        /// <summary>
+        /// Declared but never assigned, so it stays null.
+        /// </summary>
+        private static Dictionary<string, int> lts;
+        #endregion
+
+
+        // constructor
+        public VmmAttEntityPCont() { }
+
+        /// <summary>
+        /// Links both ways: this object records its parent, and the parent lists this object among
+        /// its children.
+        /// </summary>
+        public VmmAttEntityPCont (ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this); 
+        }
+
+       
+        // mark dirty
+        public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
+        
+
+        #region property accessors
+        // Access Management
+        public static string[] AccessPrivilege = { 
+             "admin",
+            "vmm-policy"
+        };
+        protected internal string ChildAction {
+            get {
+               return childAction; 
+            }
+        }
+
+        public string Descr {
+            get {
+               return descr; 
+            }
+        }
+
+        public ulong Id {
+            get {
+               return id; 
+            }
+        }
+
+        public string LcOwn {
+            get {
+               return lcOwn; 
+            }
+        }
+
+        public string ModTs {
+            get {
+               return modTs; 
+            }
+        }
+
+        public string MonPolDn {
+            get {
+               return monPolDn; 
+            }
+        }
+
+        public string Name {
+            get {
+               return name; 
+            }
+        }
+
+        #endregion
+
+
+        public void AddChild(ManagedObject mo){
+            child.Add((AciBase) mo);
+        }
+        /// <summary>
+        /// Builds rn from the naming property; name "x" gives "attentpcont-x", and a null name
+        /// gives just "attentpcont-".
+        /// </summary>
+        public override string MakeRn() {
+            return string.Format("attentpcont-{0}", name);
+        }
+
+
+        #region ReadWriteXml
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+            WriteXml(w, "vmmAttEntityPCont", option);
+        }
+
+        /// <summary>
+        /// With Dirty and nothing marked, nothing is written; with any option other than All, only
+        /// the tags and the children's output are written.
+        /// </summary>
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+            if (option == WriteXmlOption.Dirty && !IsDirty())
+                return;
+            
+            
+            w.WriteStartElement(localName);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("descr", this.descr);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dn", this.dn);
+            // id is a ulong written as decimal text, so an unset value goes out as "0".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("id", XmlConvert.ToString( id) );
+            if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
+            // When rn is empty but dn is set, rn is the text after the last slash, so
+            // "a/attentpcont-x" gives "attentpcont-x".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// Expects the reader on this object's start element; on return it rests on this element's
+        /// end tag, or on its start tag if the element is empty.
+        /// </summary>
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+            // Kept before the attribute loop because moving onto the attributes changes what
+            // IsEmptyElement reports.
+            var isEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute()) { // Read attributes
+                try {
+                    switch (r.Name) {
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+                        case "descr":
+                            this.descr = r.Value;
+                            break;
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+                        case "id":
+                            // A negative number or text that is not a number throws here, and the
+                            // catch keeps the raw value instead.
+                            this.id = XmlConvert.ToUInt64( r.Value );
+                            break;
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+                        case "monPolDn":
+                            this.monPolDn = r.Value;
+                            break;
+                        case "name":
+                            this.name = r.Value;
+                            break;
+                        case "rn":
+                            // Only fills rn from dn when dn came earlier in the same element.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            break;
+                        case "status":
+                            this.status = r.Value;
+                            break;
+                        default:
+                            // Unknown attributes are kept by name with the first letter
+                            // upper-cased; a repeated name makes Add throw.
+                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    
+                    }
+                }
+                catch
+                {
+                    // Keeps a value that failed to convert; this Add has no try around it, so a
+                    // duplicate key throws out of LoadFromXml.
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // An empty element has no end tag, so reading on would run into the following
+            // sibling's content.
+            if (isEmptyElement) return; 
+            while (r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement)
+                {
+                    return;
+                }
+                else if (r.NodeType == XmlNodeType.Element)
+                {
+                    // Picks the child type by element name and adds the child before loading, so a
+                    // child that fails partway stays in the list.
+                    AciBase _tmpObj = ClassFactory.CreateObject(r.Name);
+                    child.Add(_tmpObj);
+                    _tmpObj.LoadFromXml(r, Acihandle);
+                }
+            }
+            return; 
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Returns the literal text "None" rather than a null.
+        /// </summary>
+        public string MakePDn(){
+            return
+                 string.Format("None");
+        }
+        #region MO Meta 
+        public static readonly AciPropertyMeta DescrMeta =  new AciPropertyMeta("Descr", "descr",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadWrite,
+                default(uint?),
+                default(uint?),
+                @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}",
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta DnMeta =  new AciPropertyMeta("Dn", "dn",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                (uint?) 0,
+                (uint?) 256,
+                null,
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta IdMeta =  new AciPropertyMeta("Id", "id",  typeof(ulong),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                default(uint?),
+                default(uint?),
+                null,
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta LcOwnMeta =  new AciPropertyMeta("LcOwn", "lcOwn",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                default(uint?),
+                default(uint?),
+                null,
+                new String[] {  "defaultValue" ,  "implicit" ,  "local" ,  "policy" ,  "replica" ,  "resolveOnBehalf" },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta ModTsMeta =  new AciPropertyMeta("ModTs", "modTs",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                default(uint?),
+                default(uint?),
+                @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+                new String[] {  "defaultValue" ,  "never" },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta MonPolDnMeta =  new AciPropertyMeta("MonPolDn", "monPolDn",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                (uint?) 0,
+                (uint?) 256,
+                null,
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        /// <summary>
+        /// Naming property: it makes up rn and must be 1 to 128 characters.
+        /// </summary>
+        public static readonly AciPropertyMeta NameMeta =  new AciPropertyMeta("Name", "name",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.Naming,
+                (uint?) 1,
+                (uint?) 128,
+                null,
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta RnMeta =  new AciPropertyMeta("Rn", "rn",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadOnly,
+                (uint?) 0,
+                (uint?) 256,
+                null,
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        public static readonly AciPropertyMeta StatusMeta =  new AciPropertyMeta("Status", "status",  typeof(string),
+                _VersionMeta.Version102j,
+                AciPropertyMeta.AccessType.ReadWrite,
+                default(uint?),
+                default(uint?),
+                @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+                new String[] {  },
+                new String[] {  "0-4294967295"  } );
+
+        /// <summary>
+        /// Read-only from the client side; the child classes listed include VmmAccGrpCont, so
+        /// access group containers sit under this one.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta( "VmmAttEntityPCont",
+            "vmmAttEntityPCont",
+            "attentpcont-{name}",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[]{
+                "FaultCounts",
+                "HealthInst",
+                "InfraEpPD",
+                "VmmAccGrpCont",
+                "VmmEpPD"
+            },
+            new string[]{
+                "admin",
+                "vmm-policy"
+            },
+            new AciPropertyMeta[] {
+                DescrMeta,
+                DnMeta,
+                IdMeta,
+                LcOwnMeta,
+                ModTsMeta,
+                MonPolDnMeta,
+                NameMeta,
+                RnMeta,
+                StatusMeta
+            } );
+    #endregion
+
+    }
+}

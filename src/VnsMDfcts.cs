@@ -1,0 +1,120 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+using Microsoft.CSharp.RuntimeBinder;
+
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only model entry for a set of service-device fault counters; every attribute is filled
+    /// only by LoadFromXml, never by the caller.
+    /// </summary>
+    public class VnsMDfcts : ManagedObject
+    {
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        /// <summary>
+        /// Dirty mask with the low four bits set; MarkDirty assigns it whole, so any dirty write
+        /// treats every tracked field as changed.
+        /// </summary>
+        const uint FLD_MASK0 = 0xfu;
+
+
+        public VnsMDfcts() { }
+
+        /// <summary>
+        /// Attaches to the parent in both directions; pMo must not be null or the first call throws
+        /// before the child is linked.
+        /// </summary>
+        public VnsMDfcts(ManagedObject pMo){
+            SetParentManagedObject(pMo); pMo.AddManagedObject(this); 
+        }
+
+        public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
+        protected internal string ChildAction { get { return childAction; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string MonPolDn { get { return monPolDn; } }
+
+        public static string[] AccessPrivilege = { "access-connectivity-l1", "admin" };
+
+        public void  AddChild(ManagedObject mo){ child.Add(mo); }
+
+        static public readonly AciPropertyMeta DnMeta = new AciPropertyMeta( pExternalPropertyName: "dn", pInternalPropertyName: "Dn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta( pExternalPropertyName: "lcOwn", pInternalPropertyName: "LcOwn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta( pExternalPropertyName: "modTs", pInternalPropertyName: "ModTs", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", pBlockedValues: new string[] { "defaultValue", "never" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta( pExternalPropertyName: "monPolDn", pInternalPropertyName: "MonPolDn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta RnMeta = new AciPropertyMeta( pExternalPropertyName: "rn", pInternalPropertyName: "Rn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta StatusMeta = new AciPropertyMeta( pExternalPropertyName: "status", pInternalPropertyName: "Status", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadWrite, pLength: null, pMaxLength: null, pRegex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+
+        /// <summary>
+        /// Contained by fault counts, health instances and VnsMDfct; the fixed rn format "dfcts"
+        /// means at most one such entry per parent.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta( pClassName: "VnsMDfcts", pLocalName: "vnsMDfcts", pRnFormat: "dfcts", pVersionMeta: _VersionMeta.Version102j, pAccessType: AciMoMeta.AccessType.OutputOnly, pContainedBy: new string[] { "FaultCounts", "HealthInst", "VnsMDfct" }, pAccessPrivileges: new string[] { "access-connectivity-l1", "admin" }, pPropertiesMeta: new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RnMeta, StatusMeta });
+
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) { WriteXml( w, "vnsMDfcts", option ); }
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // In Dirty mode an unchanged object writes nothing, not even its element, so its
+            // children are skipped too.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) return;
+            w.WriteStartElement(localName);
+
+            // Attributes are written only when option is 0; any other option emits the bare
+            // element plus children.
+            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
+            // A missing rn is taken from the last dn segment, e.g. dn "a/b/dfcts" gives rn
+            // "dfcts"; a dn with no slash is used whole.
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) 
+        {
+            // Must be read before the attribute loop, because MoveToNextAttribute leaves the
+            // reader on an attribute where IsEmptyElement no longer describes the element.
+            bool inEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle); 
+            while( r.MoveToNextAttribute() ) {
+                try { switch(r.Name) { 
+                    case "childAction": childAction = r.Value; continue;
+                    case "dn": dn = r.Value; continue;
+                    case "lcOwn": lcOwn = r.Value; continue;
+                    case "modTs": modTs = r.Value; continue;
+                    case "monPolDn": monPolDn = r.Value; continue;
+                    // Only derives from dn if dn came earlier in the attribute order; otherwise
+                    // the empty value is kept.
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "status": status = r.Value; continue;
+                    // Unknown attributes go to xtraProperty under a name with the first letter
+                    // upper-cased; a repeated name that makes Add throw is caught, and the catch
+                    // retries the same Add.
+                    default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
+                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+            }
+            if( inEmptyElement ) return;
+            while( r.Read() ) { 
+                // The first end element ends this object; each child consumes its own subtree, so
+                // this is this element's closing tag.
+                if( r.NodeType == XmlNodeType.EndElement ) return;
+                if( r.NodeType != XmlNodeType.Element ) continue;
+                AciBase ch = ClassFactory.CreateObject(r.Name); 
+                child.Add( ch ); 
+                ch.LoadFromXml( r, Acihandle );
+            }
+        }
+
+        public string MakePDn() { return String.Format("None"); }
+    }
+}

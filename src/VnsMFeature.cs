@@ -1,0 +1,134 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+using Microsoft.CSharp.RuntimeBinder;
+
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only model entry for a named feature; its rn is "mFeature-" followed by name.
+    /// </summary>
+    public class VnsMFeature : ManagedObject
+    {
+        private string childAction;
+        string dispLabel;
+        string dispOrder;
+        private string lcOwn;
+        private string modTs;
+        private string name;
+        const uint FLD_MASK0 = 0xfu;
+
+
+        public VnsMFeature() { }
+
+        /// <summary>
+        /// Links itself under pMo both ways; a null pMo throws.
+        /// </summary>
+        public VnsMFeature(ManagedObject pMo){
+            SetParentManagedObject(pMo); pMo.AddManagedObject(this); 
+        }
+
+        public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
+        protected internal string ChildAction { get { return childAction; } }
+        public string DispLabel { get { return dispLabel; } }
+        public string DispOrder { get { return dispOrder; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string Name { get { return name; } }
+
+        public static string[] AccessPrivilege = { "admin" };
+
+        public void  AddChild(ManagedObject mo){ child.Add(mo); }
+
+        static public readonly AciPropertyMeta DispLabelMeta = new AciPropertyMeta( pExternalPropertyName: "dispLabel", pInternalPropertyName: "DispLabel", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: 0, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DispOrderMeta = new AciPropertyMeta( pExternalPropertyName: "dispOrder", pInternalPropertyName: "DispOrder", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: 0, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DnMeta = new AciPropertyMeta( pExternalPropertyName: "dn", pInternalPropertyName: "Dn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta( pExternalPropertyName: "lcOwn", pInternalPropertyName: "LcOwn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta( pExternalPropertyName: "modTs", pInternalPropertyName: "ModTs", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", pBlockedValues: new string[] { "defaultValue", "never" }, pLimits: new string[] { "0-4294967295" } );
+        /// <summary>
+        /// Naming property: 1 to 128 characters from letters, digits, '-', '.', ':' and '_'; it is
+        /// the only variable part of the rn.
+        /// </summary>
+        static public readonly AciPropertyMeta NameMeta = new AciPropertyMeta( pExternalPropertyName: "name", pInternalPropertyName: "Name", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.Naming, pLength: null, pMaxLength: null, pRegex: @"[\-\.:_a-zA-Z0-9]{1,128}", pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta RnMeta = new AciPropertyMeta( pExternalPropertyName: "rn", pInternalPropertyName: "Rn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta StatusMeta = new AciPropertyMeta( pExternalPropertyName: "status", pInternalPropertyName: "Status", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadWrite, pLength: null, pMaxLength: null, pRegex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+
+        /// <summary>
+        /// No containing class is listed, so this entry has no declared parent type.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta( pClassName: "VnsMFeature", pLocalName: "vnsMFeature", pRnFormat: "mFeature-{name}", pVersionMeta: _VersionMeta.Version102j, pAccessType: AciMoMeta.AccessType.OutputOnly, pContainedBy: new string[] { }, pAccessPrivileges: new string[] { "admin" }, pPropertiesMeta: new AciPropertyMeta[] { DispLabelMeta, DispOrderMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta });
+
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) { WriteXml( w, "vnsMFeature", option ); }
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // A clean object under Dirty mode is left out entirely, element and children.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) return;
+            w.WriteStartElement(localName);
+
+            // Attribute values appear only for option 0; null fields are passed straight to
+            // WriteAttributeString.
+            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == 0 ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
+            if( option == 0 ) { w.WriteAttributeString( "dispOrder", dispOrder ); }
+            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == 0 ) { w.WriteAttributeString( "name", name ); }
+            // An empty rn is rebuilt from the text after the last '/' in dn, e.g. "x/mFeature-fw"
+            // gives "mFeature-fw".
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) 
+        {
+            // Captured before moving onto attributes, where the reader can no longer report
+            // whether the element was empty.
+            bool inEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle); 
+            while( r.MoveToNextAttribute() ) {
+                try { switch(r.Name) { 
+                    case "childAction": childAction = r.Value; continue;
+                    case "dispLabel": dispLabel = r.Value; continue;
+                    case "dispOrder": dispOrder = r.Value; continue;
+                    case "dn": dn = r.Value; continue;
+                    case "lcOwn": lcOwn = r.Value; continue;
+                    case "modTs": modTs = r.Value; continue;
+                    case "name": name = r.Value; continue;
+                    // An empty rn is derived from dn only when dn appeared before it in the
+                    // element.
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "status": status = r.Value; continue;
+                    // Unrecognised attributes are kept in xtraProperty with their first letter
+                    // upper-cased.
+                    default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
+                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+            }
+            // An empty element has no children and no end tag, so reading on would consume the
+            // parent's content.
+            if( inEmptyElement ) return;
+            while( r.Read() ) { 
+                if( r.NodeType == XmlNodeType.EndElement ) return;
+                if( r.NodeType != XmlNodeType.Element ) continue;
+                // Each child element becomes an object chosen by its tag name and loads its own
+                // subtree.
+                AciBase ch = ClassFactory.CreateObject(r.Name); 
+                child.Add( ch ); 
+                ch.LoadFromXml( r, Acihandle );
+            }
+        }
+
+        /// <summary>
+        /// With name "fw" the result is "mFeature-fw"; a null name gives "mFeature-".
+        /// </summary>
+        public override string MakeRn()
+        {
+             return String.Format("mFeature-{0}", name);
+        }
+        public string MakePDn() { return String.Format("None"); }
+    }
+}

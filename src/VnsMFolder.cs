@@ -1,0 +1,165 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+using Microsoft.CSharp.RuntimeBinder;
+
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// Read-only model entry for a configuration folder keyed by key; its rn is "mFolder-" followed
+    /// by key.
+    /// </summary>
+    public class VnsMFolder : ManagedObject
+    {
+        private string cardinality;
+        private string childAction;
+        private string description;
+        private string devCtx;
+        string dispFeature;
+        string dispLabel;
+        private string key;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        private string name;
+        private string scopedBy;
+        const uint FLD_MASK0 = 0xfu;
+
+
+        public VnsMFolder() { }
+
+        /// <summary>
+        /// Registers with the parent and sets the back link; the parent must be non-null.
+        /// </summary>
+        public VnsMFolder(ManagedObject pMo){
+            SetParentManagedObject(pMo); pMo.AddManagedObject(this); 
+        }
+
+        public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
+        public string Cardinality { get { return cardinality; } }
+        protected internal string ChildAction { get { return childAction; } }
+        public string Description { get { return description; } }
+        public string DevCtx { get { return devCtx; } }
+        public string DispFeature { get { return dispFeature; } }
+        public string DispLabel { get { return dispLabel; } }
+        public string Key { get { return key; } }
+        public string LcOwn { get { return lcOwn; } }
+        public string ModTs { get { return modTs; } }
+        public string MonPolDn { get { return monPolDn; } }
+        public string Name { get { return name; } }
+        public string ScopedBy { get { return scopedBy; } }
+
+        public static string[] AccessPrivilege = { "admin" };
+
+        public void  AddChild(ManagedObject mo){ child.Add(mo); }
+
+        static public readonly AciPropertyMeta CardinalityMeta = new AciPropertyMeta( pExternalPropertyName: "cardinality", pInternalPropertyName: "Cardinality", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "1", "defaultValue", "n", "unspecified" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DescriptionMeta = new AciPropertyMeta( pExternalPropertyName: "description", pInternalPropertyName: "Description", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: 0, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DevCtxMeta = new AciPropertyMeta( pExternalPropertyName: "devCtx", pInternalPropertyName: "DevCtx", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "defaultValue", "false", "no", "true", "yes" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DispFeatureMeta = new AciPropertyMeta( pExternalPropertyName: "dispFeature", pInternalPropertyName: "DispFeature", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: 0, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DispLabelMeta = new AciPropertyMeta( pExternalPropertyName: "dispLabel", pInternalPropertyName: "DispLabel", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: 0, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta DnMeta = new AciPropertyMeta( pExternalPropertyName: "dn", pInternalPropertyName: "Dn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        /// <summary>
+        /// Naming property of 1 to 512 characters that forms the rn; name is ordinary ReadWrite and
+        /// has no part in identity.
+        /// </summary>
+        static public readonly AciPropertyMeta KeyMeta = new AciPropertyMeta( pExternalPropertyName: "key", pInternalPropertyName: "Key", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.Naming, pLength: 1, pMaxLength: 512, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta( pExternalPropertyName: "lcOwn", pInternalPropertyName: "LcOwn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta( pExternalPropertyName: "modTs", pInternalPropertyName: "ModTs", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: null, pMaxLength: null, pRegex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", pBlockedValues: new string[] { "defaultValue", "never" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta( pExternalPropertyName: "monPolDn", pInternalPropertyName: "MonPolDn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        /// <summary>
+        /// Display name limited to 1 to 64 characters from letters, digits, '-', '.', ':' and '_'.
+        /// </summary>
+        static public readonly AciPropertyMeta NameMeta = new AciPropertyMeta( pExternalPropertyName: "name", pInternalPropertyName: "Name", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadWrite, pLength: null, pMaxLength: null, pRegex: @"[\-\.:_a-zA-Z0-9]{1,64}", pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta RnMeta = new AciPropertyMeta( pExternalPropertyName: "rn", pInternalPropertyName: "Rn", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadOnly, pLength: 0, pMaxLength: 256, pRegex: null, pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta ScopedByMeta = new AciPropertyMeta( pExternalPropertyName: "scopedBy", pInternalPropertyName: "ScopedBy", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.CreateOnly, pLength: null, pMaxLength: null, pRegex: null, pBlockedValues: new string[] { "ap", "bd", "defaultValue", "epg", "none", "tenant" }, pLimits: new string[] { "0-4294967295" } );
+        static public readonly AciPropertyMeta StatusMeta = new AciPropertyMeta( pExternalPropertyName: "status", pInternalPropertyName: "Status", pType: typeof(string), pPresencedInVersions: _VersionMeta.Version102j, pAccessType: AciPropertyMeta.AccessType.ReadWrite, pLength: null, pMaxLength: null, pRegex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", pBlockedValues: new string[] { }, pLimits: new string[] { "0-4294967295" } );
+
+        /// <summary>
+        /// Folders can nest, since VnsMFolder is listed among its own containers.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta( pClassName: "VnsMFolder", pLocalName: "vnsMFolder", pRnFormat: "mFolder-{key}", pVersionMeta: _VersionMeta.Version102j, pAccessType: AciMoMeta.AccessType.OutputOnly, pContainedBy: new string[] { "FaultCounts", "HealthInst", "VnsComparison", "VnsComposite", "VnsMFolder", "VnsMParam", "VnsMRel", "VnsRange", "VnsRsConnector", "VnsRtDevFolderToMFolder", "VnsRtFolderInstToMFolder", "VnsRtTarget" }, pAccessPrivileges: new string[] { "admin" }, pPropertiesMeta: new AciPropertyMeta[] { CardinalityMeta, DescriptionMeta, DevCtxMeta, DispFeatureMeta, DispLabelMeta, DnMeta, KeyMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, ScopedByMeta, StatusMeta });
+
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) { WriteXml( w, "vnsMFolder", option ); }
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // Skips the whole subtree when Dirty mode is asked for and nothing is marked dirty.
+            if (option == WriteXmlOption.Dirty && !IsDirty()) return;
+            w.WriteStartElement(localName);
+
+            // All fifteen attributes are written only for option 0; other options write just the
+            // element and children.
+            if( option == 0 ) { w.WriteAttributeString( "cardinality", cardinality ); }
+            if( option == 0 ) { w.WriteAttributeString( "childAction", childAction ); }
+            if( option == 0 ) { w.WriteAttributeString( "description", description ); }
+            if( option == 0 ) { w.WriteAttributeString( "devCtx", devCtx ); }
+            if( option == 0 ) { w.WriteAttributeString( "dispFeature", dispFeature ); }
+            if( option == 0 ) { w.WriteAttributeString( "dispLabel", dispLabel ); }
+            if( option == 0 ) { w.WriteAttributeString( "dn", dn ); }
+            if( option == 0 ) { w.WriteAttributeString( "key", key ); }
+            if( option == 0 ) { w.WriteAttributeString( "lcOwn", lcOwn ); }
+            if( option == 0 ) { w.WriteAttributeString( "modTs", modTs ); }
+            if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
+            if( option == 0 ) { w.WriteAttributeString( "name", name ); }
+            // Falls back to the last dn segment, e.g. dn "p/mFolder-cfg" gives rn "mFolder-cfg".
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "scopedBy", scopedBy ); }
+            if( option == 0 ) { w.WriteAttributeString( "status", status ); }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) 
+        {
+            // Saved first because the attribute loop moves the reader off the element node.
+            bool inEmptyElement = r.IsEmptyElement;
+            SetHandle(Acihandle); 
+            while( r.MoveToNextAttribute() ) {
+                try { switch(r.Name) { 
+                    case "cardinality": cardinality = r.Value; continue;
+                    case "childAction": childAction = r.Value; continue;
+                    case "description": description = r.Value; continue;
+                    case "devCtx": devCtx = r.Value; continue;
+                    case "dispFeature": dispFeature = r.Value; continue;
+                    case "dispLabel": dispLabel = r.Value; continue;
+                    case "dn": dn = r.Value; continue;
+                    case "key": key = r.Value; continue;
+                    case "lcOwn": lcOwn = r.Value; continue;
+                    case "modTs": modTs = r.Value; continue;
+                    case "monPolDn": monPolDn = r.Value; continue;
+                    case "name": name = r.Value; continue;
+                    // Derivation from dn depends on dn having been read earlier in this same loop.
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "scopedBy": scopedBy = r.Value; continue;
+                    case "status": status = r.Value; continue;
+                    // Attributes not listed here are kept in xtraProperty rather than dropped.
+                    default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
+                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+            }
+            // Self-closing folders return here so the reader is not advanced past the parent's
+            // content.
+            if( inEmptyElement ) return;
+            while( r.Read() ) { 
+                // Returns at this folder's own end tag; nested folders consume theirs inside their
+                // own LoadFromXml.
+                if( r.NodeType == XmlNodeType.EndElement ) return;
+                if( r.NodeType != XmlNodeType.Element ) continue;
+                AciBase ch = ClassFactory.CreateObject(r.Name); 
+                child.Add( ch ); 
+                ch.LoadFromXml( r, Acihandle );
+            }
+        }
+
+        /// <summary>
+        /// Uses key, not name: key "cfg" gives "mFolder-cfg", and two folders with one key under a
+        /// parent share an rn.
+        /// </summary>
+        public override string MakeRn()
+        {
+             return String.Format("mFolder-{0}", key);
+        }
+        public string MakePDn() { return String.Format("None"); }
+    }
+}

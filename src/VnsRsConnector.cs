@@ -1,0 +1,212 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+using System.ComponentModel.DataAnnotations;
+namespace Calranex.Aci {
+	/// <summary>
+	/// Model object for a vnsRsConnector relation. Fields are filled from controller XML by
+	/// LoadFromXml; only AttType and TDn can be set from code, and each setter records its change
+	/// in dirtyMask0.
+	/// </summary>
+	public class VnsRsConnector : ManagedObject {
+		private string attType;
+		private string childAction;
+		private string forceResolve;
+		private string lcOwn;
+		private string modTs;
+		private string monPolDn;
+		private string rType;
+		private string state;
+		private string stateQual;
+		private string tCl;
+		private string tDn;
+		private string tType;
+		private ushort uid;
+		/// <summary>
+		/// Dirty bits 0x1, 0x2, 0x4 and 0x8 are tested in WriteXml for dn, rn, status and extra
+		/// attributes, so class fields start at 0x10 and 0x20; FLD_MASK0 0x3f is all six bits
+		/// together.
+		/// </summary>
+		private const uint FLD_MASK0_ATTTYPE = 0x10;
+		private const uint FLD_MASK0_TDN = 0x20;
+		private const uint FLD_MASK0 = 0x3f;
+		// Default Constructor
+		public VnsRsConnector() {}
+		public VnsRsConnector(ManagedObject pMo) {
+			SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+		}
+		/// <summary>
+		/// Sets every dirty bit so a Dirty write emits dn, rn, status, extra attributes, attType
+		/// and tDn.
+		/// </summary>
+		public override void MarkDirty() {
+			dirtyMask0 = FLD_MASK0;
+		}
+		[RegularExpression("^(defaultValue|endpoint|none|subnet)$")]
+		public string AttType {
+			get { return this.attType; }
+			set {
+				// Validation runs before the dirty bit and the field are touched, so a value
+				// outside defaultValue, endpoint, none or subnet throws and leaves both unchanged.
+				Validator.ValidateProperty(value, new ValidationContext(this, null, null) {MemberName = "AttType" } );
+				dirtyMask0 |= FLD_MASK0_ATTTYPE;
+				this.attType = value;
+			} 
+		}
+		protected internal string ChildAction { get { return this.childAction; } }
+		// Warning : property 'ChildAction' uses restricted access.
+		public string ForceResolve { get { return this.forceResolve; } }
+		public string LcOwn { get { return this.lcOwn; } }
+		public string ModTs { get { return this.modTs; } }
+		public string MonPolDn { get { return this.monPolDn; } }
+		public string RType { get { return this.rType; } }
+		public string State { get { return this.state; } }
+		public string StateQual { get { return this.stateQual; } }
+		public string TCl { get { return this.tCl; } }
+		public string TDn {
+			get { return this.tDn; }
+			// No validation here, unlike AttType; any string, including null, is stored and marked
+			// dirty.
+			set {
+				this.tDn = value;
+				dirtyMask0 |= FLD_MASK0_TDN;
+			}
+		}
+	
+		public string TType { get { return this.tType; } }
+		public ushort Uid { get { return this.uid; } }
+		public void AddChild( ManagedObject mo ) {
+			child.Add((AciBase)mo);
+		}
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
+			WriteXml( w, "vnsRsConnector", option );
+		}
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
+			// In Dirty mode an object with no changed fields writes no element at all, not even an
+			// empty one.
+			if ( option == WriteXmlOption.Dirty && !IsDirty() ) return;
+			w.WriteStartElement( localName );
+			// Attributes guarded by "!= Dirty" are written in both All and Config modes; those
+			// guarded by "== All" are controller-owned and appear only in full dumps.
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & FLD_MASK0_ATTTYPE ) != 0 ) w.WriteAttributeString( "attType", attType );
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "childAction", childAction);
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 0 ) ) != 0 ) w.WriteAttributeString( "dn", dn);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "forceResolve", forceResolve);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "lcOwn", lcOwn);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "modTs", modTs);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "monPolDn", monPolDn);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "rType", rType);
+			// When rn is empty but dn is known, rn is taken as the text after the last slash, e.g.
+			// dn "uni/tn-a/rsconnector" gives "rsconnector".
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 1 ) ) != 0 ) w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : rn);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "state", state);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "stateQual", stateQual);
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 2 ) ) != 0 ) w.WriteAttributeString( "status", status);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "tCl", tCl);
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & FLD_MASK0_TDN ) != 0 ) w.WriteAttributeString( "tDn", tDn);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "tType", tType);
+			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "uid", XmlConvert.ToString(uid));
+			// Extra attributes kept from parsing are written back with a lower-case first letter,
+			// reversing the upper-casing done in LoadFromXml.
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 3 ) ) != 0 ) {
+				foreach ( var key in this.xtraProperty.Keys ) w.WriteAttributeString( Utils.FirstCharLower(key), this.xtraProperty[key] );
+			}
+			// Children are written inside this element, so this call must stay between the start
+			// and end element.
+			childWriteXml( w, option );
+			w.WriteEndElement();
+		}
+		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
+			// IsEmptyElement is read before the attribute loop moves the reader onto attributes,
+			// where it would no longer describe the element.
+			bool empty = r.IsEmptyElement;
+			SetHandle(Acihandle);
+			while (r.MoveToNextAttribute()) {
+				try {
+					switch (r.Name) {
+						case "attType": attType = r.Value; break;
+						case "childAction": childAction = r.Value; break;
+						case "dn": dn = r.Value; break;
+						case "forceResolve": forceResolve = r.Value; break;
+						case "lcOwn": lcOwn = r.Value; break;
+						case "modTs": modTs = r.Value; break;
+						case "monPolDn": monPolDn = r.Value; break;
+						case "rType": rType = r.Value; break;
+						// The rn fallback only sees dn if the dn attribute came earlier in the
+						// element; otherwise the empty rn is kept.
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : r.Value; break;
+						case "state": state = r.Value; break;
+						case "stateQual": stateQual = r.Value; break;
+						case "status": status = r.Value; break;
+						case "tCl": tCl = r.Value; break;
+						case "tDn": tDn = r.Value; break;
+						case "tType": tType = r.Value; break;
+						// A uid outside 0..65535 or not numeric throws here and the raw text is
+						// kept as extra property "Uid" instead.
+						case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
+						// Unknown attributes are stored as extra properties; a name repeated in
+						// one element makes the dictionary Add throw.
+						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+					}
+				}
+				catch {
+					// Any parse failure in the switch lands here, so a bad value never stops the
+					// load.
+					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+			if (empty) return;
+			// Reads child elements until this element's end tag; each child type comes from
+			// ClassFactory by element name and parses its own subtree.
+			while (r.Read()) {
+				if (r.NodeType == XmlNodeType.EndElement) return;
+				if (r.NodeType != XmlNodeType.Element) continue;
+				AciBase mo;
+				 mo = ClassFactory.CreateObject( r.Name);
+				child.Add(mo);
+				mo.LoadFromXml(r, Acihandle);
+			}
+		}
+		public string MakePDn() {
+			return String.Format("None");
+		}
+		public static string[] AccessPrivilege = new string[] { "admin" } ;
+	// Mo Property Meta
+	public static readonly AciPropertyMeta AttTypeMeta = new AciPropertyMeta("AttType", "attType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.CreateOnly, null, null, null, new string[] { "defaultValue","endpoint","none","subnet" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] {  }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta ForceResolveMeta = new AciPropertyMeta("ForceResolve", "forceResolve", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue","false","no","true","yes" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue","implicit","local","policy","replica","resolveOnBehalf" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue","never" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] {  }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta RTypeMeta = new AciPropertyMeta("RType", "rType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue","local","mo","service" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0u, 256u, null, new string[] {  }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta StateMeta = new AciPropertyMeta("State", "state", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue","formed","invalid-target","missing-target","unformed" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta StateQualMeta = new AciPropertyMeta("StateQual", "stateQual", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "default-target","defaultValue","mismatch-target","none" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue","unspecified","vnsMConn" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0u, 256u, null, new string[] {  }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta TTypeMeta = new AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "all","defaultValue","mo","name" }, new string[] { "0-4294967295" });
+	public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" });
+		public static readonly AciMoMeta Meta = new AciMoMeta("VnsRsConnector", "vnsRsConnector", "rsconnector", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, 
+					new string[] {"FaultCounts","FaultInst","HealthInst" },
+								new string[] { "admin" },
+				new AciPropertyMeta[] {
+					AttTypeMeta,
+					DnMeta,
+					ForceResolveMeta,
+					LcOwnMeta,
+					ModTsMeta,
+					MonPolDnMeta,
+					RTypeMeta,
+					RnMeta,
+					StateMeta,
+					StateQualMeta,
+					StatusMeta,
+					TClMeta,
+					TDnMeta,
+					TTypeMeta,
+					UidMeta}
+		);
+	}
+}

@@ -1,0 +1,307 @@
+using System;
+using System.Xml;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+/// <summary>
+/// Output-only object named by its name property: its relative name is "TermNodeInst-{name}", so
+/// name must be set for MakeRn to give a unique name. Unlike VnsTermConnInst, it has no attNotify
+/// attribute.
+/// </summary>
+public class VnsTermNodeInst : ManagedObject
+{
+	private string childAction;
+	private string configIssues;
+	private string configSt;
+	private string descr;
+	private string lcOwn;
+	private string modTs;
+	private string monPolDn;
+	private string name;
+	private string ownerKey;
+	private string ownerTag;
+
+	private const uint FLD_MASK0 = 0xfu;
+
+	public VnsTermNodeInst() : base() {}
+
+	/// <summary>
+	/// Links both ways: this object records its parent, and the parent adds this object to its own
+	/// children.
+	/// </summary>
+	public VnsTermNodeInst(ManagedObject pMo) : base()
+	{
+		SetParentManagedObject(pMo);
+		pMo.AddManagedObject(this);	
+	}
+
+	public static string[] AccessPrivilege = new string[] { "admin", "nw-svc-device", "nw-svc-policy" };
+
+	/// <summary>
+	/// Sets the low four dirty bits (0xf). With these set, IsDirty lets a WriteXml call with the
+	/// Dirty option emit this element instead of skipping it.
+	/// </summary>
+	public override void MarkDirty()
+	{
+		dirtyMask0 = FLD_MASK0;
+	}
+
+	protected internal string ChildAction
+	{
+		get { return childAction; }
+	}
+
+	public string ConfigIssues
+	{
+		get { return configIssues; }
+	}
+
+	public string ConfigSt
+	{
+		get { return configSt; }
+	}
+
+	public string Descr
+	{
+		get { return descr; }
+	}
+
+	public string LcOwn
+	{
+		get { return lcOwn; }
+	}
+
+	public string ModTs
+	{
+		get { return modTs; }
+	}
+
+	public string MonPolDn
+	{
+		get { return monPolDn; }
+	}
+
+	public string Name
+	{
+		get { return name; }
+	}
+
+	public string OwnerKey
+	{
+		get { return ownerKey; }
+	}
+
+	public string OwnerTag
+	{
+		get { return ownerTag; }
+	}
+
+	public void AddChild(ManagedObject mo)
+	{
+		child.Add((AciBase)mo);
+	}
+		
+	/// <summary>
+	/// Uses the controller's class name as the element name. LoadFromXml and ClassFactory match on
+	/// that same name.
+	/// </summary>
+	public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+	{
+		WriteXml(w, "vnsTermNodeInst", option);
+	}
+
+	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+	{
+		// Under the Dirty option, a clean object writes nothing, including its children. A dirty
+		// one writes only the bare element plus its children, because every attribute below is
+		// gated on All.
+		if (option == WriteXmlOption.Dirty && !IsDirty())
+		{
+			return;
+		}
+
+		w.WriteStartElement(localName);
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("childAction", childAction);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("configIssues", configIssues);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("configSt", configSt);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("descr", descr);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("dn", dn);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("lcOwn", lcOwn);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("modTs", modTs);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("monPolDn", monPolDn);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("name", name);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("ownerKey", ownerKey);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("ownerTag", ownerTag);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		}
+		if (option == WriteXmlOption.All)
+		{
+			w.WriteAttributeString("status", status);
+		}
+
+		childWriteXml(w, option);
+		w.WriteEndElement();
+	}
+
+	/// <summary>
+	/// Reads the attributes of the current element first, then each child element, until this
+	/// element's end tag.
+	/// </summary>
+	public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+    {
+        // Must be read before MoveToNextAttribute. Once the reader sits on an attribute node,
+        // IsEmptyElement no longer reports on the element.
+        bool is_empty = r.IsEmptyElement;
+		SetHandle(Acihandle);
+        while (r.MoveToNextAttribute())
+        {
+            try
+            {
+            switch(r.Name)
+            {
+                case "childAction": childAction = r.Value; break;
+                case "configIssues": configIssues = r.Value; break;
+                case "configSt": configSt = r.Value; break;
+                case "descr": descr = r.Value; break;
+                // dn is stored as it is read, so the rn fallback below works only when dn comes
+                // before rn in the attribute list.
+                case "dn": dn = r.Value; break;
+                case "lcOwn": lcOwn = r.Value; break;
+                case "modTs": modTs = r.Value; break;
+                case "monPolDn": monPolDn = r.Value; break;
+                case "name": name = r.Value; break;
+                case "ownerKey": ownerKey = r.Value; break;
+                case "ownerTag": ownerTag = r.Value; break;
+                // An empty rn is rebuilt from the last segment of dn. If dn has not been read yet,
+                // the empty value is kept.
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "status": status = r.Value; break;
+                // Attributes not listed here are kept under their name with the first letter
+                // upper-cased, so newer controller fields are not lost.
+                default:
+						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+            }
+            } catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+        }
+        // A self-closing element has no children and no end tag, so reading on would consume the
+        // parent's following nodes.
+        if (is_empty) { return;}
+        while (r.Read()) 
+        {
+            // The first EndElement seen here is this element's own closing tag, because each
+            // child's LoadFromXml consumes its own subtree.
+            if (r.NodeType == XmlNodeType.EndElement) { return; }
+            // Whitespace, text and comments between children are skipped.
+            if (r.NodeType != XmlNodeType.Element) { continue;}
+            { AciBase childMo = ClassFactory.CreateObject(r.Name); child.Add(childMo); childMo.LoadFromXml(r, Acihandle); }
+        }
+    }
+
+	/// <summary>
+	/// Must stay in step with the "TermNodeInst-{name}" pattern in Meta. For example, name "N1"
+	/// gives "TermNodeInst-N1". A null name gives "TermNodeInst-".
+	/// </summary>
+	public override string MakeRn()
+	{
+		return string.Format("TermNodeInst-{0}",name);
+	}
+
+	public string MakePDn()
+	{
+		// Always returns the literal "None".
+		return string.Format("None");
+	}
+
+	/// <summary>
+	/// Comma-separated list of up to 66 issue values: 65 values each followed by a comma, then one
+	/// more.
+	/// </summary>
+	public static readonly AciPropertyMeta ConfigIssuesMeta = new AciPropertyMeta("ConfigIssues", "configIssues", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "((defaultValue|ok|invalid-config|cif-missing-virtual-info|cdev-missing-virtual-info|invalid-mfolder|missing-ldev-ctx|missing-function-node|missing-cif|invalid-devctx|missing-lif|missing-bd|invalid-rsmconnatt|internal-error|invalid-param-config|function-type-mismatch-failure|param-duplicate-name-failure|invalid-abstract-graph-config|invalid-devcfg-folder|invalid-filter-referred-by-rsconntoflt|invalid-relation-target|invalid-namespace-allocation-mode|arp-flood-enabled|graph-loop-detected|ldevvip-missing-mgmt-ip|insufficient-devctx|invalid-absfunc-profile|missing-terminal|cdev-missing-mgmt-ip|resource-allocation-failure|invalid-param-scope|invalid-abstract-graph-config-param|id-allocation-failure|missing-mandatory-param|gothru-same-bd|missing-mdev|invalid-conn-for-configparam|devfolder-validation-failed|folderinst-validation-failed|gothrough-routing-enabled-both|lif-has-invalid-interface-label|cdev-missing-cif|missing-cdev|missing-namespace|invalid-graphinst|missing-abs-function|invalid-ldev|missing-mparam|missing-ldev|param-cardinality-error|relinst-validation-failed|missing-l3ctx|invalid-connection|devparam-validation-failed|paraminst-validation-failed|invalid-terminal-nodes|lif-invalid-CIf|cdev-missing-path-for-interface|inappropriate-devfolder|missing-function-in-device-package|missing-interface|param-validation-failed|missing-config-params|missing-abs-graph|context-cardinality-violation-failure|epp-download-failure),){0,65}(defaultValue|ok|invalid-config|cif-missing-virtual-info|cdev-missing-virtual-info|invalid-mfolder|missing-ldev-ctx|missing-function-node|missing-cif|invalid-devctx|missing-lif|missing-bd|invalid-rsmconnatt|internal-error|invalid-param-config|function-type-mismatch-failure|param-duplicate-name-failure|invalid-abstract-graph-config|invalid-devcfg-folder|invalid-filter-referred-by-rsconntoflt|invalid-relation-target|invalid-namespace-allocation-mode|arp-flood-enabled|graph-loop-detected|ldevvip-missing-mgmt-ip|insufficient-devctx|invalid-absfunc-profile|missing-terminal|cdev-missing-mgmt-ip|resource-allocation-failure|invalid-param-scope|invalid-abstract-graph-config-param|id-allocation-failure|missing-mandatory-param|gothru-same-bd|missing-mdev|invalid-conn-for-configparam|devfolder-validation-failed|folderinst-validation-failed|gothrough-routing-enabled-both|lif-has-invalid-interface-label|cdev-missing-cif|missing-cdev|missing-namespace|invalid-graphinst|missing-abs-function|invalid-ldev|missing-mparam|missing-ldev|param-cardinality-error|relinst-validation-failed|missing-l3ctx|invalid-connection|devparam-validation-failed|paraminst-validation-failed|invalid-terminal-nodes|lif-invalid-CIf|cdev-missing-path-for-interface|inappropriate-devfolder|missing-function-in-device-package|missing-interface|param-validation-failed|missing-config-params|missing-abs-graph|context-cardinality-violation-failure|epp-download-failure){0,1}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta ConfigStMeta = new AciPropertyMeta("ConfigSt", "configSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, 
+			new string[] { "applied", "applying", "defaultValue", "failed-to-apply", "none" }, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, 
+			new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
+			new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	/// <summary>
+	/// The naming property: 1..64 characters, drawn from letters, digits and "-.:_". An empty name
+	/// is outside this pattern, even though MakeRn would still produce a string.
+	/// </summary>
+	public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, null, null, "[\\-\\.:_a-zA-Z0-9]{1,64}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta("OwnerKey", "ownerKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta("OwnerTag", "ownerTag", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	/// <summary>
+	/// rn and dn are each limited to 0..256 characters.
+	/// </summary>
+	public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint)0, (uint)256, null, 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	/// <summary>
+	/// Up to three comma-separated values, each created, modified or deleted.
+	/// </summary>
+	public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
+			new string[] {}, new string[] { "0-4294967295" });
+
+	/// <summary>
+	/// The third argument is the relative-name pattern used by MakeRn. The child list includes
+	/// VnsTermConnInst, so terminal connections are loaded under this node.
+	/// </summary>
+	public static readonly AciMoMeta Meta = new AciMoMeta("VnsTermNodeInst", "vnsTermNodeInst", "TermNodeInst-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string [] {"FaultCounts", "FaultDelegate", "FaultInst", "HealthInst", "VnsInTerm", "VnsLegVNode", "VnsOutTerm", "VnsRsTermInstMeta", "VnsStsVNode", "VnsTermConnInst" }, new string[] { "admin", "nw-svc-device", "nw-svc-policy" },
+		new AciPropertyMeta[]{ ConfigIssuesMeta, ConfigStMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta});
+}
+}

@@ -1,0 +1,412 @@
+using System;
+using System.Text.RegularExpressions;
+using Microsoft.CSharp.RuntimeBinder;
+using System.Xml;
+
+namespace Calranex.Aci
+{
+    /// <summary>
+    /// ACI Access Control Policy Agent Object
+    /// </summary>
+    public class ActrlEntity : ManagedObject
+    {
+        private string adminSt;
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        private string name;
+        private string operErr;
+        private string operSt;
+
+        /// <summary>
+        /// Every dirty bit in the first mask word is set at once, so MarkDirty marks the whole
+        /// object as changed.
+        /// </summary>
+        private const uint FLD_MASK0 = 0xf;
+
+        public ActrlEntity(){}
+
+        /// <summary>
+        /// This records the parent and also adds this object to the parent's children, so one call
+        /// attaches it.
+        /// </summary>
+        public ActrlEntity(ManagedObject pMo)
+        {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        public override void MarkDirty()
+        {
+            dirtyMask0 = FLD_MASK0;
+        }
+
+	/// <summary>
+	///               Admin State
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string AdminSt
+        {
+            get { return adminSt; }
+        }
+
+	/// <summary>
+	///               (Internal Access)
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        protected internal string ChildAction
+        {
+            get { return childAction; }
+        }
+
+        
+	/// <summary>
+	///               Collection of bits telling from where this managed object instance originated.
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string LcOwn
+        {
+            get { return lcOwn; }
+        }
+
+        
+	/// <summary>
+	///               A timestamp of the last modification made to the NameAlias.
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string ModTs
+        {
+            get { return modTs; }
+        }
+
+        
+	/// <summary>
+	///               Monitoring Policy DN
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string MonPolDn
+        {
+            get { return monPolDn; }
+        }
+
+        
+	/// <summary>
+	///               The user alias can be used by the managed object author to provide additional identification. or a description beyond the object name, for instance, for use in user interfaces.
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string Name
+        {
+            get { return name; }
+        }
+
+        
+	/// <summary>
+	///            operErr
+	///          
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string OperErr
+        {
+            get { return operErr; }
+        }
+
+        
+	/// <summary>
+	///               Operational State
+	///           
+	/// </summary>
+	/// <value>
+	/// String property
+	/// </value>
+        public string OperSt
+        {
+            get { return operSt; }
+        }
+
+
+        public void AddChild(ManagedObject mo)
+        {
+            this.child.Add(mo);
+        }
+
+        
+
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+
+            WriteXml(w, "actrlEntity", option);
+        }
+
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+        {
+            // In Dirty mode an object that is not dirty writes nothing, including its children.
+            if (option == WriteXmlOption.Dirty && IsDirty() == false) return;
+
+            w.WriteStartElement(localName);
+
+            // Attributes are written only for WriteXmlOption.All. Under Dirty or another option,
+            // only the element and its children appear.
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("adminSt", adminSt);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("childAction", childAction);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("dn", dn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("modTs", modTs);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("monPolDn", monPolDn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("name", name);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("operErr", operErr);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("operSt", operSt);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                // When rn is empty, it is taken from the last segment of dn. For example, dn
+                // "sys/actrl" gives "actrl".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            }
+            if (option == WriteXmlOption.All)
+            {
+                w.WriteAttributeString("status", status);
+            }
+            childWriteXml(w, option);
+            w.WriteEndElement();
+        }
+
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null )
+        {
+            // This is captured before reading the attributes, because after MoveToNextAttribute
+            // the flag no longer describes the element.
+            var isEmptyElement = r.IsEmptyElement;
+
+            SetHandle(Acihandle);
+            while (r.MoveToNextAttribute())
+            {
+                try
+                {
+                    switch (r.Name)
+                    {
+                        
+                        case "adminSt":
+                            // AdminSt, lcOwn and operSt are stored as raw text and are not checked
+                            // against the values allowed in their meta.
+                            this.adminSt = r.Value;
+                            break;
+                        
+                        case "childAction":
+                            this.childAction = r.Value;
+                            break;
+                        
+                        case "dn":
+                            this.dn = r.Value;
+                            break;
+                        
+                        case "lcOwn":
+                            this.lcOwn = r.Value;
+                            break;
+                        
+                        case "modTs":
+                            this.modTs = r.Value;
+                            break;
+                        
+                        case "monPolDn":
+                            this.monPolDn = r.Value;
+                            break;
+                        
+                        case "name":
+                            this.name = r.Value;
+                            break;
+                        
+                        case "operErr":
+                            this.operErr = r.Value;
+                            break;
+                        
+                        case "operSt":
+                            this.operSt = r.Value;
+                            break;
+                        
+                        case "rn":
+                            // The dn fallback needs the dn attribute to be read before rn.
+                            // Otherwise an empty rn stays empty.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            break;
+                        
+                        case "status":
+                            this.status = r.Value;
+                            break;
+                        
+                        default:
+                            // Unknown attributes go into xtraProperty with the first letter of the
+                            // key upper-cased. The catch repeats the same Add.
+                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            break;
+                    }
+                }
+                catch
+                {
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+            // A self-closing element has no children to read, so the method stops here.
+            if (isEmptyElement) return;
+
+            // Child elements are built by tag name and each reads its own subtree. The first end
+            // tag reached closes this element.
+            while (r.Read())
+            {
+                if (r.NodeType == XmlNodeType.EndElement) break;
+                if (r.NodeType != XmlNodeType.Element) continue;
+
+
+                child.Add((AciBase)((dynamic)ClassFactory.CreateObject(r.Name)));
+                ((AciBase)((dynamic)child[child.Count - 1])).LoadFromXml(r, Acihandle);
+            }
+        }
+
+        
+        public override string MakeRn()
+        {
+            // The rn is always the fixed "actrl" under "sys", so the dn is "sys/actrl", which is
+            // the parent path that ActrlAuxSt uses.
+            return string.Format("actrl");
+        }
+
+        public string MakePDn()
+        {
+            return string.Format("sys");
+        }
+
+        
+        public static string[] AccessPrivilege = new string[]
+        {
+            "admin",
+            "tenant-security",
+        };
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta AdminStMeta = new AciPropertyMeta("AdminSt", "adminSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue",  "disabled",  "enabled" }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue",  "implicit",  "local",  "policy",  "replica",  "resolveOnBehalf" }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue",  "never" }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.CreateOnly, 1, 128, null, new string[] { },
+                 new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta OperErrMeta = new AciPropertyMeta("OperErr", "operErr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((sock-err|init-err|mem-err|proto-err|ipc-err|int-err),){0,5}(sock-err|init-err|mem-err|proto-err|ipc-err|int-err){0,1}", new string[] { },
+                 new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta("OperSt", "operSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue",  "disabled",  "enabled",  "failed",  "initializing",  "unknown" }, new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { },
+                 new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// Property meta
+        /// </summary>
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { },
+                 new string [] { "0-4294967295"});
+
+        /// <summary>
+        /// These are the child classes this object may contain, ActrlAuxSt among them. The property
+        /// list must name every field that WriteXml and LoadFromXml handle.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("ActrlEntity", "actrlEntity", "actrl", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {
+              "ActrlAuxSt",
+              "ActrlFlt",
+              "ActrlInst",
+              "ActrlScope",
+              "FaultCounts",
+              "HealthInst",
+              }, new string[] {
+              "admin",
+              "tenant-security",
+              }, new AciPropertyMeta[] {
+              AdminStMeta,
+              DnMeta,
+              LcOwnMeta,
+              ModTsMeta,
+              MonPolDnMeta,
+              NameMeta,
+              OperErrMeta,
+              OperStMeta,
+              RnMeta,
+              StatusMeta,
+              });
+    }
+}

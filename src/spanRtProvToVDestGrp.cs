@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci
+{
+	/// <summary>
+	/// Read-only relation object naming one source that points at this mirroring destination group;
+	/// the controller builds it, so the class exposes only getters and no setters.
+	/// </summary>
+	public class SpanRtProvToVDestGrp:ManagedObject
+	{
+		private string childAction;
+		private string lcOwn;
+		private string modTs;
+		private string tCl;
+		private string tDn;
+		private const uint FLD_MASK0 = 0x0F;
+		
+		
+		private static Dictionary<string, int> localPropertyMap;
+
+		public SpanRtProvToVDestGrp() : base() {}
+
+		public SpanRtProvToVDestGrp(ManagedObject pMo) : base()
+		{
+			this.SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+		}
+		
+		public SpanRtProvToVDestGrp(ManagedObject pMo, string tDn) : base()
+		{
+			this.SetParentManagedObject(pMo);
+			pMo.AddManagedObject(this);
+			// tDn is the naming property, so MakeRn depends on it being set here or loaded from
+			// XML.
+			this.tDn = tDn;
+		}
+		
+		
+		public override void MarkDirty()
+		{
+			// Setting the whole mask marks every tracked field dirty at once, so a Dirty-mode
+			// write does not return early.
+			dirtyMask0 = FLD_MASK0;
+		}
+
+		protected internal string ChildAction
+		{
+			get { return this.childAction; }
+		}
+
+		public string LcOwn
+		{
+			get { return this.lcOwn; }
+		}
+
+		public string ModTs
+		{
+			get { return this.modTs; }
+		}
+
+		public string TCl
+		{
+			get { return this.tCl; }
+		}
+
+		public string TDn
+		{
+			get { return this.tDn; }
+		}
+
+		public void AddChild(ManagedObject mo)
+		{
+			child.Add(mo);
+		}
+		
+		public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+		{
+
+			this.WriteXml(w, "spanRtProvToVDestGrp", option);
+		}
+		
+		public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+		{
+			// In Dirty mode a clean object writes nothing at all, not even an empty element, so
+			// its children are skipped too.
+			if (option == WriteXmlOption.Dirty && !IsDirty())
+				return;
+			
+			w.WriteStartElement(localName);
+			// Each attribute is written only for the default option; any other option gives a bare
+			// element with children only.
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("childAction", this.childAction);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("dn", this.dn);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("lcOwn", this.lcOwn);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("modTs", this.modTs);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("status", this.status);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("tCl", this.tCl);
+			if(option == default(WriteXmlOption))
+				w.WriteAttributeString("tDn", this.tDn);
+			
+			childWriteXml(w, option);
+			w.WriteEndElement();
+		}
+
+		public override void LoadFromXml(System.Xml.XmlReader r, AciHandle Acihandle = null)
+		{
+			// This must be read before attributes are visited, since MoveToNextAttribute moves the
+			// reader off the element node.
+			bool wasEmpty = r.IsEmptyElement;
+			SetHandle(Acihandle);
+			while (r.MoveToNextAttribute())
+			{
+				try
+				{
+					switch (r.Name)
+					{
+						//local property  don't convert case
+						case "childAction":
+							this.childAction = r.Value;
+							break;
+						case "dn":
+							this.dn = r.Value;
+							break;
+						case "lcOwn":
+							this.lcOwn = r.Value;
+							break;
+						case "modTs":
+							this.modTs = r.Value;
+							break;
+						case "rn":
+							// This fallback only works if dn came earlier in the attribute order;
+							// if rn comes first, dn is still unset and the empty value is kept.
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							break;
+						case "status":
+							this.status = r.Value;
+							break;
+						case "tCl":
+							this.tCl = r.Value;
+							break;
+						case "tDn":
+							this.tDn = r.Value;
+							break;
+						
+						default:
+							// convert first char to upper case
+							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							break;
+					}
+				}
+				catch
+				{
+					// A failed known assignment is kept as an extra property, so the load does not
+					// stop on it.
+					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				}
+			}
+			// exit if no child
+			if (wasEmpty)
+			{
+				return;
+			}
+
+			while (r.Read())
+			{
+				// The first end element is this element's own closing tag, because each child's
+				// LoadFromXml consumes its own subtree.
+				if (r.NodeType == System.Xml.XmlNodeType.EndElement)
+					return;
+				if (r.NodeType != System.Xml.XmlNodeType.Element)
+					continue;
+				AciBase atom;
+				// Children are built by element name, so any class known to the factory can be
+				// nested here.
+				atom = ClassFactory.CreateObject(r.Name);
+				child.Add(atom);
+				atom.LoadFromXml(r, Acihandle);
+			}
+		}
+		
+		public override string MakeRn()
+		{
+			// Square brackets wrap tDn because a dn contains slashes; with tDn "uni/x" the rn is
+			// "rtprovToVDestGrp-[uni/x]".
+			return string.Format(@"rtprovToVDestGrp-[{0}]", this.tDn);
+		}
+
+		public string MakePDn()
+		{
+			return string.Format(@"None");
+		}
+
+		// access privileges
+		public static string[] AccessPrivilege = new string[]{"admin"};
+
+		// meta data
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0x0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0x0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] { }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "spanVSpanProv", "unspecified" }, new string[] { "0-4294967295" });
+		
+		public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0x0, 256, null, new string[] { }, new string[] { "0-4294967295" });
+		
+		/// <summary>
+		/// The rn format here must match MakeRn, and the property list must match the fields
+		/// handled in LoadFromXml and WriteXml.
+		/// </summary>
+		public static readonly AciMoMeta Meta = new AciMoMeta("SpanRtProvToVDestGrp", "spanRtProvToVDestGrp", "rtprovToVDestGrp-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta });
+	}
+}

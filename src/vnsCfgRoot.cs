@@ -1,0 +1,313 @@
+using System;
+using System.Xml;
+using System.Xml.XPath;
+using System.ComponentModel;
+using System.Text.RegularExpressions;
+
+namespace Calranex.Aci {
+    /// <summary>
+    /// Configuration root record whose relative name is built from its cfgType, so the property set
+    /// by a Naming property decides where it sits under its parent.
+    /// </summary>
+    public class VnsCfgRoot : ManagedObject {
+
+
+
+        #region Private vars for Managed Object Properties
+        private string cfgType;
+        private string childAction;
+        private string lcOwn;
+        private string modTs;
+        private string monPolDn;
+        private string name;
+        /// <summary>
+        /// Mask that MarkDirty copies into dirtyMask0; 15 sets the low four bits at once.
+        /// </summary>
+        private const uint FLD_MASK0 = 15u;
+        #endregion
+
+        #region Managed Object Property Properties
+        public string CfgType {
+            get {
+                return cfgType;
+            }
+        }
+
+        protected internal string ChildAction {
+            get {
+                return childAction;
+            }
+        }
+
+        public string LcOwn {
+            get {
+                return lcOwn;
+            }
+        }
+
+        public string ModTs {
+            get {
+                return modTs;
+            }
+        }
+
+        public string MonPolDn {
+            get {
+                return monPolDn;
+            }
+        }
+
+        public string Name {
+            get {
+                return name;
+            }
+        }
+
+
+        #endregion
+
+
+        #region Constructors
+
+        public VnsCfgRoot() {
+        }
+        
+        /// <summary>
+        /// Links both ways: this object records its parent, and the parent lists this object among
+        /// its children.
+        /// </summary>
+        public VnsCfgRoot(ManagedObject pMo) {
+            SetParentManagedObject(pMo);
+            pMo.AddManagedObject(this);
+        }
+
+        #endregion
+
+        public override void MarkDirty() {
+            // Replaces the whole mask rather than OR-ing into it, so any earlier dirty bits are
+            // overwritten with the fixed value.
+            dirtyMask0 = FLD_MASK0;
+        }
+
+        public void AddChild(ManagedObject mo) {
+            child.Add(mo);
+        }
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
+        {
+WriteXml(w, "vnsCfgRoot", option);
+        }
+
+         /// <summary>
+         /// In Dirty mode an unchanged record writes nothing, not even its children; in All mode
+         /// every attribute is written, and a null field goes out as an empty attribute.
+         /// </summary>
+         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
+         {
+            if (option == WriteXmlOption.Dirty && !IsDirty()) {
+                return;
+            }
+            w.WriteStartElement(localName);
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("cfgType", cfgType);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("childAction", childAction);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("dn", dn);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("lcOwn", lcOwn);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("modTs", modTs);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("monPolDn", monPolDn);
+            }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("name", name);
+            }
+
+             if (option == WriteXmlOption.All) {
+                 // When rn is unset it is taken from the last segment of dn, e.g. dn
+                 // "uni/x/cfgRoot-device" gives rn "cfgRoot-device".
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+             }
+
+            if (option == WriteXmlOption.All) {
+                w.WriteAttributeString("status", status);
+            }
+
+
+             
+
+            // Children are written inside this element, so this call must stay before
+            // WriteEndElement.
+            childWriteXml(w, option);
+            w.WriteEndElement();
+         }
+
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
+        {
+            // Read before the attribute loop, because moving onto attributes changes what
+            // IsEmptyElement reports.
+            bool isEmpty = r.IsEmptyElement;
+            SetHandle(Acihandle);
+
+            
+            while (r.MoveToNextAttribute()) {
+                try {
+                switch(r.Name) {
+
+                        case "cfgType":
+                            
+                            cfgType = r.Value;
+                            
+                            break;
+
+                        case "childAction":
+                            
+                            childAction = r.Value;
+                            
+                            break;
+
+                        case "dn":
+                            
+                            dn = r.Value;
+                            
+                            break;
+
+                        case "lcOwn":
+                            
+                            lcOwn = r.Value;
+                            
+                            break;
+
+                        case "modTs":
+                            
+                            modTs = r.Value;
+                            
+                            break;
+
+                        case "monPolDn":
+                            
+                            monPolDn = r.Value;
+                            
+                            break;
+
+                        case "name":
+                            
+                            name = r.Value;
+                            
+                            break;
+
+                       case "rn":
+
+                           // Assumes dn was already read; if the rn attribute comes before dn, an
+                           // empty rn stays empty.
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+
+                           break;
+                        case "status":
+                            
+                            status = r.Value;
+                            
+                            break;
+
+                    default:
+                            // Unknown attributes are kept under a name with its first letter
+                            // upper-cased; a second attribute of the same name would make Add
+                            // throw.
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        break;
+                
+                
+                }
+                } catch {
+                    // If the default branch's Add throws, this retry throws again and the
+                    // exception leaves LoadFromXml.
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }
+            }
+
+
+
+            // A self-closing element has no children and no end tag, so reading on would consume
+            // the following sibling.
+            if (isEmpty) {
+                return;
+            }
+            
+            // Get all child Mo's which are contained
+            while (r.Read()) {
+
+                // Stops at this element's own end tag; nested end tags are consumed by each
+                // child's LoadFromXml.
+                if (r.NodeType == XmlNodeType.EndElement) {
+                    return;
+                }
+                else if (r.NodeType != XmlNodeType.Element) {
+                    continue;
+                }
+                // Create a mo of specific type and call loadFromXml
+                AciBase child = ClassFactory.CreateObject(r.Name);
+                this.child.Add(child);
+                // The child reads its own subtree and its end tag, leaving the reader ready for
+                // the next sibling.
+                child.LoadFromXml(r, Acihandle);
+            }
+        }
+
+        #region Common methods for all Mos
+
+
+        public override string MakeRn() {
+            // Example: cfgType "device" gives rn "cfgRoot-device"; a null cfgType gives
+            // "cfgRoot-".
+            return string.Format(@"cfgRoot-{0}",cfgType);
+        }
+
+
+        public string MakePDn() {
+            return string.Format(@"None");
+        }
+
+        #endregion
+
+
+        #region Meta Information
+        
+        public static string[] AccessPrivilege = {"admin" , "nw-svc-device" };
+        
+        #region Property Meta Information
+        public static readonly AciPropertyMeta CfgTypeMeta = new AciPropertyMeta("CfgType", "cfgType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming , null, null, null, new string[]{"defaultValue" , "device" , "function" , "group" }, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly , 0, 256, null, new string[]{}, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly , null, null, null, new string[]{"defaultValue" , "implicit" , "local" , "policy" , "replica" , "resolveOnBehalf" }, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly , null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue" , "never" }, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly , 0, 256, null, new string[]{}, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite , null, null, @"[\-\.:_a-zA-Z0-9]{1,128}", new string[]{}, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly , 0, 256, null, new string[]{}, new string[]{"0-4294967295"}); 
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite , null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"}); 
+
+
+        #endregion
+
+        
+        /// <summary>
+        /// The listed class names are the child types this record may hold; the rn pattern matches
+        /// MakeRn.
+        /// </summary>
+        public static readonly AciMoMeta Meta = new AciMoMeta("VnsCfgRoot", "vnsCfgRoot", "cfgRoot-{cfgType}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly , new string[]{"FaultCounts" , "HealthInst" , "VnsAbsCfgRel" , "VnsAbsFolder" , "VnsAbsParam" , "VnsCFolder" , "VnsCParam" , "VnsCRel" , "VnsCfgRelInst" , "VnsFolderInst" , "VnsGFolder" , "VnsGParam" , "VnsGRel" , "VnsParamInst" }   , new string[]{"admin" , "nw-svc-device" }
+                                                                                , new AciPropertyMeta[]{CfgTypeMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, StatusMeta}
+                                                                            );
+#endregion
+    }
+}

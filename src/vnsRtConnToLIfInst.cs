@@ -1,0 +1,197 @@
+using System;
+
+using System.Xml;
+using System.Text.RegularExpressions;
+using System.ComponentModel.DataAnnotations;
+namespace Calranex.Aci {
+   /// <summary>
+   /// Relation object to a logical-interface instance. It is the only one of these three classes
+   /// that lists the admin and nw-svc-device privileges.
+   /// </summary>
+   public class VnsRtConnToLIfInst : ManagedObject {
+      private string childAction;
+      private string lcOwn;
+      private string modTs;
+      private string tCl;
+      private string tDn;
+      public VnsRtConnToLIfInst():base( ) {
+      }
+      public VnsRtConnToLIfInst(ManagedObject pMo):base ( ) {
+         this.SetParentManagedObject(pMo);
+         pMo.AddManagedObject(this);
+      }
+
+      /// <summary>
+      /// The parent link is made before tDn is assigned, and tDn drives MakeRn.
+      /// </summary>
+      public VnsRtConnToLIfInst(ManagedObject pMo, string tDn): base ( ) {
+         this.SetParentManagedObject(pMo);
+         pMo.AddManagedObject(this);
+         this.tDn = tDn;
+      }
+      /// <summary>
+      /// Sets four dirty bits while seven properties exist.
+      /// </summary>
+      const uint FLD_MASK0 = (uint) 15;
+      public override void MarkDirty() {
+         this.dirtyMask0 = FLD_MASK0;
+      }
+
+      protected internal string ChildAction {
+         get {
+            return this.childAction;
+         }
+      }
+
+      public string LcOwn {
+         get {
+            return this.lcOwn;
+         }
+      }
+
+      public string ModTs {
+         get {
+            return this.modTs;
+         }
+      }
+
+      public string TCl {
+         get {
+            return this.tCl;
+         }
+      }
+
+      public string TDn {
+         get {
+            return this.tDn;
+         }
+      }
+
+      public void AddChild(ManagedObject mo) {
+         this.child.Add(mo);
+      }
+
+      public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
+            WriteXml(w, "vnsRtConnToLIfInst", option);
+      }
+
+      /// <summary>
+      /// Nothing is written in Dirty mode for a clean object. A dirty one gets no attributes, only
+      /// the element and children.
+      /// </summary>
+      public override void WriteXml(XmlWriter w, String localName, WriteXmlOption option=WriteXmlOption.All) {
+         if (option == WriteXmlOption.Dirty && !this.IsDirty()) {
+           return;
+         }
+         w.WriteStartElement(localName);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("childAction", this.childAction);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("dn", this.dn);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("lcOwn", this.lcOwn);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("modTs", this.modTs);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("status", this.status);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("tCl", this.tCl);
+         if ( option == WriteXmlOption.All)
+         w.WriteAttributeString("tDn", this.tDn);
+         childWriteXml(w, option);
+         w.WriteEndElement();
+      }
+
+      public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
+         // Read before MoveToNextAttribute, which changes this flag.
+         bool isEmpty = r.IsEmptyElement;
+         SetHandle(Acihandle);
+         while(r.MoveToNextAttribute()) {
+             try {
+               switch(r.Name) {
+                  case "childAction":
+                        this.childAction =  r.Value;
+                        break;
+                  case "dn":
+                        this.dn =  r.Value;
+                        break;
+                  case "lcOwn":
+                        this.lcOwn =  r.Value;
+                        break;
+                  case "modTs":
+                        this.modTs =  r.Value;
+                        break;
+                  case "rn":
+                        // Only filled from dn if the dn attribute has already been processed.
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        break;
+                  case "status":
+                        this.status =  r.Value;
+                        break;
+                  case "tCl":
+                        this.tCl =  r.Value;
+                        break;
+                  case "tDn":
+                        this.tDn =  r.Value;
+                        break;
+                  default:
+                    // A duplicate unknown attribute throws here, and the catch repeats the Add.
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    break;
+               }
+            }
+            catch (Exception) {
+               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            }
+         }
+         if (isEmpty) {
+            return;
+         }
+         // Stops at this element's end tag. Every nested element becomes a child built by name.
+         while (r.Read()) {
+            if (r.NodeType == XmlNodeType.EndElement) {
+                break;
+            }
+            if (r.NodeType != XmlNodeType.Element) {
+                continue;
+            }
+            AciBase child = ClassFactory.CreateObject(r.Name);
+            this.child.Add(child);
+            child.LoadFromXml(r, Acihandle);
+         }
+      }
+
+      public override string MakeRn() {
+         // Example: tDn "uni/z" gives "rtconnToLIfInst-[uni/z]". This must stay in step with the
+         // Meta rn pattern.
+         return string.Format("rtconnToLIfInst-[{0}]", this.tDn);
+      }
+
+      public string MakePDn() {
+         return string.Format("None");
+      }
+      /// <summary>
+      /// Must list the same roles as the privilege array passed to Meta.
+      /// </summary>
+      public static string[] AccessPrivilege = {"admin", "nw-svc-device"};
+      public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue"  ,
+"implicit"  ,
+"local"  ,
+"policy"  ,
+"replica"  ,
+"resolveOnBehalf"      }, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue"  ,
+"never"      }, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue"  ,
+"unspecified"  ,
+"vnsFuncConnInst"      }, new string[]{"0-4294967295"});
+      public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null, new string[]{}, new string[]{"0-4294967295"});
+
+      public static readonly AciMoMeta Meta = new AciMoMeta("VnsRtConnToLIfInst", "vnsRtConnToLIfInst", "rtconnToLIfInst-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"admin", "nw-svc-device"}, new AciPropertyMeta[]{DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, TClMeta, TDnMeta});
+   }
+}
