@@ -8,17 +8,8 @@ namespace Calranex.Aci
 	/// <summary>
 	/// Describes a managed-object class: its tag, naming, access and property metadata.
 	/// </summary>
-	public class AciMoMeta
+	public partial class AciMoMeta
 	{
-		public enum AccessType
-		{
-			Compute,
-			Config,
-			Delete,
-			Read,
-			Write
-		}
-
 		protected string classId;
 		protected string xmlTag;
 		protected string rn;

@@ -3,7 +3,7 @@ using System;
 namespace Calranex.Aci
 {
 //Class to describe class meta data and all the acesssible class arttribute meta data
-    public class AciMoMeta
+    public partial class AciMoMeta
     {
 //Enum to track the different types of access that applies to a given managed object. The type
 //of access in this context refers to which requests are allowed to modify instances of specific
@@ -27,43 +27,17 @@ namespace Calranex.Aci
             InternalUpdate,
 
 //Output only access is read-only data that the system may generate as relationship targets such as faults.
-            OutputOnly
-        }
+            OutputOnly,
 
-//Initialization method to create a new class meta data instance
-        public AciMoMeta(string aciClassName, string className, string rnFormat, AciVersion version, AccessType accessType, string[] writeAccess, string[] readAccess, AciPropertyMeta[] PropertyMeta)
-        {
-            // The version argument is not stored here, so no version is kept on the instance and
-            // nothing in this class reads it back.
-            this.aciClassName = aciClassName;
-            this.className = className;
-            this.rnFormat = rnFormat;
-            this.accessType = accessType;
-            // The arrays are kept by reference, not copied, so a caller that changes one
-            // afterwards changes what Write_access and Read_access return.
-            this.writeAccess = writeAccess;
-            this.readAccess = readAccess;
-            // Property metadata is stored but this class exposes no getter for it, so it is
-            // reachable only from inside the class.
-            this.propertyMeta = PropertyMeta;
+//Input-output access is configuration that users write and the system reads back.
+            InputOutput
         }
-        /// <summary>
-        /// All fields are set once in the constructor and have only getters, so an instance does
-        /// not change after construction apart from its shared arrays.
-        /// </summary>
-        private string aciClassName;
-        private string className;
-        private string rnFormat;
-        private AccessType accessType;
-        private string[] writeAccess;
-        private string[] readAccess;
-        private AciPropertyMeta[] propertyMeta;
 
         public string AciClassName
         {
             get
             {
-                return this.aciClassName;
+                return this.classId;
             }
         }
 
@@ -71,7 +45,7 @@ namespace Calranex.Aci
         {
             get
             {
-                return this.className;
+                return this.xmlTag;
             }
         }
 
@@ -79,7 +53,7 @@ namespace Calranex.Aci
         {
             get
             {
-                return this.rnFormat;
+                return this.rn;
             }
         }
 
@@ -95,7 +69,7 @@ namespace Calranex.Aci
         {
             get
             {
-                return this.writeAccess;
+                return this.childClassId;
             }
         }
 
@@ -103,7 +77,7 @@ namespace Calranex.Aci
         {
             get
             {
-                return this.readAccess;
+                return this.accessPrivilege;
             }
         }
     }

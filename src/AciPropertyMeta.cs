@@ -102,7 +102,10 @@ namespace Calranex.Aci
 			Config,
 			Implicit,
 			Naming,
-			ReadOnly
+			ReadOnly,
+			ReadWrite,
+			CreateOnly,
+			Internal
 		}
 
 		protected string name;

@@ -77,7 +77,7 @@ public override void MarkDirty() {
     /// Between 1 and 63 characters, so an empty name is rejected. The name forms the rn, for
     /// example "web" gives "tn-web".
     /// </summary>
-    [RegularExpression(@"^[\-\._a-zA-Z0-9]{1,63}$")]
+    [RegularExpression(@"^[\-\._a-zA-Z0-9]{1,63}$"), MinLength(1)]
     public string Name {
         get  {
             return name;
