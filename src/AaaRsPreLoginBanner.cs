@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 
 namespace Calranex.Aci
 {
-	using Calranex.Aci.Utility;
 
 	/// <summary>
 	/// Read-only link from the access-control settings to the pre-login banner. Apart from its

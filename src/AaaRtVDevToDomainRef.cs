@@ -1,4 +1,3 @@
-using Calranex.Aci.Helper;
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;

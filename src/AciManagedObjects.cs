@@ -2,7 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 using Calranex.Aci;
 using System.Linq;
 namespace Calranex.Aci

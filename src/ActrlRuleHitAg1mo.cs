@@ -1,10 +1,8 @@
 using System;
-using Calranex.Aci.Error;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
-using Calranex.Aci.Utils;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
 namespace Calranex.Aci {

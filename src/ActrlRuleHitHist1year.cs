@@ -7,8 +7,6 @@ using Microsoft.CSharp.RuntimeBinder;
 
 namespace Calranex.Aci {
 	using System.Linq;
-	using Calranex.Aci.Base;
-	using Calranex.Aci.Utility;
 
 	/// <summary>
 	/// One history record of access-rule hit statistics for a yearly interval, with ingress and

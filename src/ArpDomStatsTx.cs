@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Calranex.Aci.Json;
 using System.Linq;
 using System.Xml;
 using System.Text.RegularExpressions;

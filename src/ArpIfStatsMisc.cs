@@ -31,37 +31,31 @@ namespace Calranex.Aci
             dirtyMask0 = FLD_MASK0;
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.Internal, "childAction")]
         protected internal string ChildAction
         {
             get { return childAction; }
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.ReadOnly, "clientMsg", typeof(uint), null, "0-4294967295")]
         public uint ClientMsg
         {
             get { return clientMsg; }
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.ReadOnly, "clientMsgFail", typeof(uint), null, "0-4294967295")]
         public uint ClientMsgFail
         {
             get { return clientMsgFail; }
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.ReadOnly, "ifStatusMsgFail", typeof(uint), null, "0-4294967295")]
         public uint IfStatusMsgFail
         {
             get { return ifStatusMsgFail; }
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.ReadOnly, "ifTimeoutMsgFail", typeof(uint), null, "0-4294967295")]
         public uint IfTimeoutMsgFail
         {
             get { return ifTimeoutMsgFail; }
         }
 
-        [AciXmlProperty(AciPropertyMeta.AccessType.ReadOnly, "modTs", typeof(string))]
         public string ModTs
         {
             get { return modTs; }

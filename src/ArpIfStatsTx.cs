@@ -121,7 +121,7 @@ namespace Calranex.Aci
         }
         const uint FLD_MASK0 = 0xFu;
 
-        public override void WriteXml(XmlWriter w, AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {
             // This overload fixes the element name to "arpIfStatsTx", the same class name the Meta
             // below declares; the other overload lets a caller write the same content under a
@@ -129,7 +129,7 @@ namespace Calranex.Aci
             this.WriteXml(w, "arpIfStatsTx", option);
         }
 
-        public override void WriteXml(XmlWriter w, string localName, AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
             // With the Dirty option, a clean object writes nothing at all. Every attribute below
             // is written only under All, so a dirty object written with Dirty produces just the

@@ -5,7 +5,6 @@ namespace Calranex.Aci {
     using System.Text.RegularExpressions;
     using System.Xml;
 
-    using Calranex.Aci.Utility;  
     /// <summary>
     ///  Device profile is a generic template to identify a logic device 
     /// </summary>

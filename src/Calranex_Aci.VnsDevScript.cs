@@ -5,7 +5,6 @@ namespace Calranex.Aci {
     using System.Text.RegularExpressions;
     using System.Xml;
 
-    using Calranex.Aci.Utility;
     using System.ComponentModel.DataAnnotations;
 
 

@@ -1,6 +1,5 @@
 namespace Calranex.Aci
 {
-    using Calranex.Aci.Models;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Xml;
@@ -114,7 +113,7 @@ namespace Calranex.Aci
         }
         
         
-        public override void WriteXml(System.Xml.XmlWriter w, Calranex.Aci.AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(System.Xml.XmlWriter w, Calranex.Aci.WriteXmlOption option = WriteXmlOption.All)
         {
             this.WriteXml(w, "cdpEntity", option);
         }
@@ -123,9 +122,9 @@ namespace Calranex.Aci
         /// empty element. For any option other than All, only the element and its children are
         /// written, because every attribute is guarded by All.
         /// </summary>
-        public override void WriteXml(System.Xml.XmlWriter w, string localName, Calranex.Aci.AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(System.Xml.XmlWriter w, string localName, Calranex.Aci.WriteXmlOption option = WriteXmlOption.All)
         {
-            if (option == AciBase.WriteXmlOption.Dirty && !this.IsDirty())
+            if (option == WriteXmlOption.Dirty && !this.IsDirty())
             {
                 return;
             }

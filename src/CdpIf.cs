@@ -1,6 +1,5 @@
 namespace Calranex.Aci
 {
-    using Calranex.Aci.Models;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Xml;
@@ -161,7 +160,7 @@ namespace Calranex.Aci
         }
         
         
-        public override void WriteXml(System.Xml.XmlWriter w, Calranex.Aci.AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(System.Xml.XmlWriter w, Calranex.Aci.WriteXmlOption option = WriteXmlOption.All)
         {
             this.WriteXml(w, "cdpIf", option);
         }
@@ -169,9 +168,9 @@ namespace Calranex.Aci
         /// With the Dirty option, a clean object writes nothing. Any option other than All writes a
         /// bare element plus its children, because every attribute is written only under All.
         /// </summary>
-        public override void WriteXml(System.Xml.XmlWriter w, string localName, Calranex.Aci.AciBase.WriteXmlOption option = AciBase.WriteXmlOption.All)
+        public override void WriteXml(System.Xml.XmlWriter w, string localName, Calranex.Aci.WriteXmlOption option = WriteXmlOption.All)
         {
-            if (option == AciBase.WriteXmlOption.Dirty && !this.IsDirty())
+            if (option == WriteXmlOption.Dirty && !this.IsDirty())
             {
                 return;
             }

@@ -202,71 +202,71 @@ namespace Calranex.Aci {
 			w.WriteStartElement(localName);
 			// Each attribute is written only with the All option. With Dirty, a dirty object
 			// therefore writes a bare element that contains only its children.
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("childAction", childAction);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("data", data);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("descr", descr);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("dn", dn);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("endTs", endTs);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				// Numeric fields go through XmlConvert so the text is culture-invariant and
 				// round-trips through the XmlConvert parsers in LoadFromXml.
 				w.WriteAttributeString("fail", XmlConvert.ToString(fail));
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("id", id);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("invErrCode", invErrCode);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("invErrDescr", invErrDescr);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("invRslt", invRslt);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("lcOwn", lcOwn);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("oDn", oDn);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("operSt", operSt);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("originMinority", originMinority);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				// When rn is empty but dn is set, the RN is taken as the last path segment of dn.
 				// For example, "a/b/compHpNicTask-x" gives "compHpNicTask-x".
 				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(runId));
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("startTs", startTs);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("status", status);
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("try", XmlConvert.ToString(try_));
 			}
-			if((ManagedObject.WriteXmlOption.All == option)) {
+			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("ts", ts);
 			}
 			// Children must be written before the end tag so that they nest inside this element.

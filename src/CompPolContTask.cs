@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 
 namespace Calranex.Aci {
-    using Calranex.Aci.DataValidation;
 
     /// <summary>
     /// This is a read-only record filled from controller XML. All public properties have getters

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
-using Calranex.Aci.Utility;
 
 namespace Calranex.Aci {
 	public class CompRcvdErrPkts1mo : ManagedObject

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Web;
-using System.Web.Security;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 

@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using System.Xml;
 using Calranex.Aci;
-using Calranex.Aci.Naming;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 

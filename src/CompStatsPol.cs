@@ -3,7 +3,6 @@
 
 namespace Calranex.Aci {
     using System.Resources;
-    using Calranex.Aci.Utility;
     using System;
     using System.Linq;
     using System.Xml;

@@ -302,15 +302,15 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
         child.Add((AciBase) mo);
     }
 
-    public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = ManagedObject.WriteXmlOption.All) {
+    public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
         WriteXml(w, "compTrnsmtdPktsHist1w", option);
     }
 
-    public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = ManagedObject.WriteXmlOption.All) {
+    public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
         // With the Dirty option a clean object writes nothing at all, not even an empty element.
         // Every attribute below is written only with the All option, so a dirty object written
         // with Dirty emits just the element and its children.
-        if (ManagedObject.WriteXmlOption.Dirty == option) {
+        if (WriteXmlOption.Dirty == option) {
             if (!IsDirty()) {
                 return;
             }
@@ -318,159 +318,159 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
 
         w.WriteStartElement(localName);
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastAvg", System.Xml.XmlConvert.ToString(this.bcastAvg));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastCum", System.Xml.XmlConvert.ToString(this.bcastCum));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastMax", System.Xml.XmlConvert.ToString(this.bcastMax));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastMin", System.Xml.XmlConvert.ToString(this.bcastMin));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastPer", System.Xml.XmlConvert.ToString(this.bcastPer));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             // XmlConvert writes doubles in invariant culture, so the values read back the same way
             // whatever the machine's locale.
             w.WriteAttributeString("bcastRate", System.Xml.XmlConvert.ToString(this.bcastRate));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastSpct", System.Xml.XmlConvert.ToString(this.bcastSpct));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             // String fields are passed through as they are; a null value makes XmlWriter leave the
             // attribute with an empty value.
             w.WriteAttributeString("bcastThr", this.bcastThr);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("bcastTr", System.Xml.XmlConvert.ToString(this.bcastTr));
         }
 
     
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("childAction", this.childAction);
         }
     
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(this.cnt));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("dn", this.dn);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("index", System.Xml.XmlConvert.ToString(this.index));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(this.lastCollOffset));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastAvg", System.Xml.XmlConvert.ToString(this.mcastAvg));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastCum", System.Xml.XmlConvert.ToString(this.mcastCum));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastMax", System.Xml.XmlConvert.ToString(this.mcastMax));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastMin", System.Xml.XmlConvert.ToString(this.mcastMin));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastPer", System.Xml.XmlConvert.ToString(this.mcastPer));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastRate", System.Xml.XmlConvert.ToString(this.mcastRate));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastSpct", System.Xml.XmlConvert.ToString(this.mcastSpct));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastThr", this.mcastThr);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("mcastTr", System.Xml.XmlConvert.ToString(this.mcastTr));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", this.modTs);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             // When rn is empty but dn is set, rn is derived by stripping everything up to the last
             // slash of dn, so the written element always carries a usable relative name if either
             // is known.
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", this.status);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalAvg", System.Xml.XmlConvert.ToString(this.totalAvg));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalCum", System.Xml.XmlConvert.ToString(this.totalCum));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalMax", System.Xml.XmlConvert.ToString(this.totalMax));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalMin", System.Xml.XmlConvert.ToString(this.totalMin));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalPer", System.Xml.XmlConvert.ToString(this.totalPer));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalRate", System.Xml.XmlConvert.ToString(this.totalRate));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalSpct", System.Xml.XmlConvert.ToString(this.totalSpct));
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalThr", this.totalThr);
         }
 
-        if (ManagedObject.WriteXmlOption.All == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("totalTr", System.Xml.XmlConvert.ToString(this.totalTr));
         }
 

@@ -255,7 +255,7 @@ namespace Calranex.Aci
             }
             // Extra attributes picked up by LoadFromXml are written back together under one shared
             // dirty bit, either all of them or none.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_XTRA_PROPERTY) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_XTRAPROPERTY) != 0)
             {
                 foreach (string key in xtraProperty.Keys)
                 {
@@ -566,7 +566,7 @@ namespace Calranex.Aci
         | FLD_MASK0_RN 
         | FLD_MASK0_STATUS 
         | FLD_MASK0_TNFILEREMOTEPATHNAME 
-        | FLD_MASK0_XTRA_PROPERTY;
+        | FLD_MASK0_XTRAPROPERTY;
 
         private static Dictionary<string, int> propertyIndex = null;
         #endregion
@@ -825,7 +825,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_XTRA_PROPERTY) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_XTRAPROPERTY) != 0)
             {
                 foreach (string key in xtraProperty.Keys)
                 {
@@ -1100,7 +1100,7 @@ namespace Calranex.Aci
         | FLD_MASK0_RN 
         | FLD_MASK0_STATUS 
         | FLD_MASK0_TNTRIGSCHEDPNAME 
-        | FLD_MASK0_XTRA_PROPERTY;
+        | FLD_MASK0_XTRAPROPERTY;
 
         private static Dictionary<string, int> propertyIndex = null;
         #endregion

@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Calranex.Aci.Readers;
 using System.Collections.Generic;
 using Generic = System.Collections.Generic;
 using System.Web;
@@ -11,7 +10,6 @@ using System.ComponentModel;
 
 using System.Collections.Concurrent;
 using System.Net.WebSockets;
-using System.Web.UI;
 
 namespace Calranex.Aci
 {

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System;
-using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace Calranex.Aci {
     /// <summary>

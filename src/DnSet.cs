@@ -1,4 +1,3 @@
-using Acidriver;
 
 namespace Calranex.Aci {
     /// <summary>

@@ -4,12 +4,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Calranex.Collections.PropertyProxy;
-using Calranex.Connection.Handle;
-using Calranex.Connection.Method;
-using Calranex.Connection.NetConvert;
-using Calranex.Connection.NetSession;
-using Calranex.Meta;
 
 
 namespace Calranex.Aci { 
@@ -141,11 +135,11 @@ namespace Calranex.Aci {
 		
 		//Management access privilege
         public static string[] AccessPrivilege = new string[] {"admin","fabric-protocol-mgmt"}; 
-        public override void WriteXml(XmlWriter w, Calranex.Connection.NetConvert.WriteXmlOption option=WriteXmlOption.All) {
+        public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
             WriteXml(w, "dnsProfile", option);
         }
 
-        public override void WriteXml(XmlWriter w, string localName, Calranex.Connection.NetConvert.WriteXmlOption option=WriteXmlOption.All) 
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) 
         {
             // With Dirty and nothing changed, no element is written at all, not even an empty one.
             if (option == WriteXmlOption.Dirty && !this.IsDirty()) return;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Web;
 using System.Security.Cryptography;
-using System.Web.UI;
 using System;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-using Calranex.Aci.AciService;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

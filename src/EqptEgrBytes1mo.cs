@@ -3,7 +3,6 @@ namespace Calranex.Aci {
     using System.Xml;
     using System.Collections.Generic;
     using System.Text.RegularExpressions;
-    using Calranex.Aci.Utility;
     /// <summary>
     /// One month of egress byte counters for a port. Flood, multicast and unicast each have a
     /// parallel set of fields: average, base, cumulative, last, max, min, periodic, rate, spct,

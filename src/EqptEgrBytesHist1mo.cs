@@ -3,7 +3,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography;
 
-using Calranex.Aci.Utility;
 using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Cobra.Common;
 using System.Xml;
 using System.Text.RegularExpressions;
 

@@ -9,19 +9,6 @@ namespace Calranex.Aci {
 ///Represents an output byte and packet statistics summary over 1year section that is associated with a finite collection interval
 ///An internal counter is used to derive the amount of output bytes per second and rate to get to the cumulative count. The rate as a 5 minute average is also collected.
 ///</summary>
-[MetaInfo("eqptEgrPkts1year", ClassType="1year",
-     StorageClassType="MonitoringStats",
-     Label="Egress Pkts Last 1year",
-     RnFormat="EgrPkts1year", 
-     DnFormat="None",
-     AccessPrivileges=new string[]{"admin"},
-     SubjectOf=false, EventOf=false, StatsOf=true, IsNameOnly=false,
-     CommunicationPoints=new string[]{},
-     CommunicationSource="None",
-     Parents=new string[]{"CDeqptEgrPkts1year"},
-     Contains=new string[]{},
-     ComputedProperties=new string[]{"EqptEgrPkts1year.Dn = None"}
-     )]
 [Serializable]
 public class EqptEgrPkts1year: ManagedObject {
     // The private fields below are only assigned in LoadFromXml. The class has no setters, so an
@@ -107,7 +94,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The current child action of type string
     /// </value>
-    [MetaProperty("childAction",MetaPropertyType.REGULAR)]
     protected internal string ChildAction {
         // This getter is protected internal and is not visible to callers outside the assembly.
         // The value is still written to XML by WriteXml.
@@ -123,7 +109,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The Cnt of type ushort.
     /// </value>
-    [MetaProperty("cnt", MetaPropertyType.REGULAR)]
     public ushort Cnt {
         get {
             return cnt;
@@ -136,7 +121,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodAvg of type ulong.
     /// </value>
-    [MetaProperty("floodAvg", MetaPropertyType.REGULAR)]
     public ulong FloodAvg {
         get {
             return floodAvg;
@@ -149,7 +133,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodBase of type ulong.
     /// </value>
-    [MetaProperty("floodBase", MetaPropertyType.REGULAR)]
     public ulong FloodBase {
         get {
             return floodBase;
@@ -162,7 +145,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodCum of type ulong.
     /// </value>
-    [MetaProperty("floodCum", MetaPropertyType.REGULAR)]
     public ulong FloodCum {
         get {
             return floodCum;
@@ -175,7 +157,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodLast of type ulong.
     /// </value>
-    [MetaProperty("floodLast", MetaPropertyType.REGULAR)]
     public ulong FloodLast {
         get {
             return floodLast;
@@ -188,7 +169,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodMax of type ulong.
     /// </value>
-    [MetaProperty("floodMax", MetaPropertyType.REGULAR)]
     public ulong FloodMax {
         get {
             return floodMax;
@@ -201,7 +181,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodMin of type ulong.
     /// </value>
-    [MetaProperty("floodMin", MetaPropertyType.REGULAR)]
     public ulong FloodMin {
         get {
             return floodMin;
@@ -214,7 +193,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodPer of type ulong.
     /// </value>
-    [MetaProperty("floodPer", MetaPropertyType.REGULAR)]
     public ulong FloodPer {
         get {
             return floodPer;
@@ -227,7 +205,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodRate of type double.
     /// </value>
-    [MetaProperty("floodRate", MetaPropertyType.REGULAR)]
     public double FloodRate {
         get {
             return floodRate;
@@ -240,7 +217,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodSpct of type ushort.
     /// </value>
-    [MetaProperty("floodSpct", MetaPropertyType.REGULAR)]
     public ushort FloodSpct {
         get {
             return floodSpct;
@@ -309,7 +285,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodThr of type string.
     /// </value>
-    [MetaProperty("floodThr", MetaPropertyType.REGULAR)]
     public string FloodThr {
         get {
             // The text may list several condition names joined by commas, up to 58 names as
@@ -324,7 +299,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodTr of type long.
     /// </value>
-    [MetaProperty("floodTr", MetaPropertyType.REGULAR)]
     public long FloodTr {
         get {
             // Although described as a six-bit value, it is stored and parsed as a full signed
@@ -339,7 +313,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The FloodTrBase of type ulong.
     /// </value>
-    [MetaProperty("floodTrBase", MetaPropertyType.REGULAR)]
     public ulong FloodTrBase {
         get {
             return floodTrBase;
@@ -352,7 +325,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The LastCollOffset of type uint.
     /// </value>
-    [MetaProperty("lastCollOffset", MetaPropertyType.REGULAR)]
     public uint LastCollOffset {
         get {
             // Zero means the next sample goes at the start of the cyclic array.
@@ -366,7 +338,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The ModTs of type string.
     /// </value>
-    [MetaProperty("modTs", MetaPropertyType.REGULAR)]
     public string ModTs {
         get {
             // The text is kept as received, for example "2020-01-31T23:59:59.000+00:00". It is not
@@ -381,7 +352,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastAvg of type ulong.
     /// </value>
-    [MetaProperty("multicastAvg", MetaPropertyType.REGULAR)]
     public ulong MulticastAvg {
         get {
             return multicastAvg;
@@ -394,7 +364,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastBase of type ulong.
     /// </value>
-    [MetaProperty("multicastBase", MetaPropertyType.REGULAR)]
     public ulong MulticastBase {
         get {
             return multicastBase;
@@ -407,7 +376,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastCum of type ulong.
     /// </value>
-    [MetaProperty("multicastCum", MetaPropertyType.REGULAR)]
     public ulong MulticastCum {
         get {
             return multicastCum;
@@ -420,7 +388,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastLast of type ulong.
     /// </value>
-    [MetaProperty("multicastLast", MetaPropertyType.REGULAR)]
     public ulong MulticastLast {
         get {
             return multicastLast;
@@ -433,7 +400,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastMax of type ulong.
     /// </value>
-    [MetaProperty("multicastMax", MetaPropertyType.REGULAR)]
     public ulong MulticastMax {
         get {
             return multicastMax;
@@ -446,7 +412,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastMin of type ulong.
     /// </value>
-    [MetaProperty("multicastMin", MetaPropertyType.REGULAR)]
     public ulong MulticastMin {
         get {
             return multicastMin;
@@ -459,7 +424,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastPer of type ulong.
     /// </value>
-    [MetaProperty("multicastPer", MetaPropertyType.REGULAR)]
     public ulong MulticastPer {
         get {
             return multicastPer;
@@ -472,7 +436,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastRate of type double.
     /// </value>
-    [MetaProperty("multicastRate", MetaPropertyType.REGULAR)]
     public double MulticastRate {
         get {
             return multicastRate;
@@ -485,7 +448,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastSpct of type ushort.
     /// </value>
-    [MetaProperty("multicastSpct", MetaPropertyType.REGULAR)]
     public ushort MulticastSpct {
         get {
             return multicastSpct;
@@ -554,7 +516,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastThr of type string.
     /// </value>
-    [MetaProperty("multicastThr", MetaPropertyType.REGULAR)]
     public string MulticastThr {
         get {
             return multicastThr;
@@ -567,7 +528,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastTr of type long.
     /// </value>
-    [MetaProperty("multicastTr", MetaPropertyType.REGULAR)]
     public long MulticastTr {
         get {
             return multicastTr;
@@ -580,7 +540,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The MulticastTrBase of type ulong.
     /// </value>
-    [MetaProperty("multicastTrBase", MetaPropertyType.REGULAR)]
     public ulong MulticastTrBase {
         get {
             return multicastTrBase;
@@ -593,7 +552,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The RepIntvEnd of type string.
     /// </value>
-    [MetaProperty("repIntvEnd", MetaPropertyType.REGULAR)]
     public string RepIntvEnd {
         get {
             // This holds the end of the reporting interval as raw text in the timestamp form of
@@ -608,7 +566,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The RepIntvStart of type string.
     /// </value>
-    [MetaProperty("repIntvStart", MetaPropertyType.REGULAR)]
     public string RepIntvStart {
         get {
             // This holds the start of the reporting interval as raw text. It is null until loaded.
@@ -622,7 +579,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastAvg of type ulong.
     /// </value>
-    [MetaProperty("unicastAvg", MetaPropertyType.REGULAR)]
     public ulong UnicastAvg {
         get {
             return unicastAvg;
@@ -635,7 +591,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastBase of type ulong.
     /// </value>
-    [MetaProperty("unicastBase", MetaPropertyType.REGULAR)]
     public ulong UnicastBase {
         get {
             return unicastBase;
@@ -648,7 +603,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastCum of type ulong.
     /// </value>
-    [MetaProperty("unicastCum", MetaPropertyType.REGULAR)]
     public ulong UnicastCum {
         get {
             return unicastCum;
@@ -661,7 +615,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastLast of type ulong.
     /// </value>
-    [MetaProperty("unicastLast", MetaPropertyType.REGULAR)]
     public ulong UnicastLast {
         get {
             return unicastLast;
@@ -674,7 +627,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastMax of type ulong.
     /// </value>
-    [MetaProperty("unicastMax", MetaPropertyType.REGULAR)]
     public ulong UnicastMax {
         get {
             return unicastMax;
@@ -687,7 +639,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastMin of type ulong.
     /// </value>
-    [MetaProperty("unicastMin", MetaPropertyType.REGULAR)]
     public ulong UnicastMin {
         get {
             return unicastMin;
@@ -700,7 +651,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastPer of type ulong.
     /// </value>
-    [MetaProperty("unicastPer", MetaPropertyType.REGULAR)]
     public ulong UnicastPer {
         get {
             return unicastPer;
@@ -713,7 +663,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastRate of type double.
     /// </value>
-    [MetaProperty("unicastRate", MetaPropertyType.REGULAR)]
     public double UnicastRate {
         get {
             return unicastRate;
@@ -726,7 +675,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastSpct of type ushort.
     /// </value>
-    [MetaProperty("unicastSpct", MetaPropertyType.REGULAR)]
     public ushort UnicastSpct {
         get {
             return unicastSpct;
@@ -795,7 +743,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastThr of type string.
     /// </value>
-    [MetaProperty("unicastThr", MetaPropertyType.REGULAR)]
     public string UnicastThr {
         get {
             return unicastThr;
@@ -808,7 +755,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastTr of type long.
     /// </value>
-    [MetaProperty("unicastTr", MetaPropertyType.REGULAR)]
     public long UnicastTr {
         get {
             return unicastTr;
@@ -821,7 +767,6 @@ public class EqptEgrPkts1year: ManagedObject {
     /// <value>
     /// The UnicastTrBase of type ulong.
     /// </value>
-    [MetaProperty("unicastTrBase", MetaPropertyType.REGULAR)]
     public ulong UnicastTrBase {
         get {
             return unicastTrBase;

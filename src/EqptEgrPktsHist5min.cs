@@ -4,7 +4,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Util;
 
 namespace Calranex.Aci {
     /// <summary>

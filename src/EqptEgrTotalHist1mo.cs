@@ -1,10 +1,8 @@
-using Calranex.Vxan;
 using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
-using System.Web.Script.Serialization;
 using System.Xml;
 namespace Calranex.Aci
 {

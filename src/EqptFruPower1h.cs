@@ -1,4 +1,3 @@
-using Calranex.Aci.Utility;
 using System.Text.RegularExpressions;
 
 namespace Calranex.Aci {

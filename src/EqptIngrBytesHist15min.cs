@@ -9,7 +9,6 @@ namespace Calranex.Aci {
     /// constructible, not modifiable and not writable. Only the Index naming value and statistics
     /// read back from the controller populate it.
     /// </summary>
-    [AciClass(Annotation="1487085491:15:37", Config="False", Constructible="False", Label="Ingr Bytes Rate History (15min)", Modifiable="False", Persistent="False", Resolvable="True", Writable="False", isCore="False", rnFormat="HDeqptIngrBytes15min-{index}")]
     public class EqptIngrBytesHist15min : ManagedObject {
 
       /// <summary>

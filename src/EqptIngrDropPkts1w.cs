@@ -1021,7 +1021,7 @@ namespace Calranex.Aci {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this); 
         }
-        public override AciMoMeta GetManagedObjectMeta() {
+        public AciMoMeta GetManagedObjectMeta() {
             return Meta;
         }
         public override void MarkDirty() {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Runtime.CompilerServices;
-using System.Web.Script.Serialization;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace Calranex.Aci {

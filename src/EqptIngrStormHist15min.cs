@@ -2,7 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Collections.Generic;
-using Calranex.Aci.Utility;
 
 namespace Calranex.Aci
 { 

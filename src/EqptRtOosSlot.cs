@@ -107,24 +107,24 @@ namespace Calranex.Aci
         {
             // With the Dirty option, an object that has no dirty bits writes nothing at all, not
             // even an empty element.
-            if (option == ManagedObject.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
             {
                 return;
             }
             // Attributes below are written only for the All option. Under Dirty, a dirty object
             // emits a bare element that still carries its children.
             w.WriteStartElement(localName);
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("childAction", this.childAction);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("dn", this.dn);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("lcOwn", this.lcOwn);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("childAction", this.childAction);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("dn", this.dn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("lcOwn", this.lcOwn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // If rn is empty and dn is set, rn is taken as the text after the last slash of dn.
             // For example, dn "a/b/rtoosSlot-x" gives rn "rtoosSlot-x". If both are empty, the
             // empty rn is written as it is.
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
             childWriteXml(w, option);
             w.WriteEndElement();
         }

@@ -95,22 +95,22 @@ namespace Calranex.Aci
         public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
             // A clean object writes nothing when only dirty objects are requested.
-            if (option == ManagedObject.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
             {
                 return;
             }
             // Attributes are emitted only for the All option. Under Dirty, the element carries its
             // children but no attributes.
             w.WriteStartElement(localName);
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("childAction", this.childAction);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("dn", this.dn);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("childAction", this.childAction);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("dn", this.dn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // An empty rn with a set dn is written as the last slash-separated part of dn. For
             // example, "x/y/rtsupCOdDiag-z" gives "rtsupCOdDiag-z".
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
-            if (option == ManagedObject.WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
             childWriteXml(w, option);
             w.WriteEndElement();
         }

@@ -27,29 +27,22 @@ public class EqptSpromFanSN : ManagedObject
     /// The eight attribute-tagged fields share FLD_MASK0 and differ only in their last index, so
     /// MarkDirty flags all of them together.
     /// </summary>
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadWrite, typeof(string),0,256, AciPropertyMeta.PropCategoryImplicit, "([ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128})", new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 0)]
     private string childAction;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(ushort),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 2)]
     private ushort cksum;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(ushort),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 3)]
     private ushort len;
 
     /// <summary>
     /// The pattern accepts an ISO-style timestamp such as 2014-03-07T09:15:00.123+05:30. Besides
     /// that form, the listed constant "never" is also accepted.
     /// </summary>
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 4)]
     private string modTs;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 5)]
     private string serNum;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(ushort),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 6)]
     private ushort sig;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(ushort),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 8)]
     private ushort ver;
 
     public EqptSpromFanSN() {

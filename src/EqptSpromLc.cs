@@ -26,60 +26,44 @@ public class EqptSpromLc : ManagedObject
     /// The last attribute argument is a per-field index, and indices are not in declaration order.
     /// operSt uses 2, which sits between cap and childAction.
     /// </summary>
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {"read-only","read-write"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 0)]
     private string acc;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {"defaultValue","unspecified"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 1)]
     private string cap;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadWrite, typeof(string),0,256, AciPropertyMeta.PropCategoryImplicit, "([ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128})", new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 3)]
     private string childAction;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),0,512, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 4)]
     private string descr;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {"accessfail","cksumfail","defaultValue","none","unknown"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 6)]
     private string errRsn;
 
     /// <summary>
     /// id is declared with the range 1-100, unlike the other fields. Zero is the unset default and
     /// falls outside that range.
     /// </summary>
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(uint),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"1-100"}, (uint)FLD_MASK0, 7)]
     private uint id;
 
     /// <summary>
     /// mfgTm uses the same timestamp pattern as modTs, but its listed constant is "not-applicable"
     /// rather than "never".
     /// </summary>
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","not-applicable"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 8)]
     private string mfgTm;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 9)]
     private string modTs;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),0,512, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 11)]
     private string model;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),0,256, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 12)]
     private string monPolDn;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(ushort),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 13)]
     private ushort numBlk;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {"absent","defaultValue","fail","mismatch","ok","shut","unknown"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 2)]
     private string operSt;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),0,512, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 14)]
     private string rev;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 15)]
     private string ser;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),-1,255, AciPropertyMeta.PropCategoryImplicit, null, new string[] {"dimm","flash","sprom","unk"}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 17)]
     private string type;
 
-    [AciPropertyAttribute(AciPropertyMeta.AccessType.ReadOnly, typeof(string),0,512, AciPropertyMeta.PropCategoryImplicit, null, new string[] {}, new string[] {"0-4294967295"}, (uint)FLD_MASK0, 18)]
     private string vendor;
 
     public EqptSpromLc() {

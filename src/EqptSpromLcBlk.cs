@@ -11,7 +11,6 @@ using Microsoft.CSharp.RuntimeBinder;
 
 namespace Calranex.Aci
 {
-    using Calranex.Aci.Helpermethods;
 
     public class EqptSpromLcBlk : ManagedObject
     {

@@ -242,100 +242,100 @@ public class EqptTempHist15min : ManagedObject
 		// With Dirty, a record that is not dirty writes nothing at all. A dirty record writes only
 		// the bare element and its children, because every attribute below is written only under
 		// All.
-		if (option == Utils.WriteXmlOption.Dirty && !IsDirty()) return;
+		if (option == WriteXmlOption.Dirty && !IsDirty()) return;
 		w.WriteStartElement(localName);
 
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			// When a string field was never loaded it is null, and the attribute is then written
 			// with an empty value rather than left out.
 			w.WriteAttributeString("childAction", this.childAction);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			// XmlConvert gives culture-invariant text, which matches the XmlConvert parsing in
 			// LoadFromXml, so values round-trip.
 			w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentAvg", System.Xml.XmlConvert.ToString(currentAvg));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentMax", System.Xml.XmlConvert.ToString(currentMax));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentMin", System.Xml.XmlConvert.ToString(currentMin));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentSpct", System.Xml.XmlConvert.ToString(currentSpct));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentThr", this.currentThr);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("currentTr", System.Xml.XmlConvert.ToString(currentTr));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("dn", this.dn);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("index", System.Xml.XmlConvert.ToString(index));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(lastCollOffset));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("modTs", this.modTs);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedAvg", System.Xml.XmlConvert.ToString(normalizedAvg));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedMax", System.Xml.XmlConvert.ToString(normalizedMax));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedMin", System.Xml.XmlConvert.ToString(normalizedMin));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedSpct", System.Xml.XmlConvert.ToString(normalizedSpct));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedThr", this.normalizedThr);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("normalizedTr", System.Xml.XmlConvert.ToString(normalizedTr));
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("repIntvStart", this.repIntvStart);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			// The same dn fallback as in LoadFromXml, so an element written from a record that has
 			// only a dn still carries an rn.
 			w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
 		}
-		if (Utils.WriteXmlOption.All == option)
+		if (WriteXmlOption.All == option)
 		{
 			w.WriteAttributeString("status", this.status);
 		}

@@ -5,7 +5,6 @@ namespace Calranex.Aci {
 	using System.Linq;
 	using System.Xml;
 	using System.Text.RegularExpressions;
-	using Calranex.Aci.Service;
 
     
     /// <summary>

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 
 namespace Calranex.Aci
 {
-	using Calranex.Aci.Utility;
 	/// <summary>
 	/// Quarterly capacity statistics entry. It is output-only and every statistic is read-only, so
 	/// values come only from LoadFromXml, and WriteXml only echoes them back.

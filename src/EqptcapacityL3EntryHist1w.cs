@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
-using CalranexAutomation;
 
 namespace Calranex.Aci
 {

@@ -63,7 +63,6 @@ namespace Calranex.Aci
             get { return this.childAction; }
         }
 
-        [AciPropertyAttribute("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Count
         ///
@@ -76,7 +75,6 @@ namespace Calranex.Aci
             get { return this.cnt; }
         }
 
-        [AciPropertyAttribute("LastCollOffset", "lastCollOffset", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Collection Offset
         ///
@@ -89,7 +87,6 @@ namespace Calranex.Aci
             get { return this.lastCollOffset; }
         }
 
-        [AciPropertyAttribute("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, "#string")]
         ///<summary>
         /// Modification Timestamp
         ///
@@ -102,7 +99,6 @@ namespace Calranex.Aci
             get { return this.modTs; }
         }
 
-        [AciPropertyAttribute("NormalizedAvg", "normalizedAvg", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Average
         ///
@@ -115,7 +111,6 @@ namespace Calranex.Aci
             get { return this.normalizedAvg; }
         }
 
-        [AciPropertyAttribute("NormalizedLast", "normalizedLast", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Last
         ///
@@ -128,7 +123,6 @@ namespace Calranex.Aci
             get { return this.normalizedLast; }
         }
 
-        [AciPropertyAttribute("NormalizedMax", "normalizedMax", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Maximum
         ///
@@ -141,7 +135,6 @@ namespace Calranex.Aci
             get { return this.normalizedMax; }
         }
 
-        [AciPropertyAttribute("NormalizedMin", "normalizedMin", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Minimum
         ///
@@ -154,7 +147,6 @@ namespace Calranex.Aci
             get { return this.normalizedMin; }
         }
 
-        [AciPropertyAttribute("NormalizedSpct", "normalizedSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Spikiness
         ///
@@ -167,8 +159,6 @@ namespace Calranex.Aci
             get { return this.normalizedSpct; }
         }
 
-        [AciEnumAttribute("mscpThrEnum32", _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, new string[]{"defaultValue", "unspecified", "cumulativeWarn", "periodicCrit", "maxLow", "avgMajor", "rateHigh", "cumulativeRecovering", "periodicWarn", "minCrit", "avgLow", "trendMajor", "periodicRecovering", "minWarn", "lastReadingMinor", "maxCrit", "trendLow", "rateMajor", "lastReadingRecovering", "cumulativeMinor", "minRecovering", "maxWarn", "avgCrit", "rateLow", "cumulativeHigh", "periodicMinor", "maxRecovering", "avgWarn", "trendCrit", "lastReadingHigh", "periodicHigh", "lastReadingMajor", "minMinor", "avgRecovering", "trendWarn", "rateCrit", "cumulativeMajor", "minHigh", "maxMinor", "trendRecovering", "rateWarn", "lastReadingLow", "cumulativeLow", "periodicMajor", "maxHigh", "avgMinor", "rateRecovering", "lastReadingCrit", "periodicLow", "minMajor", "avgHigh", "trendMinor", "cumulativeCrit", "minLow", "maxMajor", "trendHigh", "lastReadingWarn", "rateMinor"})]
-        [AciPropertyAttribute("NormalizedThr", "normalizedThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Threshold
         ///
@@ -240,7 +230,6 @@ namespace Calranex.Aci
             get { return this.normalizedThr; }
         }
 
-        [AciPropertyAttribute("NormalizedTr", "normalizedTr", typeof(sbyte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Trend
         ///
@@ -253,7 +242,6 @@ namespace Calranex.Aci
             get { return this.normalizedTr; }
         }
 
-        [AciPropertyAttribute("NormalizedTrBase", "normalizedTrBase", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Baseline
         ///
@@ -266,7 +254,6 @@ namespace Calranex.Aci
             get { return this.normalizedTrBase; }
         }
 
-        [AciPropertyAttribute("NormalizedTtl", "normalizedTtl", typeof(Int64), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly)]
         ///<summary>
         /// Total
         ///
@@ -279,7 +266,6 @@ namespace Calranex.Aci
             get { return this.normalizedTtl; }
         }
 
-        [AciPropertyAttribute("RepIntvEnd", "repIntvEnd", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, "#string")]
         ///<summary>
         /// History end time
         ///
@@ -292,7 +278,6 @@ namespace Calranex.Aci
             get { return this.repIntvEnd; }
         }
 
-        [AciPropertyAttribute("RepIntvStart", "repIntvStart", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, "#string")]
         ///<summary>
         /// History start time
         ///

@@ -53,11 +53,9 @@ namespace Calranex.Aci
         }
 
         private string childAction;
-        [ImplementsAttribute("Cnt")]
         [DescriptionAttribute("This tells how many times the value is reported in this collection interval")]
         public ushort Cnt
         {
-            [ImplementsAttribute("Cnt")]
             get
             {
                 return cnt;
@@ -67,11 +65,9 @@ namespace Calranex.Aci
 
         private ushort cnt;
 
-        [ImplementsAttribute("Index")]
         [DescriptionAttribute("This is naming property of this object")]
         public ushort Index
         {
-            [ImplementsAttribute("Index")]
             get
             {
                 return index;
@@ -80,11 +76,9 @@ namespace Calranex.Aci
         }
 
         private ushort index;
-        [ImplementsAttribute("LastCollOffset")]
         [DescriptionAttribute("how long time from repIntvEnd to the time when this object is created")]
         public uint LastCollOffset
         {
-            [ImplementsAttribute("LastCollOffset")]
             get
             {
                 return lastCollOffset;
@@ -93,11 +87,9 @@ namespace Calranex.Aci
         }
 
         private uint lastCollOffset;
-        [ImplementsAttribute("ModTs")]
         [DescriptionAttribute("Creation timestamp of this statistical space m/m")]
         public string ModTs
         {
-            [ImplementsAttribute("ModTs")]
             get
             {
                 return modTs;
@@ -106,11 +98,9 @@ namespace Calranex.Aci
         }
 
         private string modTs;
-        [ImplementsAttribute("NormalizedAvg")]
         [DescriptionAttribute("Represents utilization - average")]
         public byte NormalizedAvg
         {
-            [ImplementsAttribute("NormalizedAvg")]
             get
             {
                 return normalizedAvg;
@@ -119,11 +109,9 @@ namespace Calranex.Aci
         }
 
         private byte normalizedAvg;
-        [ImplementsAttribute("NormalizedMax")]
         [DescriptionAttribute("Represents utilization - max")]
         public byte NormalizedMax
         {
-            [ImplementsAttribute("NormalizedMax")]
             get
             {
                 return normalizedMax;
@@ -132,11 +120,9 @@ namespace Calranex.Aci
         }
 
         private byte normalizedMax;
-        [ImplementsAttribute("NormalizedMin")]
         [DescriptionAttribute("Represents utilization - min")]
         public byte NormalizedMin
         {
-            [ImplementsAttribute("NormalizedMin")]
             get
             {
                 return normalizedMin;
@@ -145,11 +131,9 @@ namespace Calranex.Aci
         }
 
         private byte normalizedMin;
-        [ImplementsAttribute("NormalizedSpct")]
         [DescriptionAttribute("Sampling percentage")]
         public ushort NormalizedSpct
         {
-            [ImplementsAttribute("NormalizedSpct")]
             get
             {
                 return normalizedSpct;
@@ -158,11 +142,9 @@ namespace Calranex.Aci
         }
 
         private ushort normalizedSpct;
-        [ImplementsAttribute("NormalizedThr")]
         [DescriptionAttribute("This represents severity classification of threshold crossing for a given collect interval based on utilization - min,max,avg and type of threshold. This can be one of: defaultValue, unspecified, cumulativeWarn, periodicCrit, maxLow, avgMajor, rateHigh, cumulativeRecovering, periodicWarn, minCrit, avgLow, trendMajor, periodicRecovering, minWarn, lastReadingMinor, maxCrit, trendLow, rateMajor, lastReadingRecovering, cumulativeMinor, minRecovering, maxWarn, avgCrit, rateLow, cumulativeHigh, periodicMinor, maxRecovering, avgWarn, trendCrit, lastReadingHigh, periodicHigh, lastReadingMajor, minMinor, avgRecovering, trendWarn, rateCrit, cumulativeMajor, minHigh, maxMinor, trendRecovering, rateWarn, lastReadingLow, cumulativeLow, periodicMajor, maxHigh, avgMinor, rateRecovering, lastReadingCrit, periodicLow, minMajor, avgHigh, trendMinor, cumulativeCrit, minLow, maxMajor, trendHigh, lastReadingWarn, rateMinor.")]
         public string NormalizedThr
         {
-            [ImplementsAttribute("NormalizedThr")]
             get
             {
                 return normalizedThr;
@@ -171,11 +153,9 @@ namespace Calranex.Aci
         }
 
         private string normalizedThr;
-        [ImplementsAttribute("NormalizedTr")]
         [DescriptionAttribute("The rising threshold for this stat")]
         public sbyte NormalizedTr
         {
-            [ImplementsAttribute("NormalizedTr")]
             get
             {
                 return normalizedTr;
@@ -184,11 +164,9 @@ namespace Calranex.Aci
         }
 
         private sbyte normalizedTr;
-        [ImplementsAttribute("RepIntvEnd")]
         [DescriptionAttribute("Represents the end of reporting interval for this statistics")]
         public string RepIntvEnd
         {
-            [ImplementsAttribute("RepIntvEnd")]
             get
             {
                 return repIntvEnd;
@@ -197,11 +175,9 @@ namespace Calranex.Aci
         }
 
         private string repIntvEnd;
-        [ImplementsAttribute("RepIntvStart")]
         [DescriptionAttribute("Represents start of reporting interval for this statistics")]
         public string RepIntvStart
         {
-            [ImplementsAttribute("RepIntvStart")]
             get
             {
                 return repIntvStart;

@@ -360,12 +360,12 @@ namespace Calranex.Aci {
             this.child.Add(mo);
         }
 
-        public override void WriteXml(XmlWriter w, Calranex.Aci.ManagedObject.WriteXmlOption option = Calranex.Aci.ManagedObject.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)
         {
             WriteXml(w, "eqptdiagpTsOdLeafP", option);
         }
 
-        public override void WriteXml(XmlWriter w, string localName, Calranex.Aci.ManagedObject.WriteXmlOption option = Calranex.Aci.ManagedObject.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, string localName, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)
         {
             // A Dirty write of an object with no dirty bits emits nothing at all, not even an
             // empty element, so an unchanged object and its children drop out of the payload.
@@ -378,7 +378,7 @@ namespace Calranex.Aci {
             // Read-only attributes such as actnFailBm, childAction, freq, lcOwn, modTs, monPolDn,
             // triggerTS and uid go out only with WriteXmlOption.All. No setter marks them dirty,
             // and they are written as they are, without substituting an empty string for null.
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("actnFailBm", this.actnFailBm);
             }
@@ -387,7 +387,7 @@ namespace Calranex.Aci {
             // empty string.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ADMINST)!=0)
                 w.WriteAttributeString("adminSt", (this.adminSt!=null)? this.adminSt: "");
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
@@ -399,7 +399,7 @@ namespace Calranex.Aci {
             // literal value here, while the named field masks start at 0x10.
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x01)!=0))
                 w.WriteAttributeString("dn", (this.dn!=null)? this.dn: "");
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("freq", this.freq);
             }
@@ -407,15 +407,15 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("fullBm", (this.fullBm!=null)? this.fullBm: "");
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_INCLDISRUPTIVE)!=0)
                 w.WriteAttributeString("inclDisruptive", (this.inclDisruptive!=null)? this.inclDisruptive: "");
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
@@ -431,11 +431,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): rn);
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x04)!=0))
                 w.WriteAttributeString("status", (this.status!=null)? this.status: "");
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("triggerTS", this.triggerTS);
             }
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

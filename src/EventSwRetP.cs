@@ -159,11 +159,11 @@ namespace Calranex.Aci
 		{
 			child.Add(mo);
 		}
-		public override void WriteXml(System.Xml.XmlWriter w, AciBase.WriteXmlOption option = WriteXmlOption.All)
+		public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 		{
 			WriteXml(w, "eventSwRetP", option);
 		}
-		public override void WriteXml(System.Xml.XmlWriter w, string localName, AciBase.WriteXmlOption option = WriteXmlOption.All)
+		public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 		{
 			// Nothing is written in Dirty mode when the object and, through IsDirty, presumably
 			// its state show no change; this also drops its children from the output.

@@ -51,11 +51,11 @@ namespace Calranex.Aci
 		{
 			child.Add(mo);
 		}
-		public override void WriteXml(System.Xml.XmlWriter w, AciBase.WriteXmlOption option = WriteXmlOption.All)
+		public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 		{
 			WriteXml(w, "extnwLblCont", option);
 		}
-		public override void WriteXml(System.Xml.XmlWriter w, string localName, AciBase.WriteXmlOption option = WriteXmlOption.All)
+		public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 		{
 			if (option == WriteXmlOption.Dirty && !IsDirty())
 			{

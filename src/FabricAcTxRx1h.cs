@@ -41,19 +41,16 @@ namespace Calranex.Aci {
         }
 
         private string childAction;
-        [AciPropertyMeta(false, PropertyType.Misc, false, "childAction", false)]
         protected internal string ChildAction { get { return this.childAction; } }
 
         private ushort cnt;
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Config, false, "cnt", true)]
         public ushort Cnt { get { return this.cnt; } }
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" }  );
 
         private uint lastCollOffset;
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset", "lastCollOffset", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "lastCollOffset", true)]
         public uint LastCollOffset { get { return this.lastCollOffset; } }
 
         private string modTs;
@@ -62,64 +59,52 @@ namespace Calranex.Aci {
         /// value.
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never" }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Config, false, "modTs", true)]
         public string ModTs { get { return this.modTs; } }
 
         private string repIntvEnd;
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd", "repIntvEnd", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "repIntvEnd", true)]
         public string RepIntvEnd { get { return this.repIntvEnd; } }
 
         private string repIntvStart;
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart", "repIntvStart", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "repIntvStart", true)]
         public string RepIntvStart { get { return this.repIntvStart; } }
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295" }  );
 
         private ulong rxPktAvg;
         public static readonly AciPropertyMeta RxPktAvgMeta = new AciPropertyMeta("RxPktAvg", "rxPktAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktAvg", true)]
         public ulong RxPktAvg { get { return this.rxPktAvg; } }
 
         private ulong rxPktBase;
         public static readonly AciPropertyMeta RxPktBaseMeta = new AciPropertyMeta("RxPktBase", "rxPktBase", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktBase", true)]
         public ulong RxPktBase { get { return this.rxPktBase; } }
 
         private ulong rxPktCum;
         public static readonly AciPropertyMeta RxPktCumMeta = new AciPropertyMeta("RxPktCum", "rxPktCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktCum", true)]
         public ulong RxPktCum { get { return this.rxPktCum; } }
 
         private ulong rxPktLast;
         public static readonly AciPropertyMeta RxPktLastMeta = new AciPropertyMeta("RxPktLast", "rxPktLast", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktLast", true)]
         public ulong RxPktLast { get { return this.rxPktLast; } }
 
         private ulong rxPktMax;
         public static readonly AciPropertyMeta RxPktMaxMeta = new AciPropertyMeta("RxPktMax", "rxPktMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktMax", true)]
         public ulong RxPktMax { get { return this.rxPktMax; } }
 
         private ulong rxPktMin;
         public static readonly AciPropertyMeta RxPktMinMeta = new AciPropertyMeta("RxPktMin", "rxPktMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktMin", true)]
         public ulong RxPktMin { get { return this.rxPktMin; } }
 
         private ulong rxPktPer;
         public static readonly AciPropertyMeta RxPktPerMeta = new AciPropertyMeta("RxPktPer", "rxPktPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktPer", true)]
         public ulong RxPktPer { get { return this.rxPktPer; } }
 
         private double rxPktRate;
         public static readonly AciPropertyMeta RxPktRateMeta = new AciPropertyMeta("RxPktRate", "rxPktRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktRate", true)]
         public double RxPktRate { get { return this.rxPktRate; } }
 
         private ushort rxPktSpct;
         public static readonly AciPropertyMeta RxPktSpctMeta = new AciPropertyMeta("RxPktSpct", "rxPktSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktSpct", true)]
         public ushort RxPktSpct { get { return this.rxPktSpct; } }
 
         private string rxPktThr;
@@ -128,7 +113,6 @@ namespace Calranex.Aci {
         /// total, and may be empty because the last item is optional.
         /// </summary>
         public static readonly AciPropertyMeta RxPktThrMeta = new AciPropertyMeta("RxPktThr", "rxPktThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktThr", true)]
         public string RxPktThr { get { return this.rxPktThr; } }
 
         private long rxPktTr;
@@ -137,12 +121,10 @@ namespace Calranex.Aci {
         /// stored as a negative number.
         /// </summary>
         public static readonly AciPropertyMeta RxPktTrMeta = new AciPropertyMeta("RxPktTr", "rxPktTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktTr", true)]
         public long RxPktTr { get { return this.rxPktTr; } }
 
         private ulong rxPktTrBase;
         public static readonly AciPropertyMeta RxPktTrBaseMeta = new AciPropertyMeta("RxPktTrBase", "rxPktTrBase", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "rxPktTrBase", true)]
         public ulong RxPktTrBase { get { return this.rxPktTrBase; } }
 
         /// <summary>
@@ -153,62 +135,50 @@ namespace Calranex.Aci {
 
         private ulong txPktAvg;
         public static readonly AciPropertyMeta TxPktAvgMeta = new AciPropertyMeta("TxPktAvg", "txPktAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktAvg", true)]
         public ulong TxPktAvg { get { return this.txPktAvg; } }
 
         private ulong txPktBase;
         public static readonly AciPropertyMeta TxPktBaseMeta = new AciPropertyMeta("TxPktBase", "txPktBase", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktBase", true)]
         public ulong TxPktBase { get { return this.txPktBase; } }
 
         private ulong txPktCum;
         public static readonly AciPropertyMeta TxPktCumMeta = new AciPropertyMeta("TxPktCum", "txPktCum", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktCum", true)]
         public ulong TxPktCum { get { return this.txPktCum; } }
 
         private ulong txPktLast;
         public static readonly AciPropertyMeta TxPktLastMeta = new AciPropertyMeta("TxPktLast", "txPktLast", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktLast", true)]
         public ulong TxPktLast { get { return this.txPktLast; } }
 
         private ulong txPktMax;
         public static readonly AciPropertyMeta TxPktMaxMeta = new AciPropertyMeta("TxPktMax", "txPktMax", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktMax", true)]
         public ulong TxPktMax { get { return this.txPktMax; } }
 
         private ulong txPktMin;
         public static readonly AciPropertyMeta TxPktMinMeta = new AciPropertyMeta("TxPktMin", "txPktMin", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktMin", true)]
         public ulong TxPktMin { get { return this.txPktMin; } }
 
         private ulong txPktPer;
         public static readonly AciPropertyMeta TxPktPerMeta = new AciPropertyMeta("TxPktPer", "txPktPer", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktPer", true)]
         public ulong TxPktPer { get { return this.txPktPer; } }
 
         private double txPktRate;
         public static readonly AciPropertyMeta TxPktRateMeta = new AciPropertyMeta("TxPktRate", "txPktRate", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktRate", true)]
         public double TxPktRate { get { return this.txPktRate; } }
 
         private ushort txPktSpct;
         public static readonly AciPropertyMeta TxPktSpctMeta = new AciPropertyMeta("TxPktSpct", "txPktSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktSpct", true)]
         public ushort TxPktSpct { get { return this.txPktSpct; } }
 
         private string txPktThr;
         public static readonly AciPropertyMeta TxPktThrMeta = new AciPropertyMeta("TxPktThr", "txPktThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktThr", true)]
         public string TxPktThr { get { return this.txPktThr; } }
 
         private long txPktTr;
         public static readonly AciPropertyMeta TxPktTrMeta = new AciPropertyMeta("TxPktTr", "txPktTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktTr", true)]
         public long TxPktTr { get { return this.txPktTr; } }
 
         private ulong txPktTrBase;
         public static readonly AciPropertyMeta TxPktTrBaseMeta = new AciPropertyMeta("TxPktTrBase", "txPktTrBase", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" }  );
-        [AciPropertyMeta(false, PropertyType.Server, false, "txPktTrBase", true)]
         public ulong TxPktTrBase { get { return this.txPktTrBase; } }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using Calranex.Aci.AciMoJson;
 using System;
 using System.Dynamic;
 using System.Linq;

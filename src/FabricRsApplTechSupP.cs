@@ -41,7 +41,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// The union of every bit this class can mark dirty. MarkDirty sets exactly this set.
 		/// </summary>
-		const uint FLD_MASK0 = (uint)Mask.Dn | (uint)Mask.Rn | (uint)Mask.Status | (uint)Mask.Child | FLD_MASK0_TNDBGEXPTECHSUPPNAME;
+		const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY | FLD_MASK0_TNDBGEXPTECHSUPPNAME;
 
 		private static Dictionary<string, int> idt;
 		#endregion

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
-using Calranex.Aci.Utility;
 
 namespace Calranex.Aci {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using System.Web.Script.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ namespace Calranex.Aci
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Dynamic;
-    using System.Web.Script.Serialization;
     using System.Xml;
 
 	/// <summary>

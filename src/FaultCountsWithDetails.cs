@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
 using System.Web;
-using System.Web.SessionState;
 
 namespace Calranex.Aci
 {

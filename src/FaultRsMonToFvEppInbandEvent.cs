@@ -1,4 +1,3 @@
-using Calranex.Aci.Migrators;
 using System;
 using System.Linq;
 using System.Dynamic;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Calranex.Aci.ClientApi;
 using System.Text.RegularExpressions;
 
 namespace Calranex.Aci {

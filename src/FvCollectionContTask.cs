@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 
-using CalranexBasePlatformCSDK;
-using CalranexBasePlatformCSDK.ApicHcl;
 
 namespace Calranex.Aci {
     public class FvCollectionContTask : ManagedObject {

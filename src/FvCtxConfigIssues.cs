@@ -1,8 +1,5 @@
 using System;
 using System.Xml;
-using Calranex.Control.Common;
-using Calranex.Control.Common.Utilities;
-using Calranex.Control.Common.Exceptions;
 
 namespace Calranex.Aci
 {

@@ -1,4 +1,3 @@
-using Calranex.Aci.Credentials;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Web;
-using Calranex.Aci.Utility;
-using Calranex.Aci.Runtime;
 using System.Text.RegularExpressions;
 
 

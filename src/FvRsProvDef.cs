@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;
 using System.Linq;
 using System.Xml;
-using Newtonsoft.Json;
 
 
 

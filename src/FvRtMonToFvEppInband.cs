@@ -1,6 +1,4 @@
 using System;
-using Calranex.Aci.Utility;
-using Calranex.Aci.Attribute;
 using System.Linq;
 using System.Net.Sockets;
 using System.Security.Cryptography;

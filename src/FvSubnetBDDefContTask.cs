@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 
 
 using System.Web;
-using System.Web.Configuration;
 
 
 namespace Calranex.Aci

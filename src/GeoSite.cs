@@ -381,7 +381,7 @@ public class GeoSite : ManagedObject
 	/// Bits 4 to 7 are defined here; the others come from the base class and together cover every
 	/// field that Dirty mode can write.
 	/// </summary>
-	private const uint FLD_MASK0 = FLD_MASK0_DESCR | FLD_MASK0_DN | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_EXTENDEDPROPERTY;
+	private const uint FLD_MASK0 = FLD_MASK0_DESCR | FLD_MASK0_DN | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY;
 	#pragma warning disable 472
 	private static Dictionary<string, int> jbb;
 	#pragma warning restore 472

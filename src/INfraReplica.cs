@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 
 using System.Web;
-using System.Web.Security;
 using System.Net.Cache;
 using System.Timers;
 

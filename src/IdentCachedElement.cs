@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Calranex.Aci.Fsm;
 
 namespace Calranex.Aci
 {

@@ -39,7 +39,7 @@ namespace Calranex.Aci{
 		/// <summary>
 		/// The parent dn is ignored; the stored Dn is returned as is.
 		/// </summary>
-		public override string getDnFromParent(string parentDn, Dictionary<string, string> p_mit)
+		public string getDnFromParent(string parentDn, Dictionary<string, string> p_mit)
 		{
 			return(Dn);
 		}

@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 
 namespace Calranex.Aci {
 [System.SerializableAttribute()]
-[System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(MetadataOnIgmpsnoopRtrIf))]
 ///<summary>
 ///Represents the configuration MO's in Calranex Application Centric Infrastructure Managed Object model
 ///</summary>

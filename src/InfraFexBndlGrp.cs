@@ -48,7 +48,7 @@ namespace Calranex.Aci
         /// and unmatched bits; LagT, LcOwn, ModTs, MonPolDn and Uid are absent, so a Dirty write
         /// never emits them.
         /// </summary>
-        private const uint FLD_MASK0 = FLD_MASK0_DESCR | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | dn_mask | rn_mask | status_mask | unmatched_mask;
+        private const uint FLD_MASK0 = FLD_MASK0_DESCR | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY;
 
     
             public InfraFexBndlGrp() : base() 

@@ -33,7 +33,7 @@ namespace Calranex.Aci
         private string childAction; private string id; private string lcOwn; private string modTs; private string monPolDn; 
 
         // prop mask
-        private const uint FLD_MASK0 = dn_mask | rn_mask | status_mask | unmatched_mask;
+        private const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY;
 
     
             public InfraFexCfg() : base() 

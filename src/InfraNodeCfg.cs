@@ -1,4 +1,3 @@
-using Calranex.Aci.Meta;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Calranex.Aci.Meta;
 namespace Calranex.Aci {
 /// <summary>
 /// Read-only relation object from an access interface to a LACP interface policy. Its class meta is

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using System.Web.UI;
 using System.Linq;
-using Calranex.Aci.QueryCriteria;
 
 using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;

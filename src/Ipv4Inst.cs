@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Script.Serialization;
 
 
 

@@ -13,7 +13,6 @@ using System.Linq;
 
 using System.Web;
 
-using System.Web.Caching;
 
 using System.Xml;
 

@@ -5,7 +5,6 @@ using System.Xml;
 
 namespace Calranex.Aci
 {
-	using Calranex.Aci.Util;
 
 	public class IsisFtagTreeStats1h : ManagedObject
 	{

@@ -902,7 +902,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Returns the shared static metadata, so every instance reports the same description.
         /// </summary>
-        public override AciMoMeta getMeta() {
+        public AciMoMeta getMeta() {
             return Meta;
         }
         

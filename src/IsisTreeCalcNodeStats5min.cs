@@ -55,7 +55,7 @@ namespace Calranex.Aci {
         protected internal string ChildAction { get { return this.childAction; } }
 
         //Accepted action values for ChildAction property
-        override public bool AcceptChildAction(string value) { AciHandle.CheckString(value, 4, "create,modify,delete,none"); return true; }
+        public bool AcceptChildAction(string value) { AciHandle.CheckString(value, 4, "create,modify,delete,none"); return true; }
 
         // Property Cnt
         public ushort Cnt { get { return cnt; } }

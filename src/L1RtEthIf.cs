@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Xml;
 using System.Text.RegularExpressions;
-using Calranex.Aci.Internal;
 
 namespace Calranex.Aci {
     /// <summary>

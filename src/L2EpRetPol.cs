@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
-using System.Web.UI.WebControls;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.CSharp.RuntimeBinder;
 

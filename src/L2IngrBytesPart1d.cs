@@ -346,7 +346,7 @@ namespace Calranex.Aci
         /// </summary>
         /// <param name="w"></param>
         /// <param name="option"></param>
-        public override void WriteXml(XmlWriter w, ManagedObject.WriteXmlOption option=ManagedObject.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All)
         {
             // The element name is fixed to the class's own name. Use the overload below to write
             // the same content under another name.
@@ -359,138 +359,138 @@ namespace Calranex.Aci
         /// <param name="w"></param>
         /// <param name="localName">The name of the XML element</param>
         /// <param name="option"></param>
-        public override void WriteXml(XmlWriter w, string localName, ManagedObject.WriteXmlOption option=ManagedObject.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All)
         {
             // With the Dirty option, an object whose IsDirty() is false writes nothing at all: no
             // element and none of its children. A caller relying on child output must not pass
             // Dirty for a clean parent.
-            if (option == ManagedObject.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
             	return;
             w.WriteStartElement(localName);
             // Every attribute below is written only for the All option. With Dirty on a dirty
             // object, or any other option, the element is written bare, with only its children
             // inside.
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("childAction", childAction); // CHILD-ACTION
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("cnt", XmlConvert.ToString(cnt)); // NUMBER
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dn", dn); // NAMING-PROP
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropAvg", XmlConvert.ToString(dropAvg)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropBase", XmlConvert.ToString(dropBase)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropCum", XmlConvert.ToString(dropCum)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropLast", XmlConvert.ToString(dropLast)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropMax", XmlConvert.ToString(dropMax)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropMin", XmlConvert.ToString(dropMin)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropPer", XmlConvert.ToString(dropPer)); // COUNTER32
             // Doubles are written in a round-trippable invariant form. NaN and infinities are
             // written as "NaN", "INF" and "-INF".
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropRate", XmlConvert.ToString(dropRate)); // REL
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropSpct", XmlConvert.ToString(dropSpct)); // NUMBER
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropThr", dropThr); // THRESHOLDED
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropTr", XmlConvert.ToString(dropTr)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("dropTrBase", XmlConvert.ToString(dropTrBase)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodAvg", XmlConvert.ToString(floodAvg)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodBase", XmlConvert.ToString(floodBase)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodCum", XmlConvert.ToString(floodCum)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodLast", XmlConvert.ToString(floodLast)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodMax", XmlConvert.ToString(floodMax)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodMin", XmlConvert.ToString(floodMin)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodPer", XmlConvert.ToString(floodPer)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodRate", XmlConvert.ToString(floodRate)); // REL
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodSpct", XmlConvert.ToString(floodSpct)); // NUMBER
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodThr", floodThr); // THRESHOLDED
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodTr", XmlConvert.ToString(floodTr)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("floodTrBase", XmlConvert.ToString(floodTrBase)); // COUNTER32
             // lastCollOffset is written with the counters but is a uint, not a ulong.
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("modTs", modTs); // TIME-STAMP
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastAvg", XmlConvert.ToString(multicastAvg)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastBase", XmlConvert.ToString(multicastBase)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastCum", XmlConvert.ToString(multicastCum)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastLast", XmlConvert.ToString(multicastLast)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastMax", XmlConvert.ToString(multicastMax)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastMin", XmlConvert.ToString(multicastMin)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastPer", XmlConvert.ToString(multicastPer)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastRate", XmlConvert.ToString(multicastRate)); // REL
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastSpct", XmlConvert.ToString(multicastSpct)); // NUMBER
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastThr", multicastThr); // THRESHOLDED
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastTr", XmlConvert.ToString(multicastTr)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(multicastTrBase)); // COUNTER32
             // nodeId is written as its own attribute as well as being part of rn and dn.
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("nodeId", XmlConvert.ToString(nodeId)); // NAMING-PROP
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("repIntvEnd", repIntvEnd); // TIME-STAMP
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("repIntvStart", repIntvStart); // TIME-STAMP
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn ); // NAMING-PROP
             // status is inherited, not declared in this class, but it is written with the All
             // attributes in alphabetical position.
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("status", status); // META-VALUE
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastBase", XmlConvert.ToString(unicastBase)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastLast", XmlConvert.ToString(unicastLast)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastMax", XmlConvert.ToString(unicastMax)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastMin", XmlConvert.ToString(unicastMin)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastRate", XmlConvert.ToString(unicastRate)); // REL
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastSpct", XmlConvert.ToString(unicastSpct)); // NUMBER
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastThr", unicastThr); // THRESHOLDED
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastTr", XmlConvert.ToString(unicastTr)); // COUNTER32
-            if (option == ManagedObject.WriteXmlOption.All)
+            if (option == WriteXmlOption.All)
             	w.WriteAttributeString("unicastTrBase", XmlConvert.ToString(unicastTrBase)); // COUNTER32
 			// Write child
             childWriteXml(w, option);

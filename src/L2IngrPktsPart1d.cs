@@ -871,7 +871,7 @@ namespace Calranex.Aci
 			this.child.Add(mo);
 		}
 
-		public override void WriteXml(XmlWriter w, ManagedObject.WriteXmlOption option = ManagedObject.WriteXmlOption.All)
+		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 		{
 			// Uses the class's own element name, the same one registered in Meta.
 			this.WriteXml(w, "l2IngrPktsPart1d", option);
@@ -883,253 +883,253 @@ namespace Calranex.Aci
 		/// only the children that the child writer emits. Attributes are written in alphabetical
 		/// order of their names.
 		/// </summary>
-		public override void WriteXml(XmlWriter w, string localName, ManagedObject.WriteXmlOption option = ManagedObject.WriteXmlOption.All)
+		public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 		{
 			// This early return skips the start element as well, so a clean object leaves no trace
 			// in a Dirty write.
-			if (option == ManagedObject.WriteXmlOption.Dirty && !this.IsDirty())
+			if (option == WriteXmlOption.Dirty && !this.IsDirty())
 			{
 				return;
 			}
 			w.WriteStartElement(localName);
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				// Null string fields are passed to WriteAttributeString as they are. XmlWriter
 				// writes an empty attribute value for null.
 				w.WriteAttributeString("childAction", this.childAction);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dn", this.dn);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropAvg", XmlConvert.ToString(this.dropAvg));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropBase", XmlConvert.ToString(this.dropBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropCum", XmlConvert.ToString(this.dropCum));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropLast", XmlConvert.ToString(this.dropLast));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropMax", XmlConvert.ToString(this.dropMax));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropMin", XmlConvert.ToString(this.dropMin));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropPer", XmlConvert.ToString(this.dropPer));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				// XmlConvert writes doubles in invariant form. For example, 0.5 becomes "0.5"
 				// whatever the current culture, and infinity becomes "INF". The loader reads the
 				// same form back.
 				w.WriteAttributeString("dropRate", XmlConvert.ToString(this.dropRate));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropSpct", XmlConvert.ToString(this.dropSpct));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropThr", this.dropThr);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropTr", XmlConvert.ToString(this.dropTr));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dropTrBase", XmlConvert.ToString(this.dropTrBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodAvg", XmlConvert.ToString(this.floodAvg));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodBase", XmlConvert.ToString(this.floodBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodCum", XmlConvert.ToString(this.floodCum));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodLast", XmlConvert.ToString(this.floodLast));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodMax", XmlConvert.ToString(this.floodMax));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodMin", XmlConvert.ToString(this.floodMin));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodPer", XmlConvert.ToString(this.floodPer));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodRate", XmlConvert.ToString(this.floodRate));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodSpct", XmlConvert.ToString(this.floodSpct));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodThr", this.floodThr);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodTr", XmlConvert.ToString(this.floodTr));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("floodTrBase", XmlConvert.ToString(this.floodTrBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("modTs", this.modTs);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastAvg", XmlConvert.ToString(this.multicastAvg));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastBase", XmlConvert.ToString(this.multicastBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastCum", XmlConvert.ToString(this.multicastCum));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastLast", XmlConvert.ToString(this.multicastLast));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastMax", XmlConvert.ToString(this.multicastMax));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastMin", XmlConvert.ToString(this.multicastMin));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastPer", XmlConvert.ToString(this.multicastPer));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastRate", XmlConvert.ToString(this.multicastRate));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastSpct", XmlConvert.ToString(this.multicastSpct));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastThr", this.multicastThr);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastTr", XmlConvert.ToString(this.multicastTr));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(this.multicastTrBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				// Always written when the option is All, even if nodeId is 0, so a reader cannot
 				// tell a zero from a value that was never set.
 				w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				// The same fallback as on load: an empty rn is derived from the text after the
 				// last "/" in dn. The stored rn field is not changed by writing.
 				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastBase", XmlConvert.ToString(this.unicastBase));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastLast", XmlConvert.ToString(this.unicastLast));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastMax", XmlConvert.ToString(this.unicastMax));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastMin", XmlConvert.ToString(this.unicastMin));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastPer", XmlConvert.ToString(this.unicastPer));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastRate", XmlConvert.ToString(this.unicastRate));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastSpct", XmlConvert.ToString(this.unicastSpct));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastThr", this.unicastThr);
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastTr", XmlConvert.ToString(this.unicastTr));
 			}
-			if (option == ManagedObject.WriteXmlOption.All)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("unicastTrBase", XmlConvert.ToString(this.unicastTrBase));
 			}

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Net.NetworkInformation;
 using Microsoft.CSharp.RuntimeBinder;
-using Calranex.Aci.Meta;
 
 namespace Calranex.Aci
 {

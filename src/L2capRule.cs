@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Web.UI;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.RegularExpressions;
 using System.Xml;
 using Calranex.Aci;
-using Calranex.Aci.Utility;
 
 namespace Calranex.Aci {
     /// <summary>
@@ -551,7 +550,7 @@ namespace Calranex.Aci {
         /// Writes Calranex.Aci.L3extOut object as XML. In dirty mode (WriteXmlOption.Dirty) only attributes/children that are locally modified are written.
         /// </summary>
         /// <param name="w">System.Xml.XmlWriter to write into</param>
-        /// <param name="option">See <see cref="Calranex.Aci.ManagedObject.WriteXmlOption "/>WriteXmlOption </param>
+        /// <param name="option">See <see cref="Calranex.Aci.WriteXmlOption "/>WriteXmlOption </param>
         public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
             // The default tag is the class name with a lower-case first letter, matching the name
             // used in the meta data below.
@@ -563,7 +562,7 @@ namespace Calranex.Aci {
         /// </summary>
         /// <param name="w">System.Xml.XmlWriter to write into</param>
         /// <param name="localName">XML start element tag will be <paramref name="localName"/></param>
-        /// <param name="option">See <see cref="Calranex.Aci.ManagedObject.WriteXmlOption "/>WriteXmlOption </param>
+        /// <param name="option">See <see cref="Calranex.Aci.WriteXmlOption "/>WriteXmlOption </param>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) {
             // In dirty mode an object with no local changes writes nothing at all, not even an
             // empty element, so unchanged subtrees are left out of the request.

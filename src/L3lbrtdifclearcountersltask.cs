@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;
-using System.Web.UI;
 
 using Calranex.Aci;
 

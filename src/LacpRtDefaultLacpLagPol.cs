@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Caching;
 using System.Xml;
 using System.Text.RegularExpressions;
 

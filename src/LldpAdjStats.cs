@@ -3,7 +3,6 @@ namespace Calranex.Aci
     using System;
     using System.Xml;
     using System.Text.RegularExpressions;
-    using Calranex.Aci.Error;
 
     public  class LldpAdjStats : ManagedObject
     {

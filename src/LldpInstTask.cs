@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
-using Calranex.Aci.Attributes;
-using Calranex.Aci.Annotations;
 
 
 

@@ -12,7 +12,6 @@ using System.Text.RegularExpressions;
     /// it may hold the child record types listed in Meta.
     /// </summary>
     [Serializable]
-    [AciMoAttribute("lldptlvpolComplex")]
     [XmlRoot("lldptlvpolComplex")]
     public class LldptlvpolComplex : ManagedObject {
 

@@ -12,7 +12,6 @@ using System.Text.RegularExpressions;
     /// record types in Meta.
     /// </summary>
     [Serializable]
-    [AciMoAttribute("lldptlvpolMac")]
     [XmlRoot("lldptlvpolMac")]
     public class LldptlvpolMac : ManagedObject {
 

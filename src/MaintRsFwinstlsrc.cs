@@ -204,7 +204,7 @@ namespace Calranex.Aci
         /// Writes the element under this class's own XML name; the overload below lets a caller
         /// give another element name.
         /// </summary>
-        public override void WriteXml(XmlWriter w, Mo.WriteXmlOption option = Mo.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {
             WriteXml(w, "maintRsFwinstlsrc", option);
         }
@@ -215,11 +215,11 @@ namespace Calranex.Aci
         /// Any other option writes just the fields that have a dirty bit (dn, rn, status, tDn,
         /// extra properties), whatever the mask says.
         /// </summary>
-        public override void WriteXml(XmlWriter w, string localName, Mo.WriteXmlOption option = Mo.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
             // With "Dirty" and no changed field, nothing is written at all, not even an empty
             // element, and the children are not visited.
-            if (option == Mo.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
             {
                 return;
             }

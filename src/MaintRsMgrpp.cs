@@ -228,7 +228,7 @@ namespace Calranex.Aci
         /// Writes the element under this class's own XML name; the overload below lets a caller
         /// give another element name.
         /// </summary>
-        public override void WriteXml(XmlWriter w, Mo.WriteXmlOption option = Mo.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {
             WriteXml(w, "maintRsMgrpp", option);
         }
@@ -238,11 +238,11 @@ namespace Calranex.Aci
         /// "Dirty" writes only fields whose dirtyMask0 bit is set. Any other option writes only the
         /// fields that have a dirty bit, whatever the mask says.
         /// </summary>
-        public override void WriteXml(XmlWriter w, string localName, Mo.WriteXmlOption option = Mo.WriteXmlOption.All)
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
             // With "Dirty" and no changed field, no element is written and the children are
             // skipped.
-            if (option == Mo.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
             {
                 return;
             }

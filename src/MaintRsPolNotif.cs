@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Xml.XPath;
-using IpUtils;
 
 namespace Calranex.Aci
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Xml.XPath;
-using IpUtils;
 using System.ComponentModel.DataAnnotations;
 
 namespace Calranex.Aci

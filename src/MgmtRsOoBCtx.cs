@@ -351,7 +351,7 @@ public class MgmtRsOoBCtx : ManagedObject {
 #endregion
 
 #region SetProperty
-  public override void SetProperty(string name, object value) {
+  public void SetProperty(string name, object value) {
    switch (name) {
     default:
       // Every name falls to default, so a property set by name goes only to xtraProperty. Setting

@@ -4,7 +4,6 @@ namespace Calranex.Aci {
     using System.Runtime.CompilerServices;
     using System.Xml;
     using System.Collections.Generic;
-    using Calranex.Aci.Utility;
     using System.ComponentModel;
     using System.Text.RegularExpressions;
     #pragma warning restore 1591

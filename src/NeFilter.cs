@@ -2,7 +2,6 @@ namespace Calranex.Aci
 {
     using System.Linq;
     using System.Xml;
-    using Calranex.Aci.Exceptions;
     using System.ComponentModel.DataAnnotations;
     using System.IO;
 

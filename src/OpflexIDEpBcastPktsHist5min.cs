@@ -4,7 +4,6 @@ using System;
 	using System.Xml.Serialization;
 	using System.Text.RegularExpressions;
 	using System.ComponentModel;
-	using Calranex.Aci.Utility;
 	
 namespace Calranex.Aci{
 	/// <summary>

@@ -388,7 +388,7 @@ namespace Calranex.Aci {
         /// so a child whose only populated descendants were removed also becomes empty and is
         /// removed.
         /// </summary>
-        public override void ClearHybridObjectChildren() {
+        public void ClearHybridObjectChildren() {
             List<AciBase> removedHybridObjContainer = new List<AciBase>();
             foreach(AciBase aciBaseMo in this.child) {
                 // The cast throws if a child is an AciBase that is not a ManagedObject.

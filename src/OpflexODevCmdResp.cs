@@ -6,7 +6,6 @@ using System.Xml;
 using Microsoft.CSharp.RuntimeBinder;
 namespace Calranex.Aci
 {
-    using Abc;
     
     /// <summary>
     /// Model of one response to a command sent to a managed device; its name is built from the

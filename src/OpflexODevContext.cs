@@ -6,7 +6,6 @@ using System.Xml;
 using Microsoft.CSharp.RuntimeBinder;
 namespace Calranex.Aci
 {
-    using Abc;
     
     /// <summary>
     /// Model of a device's context. It carries the dn of the node it is tied to, and its class meta

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Collections.Generic;
 
 namespace Calranex.Aci {
-    [VersionAttribute("1.0p")]
     [DisplayNameAttribute("OS")]
     [CategoryAttribute("Virtual External (Aci & UCS) Entity")]
     [DescriptionAttribute("Generic representation for OS that is running on a certain entity, like VM.")]
@@ -121,7 +120,6 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta("Type", "type", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "Linux", "PnuOS", "Solaris", "VMWareESX", "Windows", "defaultValue", "unspecified" }, new string[] { "0-4294967295" });
         private string type;
-        [DynamicEnumAttribute("type")]
         [CategoryAttribute("Core Properties")]
         [DisplayNameAttribute("Type")]
         [DescriptionAttribute("Type of OS - like linux, Solaris, vmware etc.")]

@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;
 using System.Web;
 
-using Calranex.Aci.Dynamic;
 using System.Dynamic;
 
 namespace Calranex.Aci {

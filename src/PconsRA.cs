@@ -3,7 +3,6 @@ namespace Calranex.Aci
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using Calranex.Aci.Context;
 
 
     /// <summary>

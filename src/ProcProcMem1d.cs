@@ -5,7 +5,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using System.Linq;
 using System.Linq.Expressions;
-using Calranex.Aci.Simple;
 
 namespace Calranex.Aci
 {

@@ -10,7 +10,6 @@ using System;
 using System.Xml;
 using System.Linq;
 using System.Collections.Generic;
-using Calranex.Aci.Utility;
 namespace Calranex.Aci {
     public class ProcSysCPU1qtr : ManagedObject {
         #region PropertiesandFields {

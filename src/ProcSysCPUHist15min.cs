@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 namespace Calranex.Aci{
 /// <summary>
 /// This class is a read-only history record of system processor load over one 15-minute interval.

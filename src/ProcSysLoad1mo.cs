@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.CSharp.RuntimeBinder;
-using Calranex.Aci.Utility;
 // <summary>
 // This class defines procSysLoad1mo ManagedObject
 // </summary>

@@ -10,7 +10,6 @@
 
 namespace Calranex.Aci
 {
-    using Calranex.Aci.Meta;
     using System;
     using System.Xml;
     using System.Text.RegularExpressions;

@@ -14,7 +14,6 @@ using System.Xml;
 using System;
 using System.Text.RegularExpressions;
 using Calranex.Aci;
-using Calranex.Aci.Internal;
 
 
 namespace Calranex.Aci {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Text.RegularExpressions;
-using Calranex.Aci.Tools;
 
 
 namespace Calranex.Aci {

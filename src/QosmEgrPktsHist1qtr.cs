@@ -7,8 +7,6 @@ using System.Security.Cryptography;
 
 namespace Calranex.Aci
 {
-    [AciMo("qosmEgrPktsHist1qtr")]
-    [VersionMeta(Version102j = true)]
     [Serializable]
     public class QosmEgrPktsHist1qtr : ManagedObject
 	{

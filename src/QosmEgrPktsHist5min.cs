@@ -85,7 +85,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status",  "status", typeof (string),  _VersionMeta.Version102j,  AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{"0-4294967295"} );
         public static string[] AccessPrivilege = new string[]{"access-qos","admin",};
-        protected internal override string GetClassId()
+        protected internal string GetClassId()
         {
             return this.GetType().Name;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Net.Sockets;
-using Cobra.Common;
 using System.Linq;
 using System.Web;
 using System.Runtime.CompilerServices;

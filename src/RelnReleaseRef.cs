@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Xml;
-using System.Web.Caching;
 using System;
 using System.Dynamic;
 

@@ -1,7 +1,6 @@
 using System.Text.RegularExpressions;
 using System.Xml;
 using System;
-using Calranex.Aci.Base;
 namespace Calranex.Aci
 {
     /// <summary>

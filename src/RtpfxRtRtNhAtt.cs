@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using System.Web.Script.Serialization;
 namespace Calranex.Aci
 {
     /// <summary>

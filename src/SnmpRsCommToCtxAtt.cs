@@ -5,7 +5,6 @@ namespace Calranex.Aci {
 	using System.Collections.Generic;
 	using System.Text.RegularExpressions;
     using System.Security.Cryptography;
-    using Calranex.Aci.DOMAIN;
 	
 	/// <summary>
 	/// SnmpRsCommToCtxAtt

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Collections = System.Collections;
-using Calranex.Aci.Attribute;
 
 namespace Calranex.Aci
 {

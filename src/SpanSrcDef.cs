@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Text.RegularExpressions;
 using System.Linq;
-using System.Runtime.Remoting.Contexts;
 using System.Xml;
 
 namespace Calranex.Aci

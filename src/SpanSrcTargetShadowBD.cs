@@ -108,49 +108,49 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             w.WriteStartElement(localName);
             // Attributes are written only for the All option. The Dirty option gives a bare
             // element that holds just its children.
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("bdDn", bdDn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("descr", descr);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("dn", dn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("name", name);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("ownerKey", ownerKey);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 // An empty rn is taken from the last segment of dn. For example,
                 // "uni/tn-a/shadowbd" gives "shadowbd".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("status", status);
             }

@@ -105,49 +105,49 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             w.WriteStartElement(localName);
             // Every attribute is guarded the same way, so non-All options produce only the element
             // and its children.
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("ctxDn", ctxDn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("descr", descr);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("dn", dn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("name", name);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("ownerKey", ownerKey);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 // An empty rn is derived from the text after the last slash of dn. For example,
                 // "uni/tn-a/ctx-b/shadowctx" gives "shadowctx".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if ((ManagedObject.WriteXmlOption.All == option))
+            if ((WriteXmlOption.All == option))
             { 
                 w.WriteAttributeString("status", status);
             }

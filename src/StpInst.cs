@@ -126,11 +126,11 @@ public class StpInst : ManagedObject {
 	/// Every attribute here is guarded by WriteXmlOption.All, so any other option writes an empty
 	/// element with only children.
 	/// </summary>
-	public override void WriteXml(XmlWriter w, WriteXmlOption option=AciBase.WriteXmlOption.All) {
+	public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
 		WriteXml(w, "stpInst", option);
 	}
 
-	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=AciBase.WriteXmlOption.All) {
+	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) {
 		// A clean object writes nothing at all under Dirty, including its children.
 		if (option == WriteXmlOption.Dirty && !IsDirty())
 			return;

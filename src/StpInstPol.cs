@@ -169,7 +169,7 @@ public class StpInstPol : ManagedObject {
 		this.child.Add(mo);
 	}
 
-	public override void WriteXml(XmlWriter w, WriteXmlOption option=AciBase.WriteXmlOption.All) {
+	public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
 		WriteXml(w, "stpInstPol", option);
 	}
 
@@ -177,7 +177,7 @@ public class StpInstPol : ManagedObject {
 	/// Under Dirty, only fields whose bit is set are written; read-only fields appear only under
 	/// All.
 	/// </summary>
-	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=AciBase.WriteXmlOption.All) {
+	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All) {
 		if (option == WriteXmlOption.Dirty && !IsDirty())
 			return;
 		w.WriteStartElement(localName);

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using Calranex.Aci.Utility;
 
     /// <summary>
     /// Naming       : rstoObj

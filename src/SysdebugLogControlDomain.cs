@@ -9,16 +9,6 @@ namespace Calranex.Aci {
     /// <para>Represents a DME managed object as defined in ACI.</para>
     /// <para>A class that represents the most current state of the log control domain configuration in the ACI. A log control domain represents policy that is enforced on specific software domain, for example, policy enforced on user management software domain. This policy is used for disabling logs of certain levels from sysmgr domain. This information is used by ACI MOs for decided whether logging is actually needed or not, depending on log level of incoming logs.</para>
     /// </summary>
-    [CalranexManagedObjectSupport(Version = "1.0(2j)",
-        AccessPrivilege = "admin",
-        MoClassName = "sysdebugLogControlDomain",
-        Lineage = "sys/sysdebug/logcontrol/domain-[name]",
-        RnPattern = "domain-{name}",
-        IsConfigurable = true,
-        ReadAccessPrivilege = "admin",
-        WriteAccessPrivilege = "admin",
-        ChildClasses = new string[]{
-"SysdebugLogControlDestinationFile","SysdebugLogControlDestinationSyslog","SysdebugLogControlModule"})]
     public class SysdebugLogControlDomain : ManagedObject {
         /// <summary>
         /// Constructor used for initialization.

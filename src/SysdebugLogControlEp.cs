@@ -9,16 +9,6 @@ namespace Calranex.Aci {
     /// <para>Represents a DME managed object as defined in ACI.</para>
     /// <para>A class that represents the most current state of the log control endpoint configuration in the ACI. A log control endpoint represents policy that is enforced on ACI system level, rather than for individual software domain. For example, this is policy that is enforced on ACI sysmgr, rather than user mgmt software domain. There is only one log control endpoint in the ACI. This policy is used for disabling logs of certain levels from sysmgr, for example. This information is used by ACI MOs for decided whether logging is actually needed or not, depending on log level of incoming logs.</para>
     /// </summary>
-    [CalranexManagedObjectSupport(Version = "1.0(2j)",
-        AccessPrivilege = "admin",
-        MoClassName = "sysdebugLogControlEp",
-        Lineage = "sys/sysdebug/logcontrol",
-        RnPattern = "logcontrol",
-        IsConfigurable = true,
-        ReadAccessPrivilege = "admin",
-        WriteAccessPrivilege = "admin",
-        ChildClasses = new string[]{
-"FaultCounts","FaultInst","HealthInst","SysdebugLogControlDomain"})]
     public class SysdebugLogControlEp : ManagedObject {
         /// <summary>
         /// Constructor used for initialization.

@@ -7,7 +7,6 @@ namespace Calranex.Aci {
     using System.ComponentModel.DataAnnotations;
     using System.Text.RegularExpressions;
     using System.Web;
-    using System.Web.Security;
     using System.Xml;
 
     ///<summary>

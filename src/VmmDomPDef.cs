@@ -4,8 +4,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
-using Calranex.Aci.Transport;
-using Calranex.Aci.Util;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace Calranex.Aci

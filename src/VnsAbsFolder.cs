@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Web.UI;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;

@@ -64,7 +64,6 @@ namespace Calranex.Aci
         /// Not public. It is still read from and written to XML so a round trip keeps the
         /// controller's value.
         /// </summary>
-        [MetaAttribute(@"")]
         protected internal string ChildAction
         {
             get
@@ -77,7 +76,6 @@ namespace Calranex.Aci
         /// The attributes below only declare limits; nothing in this class checks them on load. A
         /// longer descr from the reply is stored as-is.
         /// </summary>
-        [MetaAttribute(@"defaultValue")]
         [StringLength(128, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}")]
         public string Descr
@@ -88,7 +86,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string LcOwn
         {
             get
@@ -97,7 +94,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string ModTs
         {
             get
@@ -106,7 +102,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string MonPolDn
         {
             get
@@ -119,7 +114,6 @@ namespace Calranex.Aci
         /// Marked Required, yet the pattern allows zero characters, so an empty name passes the
         /// regex and the length check.
         /// </summary>
-        [MetaAttribute(@"")]
         [StringLength(64, MinimumLength = 0)]
         [Required]
         [RegularExpression("[\\-\\.:_a-zA-Z0-9]{0,64}")]
@@ -131,7 +125,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"defaultValue")]
         [StringLength(128, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}")]
         public string OwnerKey
@@ -142,7 +135,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"defaultValue")]
         [StringLength(64, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}")]
         public string OwnerTag

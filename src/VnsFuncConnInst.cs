@@ -64,7 +64,6 @@ namespace Calranex.Aci
         /// These allowed values are declaration only. No check is made when the value is loaded
         /// from XML.
         /// </summary>
-        [MetaAttribute(@"defaultValue,false,no,true,yes")]
         public string AttNotify
         {
             get
@@ -73,7 +72,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"allocated,defaultValue,init")]
         public string BDAllocationState
         {
             get
@@ -82,7 +80,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         protected internal string ChildAction
         {
             get
@@ -95,7 +92,6 @@ namespace Calranex.Aci
         /// Comma-separated flag list of up to ten entries, e.g. "missing-subnet,missing-bd". The
         /// pattern does not stop repeats, and it also matches the empty string.
         /// </summary>
-        [MetaAttribute(@"defaultValue,ok,invalid-ctx,missing-connection,missing-peer-conn,missing-nodeinst,missing-subnet,conn-nonrenderable,missing-lif,missing-bd")]
         [RegularExpression("((defaultValue|ok|invalid-ctx|missing-connection|missing-peer-conn|missing-nodeinst|missing-subnet|conn-nonrenderable|missing-lif|missing-bd),){0,9}(defaultValue|ok|invalid-ctx|missing-connection|missing-peer-conn|missing-nodeinst|missing-subnet|conn-nonrenderable|missing-lif|missing-bd){0,1}")]
         public string ConfigIssues
         {
@@ -105,7 +101,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"applied,applying,defaultValue,failed-to-apply,none")]
         public string ConfigSt
         {
             get
@@ -114,7 +109,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"defaultValue")]
         [StringLength(128, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}")]
         public string Descr
@@ -125,7 +119,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string LcOwn
         {
             get
@@ -134,7 +127,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string ModTs
         {
             get
@@ -143,7 +135,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"")]
         public string MonPolDn
         {
             get
@@ -156,7 +147,6 @@ namespace Calranex.Aci
         /// Unlike the config instance, at least one character is required. An empty name would give
         /// rn "FConnInst-".
         /// </summary>
-        [MetaAttribute(@"")]
         [StringLength(64, MinimumLength = 1)]
         [Required]
         [RegularExpression("[\\-\\.:_a-zA-Z0-9]{1,64}")]
@@ -168,7 +158,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"defaultValue")]
         [StringLength(128, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}")]
         public string OwnerKey
@@ -179,7 +168,6 @@ namespace Calranex.Aci
             }
         }
 
-        [MetaAttribute(@"defaultValue")]
         [StringLength(64, MinimumLength = 0)]
         [RegularExpression("[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}")]
         public string OwnerTag

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Script.Serialization;
 
 namespace Calranex.Aci {
     /// <summary>

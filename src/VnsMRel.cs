@@ -7,7 +7,6 @@ using System.Xml;
 namespace Calranex.Aci
 {
 using Calranex.Aci;
-using Vns;
 	/// <summary>
 	/// Model of the vnsMRel object. Every property is read-only here, so an instance only gets data
 	/// from LoadFromXml, and its XML carries attributes only when written with WriteXmlOption.All.

@@ -7,7 +7,6 @@ using System.Xml;
 namespace Calranex.Aci
 {
 using Calranex.Aci;
-using Vns;
 	/// <summary>
 	/// Model of the vnsMgmtLIf object. Name is the only settable property, and Dirty mode can write
 	/// just the fields that were changed.

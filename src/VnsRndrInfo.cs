@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Web;
 using System.Dynamic;
 using System.ComponentModel;
-using Calranex.Aci.Utility;
 
 namespace Calranex.Aci
 {

@@ -1,4 +1,3 @@
-using Calranex.Aci.Utilities;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -10,7 +10,6 @@ namespace Calranex.Aci
     /// Read-only relation record. Its metadata declares no naming property, and its relative name
     /// is the fixed "rtscopeToTerm", so a parent holds at most one instance.
     /// </summary>
-    [AccessPrivilege("")]
     public class VnsRtScopeToTerm : ManagedObject
     {
         private string childAction;

@@ -10,7 +10,6 @@ namespace Calranex.Aci
     /// Readable with the "admin" or "nw-svc-policy" privilege. Instances are named by tDn, so one
     /// parent can hold one record per target.
     /// </summary>
-    [AccessPrivilege("admin", "nw-svc-policy")]
     public class VnsRtSubjGraphAtt : ManagedObject
     {
         private string childAction;

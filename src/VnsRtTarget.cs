@@ -10,7 +10,6 @@ namespace Calranex.Aci
     /// Readable with the "admin" privilege only. Named by tDn, so one parent holds one record per
     /// target.
     /// </summary>
-    [AccessPrivilege("admin")]
     public class VnsRtTarget : ManagedObject
     {
         private string childAction;

@@ -12,7 +12,6 @@ using Calranex.Aci;
 
 namespace Calranex.Aci
 {
-	[System.ComponentModel.TypeConverterAttribute(typeof(Calranex.Aci.ManagedObject.ManagedObjectConverter))]
 	public class VnsRtVnsmdev: ManagedObject
 	{
 		static Dictionary<string,int> attributeIndex;

@@ -122,11 +122,11 @@ namespace Calranex.Aci
 		// (2) to write ourselves out in the response from the aaaLogin
 		// (3) to write the destination class type out < newClassName>
 
-        public override void WriteXml(XmlWriter w, ManagedObject.WriteXmlOption option = WriteXmlOption.All) {
+        public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
 			WriteXml(w, "vpcIf", option);
 		}
 
-        public override void WriteXml(XmlWriter w, string localName, ManagedObject.WriteXmlOption option = WriteXmlOption.All) {
+        public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
 			// we're only interested in what's changed
 			if (option == WriteXmlOption.Dirty && !IsDirty())
 				return;

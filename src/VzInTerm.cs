@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Acml;
 using System.ComponentModel.DataAnnotations;
 using System;
 

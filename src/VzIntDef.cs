@@ -9,7 +9,6 @@ namespace Calranex.Aci {
     // entities that may belong to multiple epgs such as filters etc. The contract owning 
     // change control domain can use the change tracking logic to see if any provider 
     // epgs need to be polled from the vmm.
-    [AciMoClassDiscriminator(".*")]
     public class VzIntDef : ManagedObject {
         /// <summary>
         /// Parameterless constructor for the class factory and XML loading; the object has no
@@ -67,9 +66,6 @@ namespace Calranex.Aci {
         /// Internal access; this property is not listed in Meta and is written only when all
         /// attributes are written.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "childAction", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Internal, 1U, 0U, null, new string[] {
-        }, new string[] {
-        })]
         protected internal string ChildAction {
             // None of these properties has a setter, so their values come only from LoadFromXml,
             // apart from ifPKey, which the constructor can also set.
@@ -82,9 +78,6 @@ namespace Calranex.Aci {
         /// The pattern allows at most 128 characters from a fixed set that includes space and
         /// punctuation.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "descr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0U, 4294967295U, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", new string[] {
-        }, new string[] {
-        })]
         public string Descr {
             get {
                 return descr;
@@ -95,9 +88,6 @@ namespace Calranex.Aci {
         /// The attribute marks this ReadOnly, but IfPKeyMeta marks it as the naming property that
         /// fills the relative name.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "ifPKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {
-        }, new string[] {
-        })]
         public string IfPKey {
             get {
                 return ifPKey;
@@ -107,15 +97,6 @@ namespace Calranex.Aci {
         /// <summary>
         /// Values are expected to be one of the listed lifecycle owner names.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "implicit",
-            "local",
-            "policy",
-            "replica",
-            "resolveOnBehalf"
-        }, new string[] {
-        })]
         public string LcOwn {
             get {
                 return lcOwn;
@@ -126,20 +107,12 @@ namespace Calranex.Aci {
         /// The pattern expects a timestamp such as 2000-01-31T23:59:59.000+00:00, with optional
         /// milliseconds and offset; "never" is also a listed value.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {
-            "defaultValue",
-            "never"
-        }, new string[] {
-        })]
         public string ModTs {
             get {
                 return modTs;
             }
         }
         
-        [AciPropertyMetaAttribute("VzIntDef", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {
-        }, new string[] {
-        })]
         public string MonPolDn {
             get {
                 return monPolDn;
@@ -150,27 +123,18 @@ namespace Calranex.Aci {
         /// The pattern allows only letters, digits and "-", ".", ":" and "_", up to 64 characters,
         /// so spaces are rejected.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0U, 4294967295U, "[\\-\\.:_a-zA-Z0-9]{0,64}", new string[] {
-        }, new string[] {
-        })]
         public string Name {
             get {
                 return name;
             }
         }
         
-        [AciPropertyMetaAttribute("VzIntDef", "ownerKey", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0U, 4294967295U, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}", new string[] {
-        }, new string[] {
-        })]
         public string OwnerKey {
             get {
                 return ownerKey;
             }
         }
         
-        [AciPropertyMetaAttribute("VzIntDef", "ownerTag", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0U, 4294967295U, "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}", new string[] {
-        }, new string[] {
-        })]
         public string OwnerTag {
             get {
                 return ownerTag;
@@ -180,14 +144,6 @@ namespace Calranex.Aci {
         /// <summary>
         /// This flag accepts both the true/false and the yes/no spellings.
         /// </summary>
-        [AciPropertyMetaAttribute("VzIntDef", "useAnyDef", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "false",
-            "no",
-            "true",
-            "yes"
-        }, new string[] {
-        })]
         public string UseAnyDef {
             get {
                 return useAnyDef;

@@ -9,7 +9,6 @@ namespace Calranex.Aci {
     /// Read-only link object that records contract state for the "from" side of an EPG
     /// relationship. Its relative name is the fixed text "lFr".
     /// </summary>
-    [AciMoClassDiscriminator(".*")]
     public class VzLFromEPg : ManagedObject {
         /// <summary>
         /// Parameterless constructor for the class factory and XML loading; the object has no
@@ -49,9 +48,6 @@ namespace Calranex.Aci {
         /// Internal access; this property is not listed in Meta and is written only when all
         /// attributes are written.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLFromEPg", "childAction", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Internal, 1U, 0U, null, new string[] {
-        }, new string[] {
-        })]
         protected internal string ChildAction {
             // These properties have no setters, so their values come only from LoadFromXml.
             get {
@@ -62,29 +58,12 @@ namespace Calranex.Aci {
         /// <summary>
         /// The flag accepts both the true/false and the yes/no spellings.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLFromEPg", "isCtxPcTagInUseForRules", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "false",
-            "no",
-            "true",
-            "yes"
-        }, new string[] {
-        })]
         public string IsCtxPcTagInUseForRules {
             get {
                 return isCtxPcTagInUseForRules;
             }
         }
         
-        [AciPropertyMetaAttribute("VzLFromEPg", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "implicit",
-            "local",
-            "policy",
-            "replica",
-            "resolveOnBehalf"
-        }, new string[] {
-        })]
         public string LcOwn {
             get {
                 return lcOwn;
@@ -95,11 +74,6 @@ namespace Calranex.Aci {
         /// The pattern expects a timestamp such as 2000-01-31T23:59:59.000+00:00; "never" is also a
         /// listed value.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLFromEPg", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {
-            "defaultValue",
-            "never"
-        }, new string[] {
-        })]
         public string ModTs {
             get {
                 return modTs;

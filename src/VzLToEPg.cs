@@ -8,7 +8,6 @@ namespace Calranex.Aci {
     // A structure used to "flatten" and optimize relationships between two EPGs. There will always be only a "single" masterTo (the service) 
     // on the provider side, however there can be "multiple" masterFrom (consumer) on the other end. 
     // This structure was built for the purposes of managing "Contract Change Epg" state on the Policy Database.
-    [AciMoClassDiscriminator(".*")]
     public class VzLToEPg : ManagedObject {
         /// <summary>
         /// Parameterless constructor for the class factory and XML loading; the object has no
@@ -48,9 +47,6 @@ namespace Calranex.Aci {
         /// Internal access; this property is not listed in Meta and is written only when all
         /// attributes are written.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLToEPg", "childAction", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Internal, 1U, 0U, null, new string[] {
-        }, new string[] {
-        })]
         protected internal string ChildAction {
             // These properties have no setters, so their values come only from LoadFromXml.
             get {
@@ -61,29 +57,12 @@ namespace Calranex.Aci {
         /// <summary>
         /// The flag accepts both the true/false and the yes/no spellings.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLToEPg", "isCtxPcTagInUseForRules", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "false",
-            "no",
-            "true",
-            "yes"
-        }, new string[] {
-        })]
         public string IsCtxPcTagInUseForRules {
             get {
                 return isCtxPcTagInUseForRules;
             }
         }
         
-        [AciPropertyMetaAttribute("VzLToEPg", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, null, new string[] {
-            "defaultValue",
-            "implicit",
-            "local",
-            "policy",
-            "replica",
-            "resolveOnBehalf"
-        }, new string[] {
-        })]
         public string LcOwn {
             get {
                 return lcOwn;
@@ -94,11 +73,6 @@ namespace Calranex.Aci {
         /// The pattern expects a timestamp such as 2000-01-31T23:59:59.000+00:00; "never" is also a
         /// listed value.
         /// </summary>
-        [AciPropertyMetaAttribute("VzLToEPg", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 4294967295U, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {
-            "defaultValue",
-            "never"
-        }, new string[] {
-        })]
         public string ModTs {
             get {
                 return modTs;

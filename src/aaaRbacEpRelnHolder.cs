@@ -4,7 +4,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
 namespace Calranex.Aci {
-    using Calranex.Aci.Utility;
 
     /// <summary>
     /// Read-only holder linking an endpoint to a rule; it has no setters, so its fields change only

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
 namespace Calranex.Aci {
-    using Calranex.Aci.Utility;
 
     /// <summary>
     /// A rule granting access to the object at objectDn within one security domain, identified by

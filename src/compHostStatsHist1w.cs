@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.CSharp.RuntimeBinder;
 using Calranex.Aci;
-using Calranex.Aci.Utilities;
 
 namespace Calranex.Aci
 {

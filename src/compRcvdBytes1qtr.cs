@@ -6,8 +6,6 @@ using System.Net.Sockets;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using static Calranex.Aci.AciLogger;
-using static Calranex.Aci.AciMetaRepository;
 
 namespace Calranex.Aci
 {
@@ -23,7 +21,6 @@ namespace Calranex.Aci
         /// Excluded from the Ignore-aware handling so the privilege list is not treated as object
         /// data.
         /// </summary>
-        [Ignore]
         public static string[] AccessPrivilege = { "admin" };
         
         /// <summary>

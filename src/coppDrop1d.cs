@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.ComponentModel;
-using Calranex.Aci.Utility;
 using System.Text.RegularExpressions;
 
 namespace Calranex.Aci

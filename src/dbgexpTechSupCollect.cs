@@ -150,7 +150,7 @@ public class DbgexpTechSupCollect : ManagedObject {
     /// Union of every bit that a Dirty write can emit, so MarkDirty makes the next Dirty write send
     /// all writable attributes.
     /// </summary>
-    private const uint FLD_MASK0 = (UInt32)AciPropertyMeta.DnMask | (UInt32)AciPropertyMeta.RnMask | (UInt32)AciPropertyMeta.StatusMask | FLD_MASK0_COLLECTIONTYPE |FLD_MASK0_IDENT |FLD_MASK0_LOCALETYPE |FLD_MASK0_NAME |FLD_MASK0_VALUE | (UInt32)AciPropertyMeta.XtraPropMask ;
+    private const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_COLLECTIONTYPE |FLD_MASK0_IDENT |FLD_MASK0_LOCALETYPE |FLD_MASK0_NAME |FLD_MASK0_VALUE | FLD_MASK0_XTRAPROPERTY ;
 
 
     public override void MarkDirty ()

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Xml;
-using WSPack;
 
 ////////////////////////////////////////////
 //    This file is auto-generated.

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using Calranex.Aci.Utility;
 using Microsoft.CSharp.RuntimeBinder;
 
 using System.Text.RegularExpressions;

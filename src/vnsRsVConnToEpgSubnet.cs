@@ -8,7 +8,6 @@ namespace Calranex.Aci
     using System.Linq;
     using System.Xml;
     using System.Text.RegularExpressions;
-    using Calranex.Collections.Generic;
 
     /// <summary>
     /// Concrete model type

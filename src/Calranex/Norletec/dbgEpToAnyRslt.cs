@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
+using Calranex.Aci;
 
 namespace Calranex.Norletec {
     /// <summary>
@@ -44,49 +45,49 @@ namespace Calranex.Norletec {
         public static String[] AccessPrivilege = new String[] { "admin", "tenant-connectivity-mgmt", "tenant-connectivity-util" };
 
         // Property definitions
-        public static readonly NorletecPropertyMeta DnMeta = new NorletecPropertyMeta("Dn", "dn", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta DropPMeta = new NorletecPropertyMeta("DropP", "dropP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta ExssPMeta = new NorletecPropertyMeta("ExssP", "exssP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta DropPMeta = new AciPropertyMeta("DropP", "dropP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta ExssPMeta = new AciPropertyMeta("ExssP", "exssP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
         /// <summary>
         /// FiltEnt allows 1 to 16 characters drawn from letters, digits and the characters - . : _
         /// </summary>
-        public static readonly NorletecPropertyMeta FiltEntMeta = new NorletecPropertyMeta("FiltEnt", "filtEnt", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.Naming, null, null, @"[\-\.:_a-zA-Z0-9]{1,16}", new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta LcOwnMeta = new NorletecPropertyMeta("LcOwn", "lcOwn", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta FiltEntMeta = new AciPropertyMeta("FiltEnt", "filtEnt", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, null, null, @"[\-\.:_a-zA-Z0-9]{1,16}", new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"  }, new string[] {  "0-4294967295"  });
         /// <summary>
         /// The value is either a timestamp of the form yyyy-MM-ddTHH:mm:ss, with optional
         /// milliseconds and an optional +hh:mm offset, or one of the listed words such as "never".
         /// </summary>
-        public static readonly NorletecPropertyMeta ModTsMeta = new NorletecPropertyMeta("ModTs", "modTs", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never"  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta MonPolDnMeta = new NorletecPropertyMeta("MonPolDn", "monPolDn", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta PercentDropPMeta = new NorletecPropertyMeta("PercentDropP", "percentDropP", typeof(byte), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta PercentExssPMeta = new NorletecPropertyMeta("PercentExssP", "percentExssP", typeof(byte), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta PercentTotDropPMeta = new NorletecPropertyMeta("PercentTotDropP", "percentTotDropP", typeof(byte), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta PercentTotExssPMeta = new NorletecPropertyMeta("PercentTotExssP", "percentTotExssP", typeof(byte), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta RnMeta = new NorletecPropertyMeta("Rn", "rn", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta RxPMeta = new NorletecPropertyMeta("RxP", "rxP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] { "defaultValue", "never"  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta PercentDropPMeta = new AciPropertyMeta("PercentDropP", "percentDropP", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta PercentExssPMeta = new AciPropertyMeta("PercentExssP", "percentExssP", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta PercentTotDropPMeta = new AciPropertyMeta("PercentTotDropP", "percentTotDropP", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta PercentTotExssPMeta = new AciPropertyMeta("PercentTotExssP", "percentTotExssP", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta RxPMeta = new AciPropertyMeta("RxP", "rxP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
         /// <summary>
         /// SeqNo is the only ReadWrite property besides Status.
         /// </summary>
-        public static readonly NorletecPropertyMeta SeqNoMeta = new NorletecPropertyMeta("SeqNo", "seqNo", typeof(uint), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta SrcMeta = new NorletecPropertyMeta("Src", "src", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.Naming, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta SeqNoMeta = new AciPropertyMeta("SeqNo", "seqNo", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta SrcMeta = new AciPropertyMeta("Src", "src", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0x0u, 256, null, new string[] {  }, new string[] {  "0-4294967295"  });
         /// <summary>
         /// Status holds up to three of the words created, modified and deleted, separated by
         /// commas, for example "created,modified". The empty string also matches.
         /// </summary>
-        public static readonly NorletecPropertyMeta StatusMeta = new NorletecPropertyMeta("Status", "status", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta SuspectMeta = new NorletecPropertyMeta("Suspect", "suspect", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "false", "no", "true", "yes"  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TotDropPMeta = new NorletecPropertyMeta("TotDropP", "totDropP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TotExssPMeta = new NorletecPropertyMeta("TotExssP", "totExssP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TotRxPMeta = new NorletecPropertyMeta("TotRxP", "totRxP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TotTxPMeta = new NorletecPropertyMeta("TotTxP", "totTxP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TsMeta = new NorletecPropertyMeta("Ts", "ts", typeof(String), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {  }, new string[] {  "0-4294967295"  });
-        public static readonly NorletecPropertyMeta TxPMeta = new NorletecPropertyMeta("TxP", "txP", typeof(ulong), _VersionMeta.Version102j, NorletecPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta SuspectMeta = new AciPropertyMeta("Suspect", "suspect", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { "defaultValue", "false", "no", "true", "yes"  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TotDropPMeta = new AciPropertyMeta("TotDropP", "totDropP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TotExssPMeta = new AciPropertyMeta("TotExssP", "totExssP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TotRxPMeta = new AciPropertyMeta("TotRxP", "totRxP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TotTxPMeta = new AciPropertyMeta("TotTxP", "totTxP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta("Ts", "ts", typeof(String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {  }, new string[] {  "0-4294967295"  });
+        public static readonly AciPropertyMeta TxPMeta = new AciPropertyMeta("TxP", "txP", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {  "0-4294967295"  });
 
         /// <summary>
         /// The class is marked OutputOnly. Its naming pattern combines Src (in brackets) and
         /// filtEnt, and it lists three child class names.
         /// </summary>
-        public static readonly NorletecMoMeta Meta = new NorletecMoMeta("DbgEpToAnyRslt", "dbgEpToAnyRslt", "epToAnyRslt-{[Src]}-e-{filtEnt}", _VersionMeta.Version102j, NorletecMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts", "FaultInst", "HealthInst"  }, new string[] { "admin", "tenant-connectivity-mgmt", "tenant-connectivity-util" }, new NorletecPropertyMeta[] { DnMeta, DropPMeta, ExssPMeta, FiltEntMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, PercentDropPMeta, PercentExssPMeta, PercentTotDropPMeta, PercentTotExssPMeta, RnMeta, RxPMeta, SeqNoMeta, SrcMeta, StatusMeta, SuspectMeta, TotDropPMeta, TotExssPMeta, TotRxPMeta, TotTxPMeta, TsMeta, TxPMeta });
+        public static readonly AciMoMeta Meta = new AciMoMeta("DbgEpToAnyRslt", "dbgEpToAnyRslt", "epToAnyRslt-{[Src]}-e-{filtEnt}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts", "FaultInst", "HealthInst"  }, new string[] { "admin", "tenant-connectivity-mgmt", "tenant-connectivity-util" }, new AciPropertyMeta[] { DnMeta, DropPMeta, ExssPMeta, FiltEntMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, PercentDropPMeta, PercentExssPMeta, PercentTotDropPMeta, PercentTotExssPMeta, RnMeta, RxPMeta, SeqNoMeta, SrcMeta, StatusMeta, SuspectMeta, TotDropPMeta, TotExssPMeta, TotRxPMeta, TotTxPMeta, TsMeta, TxPMeta });
 
         protected internal string ChildAction { get { return this.childAction; } }
 
@@ -263,7 +264,7 @@ namespace Calranex.Norletec {
             this.childWriteXml(w, option);
             w.WriteEndElement();
         }
-        public override void LoadFromXml(XmlReader r, NorletecHandle Acihandle = null) {
+        public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
             // IsEmptyElement has to be captured here, before MoveToNextAttribute moves the reader
             // onto an attribute node. After that move the property describes the attribute rather
             // than the element, so the check at the end would no longer tell a self-closing
