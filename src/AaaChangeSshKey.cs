@@ -105,7 +105,6 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, default(uint?), default(uint?), @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295"});
 
-        private string status;
         /// <summary>
         ///  Access Type: ReadWrite; Property Type: String; MAX LENGTH is "16";  Default Value is "null"
         /// </summary>

@@ -416,11 +416,6 @@ namespace Calranex.Aci {
 
         /// Dirty flag bits for DME properties.
         private static Dictionary<string, int> fws;
-        /// <summary>
-        /// One bit per writable or naming field, laid out in FLD_MASK0; it only grows here, through
-        /// the setters and MarkDirty.
-        /// </summary>
-        private uint dirtyMask0;
         private enum FLD_MASK0 : uint {
             DN = 1 << 0,
             RN = 1 << 1,

@@ -136,6 +136,7 @@ namespace Calranex.Aci {
 				if(comma) {
 					w.Write(",");
 				}
+				comma = true;
 
 				o.WriteString(w);
 			}

@@ -225,24 +225,24 @@ public static string[] AccessPrivilege = new string[] {
 /// <summary>
 /// Dn is limited to between 0 and 256 characters.
 /// </summary>
-public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta SkHighMeta= new AciPropertyMeta("SkHigh", "skHigh",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta SkLowMeta= new AciPropertyMeta("SkLow", "skLow",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta SkHighMeta= new AciPropertyMeta("SkHigh", "skHigh",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta SkLowMeta= new AciPropertyMeta("SkLow", "skLow",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
 /// <summary>
 /// The status pattern allows up to three comma-separated actions, such as "created,modified".
 /// </summary>
-public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta TotAmtMeta= new AciPropertyMeta("TotAmt", "totAmt",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta UidMeta= new AciPropertyMeta("Uid", "uid",typeof(ushort),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta TotAmtMeta= new AciPropertyMeta("TotAmt", "totAmt",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta UidMeta= new AciPropertyMeta("Uid", "uid",typeof(ushort),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {},  new string[] {"0-4294967295" });
 
 /// <summary>
 /// The rn template is the fixed text "budget", and the empty list means this class declares no
 /// child classes.
 /// </summary>
-public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabBudget", "testinfralabBudget", "budget", Version102j,AciMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"admin"},new AciPropertyMeta[] {DnMeta,LcOwnMeta,ModTsMeta,RnMeta,SkHighMeta,SkLowMeta,StatusMeta,TotAmtMeta,UidMeta});
+public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabBudget", "testinfralabBudget", "budget", _VersionMeta.Version102j,AciMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"admin"},new AciPropertyMeta[] {DnMeta,LcOwnMeta,ModTsMeta,RnMeta,SkHighMeta,SkLowMeta,StatusMeta,TotAmtMeta,UidMeta});
 
 }
 
@@ -411,22 +411,22 @@ public string MakePDn()
 public static string[] AccessPrivilege = new string[] {
     "admin", 
 };
-public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta IdMeta= new AciPropertyMeta("Id", "id",typeof(ulong),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta IdMeta= new AciPropertyMeta("Id", "id",typeof(ulong),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
 /// <summary>
 /// Name is the naming property, so changing it changes the rn that MakeRn produces.
 /// </summary>
-public static readonly new AciPropertyMeta NameMeta= new AciPropertyMeta("Name", "name",typeof(string),Version102j,AciPropertyMeta.AccessType.Naming,null, null,@"[\-\.:_a-zA-Z0-9]{1,16}", new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta UidMeta= new AciPropertyMeta("Uid", "uid",typeof(ushort),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta NameMeta= new AciPropertyMeta("Name", "name",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.Naming,null, null,@"[\-\.:_a-zA-Z0-9]{1,16}", new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta UidMeta= new AciPropertyMeta("Uid", "uid",typeof(ushort),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {},  new string[] {"0-4294967295" });
 
 /// <summary>
 /// These are the child classes this container may hold, by class name.
 /// </summary>
-public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabCont", "testinfralabCont", "testInfraLab-{name}", Version102j,AciMoMeta.AccessType.InputOutput, new string[] {"FaultCounts","HealthInst","TestinfralabBudget","TestinfralabFreebies","TestinfralabSnackC","TestinfralabSnackP"}, new string[] {"admin"},new AciPropertyMeta[] {DnMeta,IdMeta,LcOwnMeta,ModTsMeta,NameMeta,RnMeta,StatusMeta,UidMeta});
+public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabCont", "testinfralabCont", "testInfraLab-{name}", _VersionMeta.Version102j,AciMoMeta.AccessType.InputOutput, new string[] {"FaultCounts","HealthInst","TestinfralabBudget","TestinfralabFreebies","TestinfralabSnackC","TestinfralabSnackP"}, new string[] {"admin"},new AciPropertyMeta[] {DnMeta,IdMeta,LcOwnMeta,ModTsMeta,NameMeta,RnMeta,StatusMeta,UidMeta});
 
 }
 
@@ -553,19 +553,19 @@ public static string[] AccessPrivilege = new string[] {
 /// <summary>
 /// Category is the naming property and is limited to the values in this list.
 /// </summary>
-public static readonly new AciPropertyMeta CategoryMeta= new AciPropertyMeta("Category", "category",typeof(string),Version102j,AciPropertyMeta.AccessType.Naming,null, null,null, new string[] {"balanced","defaultValue","healthy","junk" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta SkBdgtMeta= new AciPropertyMeta("SkBdgt", "skBdgt",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
-public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta CategoryMeta= new AciPropertyMeta("Category", "category",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.Naming,null, null,null, new string[] {"balanced","defaultValue","healthy","junk" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta DnMeta= new AciPropertyMeta("Dn", "dn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta LcOwnMeta= new AciPropertyMeta("LcOwn", "lcOwn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta ModTsMeta= new AciPropertyMeta("ModTs", "modTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta RnMeta= new AciPropertyMeta("Rn", "rn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,(uint)0, 256,null, new string[] {},  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta SkBdgtMeta= new AciPropertyMeta("SkBdgt", "skBdgt",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null, null,null, new string[] {"defaultValue" },  new string[] {"0-4294967295" });
+public static readonly new AciPropertyMeta StatusMeta= new AciPropertyMeta("Status", "status",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {},  new string[] {"0-4294967295" });
 
 /// <summary>
 /// OutputOnly, together with the lack of any setter, means this object is only ever read from the
 /// controller.
 /// </summary>
-public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabFreebies", "testinfralabFreebies", "freebies-{category}", Version102j,AciMoMeta.AccessType.OutputOnly, new string[] {"FaultCounts","FaultInst","HealthInst","TestinfralabRsSnacks"}, new string[] {"admin"},new AciPropertyMeta[] {CategoryMeta,DnMeta,LcOwnMeta,ModTsMeta,RnMeta,SkBdgtMeta,StatusMeta});
+public static readonly new  AciMoMeta Meta = new AciMoMeta("TestinfralabFreebies", "testinfralabFreebies", "freebies-{category}", _VersionMeta.Version102j,AciMoMeta.AccessType.OutputOnly, new string[] {"FaultCounts","FaultInst","HealthInst","TestinfralabRsSnacks"}, new string[] {"admin"},new AciPropertyMeta[] {CategoryMeta,DnMeta,LcOwnMeta,ModTsMeta,RnMeta,SkBdgtMeta,StatusMeta});
 
 }
 

@@ -246,114 +246,114 @@ return;
 }
 
 w.WriteStartElement(localName);
-// Every attribute is written only for All and Recursive. In Dirty mode an object that is dirty
+// Every attribute is written only for All. In Dirty mode an object that is dirty
 // still emits its element and children, but no attributes.
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("childAction", childAction);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("dn", dn);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsAvg", XmlConvert.ToString(egrPktsAvg));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsBase", XmlConvert.ToString(egrPktsBase));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsCum", XmlConvert.ToString(egrPktsCum));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsLast", XmlConvert.ToString(egrPktsLast));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsMax", XmlConvert.ToString(egrPktsMax));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsMin", XmlConvert.ToString(egrPktsMin));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsPer", XmlConvert.ToString(egrPktsPer));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 // XmlConvert formats doubles independent of the current culture, so rates always use "." as the
 // decimal point and read back unchanged on load.
 w.WriteAttributeString("egrPktsRate", XmlConvert.ToString(egrPktsRate));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsSpct", XmlConvert.ToString(egrPktsSpct));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsThr", egrPktsThr);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 // The trend fields are signed longs because a trend can fall. Every other packet counter here is
 // unsigned.
 w.WriteAttributeString("egrPktsTr", XmlConvert.ToString(egrPktsTr));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("egrPktsTrBase", XmlConvert.ToString(egrPktsTrBase));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsAvg", XmlConvert.ToString(ingrPktsAvg));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsBase", XmlConvert.ToString(ingrPktsBase));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsCum", XmlConvert.ToString(ingrPktsCum));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsLast", XmlConvert.ToString(ingrPktsLast));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsMax", XmlConvert.ToString(ingrPktsMax));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsMin", XmlConvert.ToString(ingrPktsMin));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsPer", XmlConvert.ToString(ingrPktsPer));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsRate", XmlConvert.ToString(ingrPktsRate));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsSpct", XmlConvert.ToString(ingrPktsSpct));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsThr", ingrPktsThr);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsTr", XmlConvert.ToString(ingrPktsTr));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("ingrPktsTrBase", XmlConvert.ToString(ingrPktsTrBase));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("modTs", modTs);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("nodeId", XmlConvert.ToString(nodeId));
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("repIntvEnd", repIntvEnd);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("repIntvStart", repIntvStart);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 // Same fallback as on load. An empty rn is written as the text after the last "/" in dn, and the
 // greedy pattern strips everything up to the final slash. If both are empty, rn is written as is.
 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
 }
-if (option == WriteXmlOption.All || option == WriteXmlOption.Recursive) {
+if (option == WriteXmlOption.All) {
 w.WriteAttributeString("status", status);
 }
 // Children are written inside this element, so this call must stay between the start and end tags.

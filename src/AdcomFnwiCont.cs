@@ -83,7 +83,7 @@ public class AdcomFnwiCont : ManagedObject {
       if (option == WriteXmlOption.All) {
          w.WriteAttributeString("vTs", vTs);
       }
-      ((ManagedObject) this).childWriteXml(w, option);
+      this.childWriteXml(w, option);
       w.WriteEndElement();
    }
    public override void LoadFromXml(System.Xml.XmlReader r, AciHandle Acihandle = null) {

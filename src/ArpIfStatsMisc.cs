@@ -84,53 +84,52 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            // childAction is written only for Config output; every other attribute belongs to
-            // Runtime output.
-            if ((option & WriteXmlOption.Config) > 0)
+            // Every attribute is written only for All output.
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 // XmlConvert writes the counter culture-invariantly, matching XmlConvert.ToUInt32
                 // in LoadFromXml.
                 w.WriteAttributeString("clientMsg", XmlConvert.ToString(clientMsg));
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("clientMsgFail", XmlConvert.ToString(clientMsgFail));
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("ifStatusMsgFail", XmlConvert.ToString(ifStatusMsgFail));
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("ifTimeoutMsgFail", XmlConvert.ToString(ifTimeoutMsgFail));
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 // An empty rn is derived from dn by stripping everything up to the last slash,
                 // e.g. dn "a/b/ifstatsmisc" gives rn "ifstatsmisc".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
             }
 
-            if ((option & WriteXmlOption.Runtime) > 0)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }

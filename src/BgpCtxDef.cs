@@ -37,10 +37,9 @@ public partial class BgpCtxDef : ManagedObject
     private const UInt32 FLD_MASK0 = 0x0Fu;
 
     /// <summary>
-    /// Binds the class name "bgpCtxDef" and the minimum model version; the one-argument constructor
-    /// chains here, so both paths get the same class name.
+    /// The one-argument constructor chains here.
     /// </summary>
-    public BgpCtxDef():base("bgpCtxDef",_VersionMeta.Version102j){}
+    public BgpCtxDef(){}
     public BgpCtxDef(ManagedObject pMo):this() 
     {
         // The parent is set before the object is added to it, so the parent sees a child that

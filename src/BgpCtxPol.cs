@@ -44,7 +44,7 @@ public partial class BgpCtxPol : ManagedObject
     private const UInt32 FLD_MASK0_STALEINTVL = 0x800u;
     private const UInt32 FLD_MASK0 = 0xFFFu;
 
-    public BgpCtxPol():base("bgpCtxPol",_VersionMeta.Version102j){}
+    public BgpCtxPol(){}
     public BgpCtxPol(ManagedObject pMo):this() 
     {
         SetParentManagedObject(pMo);

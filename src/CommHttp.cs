@@ -359,173 +359,173 @@ namespace Calranex.Aci {
         /// allows.
         /// </summary>
         public static readonly AciPropertyMeta AdminStMeta = new AciPropertyMeta(
-         fieldName: "AdminSt", // Name in C# code
-         name: "adminSt",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { "defaultValue",
+         "AdminSt", // Name in C# code
+         "adminSt",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         null,
+         new string[] { "defaultValue",
                                                  "disabled",
                                                  "enabled" },
-         validValuesRange: new string[] {"0-4294967295"}
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
-         fieldName: "Descr", // Name in C# code
-         name: "descr",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}",
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Descr", // Name in C# code
+         "descr",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}",
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-         fieldName: "Dn", // Name in C# code
-         name: "dn",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: 0,
-         maxSize: 256,
-         regex: null,
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Dn", // Name in C# code
+         "dn",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         0,
+         256,
+         null,
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-         fieldName: "LcOwn", // Name in C# code
-         name: "lcOwn",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { "defaultValue",
+         "LcOwn", // Name in C# code
+         "lcOwn",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         null,
+         null,
+         null,
+         new string[] { "defaultValue",
                                                  "implicit",
                                                  "local",
                                                  "policy",
                                                  "replica",
                                                  "resolveOnBehalf" },
-         validValuesRange: new string[] {"0-4294967295"}
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-         fieldName: "ModTs", // Name in C# code
-         name: "modTs",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: null,
-         maxSize: null,
-         regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-         validValues: new string[] { "defaultValue",
+         "ModTs", // Name in C# code
+         "modTs",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         null,
+         null,
+         @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+         new string[] { "defaultValue",
                                                  "never" },
-         validValuesRange: new string[] {"0-4294967295"}
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
-         fieldName: "Name", // Name in C# code
-         name: "name",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: @"[\-\.:_a-zA-Z0-9]{0,64}",
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Name", // Name in C# code
+         "name",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         @"[\-\.:_a-zA-Z0-9]{0,64}",
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta PortMeta = new AciPropertyMeta(
-         fieldName: "Port", // Name in C# code
-         name: "port",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { "defaultValue" },
-         validValuesRange: new string[] {"1-65535"}
+         "Port", // Name in C# code
+         "port",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         null,
+         new string[] { "defaultValue" },
+         new string[] {"1-65535"}
         );
         
         public static readonly AciPropertyMeta ProtoMeta = new AciPropertyMeta(
-         fieldName: "Proto", // Name in C# code
-         name: "proto",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { "all",
+         "Proto", // Name in C# code
+         "proto",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         null,
+         null,
+         null,
+         new string[] { "all",
                                                  "defaultValue",
                                                  "none",
                                                  "tcp",
                                                  "udp" },
-         validValuesRange: new string[] {"0-4294967295"}
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta RedirectStMeta = new AciPropertyMeta(
-         fieldName: "RedirectSt", // Name in C# code
-         name: "redirectSt",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { "defaultValue",
+         "RedirectSt", // Name in C# code
+         "redirectSt",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         null,
+         new string[] { "defaultValue",
                                                  "disabled",
                                                  "enabled" },
-         validValuesRange: new string[] {"0-4294967295"}
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-         fieldName: "Rn", // Name in C# code
-         name: "rn",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: 0,
-         maxSize: 256,
-         regex: null,
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Rn", // Name in C# code
+         "rn",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         0,
+         256,
+         null,
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-         fieldName: "Status", // Name in C# code
-         name: "status",  // Name in XML
-         type: typeof(string),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadWrite,
-         minSize: null,
-         maxSize: null,
-         regex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Status", // Name in C# code
+         "status",  // Name in XML
+         typeof(string),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadWrite,
+         null,
+         null,
+         @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta(
-         fieldName: "Uid", // Name in C# code
-         name: "uid",  // Name in XML
-         type: typeof(ushort),
-         version: _VersionMeta.Version102j,
-         access: AciPropertyMeta.AccessType.ReadOnly,
-         minSize: null,
-         maxSize: null,
-         regex: null,
-         validValues: new string[] { },
-         validValuesRange: new string[] {"0-4294967295"}
+         "Uid", // Name in C# code
+         "uid",  // Name in XML
+         typeof(ushort),
+         _VersionMeta.Version102j,
+         AciPropertyMeta.AccessType.ReadOnly,
+         null,
+         null,
+         null,
+         new string[] { },
+         new string[] {"0-4294967295"}
         );
         
 
@@ -534,14 +534,14 @@ namespace Calranex.Aci {
         /// matches MakeRn.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-        className : "CommHttp", // Class Name in C#
-        aciClassName : "commHttp", // Class Name in XML. For searching the Class by name
-        rnFormat : "http", // http
-        version : _VersionMeta.Version102j, // Version
-        access : AciMoMeta.AccessType.InputOutput, // Access type
-        parents : new string[] {"CommWebProxy"}, // List of possible parents
-        aciAccessPrivilege : new string[]{ "aaa", "admin" }, // List of access privileges
-        aciPropertiesMeta : new AciPropertyMeta[] // List of properties
+        "CommHttp", // Class Name in C#
+        "commHttp", // Class Name in XML. For searching the Class by name
+        "http", // http
+        _VersionMeta.Version102j, // Version
+        AciMoMeta.AccessType.InputOutput, // Access type
+        new string[] {"CommWebProxy"}, // List of possible parents
+        new string[]{ "aaa", "admin" }, // List of access privileges
+        new AciPropertyMeta[] // List of properties
             {AdminStMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, PortMeta, ProtoMeta, RedirectStMeta, RnMeta, StatusMeta, UidMeta});
         
 

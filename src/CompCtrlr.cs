@@ -81,7 +81,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta ApiVerMeta = new AciPropertyMeta("ApiVer", 
 		   					"apiVer",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -101,7 +101,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta CtrlrPKeyMeta = new AciPropertyMeta("CtrlrPKey", 
 		   					"ctrlrPKey",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 256//max-size
@@ -119,7 +119,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta DeployIssuesMeta = new AciPropertyMeta("DeployIssues", 
 		   					"deployIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -137,7 +137,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", 
 		   					"descr",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadWrite,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -152,7 +152,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", 
 		   					"dn",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 256//max-size
@@ -169,7 +169,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta DomNameMeta = new AciPropertyMeta("DomName", 
 		   					"domName",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.Naming,
 		   					(uint)1
 		   		, 512//max-size
@@ -185,7 +185,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta DvsVersionMeta = new AciPropertyMeta("DvsVersion", 
 		   					"dvsVersion",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -199,7 +199,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta HostOrIpMeta = new AciPropertyMeta("HostOrIp", 
 		   					"hostOrIp",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -216,7 +216,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta("Id", 
 		   					"id",    //xml Name
 		   					typeof(ulong),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -230,7 +230,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta InventoryTrigStMeta = new AciPropertyMeta("InventoryTrigSt", 
 		   					"inventoryTrigSt",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -244,7 +244,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta KeyMeta = new AciPropertyMeta("Key", 
 		   					"key",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -260,7 +260,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta LastEventIdMeta = new AciPropertyMeta("LastEventId", 
 		   					"lastEventId",    //xml Name
 		   					typeof(uint),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -277,7 +277,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta LastEventTSMeta = new AciPropertyMeta("LastEventTS", 
 		   					"lastEventTS",    //xml Name
 		   					typeof(long),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -295,7 +295,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta LastInventoryStMeta = new AciPropertyMeta("LastInventorySt", 
 		   					"lastInventorySt",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version103n,
+		   					_VersionMeta.Version103n,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -313,7 +313,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta LastInventoryTSMeta = new AciPropertyMeta("LastInventoryTS", 
 		   					"lastInventoryTS",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -327,7 +327,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", 
 		   					"lcOwn",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -344,7 +344,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", 
 		   					"modTs",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -361,7 +361,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta ModeMeta = new AciPropertyMeta("Mode", 
 		   					"mode",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -375,7 +375,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta ModelMeta = new AciPropertyMeta("Model", 
 		   					"model",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -388,7 +388,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", 
 		   					"monPolDn",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 256//max-size
@@ -405,7 +405,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", 
 		   					"name",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.Naming,
 		   					(uint)1
 		   		, 128//max-size
@@ -418,7 +418,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta("OperSt", 
 		   					"operSt",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -436,7 +436,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta PortMeta = new AciPropertyMeta("Port", 
 		   					"port",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -450,7 +450,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta PwdMeta = new AciPropertyMeta("Pwd", 
 		   					"pwd",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -464,7 +464,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta RemoteErrMsgMeta = new AciPropertyMeta("RemoteErrMsg", 
 		   					"remoteErrMsg",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -482,7 +482,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta RemoteOperIssuesMeta = new AciPropertyMeta("RemoteOperIssues", 
 		   					"remoteOperIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -496,7 +496,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta RevMeta = new AciPropertyMeta("Rev", 
 		   					"rev",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -509,7 +509,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", 
 		   					"rn",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 256//max-size
@@ -522,7 +522,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta RootContNameMeta = new AciPropertyMeta("RootContName", 
 		   					"rootContName",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -538,7 +538,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta ScopeMeta = new AciPropertyMeta("Scope", 
 		   					"scope",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -552,7 +552,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta SerMeta = new AciPropertyMeta("Ser", 
 		   					"ser",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -569,7 +569,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta SetDeployIssuesMeta = new AciPropertyMeta("SetDeployIssues", 
 		   					"setDeployIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -586,7 +586,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta SetRemoteOperIssuesMeta = new AciPropertyMeta("SetRemoteOperIssues", 
 		   					"setRemoteOperIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -601,7 +601,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", 
 		   					"status",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadWrite,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -618,7 +618,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta UnsetDeployIssuesMeta = new AciPropertyMeta("UnsetDeployIssues", 
 		   					"unsetDeployIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -635,7 +635,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta UnsetRemoteOperIssuesMeta = new AciPropertyMeta("UnsetRemoteOperIssues", 
 		   					"unsetRemoteOperIssues",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					null, null
 		   		// MIN , MAX-SIZE
@@ -649,7 +649,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta UsrMeta = new AciPropertyMeta("Usr", 
 		   					"usr",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size
@@ -662,7 +662,7 @@ namespace Calranex.Aci
 		public static readonly AciPropertyMeta VendorMeta = new AciPropertyMeta("Vendor", 
 		   					"vendor",    //xml Name
 		   					typeof(string),
-		   					(Version)_VersionMeta.Version102j,
+		   					_VersionMeta.Version102j,
 		   					AciPropertyMeta.AccessType.ReadOnly,
 		   					(uint)0
 		   		, 512//max-size

@@ -93,7 +93,7 @@ namespace Calranex.Aci
         /// OutputOnly together with the read-only property metadata means this record is only ever
         /// read back from the controller, and the admin privilege is required to access it.
         /// </summary>
-        public static readonly AciMoMeta Meta = new AciMoMeta ( @"CompHostStats1mo", @"compHostStats1mo", @"CDcompHostStats1mo", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{  }, new string[]{ @"admin", }, new AciPropertyMeta[]{ CntMeta, CpuUsageAvgMeta, CpuUsageLastMeta, CpuUsageMaxMeta, CpuUsageMinMeta, CpuUsageSpctMeta, CpuUsageThrMeta, CpuUsageTrMeta, CpuUsageTrBaseMeta, CpuUsageTtlMeta, DnMeta, LastCollOffsetMeta, MemUsageAvgMeta, MemUsageLastMeta, MemUsageMaxMeta, MemUsageMinMeta, MemUsageSpctMeta, MemUsageThrMeta, MemUsageTrMeta, MemUsageTrBaseMeta, MemUsageTtlMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta },new string[]{},new string[]{} );
+        public static readonly AciMoMeta Meta = new AciMoMeta ( @"CompHostStats1mo", @"compHostStats1mo", @"CDcompHostStats1mo", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{  }, new string[]{ @"admin", }, new AciPropertyMeta[]{ CntMeta, CpuUsageAvgMeta, CpuUsageLastMeta, CpuUsageMaxMeta, CpuUsageMinMeta, CpuUsageSpctMeta, CpuUsageThrMeta, CpuUsageTrMeta, CpuUsageTrBaseMeta, CpuUsageTtlMeta, DnMeta, LastCollOffsetMeta, MemUsageAvgMeta, MemUsageLastMeta, MemUsageMaxMeta, MemUsageMinMeta, MemUsageSpctMeta, MemUsageThrMeta, MemUsageTrMeta, MemUsageTrBaseMeta, MemUsageTtlMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta } );
         /// <summary>
         /// Exposed only to derived types and the same assembly; it is still written as an attribute
         /// in All mode.

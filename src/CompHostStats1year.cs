@@ -23,70 +23,70 @@ namespace Calranex.Aci
 		/// Metadata for the Cnt property.
 		/// </summary>
 
-		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(propName: "Cnt", propXmlName: "cnt", propType: typeof (ushort), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof (ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ushort cnt;
 
 		/// <summary>
 		/// Metadata for the CpuUsageAvg property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageAvgMeta = new AciPropertyMeta(propName: "CpuUsageAvg", propXmlName: "cpuUsageAvg", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageAvgMeta = new AciPropertyMeta("CpuUsageAvg", "cpuUsageAvg", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong cpuUsageAvg;
 
 		/// <summary>
 		/// Metadata for the CpuUsageLast property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageLastMeta = new AciPropertyMeta(propName: "CpuUsageLast", propXmlName: "cpuUsageLast", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageLastMeta = new AciPropertyMeta("CpuUsageLast", "cpuUsageLast", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong cpuUsageLast;
 
 		/// <summary>
 		/// Metadata for the CpuUsageMax property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageMaxMeta = new AciPropertyMeta(propName: "CpuUsageMax", propXmlName: "cpuUsageMax", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageMaxMeta = new AciPropertyMeta("CpuUsageMax", "cpuUsageMax", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong cpuUsageMax;
 
 		/// <summary>
 		/// Metadata for the CpuUsageMin property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageMinMeta = new AciPropertyMeta(propName: "CpuUsageMin", propXmlName: "cpuUsageMin", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageMinMeta = new AciPropertyMeta("CpuUsageMin", "cpuUsageMin", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong cpuUsageMin;
 
 		/// <summary>
 		/// Metadata for the CpuUsageSpct property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageSpctMeta = new AciPropertyMeta(propName: "CpuUsageSpct", propXmlName: "cpuUsageSpct", propType: typeof (ushort), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageSpctMeta = new AciPropertyMeta("CpuUsageSpct", "cpuUsageSpct", typeof (ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ushort cpuUsageSpct;
 
 		/// <summary>
 		/// Metadata for the CpuUsageThr property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageThrMeta = new AciPropertyMeta(propName: "CpuUsageThr", propXmlName: "cpuUsageThr", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageThrMeta = new AciPropertyMeta("CpuUsageThr", "cpuUsageThr", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] { "0-4294967295" });
 
 		private string cpuUsageThr;
 
 		/// <summary>
 		/// Metadata for the CpuUsageTr property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageTrMeta = new AciPropertyMeta(propName: "CpuUsageTr", propXmlName: "cpuUsageTr", propType: typeof (long), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageTrMeta = new AciPropertyMeta("CpuUsageTr", "cpuUsageTr", typeof (long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private long cpuUsageTr;
 
 		/// <summary>
 		/// Metadata for the CpuUsageTrBase property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageTrBaseMeta = new AciPropertyMeta(propName: "CpuUsageTrBase", propXmlName: "cpuUsageTrBase", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageTrBaseMeta = new AciPropertyMeta("CpuUsageTrBase", "cpuUsageTrBase", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong cpuUsageTrBase;
 
 		/// <summary>
 		/// Metadata for the CpuUsageTtl property.
 		/// </summary>
-		public static readonly AciPropertyMeta CpuUsageTtlMeta = new AciPropertyMeta(propName: "CpuUsageTtl", propXmlName: "cpuUsageTtl", propType: typeof (long), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta CpuUsageTtlMeta = new AciPropertyMeta("CpuUsageTtl", "cpuUsageTtl", typeof (long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private long cpuUsageTtl;
 
@@ -94,96 +94,96 @@ namespace Calranex.Aci
 		/// Metadata for the Dn property.
 		/// </summary>
 
-		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(propName: "Dn", propXmlName: "dn", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: (uint?)0, maxValue: (uint?)256, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint?)0, (uint?)256, null, new string[] {}, new string[] { "0-4294967295" });
 
 		/// <summary>
 		/// Metadata for the LastCollOffset property.
 		/// </summary>
-		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(propName: "LastCollOffset", propXmlName: "lastCollOffset", propType: typeof (uint), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset", "lastCollOffset", typeof (uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private uint lastCollOffset;
 
 		/// <summary>
 		/// Metadata for the MemUsageAvg property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageAvgMeta = new AciPropertyMeta(propName: "MemUsageAvg", propXmlName: "memUsageAvg", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageAvgMeta = new AciPropertyMeta("MemUsageAvg", "memUsageAvg", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong memUsageAvg;
 
 		/// <summary>
 		/// Metadata for the MemUsageLast property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageLastMeta = new AciPropertyMeta(propName: "MemUsageLast", propXmlName: "memUsageLast", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageLastMeta = new AciPropertyMeta("MemUsageLast", "memUsageLast", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong memUsageLast;
 
 		/// <summary>
 		/// Metadata for the MemUsageMax property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageMaxMeta = new AciPropertyMeta(propName: "MemUsageMax", propXmlName: "memUsageMax", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageMaxMeta = new AciPropertyMeta("MemUsageMax", "memUsageMax", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong memUsageMax;
 
 		/// <summary>
 		/// Metadata for the MemUsageMin property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageMinMeta = new AciPropertyMeta(propName: "MemUsageMin", propXmlName: "memUsageMin", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageMinMeta = new AciPropertyMeta("MemUsageMin", "memUsageMin", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong memUsageMin;
 
 		/// <summary>
 		/// Metadata for the MemUsageSpct property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageSpctMeta = new AciPropertyMeta(propName: "MemUsageSpct", propXmlName: "memUsageSpct", propType: typeof (ushort), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageSpctMeta = new AciPropertyMeta("MemUsageSpct", "memUsageSpct", typeof (ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ushort memUsageSpct;
 
 		/// <summary>
 		/// Metadata for the MemUsageThr property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageThrMeta = new AciPropertyMeta(propName: "MemUsageThr", propXmlName: "memUsageThr", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageThrMeta = new AciPropertyMeta("MemUsageThr", "memUsageThr", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", new string[] {}, new string[] { "0-4294967295" });
 
 		private string memUsageThr;
 
 		/// <summary>
 		/// Metadata for the MemUsageTr property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageTrMeta = new AciPropertyMeta(propName: "MemUsageTr", propXmlName: "memUsageTr", propType: typeof (long), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageTrMeta = new AciPropertyMeta("MemUsageTr", "memUsageTr", typeof (long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private long memUsageTr;
 
 		/// <summary>
 		/// Metadata for the MemUsageTrBase property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageTrBaseMeta = new AciPropertyMeta(propName: "MemUsageTrBase", propXmlName: "memUsageTrBase", propType: typeof (ulong), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageTrBaseMeta = new AciPropertyMeta("MemUsageTrBase", "memUsageTrBase", typeof (ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private ulong memUsageTrBase;
 
 		/// <summary>
 		/// Metadata for the MemUsageTtl property.
 		/// </summary>
-		public static readonly AciPropertyMeta MemUsageTtlMeta = new AciPropertyMeta(propName: "MemUsageTtl", propXmlName: "memUsageTtl", propType: typeof (long), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta MemUsageTtlMeta = new AciPropertyMeta("MemUsageTtl", "memUsageTtl", typeof (long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] { "0-4294967295" });
 
 		private long memUsageTtl;
 
 		/// <summary>
 		/// Metadata for the ModTs property.
 		/// </summary>
-		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(propName: "ModTs", propXmlName: "modTs", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", validValues : new string[] {"defaultValue","never" }, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never" }, new string[] { "0-4294967295" });
 
 		private string modTs;
 
 		/// <summary>
 		/// Metadata for the RepIntvEnd property.
 		/// </summary>
-		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(propName: "RepIntvEnd", propXmlName: "repIntvEnd", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd", "repIntvEnd", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {}, new string[] { "0-4294967295" });
 
 		private string repIntvEnd;
 
 		/// <summary>
 		/// Metadata for the RepIntvStart property.
 		/// </summary>
-		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(propName: "RepIntvStart", propXmlName: "repIntvStart", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: null, maxValue: null, regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart", "repIntvStart", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {}, new string[] { "0-4294967295" });
 
 		private string repIntvStart;
 
@@ -191,13 +191,13 @@ namespace Calranex.Aci
 		/// Metadata for the Rn property.
 		/// </summary>
 
-		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(propName: "Rn", propXmlName: "rn", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadOnly, minValue: (uint?)0, maxValue: (uint?)256, regex: null, validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, (uint?)0, (uint?)256, null, new string[] {}, new string[] { "0-4294967295" });
 
 		/// <summary>
 		/// Metadata for the Status property.
 		/// </summary>
 
-		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(propName: "Status", propXmlName: "status", propType: typeof (string), cNotationVersion: _VersionMeta.Version102j, accessMask: AciPropertyMeta.AccessType.ReadWrite, minValue: null, maxValue: null, regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", validValues : new string[] {}, validRange: new string[] { "0-4294967295" });
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof (string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" });
 
 
 		/// <summary>

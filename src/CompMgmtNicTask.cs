@@ -193,49 +193,49 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("childAction", childAction);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(DataMeta.PropName, data);
+				w.WriteAttributeString(DataMeta.XmlAttribute, data);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(DescrMeta.PropName, descr);
+				w.WriteAttributeString(DescrMeta.XmlAttribute, descr);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(DnMeta.PropName, dn);
+				w.WriteAttributeString(DnMeta.XmlAttribute, dn);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(EndTsMeta.PropName, endTs);
+				w.WriteAttributeString(EndTsMeta.XmlAttribute, endTs);
 			// Numeric fields go through XmlConvert so the text is culture-invariant and can be
 			// read back by XmlConvert.ToUInt32 or ToByte.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(FailMeta.PropName, XmlConvert.ToString(fail));
+				w.WriteAttributeString(FailMeta.XmlAttribute, XmlConvert.ToString(fail));
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(IdMeta.PropName, id);
+				w.WriteAttributeString(IdMeta.XmlAttribute, id);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(InvErrCodeMeta.PropName, invErrCode);
+				w.WriteAttributeString(InvErrCodeMeta.XmlAttribute, invErrCode);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(InvErrDescrMeta.PropName, invErrDescr);
+				w.WriteAttributeString(InvErrDescrMeta.XmlAttribute, invErrDescr);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(InvRsltMeta.PropName, invRslt);
+				w.WriteAttributeString(InvRsltMeta.XmlAttribute, invRslt);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(LcOwnMeta.PropName, lcOwn);
+				w.WriteAttributeString(LcOwnMeta.XmlAttribute, lcOwn);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(ModTsMeta.PropName, modTs);
+				w.WriteAttributeString(ModTsMeta.XmlAttribute, modTs);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(ODnMeta.PropName, oDn);
+				w.WriteAttributeString(ODnMeta.XmlAttribute, oDn);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(OperStMeta.PropName, operSt);
+				w.WriteAttributeString(OperStMeta.XmlAttribute, operSt);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(OriginMinorityMeta.PropName, originMinority);
+				w.WriteAttributeString(OriginMinorityMeta.XmlAttribute, originMinority);
 			// Applies the same rule as the reader: an empty rn is written as the last path segment
 			// of dn, so output stays consistent with input.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(RnMeta.PropName, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString(RnMeta.XmlAttribute, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(RunIdMeta.PropName, XmlConvert.ToString(runId));
+				w.WriteAttributeString(RunIdMeta.XmlAttribute, XmlConvert.ToString(runId));
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(StartTsMeta.PropName, startTs);
+				w.WriteAttributeString(StartTsMeta.XmlAttribute, startTs);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(StatusMeta.PropName, status);
+				w.WriteAttributeString(StatusMeta.XmlAttribute, status);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(TryMeta.PropName, XmlConvert.ToString(@try));
+				w.WriteAttributeString(TryMeta.XmlAttribute, XmlConvert.ToString(@try));
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(TsMeta.PropName, ts);
+				w.WriteAttributeString(TsMeta.XmlAttribute, ts);
 		    
 	
 			// Children are written inside this element, after all attributes, because attributes

@@ -47,42 +47,42 @@ namespace Calranex.Aci {
         /// here.
         /// </summary>
         public static readonly AciPropertyMeta DataMeta = new AciPropertyMeta(
-            field:           "Data",
-            column:          "data",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint)0u,
-            maxLength:       (uint)512u,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Data",
+            "data",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint)0u,
+            (uint)512u,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
-            field:           "Descr",
-            column:          "descr",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Descr",
+            "descr",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            field:           "Dn",
-            column:          "dn",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint)0u,
-            maxLength:       (uint)256u,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Dn",
+            "dn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint)0u,
+            (uint)256u,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         /// <summary>
@@ -91,71 +91,71 @@ namespace Calranex.Aci {
         /// the pattern itself does not cover.
         /// </summary>
         public static readonly AciPropertyMeta EndTsMeta = new AciPropertyMeta(
-            field:           "EndTs",
-            column:          "endTs",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValue:    new string[] {"defaultValue", "never"},
-            validValues:     new string[] {"0-4294967295"}
+            "EndTs",
+            "endTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {"defaultValue", "never"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta FailMeta = new AciPropertyMeta(
-            field:           "Fail",
-            column:          "fail",
-            type:            typeof(uint),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Fail",
+            "fail",
+            typeof(uint),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         /// <summary>
         /// Id is the Naming property; MakeRn inserts it into the rn.
         /// </summary>
         public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
-            field:           "Id",
-            column:          "id",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.Naming,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {"UpdateCtrlrPol", "defaultValue", "none"},
-            validValues:     new string[] {"0-4294967295"}
+            "Id",
+            "id",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.Naming,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {"UpdateCtrlrPol", "defaultValue", "none"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta InvErrCodeMeta = new AciPropertyMeta(
-            field:           "InvErrCode",
-            column:          "invErrCode",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {"ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none"},
-            validValues:     new string[] {"0-4294967295"}
+            "InvErrCode",
+            "invErrCode",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {"ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta InvErrDescrMeta = new AciPropertyMeta(
-            field:           "InvErrDescr",
-            column:          "invErrDescr",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "InvErrDescr",
+            "invErrDescr",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         /// <summary>
@@ -163,120 +163,120 @@ namespace Calranex.Aci {
         /// Because the final group is optional, an empty string also matches.
         /// </summary>
         public static readonly AciPropertyMeta InvRsltMeta = new AciPropertyMeta(
-            field:           "InvRslt",
-            column:          "invRslt",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}",
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "InvRslt",
+            "invRslt",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}",
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            field:           "LcOwn",
-            column:          "lcOwn",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
-            validValues:     new string[] {"0-4294967295"}
+            "LcOwn",
+            "lcOwn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            field:           "ModTs",
-            column:          "modTs",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValue:    new string[] {"defaultValue", "never"},
-            validValues:     new string[] {"0-4294967295"}
+            "ModTs",
+            "modTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {"defaultValue", "never"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta(
-            field:           "ODn",
-            column:          "oDn",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint)0u,
-            maxLength:       (uint)256u,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "ODn",
+            "oDn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint)0u,
+            (uint)256u,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta(
-            field:           "OperSt",
-            column:          "operSt",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {"cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended"},
-            validValues:     new string[] {"0-4294967295"}
+            "OperSt",
+            "operSt",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {"cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta OriginMinorityMeta = new AciPropertyMeta(
-            field:           "OriginMinority",
-            column:          "originMinority",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {"defaultValue", "false", "no", "true", "yes"},
-            validValues:     new string[] {"0-4294967295"}
+            "OriginMinority",
+            "originMinority",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {"defaultValue", "false", "no", "true", "yes"},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            field:           "Rn",
-            column:          "rn",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint)0u,
-            maxLength:       (uint)256u,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Rn",
+            "rn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint)0u,
+            (uint)256u,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta RunIdMeta = new AciPropertyMeta(
-            field:           "RunId",
-            column:          "runId",
-            type:            typeof(uint),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "RunId",
+            "runId",
+            typeof(uint),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta StartTsMeta = new AciPropertyMeta(
-            field:           "StartTs",
-            column:          "startTs",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValue:    new string[] {"defaultValue", "never"},
-            validValues:     new string[] {"0-4294967295"}
+            "StartTs",
+            "startTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {"defaultValue", "never"},
+            new string[] {"0-4294967295"}
         );
         
         /// <summary>
@@ -284,42 +284,42 @@ namespace Calranex.Aci {
         /// modified and deleted, separated by commas.
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            field:           "Status",
-            column:          "status",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadWrite,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Status",
+            "status",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadWrite,
+            (uint?)null,
+            (uint?)null,
+            @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta TryMeta = new AciPropertyMeta(
-            field:           "Try",
-            column:          "try",
-            type:            typeof(byte),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           (string)null,
-            defaultValue:    new string[] {},
-            validValues:     new string[] {"0-4294967295"}
+            "Try",
+            "try",
+            typeof(byte),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            (string)null,
+            new string[] {},
+            new string[] {"0-4294967295"}
         );
         
         public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta(
-            field:           "Ts",
-            column:          "ts",
-            type:            typeof(string),
-            version:         _VersionMeta.Version102j,
-            access:          AciPropertyMeta.AccessType.ReadOnly,
-            minLength:       (uint?)null,
-            maxLength:       (uint?)null,
-            regex:           @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValue:    new string[] {"defaultValue", "never"},
-            validValues:     new string[] {"0-4294967295"}
+            "Ts",
+            "ts",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            (uint?)null,
+            (uint?)null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {"defaultValue", "never"},
+            new string[] {"0-4294967295"}
         );
         
         // Set the Access Privilege
@@ -331,14 +331,14 @@ namespace Calranex.Aci {
         /// here and in the read and write switches.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            className:         "CompPolContTask",
-            column:            "compPolContTask",
-            rnFormat:          "compPolContTask-{id}",
-            version:           _VersionMeta.Version102j,
-            access:            AciMoMeta.AccessType.OutputOnly,
-            parents:           new string[] {},
-            privileges:        new string[] {"admin"},
-            meta:              new AciPropertyMeta[] {DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta}
+            "CompPolContTask",
+            "compPolContTask",
+            "compPolContTask-{id}",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[] {},
+            new string[] {"admin"},
+            new AciPropertyMeta[] {DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta}
         );
         
         // Constructor

@@ -633,7 +633,7 @@ namespace Calranex.Aci
                             // Unknown attribute names are kept rather than dropped, with the first
                             // character upper-cased to match the property-style names. For
                             // example, "fooBar" is stored under "FooBar".
-                            this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
@@ -642,7 +642,7 @@ namespace Calranex.Aci
                     // The same dictionary key can be reached from both the default case and this
                     // catch. Whether a repeated name replaces the old value or throws depends on
                     // xtraProperty.Add, which is not defined in this file.
-                    this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             // Return early for a self-closing element. Such an element has no end tag, so the Read

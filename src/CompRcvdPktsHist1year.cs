@@ -414,6 +414,14 @@ namespace Calranex.Aci
         public static string[] AccessPrivilege = { AciClearance.Privilege.admin.ToString() };
 
         /// <summary>
+        /// The privilege names that AccessPrivilege and Meta use.
+        /// </summary>
+        private static class AciClearance
+        {
+            internal enum Privilege { admin }
+        }
+
+        /// <summary>
         /// This creates a detached object with no parent; the parent link is set only by the other
         /// constructor.
         /// </summary>

@@ -131,16 +131,16 @@ namespace Calranex.Aci {
                 return;
             String rn = this.rn;
             w.WriteStartElement(localName);
-            if ((uint)(option & WriteXmlOption.ChildAction) != 0)w.WriteAttributeString("childAction", this.childAction);
-            if ((uint)(option & WriteXmlOption.Dn) != 0) w.WriteAttributeString("dn", this.dn);
-            if ((uint)(option & WriteXmlOption.LcOwn) != 0) w.WriteAttributeString("lcOwn", this.lcOwn);
-            if ((uint)(option & WriteXmlOption.ModTs) != 0) w.WriteAttributeString("modTs", this.modTs);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("dn", this.dn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // When rn was never set, it is rebuilt from the last segment of dn. For example, a dn
             // of "a/b/rtfvHyper-[x]" gives "rtfvHyper-[x]".
-            if ((uint)(option & WriteXmlOption.Rn) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
-            if ((uint)(option & WriteXmlOption.Status) != 0)w.WriteAttributeString("status", this.status);
-            if ((uint)(option & WriteXmlOption.TCl) != 0) w.WriteAttributeString("tCl", this.tCl);
-            if ((uint)(option & WriteXmlOption.TDn) != 0) w.WriteAttributeString("tDn", this.tDn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
             // Children go inside this element, so they must be written before the end tag.
             childWriteXml(w, option);
             w.WriteEndElement();

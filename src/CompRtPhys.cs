@@ -110,22 +110,21 @@ namespace Calranex.Aci {
         }
         
         public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
-            // Only the exact Dirty option skips clean objects. Combined flags still write
-            // everything that is selected.
+            // A Dirty-only write of a clean object emits nothing, and none of its children either.
             if (option == WriteXmlOption.Dirty && !IsDirty())
                 return;
             String rn = this.rn;
             w.WriteStartElement(localName);
-            if ((uint)(option & WriteXmlOption.ChildAction) != 0)w.WriteAttributeString("childAction", this.childAction);
-            if ((uint)(option & WriteXmlOption.Dn) != 0) w.WriteAttributeString("dn", this.dn);
-            if ((uint)(option & WriteXmlOption.LcOwn) != 0) w.WriteAttributeString("lcOwn", this.lcOwn);
-            if ((uint)(option & WriteXmlOption.ModTs) != 0) w.WriteAttributeString("modTs", this.modTs);
+            if (option == WriteXmlOption.All)w.WriteAttributeString("childAction", this.childAction);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0) w.WriteAttributeString("dn", this.dn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // An empty rn falls back to the text after the last slash in dn. For example,
             // "h/rtphys" gives "rtphys".
-            if ((uint)(option & WriteXmlOption.Rn) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
-            if ((uint)(option & WriteXmlOption.Status) != 0)w.WriteAttributeString("status", this.status);
-            if ((uint)(option & WriteXmlOption.TCl) != 0) w.WriteAttributeString("tCl", this.tCl);
-            if ((uint)(option & WriteXmlOption.TDn) != 0) w.WriteAttributeString("tDn", this.tDn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)w.WriteAttributeString("status", this.status);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
             childWriteXml(w, option);
             w.WriteEndElement();
         }

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         public CompTrnsmtdBytesHist1mo(ManagedObject pMo) : base()
 {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
         }
 
         public CompTrnsmtdBytesHist1mo() : base()

@@ -80,341 +80,341 @@ using System.ComponentModel.DataAnnotations;
 		/// The range given here is wider than the ushort field can hold. Anything above 65535 fails
 		/// to convert when read.
 		/// </summary>
-		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(name: "Cnt",
-			declaredName: "cnt",
-			declaredType: typeof(ushort),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt",
+			"cnt",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The distinguished name is limited to 256 characters by this metadata.
 		/// </summary>
-		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn",
-			declaredName: "dn",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:(uint)0,
-			maxRange:(uint)256,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn",
+			"dn",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			(uint)0,
+			(uint)256,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropAvgMeta = new AciPropertyMeta(name: "DropAvg",
-			declaredName: "dropAvg",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropAvgMeta = new AciPropertyMeta("DropAvg",
+			"dropAvg",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropCumMeta = new AciPropertyMeta(name: "DropCum",
-			declaredName: "dropCum",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropCumMeta = new AciPropertyMeta("DropCum",
+			"dropCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropMaxMeta = new AciPropertyMeta(name: "DropMax",
-			declaredName: "dropMax",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropMaxMeta = new AciPropertyMeta("DropMax",
+			"dropMax",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropMinMeta = new AciPropertyMeta(name: "DropMin",
-			declaredName: "dropMin",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropMinMeta = new AciPropertyMeta("DropMin",
+			"dropMin",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropPerMeta = new AciPropertyMeta(name: "DropPer",
-			declaredName: "dropPer",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropPerMeta = new AciPropertyMeta("DropPer",
+			"dropPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The rate is a double and is read and written through XmlConvert, which uses
 		/// culture-invariant formatting.
 		/// </summary>
-		public static readonly AciPropertyMeta DropRateMeta = new AciPropertyMeta(name: "DropRate",
-			declaredName: "dropRate",
-			declaredType: typeof(double),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropRateMeta = new AciPropertyMeta("DropRate",
+			"dropRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta DropSpctMeta = new AciPropertyMeta(name: "DropSpct",
-			declaredName: "dropSpct",
-			declaredType: typeof(ushort),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropSpctMeta = new AciPropertyMeta("DropSpct",
+			"dropSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The value is a comma-separated list of at most 58 names from the set above, or an empty
 		/// string.
 		/// </summary>
-		public static readonly AciPropertyMeta DropThrMeta = new AciPropertyMeta(name: "DropThr",
-			declaredName: "dropThr",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropThrMeta = new AciPropertyMeta("DropThr",
+			"dropThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The trend is signed, unlike the other drop counters, so a negative value is valid.
 		/// </summary>
-		public static readonly AciPropertyMeta DropTrMeta = new AciPropertyMeta(name: "DropTr",
-			declaredName: "dropTr",
-			declaredType: typeof(long),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta DropTrMeta = new AciPropertyMeta("DropTr",
+			"dropTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorAvgMeta = new AciPropertyMeta(name: "ErrorAvg",
-			declaredName: "errorAvg",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorAvgMeta = new AciPropertyMeta("ErrorAvg",
+			"errorAvg",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorCumMeta = new AciPropertyMeta(name: "ErrorCum",
-			declaredName: "errorCum",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorCumMeta = new AciPropertyMeta("ErrorCum",
+			"errorCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorMaxMeta = new AciPropertyMeta(name: "ErrorMax",
-			declaredName: "errorMax",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorMaxMeta = new AciPropertyMeta("ErrorMax",
+			"errorMax",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorMinMeta = new AciPropertyMeta(name: "ErrorMin",
-			declaredName: "errorMin",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorMinMeta = new AciPropertyMeta("ErrorMin",
+			"errorMin",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorPerMeta = new AciPropertyMeta(name: "ErrorPer",
-			declaredName: "errorPer",
-			declaredType: typeof(ulong),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorPerMeta = new AciPropertyMeta("ErrorPer",
+			"errorPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorRateMeta = new AciPropertyMeta(name: "ErrorRate",
-			declaredName: "errorRate",
-			declaredType: typeof(double),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorRateMeta = new AciPropertyMeta("ErrorRate",
+			"errorRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta ErrorSpctMeta = new AciPropertyMeta(name: "ErrorSpct",
-			declaredName: "errorSpct",
-			declaredType: typeof(ushort),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorSpctMeta = new AciPropertyMeta("ErrorSpct",
+			"errorSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// This uses the same rule as DropThrMeta: up to 58 comma-separated names, or an empty
 		/// string.
 		/// </summary>
-		public static readonly AciPropertyMeta ErrorThrMeta = new AciPropertyMeta(name: "ErrorThr",
-			declaredName: "errorThr",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorThrMeta = new AciPropertyMeta("ErrorThr",
+			"errorThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The trend is signed, so a negative value is valid here too.
 		/// </summary>
-		public static readonly AciPropertyMeta ErrorTrMeta = new AciPropertyMeta(name: "ErrorTr",
-			declaredName: "errorTr",
-			declaredType: typeof(long),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ErrorTrMeta = new AciPropertyMeta("ErrorTr",
+			"errorTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// Index is the naming property, so it forms part of rn and dn. It is parsed as ushort, so
 		/// values above 65535 fail and go to xtraProperty.
 		/// </summary>
-		public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(name: "Index",
-			declaredName: "index",
-			declaredType: typeof(ushort),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.Naming,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta("Index",
+			"index",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.Naming,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(name: "LastCollOffset",
-			declaredName: "lastCollOffset",
-			declaredType: typeof(uint),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset",
+			"lastCollOffset",
+			typeof(uint),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// Besides a timestamp that matches the pattern, the listed enum words are also accepted.
 		/// The optional offset only allows a plus sign.
 		/// </summary>
-		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs",
-			declaredName: "modTs",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			enums: new string[] {"defaultValue","never"},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs",
+			"modTs",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {"defaultValue","never"},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The timestamp takes optional milliseconds and an optional positive offset only.
 		/// </summary>
-		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(name: "RepIntvEnd",
-			declaredName: "repIntvEnd",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd",
+			"repIntvEnd",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
-		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(name: "RepIntvStart",
-			declaredName: "repIntvStart",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:null,
-			maxRange:null,
-			pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart",
+			"repIntvStart",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// The relative name shares the same 256-character limit as dn.
 		/// </summary>
-		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn",
-			declaredName: "rn",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadOnly,
-			minRange:(uint)0,
-			maxRange:(uint)256,
-			pattern: null,
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn",
+			"rn",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			(uint)0,
+			(uint)256,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 		/// <summary>
 		/// Status is the only writable property. It is a comma list of at most three of created,
 		/// modified and deleted, or empty.
 		/// </summary>
-		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status",
-			declaredName: "status",
-			declaredType: typeof(string),
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciPropertyMeta.AccessType.ReadWrite,
-			minRange:null,
-			maxRange:null,
-			pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-			enums: new string[] {},
-			ranges: new string[] {"0-4294967295"}
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status",
+			"status",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadWrite,
+			null,
+			null,
+			"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"}
 		);
 
 		
@@ -423,14 +423,14 @@ using System.ComponentModel.DataAnnotations;
 		/// name is built from index, matching MakeRn. The properties array lists every attribute
 		/// that WriteXml emits except childAction.
 		/// </summary>
-		public static readonly AciMoMeta Meta = new AciMoMeta(alias: "CompTrnsmtdErrPktsHist1h",
-			name: "compTrnsmtdErrPktsHist1h",
-			explicitRn: 	"HDcompTrnsmtdErrPkts1h-{index}",
-			declaredVersion: _VersionMeta.Version102j,
-			accessType: AciMoMeta.AccessType.OutputOnly,
-			childClasses: new string[] {},
-			accessPrivileges: new string[] {"admin"},
-			properties: new AciPropertyMeta[] {CntMeta,DnMeta,DropAvgMeta,DropCumMeta,DropMaxMeta,DropMinMeta,DropPerMeta,DropRateMeta,DropSpctMeta,DropThrMeta,DropTrMeta,ErrorAvgMeta,ErrorCumMeta,ErrorMaxMeta,ErrorMinMeta,ErrorPerMeta,ErrorRateMeta,ErrorSpctMeta,ErrorThrMeta,ErrorTrMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta}
+		public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdErrPktsHist1h",
+			"compTrnsmtdErrPktsHist1h",
+			"HDcompTrnsmtdErrPkts1h-{index}",
+			_VersionMeta.Version102j,
+			AciMoMeta.AccessType.OutputOnly,
+			new string[] {},
+			new string[] {"admin"},
+			new AciPropertyMeta[] {CntMeta,DnMeta,DropAvgMeta,DropCumMeta,DropMaxMeta,DropMinMeta,DropPerMeta,DropRateMeta,DropSpctMeta,DropThrMeta,DropTrMeta,ErrorAvgMeta,ErrorCumMeta,ErrorMaxMeta,ErrorMinMeta,ErrorPerMeta,ErrorRateMeta,ErrorSpctMeta,ErrorThrMeta,ErrorTrMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta}
 		);
 		protected internal string ChildAction
 		{

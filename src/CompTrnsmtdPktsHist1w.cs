@@ -660,9 +660,6 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdPktsHist1w", "compTrnsmtdPktsHist1w", "HDcompTrnsmtdPkts1w-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] { "admin" }, new AciPropertyMeta[] {
         CompTrnsmtdPktsHist1w.BcastAvgMeta, CompTrnsmtdPktsHist1w.BcastCumMeta, CompTrnsmtdPktsHist1w.BcastMaxMeta, CompTrnsmtdPktsHist1w.BcastMinMeta, CompTrnsmtdPktsHist1w.BcastPerMeta, CompTrnsmtdPktsHist1w.BcastRateMeta, CompTrnsmtdPktsHist1w.BcastSpctMeta, CompTrnsmtdPktsHist1w.BcastThrMeta, CompTrnsmtdPktsHist1w.BcastTrMeta, CompTrnsmtdPktsHist1w.CntMeta, CompTrnsmtdPktsHist1w.DnMeta, CompTrnsmtdPktsHist1w.IndexMeta, CompTrnsmtdPktsHist1w.LastCollOffsetMeta, CompTrnsmtdPktsHist1w.McastAvgMeta, CompTrnsmtdPktsHist1w.McastCumMeta, CompTrnsmtdPktsHist1w.McastMaxMeta, CompTrnsmtdPktsHist1w.McastMinMeta, CompTrnsmtdPktsHist1w.McastPerMeta, CompTrnsmtdPktsHist1w.McastRateMeta, CompTrnsmtdPktsHist1w.McastSpctMeta, CompTrnsmtdPktsHist1w.McastThrMeta, CompTrnsmtdPktsHist1w.McastTrMeta, CompTrnsmtdPktsHist1w.ModTsMeta, CompTrnsmtdPktsHist1w.RepIntvEndMeta, CompTrnsmtdPktsHist1w.RepIntvStartMeta, CompTrnsmtdPktsHist1w.RnMeta, CompTrnsmtdPktsHist1w.StatusMeta, CompTrnsmtdPktsHist1w.TotalAvgMeta, CompTrnsmtdPktsHist1w.TotalCumMeta, CompTrnsmtdPktsHist1w.TotalMaxMeta, CompTrnsmtdPktsHist1w.TotalMinMeta, CompTrnsmtdPktsHist1w.TotalPerMeta, CompTrnsmtdPktsHist1w.TotalRateMeta, CompTrnsmtdPktsHist1w.TotalSpctMeta, CompTrnsmtdPktsHist1w.TotalThrMeta, CompTrnsmtdPktsHist1w.TotalTrMeta
-    },
-    new string[] {
-
     }
     );
     

@@ -82,26 +82,26 @@ namespace Calranex.Aci
 	}
 	/// <summary>
 	/// With Dirty, nothing is written unless IsDirty() holds. Every attribute here is gated on
-	/// ConfigOnly, so the All and Dirty options emit only the bare element and its children.
+	/// All, so the Dirty option emits only the bare element and its children.
 	/// </summary>
 	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 	{
 		if ((option == WriteXmlOption.Dirty) && !IsDirty()) return;
 		w.WriteStartElement(localName);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("childAction", childAction);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("descr", descr);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("dn", dn);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("lcOwn", lcOwn);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("message", message);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("modTs", modTs);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("name", name);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("op", op);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("descr", descr);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("message", message);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("op", op);
 
-		if (option == WriteXmlOption.ConfigOnly)
+		if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
             }
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("status", status);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 		// Children are written after every attribute, because XmlWriter rejects attributes once
 		// child content has started.
 		childWriteXml(w, option);

@@ -135,22 +135,22 @@ namespace Calranex.Aci
 	}
 	/// <summary>
 	/// With Dirty, an element with no dirty bits is skipped completely, children included.
-	/// Otherwise each settable attribute is written for All and ConfigOnly, and for Dirty only when
+	/// Otherwise each settable attribute is written for All, and for Dirty only when
 	/// its bit is set.
 	/// </summary>
 	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 	{
 		if ((option == WriteXmlOption.Dirty) && !IsDirty()) return;
 		w.WriteStartElement(localName);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("childAction", childAction);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_DESCR) != 0)) w.WriteAttributeString("descr", descr);
 		// Bits 0x1 dn, 0x2 rn, 0x4 status and 0x8 extra attributes have no named constant. They
 		// must not overlap 0x10 to 0x80 used by the field setters.
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x00000001u) != 0)) w.WriteAttributeString("dn", dn);
 		// lcOwn, modTs, uid and childAction are read-only values from the controller and are
-		// written only for ConfigOnly.
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("lcOwn", lcOwn);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("modTs", modTs);
+		// written only for All.
+		if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_NAME) != 0)) w.WriteAttributeString("name", name);
 
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x00000002u) != 0))
@@ -160,7 +160,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
             }
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x00000004u) != 0)) w.WriteAttributeString("status", status);
-		if (option == WriteXmlOption.ConfigOnly) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_VENDOR) != 0)) w.WriteAttributeString("vendor", vendor);
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_VERSION) != 0)) w.WriteAttributeString("version", version);
 		// Unknown attributes kept at load are written back with their first letter lowered again.

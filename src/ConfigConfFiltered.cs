@@ -24,7 +24,7 @@ namespace Calranex.Aci {
 		/// This instance is left unchanged.
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigConfFiltered();
+			ConfigConfFiltered tempMethod = new ConfigConfFiltered();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

@@ -22,7 +22,7 @@ namespace Calranex.Aci {
 		/// Returns a new instance that carries only the error details and response "yes".
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigConfMo();
+			ConfigConfMo tempMethod = new ConfigConfMo();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

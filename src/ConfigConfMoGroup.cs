@@ -22,7 +22,7 @@ namespace Calranex.Aci {
 		/// this call are not copied.
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigConfMoGroup();
+			ConfigConfMoGroup tempMethod = new ConfigConfMoGroup();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

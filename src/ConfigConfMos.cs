@@ -20,7 +20,7 @@ namespace Calranex.Aci {
 		/// Only the error code, description and response "yes" are set on the new instance.
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigConfMos();
+			ConfigConfMos tempMethod = new ConfigConfMos();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

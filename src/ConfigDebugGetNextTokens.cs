@@ -18,7 +18,7 @@ namespace Calranex.Aci {
 		/// New instance carrying only the error code, description and response "yes".
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigDebugGetNextTokens();
+			ConfigDebugGetNextTokens tempMethod = new ConfigDebugGetNextTokens();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

@@ -20,7 +20,7 @@ namespace Calranex.Aci {
 		/// Fresh instance holding the error code, description and response "yes".
 		/// </summary>
 		public override ExternalMethod ErrorResponse(uint errorCode, string errorDescr) {
-			ExternalMethod tempMethod = new ConfigDebugResolve();
+			ConfigDebugResolve tempMethod = new ConfigDebugResolve();
 			tempMethod.errorCode = errorCode;
 			tempMethod.errorDescr = errorDescr;
 			tempMethod.response = "yes";

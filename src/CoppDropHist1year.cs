@@ -29,7 +29,7 @@ namespace Calranex.Aci
 		{
 			// All four low bits of the dirty mask are set. This marks the object as changed
 			// regardless of which fields differ.
-			this.dirtyMask0 = 0xFul;
+			this.dirtyMask0 = 0xFu;
 		}
 		private ulong bytesAvg;
 		private ulong bytesCum;

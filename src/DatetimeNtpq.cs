@@ -236,9 +236,8 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Every attribute of this class is written only under Normal. All and Dirty write the
-        /// element and its children with no attributes. Dirty writes nothing at all unless
-        /// IsDirty() reports a change.
+        /// Every attribute of this class is written only under All. Dirty writes the element and
+        /// its children with no attributes, and nothing at all unless IsDirty() reports a change.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
@@ -252,126 +251,126 @@ namespace Calranex.Aci
             w.WriteStartElement(localName);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000001) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("childAction", this.childAction);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("delay", this.delay);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("dn", this.dn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000008) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("jitter", this.jitter);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("lcOwn", this.lcOwn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("modTs", this.modTs);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("monPolDn", this.monPolDn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000080) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("offset", this.offset);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000100) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("poll", this.poll);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000200) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("reach", this.reach);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000400) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("refid", this.refid);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000800) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("remote", this.remote);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00001000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00002000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("status", this.status);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00004000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("stratum", this.stratum);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00008000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("t", this.t);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00010000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("tally", this.tally);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00020000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("when", this.when);
                 }

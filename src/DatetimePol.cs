@@ -260,8 +260,8 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Writable fields are written under All and Normal, and under Dirty only when their bit is
-        /// set. Read-only fields such as lcOwn, modTs and uid are written only under Normal.
+        /// Writable fields are written under All, and under Dirty only when their bit is set.
+        /// Read-only fields such as lcOwn, modTs and uid are written only under All.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
         {
@@ -283,7 +283,7 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("childAction", this.childAction);
                 }
@@ -298,21 +298,21 @@ w.WriteAttributeString("childAction", this.childAction);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000020) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("lcOwn", this.lcOwn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("modTs", this.modTs);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000080) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 w.WriteAttributeString("monPolDn", this.monPolDn);
                 }
@@ -341,7 +341,7 @@ w.WriteAttributeString("monPolDn", this.monPolDn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00002000) != 0)
             {
-                if (option == WriteXmlOption.Normal)
+                if (option == WriteXmlOption.All)
                 {
 // XmlConvert writes the number in invariant culture form, the same form ToUInt16 reads back when
 // loading.

@@ -39,37 +39,37 @@ namespace Calranex.Aci {
 		
 		#region Managed Object Meta info
         // Properties: these are the property descriptions for the class
-        public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, Id:null, Length:null, Pattern:@"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", ValueList:new string[]{}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", new string[]{}, new string[]{ "0-4294967295" });
         /// <summary>
         /// The dn is read-only and capped at 256 characters. The sample dn "uni/dbg/atomicCntr" is
         /// MakePDn's "uni/dbg" plus "/" plus the fixed rn "atomicCntr".
         /// </summary>
-        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, Id:0, Length:256, Pattern:null, ValueList:new string[]{}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{ "0-4294967295" });
         /// <summary>
         /// lcOwn is one of the six listed words, and the loader stores whatever text arrives
         /// without checking it.
         /// </summary>
-        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, Id:null, Length:null, Pattern:null, ValueList:new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, new string[]{ "0-4294967295" });
         /// <summary>
         /// The timestamp is kept as text. The pattern admits an optional three-digit fraction and
         /// only a "+" offset, and the loader does not apply it.
         /// </summary>
-        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, Id:null, Length:null, Pattern:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", ValueList:new string[]{"defaultValue","never"}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", new string[]{"defaultValue","never"}, new string[]{ "0-4294967295" });
         /// <summary>
         /// Name allows zero to 64 characters, so an empty name is valid. The sample XML shows
         /// name="".
         /// </summary>
-        public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, Id:null, Length:null, Pattern:@"[\-\.:_a-zA-Z0-9]{0,64}", ValueList:new string[]{}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[\-\.:_a-zA-Z0-9]{0,64}", new string[]{}, new string[]{ "0-4294967295" });
         /// <summary>
         /// This class has no naming property, and its relative name in the meta is the constant
         /// "atomicCntr". Only one such object can exist under its parent.
         /// </summary>
-        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, Id:0, Length:256, Pattern:null, ValueList:new string[]{}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{ "0-4294967295" });
         /// <summary>
         /// Status is a comma list of up to three of created, modified and deleted, for example
         /// "created,modified".
         /// </summary>
-        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, Id:null, Length:null, Pattern:@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", ValueList:new string[]{}, ValueRange:new string[]{ "0-4294967295" });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(System.String), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[]{}, new string[]{ "0-4294967295" });
 
 
         // Mo Meta Information AciMeta files
@@ -116,6 +116,7 @@ namespace Calranex.Aci {
 		// These are the properties in the class.  "name" is the Name String
 		//
         private string name; 
+        private string classId;
 	    #endregion
 		
 		#region Constructors and other overloaded operators

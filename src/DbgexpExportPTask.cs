@@ -253,92 +253,92 @@ public class DbgexpExportPTask :  ManagedObject
 
             w.WriteStartElement(localName);
             // Every attribute is read-only or read-write metadata and is written only under
-            // Default. Under All or Dirty the element carries no attributes, only children.
-            if (option == WriteXmlOption.Default)
+            // All. Under Dirty the element carries no attributes, only children.
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("data", data);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("descr", descr);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("endTs", endTs);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 // Numeric fields go through XmlConvert so the text is culture-invariant, for
                 // example 7 becomes "7" whatever the thread culture.
                 w.WriteAttributeString("fail", XmlConvert.ToString(fail));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("id", id);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invErrCode", invErrCode);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invErrDescr", invErrDescr);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("invRslt", invRslt);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("oDn", oDn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("operSt", operSt);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("originMinority", originMinority);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 // When rn is empty, it is derived from dn by dropping everything up to the last
                 // slash. For example, "a/b/dbgexpExportPTask-x" gives "dbgexpExportPTask-x".
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):rn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("startTs", startTs);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("try", XmlConvert.ToString(@try));
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("ts", ts);
             }

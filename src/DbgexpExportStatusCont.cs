@@ -117,31 +117,31 @@ public class DbgexpExportStatusCont :  ManagedObject
                 return;
 
             w.WriteStartElement(localName);
-            // Attributes are emitted only under Default. Under All or Dirty the element carries
-            // just its children.
-            if (option == WriteXmlOption.Default)
+            // Attributes are emitted only under All. Under Dirty the element carries just its
+            // children.
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 // An empty rn falls back to the last dn segment. For example, "x/expcont" gives
                 // "expcont".
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):rn);
             }
-            if (option == WriteXmlOption.Default)
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }

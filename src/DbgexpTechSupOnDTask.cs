@@ -19,40 +19,42 @@ namespace Calranex.Aci {
         /// data is limited to 512 characters, while dn, oDn and rn are limited to 256.
         /// </summary>
         public static readonly AciPropertyMeta DataMeta = new AciPropertyMeta(
-            data: "Data",
-            name: "data",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minSize: 0,
-            maxSize: 512,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Data",
+            "data",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            512,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
-            data: "Descr",
-            name: "descr",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Descr",
+            "descr",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            data: "Dn",
-            name: "dn",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minSize: 0,
-            maxSize: 256,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Dn",
+            "dn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            256,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
@@ -60,61 +62,71 @@ namespace Calranex.Aci {
         /// offset. "never" appears among the listed values as well.
         /// </summary>
         public static readonly AciPropertyMeta EndTsMeta = new AciPropertyMeta(
-            data: "EndTs",
-            name: "endTs",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValueList: new string[]{"defaultValue","never"},
-            validValueList: new string[]{"0-4294967295"}
+            "EndTs",
+            "endTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[]{"defaultValue","never"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta FailMeta = new AciPropertyMeta(
-            data: "Fail",
-            name: "fail",
-            type: typeof(uint),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Fail",
+            "fail",
+            typeof(uint),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
         /// id is the naming property that MakeRn inserts into the relative name.
         /// </summary>
         public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
-            data: "Id",
-            name: "id",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.Naming,
-            regex: null,
-            defaultValueList: new string[]{"defaultValue","deleteOnDIfcTrackers","none"},
-            validValueList: new string[]{"0-4294967295"}
+            "Id",
+            "id",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.Naming,
+            null,
+            null,
+            null,
+            new string[]{"defaultValue","deleteOnDIfcTrackers","none"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta InvErrCodeMeta = new AciPropertyMeta(
-            data: "InvErrCode",
-            name: "invErrCode",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[]{"ERR-FILTER-illegal-format","ERR-FSM-no-such-state","ERR-HTTP-set-error","ERR-HTTPS-set-error","ERR-MO-CONFIG-child-object-cant-be-configured","ERR-MO-META-no-such-object-class","ERR-MO-PROPERTY-no-such-property","ERR-MO-PROPERTY-value-out-of-range","ERR-MO-access-denied","ERR-MO-deletion-rule-violation","ERR-MO-duplicate-object","ERR-MO-illegal-containment","ERR-MO-illegal-creation","ERR-MO-illegal-iterator-state","ERR-MO-illegal-object-lifecycle-transition","ERR-MO-naming-rule-violation","ERR-MO-object-not-found","ERR-MO-resource-allocation","ERR-aaa-config-modify-error","ERR-acct-realm-set-error","ERR-add-ctrlr","ERR-admin-passwd-set","ERR-api","ERR-auth-issue","ERR-auth-realm-set-error","ERR-authentication","ERR-authorization-required","ERR-connect","ERR-create-domain","ERR-create-keyring","ERR-create-role","ERR-create-user","ERR-delete-domain","ERR-delete-role","ERR-delete-user","ERR-domain-set-error","ERR-http-initializing","ERR-incompat-ctrlr-version","ERR-internal-error","ERR-invalid-args","ERR-ldap-delete-error","ERR-ldap-get-error","ERR-ldap-group-modify-error","ERR-ldap-group-set-error","ERR-ldap-set-error","ERR-missing-method","ERR-modify-ctrlr-access","ERR-modify-ctrlr-dvs-version","ERR-modify-ctrlr-rootcont","ERR-modify-ctrlr-scope","ERR-modify-ctrlr-trig-inventory","ERR-modify-domain","ERR-modify-domain-enfpref","ERR-modify-role","ERR-modify-user","ERR-modify-user-domain","ERR-modify-user-role","ERR-no-buf","ERR-passwd-set-failure","ERR-provider-group-modify-error","ERR-provider-group-set-error","ERR-radius-global-set-error","ERR-radius-group-set-error","ERR-radius-set-error","ERR-request-timeout","ERR-role-set-error","ERR-secondary-node","ERR-service-not-ready","ERR-set-password-strength-check","ERR-store-pre-login-banner-msg","ERR-tacacs-enable-error","ERR-tacacs-global-set-error","ERR-tacacs-group-set-error","ERR-tacacs-set-error","ERR-user-account-expired","ERR-user-set-error","ERR-xml-parse-error","communication-error","none"},
-            validValueList: new string[]{"0-4294967295"}
+            "InvErrCode",
+            "invErrCode",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[]{"ERR-FILTER-illegal-format","ERR-FSM-no-such-state","ERR-HTTP-set-error","ERR-HTTPS-set-error","ERR-MO-CONFIG-child-object-cant-be-configured","ERR-MO-META-no-such-object-class","ERR-MO-PROPERTY-no-such-property","ERR-MO-PROPERTY-value-out-of-range","ERR-MO-access-denied","ERR-MO-deletion-rule-violation","ERR-MO-duplicate-object","ERR-MO-illegal-containment","ERR-MO-illegal-creation","ERR-MO-illegal-iterator-state","ERR-MO-illegal-object-lifecycle-transition","ERR-MO-naming-rule-violation","ERR-MO-object-not-found","ERR-MO-resource-allocation","ERR-aaa-config-modify-error","ERR-acct-realm-set-error","ERR-add-ctrlr","ERR-admin-passwd-set","ERR-api","ERR-auth-issue","ERR-auth-realm-set-error","ERR-authentication","ERR-authorization-required","ERR-connect","ERR-create-domain","ERR-create-keyring","ERR-create-role","ERR-create-user","ERR-delete-domain","ERR-delete-role","ERR-delete-user","ERR-domain-set-error","ERR-http-initializing","ERR-incompat-ctrlr-version","ERR-internal-error","ERR-invalid-args","ERR-ldap-delete-error","ERR-ldap-get-error","ERR-ldap-group-modify-error","ERR-ldap-group-set-error","ERR-ldap-set-error","ERR-missing-method","ERR-modify-ctrlr-access","ERR-modify-ctrlr-dvs-version","ERR-modify-ctrlr-rootcont","ERR-modify-ctrlr-scope","ERR-modify-ctrlr-trig-inventory","ERR-modify-domain","ERR-modify-domain-enfpref","ERR-modify-role","ERR-modify-user","ERR-modify-user-domain","ERR-modify-user-role","ERR-no-buf","ERR-passwd-set-failure","ERR-provider-group-modify-error","ERR-provider-group-set-error","ERR-radius-global-set-error","ERR-radius-group-set-error","ERR-radius-set-error","ERR-request-timeout","ERR-role-set-error","ERR-secondary-node","ERR-service-not-ready","ERR-set-password-strength-check","ERR-store-pre-login-banner-msg","ERR-tacacs-enable-error","ERR-tacacs-global-set-error","ERR-tacacs-group-set-error","ERR-tacacs-set-error","ERR-user-account-expired","ERR-user-set-error","ERR-xml-parse-error","communication-error","none"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta InvErrDescrMeta = new AciPropertyMeta(
-            data: "InvErrDescr",
-            name: "invErrDescr",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "InvErrDescr",
+            "invErrDescr",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
@@ -122,106 +134,120 @@ namespace Calranex.Aci {
         /// comma, then at most one more code.
         /// </summary>
         public static readonly AciPropertyMeta InvRsltMeta = new AciPropertyMeta(
-            data: "InvRslt",
-            name: "invRslt",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}",
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "InvRslt",
+            "invRslt",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            "((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}",
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            data: "LcOwn",
-            name: "lcOwn",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"},
-            validValueList: new string[]{"0-4294967295"}
+            "LcOwn",
+            "lcOwn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            data: "ModTs",
-            name: "modTs",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValueList: new string[]{"defaultValue","never"},
-            validValueList: new string[]{"0-4294967295"}
+            "ModTs",
+            "modTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[]{"defaultValue","never"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta(
-            data: "ODn",
-            name: "oDn",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minSize: 0,
-            maxSize: 256,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "ODn",
+            "oDn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            256,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta(
-            data: "OperSt",
-            name: "operSt",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[]{"cancelled","completed","crashsuspect","defaultValue","failed","indeterminate","processing","scheduled","suspended"},
-            validValueList: new string[]{"0-4294967295"}
+            "OperSt",
+            "operSt",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[]{"cancelled","completed","crashsuspect","defaultValue","failed","indeterminate","processing","scheduled","suspended"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta OriginMinorityMeta = new AciPropertyMeta(
-            data: "OriginMinority",
-            name: "originMinority",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[]{"defaultValue","false","no","true","yes"},
-            validValueList: new string[]{"0-4294967295"}
+            "OriginMinority",
+            "originMinority",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[]{"defaultValue","false","no","true","yes"},
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            data: "Rn",
-            name: "rn",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minSize: 0,
-            maxSize: 256,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Rn",
+            "rn",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            256,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta RunIdMeta = new AciPropertyMeta(
-            data: "RunId",
-            name: "runId",
-            type: typeof(uint),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "RunId",
+            "runId",
+            typeof(uint),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta StartTsMeta = new AciPropertyMeta(
-            data: "StartTs",
-            name: "startTs",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValueList: new string[]{"defaultValue","never"},
-            validValueList: new string[]{"0-4294967295"}
+            "StartTs",
+            "startTs",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[]{"defaultValue","never"},
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
@@ -229,39 +255,45 @@ namespace Calranex.Aci {
         /// deleted with at most three entries.
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            data: "Status",
-            name: "status",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Status",
+            "status",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadWrite,
+            null,
+            null,
+            "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
         /// try is a byte, so values above 255 fail to parse on load and are routed to xtraProperty.
         /// </summary>
         public static readonly AciPropertyMeta TryMeta = new AciPropertyMeta(
-            data: "Try",
-            name: "try",
-            type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: null,
-            defaultValueList: new string[0],
-            validValueList: new string[]{"0-4294967295"}
+            "Try",
+            "try",
+            typeof(byte),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[0],
+            new string[]{"0-4294967295"}
         );
 
         public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta(
-            data: "Ts",
-            name: "ts",
-            type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            defaultValueList: new string[]{"defaultValue","never"},
-            validValueList: new string[]{"0-4294967295"}
+            "Ts",
+            "ts",
+            typeof(string),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[]{"defaultValue","never"},
+            new string[]{"0-4294967295"}
         );
 
         /// <summary>
@@ -269,14 +301,14 @@ namespace Calranex.Aci {
         /// every attribute handled in LoadFromXml except childAction.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            data: "DbgexpTechSupOnDTask",
-            file: "dbgexpTechSupOnDTask",
-            rn: "dbgexpTechSupOnDTask-{id}",
-            version: _VersionMeta.Version102j,
-            accessType: AciMoMeta.AccessType.OutputOnly,
-            componentList: new string[0],
-            accessPrivilege: new string[]{"admin"},
-            propertyMetas: new AciPropertyMeta[]{DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta});
+            "DbgexpTechSupOnDTask",
+            "dbgexpTechSupOnDTask",
+            "dbgexpTechSupOnDTask-{id}",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[0],
+            new string[]{"admin"},
+            new AciPropertyMeta[]{DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta});
 
         private string childAction;
         private string data;

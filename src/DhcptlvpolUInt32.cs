@@ -176,13 +176,13 @@ namespace Calranex.Aci {
                         default:
                             // Unknown attributes are kept under their name with the first letter
                             // upper-cased, for example "fooBar" becomes "FooBar".
-                            this.xtraProperty.Add(Acidriver.Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // A value that fails to parse lands here, and the typed field keeps its
                     // previous value.
-                    this.xtraProperty.Add(Acidriver.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
 
             // A self-closing element has no children and no end tag to read up to, so the child

@@ -150,12 +150,12 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", this.childAction);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_DESCR) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_DESCR) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("descr", this.descr);
 
             // dn, rn and status are tested against the base's low bits 0x1, 0x2 and 0x4, not
             // against constants of this class.
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x1) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x1) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("dn", this.dn);
 
             if(option == WriteXmlOption.All)
@@ -167,19 +167,19 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", this.modTs);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("name", this.name);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERKEY) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("ownerKey", this.ownerKey);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("ownerTag", this.ownerTag);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
 
-            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0 && (option == WriteXmlOption.DirtyWithParentRn || true)))
+            if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("status", this.status);
 
             if(option == WriteXmlOption.All)

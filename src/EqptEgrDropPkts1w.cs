@@ -802,7 +802,7 @@ namespace Calranex.Aci
                             // Attributes this class does not model are kept rather than dropped.
                             // The name gets its first letter upper-cased, to match the
                             // property-style names used elsewhere.
-                            xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
@@ -811,7 +811,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as non-numeric text, is stored here
                     // under the same upper-cased key as an unknown attribute. Code reading
                     // xtraProperty cannot tell the two cases apart.
-                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -229,10 +229,9 @@ namespace Calranex.Aci {
         }
         
         /// <summary>
-        /// Attributes are written only when the option is Create. With All, or with Dirty on a
-        /// dirty object, the element comes out with no attributes of its own and holds only
-        /// whatever childWriteXml emits for the children. A caller that wants the counters in the
-        /// output must pass Create.
+        /// Attributes are written only when the option is All. With Dirty on a dirty object, the
+        /// element comes out with no attributes of its own and holds only whatever childWriteXml
+        /// emits for the children.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All) {
             // With the Dirty option, an object whose IsDirty reports false writes nothing at all:
@@ -245,178 +244,178 @@ namespace Calranex.Aci {
             // no empty tag behind. Every path past this point ends with WriteEndElement, keeping
             // the writer balanced.
             w.WriteStartElement(localName);
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 // XmlConvert formats numbers without regard to the current culture. That keeps the
                 // output readable by the XmlConvert.To* parsers used in LoadFromXml on any
                 // machine.
                 w.WriteAttributeString("bufferAvg", XmlConvert.ToString((ulong)(this.bufferAvg)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferBase", XmlConvert.ToString((ulong)(this.bufferBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferCum", XmlConvert.ToString((ulong)(this.bufferCum)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferLast", XmlConvert.ToString((ulong)(this.bufferLast)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferMax", XmlConvert.ToString((ulong)(this.bufferMax)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferMin", XmlConvert.ToString((ulong)(this.bufferMin)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferPer", XmlConvert.ToString((ulong)(this.bufferPer)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferRate", XmlConvert.ToString((double)(this.bufferRate)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferSpct", XmlConvert.ToString((ushort)(this.bufferSpct)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferThr", this.bufferThr);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferTr", XmlConvert.ToString((long)(this.bufferTr)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("bufferTrBase", XmlConvert.ToString((ulong)(this.bufferTrBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("cnt", XmlConvert.ToString((ushort)(this.cnt)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorAvg", XmlConvert.ToString((ulong)(this.errorAvg)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorBase", XmlConvert.ToString((ulong)(this.errorBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorCum", XmlConvert.ToString((ulong)(this.errorCum)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorLast", XmlConvert.ToString((ulong)(this.errorLast)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorMax", XmlConvert.ToString((ulong)(this.errorMax)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorMin", XmlConvert.ToString((ulong)(this.errorMin)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorPer", XmlConvert.ToString((ulong)(this.errorPer)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorRate", XmlConvert.ToString((double)(this.errorRate)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorSpct", XmlConvert.ToString((ushort)(this.errorSpct)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorThr", this.errorThr);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorTr", XmlConvert.ToString((long)(this.errorTr)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("errorTrBase", XmlConvert.ToString((ulong)(this.errorTrBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingAvg", XmlConvert.ToString((ulong)(this.forwardingAvg)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingBase", XmlConvert.ToString((ulong)(this.forwardingBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingCum", XmlConvert.ToString((ulong)(this.forwardingCum)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingLast", XmlConvert.ToString((ulong)(this.forwardingLast)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingMax", XmlConvert.ToString((ulong)(this.forwardingMax)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingMin", XmlConvert.ToString((ulong)(this.forwardingMin)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingPer", XmlConvert.ToString((ulong)(this.forwardingPer)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingRate", XmlConvert.ToString((double)(this.forwardingRate)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingSpct", XmlConvert.ToString((ushort)(this.forwardingSpct)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingThr", this.forwardingThr);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingTr", XmlConvert.ToString((long)(this.forwardingTr)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("forwardingTrBase", XmlConvert.ToString((ulong)(this.forwardingTrBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString((uint)(this.lastCollOffset)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbAvg", XmlConvert.ToString((ulong)(this.lbAvg)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbBase", XmlConvert.ToString((ulong)(this.lbBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbCum", XmlConvert.ToString((ulong)(this.lbCum)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbLast", XmlConvert.ToString((ulong)(this.lbLast)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbMax", XmlConvert.ToString((ulong)(this.lbMax)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbMin", XmlConvert.ToString((ulong)(this.lbMin)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbPer", XmlConvert.ToString((ulong)(this.lbPer)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbRate", XmlConvert.ToString((double)(this.lbRate)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbSpct", XmlConvert.ToString((ushort)(this.lbSpct)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbThr", this.lbThr);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbTr", XmlConvert.ToString((long)(this.lbTr)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("lbTrBase", XmlConvert.ToString((ulong)(this.lbTrBase)));
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
             }
-            if (WriteXmlOption.Create == option) {
+            if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
             }
             // Children are written inside this element, after all of its attributes. Attributes

@@ -78,137 +78,137 @@ namespace Calranex.Aci {
         /// or signed, so this range does not match the field types.
         /// </summary>
         public static readonly AciPropertyMeta BufferAvgMeta = new AciPropertyMeta(
-            propInfo: "BufferAvg", 
-            toCamelName: "bufferAvg", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferAvg", 
+            xmlAttribute: "bufferAvg", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferBaseMeta = new AciPropertyMeta(
-            propInfo: "BufferBase", 
-            toCamelName: "bufferBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferBase", 
+            xmlAttribute: "bufferBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferCumMeta = new AciPropertyMeta(
-            propInfo: "BufferCum", 
-            toCamelName: "bufferCum", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferCum", 
+            xmlAttribute: "bufferCum", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferLastMeta = new AciPropertyMeta(
-            propInfo: "BufferLast", 
-            toCamelName: "bufferLast", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferLast", 
+            xmlAttribute: "bufferLast", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferMaxMeta = new AciPropertyMeta(
-            propInfo: "BufferMax", 
-            toCamelName: "bufferMax", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferMax", 
+            xmlAttribute: "bufferMax", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferMinMeta = new AciPropertyMeta(
-            propInfo: "BufferMin", 
-            toCamelName: "bufferMin", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferMin", 
+            xmlAttribute: "bufferMin", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferPerMeta = new AciPropertyMeta(
-            propInfo: "BufferPer", 
-            toCamelName: "bufferPer", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferPer", 
+            xmlAttribute: "bufferPer", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferRateMeta = new AciPropertyMeta(
-            propInfo: "BufferRate", 
-            toCamelName: "bufferRate", 
-            nativeType: typeof(double), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferRate", 
+            xmlAttribute: "bufferRate", 
+            type: typeof(double), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferSpctMeta = new AciPropertyMeta(
-            propInfo: "BufferSpct", 
-            toCamelName: "bufferSpct", 
-            nativeType: typeof(ushort), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferSpct", 
+            xmlAttribute: "bufferSpct", 
+            type: typeof(ushort), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
@@ -217,62 +217,62 @@ namespace Calranex.Aci {
         /// spaces; an empty string also matches, since the final item is optional.
         /// </summary>
         public static readonly AciPropertyMeta BufferThrMeta = new AciPropertyMeta(
-            propInfo: "BufferThr", 
-            toCamelName: "bufferThr", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            validValues: new string[] {
+            name: "BufferThr", 
+            xmlAttribute: "bufferThr", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferTrMeta = new AciPropertyMeta(
-            propInfo: "BufferTr", 
-            toCamelName: "bufferTr", 
-            nativeType: typeof(long), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferTr", 
+            xmlAttribute: "bufferTr", 
+            type: typeof(long), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta BufferTrBaseMeta = new AciPropertyMeta(
-            propInfo: "BufferTrBase", 
-            toCamelName: "bufferTrBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "BufferTrBase", 
+            xmlAttribute: "bufferTrBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
-            propInfo: "Cnt", 
-            toCamelName: "cnt", 
-            nativeType: typeof(ushort), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "Cnt", 
+            xmlAttribute: "cnt", 
+            type: typeof(ushort), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
@@ -280,572 +280,572 @@ namespace Calranex.Aci {
         /// Dn is limited to a length between 0 and 256; Rn below has the same bounds.
         /// </summary>
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            propInfo: "Dn", 
-            toCamelName: "dn", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: 0, 
-            maxValue2: 256, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "Dn", 
+            xmlAttribute: "dn", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: 0, 
+            maxLength: 256, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorAvgMeta = new AciPropertyMeta(
-            propInfo: "ErrorAvg", 
-            toCamelName: "errorAvg", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorAvg", 
+            xmlAttribute: "errorAvg", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorBaseMeta = new AciPropertyMeta(
-            propInfo: "ErrorBase", 
-            toCamelName: "errorBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorBase", 
+            xmlAttribute: "errorBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorCumMeta = new AciPropertyMeta(
-            propInfo: "ErrorCum", 
-            toCamelName: "errorCum", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorCum", 
+            xmlAttribute: "errorCum", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorLastMeta = new AciPropertyMeta(
-            propInfo: "ErrorLast", 
-            toCamelName: "errorLast", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorLast", 
+            xmlAttribute: "errorLast", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorMaxMeta = new AciPropertyMeta(
-            propInfo: "ErrorMax", 
-            toCamelName: "errorMax", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorMax", 
+            xmlAttribute: "errorMax", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorMinMeta = new AciPropertyMeta(
-            propInfo: "ErrorMin", 
-            toCamelName: "errorMin", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorMin", 
+            xmlAttribute: "errorMin", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorPerMeta = new AciPropertyMeta(
-            propInfo: "ErrorPer", 
-            toCamelName: "errorPer", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorPer", 
+            xmlAttribute: "errorPer", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorRateMeta = new AciPropertyMeta(
-            propInfo: "ErrorRate", 
-            toCamelName: "errorRate", 
-            nativeType: typeof(double), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorRate", 
+            xmlAttribute: "errorRate", 
+            type: typeof(double), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorSpctMeta = new AciPropertyMeta(
-            propInfo: "ErrorSpct", 
-            toCamelName: "errorSpct", 
-            nativeType: typeof(ushort), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorSpct", 
+            xmlAttribute: "errorSpct", 
+            type: typeof(ushort), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorThrMeta = new AciPropertyMeta(
-            propInfo: "ErrorThr", 
-            toCamelName: "errorThr", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            validValues: new string[] {
+            name: "ErrorThr", 
+            xmlAttribute: "errorThr", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorTrMeta = new AciPropertyMeta(
-            propInfo: "ErrorTr", 
-            toCamelName: "errorTr", 
-            nativeType: typeof(long), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorTr", 
+            xmlAttribute: "errorTr", 
+            type: typeof(long), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ErrorTrBaseMeta = new AciPropertyMeta(
-            propInfo: "ErrorTrBase", 
-            toCamelName: "errorTrBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ErrorTrBase", 
+            xmlAttribute: "errorTrBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingAvgMeta = new AciPropertyMeta(
-            propInfo: "ForwardingAvg", 
-            toCamelName: "forwardingAvg", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingAvg", 
+            xmlAttribute: "forwardingAvg", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingBaseMeta = new AciPropertyMeta(
-            propInfo: "ForwardingBase", 
-            toCamelName: "forwardingBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingBase", 
+            xmlAttribute: "forwardingBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingCumMeta = new AciPropertyMeta(
-            propInfo: "ForwardingCum", 
-            toCamelName: "forwardingCum", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingCum", 
+            xmlAttribute: "forwardingCum", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingLastMeta = new AciPropertyMeta(
-            propInfo: "ForwardingLast", 
-            toCamelName: "forwardingLast", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingLast", 
+            xmlAttribute: "forwardingLast", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingMaxMeta = new AciPropertyMeta(
-            propInfo: "ForwardingMax", 
-            toCamelName: "forwardingMax", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingMax", 
+            xmlAttribute: "forwardingMax", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingMinMeta = new AciPropertyMeta(
-            propInfo: "ForwardingMin", 
-            toCamelName: "forwardingMin", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingMin", 
+            xmlAttribute: "forwardingMin", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingPerMeta = new AciPropertyMeta(
-            propInfo: "ForwardingPer", 
-            toCamelName: "forwardingPer", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingPer", 
+            xmlAttribute: "forwardingPer", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingRateMeta = new AciPropertyMeta(
-            propInfo: "ForwardingRate", 
-            toCamelName: "forwardingRate", 
-            nativeType: typeof(double), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingRate", 
+            xmlAttribute: "forwardingRate", 
+            type: typeof(double), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingSpctMeta = new AciPropertyMeta(
-            propInfo: "ForwardingSpct", 
-            toCamelName: "forwardingSpct", 
-            nativeType: typeof(ushort), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingSpct", 
+            xmlAttribute: "forwardingSpct", 
+            type: typeof(ushort), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingThrMeta = new AciPropertyMeta(
-            propInfo: "ForwardingThr", 
-            toCamelName: "forwardingThr", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            validValues: new string[] {
+            name: "ForwardingThr", 
+            xmlAttribute: "forwardingThr", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingTrMeta = new AciPropertyMeta(
-            propInfo: "ForwardingTr", 
-            toCamelName: "forwardingTr", 
-            nativeType: typeof(long), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingTr", 
+            xmlAttribute: "forwardingTr", 
+            type: typeof(long), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta ForwardingTrBaseMeta = new AciPropertyMeta(
-            propInfo: "ForwardingTrBase", 
-            toCamelName: "forwardingTrBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "ForwardingTrBase", 
+            xmlAttribute: "forwardingTrBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
-            propInfo: "LastCollOffset", 
-            toCamelName: "lastCollOffset", 
-            nativeType: typeof(uint), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LastCollOffset", 
+            xmlAttribute: "lastCollOffset", 
+            type: typeof(uint), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbAvgMeta = new AciPropertyMeta(
-            propInfo: "LbAvg", 
-            toCamelName: "lbAvg", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbAvg", 
+            xmlAttribute: "lbAvg", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbBaseMeta = new AciPropertyMeta(
-            propInfo: "LbBase", 
-            toCamelName: "lbBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbBase", 
+            xmlAttribute: "lbBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbCumMeta = new AciPropertyMeta(
-            propInfo: "LbCum", 
-            toCamelName: "lbCum", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbCum", 
+            xmlAttribute: "lbCum", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbLastMeta = new AciPropertyMeta(
-            propInfo: "LbLast", 
-            toCamelName: "lbLast", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbLast", 
+            xmlAttribute: "lbLast", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbMaxMeta = new AciPropertyMeta(
-            propInfo: "LbMax", 
-            toCamelName: "lbMax", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbMax", 
+            xmlAttribute: "lbMax", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbMinMeta = new AciPropertyMeta(
-            propInfo: "LbMin", 
-            toCamelName: "lbMin", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbMin", 
+            xmlAttribute: "lbMin", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbPerMeta = new AciPropertyMeta(
-            propInfo: "LbPer", 
-            toCamelName: "lbPer", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbPer", 
+            xmlAttribute: "lbPer", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbRateMeta = new AciPropertyMeta(
-            propInfo: "LbRate", 
-            toCamelName: "lbRate", 
-            nativeType: typeof(double), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbRate", 
+            xmlAttribute: "lbRate", 
+            type: typeof(double), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbSpctMeta = new AciPropertyMeta(
-            propInfo: "LbSpct", 
-            toCamelName: "lbSpct", 
-            nativeType: typeof(ushort), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbSpct", 
+            xmlAttribute: "lbSpct", 
+            type: typeof(ushort), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbThrMeta = new AciPropertyMeta(
-            propInfo: "LbThr", 
-            toCamelName: "lbThr", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            validValues: new string[] {
+            name: "LbThr", 
+            xmlAttribute: "lbThr", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbTrMeta = new AciPropertyMeta(
-            propInfo: "LbTr", 
-            toCamelName: "lbTr", 
-            nativeType: typeof(long), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbTr", 
+            xmlAttribute: "lbTr", 
+            type: typeof(long), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta LbTrBaseMeta = new AciPropertyMeta(
-            propInfo: "LbTrBase", 
-            toCamelName: "lbTrBase", 
-            nativeType: typeof(ulong), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "LbTrBase", 
+            xmlAttribute: "lbTrBase", 
+            type: typeof(ulong), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: null, 
+            valueSet: new string[] {
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
@@ -855,67 +855,67 @@ namespace Calranex.Aci {
         /// also accepted.
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            propInfo: "ModTs", 
-            toCamelName: "modTs", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
-            validValues: new string[] {
+            name: "ModTs", 
+            xmlAttribute: "modTs", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet: new string[] {
                 "defaultValue", 
                 "never"
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
-            propInfo: "RepIntvEnd", 
-            toCamelName: "repIntvEnd", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
-            validValues: new string[] {
+            name: "RepIntvEnd", 
+            xmlAttribute: "repIntvEnd", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet: new string[] {
 
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
-            propInfo: "RepIntvStart", 
-            toCamelName: "repIntvStart", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
-            validValues: new string[] {
+            name: "RepIntvStart", 
+            xmlAttribute: "repIntvStart", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet: new string[] {
 
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            propInfo: "Rn", 
-            toCamelName: "rn", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadOnly, 
-            minValue2: 0, 
-            maxValue2: 256, 
-            pattern2: null, 
-            validValues: new string[] {
+            name: "Rn", 
+            xmlAttribute: "rn", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadOnly, 
+            minLength: 0, 
+            maxLength: 256, 
+            pattern: null, 
+            valueSet: new string[] {
 
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
 
@@ -924,18 +924,18 @@ namespace Calranex.Aci {
         /// value also matches.
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            propInfo: "Status", 
-            toCamelName: "status", 
-            nativeType: typeof(string), 
-            versionIntro: _VersionMeta.Version102j, 
-            accType: AciPropertyMeta.AccessType.ReadWrite, 
-            minValue2: null, 
-            maxValue2: null, 
-            pattern2: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
-            validValues: new string[] {
+            name: "Status", 
+            xmlAttribute: "status", 
+            type: typeof(string), 
+            minVersion: _VersionMeta.Version102j, 
+            access: AciPropertyMeta.AccessType.ReadWrite, 
+            minLength: null, 
+            maxLength: null, 
+            pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
+            valueSet: new string[] {
 
             }, 
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295"
             });
         /// <summary>
@@ -943,17 +943,17 @@ namespace Calranex.Aci {
         /// matching the read-only property metas; only Status is declared read-write.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            moClassEn: "EqptIngrDropPkts1w", 
-            moClassIn: "eqptIngrDropPkts1w", 
-            moClassCamel: "CDeqptIngrDropPkts1w", 
-            versionIntro: _VersionMeta.Version102j, 
-            accessTypeDefault: AciMoMeta.AccessType.OutputOnly, 
-            subordinateOfnies: new string[] {
+            classId: "EqptIngrDropPkts1w", 
+            xmlTag: "eqptIngrDropPkts1w", 
+            rn: "CDeqptIngrDropPkts1w", 
+            minVersion: _VersionMeta.Version102j, 
+            accessType: AciMoMeta.AccessType.OutputOnly, 
+            childClassId: new string[] {
 
             }, 
             accessPrivilege: new string[] { 
             "admin"}, 
-            meta: new AciPropertyMeta[] { 
+            propertyMeta: new AciPropertyMeta[] { 
             BufferAvgMeta, 
             BufferBaseMeta, 
             BufferCumMeta, 

@@ -67,6 +67,17 @@ public class EqptIngrDropPktsHist1h : ManagedObject
     private static Dictionary<string, int> hkl = null;
 
     /// <summary>
+    /// WriteXml's dirty-bit test: true when any of the given bits is set in the mask.
+    /// </summary>
+    private static class AciUtils
+    {
+        internal static bool IsPropertySet(uint mask, int bits)
+        {
+            return (mask & (uint)bits) != 0;
+        }
+    }
+
+    /// <summary>
     /// The parameterless form leaves the object unattached; every field keeps its default of zero
     /// or null until LoadFromXml fills it.
     /// </summary>

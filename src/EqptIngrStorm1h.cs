@@ -157,98 +157,98 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-          // Every attribute, dn, rn and status included, is written only in Concrete mode; All and
-          // a dirty Dirty still write the element and its children, but with no attributes.
-          if (WriteXmlOption.Concrete == option) {
+          // Every attribute, dn, rn and status included, is written only in All mode; a dirty
+          // Dirty still writes the element and its children, but with no attributes.
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("childAction", childAction);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dn", dn);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesAvg", XmlConvert.ToString(dropBytesAvg));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesBase", XmlConvert.ToString(dropBytesBase));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesCum", XmlConvert.ToString(dropBytesCum));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesLast", XmlConvert.ToString(dropBytesLast));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesMax", XmlConvert.ToString(dropBytesMax));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesMin", XmlConvert.ToString(dropBytesMin));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesPer", XmlConvert.ToString(dropBytesPer));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRate", XmlConvert.ToString(dropBytesRate));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateAvg", XmlConvert.ToString(dropBytesRateAvg));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateLast", XmlConvert.ToString(dropBytesRateLast));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateMax", XmlConvert.ToString(dropBytesRateMax));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateMin", XmlConvert.ToString(dropBytesRateMin));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateSpct", XmlConvert.ToString(dropBytesRateSpct));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateThr", dropBytesRateThr);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateTr", XmlConvert.ToString(dropBytesRateTr));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateTrBase", XmlConvert.ToString(dropBytesRateTrBase));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesRateTtl", XmlConvert.ToString(dropBytesRateTtl));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesSpct", XmlConvert.ToString(dropBytesSpct));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesThr", dropBytesThr);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesTr", XmlConvert.ToString(dropBytesTr));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("dropBytesTrBase", XmlConvert.ToString(dropBytesTrBase));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("modTs", modTs);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("repIntvEnd", repIntvEnd);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("repIntvStart", repIntvStart);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               // Same rule as on load: with no rn but a dn such as "a/b/c", the written rn is "c",
               // so output carries a relative name even when only dn was loaded.
               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
           }
-          if (WriteXmlOption.Concrete == option) {
+          if (WriteXmlOption.All == option) {
               w.WriteAttributeString("status", status);
           }
             // Children are written inside this element, after all attributes, since an attribute

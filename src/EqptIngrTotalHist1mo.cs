@@ -527,7 +527,7 @@ namespace Calranex.Aci
         /// Note: Use @link{AciHandle::GetManagedObject} to read and existing managed object or @link{AciHandle::SetManagedObject} to create and change a new managed object.
         /// </summary>
         /// <param name="pMo">Parent managed object; the new object is set as its child</param>
-        public EqptIngrTotalHist1mo(ManagedObject pMo) : base(pMo)
+        public EqptIngrTotalHist1mo(ManagedObject pMo) : base()
         {
             // The parent link is set in both directions: this object points to pMo, and pMo lists
             // this object as a child. A null pMo throws at the AddManagedObject call.

@@ -104,135 +104,135 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("childAction", this.childAction);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString((ushort)cnt));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("dn", this.dn);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString((uint)lastCollOffset));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("modTs", this.modTs);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("status", this.status);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedAvg", System.Xml.XmlConvert.ToString((ulong)unclassifiedAvg));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedBase", System.Xml.XmlConvert.ToString((ulong)unclassifiedBase));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedCum", System.Xml.XmlConvert.ToString((ulong)unclassifiedCum));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedLast", System.Xml.XmlConvert.ToString((ulong)unclassifiedLast));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedMax", System.Xml.XmlConvert.ToString((ulong)unclassifiedMax));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedMin", System.Xml.XmlConvert.ToString((ulong)unclassifiedMin));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedPer", System.Xml.XmlConvert.ToString((ulong)unclassifiedPer));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedRate", System.Xml.XmlConvert.ToString((double)unclassifiedRate));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedSpct", System.Xml.XmlConvert.ToString((ushort)unclassifiedSpct));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedThr", this.unclassifiedThr);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedTr", System.Xml.XmlConvert.ToString((long)unclassifiedTr));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unclassifiedTrBase", System.Xml.XmlConvert.ToString((ulong)unclassifiedTrBase));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString((ulong)unicastAvg));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastBase", System.Xml.XmlConvert.ToString((ulong)unicastBase));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString((ulong)unicastCum));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastLast", System.Xml.XmlConvert.ToString((ulong)unicastLast));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastMax", System.Xml.XmlConvert.ToString((ulong)unicastMax));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastMin", System.Xml.XmlConvert.ToString((ulong)unicastMin));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastPer", System.Xml.XmlConvert.ToString((ulong)unicastPer));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastRate", System.Xml.XmlConvert.ToString((double)unicastRate));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastSpct", System.Xml.XmlConvert.ToString((ushort)unicastSpct));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastThr", this.unicastThr);
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastTr", System.Xml.XmlConvert.ToString((long)unicastTr));
             }
-            if (WriteXmlOption.Include == option)
+            if (WriteXmlOption.All == option)
             {
                  w.WriteAttributeString("unicastTrBase", System.Xml.XmlConvert.ToString((ulong)unicastTrBase));
             }

@@ -6133,24 +6133,24 @@ public class EqptLCLocateLTask : ManagedObject
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta(
         // Meta info of EqptLCLocateLTask mo
-          objectName : "EqptLCLocateLTask",
-          fullyQualifiedName : "eqptLCLocateLTask",
-          displayName : "eqptLCLocateLTask",
-          versionMeta : _VersionMeta.Version102j,
-          accessType : AciMoMeta.AccessType.InputOutput,
+          "EqptLCLocateLTask",
+          "eqptLCLocateLTask",
+          "eqptLCLocateLTask",
+          _VersionMeta.Version102j,
+          AciMoMeta.AccessType.InputOutput,
           // object relations
-          parentClassNames : new string[] 
+          new string[] 
                                             {
 }
                                         ,
-          accessPrivileges : new string[]
+          new string[]
           {
               "admin"
           
         },
           // Property related information
 
-          props : new AciPropertyMeta[] 
+          new AciPropertyMeta[] 
             
                 {
             

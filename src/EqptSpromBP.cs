@@ -17,7 +17,7 @@ namespace Calranex.Aci
               /// Constructor
               /// </summary>
 
-              public EqptSpromBP() : base(new AciMoLazy(Meta))
+              public EqptSpromBP() : base()
               {
                     // GetType() returns the runtime type, so a subclass instance reports its own
                     // class name rather than EqptSpromBP.
@@ -235,6 +235,7 @@ namespace Calranex.Aci
                 private string ser;
                 private string type;
                 private string vendor;
+                private string name;
               #endregion ' properties '
               /// <summary>
               /// The four low bits are set (binary 1111).

@@ -17,7 +17,7 @@ namespace Calranex.Aci
               /// Constructor
               /// </summary>
 
-              public EqptSpromBPBlk() : base(new AciMoLazy(Meta))
+              public EqptSpromBPBlk() : base()
               {
                     // GetType() returns the runtime type, so a subclass instance reports its own
                     // class name.
@@ -215,6 +215,7 @@ namespace Calranex.Aci
                 private ushort sig;
                 private ushort stackMIB;
                 private ushort ver;
+                private string name;
               #endregion ' properties '
               /// <summary>
               /// The four low bits are set (binary 1111).

@@ -500,7 +500,7 @@ namespace Calranex.Aci {
                 AciBase schild;
                 // The element name picks the child class through the factory, and the child reads
                 // its own subtree before the loop goes on to the next sibling.
-                schild = ((AciBase)(this.ClassFactory.CreateObject(r.Name)));
+                schild = ((AciBase)(ClassFactory.CreateObject(r.Name)));
                 this.child.Add(schild);
                 schild.LoadFromXml(r, Acihandle);
             }

@@ -30,6 +30,7 @@ namespace Calranex.Aci {
     private string vendor;
     private const uint FLD_MASK0 = 15u;
     private static Dictionary<string, int> hqf;
+    private static Dictionary<string, Dictionary<string, int>> ChildClasses = new Dictionary<string, Dictionary<string, int>>();
 
 
     /// <summary>

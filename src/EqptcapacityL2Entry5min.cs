@@ -290,28 +290,28 @@ namespace Calranex.Aci
 				return;
 			}
 			w.WriteStartElement(localName);
-			// Attributes are written only for the Content option. All and Dirty write just the
-			// element and its children.
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("childAction", childAction);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("dn", dn);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("modTs", modTs);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedAvg", XmlConvert.ToString(normalizedAvg));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedLast", XmlConvert.ToString(normalizedLast));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedMax", XmlConvert.ToString(normalizedMax));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedMin", XmlConvert.ToString(normalizedMin));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedSpct", XmlConvert.ToString(normalizedSpct));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedThr", normalizedThr);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedTr", XmlConvert.ToString(normalizedTr));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedTrBase", XmlConvert.ToString(normalizedTrBase));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("normalizedTtl", XmlConvert.ToString(normalizedTtl));
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("repIntvEnd", repIntvEnd);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("repIntvStart", repIntvStart);
+			// Attributes are written only for the All option. Dirty writes just the element and
+			// its children.
+			if (WriteXmlOption.All == option) w.WriteAttributeString("childAction", childAction);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("dn", dn);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", modTs);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedAvg", XmlConvert.ToString(normalizedAvg));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedLast", XmlConvert.ToString(normalizedLast));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedMax", XmlConvert.ToString(normalizedMax));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedMin", XmlConvert.ToString(normalizedMin));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedSpct", XmlConvert.ToString(normalizedSpct));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedThr", normalizedThr);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedTr", XmlConvert.ToString(normalizedTr));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedTrBase", XmlConvert.ToString(normalizedTrBase));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("normalizedTtl", XmlConvert.ToString(normalizedTtl));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvEnd", repIntvEnd);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// On output, a missing rn is derived from dn the same way it is on load, so the rn
 			// attribute is not left empty when dn is known.
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
-			if (WriteXmlOption.Content == option) w.WriteAttributeString("status", status);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
 		}

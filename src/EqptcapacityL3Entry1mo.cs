@@ -90,16 +90,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
             name: "Cnt",
-            nameAlias: "cnt",
+            xmlAttribute: "cnt",
             type: typeof(ushort),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -115,16 +115,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
             name: "LastCollOffset",
-            nameAlias: "lastCollOffset",
+            xmlAttribute: "lastCollOffset",
             type: typeof(uint),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -144,18 +144,18 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
             name: "ModTs",
-            nameAlias: "modTs",
+            xmlAttribute: "modTs",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] {
                 "defaultValue",
                 "never",
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -175,16 +175,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta NormalizedAvgMeta = new AciPropertyMeta(
             name: "NormalizedAvg",
-            nameAlias: "normalizedAvg",
+            xmlAttribute: "normalizedAvg",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -200,16 +200,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta NormalizedLastMeta = new AciPropertyMeta(
             name: "NormalizedLast",
-            nameAlias: "normalizedLast",
+            xmlAttribute: "normalizedLast",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -225,16 +225,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta NormalizedMaxMeta = new AciPropertyMeta(
             name: "NormalizedMax",
-            nameAlias: "normalizedMax",
+            xmlAttribute: "normalizedMax",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -250,16 +250,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta NormalizedMinMeta = new AciPropertyMeta(
             name: "NormalizedMin",
-            nameAlias: "normalizedMin",
+            xmlAttribute: "normalizedMin",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -275,16 +275,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta NormalizedSpctMeta = new AciPropertyMeta(
             name: "NormalizedSpct",
-            nameAlias: "normalizedSpct",
+            xmlAttribute: "normalizedSpct",
             type: typeof(ushort),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -304,16 +304,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta NormalizedThrMeta = new AciPropertyMeta(
             name: "NormalizedThr",
-            nameAlias: "normalizedThr",
+            xmlAttribute: "normalizedThr",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -333,16 +333,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta NormalizedTrMeta = new AciPropertyMeta(
             name: "NormalizedTr",
-            nameAlias: "normalizedTr",
+            xmlAttribute: "normalizedTr",
             type: typeof(sbyte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -358,16 +358,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta NormalizedTrBaseMeta = new AciPropertyMeta(
             name: "NormalizedTrBase",
-            nameAlias: "normalizedTrBase",
+            xmlAttribute: "normalizedTrBase",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -387,16 +387,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta NormalizedTtlMeta = new AciPropertyMeta(
             name: "NormalizedTtl",
-            nameAlias: "normalizedTtl",
+            xmlAttribute: "normalizedTtl",
             type: typeof(long),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -412,16 +412,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
             name: "RepIntvEnd",
-            nameAlias: "repIntvEnd",
+            xmlAttribute: "repIntvEnd",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -437,16 +437,16 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
             name: "RepIntvStart",
-            nameAlias: "repIntvStart",
+            xmlAttribute: "repIntvStart",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: null,
+            maxLength: null,
+            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -675,16 +675,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
             name: "Dn",
-            nameAlias: "dn",
+            xmlAttribute: "dn",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: 0,
+            maxLength: 256,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -694,16 +694,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
             name: "Rn",
-            nameAlias: "rn",
+            xmlAttribute: "rn",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex: null,
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
+            minLength: 0,
+            maxLength: 256,
+            pattern: null,
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -713,16 +713,16 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
             name: "Status",
-            nameAlias: "status",
+            xmlAttribute: "status",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
-            min: null,
-            max: null,
-            regex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            validValues: new string[] {
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadWrite,
+            minLength: null,
+            maxLength: null,
+            pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet: new string[] {
             },
-            validValueRanges: new string[] {
+            range: new string[] {
                 "0-4294967295",
             }
         );
@@ -732,15 +732,15 @@ namespace Calranex.Aci {
         /// <see cref="AciMoMeta"/>
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            className: "EqptcapacityL3Entry1mo",
-            xmlName: "eqptcapacityL3Entry1mo",
-            writeAccessTrackerClassName: "CDeqptcapacityL3Entry1mo",
-            version: _VersionMeta.Version102j,
-            type: AciMoMeta.AccessType.OutputOnly,
-            validRootObjects: new string[] {
+            classId: "EqptcapacityL3Entry1mo",
+            xmlTag: "eqptcapacityL3Entry1mo",
+            rn: "CDeqptcapacityL3Entry1mo",
+            minVersion: _VersionMeta.Version102j,
+            accessType: AciMoMeta.AccessType.OutputOnly,
+            childClassId: new string[] {
             },
             accessPrivilege: new string[] { "admin" },
-            propInfo: new AciPropertyMeta[] {
+            propertyMeta: new AciPropertyMeta[] {
                 CntMeta,
                 DnMeta,
                 LastCollOffsetMeta,

@@ -21,17 +21,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'Cnt'
             /// </summary>
             public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
-                    PropertyName : "Cnt",
-                    XmlAttribute : "cnt",
-                    PropertyType : typeof(ushort),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "Cnt",
+                    xmlAttribute : "cnt",
+                    type : typeof(ushort),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -41,17 +41,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'Dn'
             /// </summary>
             public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-                    PropertyName : "Dn",
-                    XmlAttribute : "dn",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : (uint) 256,
-                    MinLength : (uint) 0,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "Dn",
+                    xmlAttribute : "dn",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : (uint) 0,
+                    maxLength : (uint) 256,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -61,17 +61,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'Index'
             /// </summary>
             public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(
-                    PropertyName : "Index",
-                    XmlAttribute : "index",
-                    PropertyType : typeof(ushort),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.Naming,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "Index",
+                    xmlAttribute : "index",
+                    type : typeof(ushort),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.Naming,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -81,17 +81,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'LastCollOffset'
             /// </summary>
             public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
-                    PropertyName : "LastCollOffset",
-                    XmlAttribute : "lastCollOffset",
-                    PropertyType : typeof(uint),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "LastCollOffset",
+                    xmlAttribute : "lastCollOffset",
+                    type : typeof(uint),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -101,19 +101,19 @@ namespace Calranex.Aci {
             /// This is the meta for property 'ModTs'
             /// </summary>
             public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-                    PropertyName : "ModTs",
-                    XmlAttribute : "modTs",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-                    NamedValueArray : new string[]{
+                    name : "ModTs",
+                    xmlAttribute : "modTs",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+                    valueSet : new string[]{
                         "defaultValue",
                         "never"
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -123,17 +123,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedAvg'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedAvgMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedAvg",
-                    XmlAttribute : "normalizedAvg",
-                    PropertyType : typeof(byte),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "NormalizedAvg",
+                    xmlAttribute : "normalizedAvg",
+                    type : typeof(byte),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -143,17 +143,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedMax'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedMaxMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedMax",
-                    XmlAttribute : "normalizedMax",
-                    PropertyType : typeof(byte),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "NormalizedMax",
+                    xmlAttribute : "normalizedMax",
+                    type : typeof(byte),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -163,17 +163,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedMin'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedMinMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedMin",
-                    XmlAttribute : "normalizedMin",
-                    PropertyType : typeof(byte),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "NormalizedMin",
+                    xmlAttribute : "normalizedMin",
+                    type : typeof(byte),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -183,17 +183,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedSpct'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedSpctMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedSpct",
-                    XmlAttribute : "normalizedSpct",
-                    PropertyType : typeof(ushort),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "NormalizedSpct",
+                    xmlAttribute : "normalizedSpct",
+                    type : typeof(ushort),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -203,17 +203,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedThr'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedThrMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedThr",
-                    XmlAttribute : "normalizedThr",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-                    NamedValueArray : new string[]{
+                    name : "NormalizedThr",
+                    xmlAttribute : "normalizedThr",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -223,17 +223,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'NormalizedTr'
             /// </summary>
             public static readonly AciPropertyMeta NormalizedTrMeta = new AciPropertyMeta(
-                    PropertyName : "NormalizedTr",
-                    XmlAttribute : "normalizedTr",
-                    PropertyType : typeof(sbyte),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "NormalizedTr",
+                    xmlAttribute : "normalizedTr",
+                    type : typeof(sbyte),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -243,17 +243,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'RepIntvEnd'
             /// </summary>
             public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
-                    PropertyName : "RepIntvEnd",
-                    XmlAttribute : "repIntvEnd",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-                    NamedValueArray : new string[]{
+                    name : "RepIntvEnd",
+                    xmlAttribute : "repIntvEnd",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -263,17 +263,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'RepIntvStart'
             /// </summary>
             public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
-                    PropertyName : "RepIntvStart",
-                    XmlAttribute : "repIntvStart",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-                    NamedValueArray : new string[]{
+                    name : "RepIntvStart",
+                    xmlAttribute : "repIntvStart",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -283,17 +283,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'Rn'
             /// </summary>
             public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-                    PropertyName : "Rn",
-                    XmlAttribute : "rn",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadOnly,
-                    MaxLength : (uint) 256,
-                    MinLength : (uint) 0,
-                    RegexPattern : null,
-                    NamedValueArray : new string[]{
+                    name : "Rn",
+                    xmlAttribute : "rn",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadOnly,
+                    minLength : (uint) 0,
+                    maxLength : (uint) 256,
+                    pattern : null,
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -303,17 +303,17 @@ namespace Calranex.Aci {
             /// This is the meta for property 'Status'
             /// </summary>
             public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-                    PropertyName : "Status",
-                    XmlAttribute : "status",
-                    PropertyType : typeof(string),
-                    Version : _VersionMeta.Version102j,
-                    AccessType : AciPropertyMeta.AccessType.ReadWrite,
-                    MaxLength : null,
-                    MinLength : null,
-                    RegexPattern : "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-                    NamedValueArray : new string[]{
+                    name : "Status",
+                    xmlAttribute : "status",
+                    type : typeof(string),
+                    minVersion : _VersionMeta.Version102j,
+                    access : AciPropertyMeta.AccessType.ReadWrite,
+                    minLength : null,
+                    maxLength : null,
+                    pattern : "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+                    valueSet : new string[]{
                     },
-                    RangeArray : new string[]{
+                    range : new string[]{
                         "0-4294967295"
                     }
             );
@@ -323,16 +323,16 @@ namespace Calranex.Aci {
             /// This is the Met for this managed object
             /// </summary>
             public static readonly AciMoMeta Meta = new AciMoMeta(
-                ClassName : "EqptcapacityL3EntryHist1qtr",
-                Tcn : "eqptcapacityL3EntryHist1qtr",
-                Rn : "HDeqptcapacityL3Entry1qtr-{index}",
-                Version : _VersionMeta.Version102j,
-                AccessTypeFlag : AciMoMeta.AccessType.OutputOnly,
-                LabelArray : new string[]{},
-                PrivilegeArray : new string[]{
+                classId : "EqptcapacityL3EntryHist1qtr",
+                xmlTag : "eqptcapacityL3EntryHist1qtr",
+                rn : "HDeqptcapacityL3Entry1qtr-{index}",
+                minVersion : _VersionMeta.Version102j,
+                accessType : AciMoMeta.AccessType.OutputOnly,
+                childClassId : new string[]{},
+                accessPrivilege : new string[]{
                     "admin"
                 },
-                AciPropertyMetaArray: new AciPropertyMeta[] {
+                propertyMeta: new AciPropertyMeta[] {
                     CntMeta,
                     DnMeta,
                     IndexMeta,

@@ -299,7 +299,7 @@ namespace Calranex.Aci
             // slash of the dn, so "sys/eqptcapacity/HDeqptcapacityMcastEntry1w-3" gives
             // "HDeqptcapacityMcastEntry1w-3".
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(Rn) && !String.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn, @"^.*/", "") : Rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn, @"^.*/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", Status);
 

@@ -23,11 +23,11 @@ namespace Calranex.Aci
 			private set;
 		}
 		//properties
-		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		/// <summary>
 		/// Dn and Rn are the only properties declared with a length range, 0 to 256.
 		/// </summary>
-		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256u, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256u, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToUint32 
 		///</summary>
@@ -36,7 +36,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset", "lastCollOffset", typeof(uint), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta("LastCollOffset", "lastCollOffset", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		/// <summary>
 		/// Property used for representing time.
 		/// The time the object was last modified.
@@ -52,7 +52,7 @@ namespace Calranex.Aci
 		/// The declared defaults list "never" alongside defaultValue, so a value that is not a
 		/// timestamp can appear here.
 		/// </summary>
-		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
+		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
 	"][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {"defaultValue","never"}, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToByte 
@@ -62,7 +62,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedAvgMeta = new AciPropertyMeta("NormalizedAvg", "normalizedAvg", typeof(byte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedAvgMeta = new AciPropertyMeta("NormalizedAvg", "normalizedAvg", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToByte 
 		///</summary>
@@ -71,7 +71,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedLastMeta = new AciPropertyMeta("NormalizedLast", "normalizedLast", typeof(byte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedLastMeta = new AciPropertyMeta("NormalizedLast", "normalizedLast", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToByte 
 		///</summary>
@@ -80,7 +80,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedMaxMeta = new AciPropertyMeta("NormalizedMax", "normalizedMax", typeof(byte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedMaxMeta = new AciPropertyMeta("NormalizedMax", "normalizedMax", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToByte 
 		///</summary>
@@ -89,7 +89,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedMinMeta = new AciPropertyMeta("NormalizedMin", "normalizedMin", typeof(byte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedMinMeta = new AciPropertyMeta("NormalizedMin", "normalizedMin", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToUint16 
 		///</summary>
@@ -98,7 +98,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedSpctMeta = new AciPropertyMeta("NormalizedSpct", "normalizedSpct", typeof(ushort), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedSpctMeta = new AciPropertyMeta("NormalizedSpct", "normalizedSpct", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		public string NormalizedThr
 		{
 			get;
@@ -108,7 +108,7 @@ namespace Calranex.Aci
 		/// Accepts up to 57 comma-terminated names followed by an optional final name, so at most
 		/// 58 names.
 		/// </summary>
-		public static readonly AciPropertyMeta NormalizedThrMeta = new AciPropertyMeta("NormalizedThr", "normalizedThr", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|" +
+		public static readonly AciPropertyMeta NormalizedThrMeta = new AciPropertyMeta("NormalizedThr", "normalizedThr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|" +
 	"cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|" +
 	"lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|" +
 	"minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|" +
@@ -133,7 +133,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedTrMeta = new AciPropertyMeta("NormalizedTr", "normalizedTr", typeof(sbyte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedTrMeta = new AciPropertyMeta("NormalizedTr", "normalizedTr", typeof(sbyte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToByte 
 		///</summary>
@@ -142,7 +142,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedTrBaseMeta = new AciPropertyMeta("NormalizedTrBase", "normalizedTrBase", typeof(byte), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedTrBaseMeta = new AciPropertyMeta("NormalizedTrBase", "normalizedTrBase", typeof(byte), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		///<summary>
 		///Argument to XmlConvert.ToInt64 
 		///</summary>
@@ -151,7 +151,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta NormalizedTtlMeta = new AciPropertyMeta("NormalizedTtl", "normalizedTtl", typeof(long), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta NormalizedTtlMeta = new AciPropertyMeta("NormalizedTtl", "normalizedTtl", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		/// <summary>
 		/// Property used for representing time.
 		///Example:
@@ -162,7 +162,7 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd", "repIntvEnd", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
+		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta("RepIntvEnd", "repIntvEnd", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
 	"][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		/// <summary>
 		/// Property used for representing time.
@@ -174,16 +174,16 @@ namespace Calranex.Aci
 			get;
 			private set;
 		}
-		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart", "repIntvStart", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
+		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta("RepIntvStart", "repIntvStart", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5" +
 	"][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
-		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256u, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256u, null /*no regex*/, new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		/// <summary>
 		/// Status is the only ReadWrite property. It takes up to three of created, modified and
 		/// deleted, separated by commas.
 		/// </summary>
-		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), Calranex.Aci.VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
+		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, default(uint?) /*no minimum*/, default(uint?) /*no maximum*/, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {} /*no defaults*/, new string[] {"0-4294967295"});
 		//End Property Metadata Section
-		public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityPolEntry5min", "eqptcapacityPolEntry5min", "CDeqptcapacityPolEntry5min", Calranex.Aci.VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"} /* accessibility */, new AciPropertyMeta[]
+		public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityPolEntry5min", "eqptcapacityPolEntry5min", "CDeqptcapacityPolEntry5min", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"} /* accessibility */, new AciPropertyMeta[]
 		{
 			CntMeta,
 			DnMeta,

@@ -4,7 +4,6 @@ namespace Calranex.Aci {
     using System.Linq;
     using System.Xml;
     
-    using AciBase = Calranex.Aci.ManagedObject;
 
     /// <summary>
     /// One monthly history record; all values are set only by LoadFromXml, since the public

@@ -205,7 +205,6 @@ namespace Calranex.Aci
         /// <summary>
         /// Status is the only attribute of this class whose meta marks it ReadWrite.
         /// </summary>
-        private string status;
 
         /// <summary>
         /// Attribute Meta for the property Status.

@@ -41,95 +41,95 @@ namespace Calranex.Aci
         /// Dn: distinguished name
         ///  Distinguished name is baseically contains the fully qualified string that identifies the object in the system
         /// </summary>        
-        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn","dn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 256u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn","dn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,256u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// FirstExecFailTs
         /// </summary>        
-        public static readonly AciPropertyMeta FirstExecFailTsMeta = new AciPropertyMeta("FirstExecFailTs","firstExecFailTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta FirstExecFailTsMeta = new AciPropertyMeta("FirstExecFailTs","firstExecFailTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// LastExecFailQual
         /// </summary>        
-        public static readonly AciPropertyMeta LastExecFailQualMeta = new AciPropertyMeta("LastExecFailQual","lastExecFailQual",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 512u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta LastExecFailQualMeta = new AciPropertyMeta("LastExecFailQual","lastExecFailQual",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,512u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// LastExecFailTs
         /// </summary>        
-        public static readonly AciPropertyMeta LastExecFailTsMeta = new AciPropertyMeta("LastExecFailTs","lastExecFailTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta LastExecFailTsMeta = new AciPropertyMeta("LastExecFailTs","lastExecFailTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// LastExecPassTs
         /// </summary>        
-        public static readonly AciPropertyMeta LastExecPassTsMeta = new AciPropertyMeta("LastExecPassTs","lastExecPassTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta LastExecPassTsMeta = new AciPropertyMeta("LastExecPassTs","lastExecPassTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// LastExecTs
         /// </summary>        
-        public static readonly AciPropertyMeta LastExecTsMeta = new AciPropertyMeta("LastExecTs","lastExecTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta LastExecTsMeta = new AciPropertyMeta("LastExecTs","lastExecTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// LcOwn
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn","lcOwn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,symbols: new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf"},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn","lcOwn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,null,new string[] {"defaultValue","implicit","local","policy","replica","resolveOnBehalf"},new string[] {@"0-4294967295"});
         /// <summary>
         /// ModTs
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs","modTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {"defaultValue","never"},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs","modTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {"defaultValue","never"},new string[] {@"0-4294967295"});
         /// <summary>
         /// MonPolDn
         /// </summary>        
-        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn","monPolDn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 256u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn","monPolDn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,256u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// NextExecTs
         /// </summary>        
-        public static readonly AciPropertyMeta NextExecTsMeta = new AciPropertyMeta("NextExecTs","nextExecTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,Pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta NextExecTsMeta = new AciPropertyMeta("NextExecTs","nextExecTs",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// NumExec
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta NumExecMeta = new AciPropertyMeta("NumExec","numExec",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta NumExecMeta = new AciPropertyMeta("NumExec","numExec",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// NumExecConsFail
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta NumExecConsFailMeta = new AciPropertyMeta("NumExecConsFail","numExecConsFail",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta NumExecConsFailMeta = new AciPropertyMeta("NumExecConsFail","numExecConsFail",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// NumExecFail
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta NumExecFailMeta = new AciPropertyMeta("NumExecFail","numExecFail",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta NumExecFailMeta = new AciPropertyMeta("NumExecFail","numExecFail",typeof(uint),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// ODn
         /// This is a naming property.
         /// </summary>        
-        public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta("ODn","oDn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.Naming,0u,MOSize: 256u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta("ODn","oDn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.Naming,0u,256u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// OPk
         /// </summary>        
-        public static readonly AciPropertyMeta OPkMeta = new AciPropertyMeta("OPk","oPk",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 256u,Pattern: @"([0-9]+:[0-9]+)",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta OPkMeta = new AciPropertyMeta("OPk","oPk",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,256u,@"([0-9]+:[0-9]+)",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// OSk
         /// </summary>        
-        public static readonly AciPropertyMeta OSkMeta = new AciPropertyMeta("OSk","oSk",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 256u,Pattern: @"([0-9]+:[0-9]+)",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta OSkMeta = new AciPropertyMeta("OSk","oSk",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,256u,@"([0-9]+:[0-9]+)",new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// OperSt
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta("OperSt","operSt",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,symbols: new string[] {"defaultValue","fail","indeterminate","interrupted","not-acc","not-supp","not-tested","pass","pending"},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta("OperSt","operSt",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,null,null,null,new string[] {"defaultValue","fail","indeterminate","interrupted","not-acc","not-supp","not-tested","pass","pending"},new string[] {@"0-4294967295"});
         /// <summary>
         /// OperStQual
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta OperStQualMeta = new AciPropertyMeta("OperStQual","operStQual",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 512u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta OperStQualMeta = new AciPropertyMeta("OperStQual","operStQual",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,512u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// Rn
         /// This is an internal property.
         /// This is an operational property.
         /// </summary>        
-        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn","rn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,MOSize: 256u,symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn","rn",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadOnly,0u,256u,null,new string[] {},new string[] {@"0-4294967295"});
         /// <summary>
         /// Status
         /// This is an internal property.
         /// This is a read-write property.
         /// </summary>        
-        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status","status",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,Pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",symbols: new string[] {},ranges: new string[] {@"0-4294967295"});
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status","status",typeof(string),_VersionMeta.Version102j,AciPropertyMeta.AccessType.ReadWrite,null,null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",new string[] {},new string[] {@"0-4294967295"});
 
         /// <summary>
         /// Names the permitted child classes and the access privileges, and lists the property

@@ -371,7 +371,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("descr", this.descr);
 			}
-			if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & ManagedObject.FLD_MASK0__DN) != 0))
+			if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & ManagedObject.FLD_MASK0_DN) != 0))
 			{
 				w.WriteAttributeString("dn", this.dn);
 			}

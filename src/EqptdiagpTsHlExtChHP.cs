@@ -290,9 +290,9 @@ namespace Calranex.Aci
             // and its children are skipped too.
             if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             w.WriteStartElement(localName);
-            // Read-only values appear only in All or DontCare output. A Dirty write never includes
+            // Read-only values appear only in All output. A Dirty write never includes
             // them, whatever the mask holds.
-            if ((option == WriteXmlOption.DontCare) || (option == WriteXmlOption.All))
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("actnFailBm", actnFailBm);
             }
@@ -300,7 +300,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("adminSt", adminSt);
             }
-            if ((option == WriteXmlOption.DontCare) || (option == WriteXmlOption.All))
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
@@ -324,11 +324,11 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("fullBm", fullBm);
             }
-            if ((option == WriteXmlOption.DontCare) || (option == WriteXmlOption.All))
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((option == WriteXmlOption.DontCare) || (option == WriteXmlOption.All))
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
@@ -354,7 +354,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if ((option == WriteXmlOption.DontCare) || (option == WriteXmlOption.All))
+            if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

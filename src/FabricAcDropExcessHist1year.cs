@@ -480,171 +480,171 @@ namespace Calranex.Aci
         {
             // In Dirty mode an object with nothing marked dirty writes nothing at all, not even
             // its element, and its children are skipped along with it.
-            if (option == AciMo.WriteXmlOption.Dirty && !IsDirty())
+            if (option == WriteXmlOption.Dirty && !IsDirty())
                 return;
             w.WriteStartElement(localName);
         // Every attribute is guarded by the All option, so a Dirty write of a dirty object
         // produces only the bare element and its children. All properties here are read-only or
         // output-only apart from status, which is also guarded.
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             // String attributes are written from fields that may be null after a load without that
             // attribute. XmlWriter.WriteAttributeString writes a null value as an empty attribute.
             w.WriteAttributeString("childAction", this.childAction);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dn", this.dn);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktAvg", XmlConvert.ToString(this.dropPktAvg));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktCum", XmlConvert.ToString(this.dropPktCum));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktMax", XmlConvert.ToString(this.dropPktMax));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktMin", XmlConvert.ToString(this.dropPktMin));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPer", XmlConvert.ToString(this.dropPktPer));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageAvg", XmlConvert.ToString(this.dropPktPercentageAvg));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageMax", XmlConvert.ToString(this.dropPktPercentageMax));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageMin", XmlConvert.ToString(this.dropPktPercentageMin));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageSpct", XmlConvert.ToString(this.dropPktPercentageSpct));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageThr", this.dropPktPercentageThr);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktPercentageTr", XmlConvert.ToString(this.dropPktPercentageTr));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktRate", XmlConvert.ToString(this.dropPktRate));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktSpct", XmlConvert.ToString(this.dropPktSpct));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktThr", this.dropPktThr);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("dropPktTr", XmlConvert.ToString(this.dropPktTr));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktAvg", XmlConvert.ToString(this.excessPktAvg));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktCum", XmlConvert.ToString(this.excessPktCum));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktMax", XmlConvert.ToString(this.excessPktMax));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktMin", XmlConvert.ToString(this.excessPktMin));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPer", XmlConvert.ToString(this.excessPktPer));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageAvg", XmlConvert.ToString(this.excessPktPercentageAvg));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageMax", XmlConvert.ToString(this.excessPktPercentageMax));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageMin", XmlConvert.ToString(this.excessPktPercentageMin));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageSpct", XmlConvert.ToString(this.excessPktPercentageSpct));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageThr", this.excessPktPercentageThr);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktPercentageTr", XmlConvert.ToString(this.excessPktPercentageTr));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktRate", XmlConvert.ToString(this.excessPktRate));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktSpct", XmlConvert.ToString(this.excessPktSpct));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktThr", this.excessPktThr);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("excessPktTr", XmlConvert.ToString(this.excessPktTr));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("index", XmlConvert.ToString(this.index));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("modTs", this.modTs);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
         }
-        if ((AciMo.WriteXmlOption.All == option))
+        if ((WriteXmlOption.All == option))
         {
             w.WriteAttributeString("status", this.status);
         }

@@ -189,6 +189,13 @@ namespace Calranex.Aci {
 
         private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
+        /// <summary>
+        /// A value is set when it is not null; numeric fields always hold a value.
+        /// </summary>
+        private static bool IsSet(object value) {
+            return value != null;
+        }
+
         public void AddChild(ManagedObject mo) {
             // The cast fails at runtime if mo is not an AciBase.
             this.child.Add((AciBase)mo);
@@ -210,109 +217,108 @@ namespace Calranex.Aci {
 
           w.WriteStartElement(localName);
 
-          // Each attribute is written only when its value is set and the option includes its
-          // category: naming props for dn, stats values for the statistics, non-dirty for the
-          // other plain properties.
-          if(IsSet(this.childAction) && (option & WriteXmlOption.NonDirty) != 0)
+          // Each attribute is written only when its value is set: in All mode every one of them,
+          // in Dirty mode only dn and status, and only when changed.
+          if(IsSet(this.childAction) && option == WriteXmlOption.All)
             w.WriteAttributeString("childAction", this.childAction.ToString());
             
-          if(IsSet(this.cnt) && (option & WriteXmlOption.NonDirty) != 0)
+          if(IsSet(this.cnt) && option == WriteXmlOption.All)
             w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
             
-          if(IsSet(this.dn) && (option & WriteXmlOption.NamingProps) != 0)
+          if(IsSet(this.dn) && (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0))
             w.WriteAttributeString("dn", this.dn.ToString());
             
-          if(IsSet(this.lastCollOffset) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.lastCollOffset) && option == WriteXmlOption.All)
             w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
             
-          if(IsSet(this.modTs) && (option & WriteXmlOption.NonDirty) != 0)
+          if(IsSet(this.modTs) && option == WriteXmlOption.All)
             w.WriteAttributeString("modTs", this.modTs.ToString());
             
-          if(IsSet(this.repIntvEnd) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.repIntvEnd) && option == WriteXmlOption.All)
             w.WriteAttributeString("repIntvEnd", this.repIntvEnd.ToString());
             
-          if(IsSet(this.repIntvStart) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.repIntvStart) && option == WriteXmlOption.All)
             w.WriteAttributeString("repIntvStart", this.repIntvStart.ToString());
             
-          // rn is always written unless naming is skipped, even when it is unset; it falls back to
+          // rn is written even when unset (in Dirty mode only when changed); it falls back to
           // the text after the last slash of dn, so dn "x/y" gives rn "y", and both empty gives an
           // empty attribute.
-          if((option & WriteXmlOption.SkipNaming) == 0)
+          if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
 
-          if(IsSet(this.rxPktAvg) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktAvg) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(this.rxPktAvg));
             
-          if(IsSet(this.rxPktBase) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktBase) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktBase", XmlConvert.ToString(this.rxPktBase));
             
-          if(IsSet(this.rxPktCum) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktCum) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktCum", XmlConvert.ToString(this.rxPktCum));
             
-          if(IsSet(this.rxPktLast) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktLast) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktLast", XmlConvert.ToString(this.rxPktLast));
             
-          if(IsSet(this.rxPktMax) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktMax) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktMax", XmlConvert.ToString(this.rxPktMax));
             
-          if(IsSet(this.rxPktMin) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktMin) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktMin", XmlConvert.ToString(this.rxPktMin));
             
-          if(IsSet(this.rxPktPer) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktPer) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktPer", XmlConvert.ToString(this.rxPktPer));
             
-          if(IsSet(this.rxPktRate) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktRate) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktRate", XmlConvert.ToString(this.rxPktRate));
             
-          if(IsSet(this.rxPktSpct) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktSpct) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktSpct", XmlConvert.ToString(this.rxPktSpct));
             
-          if(IsSet(this.rxPktThr) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktThr) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktThr", this.rxPktThr.ToString());
             
-          if(IsSet(this.rxPktTr) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktTr) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktTr", XmlConvert.ToString(this.rxPktTr));
             
-          if(IsSet(this.rxPktTrBase) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.rxPktTrBase) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktTrBase", XmlConvert.ToString(this.rxPktTrBase));
             
-          if(IsSet(this.status) && (option & WriteXmlOption.NonDirty) != 0)
+          if(IsSet(this.status) && (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0))
             w.WriteAttributeString("status", this.status.ToString());
             
-          if(IsSet(this.txPktAvg) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktAvg) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktAvg", XmlConvert.ToString(this.txPktAvg));
             
-          if(IsSet(this.txPktBase) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktBase) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktBase", XmlConvert.ToString(this.txPktBase));
             
-          if(IsSet(this.txPktCum) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktCum) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktCum", XmlConvert.ToString(this.txPktCum));
             
-          if(IsSet(this.txPktLast) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktLast) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktLast", XmlConvert.ToString(this.txPktLast));
             
-          if(IsSet(this.txPktMax) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktMax) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktMax", XmlConvert.ToString(this.txPktMax));
             
-          if(IsSet(this.txPktMin) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktMin) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktMin", XmlConvert.ToString(this.txPktMin));
             
-          if(IsSet(this.txPktPer) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktPer) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktPer", XmlConvert.ToString(this.txPktPer));
             
-          if(IsSet(this.txPktRate) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktRate) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktRate", XmlConvert.ToString(this.txPktRate));
             
-          if(IsSet(this.txPktSpct) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktSpct) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktSpct", XmlConvert.ToString(this.txPktSpct));
             
-          if(IsSet(this.txPktThr) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktThr) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktThr", this.txPktThr.ToString());
             
-          if(IsSet(this.txPktTr) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktTr) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktTr", XmlConvert.ToString(this.txPktTr));
             
-          if(IsSet(this.txPktTrBase) && (option & WriteXmlOption.StatsValue) != 0)
+          if(IsSet(this.txPktTrBase) && option == WriteXmlOption.All)
             w.WriteAttributeString("txPktTrBase", XmlConvert.ToString(this.txPktTrBase));
             
 

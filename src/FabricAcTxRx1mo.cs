@@ -561,16 +561,16 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
             
-            // Every attribute sits behind the same guard. Options ordered at or above
-            // ContainedWrite write only the element and its children, with no attributes. Any new
-            // field must follow the same pattern, or a contained write will start emitting it.
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            // Every attribute sits behind the same guard. Options other than All write only the
+            // element and its children, with no attributes. Any new field must follow the same
+            // pattern, or a Dirty write will start emitting it.
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("childAction", this.childAction);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				// cnt is a ushort, so it is written as 0 to 65535, even though its meta lists the
 				// range 0-4294967295.
@@ -578,37 +578,37 @@ namespace Calranex.Aci
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dn", this.dn);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lastCollOffset", XmlConvert.ToString((uint)this.lastCollOffset));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("modTs", this.modTs);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				// When rn is empty, it is derived from the last slash-separated segment of dn, the
 				// same way LoadFromXml derives it. This keeps written output consistent even when
@@ -617,67 +617,67 @@ namespace Calranex.Aci
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktAvg", XmlConvert.ToString((ulong)this.rxPktAvg));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktBase", XmlConvert.ToString((ulong)this.rxPktBase));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktCum", XmlConvert.ToString((ulong)this.rxPktCum));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktLast", XmlConvert.ToString((ulong)this.rxPktLast));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktMax", XmlConvert.ToString((ulong)this.rxPktMax));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktMin", XmlConvert.ToString((ulong)this.rxPktMin));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktPer", XmlConvert.ToString((ulong)this.rxPktPer));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktRate", XmlConvert.ToString((double)this.rxPktRate));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktSpct", XmlConvert.ToString((ushort)this.rxPktSpct));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktThr", this.rxPktThr);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				// The trend fields are the only signed ones, so negative values appear here as
 				// text such as "-12".
@@ -685,13 +685,13 @@ namespace Calranex.Aci
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("rxPktTrBase", XmlConvert.ToString((ulong)this.rxPktTrBase));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				// status is the only field whose meta marks it ReadWrite. All other fields are
 				// ReadOnly.
@@ -699,73 +699,73 @@ namespace Calranex.Aci
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktAvg", XmlConvert.ToString((ulong)this.txPktAvg));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktBase", XmlConvert.ToString((ulong)this.txPktBase));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktCum", XmlConvert.ToString((ulong)this.txPktCum));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktLast", XmlConvert.ToString((ulong)this.txPktLast));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktMax", XmlConvert.ToString((ulong)this.txPktMax));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktMin", XmlConvert.ToString((ulong)this.txPktMin));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktPer", XmlConvert.ToString((ulong)this.txPktPer));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktRate", XmlConvert.ToString((double)this.txPktRate));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktSpct", XmlConvert.ToString((ushort)this.txPktSpct));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktThr", this.txPktThr);
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktTr", XmlConvert.ToString((long)this.txPktTr));
 			}
 
 
-            if ((uint)option < (uint)WriteXmlOption.ContainedWrite)
+            if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("txPktTrBase", XmlConvert.ToString((ulong)this.txPktTrBase));
 			}

@@ -28,14 +28,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
              name: "Cnt",
-             urlPropertyName: "cnt",
+             xmlAttribute: "cnt",
              type: typeof(System.UInt16),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -45,14 +45,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
              name: "Dn",
-             urlPropertyName: "dn",
+             xmlAttribute: "dn",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: (uint)0,
-             maxValue: (uint)256,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: (uint)0,
+             maxLength: (uint)256,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -64,14 +64,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(
              name: "Index",
-             urlPropertyName: "index",
+             xmlAttribute: "index",
              type: typeof(System.UInt16),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.Naming,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.Naming,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -84,14 +84,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
              name: "LastCollOffset",
-             urlPropertyName: "lastCollOffset",
+             xmlAttribute: "lastCollOffset",
              type: typeof(System.UInt32),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -104,14 +104,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
              name: "ModTs",
-             urlPropertyName: "modTs",
+             xmlAttribute: "modTs",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-             group: new string[] { "defaultValue", "never", },
+             valueSet: new string[] { "defaultValue", "never", },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -124,14 +124,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
              name: "RepIntvEnd",
-             urlPropertyName: "repIntvEnd",
+             xmlAttribute: "repIntvEnd",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -144,14 +144,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
              name: "RepIntvStart",
-             urlPropertyName: "repIntvStart",
+             xmlAttribute: "repIntvStart",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -161,14 +161,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
              name: "Rn",
-             urlPropertyName: "rn",
+             xmlAttribute: "rn",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: (uint)0,
-             maxValue: (uint)256,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: (uint)0,
+             maxLength: (uint)256,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -181,14 +181,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktAvgMeta = new AciPropertyMeta(
              name: "RxPktAvg",
-             urlPropertyName: "rxPktAvg",
+             xmlAttribute: "rxPktAvg",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -201,14 +201,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktCumMeta = new AciPropertyMeta(
              name: "RxPktCum",
-             urlPropertyName: "rxPktCum",
+             xmlAttribute: "rxPktCum",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -221,14 +221,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktMaxMeta = new AciPropertyMeta(
              name: "RxPktMax",
-             urlPropertyName: "rxPktMax",
+             xmlAttribute: "rxPktMax",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -241,14 +241,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktMinMeta = new AciPropertyMeta(
              name: "RxPktMin",
-             urlPropertyName: "rxPktMin",
+             xmlAttribute: "rxPktMin",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -261,14 +261,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktPerMeta = new AciPropertyMeta(
              name: "RxPktPer",
-             urlPropertyName: "rxPktPer",
+             xmlAttribute: "rxPktPer",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -281,14 +281,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktRateMeta = new AciPropertyMeta(
              name: "RxPktRate",
-             urlPropertyName: "rxPktRate",
+             xmlAttribute: "rxPktRate",
              type: typeof(System.Double),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -301,14 +301,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktSpctMeta = new AciPropertyMeta(
              name: "RxPktSpct",
-             urlPropertyName: "rxPktSpct",
+             xmlAttribute: "rxPktSpct",
              type: typeof(System.UInt16),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -321,14 +321,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktThrMeta = new AciPropertyMeta(
              name: "RxPktThr",
-             urlPropertyName: "rxPktThr",
+             xmlAttribute: "rxPktThr",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -341,14 +341,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta RxPktTrMeta = new AciPropertyMeta(
              name: "RxPktTr",
-             urlPropertyName: "rxPktTr",
+             xmlAttribute: "rxPktTr",
              type: typeof(System.Int64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -361,14 +361,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
              name: "Status",
-             urlPropertyName: "status",
+             xmlAttribute: "status",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadWrite,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadWrite,
+             minLength: null,
+             maxLength: null,
              pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -381,14 +381,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktAvgMeta = new AciPropertyMeta(
              name: "TxPktAvg",
-             urlPropertyName: "txPktAvg",
+             xmlAttribute: "txPktAvg",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -401,14 +401,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktCumMeta = new AciPropertyMeta(
              name: "TxPktCum",
-             urlPropertyName: "txPktCum",
+             xmlAttribute: "txPktCum",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -421,14 +421,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktMaxMeta = new AciPropertyMeta(
              name: "TxPktMax",
-             urlPropertyName: "txPktMax",
+             xmlAttribute: "txPktMax",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -441,14 +441,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktMinMeta = new AciPropertyMeta(
              name: "TxPktMin",
-             urlPropertyName: "txPktMin",
+             xmlAttribute: "txPktMin",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -461,14 +461,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktPerMeta = new AciPropertyMeta(
              name: "TxPktPer",
-             urlPropertyName: "txPktPer",
+             xmlAttribute: "txPktPer",
              type: typeof(System.UInt64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -481,14 +481,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktRateMeta = new AciPropertyMeta(
              name: "TxPktRate",
-             urlPropertyName: "txPktRate",
+             xmlAttribute: "txPktRate",
              type: typeof(System.Double),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -501,14 +501,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktSpctMeta = new AciPropertyMeta(
              name: "TxPktSpct",
-             urlPropertyName: "txPktSpct",
+             xmlAttribute: "txPktSpct",
              type: typeof(System.UInt16),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -521,14 +521,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktThrMeta = new AciPropertyMeta(
              name: "TxPktThr",
-             urlPropertyName: "txPktThr",
+             xmlAttribute: "txPktThr",
              type: typeof(System.String),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>
@@ -541,14 +541,14 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciPropertyMeta TxPktTrMeta = new AciPropertyMeta(
              name: "TxPktTr",
-             urlPropertyName: "txPktTr",
+             xmlAttribute: "txPktTr",
              type: typeof(System.Int64),
-             version: _VersionMeta.Version102j,
-             isConfigurable: AciPropertyMeta.AccessType.ReadOnly,
-             minValue: null,
-             maxValue: null,
+             minVersion: _VersionMeta.Version102j,
+             access: AciPropertyMeta.AccessType.ReadOnly,
+             minLength: null,
+             maxLength: null,
              pattern: null,
-             group: new string[] { },
+             valueSet: new string[] { },
              range: new string[] { "0-4294967295", });
 
         /// <summary>

@@ -67,37 +67,37 @@ public class FabricOverallHealthHist1year : ManagedObject {
 		if (option == WriteXmlOption.Dirty && !IsDirty())
 			return;
 		w.WriteStartElement(localName);
-		if ((option & WriteXmlOption.DontSendChildAction) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("childAction", childAction);
-		if ((option & WriteXmlOption.DontSendCnt) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
-		if ((option & WriteXmlOption.DontSendDn) == 0)
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0)
 			w.WriteAttributeString("dn", dn);
-		if ((option & WriteXmlOption.DontSendHealthAvg) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthAvg", System.Xml.XmlConvert.ToString(healthAvg));
-		if ((option & WriteXmlOption.DontSendHealthMax) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthMax", System.Xml.XmlConvert.ToString(healthMax));
-		if ((option & WriteXmlOption.DontSendHealthMin) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthMin", System.Xml.XmlConvert.ToString(healthMin));
-		if ((option & WriteXmlOption.DontSendHealthSpct) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthSpct", System.Xml.XmlConvert.ToString(healthSpct));
-		if ((option & WriteXmlOption.DontSendHealthThr) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthThr", healthThr);
-		if ((option & WriteXmlOption.DontSendHealthTr) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("healthTr", System.Xml.XmlConvert.ToString(healthTr));
-		if ((option & WriteXmlOption.DontSendIndex) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("index", System.Xml.XmlConvert.ToString(index));
-		if ((option & WriteXmlOption.DontSendLastCollOffset) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("lastCollOffset", System.Xml.XmlConvert.ToString(lastCollOffset));
-		if ((option & WriteXmlOption.DontSendModTs) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("modTs", modTs);
-		if ((option & WriteXmlOption.DontSendRepIntvEnd) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("repIntvEnd", repIntvEnd);
-		if ((option & WriteXmlOption.DontSendRepIntvStart) == 0)
+		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("repIntvStart", repIntvStart);
-		if ((option & WriteXmlOption.DontSendRn) == 0)
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
 			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
-		if ((option & WriteXmlOption.DontSendStatus) == 0)
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)
 			w.WriteAttributeString("status", status);
 		// Children are written inside this element, after all of its attributes, because
 		// attributes cannot follow child content in XML.

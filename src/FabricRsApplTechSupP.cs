@@ -178,7 +178,7 @@ namespace Calranex.Aci
 			// write.
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("childAction", this.childAction);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)Mask.Dn) != 0)
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0)
 				w.WriteAttributeString ("dn", this.dn);
 
 			if (option == WriteXmlOption.All)
@@ -191,14 +191,14 @@ namespace Calranex.Aci
 				w.WriteAttributeString ("monPolDn", this.monPolDn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("rType", this.rType);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)Mask.Rn) != 0)
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
 				w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("state", this.state);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("stateQual", this.stateQual);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)Mask.Status) != 0)
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)
 				w.WriteAttributeString ("status", this.status);
 
 			if (option == WriteXmlOption.All)
@@ -217,8 +217,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("uid", XmlConvert.ToString (this.uid));
 
-			// Extra properties are gated by the Child bit, not by a bit of their own.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)Mask.Child) != 0)
+			// Extra properties are gated by their own bit.
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)
 				foreach (string attributeName in xtraProperty.Keys)
 					w.WriteAttributeString (Utils.FirstCharLower (attributeName)
 					, xtraProperty[attributeName]);

@@ -56,13 +56,13 @@ namespace Calranex.Aci {
 
 
 
-        public FabricSpineP():base(FabricSpineP.Meta) {}
+        public FabricSpineP():base() {}
 
         /// <summary>
         /// Attaching to the parent both ways keeps the tree consistent; pMo must not be null, since
         /// AddManagedObject is called on it.
         /// </summary>
-        public FabricSpineP(ManagedObject pMo):base(FabricSpineP.Meta)
+        public FabricSpineP(ManagedObject pMo):base()
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);

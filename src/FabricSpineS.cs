@@ -64,13 +64,13 @@ namespace Calranex.Aci {
 
 
 
-        public FabricSpineS():base(FabricSpineS.Meta) {}
+        public FabricSpineS():base() {}
 
         /// <summary>
         /// The parent gets this object as a child and this object records its parent; pMo must not
         /// be null.
         /// </summary>
-        public FabricSpineS(ManagedObject pMo):base(FabricSpineS.Meta)
+        public FabricSpineS(ManagedObject pMo):base()
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);

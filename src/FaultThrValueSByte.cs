@@ -20,6 +20,7 @@ public class FaultThrValueSByte : ManagedObject {
     /// </summary>
     public string LcOwn { get { return lcOwn; } }
     public string ModTs { get { return modTs; } }
+    public string PropId { get { return propId; } }
     /// <summary>
     /// The dirty bit is set on every assignment, even when the new value equals the old one, so a
     /// Dirty write then includes thrValue. The range is that of sbyte, -128 to 127.

@@ -317,6 +317,7 @@ namespace Calranex.Aci
 
           public static readonly AciPropertyMeta VersionMeta = new AciPropertyMeta("Version", "version", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 0x200, null, new string[]{}, new string[]{"0-4294967295"});
 
+          private enum TargetRelationClass { FaultCounts, FaultInst, HealthInst }
           private static Dictionary<string, int> childClassIds;
           /// <summary>
           /// This maps child class ids to relation slots for the three child kinds named in
@@ -326,9 +327,9 @@ namespace Calranex.Aci
           {
               childClassIds = new Dictionary<string, int>();
 
-              childClassIds.Add(FaultCounts.ClassId, (int) TargetRelationClass.FaultCounts);
-              childClassIds.Add(FaultInst.ClassId, (int) TargetRelationClass.FaultInst);
-              childClassIds.Add(HealthInst.ClassId, (int) TargetRelationClass.HealthInst);
+              childClassIds.Add(FaultCounts.Meta.ClassId, (int) TargetRelationClass.FaultCounts);
+              childClassIds.Add(nameof(FaultInst), (int) TargetRelationClass.FaultInst);
+              childClassIds.Add(HealthInst.Meta.ClassId, (int) TargetRelationClass.HealthInst);
           }
 
           /// <summary>

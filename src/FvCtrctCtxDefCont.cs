@@ -303,7 +303,7 @@ namespace Calranex.Aci
     public static string[] AccessPrivilege = new string[] { 
           "admin"
     };
-    public static readonly AciPropertyMeta CtxDnMeta = new AciPropertyMeta("CtxDn", "ctxDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:0, mDataMax:256, mRegex:null,
+    public static readonly AciPropertyMeta CtxDnMeta = new AciPropertyMeta("CtxDn", "ctxDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null,
 
         new string[] { },
         new string[] { 
@@ -313,19 +313,19 @@ namespace Calranex.Aci
     /// Marked Naming because the rn pattern "ctrctCtxdefDn-{[CtxdefDn]}" in Meta is built from this
     /// value.
     /// </summary>
-    public static readonly AciPropertyMeta CtxdefDnMeta = new AciPropertyMeta("CtxdefDn", "ctxdefDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, mDataMin:0, mDataMax:256, mRegex:null,
+    public static readonly AciPropertyMeta CtxdefDnMeta = new AciPropertyMeta("CtxdefDn", "ctxdefDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, 0, 256, null,
 
         new string[] { },
         new string[] { 
             "0-4294967295"
       });
-    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:0, mDataMax:256, mRegex:null,
+    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null,
 
         new string[] { },
         new string[] { 
             "0-4294967295"
       });
-    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:null, mDataMax:null, mRegex:null,
+    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null,
 
         new string[] { 
           "defaultValue", 
@@ -342,7 +342,7 @@ namespace Calranex.Aci
     /// Accepts timestamps like "2015-03-01T12:30:05.123+05:30". The milliseconds and the +hh:mm
     /// offset are optional.
     /// </summary>
-    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:null, mDataMax:null, mRegex:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
 
         new string[] { 
           "defaultValue", 
@@ -351,7 +351,7 @@ namespace Calranex.Aci
         new string[] { 
             "0-4294967295"
       });
-    public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:0, mDataMax:256, mRegex:null,
+    public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null,
 
         new string[] { },
         new string[] { 
@@ -360,13 +360,13 @@ namespace Calranex.Aci
     /// <summary>
     /// Allows up to 16 characters drawn from letters, digits, '-', '.', ':' and '_'.
     /// </summary>
-    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, mDataMin:null, mDataMax:null, mRegex:@"[\-\.:_a-zA-Z0-9]{0,16}",
+    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta("Name", "name", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[\-\.:_a-zA-Z0-9]{0,16}",
 
         new string[] { },
         new string[] { 
             "0-4294967295"
       });
-    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, mDataMin:0, mDataMax:256, mRegex:null,
+    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null,
 
         new string[] { },
         new string[] { 
@@ -376,7 +376,7 @@ namespace Calranex.Aci
     /// Allows up to three comma-separated values from created, modified and deleted, for example
     /// "created,modified".
     /// </summary>
-    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, mDataMin:null, mDataMax:null, mRegex:@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
 
         new string[] { },
         new string[] { 

@@ -466,7 +466,7 @@ public class FvEpDefTask : ManagedObject
 	/// <summary>
 	/// With the Dirty option, a clean object writes nothing at all, not even an empty element.
 	/// Every attribute test below has a constant false Dirty branch, so attributes appear only with
-	/// Everything. Other options write a bare element plus its children.
+	/// All. Other options write a bare element plus its children.
 	/// </summary>
 	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 	{
@@ -476,91 +476,91 @@ public class FvEpDefTask : ManagedObject
 		}
 		
 		w.WriteStartElement(localName);
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("childAction", childAction);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("data", data);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("descr", descr);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("dn", dn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("endTs", endTs);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		// Numbers go through XmlConvert so the output is culture-invariant and matches the
 		// ToUInt32/ToByte parsing in LoadFromXml.
 		w.WriteAttributeString("fail", System.Xml.XmlConvert.ToString((fail)));
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("id", id);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("invErrCode", invErrCode);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("invErrDescr", invErrDescr);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("invRslt", invRslt);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("lcOwn", lcOwn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("modTs", modTs);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("oDn", oDn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("operSt", operSt);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("originMinority", originMinority);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		// When rn is unset, it is taken from the last dn segment, so dn "a/b/fvEpDefTask-x" gives
 		// rn "fvEpDefTask-x". A dn with no slash is used whole.
 		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString((runId)));
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("startTs", startTs);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("status", status);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("try", System.Xml.XmlConvert.ToString(@try));
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("ts", ts);
 		}

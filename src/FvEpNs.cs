@@ -172,7 +172,7 @@ public class FvEpNs : ManagedObject
 
 	/// <summary>
 	/// Same rules as the task record. Dirty with a clean object writes nothing, and attributes
-	/// appear only with Everything. Other options write a bare element plus its children.
+	/// appear only with All. Other options write a bare element plus its children.
 	/// </summary>
 	public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
 	{
@@ -182,33 +182,33 @@ public class FvEpNs : ManagedObject
 		}
 		
 		w.WriteStartElement(localName);
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("childAction", childAction);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("dn", dn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("epCount", epCount);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("lcOwn", lcOwn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("modTs", modTs);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		// When rn is unset, it is taken from the text after the last slash in dn, so "sys/epns"
 		// gives "epns".
 		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
 		}
-		if ((WriteXmlOption.Everything == option) || ((WriteXmlOption.Dirty == option) && ((false))))
+		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
 		w.WriteAttributeString("status", status);
 		}

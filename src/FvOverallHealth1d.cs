@@ -154,8 +154,8 @@ namespace Calranex.Aci {
             }   
             
             w.WriteStartElement(localName);
-            // The Content option still writes the element and its children but no attributes.
-            if (option != WriteXmlOption.Content) {
+            // The Dirty option still writes the element and its children but no attributes.
+            if (option != WriteXmlOption.Dirty) {
                         if(this.childAction != null) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
@@ -217,7 +217,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             }
             }
-            // Children are written inside this element even under the Content option. With the
+            // Children are written inside this element even when no attributes are. With the
             // Dirty option they are reached only when this object is itself dirty.
             childWriteXml(w,option);
             w.WriteEndElement();

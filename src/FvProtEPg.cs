@@ -53,7 +53,7 @@ namespace Calranex.Aci {
     /// Uses the class's own XML tag "fvProtEPg" as the element name.
     /// </summary>
     public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
-      WriteXml(w, Meta.xmlTag, option);
+      WriteXml(w, Meta.XmlTag, option);
     }
 
     /// <summary>
@@ -232,42 +232,42 @@ namespace Calranex.Aci {
     /// <summary>
     /// The full UInt32 range, 0 to 4294967295, which is why ctxSeg is held as uint.
     /// </summary>
-    public static readonly AciPropertyMeta CtxSegMeta = new AciPropertyMeta(name: "CtxSeg", columnName: "ctxSeg", type: typeof(uint), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta CtxSegMeta = new AciPropertyMeta(name: "CtxSeg", xmlAttribute: "ctxSeg", type: typeof(uint), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Up to 128 characters from the listed punctuation, space and alphanumerics.
     /// </summary>
-    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", columnName: "descr", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", columnName: "dn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta EpgDnMeta = new AciPropertyMeta(name: "EpgDn", columnName: "epgDn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.Naming, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", columnName: "lcOwn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", xmlAttribute: "descr", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", xmlAttribute: "dn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta EpgDnMeta = new AciPropertyMeta(name: "EpgDn", xmlAttribute: "epgDn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.Naming, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", xmlAttribute: "lcOwn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Date-time with optional milliseconds and an optional "+hh:mm" offset, for example
     /// "2000-01-31T23:59:59.000+00:00". The named value "never" is also allowed.
     /// </summary>
-    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", columnName: "modTs", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", namedValues: new string[]{"defaultValue", "never"}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", xmlAttribute: "modTs", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", valueSet: new string[]{"defaultValue", "never"}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Up to 64 characters, limited to letters, digits and "-", ".", ":" and "_".
     /// </summary>
-    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", columnName: "name", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta(name: "OwnerKey", columnName: "ownerKey", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta(name: "OwnerTag", columnName: "ownerTag", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta PcTagMeta = new AciPropertyMeta(name: "PcTag", columnName: "pcTag", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{"any"}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", columnName: "rn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", xmlAttribute: "name", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta(name: "OwnerKey", xmlAttribute: "ownerKey", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta(name: "OwnerTag", xmlAttribute: "ownerTag", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta PcTagMeta = new AciPropertyMeta(name: "PcTag", xmlAttribute: "pcTag", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{"any"}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", xmlAttribute: "rn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Unlike the other properties, the range starts at 1 and ends at 16777215, which is 2^24 - 1.
     /// </summary>
-    public static readonly AciPropertyMeta ScopeIdMeta = new AciPropertyMeta(name: "ScopeId", columnName: "scopeId", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{"defaultValue"}, rangeValues: new string[]{"1-16777215"});
+    public static readonly AciPropertyMeta ScopeIdMeta = new AciPropertyMeta(name: "ScopeId", xmlAttribute: "scopeId", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{"defaultValue"}, range: new string[]{"1-16777215"});
     /// <summary>
     /// Allows up to three comma-separated flags, for example "created,modified". The empty string
     /// also matches.
     /// </summary>
-    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", columnName: "status", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", xmlAttribute: "status", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
 
     /// <summary>
     /// The child class names listed here are the kinds this object may contain. The property order
     /// follows the attribute order used in WriteXml.
     /// </summary>
-    public static readonly AciMoMeta Meta = new AciMoMeta(className: "FvProtEPg", xmlTag: "fvProtEPg", rnFormat: "prot-{[EpgDn]}", version: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  children: new string[]{"FaultDelegate", "FvRsEPgDefToL2Dom", "FvRsEPgDefToL3Dom", "FvRsToTabooDef", "FvRtToEpgProt"}, accessPrivileges: new string[]{"admin", "tenant-connectivity-l3"}, properties: new AciPropertyMeta[]{CtxSegMeta, DescrMeta, DnMeta, EpgDnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, PcTagMeta, RnMeta, ScopeIdMeta, StatusMeta});
+    public static readonly AciMoMeta Meta = new AciMoMeta(classId: "FvProtEPg", xmlTag: "fvProtEPg", rn: "prot-{[EpgDn]}", minVersion: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  childClassId: new string[]{"FaultDelegate", "FvRsEPgDefToL2Dom", "FvRsEPgDefToL3Dom", "FvRsToTabooDef", "FvRtToEpgProt"}, accessPrivilege: new string[]{"admin", "tenant-connectivity-l3"}, propertyMeta: new AciPropertyMeta[]{CtxSegMeta, DescrMeta, DnMeta, EpgDnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, PcTagMeta, RnMeta, ScopeIdMeta, StatusMeta});
     private string childAction;
     private uint ctxSeg;
     private string descr;

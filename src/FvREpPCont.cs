@@ -40,7 +40,7 @@ namespace Calranex.Aci {
     /// Writes under the tag "fvREpPCont" taken from Meta.
     /// </summary>
     public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
-      WriteXml(w, Meta.xmlTag, option);
+      WriteXml(w, Meta.XmlTag, option);
     }
 
     /// <summary>
@@ -159,28 +159,28 @@ namespace Calranex.Aci {
     /// Must stay equal to accessPrivileges in Meta.
     /// </summary>
     static public string[] AccessPrivilege = new string[]{"admin"};
-    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", columnName: "descr", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", columnName: "dn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", columnName: "lcOwn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", xmlAttribute: "descr", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", xmlAttribute: "dn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", xmlAttribute: "lcOwn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Date-time with optional milliseconds and a "+hh:mm" offset, or the named value "never".
     /// </summary>
-    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", columnName: "modTs", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", namedValues: new string[]{"defaultValue", "never"}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", xmlAttribute: "modTs", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", valueSet: new string[]{"defaultValue", "never"}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// At most 64 characters drawn from letters, digits and "-.:_".
     /// </summary>
-    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", columnName: "name", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", columnName: "rn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", xmlAttribute: "name", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", xmlAttribute: "rn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Up to three comma-separated flags, for example "modified,deleted". The empty string also
     /// matches.
     /// </summary>
-    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", columnName: "status", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", xmlAttribute: "status", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
 
     /// <summary>
     /// The rnFormat has no placeholder, so every instance has the same relative name, "reppcont".
     /// </summary>
-    public static readonly AciMoMeta Meta = new AciMoMeta(className: "FvREpPCont", xmlTag: "fvREpPCont", rnFormat: "reppcont", version: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  children: new string[]{"FvREpPCtrct"}, accessPrivileges: new string[]{"admin"}, properties: new AciPropertyMeta[]{DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta});
+    public static readonly AciMoMeta Meta = new AciMoMeta(classId: "FvREpPCont", xmlTag: "fvREpPCont", rn: "reppcont", minVersion: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  childClassId: new string[]{"FvREpPCtrct"}, accessPrivilege: new string[]{"admin"}, propertyMeta: new AciPropertyMeta[]{DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta});
     private string childAction;
     private string descr;
     private string lcOwn;

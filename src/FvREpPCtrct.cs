@@ -48,7 +48,7 @@ namespace Calranex.Aci {
     /// The element is written under the tag "fvREpPCtrct" from Meta.
     /// </summary>
     public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All) {
-      WriteXml(w, Meta.xmlTag, option);
+      WriteXml(w, Meta.XmlTag, option);
     }
 
     /// <summary>
@@ -198,32 +198,32 @@ namespace Calranex.Aci {
     /// The Naming property, limited to 0 to 256 characters. It is the only value in the relative
     /// name.
     /// </summary>
-    public static readonly AciPropertyMeta CtrctPKeyMeta = new AciPropertyMeta(name: "CtrctPKey", columnName: "ctrctPKey", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.Naming, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", columnName: "descr", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", columnName: "dn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", columnName: "lcOwn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: null, namedValues: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta CtrctPKeyMeta = new AciPropertyMeta(name: "CtrctPKey", xmlAttribute: "ctrctPKey", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.Naming, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(name: "Descr", xmlAttribute: "descr", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name: "Dn", xmlAttribute: "dn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(name: "LcOwn", xmlAttribute: "lcOwn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null, valueSet: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Date-time with optional milliseconds and a "+hh:mm" offset, or the named value "never".
     /// </summary>
-    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", columnName: "modTs", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: null, max: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", namedValues: new string[]{"defaultValue", "never"}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", columnName: "name", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta(name: "OwnerKey", columnName: "ownerKey", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name: "ModTs", xmlAttribute: "modTs", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", valueSet: new string[]{"defaultValue", "never"}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(name: "Name", xmlAttribute: "name", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[\-\.:_a-zA-Z0-9]{0,64}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta(name: "OwnerKey", xmlAttribute: "ownerKey", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Up to 64 characters from the listed punctuation, space and alphanumerics. Descr and OwnerKey
     /// allow up to 128.
     /// </summary>
-    public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta(name: "OwnerTag", columnName: "ownerTag", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
-    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", columnName: "rn", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadOnly, min: 0, max: 256, pattern: null, namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta(name: "OwnerTag", xmlAttribute: "ownerTag", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name: "Rn", xmlAttribute: "rn", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[]{}, range: new string[]{"0-4294967295"});
     /// <summary>
     /// Up to three comma-separated flags, for example "created,modified". The empty string also
     /// matches.
     /// </summary>
-    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", columnName: "status", type: typeof(string), version: _VersionMeta.Version102j, accessType: AciPropertyMeta.AccessType.ReadWrite, min: null, max: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", namedValues: new string[]{}, rangeValues: new string[]{"0-4294967295"});
+    public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name: "Status", xmlAttribute: "status", type: typeof(string), minVersion: _VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", valueSet: new string[]{}, range: new string[]{"0-4294967295"});
 
     /// <summary>
     /// The property list order matches the attribute order in WriteXml.
     /// </summary>
-    public static readonly AciMoMeta Meta = new AciMoMeta(className: "FvREpPCtrct", xmlTag: "fvREpPCtrct", rnFormat: "ctrct-{[CtrctPKey]}", version: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  children: new string[]{"FaultDelegate", "FvRsAeToCtrct", "FvRsToCtrct"}, accessPrivileges: new string[]{"admin"}, properties: new AciPropertyMeta[]{CtrctPKeyMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta});
+    public static readonly AciMoMeta Meta = new AciMoMeta(classId: "FvREpPCtrct", xmlTag: "fvREpPCtrct", rn: "ctrct-{[CtrctPKey]}", minVersion: _VersionMeta.Version102j, accessType: AciMoMeta.AccessType.OutputOnly,  childClassId: new string[]{"FaultDelegate", "FvRsAeToCtrct", "FvRsToCtrct"}, accessPrivilege: new string[]{"admin"}, propertyMeta: new AciPropertyMeta[]{CtrctPKeyMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta});
     private string childAction;
     private string ctrctPKey;
     private string descr;

@@ -320,66 +320,66 @@ public class FvRsDomAtt : ManagedObject {
         /// </summary>
         public static string[] AccessPrivilege = { "admin", "tenant-epg", "tenant-network-profile" };
         #region META
-        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta ForceResolveMeta = new AciPropertyMeta("ForceResolve", "forceResolve", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "false", "no", "true", "yes" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta InstrImedcyMeta = new AciPropertyMeta("InstrImedcy", "instrImedcy", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite,
-            validValues: new string[] { "defaultValue", "immediate", "lazy" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ForceResolveMeta = new AciPropertyMeta("ForceResolve", "forceResolve", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "false", "no", "true", "yes" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta InstrImedcyMeta = new AciPropertyMeta("InstrImedcy", "instrImedcy", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "immediate", "lazy" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null,
             pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta RTypeMeta = new AciPropertyMeta("RType", "rType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "local", "mo", "service" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta ResImedcyMeta = new AciPropertyMeta("ResImedcy", "resImedcy", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite,
-            validValues: new string[] { "defaultValue", "immediate", "lazy" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta StateMeta = new AciPropertyMeta("State", "state", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta StateQualMeta = new AciPropertyMeta("StateQual", "stateQual", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "default-target", "defaultValue", "mismatch-target", "none" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "infraDomP", "l2extDomDef", "l2extDomP", "l3extDomDef", "l3extDomP", "physDomP", "unspecified", "vmmDomP", "vmmDomPDef" },
-            validators: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta MonPolDnMeta = new AciPropertyMeta("MonPolDn", "monPolDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta RTypeMeta = new AciPropertyMeta("RType", "rType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "local", "mo", "service" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta ResImedcyMeta = new AciPropertyMeta("ResImedcy", "resImedcy", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "immediate", "lazy" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StateMeta = new AciPropertyMeta("State", "state", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StateQualMeta = new AciPropertyMeta("StateQual", "stateQual", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "default-target", "defaultValue", "mismatch-target", "none" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, minLength: null, maxLength: null, pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "infraDomP", "l2extDomDef", "l2extDomP", "l3extDomDef", "l3extDomP", "physDomP", "unspecified", "vmmDomP", "vmmDomPDef" },
+            range: new string[] { "0-4294967295" });
         /// <summary>
         /// TDn is the only naming property and appears in the name pattern "rsdomAtt-{[TDn]}",
         /// which matches MakeRn.
         /// </summary>
-        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, minLength: 0, maxLength: 256, pattern: null, validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta TTypeMeta = new AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "all", "defaultValue", "mo", "name" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta TriggerStMeta = new AciPropertyMeta("TriggerSt", "triggerSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { "defaultValue", "not_triggerable", "triggerable" },
-            validators: new string[] { "0-4294967295" });
-        public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly,
-            validValues: new string[] { },
-            validators: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, minLength: 0, maxLength: 256, pattern: null, valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TTypeMeta = new AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "all", "defaultValue", "mo", "name" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta TriggerStMeta = new AciPropertyMeta("TriggerSt", "triggerSt", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { "defaultValue", "not_triggerable", "triggerable" },
+            range: new string[] { "0-4294967295" });
+        public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, minLength: null, maxLength: null, pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
         #endregion
         /// <summary>
         /// The property list is given in the same alphabetical order the attributes use in WriteXml
         /// and LoadFromXml.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FvRsDomAtt", "fvRsDomAtt", "rsdomAtt-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput,
-            componentsMo: new string[] { "FaultCounts", "FaultInst", "HealthInst" },
-            accessPrivileges: new string[] { "admin", "tenant-epg", "tenant-network-profile" },
+            childClassId: new string[] { "FaultCounts", "FaultInst", "HealthInst" },
+            accessPrivilege: new string[] { "admin", "tenant-epg", "tenant-network-profile" },
             propertyMeta: new AciPropertyMeta[] { DnMeta, ForceResolveMeta, InstrImedcyMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, ResImedcyMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TTypeMeta, TriggerStMeta, UidMeta }
         );
     }

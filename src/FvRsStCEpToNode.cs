@@ -62,8 +62,8 @@ namespace Calranex.Aci {
         }
 
         public override void MarkDirty() {
-            // Sets every field bit at once, which makes a Dirty write include dn, rn, status and
-            // tDn wherever the PropertyMask bits fall within this mask.
+            // Sets every field bit at once, which makes a Dirty write include dn, rn, status, the
+            // extra properties and tDn.
             dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction {
@@ -134,7 +134,7 @@ namespace Calranex.Aci {
             }
             // In Dirty mode dn is written only when its own bit is set, so the server can still
             // locate the object a change applies to.
-            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (uint)PropertyMask.Dn) != 0)) {
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_DN) != 0)) {
                 w.WriteAttributeString("dn", this.dn);
             }
             if (option == WriteXmlOption.All) {
@@ -149,7 +149,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rType", this.rType);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint) PropertyMask.Rn) != 0) {
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) {
                 // Same RN fallback as on load: an empty rn with a known dn takes the dn text after
                 // the last slash.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
@@ -161,7 +161,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("stateQual", this.stateQual);
             }
 
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)PropertyMask.Status) != 0)) {
+            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
             if (option == WriteXmlOption.All) {
@@ -182,7 +182,7 @@ namespace Calranex.Aci {
             }
             // Attributes kept from loading go back out with their first letter lowered, restoring
             // the original name for names that began lower-case.
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)PropertyMask.XtraProperty) != 0) {
+            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) {
                 foreach (string key in xtraProperty.Keys) {
                     w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);
                 }

@@ -36,7 +36,7 @@ namespace Calranex.Aci
         public FvRtToEpIpForEpToEp(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Calranex.Aci
         public FvRtToEpIpForEpToEp(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
             this.tDn = tDn;
         }
 

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         public FvRtToEpIpForEpgToEp(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Calranex.Aci
         public FvRtToEpIpForEpgToEp(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
             this.tDn = tDn;
         }
 

@@ -31,7 +31,7 @@ namespace Calranex.Aci
         public FvRtToEpg(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Calranex.Aci
         public FvRtToEpg(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase) this);
+            pMo.AddManagedObject(this);
             this.tDn = tDn;
         }
 

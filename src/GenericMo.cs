@@ -61,7 +61,7 @@ namespace Calranex.Aci
 		// generic interface for access and examination.  Be sure and
 		// call ToManagedObject once all changes have been made to reconstitute 
 		// the object in its specific type for later use such as datacontext.push
-		public GenericMo(ManagedObject specific, WriteXmlOption option = WriteXmlOption.AllConfig)
+		public GenericMo(ManagedObject specific, WriteXmlOption option = WriteXmlOption.All)
 		{
 			classId = "GenericMo";
 			moMeta = null;

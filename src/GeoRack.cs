@@ -165,7 +165,7 @@ namespace Calranex.Aci {
             w.WriteStartElement(localName);
 
             // Attributes
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("childAction", this.childAction);
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)))
@@ -174,10 +174,10 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DN) != 0)))
                 w.WriteAttributeString("dn", this.dn);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("lcOwn", this.lcOwn);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("modTs", this.modTs);
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)))
@@ -191,7 +191,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Attributes this class does not model are kept in xtraProperty and written back under

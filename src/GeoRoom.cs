@@ -161,7 +161,7 @@ namespace Calranex.Aci {
             w.WriteStartElement(localName);
 
             // Attributes
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("childAction", this.childAction);
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DESCR) != 0)))
@@ -170,10 +170,10 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DN) != 0)))
                 w.WriteAttributeString("dn", this.dn);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("lcOwn", this.lcOwn);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("modTs", this.modTs);
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)))
@@ -187,7 +187,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
 
-            if ((option == WriteXmlOption.Operational))
+            if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Unmodelled attributes round-trip through xtraProperty under bit 8, with the first

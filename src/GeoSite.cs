@@ -158,7 +158,7 @@ public class GeoSite : ManagedObject
 		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Extra properties share one dirty bit, so in Dirty mode either all of them are written or
 		// none.
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_EXTENDEDPROPERTY) != 0) {
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) {
 			foreach (string pn in xtraProperty.Keys)
 			{
 				w.WriteAttributeString(Utils.FirstCharLower(pn), xtraProperty[pn]);

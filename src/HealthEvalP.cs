@@ -269,7 +269,7 @@ public class HealthEvalP : ManagedObject {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
 
-            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_XTRAPROPERTIES) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)) {
                 // Extra attributes that were kept during load are written back, with the first
                 // character lowered again, so unknown attributes survive a round trip.
                 foreach (string defKey in this.xtraProperty.Keys) {

@@ -184,7 +184,7 @@ namespace Calranex.Aci
             {
                     w.WriteAttributeString("descr", descr);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & dn_mask) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0)
             {
                     w.WriteAttributeString("dn", dn);
             }
@@ -216,14 +216,14 @@ namespace Calranex.Aci
             {
                     w.WriteAttributeString("ownerTag", ownerTag);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & rn_mask) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
             {
                     // Without an explicit rn, the last dn segment is used, so dn
                     // "uni/infra/fexbundle-b1" yields "fexbundle-b1"; with both empty the
                     // attribute is written empty.
                     w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & status_mask) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)
             {
                     w.WriteAttributeString("status", status);
             }
@@ -233,7 +233,7 @@ namespace Calranex.Aci
             }
             // Attributes with no matching field go out again under their original names, which
             // keeps unknown attributes from a read in the output.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & unmatched_mask) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)
             {
                 foreach (string key in xtraProperty.Keys)
                 {

@@ -613,16 +613,16 @@ public class InfraRsLacpIfPol : ManagedObject {
     );
 
     /// <summary>
-    /// props follows the order of the XML attributes, and pkgName matches the element name written
-    /// by WriteXml.
+    /// The property list follows the order of the XML attributes, and the XML tag matches the
+    /// element name written by WriteXml.
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta(
-        name: "InfraRsLacpIfPol",
-        pkgName: "infraRsLacpIfPol",
-        pkgNameTag: "rslacpIfPol",
-        propVersion: _VersionMeta.Version102j,
-        access: AciMoMeta.AccessType.InputOutput,
-        rnFmt: new string[] {
+        "InfraRsLacpIfPol",
+        "infraRsLacpIfPol",
+        "rslacpIfPol",
+        _VersionMeta.Version102j,
+        AciMoMeta.AccessType.InputOutput,
+        new string[] {
             "FaultCounts",
             "FaultInst",
             "HealthInst"
@@ -631,7 +631,7 @@ public class InfraRsLacpIfPol : ManagedObject {
             "access-connectivity-l1",
             "admin"
         },
-        props: new AciPropertyMeta[] {
+        new AciPropertyMeta[] {
             DnMeta,
             ForceResolveMeta,
             LcOwnMeta,

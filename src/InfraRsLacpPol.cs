@@ -599,16 +599,16 @@ public class InfraRsLacpPol : ManagedObject {
     );
 
     /// <summary>
-    /// props follows the order of the XML attributes, and pkgName matches the element name written
-    /// by WriteXml.
+    /// The property list follows the order of the XML attributes, and the XML tag matches the
+    /// element name written by WriteXml.
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta(
-        name: "InfraRsLacpPol",
-        pkgName: "infraRsLacpPol",
-        pkgNameTag: "rslacpPol",
-        propVersion: _VersionMeta.Version102j,
-        access: AciMoMeta.AccessType.InputOutput,
-        rnFmt: new string[] {
+        "InfraRsLacpPol",
+        "infraRsLacpPol",
+        "rslacpPol",
+        _VersionMeta.Version102j,
+        AciMoMeta.AccessType.InputOutput,
+        new string[] {
             "FaultCounts",
             "FaultInst",
             "HealthInst"
@@ -617,7 +617,7 @@ public class InfraRsLacpPol : ManagedObject {
             "access-connectivity-l1",
             "admin"
         },
-        props: new AciPropertyMeta[] {
+        new AciPropertyMeta[] {
             DnMeta,
             ForceResolveMeta,
             LcOwnMeta,

@@ -18,7 +18,7 @@ namespace Calranex.Aci
         public InfraRtConnPortS(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
         }
     
         /// <summary>
@@ -28,7 +28,7 @@ namespace Calranex.Aci
         public InfraRtConnPortS(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
             this.tDn = tDn;
         }
 

@@ -18,13 +18,13 @@ namespace Calranex.Aci
         public InfraRtConnectivityProfile(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
         }
     
         public InfraRtConnectivityProfile(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
             // tDn is assigned after the object has been registered with its parent.
             this.tDn = tDn;
         }

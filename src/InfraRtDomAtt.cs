@@ -18,13 +18,13 @@ namespace Calranex.Aci
         public InfraRtDomAtt(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
         }
     
         public InfraRtDomAtt(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
             this.tDn = tDn;
         }
 

@@ -140,7 +140,7 @@ namespace Calranex.Aci
             // back to a lower-case first letter to match the form they were read in.
             if (option != WriteXmlOption.Dirty || ((1U << 3) &dirtyMask0) != 0) foreach (var prop in xtraProperty)
             {
-                w.WriteAttributeString(prop.Key.FirstCharLower(), prop.Value);
+                w.WriteAttributeString(Utils.FirstCharLower(prop.Key), prop.Value);
             } 
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -193,11 +193,11 @@ namespace Calranex.Aci
                     uid = XmlConvert.ToUInt16(r.Value); 
                     break; 
                 default:
-                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break; 
             }
             } catch {
-               xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the siblings that follow it.
@@ -417,11 +417,11 @@ namespace Calranex.Aci
                     status = r.Value; 
                     break; 
                 default:
-                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break; 
             }
             } catch {
-               xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             }
             // A self-closing element has no children or end tag to read.
             if (isEmpty)

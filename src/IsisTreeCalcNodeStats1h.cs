@@ -336,7 +336,6 @@ namespace Calranex.Aci {
         /// The only property whose meta is ReadWrite. StatusMeta's pattern allows up to three of
         /// created, modified or deleted, separated by commas, for example "created,modified".
         /// </summary>
-        private string status;
 
         /// <summary>
         /// The order of the property metas here is the order used for describing the object. Every

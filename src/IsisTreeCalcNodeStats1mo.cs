@@ -293,12 +293,11 @@ namespace Calranex.Aci {
 			}
 			else
 			{
-				// Every attribute below is written only in Normal mode. In All or Dirty mode the
-				// element comes out without attributes, and only the children are serialized
-				// inside it.
+				// Every attribute below is written only in All mode. In Dirty mode the element
+				// comes out without attributes, and only the children are serialized inside it.
 				w.WriteStartElement(localName);
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					// The string fields are written as they are. Numeric fields go through
 					// XmlConvert so their text parses back with the matching XmlConvert call in
@@ -306,99 +305,99 @@ namespace Calranex.Aci {
 					w.WriteAttributeString("childAction", childAction);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("dn", dn);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountAvg", XmlConvert.ToString(leafCountAvg));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountBase", XmlConvert.ToString(leafCountBase));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountCum", XmlConvert.ToString(leafCountCum));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountLast", XmlConvert.ToString(leafCountLast));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountMax", XmlConvert.ToString(leafCountMax));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountMin", XmlConvert.ToString(leafCountMin));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountPer", XmlConvert.ToString(leafCountPer));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					// XmlConvert formats the double culture-independently, so a comma decimal
 					// separator never appears in the output.
 					w.WriteAttributeString("leafCountRate", XmlConvert.ToString(leafCountRate));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountSpct", XmlConvert.ToString(leafCountSpct));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountThr", leafCountThr);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountTr", XmlConvert.ToString(leafCountTr));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("leafCountTrBase", XmlConvert.ToString(leafCountTrBase));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("modTs", modTs);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("repIntvEnd", repIntvEnd);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("repIntvStart", repIntvStart);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					// This mirrors the load rule: an empty rn is written as the last dn segment,
 					// so "a/b/c" gives rn="c". When both are empty, the empty rn is written
@@ -406,67 +405,67 @@ namespace Calranex.Aci {
 					w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(spineCountAvg));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountBase", XmlConvert.ToString(spineCountBase));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountCum", XmlConvert.ToString(spineCountCum));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountLast", XmlConvert.ToString(spineCountLast));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountMax", XmlConvert.ToString(spineCountMax));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountMin", XmlConvert.ToString(spineCountMin));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountPer", XmlConvert.ToString(spineCountPer));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountRate", XmlConvert.ToString(spineCountRate));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountSpct", XmlConvert.ToString(spineCountSpct));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountThr", spineCountThr);
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountTr", XmlConvert.ToString(spineCountTr));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("spineCountTrBase", XmlConvert.ToString(spineCountTrBase));
 				}
 
-				if (option==WriteXmlOption.Normal)
+				if (option==WriteXmlOption.All)
 				{
 					w.WriteAttributeString("status", status);
 				}
@@ -798,7 +797,7 @@ namespace Calranex.Aci {
 
 		/// <summary>
 		/// Status is the only read-write property. It takes up to three of created, modified and
-		/// deleted, comma-separated, and it is also written back in Normal mode.
+		/// deleted, comma-separated, and it is also written back in All mode.
 		/// </summary>
 		public readonly static AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] {"0-4294967295"});	
 

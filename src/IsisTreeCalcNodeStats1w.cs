@@ -798,14 +798,14 @@ namespace Calranex.Aci
         /// and this list together.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name: "IsisTreeCalcNodeStats1w",
-            name2: "isisTreeCalcNodeStats1w",
-            cobra: "CDisisTreeCalcNodeStats1w",
-            version: _VersionMeta.Version102j,
-            accessType: AciMoMeta.AccessType.OutputOnly,
-            privType: new [] {"access-protocol-l3", "admin", "fabric-protocol-l3", "tenant-ext-protocol-l3", "tenant-protocol-l3"},
-            presenceClasses: new string[] {},
-            properties: new[] {  CntMeta, DnMeta, LastCollOffsetMeta, LeafCountAvgMeta, LeafCountBaseMeta, LeafCountCumMeta, LeafCountLastMeta, LeafCountMaxMeta, LeafCountMinMeta, LeafCountPerMeta, LeafCountRateMeta, LeafCountSpctMeta, LeafCountThrMeta, LeafCountTrMeta, LeafCountTrBaseMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, SpineCountAvgMeta, SpineCountBaseMeta, SpineCountCumMeta, SpineCountLastMeta, SpineCountMaxMeta, SpineCountMinMeta, SpineCountPerMeta, SpineCountRateMeta, SpineCountSpctMeta, SpineCountThrMeta, SpineCountTrMeta, SpineCountTrBaseMeta, StatusMeta }
+            "IsisTreeCalcNodeStats1w",
+            "isisTreeCalcNodeStats1w",
+            "CDisisTreeCalcNodeStats1w",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[] {},
+            new [] {"access-protocol-l3", "admin", "fabric-protocol-l3", "tenant-ext-protocol-l3", "tenant-protocol-l3"},
+            new[] {  CntMeta, DnMeta, LastCollOffsetMeta, LeafCountAvgMeta, LeafCountBaseMeta, LeafCountCumMeta, LeafCountLastMeta, LeafCountMaxMeta, LeafCountMinMeta, LeafCountPerMeta, LeafCountRateMeta, LeafCountSpctMeta, LeafCountThrMeta, LeafCountTrMeta, LeafCountTrBaseMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, SpineCountAvgMeta, SpineCountBaseMeta, SpineCountCumMeta, SpineCountLastMeta, SpineCountMaxMeta, SpineCountMinMeta, SpineCountPerMeta, SpineCountRateMeta, SpineCountSpctMeta, SpineCountThrMeta, SpineCountTrMeta, SpineCountTrBaseMeta, StatusMeta }
         );
         #endregion
 

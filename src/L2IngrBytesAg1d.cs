@@ -17,78 +17,78 @@ namespace Calranex.Aci
 		/// 65535 fail to parse and go to xtraProperty.
 		/// </summary>
 		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
-			propertyInfo: "Cnt",
-			snakeCasedName: "cnt",
-			type: typeof(ushort),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"Cnt",
+			"cnt",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// dn is limited to 0 to 256 characters. rn is derived from its last segment when rn is
 		/// empty.
 		/// </summary>
 		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-			propertyInfo: "Dn",
-			snakeCasedName: "dn",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: 0,
-			max: 256,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"Dn",
+			"dn",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			0,
+			256,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta DropCumMeta = new AciPropertyMeta(
-			propertyInfo: "DropCum",
-			snakeCasedName: "dropCum",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropCum",
+			"dropCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta DropPerMeta = new AciPropertyMeta(
-			propertyInfo: "DropPer",
-			snakeCasedName: "dropPer",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropPer",
+			"dropPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The rate fields are doubles. The other counters in this group are integers.
 		/// </summary>
 		public static readonly AciPropertyMeta DropRateMeta = new AciPropertyMeta(
-			propertyInfo: "DropRate",
-			snakeCasedName: "dropRate",
-			type: typeof(double),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropRate",
+			"dropRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta DropSpctMeta = new AciPropertyMeta(
-			propertyInfo: "DropSpct",
-			snakeCasedName: "dropSpct",
-			type: typeof(ushort),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropSpct",
+			"dropSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The threshold pattern takes a comma-separated list of up to 58 names from the set, with
 		/// no spaces, for example "maxLow,avgMajor". Every part is optional and the pattern is not
@@ -96,364 +96,364 @@ namespace Calranex.Aci
 		/// threshold fields.
 		/// </summary>
 		public static readonly AciPropertyMeta DropThrMeta = new AciPropertyMeta(
-			propertyInfo: "DropThr",
-			snakeCasedName: "dropThr",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropThr",
+			"dropThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The trend fields are the only signed counters (long), so they can carry negative values.
 		/// They are parsed with ToInt64.
 		/// </summary>
 		public static readonly AciPropertyMeta DropTrMeta = new AciPropertyMeta(
-			propertyInfo: "DropTr",
-			snakeCasedName: "dropTr",
-			type: typeof(long),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropTr",
+			"dropTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The trend base is unsigned, unlike the trend value it goes with.
 		/// </summary>
 		public static readonly AciPropertyMeta DropTrBaseMeta = new AciPropertyMeta(
-			propertyInfo: "DropTrBase",
-			snakeCasedName: "dropTrBase",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"DropTrBase",
+			"dropTrBase",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodCumMeta = new AciPropertyMeta(
-			propertyInfo: "FloodCum",
-			snakeCasedName: "floodCum",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodCum",
+			"floodCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodPerMeta = new AciPropertyMeta(
-			propertyInfo: "FloodPer",
-			snakeCasedName: "floodPer",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodPer",
+			"floodPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodRateMeta = new AciPropertyMeta(
-			propertyInfo: "FloodRate",
-			snakeCasedName: "floodRate",
-			type: typeof(double),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodRate",
+			"floodRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodSpctMeta = new AciPropertyMeta(
-			propertyInfo: "FloodSpct",
-			snakeCasedName: "floodSpct",
-			type: typeof(ushort),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodSpct",
+			"floodSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodThrMeta = new AciPropertyMeta(
-			propertyInfo: "FloodThr",
-			snakeCasedName: "floodThr",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodThr",
+			"floodThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodTrMeta = new AciPropertyMeta(
-			propertyInfo: "FloodTr",
-			snakeCasedName: "floodTr",
-			type: typeof(long),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodTr",
+			"floodTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta FloodTrBaseMeta = new AciPropertyMeta(
-			propertyInfo: "FloodTrBase",
-			snakeCasedName: "floodTrBase",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"FloodTrBase",
+			"floodTrBase",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The offset is a uint, parsed with ToUInt32.
 		/// </summary>
 		public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
-			propertyInfo: "LastCollOffset",
-			snakeCasedName: "lastCollOffset",
-			type: typeof(uint),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"LastCollOffset",
+			"lastCollOffset",
+			typeof(uint),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// A timestamp has the form yyyy-MM-ddTHH:mm:ss, with optional three-digit milliseconds and
 		/// an optional +hh:mm offset, for example 2000-01-31T23:59:59.123+01:00. Only a plus sign
 		/// is allowed in the offset. The words in validValues are accepted as well.
 		/// </summary>
 		public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-			propertyInfo: "ModTs",
-			snakeCasedName: "modTs",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			validValues: new string[] {"defaultValue", "never"},
-			validNumbers: new string[] {"0-4294967295"});
+			"ModTs",
+			"modTs",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {"defaultValue", "never"},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastCumMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastCum",
-			snakeCasedName: "multicastCum",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastCum",
+			"multicastCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastPerMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastPer",
-			snakeCasedName: "multicastPer",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastPer",
+			"multicastPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastRateMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastRate",
-			snakeCasedName: "multicastRate",
-			type: typeof(double),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastRate",
+			"multicastRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastSpctMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastSpct",
-			snakeCasedName: "multicastSpct",
-			type: typeof(ushort),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastSpct",
+			"multicastSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastThrMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastThr",
-			snakeCasedName: "multicastThr",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastThr",
+			"multicastThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastTrMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastTr",
-			snakeCasedName: "multicastTr",
-			type: typeof(long),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastTr",
+			"multicastTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta MulticastTrBaseMeta = new AciPropertyMeta(
-			propertyInfo: "MulticastTrBase",
-			snakeCasedName: "multicastTrBase",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"MulticastTrBase",
+			"multicastTrBase",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The interval end has the same timestamp form as modTs, without the extra word values.
 		/// </summary>
 		public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
-			propertyInfo: "RepIntvEnd",
-			snakeCasedName: "repIntvEnd",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"RepIntvEnd",
+			"repIntvEnd",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// The interval start has the same timestamp form as repIntvEnd.
 		/// </summary>
 		public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
-			propertyInfo: "RepIntvStart",
-			snakeCasedName: "repIntvStart",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"RepIntvStart",
+			"repIntvStart",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// rn has the same 0 to 256 character limit as dn.
 		/// </summary>
 		public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-			propertyInfo: "Rn",
-			snakeCasedName: "rn",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: 0,
-			max: 256,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"Rn",
+			"rn",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			0,
+			256,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		/// <summary>
 		/// status is a comma-separated list of up to three of created, modified and deleted. Both
 		/// parts are optional, so an empty value also matches. It is the only field with ReadWrite
 		/// access.
 		/// </summary>
 		public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-			propertyInfo: "Status",
-			snakeCasedName: "status",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadWrite,
-			min: null,
-			max: null,
-			regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"Status",
+			"status",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadWrite,
+			null,
+			null,
+			"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastCumMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastCum",
-			snakeCasedName: "unicastCum",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastCum",
+			"unicastCum",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastPerMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastPer",
-			snakeCasedName: "unicastPer",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastPer",
+			"unicastPer",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastRateMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastRate",
-			snakeCasedName: "unicastRate",
-			type: typeof(double),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastRate",
+			"unicastRate",
+			typeof(double),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastSpctMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastSpct",
-			snakeCasedName: "unicastSpct",
-			type: typeof(ushort),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastSpct",
+			"unicastSpct",
+			typeof(ushort),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastThrMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastThr",
-			snakeCasedName: "unicastThr",
-			type: typeof(string),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastThr",
+			"unicastThr",
+			typeof(string),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastTrMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastTr",
-			snakeCasedName: "unicastTr",
-			type: typeof(long),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastTr",
+			"unicastTr",
+			typeof(long),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 		public static readonly AciPropertyMeta UnicastTrBaseMeta = new AciPropertyMeta(
-			propertyInfo: "UnicastTrBase",
-			snakeCasedName: "unicastTrBase",
-			type: typeof(ulong),
-			version: _VersionMeta.Version102j,
-			access: AciPropertyMeta.AccessType.ReadOnly,
-			min: null,
-			max: null,
-			regex: null,
-			validValues: new string[] {},
-			validNumbers: new string[] {"0-4294967295"});
+			"UnicastTrBase",
+			"unicastTrBase",
+			typeof(ulong),
+			_VersionMeta.Version102j,
+			AciPropertyMeta.AccessType.ReadOnly,
+			null,
+			null,
+			null,
+			new string[] {},
+			new string[] {"0-4294967295"});
 
 
 		/// <summary>
@@ -621,262 +621,259 @@ namespace Calranex.Aci
 
 			w.WriteStartElement(localName);
 
-			// Each group is written only when all bits of its flag are present in option, so a
-			// combined option emits the union of the groups.
-			if((option & WriteXmlOption.Content)== WriteXmlOption.Content)
+			// Every attribute is written only with the All option. A dirty object written with
+			// the Dirty option therefore produces a bare element holding only its children.
+			if(option == WriteXmlOption.All)
 			{
 
-				// childAction is written only with the Content flag.
+				// childAction is written only with the All option.
 				w.WriteAttributeString("childAction", this.childAction);
 
 			}
 
-			// cnt is emitted with the naming attributes, not with the read-only counters, so a
-			// Naming-only write still carries it.
-			if((option & WriteXmlOption.Naming)== WriteXmlOption.Naming)
+			if(option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
 			}
 
-			if((option & WriteXmlOption.Naming)== WriteXmlOption.Naming)
+			if(option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dn", this.dn);
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropCum", XmlConvert.ToString(this.dropCum));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropPer", XmlConvert.ToString(this.dropPer));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropRate", XmlConvert.ToString(this.dropRate));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropSpct", XmlConvert.ToString(this.dropSpct));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropThr", this.dropThr);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropTr", XmlConvert.ToString(this.dropTr));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("dropTrBase", XmlConvert.ToString(this.dropTrBase));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodCum", XmlConvert.ToString(this.floodCum));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodPer", XmlConvert.ToString(this.floodPer));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodRate", XmlConvert.ToString(this.floodRate));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodSpct", XmlConvert.ToString(this.floodSpct));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodThr", this.floodThr);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodTr", XmlConvert.ToString(this.floodTr));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("floodTrBase", XmlConvert.ToString(this.floodTrBase));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("modTs", this.modTs);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastCum", XmlConvert.ToString(this.multicastCum));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastPer", XmlConvert.ToString(this.multicastPer));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastRate", XmlConvert.ToString(this.multicastRate));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastSpct", XmlConvert.ToString(this.multicastSpct));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastThr", this.multicastThr);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastTr", XmlConvert.ToString(this.multicastTr));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(this.multicastTrBase));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 
 			}
 
-			if((option & WriteXmlOption.Naming)== WriteXmlOption.Naming)
+			if(option == WriteXmlOption.All)
 			{
 				// When rn is empty but dn is set, the last path segment of dn is written instead,
 				// so "a/b/c" gives rn "c". An rn that is set always wins over dn.
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
 			}
 
-			// status is the only read-write field, and it is written under the ReadWrite flag
-			// only.
-			if((option & WriteXmlOption.ReadWrite)== WriteXmlOption.ReadWrite)
+			// status is the only read-write field, and it is written under the All option only.
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("status", this.status);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastPer", XmlConvert.ToString(this.unicastPer));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastRate", XmlConvert.ToString(this.unicastRate));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastSpct", XmlConvert.ToString(this.unicastSpct));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastThr", this.unicastThr);
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastTr", XmlConvert.ToString(this.unicastTr));
 
 			}
 
-			if((option & WriteXmlOption.ReadOnly)== WriteXmlOption.ReadOnly)
+			if(option == WriteXmlOption.All)
 			{
 
 				w.WriteAttributeString("unicastTrBase", XmlConvert.ToString(this.unicastTrBase));
@@ -1130,21 +1127,21 @@ namespace Calranex.Aci
 
 
 		/// <summary>
-		/// The class is OutputOnly with no valid actions. Only admin may read it, and validName
-		/// lists every property's metadata in the same alphabetical order as the attributes are
+		/// The class is OutputOnly with no child classes. Only admin may read it, and the last
+		/// list holds every property's metadata in the same alphabetical order as the attributes are
 		/// written.
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta(
-			nameRep: "L2IngrBytesAg1d",
-			xmlTag: "l2IngrBytesAg1d",
-			className: "CDl2IngrBytesAg1d",
-			version: _VersionMeta.Version102j,
-			access: AciMoMeta.AccessType.OutputOnly,
-			validAction: new string[] {},
-			validRead   : new string[] {
+			"L2IngrBytesAg1d",
+			"l2IngrBytesAg1d",
+			"CDl2IngrBytesAg1d",
+			_VersionMeta.Version102j,
+			AciMoMeta.AccessType.OutputOnly,
+			new string[] {},
+			new string[] {
 			"admin",
 						},
-			validName   : new AciPropertyMeta[] {
+			new AciPropertyMeta[] {
 			CntMeta, DnMeta, DropCumMeta, DropPerMeta, DropRateMeta, DropSpctMeta,
 			DropThrMeta, DropTrMeta, DropTrBaseMeta, FloodCumMeta, FloodPerMeta, FloodRateMeta,
 			FloodSpctMeta, FloodThrMeta, FloodTrMeta, FloodTrBaseMeta, LastCollOffsetMeta, ModTsMeta,

@@ -23,115 +23,115 @@ namespace Calranex.Aci
         /// field.
         /// </summary>
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
-            propertyName: "Cnt",
-            xmlName: "cnt",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "Cnt",
+            "cnt",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// Dn and Rn are the only string properties given a length bound, 0 to 256 characters.
         /// </summary>
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            propertyName: "Dn",
-            xmlName: "dn",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: 0,
-            maxVal: 256,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "Dn",
+            "dn",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            256,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropAvgMeta = new AciPropertyMeta(
-            propertyName: "DropAvg",
-            xmlName: "dropAvg",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropAvg",
+            "dropAvg",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropCumMeta = new AciPropertyMeta(
-            propertyName: "DropCum",
-            xmlName: "dropCum",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropCum",
+            "dropCum",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropMaxMeta = new AciPropertyMeta(
-            propertyName: "DropMax",
-            xmlName: "dropMax",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropMax",
+            "dropMax",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropMinMeta = new AciPropertyMeta(
-            propertyName: "DropMin",
-            xmlName: "dropMin",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropMin",
+            "dropMin",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropPerMeta = new AciPropertyMeta(
-            propertyName: "DropPer",
-            xmlName: "dropPer",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropPer",
+            "dropPer",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropRateMeta = new AciPropertyMeta(
-            propertyName: "DropRate",
-            xmlName: "dropRate",
-            dataType: typeof(System.Double),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropRate",
+            "dropRate",
+            typeof(System.Double),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropSpctMeta = new AciPropertyMeta(
-            propertyName: "DropSpct",
-            xmlName: "dropSpct",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropSpct",
+            "dropSpct",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// A threshold value is a comma-separated list of the names shown, with no spaces. The
@@ -140,467 +140,467 @@ namespace Calranex.Aci
         /// optional. The same pattern is repeated for FloodThr, MulticastThr and UnicastThr.
         /// </summary>
         public static readonly AciPropertyMeta DropThrMeta = new AciPropertyMeta(
-            propertyName: "DropThr",
-            xmlName: "dropThr",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropThr",
+            "dropThr",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta DropTrMeta = new AciPropertyMeta(
-            propertyName: "DropTr",
-            xmlName: "dropTr",
-            dataType: typeof(System.Int64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "DropTr",
+            "dropTr",
+            typeof(System.Int64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodAvgMeta = new AciPropertyMeta(
-            propertyName: "FloodAvg",
-            xmlName: "floodAvg",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodAvg",
+            "floodAvg",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodCumMeta = new AciPropertyMeta(
-            propertyName: "FloodCum",
-            xmlName: "floodCum",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodCum",
+            "floodCum",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodMaxMeta = new AciPropertyMeta(
-            propertyName: "FloodMax",
-            xmlName: "floodMax",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodMax",
+            "floodMax",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodMinMeta = new AciPropertyMeta(
-            propertyName: "FloodMin",
-            xmlName: "floodMin",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodMin",
+            "floodMin",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodPerMeta = new AciPropertyMeta(
-            propertyName: "FloodPer",
-            xmlName: "floodPer",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodPer",
+            "floodPer",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodRateMeta = new AciPropertyMeta(
-            propertyName: "FloodRate",
-            xmlName: "floodRate",
-            dataType: typeof(System.Double),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodRate",
+            "floodRate",
+            typeof(System.Double),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodSpctMeta = new AciPropertyMeta(
-            propertyName: "FloodSpct",
-            xmlName: "floodSpct",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodSpct",
+            "floodSpct",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodThrMeta = new AciPropertyMeta(
-            propertyName: "FloodThr",
-            xmlName: "floodThr",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodThr",
+            "floodThr",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta FloodTrMeta = new AciPropertyMeta(
-            propertyName: "FloodTr",
-            xmlName: "floodTr",
-            dataType: typeof(System.Int64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "FloodTr",
+            "floodTr",
+            typeof(System.Int64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// Index and NodeId are the two Naming properties. They are the values substituted into
         /// rnFormat and MakeRn, so changing either changes the record's identity.
         /// </summary>
         public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(
-            propertyName: "Index",
-            xmlName: "index",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.Naming,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "Index",
+            "index",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.Naming,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
-            propertyName: "LastCollOffset",
-            xmlName: "lastCollOffset",
-            dataType: typeof(System.UInt32),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "LastCollOffset",
+            "lastCollOffset",
+            typeof(System.UInt32),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// Timestamp pattern: yyyy-MM-ddTHH:mm:ss, optional .fff milliseconds, optional +hh:mm
         /// offset. The constants "defaultValue" and "never" are accepted in place of a timestamp.
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            propertyName: "ModTs",
-            xmlName: "modTs",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            constants: new string[] { "defaultValue","never" },
-            validRange: new string[] {"0-4294967295"});
+            "ModTs",
+            "modTs",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] { "defaultValue","never" },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastAvgMeta = new AciPropertyMeta(
-            propertyName: "MulticastAvg",
-            xmlName: "multicastAvg",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastAvg",
+            "multicastAvg",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastCumMeta = new AciPropertyMeta(
-            propertyName: "MulticastCum",
-            xmlName: "multicastCum",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastCum",
+            "multicastCum",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastMaxMeta = new AciPropertyMeta(
-            propertyName: "MulticastMax",
-            xmlName: "multicastMax",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastMax",
+            "multicastMax",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastMinMeta = new AciPropertyMeta(
-            propertyName: "MulticastMin",
-            xmlName: "multicastMin",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastMin",
+            "multicastMin",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastPerMeta = new AciPropertyMeta(
-            propertyName: "MulticastPer",
-            xmlName: "multicastPer",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastPer",
+            "multicastPer",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastRateMeta = new AciPropertyMeta(
-            propertyName: "MulticastRate",
-            xmlName: "multicastRate",
-            dataType: typeof(System.Double),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastRate",
+            "multicastRate",
+            typeof(System.Double),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastSpctMeta = new AciPropertyMeta(
-            propertyName: "MulticastSpct",
-            xmlName: "multicastSpct",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastSpct",
+            "multicastSpct",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastThrMeta = new AciPropertyMeta(
-            propertyName: "MulticastThr",
-            xmlName: "multicastThr",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastThr",
+            "multicastThr",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta MulticastTrMeta = new AciPropertyMeta(
-            propertyName: "MulticastTr",
-            xmlName: "multicastTr",
-            dataType: typeof(System.Int64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "MulticastTr",
+            "multicastTr",
+            typeof(System.Int64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// NodeId is the second Naming key; see IndexMeta.
         /// </summary>
         public static readonly AciPropertyMeta NodeIdMeta = new AciPropertyMeta(
-            propertyName: "NodeId",
-            xmlName: "nodeId",
-            dataType: typeof(System.UInt32),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.Naming,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "NodeId",
+            "nodeId",
+            typeof(System.UInt32),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.Naming,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// RepIntvEnd and RepIntvStart use the same timestamp pattern as ModTs but accept no named
         /// constants.
         /// </summary>
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
-            propertyName: "RepIntvEnd",
-            xmlName: "repIntvEnd",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "RepIntvEnd",
+            "repIntvEnd",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
-            propertyName: "RepIntvStart",
-            xmlName: "repIntvStart",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "RepIntvStart",
+            "repIntvStart",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            propertyName: "Rn",
-            xmlName: "rn",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: 0,
-            maxVal: 256,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "Rn",
+            "rn",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            0,
+            256,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// Status is the only ReadWrite property. It holds up to three comma-joined words from
         /// created, modified and deleted, such as "created,modified".
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            propertyName: "Status",
-            xmlName: "status",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
-            minVal: null,
-            maxVal: null,
-            pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "Status",
+            "status",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadWrite,
+            null,
+            null,
+            @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastAvgMeta = new AciPropertyMeta(
-            propertyName: "UnicastAvg",
-            xmlName: "unicastAvg",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastAvg",
+            "unicastAvg",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastCumMeta = new AciPropertyMeta(
-            propertyName: "UnicastCum",
-            xmlName: "unicastCum",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastCum",
+            "unicastCum",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastMaxMeta = new AciPropertyMeta(
-            propertyName: "UnicastMax",
-            xmlName: "unicastMax",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastMax",
+            "unicastMax",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastMinMeta = new AciPropertyMeta(
-            propertyName: "UnicastMin",
-            xmlName: "unicastMin",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastMin",
+            "unicastMin",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastPerMeta = new AciPropertyMeta(
-            propertyName: "UnicastPer",
-            xmlName: "unicastPer",
-            dataType: typeof(System.UInt64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastPer",
+            "unicastPer",
+            typeof(System.UInt64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastRateMeta = new AciPropertyMeta(
-            propertyName: "UnicastRate",
-            xmlName: "unicastRate",
-            dataType: typeof(System.Double),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastRate",
+            "unicastRate",
+            typeof(System.Double),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastSpctMeta = new AciPropertyMeta(
-            propertyName: "UnicastSpct",
-            xmlName: "unicastSpct",
-            dataType: typeof(System.UInt16),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastSpct",
+            "unicastSpct",
+            typeof(System.UInt16),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastThrMeta = new AciPropertyMeta(
-            propertyName: "UnicastThr",
-            xmlName: "unicastThr",
-            dataType: typeof(System.String),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastThr",
+            "unicastThr",
+            typeof(System.String),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            @"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         public static readonly AciPropertyMeta UnicastTrMeta = new AciPropertyMeta(
-            propertyName: "UnicastTr",
-            xmlName: "unicastTr",
-            dataType: typeof(System.Int64),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
-            minVal: null,
-            maxVal: null,
-            pattern: null,
-            constants: new string[] {  },
-            validRange: new string[] {"0-4294967295"});
+            "UnicastTr",
+            "unicastTr",
+            typeof(System.Int64),
+            _VersionMeta.Version102j,
+            AciPropertyMeta.AccessType.ReadOnly,
+            null,
+            null,
+            null,
+            new string[] {  },
+            new string[] {"0-4294967295"});
 
         /// <summary>
         /// Class-level metadata. OutputOnly marks the record as read from the fabric rather than
@@ -608,14 +608,14 @@ namespace Calranex.Aci
         /// map to the Naming properties.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            moClassName: "L2IngrBytesPartHist5min",
-            xmlName: "l2IngrBytesPartHist5min",
-            rnFormat: "HDl2IngrBytesPart5min-{index}-node-{nodeId}",
-            version: _VersionMeta.Version102j,
-            accessType: AciMoMeta.AccessType.OutputOnly,
-            accessPrivileges: new string[] { },
-            accessPrivilege: new string[] { "admin" },
-            properties: new AciPropertyMeta[] {
+            "L2IngrBytesPartHist5min",
+            "l2IngrBytesPartHist5min",
+            "HDl2IngrBytesPart5min-{index}-node-{nodeId}",
+            _VersionMeta.Version102j,
+            AciMoMeta.AccessType.OutputOnly,
+            new string[] { },
+            new string[] { "admin" },
+            new AciPropertyMeta[] {
                 
                 CntMeta,
                 DnMeta,

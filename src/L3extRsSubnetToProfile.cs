@@ -379,11 +379,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta ForceResolveMeta =
 		new AciPropertyMeta("ForceResolve",
@@ -391,8 +391,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "false", "no", "true", "yes" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "false", "no", "true", "yes" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta LcOwnMeta =
 		new AciPropertyMeta("LcOwn",
@@ -400,8 +401,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta ModTsMeta =
 		new AciPropertyMeta("ModTs",
@@ -409,9 +411,10 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-							namedValues: new string[] { "defaultValue", "never" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null,
+							@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+							new string[] { "defaultValue", "never" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta MonPolDnMeta =
 		new AciPropertyMeta("MonPolDn",
@@ -419,11 +422,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta RTypeMeta =
 		new AciPropertyMeta("RType",
@@ -431,8 +434,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "local", "mo", "service" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "local", "mo", "service" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta RnMeta =
 		new AciPropertyMeta("Rn",
@@ -440,11 +444,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta StateMeta =
 		new AciPropertyMeta("State",
@@ -452,8 +456,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "formed", "invalid-target", "missing-target", "unformed" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta StateQualMeta =
 		new AciPropertyMeta("StateQual",
@@ -461,8 +466,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "default-target", "defaultValue", "mismatch-target", "none" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "default-target", "defaultValue", "mismatch-target", "none" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta StatusMeta =
 		new AciPropertyMeta("Status",
@@ -470,9 +476,10 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadWrite,
-							regex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-							namedValues: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							null, null,
+							@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TClMeta =
 		new AciPropertyMeta("TCl",
@@ -480,8 +487,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "rtctrlProfile", "unspecified" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "rtctrlProfile", "unspecified" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TContextDnMeta =
 		new AciPropertyMeta("TContextDn",
@@ -489,11 +497,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TDnMeta =
 		new AciPropertyMeta("TDn",
@@ -501,11 +509,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TRnMeta =
 		new AciPropertyMeta("TRn",
@@ -513,11 +521,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)512,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)512,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TTypeMeta =
 		new AciPropertyMeta("TType",
@@ -525,8 +533,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "all", "defaultValue", "mo", "name" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "all", "defaultValue", "mo", "name" },
+							new string[] { "0-4294967295" });
 
 		/// <summary>
 		/// This is the one settable field besides status. Its pattern here is unanchored, while the
@@ -538,9 +547,10 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadWrite,
-							regex: @"[\-\.:_a-zA-Z0-9]{0,64}",
-							namedValues: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							null, null,
+							@"[\-\.:_a-zA-Z0-9]{0,64}",
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta UidMeta =
 		new AciPropertyMeta("Uid",
@@ -548,8 +558,9 @@ namespace Calranex.Aci
 							typeof(ushort),
 							_VersionMeta.Version102j,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		/// <summary>
 		/// The FaultCounts, FaultInst and HealthInst entries are listed as the class names allowed

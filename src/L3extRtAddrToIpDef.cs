@@ -248,11 +248,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta LcOwnMeta =
 		new AciPropertyMeta("LcOwn",
@@ -260,8 +260,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta ModTsMeta =
 		new AciPropertyMeta("ModTs",
@@ -269,9 +270,10 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							regex: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-							namedValues: new string[] { "defaultValue", "never" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null,
+							@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+							new string[] { "defaultValue", "never" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta RnMeta =
 		new AciPropertyMeta("Rn",
@@ -279,11 +281,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta StatusMeta =
 		new AciPropertyMeta("Status",
@@ -291,9 +293,10 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadWrite,
-							regex: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-							namedValues: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							null, null,
+							@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TClMeta =
 		new AciPropertyMeta("TCl",
@@ -301,8 +304,9 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							namedValues: new string[] { "defaultValue", "ipAddr", "ipv4Addr", "ipv6Addr", "unspecified" },
-							namingValues: new string[] { "0-4294967295" });
+							null, null, null,
+							new string[] { "defaultValue", "ipAddr", "ipv4Addr", "ipv6Addr", "unspecified" },
+							new string[] { "0-4294967295" });
 
 		public static readonly AciPropertyMeta TDnMeta =
 		new AciPropertyMeta("TDn",
@@ -310,11 +314,11 @@ namespace Calranex.Aci
 							typeof(string),
 							_VersionMeta.Version102m,
 							AciPropertyMeta.AccessType.ReadOnly,
-							minValue: (uint)0,
-							maxValue: (uint)256,
-							regex: null,
-							remoteNames: new string[0],
-							namingValues: new string[] { "0-4294967295" });
+							(uint)0,
+							(uint)256,
+							null,
+							new string[0],
+							new string[] { "0-4294967295" });
 
 		/// <summary>
 		/// An empty child list is given, so no child class names are declared for this object.

@@ -135,7 +135,7 @@ namespace Calranex.Aci
             // Writes the same fallback as LoadFromXml: with no Rn, the last segment of Dn is
             // written, so the element still carries an rn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(Rn) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,"^.*/","") : Rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,"^.*/","") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", Status);
             if (option == WriteXmlOption.All)

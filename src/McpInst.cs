@@ -18,7 +18,7 @@ namespace Calranex.Aci
         public McpInst(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject(this as AciBase);
+            pMo.AddManagedObject(this);
         }
 
         public override void MarkDirty()

@@ -314,6 +314,6 @@ namespace Calranex.Aci
 		/// The class is OutputOnly and needs the admin privilege. The property list covers every
 		/// attribute that WriteXml emits except childAction.
 		/// </summary>
-		public static readonly AciMoMeta Meta = new AciMoMeta("MemoryUtilHist15min", "memoryUtilHist15min", "HDmemoryUtil15min-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" },new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, PercentageAvgMeta, PercentageMaxMeta, PercentageMinMeta, PercentageSpctMeta, PercentageThrMeta, PercentageTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsedAvgMeta, UsedMaxMeta, UsedMinMeta, UsedSpctMeta, UsedThrMeta, UsedTrMeta }, new AciMoMeta[] { });
+		public static readonly AciMoMeta Meta = new AciMoMeta("MemoryUtilHist15min", "memoryUtilHist15min", "HDmemoryUtil15min-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" },new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, PercentageAvgMeta, PercentageMaxMeta, PercentageMinMeta, PercentageSpctMeta, PercentageThrMeta, PercentageTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsedAvgMeta, UsedMaxMeta, UsedMinMeta, UsedSpctMeta, UsedThrMeta, UsedTrMeta });
 	}
 }

@@ -81,46 +81,44 @@ public class MgmtRtOobEpg : ManagedObject
     }
     public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
     {
-        // The skip applies only when option is exactly Dirty. A combined flag set still writes the
-        // element even if nothing changed.
+        // With the Dirty option, an unchanged object writes nothing.
         if (option == WriteXmlOption.Dirty && !IsDirty())
         {
             return;
         }
         w.WriteStartElement(localName);
-        // Each attribute is written only if every bit of its flag is present in option, so a
-        // composite flag needs all of its bits.
-        if ((option & WriteXmlOption.AddChildAction) == WriteXmlOption.AddChildAction)
+        // Each attribute is written only under the All option.
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("childAction", childAction);
         }
-        if ((option & WriteXmlOption.AddDn) == WriteXmlOption.AddDn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("dn", dn);
         }
-        if ((option & WriteXmlOption.AddLcOwn) == WriteXmlOption.AddLcOwn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("lcOwn", lcOwn);
         }
-        if ((option & WriteXmlOption.AddModTs) == WriteXmlOption.AddModTs)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("modTs", modTs);
         }
-        if ((option & WriteXmlOption.AddRn) == WriteXmlOption.AddRn)
+        if (option == WriteXmlOption.All)
         {
             // If rn is empty but dn is set, the last dn segment is emitted instead. For example,
             // dn "a/b/c" gives rn "c".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
         }
-        if ((option & WriteXmlOption.AddStatus) == WriteXmlOption.AddStatus)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("status", status);
         }
-        if ((option & WriteXmlOption.AddTCl) == WriteXmlOption.AddTCl)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("tCl", tCl);
         }
-        if ((option & WriteXmlOption.AddTDn) == WriteXmlOption.AddTDn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("tDn", tDn);
         }

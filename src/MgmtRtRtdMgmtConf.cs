@@ -94,8 +94,8 @@ public class MgmtRtRtdMgmtConf : ManagedObject
         WriteXml(w, "mgmtRtRtdMgmtConf", option);
     }
     /// <summary>
-    /// Same write rules as the other classes in this model. The Dirty skip applies only when option
-    /// equals Dirty exactly, and each attribute needs all bits of its flag set.
+    /// Same write rules as the other classes in this model. With the Dirty option an unchanged
+    /// object writes nothing, and each attribute is written only under the All option.
     /// </summary>
     public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
     {
@@ -104,47 +104,47 @@ public class MgmtRtRtdMgmtConf : ManagedObject
             return;
         }
         w.WriteStartElement(localName);
-        if ((option & WriteXmlOption.AddChildAction) == WriteXmlOption.AddChildAction)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("childAction", childAction);
         }
-        if ((option & WriteXmlOption.AddDn) == WriteXmlOption.AddDn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("dn", dn);
         }
-        if ((option & WriteXmlOption.AddLcOwn) == WriteXmlOption.AddLcOwn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("lcOwn", lcOwn);
         }
-        if ((option & WriteXmlOption.AddModTs) == WriteXmlOption.AddModTs)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("modTs", modTs);
         }
         // parentSKey and tSKey are the two attributes this relation writes beyond those of
-        // MgmtRtOobEpg. Each is gated by its own flag.
-        if ((option & WriteXmlOption.AddParentSKey) == WriteXmlOption.AddParentSKey)
+        // MgmtRtOobEpg.
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("parentSKey", parentSKey);
         }
-        if ((option & WriteXmlOption.AddRn) == WriteXmlOption.AddRn)
+        if (option == WriteXmlOption.All)
         {
             // An empty rn is replaced by the part of dn after the last slash. For example,
             // "x/y/rtrtdMgmtConf" gives "rtrtdMgmtConf".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
         }
-        if ((option & WriteXmlOption.AddStatus) == WriteXmlOption.AddStatus)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("status", status);
         }
-        if ((option & WriteXmlOption.AddTCl) == WriteXmlOption.AddTCl)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("tCl", tCl);
         }
-        if ((option & WriteXmlOption.AddTDn) == WriteXmlOption.AddTDn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("tDn", tDn);
         }
-        if ((option & WriteXmlOption.AddTSKey) == WriteXmlOption.AddTSKey)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("tSKey", tSKey);
         }

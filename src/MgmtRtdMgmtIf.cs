@@ -104,8 +104,8 @@ public class MgmtRtdMgmtIf : ManagedObject
         WriteXml(w, "mgmtRtdMgmtIf", option);
     }
     /// <summary>
-    /// Attributes are written in alphabetical order, each gated by its flag. The Dirty skip applies
-    /// only when option equals Dirty exactly.
+    /// Attributes are written in alphabetical order, each only under the All option. With the Dirty
+    /// option an unchanged object writes nothing.
     /// </summary>
     public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
     {
@@ -114,45 +114,45 @@ public class MgmtRtdMgmtIf : ManagedObject
             return;
         }
         w.WriteStartElement(localName);
-        if ((option & WriteXmlOption.AddAdminSt) == WriteXmlOption.AddAdminSt)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("adminSt", adminSt);
         }
-        if ((option & WriteXmlOption.AddChildAction) == WriteXmlOption.AddChildAction)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("childAction", childAction);
         }
-        if ((option & WriteXmlOption.AddDescr) == WriteXmlOption.AddDescr)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("descr", descr);
         }
-        if ((option & WriteXmlOption.AddDn) == WriteXmlOption.AddDn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("dn", dn);
         }
-        if ((option & WriteXmlOption.AddId) == WriteXmlOption.AddId)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("id", id);
         }
-        if ((option & WriteXmlOption.AddLcOwn) == WriteXmlOption.AddLcOwn)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("lcOwn", lcOwn);
         }
-        if ((option & WriteXmlOption.AddModTs) == WriteXmlOption.AddModTs)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("modTs", modTs);
         }
-        if ((option & WriteXmlOption.AddName) == WriteXmlOption.AddName)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("name", name);
         }
-        if ((option & WriteXmlOption.AddRn) == WriteXmlOption.AddRn)
+        if (option == WriteXmlOption.All)
         {
             // An empty rn is derived from the last dn segment. For example, dn "p/mgmt-[5]" gives
             // "mgmt-[5]".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
         }
-        if ((option & WriteXmlOption.AddStatus) == WriteXmlOption.AddStatus)
+        if (option == WriteXmlOption.All)
         {
             w.WriteAttributeString("status", status);
         }

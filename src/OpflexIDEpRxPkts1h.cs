@@ -109,7 +109,7 @@ namespace Calranex.Aci {
         /// Maps the ModTs constants to their codes: "defaultValue" is 0 and "never" is 1, as filled
         /// in by the static constructor.
         /// </summary>
-        private static Dictionary<string, int> kkx;
+        private static Dictionary<string, int> kkx = new Dictionary<string, int>();
 
         /// <summary>
         /// childAction is stored and written back as loaded, but is only visible inside the

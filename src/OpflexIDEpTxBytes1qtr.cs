@@ -406,8 +406,16 @@ namespace Calranex.Aci {
             // Removal happens in a second pass because changing this.child while the foreach above
             // is enumerating it would throw.
             foreach(AciBase toRemovedRnMo in removedHybridObjContainer) {
-                this.removeChild(toRemovedRnMo);
+                this.RemoveChild(toRemovedRnMo);
             }
+        }
+        /// <summary>
+        /// A child whose rn is made of other objects' names; it clears its own such children and
+        /// tells whether any of its rn parts is set.
+        /// </summary>
+        private interface HybridObject {
+            void ClearHybridObjectChildren();
+            bool IsAnyRnPopulated();
         }
         /// <summary>
         /// Maps the key "_cnt" to 13, the position of CntMeta in Meta's property list counting from

@@ -58,7 +58,7 @@ public partial class OspfRtOspfCtxPol : ManagedObject
     /// </summary>
     public override void MarkDirty() 
     {
-        this.dirtyMask0 = (long)FLD_MASK0;
+        this.dirtyMask0 = FLD_MASK0;
     }
 
     ///<summary>

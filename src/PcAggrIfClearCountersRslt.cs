@@ -305,7 +305,7 @@ namespace Calranex.Aci {
                 // Each child element is built through the class factory from its tag name, added
                 // to child before it is loaded, and loaded with the same handle, so the handle is
                 // passed down the whole tree.
-                AciBase aciAttr = this.ClassFactory.CreateObject(r.Name);
+                AciBase aciAttr = ClassFactory.CreateObject(r.Name);
                 child.Add(aciAttr);
                 aciAttr.LoadFromXml(r, Acihandle);
             }

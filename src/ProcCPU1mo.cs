@@ -290,68 +290,68 @@ namespace Calranex.Aci {
                 return;
             }
             w.WriteStartElement(localName);
-            // Every attribute is written only for AllConfigNonRec. Any other option, including the
-            // default All, writes a bare element that holds only its children.
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            // Every attribute is written only for All. Any other option writes a bare element that
+            // holds only its children.
+            if (option == WriteXmlOption.All) {
                 // XmlWriter writes a null value as an empty attribute, so fields that were never
                 // loaded appear as empty strings rather than being left out.
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentAvg", XmlConvert.ToString(this.currentAvg));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentLast", XmlConvert.ToString(this.currentLast));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentMax", XmlConvert.ToString(this.currentMax));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentMin", XmlConvert.ToString(this.currentMin));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentSpct", XmlConvert.ToString(this.currentSpct));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentThr", this.currentThr);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 // currentTr is signed, so a falling trend is written with a leading minus sign,
                 // for example "-5".
                 w.WriteAttributeString("currentTr", XmlConvert.ToString(this.currentTr));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentTrBase", XmlConvert.ToString(this.currentTrBase));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("currentTtl", XmlConvert.ToString(this.currentTtl));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 // When rn was never set but dn was, rn is derived from the part of dn after the
                 // last slash. This uses the same rule as loading, so a round trip gives the same
                 // rn. When rn is set, it is written as it stands, even if it differs from the tail
                 // of dn.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
             }
-            if (option == WriteXmlOption.AllConfigNonRec) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
             }
             // Children are written inside this element after all of its attributes. XmlWriter

@@ -79,7 +79,7 @@ namespace Calranex.Aci
         public ProcMem5min(ManagedObject pMo)
         {
             SetParentManagedObject(pMo);
-            pMo.AddManagedObject((AciBase)this);
+            pMo.AddManagedObject(this);
         }
 
         /// <summary>

@@ -24,10 +24,6 @@ namespace Calranex.Aci
                             "admin",
         };
 
-        /// <summary> Class Metadata.</summary>
-        ///
-        /// <value> The meta.</value>
-        public static readonly AciMoMeta Meta = new AciMoMeta("ProcMemHist15min", "procMemHist15min", "HDprocMem15min-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {         }, new string[] { "admin" }, new AciPropertyMeta[]{CntMeta, CurrentAvgMeta, CurrentMaxMeta, CurrentMinMeta, CurrentSpctMeta, CurrentThrMeta, CurrentTrMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 
         /// <summary>Required parameter.<br/>
         /// Meta Data for property cnt
@@ -245,6 +241,11 @@ namespace Calranex.Aci
         ///  Min Length =  0 | Max Length =  4294967295  <br/>
         /// Regex Pattern:<br/>((created|modified|deleted),){0,2}(created|modified|deleted){0,1}<br/></remarks>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status","status",typeof(string),_VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null,@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] {  "0-4294967295"   });
+
+        /// <summary> Class Metadata.</summary>
+        ///
+        /// <value> The meta.</value>
+        public static readonly AciMoMeta Meta = new AciMoMeta("ProcMemHist15min", "procMemHist15min", "HDprocMem15min-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {         }, new string[] { "admin" }, new AciPropertyMeta[]{CntMeta, CurrentAvgMeta, CurrentMaxMeta, CurrentMinMeta, CurrentSpctMeta, CurrentThrMeta, CurrentTrMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 #region Instance Properties
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace Calranex.Aci{
         }
 
         /// <summary>
-        /// Writes one element, with every attribute when AttributeContent is set, then the
+        /// Writes one element, with every attribute under the All option, then the
         /// children. With the Dirty option, an object that is not dirty writes nothing at all, not
         /// even its own element.
         /// </summary>
@@ -140,69 +140,69 @@ namespace Calranex.Aci{
                 return;
             }
             w.WriteStartElement(localName);
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(this.cnt));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentAvg", XmlConvert.ToString(this.currentAvg));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentMax", XmlConvert.ToString(this.currentMax));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentMin", XmlConvert.ToString(this.currentMin));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentSpct", XmlConvert.ToString(this.currentSpct));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentThr", this.currentThr);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("currentTr", XmlConvert.ToString(this.currentTr));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("index", XmlConvert.ToString(this.index));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(this.lastCollOffset));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, the last path segment of dn is written. For
                 // example, dn "a/b/HDprocMem5min-3" gives "HDprocMem5min-3".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", this.status);
             }

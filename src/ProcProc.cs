@@ -119,7 +119,7 @@ namespace Calranex.Aci{
         }
 
         /// <summary>
-        /// Writes one element, with every attribute when AttributeContent is set, then the
+        /// Writes one element, with every attribute under the All option, then the
         /// children. With exactly the Dirty option, a clean object writes nothing.
         /// </summary>
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
@@ -129,65 +129,65 @@ namespace Calranex.Aci{
                 return;
             }
             w.WriteStartElement(localName);
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("esp", XmlConvert.ToString(this.esp));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("id", XmlConvert.ToString(this.id));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("maxMemAlloc", XmlConvert.ToString(this.maxMemAlloc));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("operSt", this.operSt);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("pc", XmlConvert.ToString(this.pc));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, the last segment of dn is written. For
                 // example, "sys/procsys/proc-42" gives "proc-42".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("stackBase", XmlConvert.ToString(this.stackBase));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("startCnt", XmlConvert.ToString(this.startCnt));
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if(((int)option&(int)WriteXmlOption.AttributeContent)!=0)
+            if(option==WriteXmlOption.All)
             {
                 w.WriteAttributeString("tty", this.tty);
             }

@@ -157,7 +157,7 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// The same two privileges are listed in accessPrivileges of Meta; the two lists are
+        /// The same two privileges are listed in accessPrivilege of Meta; the two lists are
         /// separate arrays and must be kept equal by hand.
         /// </summary>
         public static string[] AccessPrivilege = {
@@ -167,15 +167,15 @@ namespace Calranex.Aci {
 
         #region Property Meta
         public static readonly AciPropertyMeta AllocedAvgMeta = new AciPropertyMeta(
-            field:              "AllocedAvg", 
+            name:               "AllocedAvg", 
             xmlAttribute:       "allocedAvg", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -183,15 +183,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta AllocedMaxMeta = new AciPropertyMeta(
-            field:              "AllocedMax", 
+            name:               "AllocedMax", 
             xmlAttribute:       "allocedMax", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -199,15 +199,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta AllocedMinMeta = new AciPropertyMeta(
-            field:              "AllocedMin", 
+            name:               "AllocedMin", 
             xmlAttribute:       "allocedMin", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -215,15 +215,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta AllocedSpctMeta = new AciPropertyMeta(
-            field:              "AllocedSpct", 
+            name:               "AllocedSpct", 
             xmlAttribute:       "allocedSpct", 
             type:               typeof(ushort), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -235,15 +235,15 @@ namespace Calranex.Aci {
         /// string, since every part may repeat zero times; the same list appears in UsedThrMeta.
         /// </summary>
         public static readonly AciPropertyMeta AllocedThrMeta = new AciPropertyMeta(
-            field:              "AllocedThr", 
+            name:               "AllocedThr", 
             xmlAttribute:       "allocedThr", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -251,15 +251,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta AllocedTrMeta = new AciPropertyMeta(
-            field:              "AllocedTr", 
+            name:               "AllocedTr", 
             xmlAttribute:       "allocedTr", 
             type:               typeof(long), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -267,15 +267,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
-            field:              "Cnt", 
+            name:               "Cnt", 
             xmlAttribute:       "cnt", 
             type:               typeof(ushort), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -286,15 +286,15 @@ namespace Calranex.Aci {
         /// Dn and Rn are the only properties with a length bound, from 0 to 256 characters.
         /// </summary>
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            field:              "Dn", 
+            name:               "Dn", 
             xmlAttribute:       "dn", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                0, 
-            max:                256, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          0, 
+            maxLength:          256, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -306,15 +306,15 @@ namespace Calranex.Aci {
         /// fmt of Meta and into MakeRn.
         /// </summary>
         public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(
-            field:              "Index", 
+            name:               "Index", 
             xmlAttribute:       "index", 
             type:               typeof(ushort), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.Naming, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.Naming, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -322,15 +322,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
-            field:              "LastCollOffset", 
+            name:               "LastCollOffset", 
             xmlAttribute:       "lastCollOffset", 
             type:               typeof(uint), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -343,15 +343,15 @@ namespace Calranex.Aci {
         /// optional.
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            field:              "ModTs", 
+            name:               "ModTs", 
             xmlAttribute:       "modTs", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet:           new string [] { 
                 "defaultValue", 
                 "never", 
             },
@@ -361,15 +361,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
-            field:              "RepIntvEnd", 
+            name:               "RepIntvEnd", 
             xmlAttribute:       "repIntvEnd", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -377,15 +377,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
-            field:              "RepIntvStart", 
+            name:               "RepIntvStart", 
             xmlAttribute:       "repIntvStart", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?", 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -393,15 +393,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            field:              "Rn", 
+            name:               "Rn", 
             xmlAttribute:       "rn", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                0, 
-            max:                256, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          0, 
+            maxLength:          256, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -413,15 +413,15 @@ namespace Calranex.Aci {
         /// empty string.
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            field:              "Status", 
+            name:               "Status", 
             xmlAttribute:       "status", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadWrite, 
-            min:                null, 
-            max:                null, 
-            regex:              "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadWrite, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -429,15 +429,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedAvgMeta = new AciPropertyMeta(
-            field:              "UsedAvg", 
+            name:               "UsedAvg", 
             xmlAttribute:       "usedAvg", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -445,15 +445,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedMaxMeta = new AciPropertyMeta(
-            field:              "UsedMax", 
+            name:               "UsedMax", 
             xmlAttribute:       "usedMax", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -461,15 +461,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedMinMeta = new AciPropertyMeta(
-            field:              "UsedMin", 
+            name:               "UsedMin", 
             xmlAttribute:       "usedMin", 
             type:               typeof(ulong), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -477,15 +477,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedSpctMeta = new AciPropertyMeta(
-            field:              "UsedSpct", 
+            name:               "UsedSpct", 
             xmlAttribute:       "usedSpct", 
             type:               typeof(ushort), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -493,15 +493,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedThrMeta = new AciPropertyMeta(
-            field:              "UsedThr", 
+            name:               "UsedThr", 
             xmlAttribute:       "usedThr", 
             type:               typeof(string), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}", 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -509,15 +509,15 @@ namespace Calranex.Aci {
         );
 
         public static readonly AciPropertyMeta UsedTrMeta = new AciPropertyMeta(
-            field:              "UsedTr", 
+            name:               "UsedTr", 
             xmlAttribute:       "usedTr", 
             type:               typeof(long), 
-            version:            _VersionMeta.Version102j, 
-            accessType:         AciPropertyMeta.AccessType.ReadOnly, 
-            min:                null, 
-            max:                null, 
-            regex:              null, 
-            mask:               new string [] { 
+            minVersion:         _VersionMeta.Version102j, 
+            access:             AciPropertyMeta.AccessType.ReadOnly, 
+            minLength:          null, 
+            maxLength:          null, 
+            pattern:            null, 
+            valueSet:           new string [] { 
             },
             range:              new string [] { 
                 "0-4294967295"
@@ -529,18 +529,18 @@ namespace Calranex.Aci {
         /// must name each meta once for the object's attributes to be described.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name:               "ProcProcMemHist1w", 
+            classId:            "ProcProcMemHist1w", 
             xmlTag:             "procProcMemHist1w", 
-            fmt:                "HDprocProcMem1w-{index}", 
-            version:            _VersionMeta.Version102j, 
+            rn:                 "HDprocProcMem1w-{index}", 
+            minVersion:         _VersionMeta.Version102j, 
             accessType:         AciMoMeta.AccessType.OutputOnly, 
-            access:             new string [] { 
+            childClassId:       new string [] { 
             },
-            accessPrivileges:   new string [] { 
+            accessPrivilege:    new string [] { 
                 "admin", 
                 "ops", 
             },
-            properties:         new AciPropertyMeta [] {
+            propertyMeta:       new AciPropertyMeta [] {
                 AllocedAvgMeta, 
                 AllocedMaxMeta, 
                 AllocedMinMeta, 

@@ -68,7 +68,7 @@ namespace Calranex.Aci
 		public ProcSysLoadHist1qtr(ManagedObject pMo)
 		{
 			SetParentManagedObject(pMo);
-			pMo.AddManagedObject((AciBase)this);
+			pMo.AddManagedObject(this);
 		}
 
 		/// <summary>

@@ -46,93 +46,93 @@ namespace Calranex.Aci {
         public static string[] AccessPrivilege = new string[] { "admin", "ops" };
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(
             name: "Cnt",
-            aciName: "cnt",
+            xmlAttribute: "cnt",
             type:
             typeof(ushort),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
             name: "Dn",
-            aciName: "dn",
+            xmlAttribute: "dn",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex:
+            minLength: 0,
+            maxLength: 256,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta FreeAvgMeta = new AciPropertyMeta(
             name: "FreeAvg",
-            aciName: "freeAvg",
+            xmlAttribute: "freeAvg",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta FreeMaxMeta = new AciPropertyMeta(
             name: "FreeMax",
-            aciName: "freeMax",
+            xmlAttribute: "freeMax",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta FreeMinMeta = new AciPropertyMeta(
             name: "FreeMin",
-            aciName: "freeMin",
+            xmlAttribute: "freeMin",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta FreeSpctMeta = new AciPropertyMeta(
             name: "FreeSpct",
-            aciName: "freeSpct",
+            xmlAttribute: "freeSpct",
             type:
             typeof(ushort),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         /// <summary>
         /// The pattern takes a comma-separated list of threshold names, up to 57 entries each
@@ -140,33 +140,33 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta FreeThrMeta = new AciPropertyMeta(
             name: "FreeThr",
-            aciName: "freeThr",
+            xmlAttribute: "freeThr",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta FreeTrMeta = new AciPropertyMeta(
             name: "FreeTr",
-            aciName: "freeTr",
+            xmlAttribute: "freeTr",
             type:
             typeof(long),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         /// <summary>
         /// Naming access means Index is the key that forms the rn. MakeRn and the rn template in
@@ -174,33 +174,33 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(
             name: "Index",
-            aciName: "index",
+            xmlAttribute: "index",
             type:
             typeof(ushort),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.Naming,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(
             name: "LastCollOffset",
-            aciName: "lastCollOffset",
+            xmlAttribute: "lastCollOffset",
             type:
             typeof(uint),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         /// <summary>
         /// The pattern expects date, a "T", then time, with optional three-digit milliseconds and
@@ -209,63 +209,63 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
             name: "ModTs",
-            aciName: "modTs",
+            xmlAttribute: "modTs",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            values:
+            valueSet:
                 new string[] { "defaultValue", "never"},
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(
             name: "RepIntvEnd",
-            aciName: "repIntvEnd",
+            xmlAttribute: "repIntvEnd",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(
             name: "RepIntvStart",
-            aciName: "repIntvStart",
+            xmlAttribute: "repIntvStart",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
             name: "Rn",
-            aciName: "rn",
+            xmlAttribute: "rn",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex:
+            minLength: 0,
+            maxLength: 256,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         /// <summary>
         /// Status is the only ReadWrite property. Its pattern allows up to three of created,
@@ -273,198 +273,198 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
             name: "Status",
-            aciName: "status",
+            xmlAttribute: "status",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalAvgMeta = new AciPropertyMeta(
             name: "TotalAvg",
-            aciName: "totalAvg",
+            xmlAttribute: "totalAvg",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalMaxMeta = new AciPropertyMeta(
             name: "TotalMax",
-            aciName: "totalMax",
+            xmlAttribute: "totalMax",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalMinMeta = new AciPropertyMeta(
             name: "TotalMin",
-            aciName: "totalMin",
+            xmlAttribute: "totalMin",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalSpctMeta = new AciPropertyMeta(
             name: "TotalSpct",
-            aciName: "totalSpct",
+            xmlAttribute: "totalSpct",
             type:
             typeof(ushort),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalThrMeta = new AciPropertyMeta(
             name: "TotalThr",
-            aciName: "totalThr",
+            xmlAttribute: "totalThr",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta TotalTrMeta = new AciPropertyMeta(
             name: "TotalTr",
-            aciName: "totalTr",
+            xmlAttribute: "totalTr",
             type:
             typeof(long),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedAvgMeta = new AciPropertyMeta(
             name: "UsedAvg",
-            aciName: "usedAvg",
+            xmlAttribute: "usedAvg",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedMaxMeta = new AciPropertyMeta(
             name: "UsedMax",
-            aciName: "usedMax",
+            xmlAttribute: "usedMax",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedMinMeta = new AciPropertyMeta(
             name: "UsedMin",
-            aciName: "usedMin",
+            xmlAttribute: "usedMin",
             type:
             typeof(ulong),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedSpctMeta = new AciPropertyMeta(
             name: "UsedSpct",
-            aciName: "usedSpct",
+            xmlAttribute: "usedSpct",
             type:
             typeof(ushort),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedThrMeta = new AciPropertyMeta(
             name: "UsedThr",
-            aciName: "usedThr",
+            xmlAttribute: "usedThr",
             type:
             typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             "((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
         public static readonly AciPropertyMeta UsedTrMeta = new AciPropertyMeta(
             name: "UsedTr",
-            aciName: "usedTr",
+            xmlAttribute: "usedTr",
             type:
             typeof(long),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: null,
-            max: null,
-            regex:
+            minLength: null,
+            maxLength: null,
+            pattern:
             null,
-            values:
+            valueSet:
                 new string[] { },
-            validValues:
+            range:
                 new string[] { "0-4294967295" });
 
         /// <summary>

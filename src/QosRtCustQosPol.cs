@@ -116,38 +116,38 @@ namespace Calranex.Aci
 
             w.WriteStartElement(localName);
 
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, rn is taken from the last dn segment. The
                 // greedy pattern strips everything up to the final slash. Bracketed names
                 // containing slashes are cut inside the brackets too.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("status", status);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("tCl", tCl);
             }
-            if ((UInt32)option == (UInt32)WriteXmlOption.ContainedTree)
+            if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 w.WriteAttributeString("tDn", tDn);
             }

@@ -304,14 +304,6 @@ public class QosmEgrPkts1w: ManagedObject {
         public static readonly AciMoMeta Meta = new AciMoMeta("QosmEgrPkts1w", "qosmEgrPkts1w", "CDqosmEgrPkts1w", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] { "access-qos", "admin" }, 
           new AciPropertyMeta[] { CntMeta, DnMeta, DropAvgMeta, DropBaseMeta, DropCumMeta, DropLastMeta, DropMaxMeta, DropMinMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, DropTrBaseMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 
-    /// <summary>
-    /// Runs once per type, before first use, so the metadata is prepared before any instance or
-    /// Meta lookup depends on it.
-    /// </summary>
-    static QosmEgrPkts1w() {
-         Meta.PrepareAutomatic();
-    }
-
     private string childAction;
     private ushort cnt;
     private ulong dropAvg;

@@ -429,87 +429,86 @@ namespace Calranex.Aci {
             }
             w.WriteStartElement(localName);
 
-            // childAction is written only in the Dirty and DirtyWithXPath forms, never for All.
-            if (((WriteXmlOption.Dirty & option) != 0) || (option == WriteXmlOption.DirtyWithXPath)) {
+            // childAction and the read-only statistics are written only for All.
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
             }
 
-            // dn, index and rn identify the object, so they are written only in the All form; the
-            // dirty forms leave them out.
-            if (((WriteXmlOption.All & option) != 0)) {
+            // dn and rn identify the object, so the Dirty form writes them only when their dirty
+            // bit is set; index is written only for All.
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_DN) != 0)) {
                 w.WriteAttributeString("dn", dn);
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropAvg", XmlConvert.ToString(dropAvg));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropCum", XmlConvert.ToString(dropCum));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropMax", XmlConvert.ToString(dropMax));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropMin", XmlConvert.ToString(dropMin));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropPer", XmlConvert.ToString(dropPer));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropRate", XmlConvert.ToString(dropRate));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropSpct", XmlConvert.ToString(dropSpct));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropThr", dropThr);
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("dropTr", XmlConvert.ToString(dropTr));
             }
 
-            if (((WriteXmlOption.All & option) != 0) ) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("index", XmlConvert.ToString(index));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
 
-            if (((WriteXmlOption.All & option) != 0) || ((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
 
-            if (((WriteXmlOption.All & option) != 0)) {
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_RN) != 0)) {
                 // The same fallback as in LoadFromXml: when rn is empty and dn is set, the written
                 // rn is the last path segment of dn. When both are empty, the empty rn is written
                 // unchanged.
                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
 
-            // status is written only in the dirty forms, which makes the All form a plain snapshot
-            // without a change status.
-            if (((WriteXmlOption.Dirty & option) != 0) || ((WriteXmlOption.DirtyWithXPath & option) != 0)) {
+            // status is written for All, and in the Dirty form only when it was changed.
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
                 w.WriteAttributeString("status", status);
             }
 

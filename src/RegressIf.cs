@@ -422,5 +422,43 @@ namespace Calranex.Aci {
 
                 );
         #endregion
+
+        /// <summary>
+        /// Tag, attribute and value names used by this class.
+        /// </summary>
+        private static class ConstStrings {
+            public const string regressIf = "regressIf";
+            public const string boolProp = "boolProp";
+            public const string childAction = "childAction";
+            public const string descr = "descr";
+            public const string dn = "dn";
+            public const string enumProp = "enumProp";
+            public const string id = "id";
+            public const string intProp = "intProp";
+            public const string lcOwn = "lcOwn";
+            public const string modTs = "modTs";
+            public const string name = "name";
+            public const string rn = "rn";
+            public const string status = "status";
+            public const string strProp = "strProp";
+            public const string admin = "admin";
+            public const string Defaultvalue = "defaultValue";
+            public const string False = "false";
+            public const string No = "no";
+            public const string True = "true";
+            public const string Yes = "yes";
+            public const string Implicit = "implicit";
+            public const string Local = "local";
+            public const string Policy = "policy";
+            public const string Replica = "replica";
+            public const string ResolveOnBehalf = "resolveOnBehalf";
+            public const string Never = "never";
+            public const string _0_4294967295 = "0-4294967295";
+            public const string Val1 = "val1";
+            public const string Val2 = "val2";
+            public const string Val3 = "val3";
+            public const string NwRtPathToIf = "NwRtPathToIf";
+            public const string RegressIf = "RegressIf";
+        }
     }
 }

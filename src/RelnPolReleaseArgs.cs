@@ -404,5 +404,38 @@ namespace Calranex.Aci {
 
                 );
         #endregion
+
+        /// <summary>
+        /// Tag, attribute and value names used by this class.
+        /// </summary>
+        private static class ConstStrings {
+            public const string relnPolReleaseArgs = "relnPolReleaseArgs";
+            public const string childAction = "childAction";
+            public const string contextDn = "contextDn";
+            public const string dn = "dn";
+            public const string lcOwn = "lcOwn";
+            public const string modTs = "modTs";
+            public const string policyRn = "policyRn";
+            public const string policyType = "policyType";
+            public const string relMetaId = "relMetaId";
+            public const string releaseDefault = "releaseDefault";
+            public const string resolverDn = "resolverDn";
+            public const string rn = "rn";
+            public const string status = "status";
+            public const string targetRn = "targetRn";
+            public const string admin = "admin";
+            public const string Defaultvalue = "defaultValue";
+            public const string False = "false";
+            public const string No = "no";
+            public const string True = "true";
+            public const string Yes = "yes";
+            public const string Implicit = "implicit";
+            public const string Local = "local";
+            public const string Policy = "policy";
+            public const string Replica = "replica";
+            public const string ResolveOnBehalf = "resolveOnBehalf";
+            public const string Never = "never";
+            public const string _0_4294967295 = "0-4294967295";
+        }
     }
 }

@@ -86,7 +86,7 @@ public class ResConsumerContext : ManagedObject
 
     /// <summary>
     /// With Dirty on a clean object nothing is written, not even the children. Attributes are
-    /// written only with All, so Dirty and ContainedOnly write just the element and its children.
+    /// written only with All, so Dirty writes just the element and its children.
     /// </summary>
     public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)
     {
@@ -95,7 +95,7 @@ public class ResConsumerContext : ManagedObject
 
 
         w.WriteStartElement(localName);
-        if (option != WriteXmlOption.ContainedOnly)
+        if (option != WriteXmlOption.Dirty)
         {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", childAction);

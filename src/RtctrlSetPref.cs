@@ -89,9 +89,9 @@ namespace Calranex.Aci
 				return;
 			}
 			w.WriteStartElement(localName);
-			// childAction, lcOwn, modTs and uid are read-only and go out only with AllConfig; a
+			// childAction, lcOwn, modTs and uid are read-only and go out only with All; a
 			// Dirty write never sends them.
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("childAction", childAction);
 			}
@@ -99,13 +99,13 @@ namespace Calranex.Aci
 				w.WriteAttributeString("descr", descr);
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&1) != 0)
 				w.WriteAttributeString("dn", dn);
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lcOwn", lcOwn);
 			}
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_LOCALPREF) != 0)
 				w.WriteAttributeString("localPref", XmlConvert.ToString((uint)localPref));
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
@@ -117,7 +117,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_TYPE) != 0)
 				w.WriteAttributeString("type", type);
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 			}

@@ -58,47 +58,47 @@ namespace Calranex.Aci
 				return;
 			}
 			w.WriteStartElement(localName);
-			// Every attribute is written only with AllConfig; All and Dirty produce a bare element
+			// Every attribute is written only with All; Dirty produces a bare element
 			// holding only its children.
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("childAction", childAction);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("descr", descr);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("dn", dn);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("lcOwn", lcOwn);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("localPref", XmlConvert.ToString((uint)localPref));
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("name", name);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				// When rn is empty it is taken from the last segment of dn, e.g. "uni/x/spref"
 				// gives "spref".
 				w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) ? rn : (!String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn));
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.AllConfig)
+			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("type", type);
 			}

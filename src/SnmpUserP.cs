@@ -31,10 +31,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta AuthKeyMeta = new AciPropertyMeta(
             name       : "AuthKey",
-            label      : "authKey",
+            xmlAttribute: "authKey",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.CreateOnly,
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -45,11 +49,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta AuthTypeMeta = new AciPropertyMeta(
             name       : "AuthType",
-            label      : "authType",
+            xmlAttribute: "authType",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.CreateOnly,
-            constants  : new string[] {"defaultValue", "hmac-md5-96", "hmac-sha1-96", },
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : new string[] {"defaultValue", "hmac-md5-96", "hmac-sha1-96", },
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -60,11 +67,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
             name       : "Descr",
-            label      : "descr",
+            xmlAttribute: "descr",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadWrite,
-            validation : "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
+            minLength  : null,
+            maxLength  : null,
+            pattern    : "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -75,12 +85,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
             name       : "Dn",
-            label      : "dn",
+            xmlAttribute: "dn",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadOnly,
             minLength  : 0,
             maxLength  : 256,
+            pattern    : null,
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -91,11 +103,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
             name       : "LcOwn",
-            label      : "lcOwn",
+            xmlAttribute: "lcOwn",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadOnly,
-            constants  : new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf", },
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf", },
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -106,12 +121,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
             name       : "ModTs",
-            label      : "modTs",
+            xmlAttribute: "modTs",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadOnly,
-            validation : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            constants  : new string[] {"defaultValue", "never", },
+            minLength  : null,
+            maxLength  : null,
+            pattern    : "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet   : new string[] {"defaultValue", "never", },
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -122,13 +139,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
             name       : "Name",
-            label      : "name",
+            xmlAttribute: "name",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.Naming,
             minLength  : 1,
             maxLength  : 28,
-            validation : "[a-zA-Z][a-zA-Z0-9_.@-]{0,31}",
+            pattern    : "[a-zA-Z][a-zA-Z0-9_.@-]{0,31}",
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -139,10 +157,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta PrivKeyMeta = new AciPropertyMeta(
             name       : "PrivKey",
-            label      : "privKey",
+            xmlAttribute: "privKey",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.CreateOnly,
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -153,11 +175,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta PrivTypeMeta = new AciPropertyMeta(
             name       : "PrivType",
-            label      : "privType",
+            xmlAttribute: "privType",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.CreateOnly,
-            constants  : new string[] {"aes-128", "defaultValue", "des", "none", },
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : new string[] {"aes-128", "defaultValue", "des", "none", },
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -168,12 +193,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
             name       : "Rn",
-            label      : "rn",
+            xmlAttribute: "rn",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadOnly,
             minLength  : 0,
             maxLength  : 256,
+            pattern    : null,
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -186,11 +213,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
             name       : "Status",
-            label      : "status",
+            xmlAttribute: "status",
             type       : typeof(string),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadWrite,
-            validation : "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            minLength  : null,
+            maxLength  : null,
+            pattern    : "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -201,10 +231,14 @@ namespace Calranex.Aci
 
         public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta(
             name       : "Uid",
-            label      : "uid",
+            xmlAttribute: "uid",
             type       : typeof(ushort),
-            version    : _VersionMeta.Version102j,
+            minVersion : _VersionMeta.Version102j,
             access     : AciPropertyMeta.AccessType.ReadOnly,
+            minLength  : null,
+            maxLength  : null,
+            pattern    : null,
+            valueSet   : null,
             range      : new string[] {"0-4294967295"});
 
         /// <summary>
@@ -238,14 +272,14 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 1023u;
 
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name          : "SnmpUserP",
-            label         : "snmpUserP",
-            rnFormat      : "user-{name}",
-            version       : _VersionMeta.Version102j,
+            classId       : "SnmpUserP",
+            xmlTag        : "snmpUserP",
+            rn            : "user-{name}",
+            minVersion    : _VersionMeta.Version102j,
             accessType    : AciMoMeta.AccessType.InputOutput,
-            fieldMasks    : new string[] {},
-            accessPriv    : new string[] { "admin", "fabric-protocol-mgmt" },
-            properties    : new AciPropertyMeta[] { AuthKeyMeta, 
+            childClassId  : new string[] {},
+            accessPrivilege: new string[] { "admin", "fabric-protocol-mgmt" },
+            propertyMeta  : new AciPropertyMeta[] { AuthKeyMeta, 
                                                     AuthTypeMeta, 
                                                     DescrMeta, 
                                                     DnMeta, 

@@ -555,8 +555,8 @@ namespace Calranex.Aci {
             }
             w.WriteStartElement(localName);
             // Read-only values such as childAction, fstate, fstateMap, lcOwn, modTs, monPolDn and
-            // uid go out only in Full mode; All and Dirty leave them out.
-            if (option == WriteXmlOption.Full) {
+            // uid go out only in All mode; Dirty leaves them out.
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
             // In any mode other than Dirty, the attribute is always written, even when its value
@@ -570,19 +570,19 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1u) != 0u) {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("fstate", fstate);
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0u) {
@@ -602,7 +602,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0u) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.Full) {
+            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Extra properties share one dirty bit, so in Dirty mode either all of them are

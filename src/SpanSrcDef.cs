@@ -221,7 +221,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
             if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OTHERATTR) != 0) foreach (var key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) foreach (var key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); }
             // Children are written after all attributes, because XmlWriter cannot add attributes
             // once child content has started.
             childWriteXml(w, option);

@@ -53,6 +53,11 @@ namespace Calranex.Aci {
             get { return uid; }
         }
 
+        public string ObsClass {
+            get { return obsClass; }
+            set { dirtyMask0 |= FLD_MASK0_OBSCLASS; obsClass = value; }
+        }
+
         /// <summary>
         /// Add a child object to the current object
         /// </summary>

@@ -135,32 +135,32 @@ namespace Calranex.Aci {
             }
 
             w.WriteStartElement(localName);
-            // With the PolicyExport bit set, none of these attributes are written. The output is
+            // With the Dirty option, none of these attributes are written. The output is
             // then the bare element and its children.
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("childAction", this.childAction);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 // If rn is empty but dn is set, rn is taken from dn after the last slash. The
                 // regex is greedy, so "a/b/c" gives "c".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("tCl", this.tCl);
             }
-            if (((option) & WriteXmlOption.PolicyExport) == 0) {
+            if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("tDn", this.tDn);
             }
             // Children are written inside this element, so this must stay between

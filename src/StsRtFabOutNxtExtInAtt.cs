@@ -115,13 +115,13 @@ namespace Calranex.Aci {
                         default:
                           // Unknown attributes are kept under their name with the first letter
                           // upper-cased, so newer controller fields survive the load.
-                          xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                           break;
                     }
                 } catch (Exception) {
                     // If a known attribute fails to load, its raw value goes into the extra
                     // properties instead of aborting the whole load.
-                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

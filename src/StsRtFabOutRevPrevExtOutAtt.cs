@@ -109,13 +109,13 @@ namespace Calranex.Aci {
                         default:
                           // Unknown attributes are kept with the first letter upper-cased, so
                           // unrecognised controller fields are not lost.
-                          xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                           break;
                     }
                 } catch (Exception) {
                     // A failing known attribute is stored raw in the extra properties rather than
                     // stopping the load.
-                    xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             // A self-closing element has no end tag. Reading on would consume the following

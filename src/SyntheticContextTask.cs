@@ -664,251 +664,251 @@ namespace Calranex.Aci
         /// this class consult none of them.
         /// </summary>
         public static readonly AciPropertyMeta DataMeta = new AciPropertyMeta(
-            objDesc: "Data",
-            propDesc: "data",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Data",
+            xmlAttribute: "data",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 512u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
-            objDesc: "Descr",
-            propDesc: "descr",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Descr",
+            xmlAttribute: "descr",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            objDesc: "Dn",
-            propDesc: "dn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Dn",
+            xmlAttribute: "dn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 256u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta EndTsMeta = new AciPropertyMeta(
-            objDesc: "EndTs",
-            propDesc: "endTs",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "EndTs",
+            xmlAttribute: "endTs",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
 
         /// <summary>
         /// The numeric attributes have no length limits, because their range comes from the CLR
         /// types uint and byte.
         /// </summary>
         public static readonly AciPropertyMeta FailMeta = new AciPropertyMeta(
-            objDesc: "Fail",
-            propDesc: "fail",
-            propType: typeof(uint),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Fail",
+            xmlAttribute: "fail",
+            type: typeof(uint),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         /// <summary>
         /// id is the naming property: its value forms the rn through MakeRn and rnPattern.
         /// </summary>
         public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
-            objDesc: "Id",
-            propDesc: "id",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.Naming,
+            name: "Id",
+            xmlAttribute: "id",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.Naming,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "LocalTest", "Test", "defaultValue", "none" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "LocalTest", "Test", "defaultValue", "none" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta InvErrCodeMeta = new AciPropertyMeta(
-            objDesc: "InvErrCode",
-            propDesc: "invErrCode",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "InvErrCode",
+            xmlAttribute: "invErrCode",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta InvErrDescrMeta = new AciPropertyMeta(
-            objDesc: "InvErrDescr",
-            propDesc: "invErrDescr",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "InvErrDescr",
+            xmlAttribute: "invErrDescr",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta InvRsltMeta = new AciPropertyMeta(
-            objDesc: "InvRslt",
-            propDesc: "invRslt",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "InvRslt",
+            xmlAttribute: "invRslt",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}",
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            objDesc: "LcOwn",
-            propDesc: "lcOwn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "LcOwn",
+            xmlAttribute: "lcOwn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            objDesc: "ModTs",
-            propDesc: "modTs",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "ModTs",
+            xmlAttribute: "modTs",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta(
-            objDesc: "ODn",
-            propDesc: "oDn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "ODn",
+            xmlAttribute: "oDn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 256u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta(
-            objDesc: "OperSt",
-            propDesc: "operSt",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "OperSt",
+            xmlAttribute: "operSt",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta OriginMinorityMeta = new AciPropertyMeta(
-            objDesc: "OriginMinority",
-            propDesc: "originMinority",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "OriginMinority",
+            xmlAttribute: "originMinority",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "defaultValue", "false", "no", "true", "yes" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "false", "no", "true", "yes" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            objDesc: "Rn",
-            propDesc: "rn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Rn",
+            xmlAttribute: "rn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 256u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta RunIdMeta = new AciPropertyMeta(
-            objDesc: "RunId",
-            propDesc: "runId",
-            propType: typeof(uint),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "RunId",
+            xmlAttribute: "runId",
+            type: typeof(uint),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta StartTsMeta = new AciPropertyMeta(
-            objDesc: "StartTs",
-            propDesc: "startTs",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "StartTs",
+            xmlAttribute: "startTs",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            objDesc: "Status",
-            propDesc: "status",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
+            name: "Status",
+            xmlAttribute: "status",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadWrite,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta TryMeta = new AciPropertyMeta(
-            objDesc: "Try",
-            propDesc: "try",
-            propType: typeof(byte),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Try",
+            xmlAttribute: "try",
+            type: typeof(byte),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta(
-            objDesc: "Ts",
-            propDesc: "ts",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Ts",
+            xmlAttribute: "ts",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
         #endregion
 
         #region SyntheticContextTaskMeta       
@@ -917,14 +917,14 @@ namespace Calranex.Aci
         /// attribute meta. Each entry must name a static meta field declared above.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name: "SyntheticContextTask",
-            seName: "syntheticContextTask",
-            rnPattern: @"syntheticContextTask-{id}",
-            version: _VersionMeta.Version102j,
+            classId: "SyntheticContextTask",
+            xmlTag: "syntheticContextTask",
+            rn: @"syntheticContextTask-{id}",
+            minVersion: _VersionMeta.Version102j,
             accessType: AciMoMeta.AccessType.OutputOnly,
-            parents: new string[] { "SyntheticContextContext" },
-            accesspriv: new string[] { "admin" },
-            properties: new AciPropertyMeta[]
+            childClassId: new string[] { "SyntheticContextContext" },
+            accessPrivilege: new string[] { "admin" },
+            propertyMeta: new AciPropertyMeta[]
             {
                 DataMeta, DescrMeta, DnMeta, EndTsMeta, FailMeta, IdMeta, InvErrCodeMeta, InvErrDescrMeta, InvRsltMeta, LcOwnMeta, ModTsMeta, ODnMeta, OperStMeta, OriginMinorityMeta, RnMeta, RunIdMeta, StartTsMeta, StatusMeta, TryMeta, TsMeta
             });

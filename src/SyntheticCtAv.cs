@@ -322,88 +322,88 @@ namespace Calranex.Aci
         #region Meta information of class - SyntheticCtAv
         #region PropertyMeta
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            objDesc: "Dn",
-            propDesc: "dn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Dn",
+            xmlAttribute: "dn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 256u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            objDesc: "LcOwn",
-            propDesc: "lcOwn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "LcOwn",
+            xmlAttribute: "lcOwn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            objDesc: "ModTs",
-            propDesc: "modTs",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "ModTs",
+            xmlAttribute: "modTs",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-            validValues: new string[] { "defaultValue", "never" },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
-            objDesc: "Name",
-            propDesc: "name",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
+            name: "Name",
+            xmlAttribute: "name",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadWrite,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"[\-\.:_a-zA-Z0-9]{0,16}",
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            objDesc: "Rn",
-            propDesc: "rn",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Rn",
+            xmlAttribute: "rn",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: 0u,
             maxLength: 256u,
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            objDesc: "Status",
-            propDesc: "status",
-            propType: typeof(string),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadWrite,
+            name: "Status",
+            xmlAttribute: "status",
+            type: typeof(string),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadWrite,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
 
         public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta(
-            objDesc: "Uid",
-            propDesc: "uid",
-            propType: typeof(ushort),
-            version: _VersionMeta.Version102j,
-            accessType: AciPropertyMeta.AccessType.ReadOnly,
+            name: "Uid",
+            xmlAttribute: "uid",
+            type: typeof(ushort),
+            minVersion: _VersionMeta.Version102j,
+            access: AciPropertyMeta.AccessType.ReadOnly,
             minLength: default(uint?),
             maxLength: default(uint?),
             pattern: null,
-            validValues: new string[] { },
-            mask: new string[] { "0-4294967295" });
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" });
         #endregion
 
         #region SyntheticCtAvMeta       
@@ -411,14 +411,14 @@ namespace Calranex.Aci
         /// rnPattern is the fixed "ctav", so each parent has at most one such child under that rn.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name: "SyntheticCtAv",
-            seName: "syntheticCtAv",
-            rnPattern: @"ctav",
-            version: _VersionMeta.Version102j,
+            classId: "SyntheticCtAv",
+            xmlTag: "syntheticCtAv",
+            rn: @"ctav",
+            minVersion: _VersionMeta.Version102j,
             accessType: AciMoMeta.AccessType.InputOutput,
-            parents: new string[] { "SyntheticCtWiNode" },
-            accesspriv: new string[] { "admin" },
-            properties: new AciPropertyMeta[]
+            childClassId: new string[] { "SyntheticCtWiNode" },
+            accessPrivilege: new string[] { "admin" },
+            propertyMeta: new AciPropertyMeta[]
             {
                 DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta, UidMeta
             });

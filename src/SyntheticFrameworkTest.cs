@@ -370,9 +370,9 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            // childAction, lcOwn, modTs and uid are written only for the Modified option. They are
+            // childAction, lcOwn, modTs and uid are written only for the All option. They are
             // read-only values that come from the controller.
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("childAction", childAction);
             }
             // With the Dirty option, an attribute is written only if its bit is set. With every
@@ -383,10 +383,10 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", modTs);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) {
@@ -409,7 +409,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 256) != 0) {
             w.WriteAttributeString("testName", testName);
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 8) != 0) {

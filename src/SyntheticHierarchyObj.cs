@@ -284,7 +284,7 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("childAction", childAction);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) {
@@ -296,10 +296,10 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", modTs);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 64) != 0) {
@@ -312,7 +312,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.Modified == option) {
+            if (WriteXmlOption.All == option) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 8) != 0) {

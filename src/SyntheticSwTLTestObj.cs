@@ -58,7 +58,7 @@ namespace Calranex.Aci {
         /// object among its children.
         /// </summary>
         public SyntheticSwTLTestObj(ManagedObject pMo) {
-            SetParentManagedObject((AciBase)pMo);
+            SetParentManagedObject(pMo);
             ((ManagedObject)pMo).AddManagedObject(this);
         }
 

@@ -166,15 +166,15 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
             name: "Dn",
-            nameLiteral: "dn",
+            xmlAttribute: "dn",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex: null,
-            enums: new string[] {},
-            validators: new string[] { "0-4294967295" }
+            minLength: 0,
+            maxLength: 256,
+            pattern: null,
+            valueSet: new string[] {},
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -182,15 +182,15 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta FlagsMeta = new AciPropertyMeta(
             name: "Flags",
-            nameLiteral: "flags",
+            xmlAttribute: "flags",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: default(uint?),
-            max: default(uint?),
-            regex: "(complete){0,1}",
-            enums: new string[] {},
-            validators: new string[] { "0-4294967295" }
+            minLength: default(uint?),
+            maxLength: default(uint?),
+            pattern: "(complete){0,1}",
+            valueSet: new string[] {},
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -199,15 +199,15 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
             name: "Id",
-            nameLiteral: "id",
+            xmlAttribute: "id",
             type: typeof(byte),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.Naming,
-            min: default(uint?),
-            max: default(uint?),
-            regex: null,
-            enums: new string[] {},
-            validators: new string[] { "0-4294967295" }
+            minLength: default(uint?),
+            maxLength: default(uint?),
+            pattern: null,
+            valueSet: new string[] {},
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -216,28 +216,28 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
             name: "ModTs",
-            nameLiteral: "modTs",
+            xmlAttribute: "modTs",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: default(uint?),
-            max: default(uint?),
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            enums: new string[] { "defaultValue", "never" },
-            validators: new string[] { "0-4294967295" }
+            minLength: default(uint?),
+            maxLength: default(uint?),
+            pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
             name: "Rn",
-            nameLiteral: "rn",
+            xmlAttribute: "rn",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: 0,
-            max: 256,
-            regex: null,
-            enums: new string[] {},
-            validators: new string[] { "0-4294967295" }
+            minLength: 0,
+            maxLength: 256,
+            pattern: null,
+            valueSet: new string[] {},
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -246,28 +246,28 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
             name: "Status",
-            nameLiteral: "status",
+            xmlAttribute: "status",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            min: default(uint?),
-            max: default(uint?),
-            regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            enums: new string[] {},
-            validators: new string[] { "0-4294967295" }
+            minLength: default(uint?),
+            maxLength: default(uint?),
+            pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet: new string[] {},
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta(
             name: "Type",
-            nameLiteral: "type",
+            xmlAttribute: "type",
             type: typeof(string),
-            version: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            min: default(uint?),
-            max: default(uint?),
-            regex: null,
-            enums: new string[] { "defaultValue", "external", "internal" },
-            validators: new string[] { "0-4294967295" }
+            minLength: default(uint?),
+            maxLength: default(uint?),
+            pattern: null,
+            valueSet: new string[] { "defaultValue", "external", "internal" },
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -275,14 +275,14 @@ namespace Calranex.Aci {
         /// childAction.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            name: "TraceroutePath",
-            nameLiteral: "traceroutePath",
-            rnFormat: @"path-{id}",
-            version: _VersionMeta.Version102j,
-            access: AciMoMeta.AccessType.OutputOnly,
-            parents: new string[] { "TracerouteNode" },
-            priv: new string[] { "admin", "fabric-protocol-util", "tenant-ext-connectivity-util", "tenant-protocol-util" },
-            propertyMetas: new AciPropertyMeta[] {DnMeta, FlagsMeta, IdMeta, ModTsMeta, RnMeta, StatusMeta, TypeMeta}
+            classId: "TraceroutePath",
+            xmlTag: "traceroutePath",
+            rn: @"path-{id}",
+            minVersion: _VersionMeta.Version102j,
+            accessType: AciMoMeta.AccessType.OutputOnly,
+            childClassId: new string[] { "TracerouteNode" },
+            accessPrivilege: new string[] { "admin", "fabric-protocol-util", "tenant-ext-connectivity-util", "tenant-protocol-util" },
+            propertyMeta: new AciPropertyMeta[] {DnMeta, FlagsMeta, IdMeta, ModTsMeta, RnMeta, StatusMeta, TypeMeta}
         );
     }
 }

@@ -34,15 +34,15 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta CtrlrNameMeta = new AciPropertyMeta(
 
             name: "CtrlrName", // c# variable name
-            column: "ctrlrName", // xml attribute name
+            xmlAttribute: "ctrlrName", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            size: (0),
-            maxSize: (512),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (0),
+            maxLength: (512),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public string CtrlrName {
@@ -54,26 +54,29 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
 
             name: "Dn", // c# variable name
-            column: "dn", // xml attribute name
+            xmlAttribute: "dn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            size: (0),
-            maxSize: (256),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (0),
+            maxLength: (256),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
 
             name: "LcOwn", // c# variable name
-            column: "lcOwn", // xml attribute name
+            xmlAttribute: "lcOwn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            exprValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+            range: new string[] { "0-4294967295" }
         );
 
         public string LcOwn {
@@ -85,13 +88,15 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
 
             name: "ModTs", // c# variable name
-            column: "modTs", // xml attribute name
+            xmlAttribute: "modTs", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            exprValues: new string[] { "defaultValue", "never" },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" }
         );
 
         public string ModTs {
@@ -107,13 +112,15 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
 
             name: "Name", // c# variable name
-            column: "name", // xml attribute name
+            xmlAttribute: "name", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "[\\-\\.:_a-zA-Z0-9]{0,16}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[\\-\\.:_a-zA-Z0-9]{0,16}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public string Name {
@@ -125,27 +132,29 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
 
             name: "Rn", // c# variable name
-            column: "rn", // xml attribute name
+            xmlAttribute: "rn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            size: (0),
-            maxSize: (256),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (0),
+            maxLength: (256),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
 
             name: "Status", // c# variable name
-            column: "status", // xml attribute name
+            xmlAttribute: "status", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -155,15 +164,15 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta VmNameMeta = new AciPropertyMeta(
 
             name: "VmName", // c# variable name
-            column: "vmName", // xml attribute name
+            xmlAttribute: "vmName", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.Naming,
-            size: (1),
-            maxSize: (512),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (1),
+            maxLength: (512),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public string VmName {
@@ -294,14 +303,14 @@ namespace Calranex.Aci {
         /// MakeRn.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            className: ("VmmSvcVM"),
-            name: ("vmmSvcVM"),
-            rnFormat: ("svcvm-{vmName}"),
-            version: (_VersionMeta.Version102j),
+            classId: ("VmmSvcVM"),
+            xmlTag: ("vmmSvcVM"),
+            rn: ("svcvm-{vmName}"),
+            minVersion: (_VersionMeta.Version102j),
             accessType: (AciMoMeta.AccessType.OutputOnly),
-            parent: (new string[] { "VmmVNicPD" }),
+            childClassId: (new string[] { "VmmVNicPD" }),
             accessPrivilege: (new string[] { "admin", "tenant-epg", "vmm-connectivity" }),
-            meta: (new AciPropertyMeta[] {
+            propertyMeta: (new AciPropertyMeta[] {
 				CtrlrNameMeta
 				,DnMeta
 				,LcOwnMeta

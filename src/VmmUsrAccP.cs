@@ -42,50 +42,57 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
 
             name: "Descr", // c# variable name
-            column: "descr", // xml attribute name
+            xmlAttribute: "descr", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
 
             name: "Dn", // c# variable name
-            column: "dn", // xml attribute name
+            xmlAttribute: "dn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            size: (0),
-            maxSize: (256),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (0),
+            maxLength: (256),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
 
             name: "LcOwn", // c# variable name
-            column: "lcOwn", // xml attribute name
+            xmlAttribute: "lcOwn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            exprValues: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] { "defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf" },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
 
             name: "ModTs", // c# variable name
-            column: "modTs", // xml attribute name
+            xmlAttribute: "modTs", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            regex: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
-            exprValues: new string[] { "defaultValue", "never" },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?",
+            valueSet: new string[] { "defaultValue", "never" },
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -95,37 +102,43 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta NameMeta = new AciPropertyMeta(
 
             name: "Name", // c# variable name
-            column: "name", // xml attribute name
+            xmlAttribute: "name", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.Naming,
-            regex: "[\\-\\.:_a-zA-Z0-9]{1,64}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[\\-\\.:_a-zA-Z0-9]{1,64}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta OwnerKeyMeta = new AciPropertyMeta(
 
             name: "OwnerKey", // c# variable name
-            column: "ownerKey", // xml attribute name
+            xmlAttribute: "ownerKey", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta(
 
             name: "OwnerTag", // c# variable name
-            column: "ownerTag", // xml attribute name
+            xmlAttribute: "ownerTag", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,64}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -135,39 +148,43 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta PwdMeta = new AciPropertyMeta(
 
             name: "Pwd", // c# variable name
-            column: "pwd", // xml attribute name
+            xmlAttribute: "pwd", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
 
             name: "Rn", // c# variable name
-            column: "rn", // xml attribute name
+            xmlAttribute: "rn", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            size: (0),
-            maxSize: (256),
-            regex: null,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: (0),
+            maxLength: (256),
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
 
             name: "Status", // c# variable name
-            column: "status", // xml attribute name
+            xmlAttribute: "status", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         /// <summary>
@@ -176,24 +193,29 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta(
 
             name: "Uid", // c# variable name
-            column: "uid", // xml attribute name
+            xmlAttribute: "uid", // xml attribute name
             type: (typeof(ushort)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadOnly,
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: null,
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
         public static readonly AciPropertyMeta UsrMeta = new AciPropertyMeta(
 
             name: "Usr", // c# variable name
-            column: "usr", // xml attribute name
+            xmlAttribute: "usr", // xml attribute name
             type: (typeof(string)), // C# variable type
-            versionMeta: _VersionMeta.Version102j,
+            minVersion: _VersionMeta.Version102j,
             access: AciPropertyMeta.AccessType.ReadWrite,
-            regex: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
-            exprValues: new string[] { },
-            unit: new string[] { "0-4294967295" }
+            minLength: null,
+            maxLength: null,
+            pattern: "[ !#$%&\\(\\)\\*\\+,\\-\\./:;\\?@\\\\_\\{\\|\\}~a-zA-Z0-9]{0,128}",
+            valueSet: new string[] { },
+            range: new string[] { "0-4294967295" }
         );
 
 
@@ -448,14 +470,14 @@ namespace Calranex.Aci {
         /// accessPrivilege must match AccessPrivilege above.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta(
-            className: ("VmmUsrAccP"),
-            name: ("vmmUsrAccP"),
-            rnFormat: ("usracc-{name}"),
-            version: (_VersionMeta.Version102j),
+            classId: ("VmmUsrAccP"),
+            xmlTag: ("vmmUsrAccP"),
+            rn: ("usracc-{name}"),
+            minVersion: (_VersionMeta.Version102j),
             accessType: (AciMoMeta.AccessType.InputOutput),
-            parent: (new string[] { "FaultDelegate", "VmmRtAcc" }),
+            childClassId: (new string[] { "FaultDelegate", "VmmRtAcc" }),
             accessPrivilege: (new string[] { "admin", "vmm-policy", "vmm-security" }),
-            meta: (new AciPropertyMeta[] {
+            propertyMeta: (new AciPropertyMeta[] {
 				DescrMeta
 				,DnMeta
 				,LcOwnMeta

@@ -194,7 +194,7 @@ namespace Calranex.Aci {
 
                 AciBase container = ClassFactory.CreateObject(r.Name);
                 this.child.Add(container);
-                container.LoadFromXml(r, Acihandle: Acihandle);
+                container.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -370,19 +370,18 @@ namespace Calranex.Aci
             w.WriteStartElement(localName);
 
             // Read-only attributes such as childAction, configInfo, configIssues, configSt, the
-            // fault fields, lcOwn, mgmtType, modTs, monPolDn and uid are written only under
-            // AppliedOnly; under All or Dirty they are left out even though All is documented as
-            // "all the properties".
-            if (option == WriteXmlOption.AppliedOnly)
+            // fault fields, lcOwn, mgmtType, modTs, monPolDn and uid are written only under All;
+            // under Dirty they are left out.
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", childAction);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("configInfo", configInfo);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("configIssues", configIssues);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("configSt", configSt);
 
             // Read-write attributes are written under any option other than Dirty, and under Dirty
@@ -399,31 +398,31 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0)
                 w.WriteAttributeString("dn", dn);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("faultMessage", faultMessage);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("faultSeverity", faultSeverity);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & funcTypeMask) != 0)
                 w.WriteAttributeString("funcType", funcType);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("lcOwn", lcOwn);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("mgmtType", mgmtType);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", modTs);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & modeMask) != 0)
                 w.WriteAttributeString("mode", mode);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("monPolDn", monPolDn);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & nameMask) != 0)
@@ -438,7 +437,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", status);
 
-            if (option == WriteXmlOption.AppliedOnly)
+            if (option == WriteXmlOption.All)
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
 

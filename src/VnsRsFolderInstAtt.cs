@@ -117,46 +117,46 @@ public override void WriteXml(XmlWriter w, String localName, WriteXmlOption opti
   }
 
        w.WriteStartElement(localName);
-    // Every attribute uses the same test: written for All or whenever the Name bit is set.
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    // Every attribute uses the same test: written only for All.
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("childAction", childAction);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("dn", dn);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("forceResolve", forceResolve);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("lcOwn", lcOwn);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("modTs", modTs);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("rType", rType);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       // When rn is blank but dn is set, rn becomes the last part of dn; for example dn
       // "x/y/rsfolderInstAtt" gives "rsfolderInstAtt".
       w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^.*/", "") : rn);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("state", state);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("stateQual", stateQual);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("status", status);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("tCl", tCl);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("tDn", tDn);
     }
-    if ((WriteXmlOption.All == option) || ((option & WriteXmlOption.Name) != 0))  {
+    if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("tType", tType);
     }
 

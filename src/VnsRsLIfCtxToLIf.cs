@@ -343,7 +343,7 @@ namespace Calranex.Aci {
                 // lowered here to restore the XML attribute name, as "Test" -> "test".
                 foreach (string key in this.xtraProperty.Keys) {
                     //must fixup the name for none std first property eg. "test" -> "Test" we REQUIRE firstCharLower. 
-                    w.WriteAttributeString(key.FirstCharLower(), xtraProperty[key]);
+                    w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);
                 }
             }
             // Children are written inside this element, after all attributes. Attributes cannot
@@ -412,13 +412,13 @@ namespace Calranex.Aci {
         default:
             // Attributes with no dedicated field are kept under a name whose first letter is
             // upper-cased. A repeated name makes Add throw, and the catch then calls Add again.
-            this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
                 } 
               } catch {
                 // A failed parse, such as a bad uid, stores the raw text as an extra property
                 // instead of losing it. If this Add throws too, the exception leaves the method.
-                this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               }
             // A self-closing element has no children and no end tag. Reading further would consume
             // the parent's content.

@@ -362,12 +362,12 @@ namespace Calranex.Aci {
             // Unknown attributes are kept with the first letter upper-cased. This class writes no
             // extra properties back in WriteXml. A duplicate name makes Add throw, and the catch
             // repeats the Add.
-            this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
                 } 
               } catch {
                 // If this Add fails as well, the exception leaves LoadFromXml.
-                this.xtraProperty.Add(r.Name.FirstCharUpper(), r.Value);
+                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               }
             // A self-closing element has no children and no end tag. Reading further would consume
             // the parent's content.

@@ -171,172 +171,172 @@ namespace Calranex.Aci {
         /// The value 15 is binary 1111, so this mask has the low four bits set.
         /// </summary>
         private const uint FLD_MASK0 = (uint)15L;
-        public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(name:"Cnt", column:@"cnt", type:typeof(ushort),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta(name:"Cnt", xmlAttribute:@"cnt", type:typeof(ushort),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// The dn and rn values are limited to 0 to 256 characters by min and max. All other
         /// properties carry no length bounds.
         /// </summary>
-        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name:"Dn", column:@"dn", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:0, max:256, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(name:"Dn", xmlAttribute:@"dn", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:0, maxLength:256, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// Index is the naming property, which is why it alone is marked Naming. Its value becomes
         /// part of the relative name built by MakeRn.
         /// </summary>
-        public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(name:"Index", column:@"index", type:typeof(ushort),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.Naming, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(name:"LastCollOffset", column:@"lastCollOffset", type:typeof(uint),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta IndexMeta = new AciPropertyMeta(name:"Index", xmlAttribute:@"index", type:typeof(ushort),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.Naming, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta LastCollOffsetMeta = new AciPropertyMeta(name:"LastCollOffset", xmlAttribute:@"lastCollOffset", type:typeof(uint),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// The timestamp pattern is year-month-dayThour:minute:second. It takes optional
         /// three-digit milliseconds and an optional "+hh:mm" offset. The default set lists "never"
         /// alongside "defaultValue", so a value that is not a timestamp is also expected.
         /// </summary>
-        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name:"ModTs", column:@"modTs", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-                                        defaultValues:new string[] { "defaultValue", "never", }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(name:"RepIntvEnd", column:@"repIntvEnd", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(name:"RepIntvStart", column:@"repIntvStart", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name:"Rn", column:@"rn", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:0, max:256, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsAvgMeta = new AciPropertyMeta(name:"RxdropsAvg", column:@"rxdropsAvg", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsCumMeta = new AciPropertyMeta(name:"RxdropsCum", column:@"rxdropsCum", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsMaxMeta = new AciPropertyMeta(name:"RxdropsMax", column:@"rxdropsMax", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsMinMeta = new AciPropertyMeta(name:"RxdropsMin", column:@"rxdropsMin", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsPerMeta = new AciPropertyMeta(name:"RxdropsPer", column:@"rxdropsPer", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsRateMeta = new AciPropertyMeta(name:"RxdropsRate", column:@"rxdropsRate", type:typeof(double),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsSpctMeta = new AciPropertyMeta(name:"RxdropsSpct", column:@"rxdropsSpct", type:typeof(ushort),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(name:"ModTs", xmlAttribute:@"modTs", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+                                        valueSet:new string[] { "defaultValue", "never", }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RepIntvEndMeta = new AciPropertyMeta(name:"RepIntvEnd", xmlAttribute:@"repIntvEnd", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RepIntvStartMeta = new AciPropertyMeta(name:"RepIntvStart", xmlAttribute:@"repIntvStart", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(name:"Rn", xmlAttribute:@"rn", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:0, maxLength:256, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsAvgMeta = new AciPropertyMeta(name:"RxdropsAvg", xmlAttribute:@"rxdropsAvg", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsCumMeta = new AciPropertyMeta(name:"RxdropsCum", xmlAttribute:@"rxdropsCum", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsMaxMeta = new AciPropertyMeta(name:"RxdropsMax", xmlAttribute:@"rxdropsMax", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsMinMeta = new AciPropertyMeta(name:"RxdropsMin", xmlAttribute:@"rxdropsMin", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsPerMeta = new AciPropertyMeta(name:"RxdropsPer", xmlAttribute:@"rxdropsPer", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsRateMeta = new AciPropertyMeta(name:"RxdropsRate", xmlAttribute:@"rxdropsRate", type:typeof(double),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsSpctMeta = new AciPropertyMeta(name:"RxdropsSpct", xmlAttribute:@"rxdropsSpct", type:typeof(ushort),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// A threshold value is a comma-separated list of the listed names with no spaces. It
         /// allows up to 57 names each followed by a comma, plus one optional final name, so 58 at
         /// most. Because both parts are optional, an empty string also matches.
         /// </summary>
-        public static readonly AciPropertyMeta RxdropsThrMeta = new AciPropertyMeta(name:"RxdropsThr", column:@"rxdropsThr", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxdropsTrMeta = new AciPropertyMeta(name:"RxdropsTr", column:@"rxdropsTr", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsAvgMeta = new AciPropertyMeta(name:"RxerrorsAvg", column:@"rxerrorsAvg", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsCumMeta = new AciPropertyMeta(name:"RxerrorsCum", column:@"rxerrorsCum", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsMaxMeta = new AciPropertyMeta(name:"RxerrorsMax", column:@"rxerrorsMax", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsMinMeta = new AciPropertyMeta(name:"RxerrorsMin", column:@"rxerrorsMin", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsPerMeta = new AciPropertyMeta(name:"RxerrorsPer", column:@"rxerrorsPer", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsRateMeta = new AciPropertyMeta(name:"RxerrorsRate", column:@"rxerrorsRate", type:typeof(double),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsSpctMeta = new AciPropertyMeta(name:"RxerrorsSpct", column:@"rxerrorsSpct", type:typeof(ushort),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsThrMeta = new AciPropertyMeta(name:"RxerrorsThr", column:@"rxerrorsThr", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxerrorsTrMeta = new AciPropertyMeta(name:"RxerrorsTr", column:@"rxerrorsTr", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsAvgMeta = new AciPropertyMeta(name:"RxpacketsAvg", column:@"rxpacketsAvg", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsCumMeta = new AciPropertyMeta(name:"RxpacketsCum", column:@"rxpacketsCum", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsMaxMeta = new AciPropertyMeta(name:"RxpacketsMax", column:@"rxpacketsMax", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsMinMeta = new AciPropertyMeta(name:"RxpacketsMin", column:@"rxpacketsMin", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsPerMeta = new AciPropertyMeta(name:"RxpacketsPer", column:@"rxpacketsPer", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsRateMeta = new AciPropertyMeta(name:"RxpacketsRate", column:@"rxpacketsRate", type:typeof(double),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsSpctMeta = new AciPropertyMeta(name:"RxpacketsSpct", column:@"rxpacketsSpct", type:typeof(ushort),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsThrMeta = new AciPropertyMeta(name:"RxpacketsThr", column:@"rxpacketsThr", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
-        public static readonly AciPropertyMeta RxpacketsTrMeta = new AciPropertyMeta(name:"RxpacketsTr", column:@"rxpacketsTr", type:typeof(long),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadOnly, min:null, max:null, regex:null,
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsThrMeta = new AciPropertyMeta(name:"RxdropsThr", xmlAttribute:@"rxdropsThr", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxdropsTrMeta = new AciPropertyMeta(name:"RxdropsTr", xmlAttribute:@"rxdropsTr", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsAvgMeta = new AciPropertyMeta(name:"RxerrorsAvg", xmlAttribute:@"rxerrorsAvg", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsCumMeta = new AciPropertyMeta(name:"RxerrorsCum", xmlAttribute:@"rxerrorsCum", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsMaxMeta = new AciPropertyMeta(name:"RxerrorsMax", xmlAttribute:@"rxerrorsMax", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsMinMeta = new AciPropertyMeta(name:"RxerrorsMin", xmlAttribute:@"rxerrorsMin", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsPerMeta = new AciPropertyMeta(name:"RxerrorsPer", xmlAttribute:@"rxerrorsPer", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsRateMeta = new AciPropertyMeta(name:"RxerrorsRate", xmlAttribute:@"rxerrorsRate", type:typeof(double),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsSpctMeta = new AciPropertyMeta(name:"RxerrorsSpct", xmlAttribute:@"rxerrorsSpct", type:typeof(ushort),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsThrMeta = new AciPropertyMeta(name:"RxerrorsThr", xmlAttribute:@"rxerrorsThr", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxerrorsTrMeta = new AciPropertyMeta(name:"RxerrorsTr", xmlAttribute:@"rxerrorsTr", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsAvgMeta = new AciPropertyMeta(name:"RxpacketsAvg", xmlAttribute:@"rxpacketsAvg", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsCumMeta = new AciPropertyMeta(name:"RxpacketsCum", xmlAttribute:@"rxpacketsCum", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsMaxMeta = new AciPropertyMeta(name:"RxpacketsMax", xmlAttribute:@"rxpacketsMax", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsMinMeta = new AciPropertyMeta(name:"RxpacketsMin", xmlAttribute:@"rxpacketsMin", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsPerMeta = new AciPropertyMeta(name:"RxpacketsPer", xmlAttribute:@"rxpacketsPer", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsRateMeta = new AciPropertyMeta(name:"RxpacketsRate", xmlAttribute:@"rxpacketsRate", type:typeof(double),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsSpctMeta = new AciPropertyMeta(name:"RxpacketsSpct", xmlAttribute:@"rxpacketsSpct", type:typeof(ushort),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsThrMeta = new AciPropertyMeta(name:"RxpacketsThr", xmlAttribute:@"rxpacketsThr", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:@"((defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor),){0,57}(defaultValue|unspecified|cumulativeWarn|periodicCrit|maxLow|avgMajor|rateHigh|cumulativeRecovering|periodicWarn|minCrit|avgLow|trendMajor|periodicRecovering|minWarn|lastReadingMinor|maxCrit|trendLow|rateMajor|lastReadingRecovering|cumulativeMinor|minRecovering|maxWarn|avgCrit|rateLow|cumulativeHigh|periodicMinor|maxRecovering|avgWarn|trendCrit|lastReadingHigh|periodicHigh|lastReadingMajor|minMinor|avgRecovering|trendWarn|rateCrit|cumulativeMajor|minHigh|maxMinor|trendRecovering|rateWarn|lastReadingLow|cumulativeLow|periodicMajor|maxHigh|avgMinor|rateRecovering|lastReadingCrit|periodicLow|minMajor|avgHigh|trendMinor|cumulativeCrit|minLow|maxMajor|trendHigh|lastReadingWarn|rateMinor){0,1}",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta RxpacketsTrMeta = new AciPropertyMeta(name:"RxpacketsTr", xmlAttribute:@"rxpacketsTr", type:typeof(long),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadOnly, minLength:null, maxLength:null, pattern:null,
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// Status is the one read-write property. It accepts up to three of created, modified and
         /// deleted, separated by commas, e.g. "created,modified".
         /// </summary>
-        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name:"Status", column:@"status", type:typeof(string),
-                                        version:_VersionMeta.Version102j,
-                                        accessType:AciPropertyMeta.AccessType.ReadWrite, min:null, max:null, regex:@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
-                                        defaultValues:new string[] {  }, validValues:new string[] { "0-4294967295", });
+        public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(name:"Status", xmlAttribute:@"status", type:typeof(string),
+                                        minVersion:_VersionMeta.Version102j,
+                                        access:AciPropertyMeta.AccessType.ReadWrite, minLength:null, maxLength:null, pattern:@"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",
+                                        valueSet:new string[] {  }, range:new string[] { "0-4294967295", });
         /// <summary>
         /// The type metadata gives the XML class name "vnsRxPktsHist1year" and the naming template
         /// "HDvnsRxPkts1year-{index}". It marks the class output-only and limits access to "admin".

@@ -144,7 +144,7 @@ public static string[] AccessPrivilege = new string[] {
 
         /// <summary>
         /// Visible only inside the assembly and to subclasses. The value is written out only by a
-        /// Recursive WriteXml.
+        /// WriteXml with the All option.
         /// </summary>
         protected internal string ChildAction { get {
             return childAction;
@@ -299,123 +299,123 @@ public static string[] AccessPrivilege = new string[] {
             return;
         }
         w.WriteStartElement(localName);
-        // Every attribute below is written only for the Recursive option. With All or Dirty the
-        // element goes out with no attributes, holding only its children.
-        if (WriteXmlOption.Recursive == option) {
+        // Every attribute below is written only for the All option. With Dirty the element goes
+        // out with no attributes, holding only its children.
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("childAction", childAction);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("dn", dn);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("index", XmlConvert.ToString(index));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("modTs", modTs);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("repIntvEnd", repIntvEnd);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("repIntvStart", repIntvStart);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             // When rn is empty and dn is set, the written rn is everything after the last slash in
             // dn, because the greedy pattern strips through the final '/'. For example, a dn of
             // "a/b/HDvnsRxPkts5min-3" gives "HDvnsRxPkts5min-3". A dn with no slash is written
             // unchanged.
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsAvg", XmlConvert.ToString(rxdropsAvg));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsCum", XmlConvert.ToString(rxdropsCum));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsMax", XmlConvert.ToString(rxdropsMax));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsMin", XmlConvert.ToString(rxdropsMin));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsPer", XmlConvert.ToString(rxdropsPer));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             // XmlConvert formats doubles with the invariant culture, so the decimal point stays
             // the same whatever the machine locale is. This applies to all three Rate fields.
             w.WriteAttributeString("rxdropsRate", XmlConvert.ToString(rxdropsRate));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsSpct", XmlConvert.ToString(rxdropsSpct));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsThr", rxdropsThr);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsTr", XmlConvert.ToString(rxdropsTr));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsAvg", XmlConvert.ToString(rxerrorsAvg));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsCum", XmlConvert.ToString(rxerrorsCum));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsMax", XmlConvert.ToString(rxerrorsMax));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsMin", XmlConvert.ToString(rxerrorsMin));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsPer", XmlConvert.ToString(rxerrorsPer));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsRate", XmlConvert.ToString(rxerrorsRate));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsSpct", XmlConvert.ToString(rxerrorsSpct));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsThr", rxerrorsThr);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxerrorsTr", XmlConvert.ToString(rxerrorsTr));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsAvg", XmlConvert.ToString(rxpacketsAvg));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsCum", XmlConvert.ToString(rxpacketsCum));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsMax", XmlConvert.ToString(rxpacketsMax));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsMin", XmlConvert.ToString(rxpacketsMin));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsPer", XmlConvert.ToString(rxpacketsPer));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsRate", XmlConvert.ToString(rxpacketsRate));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsSpct", XmlConvert.ToString(rxpacketsSpct));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsThr", rxpacketsThr);
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxpacketsTr", XmlConvert.ToString(rxpacketsTr));
         }
-        if (WriteXmlOption.Recursive == option) {
+        if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", status);
         }
         // Children are written inside this element's start and end tags, so this call must stay

@@ -265,8 +265,8 @@ namespace Calranex.Aci {
 			
 			w.WriteStartElement(localName);
 			// Read-only attributes such as childAction, lcOwn, modTs and uid are written only in
-			// ContainedBy mode. They are never sent for All or Dirty.
-			if (option == WriteXmlOption.ContainedBy) {
+			// All mode. They are never sent for Dirty.
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("childAction", this.childAction);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_DESCR) != 0) {
@@ -280,10 +280,10 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_ISCOMPLEMENT) != 0) {
 				w.WriteAttributeString("isComplement", this.isComplement);
 			}
-			if (option == WriteXmlOption.ContainedBy) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("lcOwn", this.lcOwn);
 			}
-			if (option == WriteXmlOption.ContainedBy) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("modTs", this.modTs);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0) {
@@ -308,7 +308,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TAG) != 0) {
 				w.WriteAttributeString("tag", this.tag);
 			}
-			if (option == WriteXmlOption.ContainedBy) {
+			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			// Bit 0x8 guards the pass-through attributes collected in xtraProperty. They are

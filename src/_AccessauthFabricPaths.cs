@@ -182,7 +182,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 	}
-	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_XTRAPROP) != 0)) {
+	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)) {
 		foreach (var entry in xtraProperty) {
 			w.WriteAttributeString(Utils.FirstCharLower(entry.Key), entry.Value);
 		}

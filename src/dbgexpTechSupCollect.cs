@@ -328,7 +328,7 @@ public class DbgexpTechSupCollect : ManagedObject {
         }
 
 
-            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)AciPropertyMeta.DnMask) != 0) )
+            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)FLD_MASK0_DN) != 0) )
             {
             w.WriteAttributeString("dn", this.dn);
         }
@@ -360,7 +360,7 @@ public class DbgexpTechSupCollect : ManagedObject {
         }
 
 
-            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)AciPropertyMeta.RnMask) != 0) )
+            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)FLD_MASK0_RN) != 0) )
             {
             // An empty rn falls back to the last dn segment, for example "x/tsc-[a]" gives
             // "tsc-[a]".
@@ -368,7 +368,7 @@ public class DbgexpTechSupCollect : ManagedObject {
         }
 
 
-            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)AciPropertyMeta.StatusMask) != 0) )
+            if ((option !=WriteXmlOption.Dirty) ||  ((dirtyMask0 & (UInt32)FLD_MASK0_STATUS) != 0) )
             {
             w.WriteAttributeString("status", this.status);
         }
@@ -383,7 +383,7 @@ public class DbgexpTechSupCollect : ManagedObject {
         }
       // Extra properties go back out with their first letter lowered, which reverses the
       // capitalisation applied while loading.
-      if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (UInt32)AciPropertyMeta.XtraPropMask) != 0) )
+      if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (UInt32)FLD_MASK0_XTRAPROPERTY) != 0) )
         {
             foreach (string key in this.xtraProperty.Keys)
             {

@@ -228,7 +228,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -238,7 +238,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, // the allowable named values, or empty array if none
@@ -248,7 +248,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "never"}, // the allowable named values, or empty array if none
@@ -258,7 +258,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -268,7 +268,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadWrite, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadWrite, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -278,7 +278,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "fvAEPg", "unspecified"}, // the allowable named values, or empty array if none
@@ -291,7 +291,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.Naming, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.Naming, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, // the allowable named values, or empty array if none
@@ -244,7 +244,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta("ModTs", "modTs", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             @"([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\.([0-9]){3})?)(\+([0-5][0-9]):([0-5][0-9]))?", // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "never"}, // the allowable named values, or empty array if none
@@ -254,7 +254,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -264,7 +264,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadWrite, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadWrite, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none
@@ -274,7 +274,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta TClMeta = new AciPropertyMeta("TCl", "tCl", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.ReadOnly, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.ReadOnly, // access type for this property
             null, null, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {"defaultValue", "fabricNodeCfg", "unspecified"}, // the allowable named values, or empty array if none
@@ -287,7 +287,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta TDnMeta = new AciPropertyMeta("TDn", "tDn", // JSON name for this property
             typeof(string), // data type for this property
             _VersionMeta.Version102j, // minimum version number where this property applies
-            AciPropertyMeta.AccessType.Naming, 0x0, // flags for this property
+            AciPropertyMeta.AccessType.Naming, // access type for this property
             0, 256, // min and max lengths, or null if not applicable
             null, // regular expression pattern, or null if not applicable
             new string[] {}, // the allowable named values, or empty array if none

@@ -254,38 +254,38 @@ namespace Calranex.Aci
                 return;
             }
             w.WriteStartElement(localName);
-            // Attributes are written only for the Content option. All and Dirty write just the
-            // element and its children, because every property here is read-only on the controller
-            // side apart from name and status.
-            if (WriteXmlOption.Content == option)
+            // Attributes are written only for the All option. Dirty writes just the element and
+            // its children, because every property here is read-only on the controller side apart
+            // from name and status.
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("bddefDn", bddefDn);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("name", name);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 // When rn is empty but dn is set, the rn attribute falls back to everything after
                 // the last slash of dn; for example, a dn of "uni/tn-a/subnetBddefDn-[x]" gives
@@ -293,7 +293,7 @@ namespace Calranex.Aci
                 // brackets would lose the part before that slash.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
             }
-            if (WriteXmlOption.Content == option)
+            if (WriteXmlOption.All == option)
             {
                 w.WriteAttributeString("status", status);
             }

@@ -237,138 +237,138 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.Dirty) && !IsDirty())
                 return;
             w.WriteStartElement(localName);
-            // Every attribute in this method is written only under the All option. Dirty and
-            // DirtyAndAncestors produce a bare element that carries only its children. The extra
-            // check against DirtyAndAncestors on each attribute below never changes the outcome,
-            // because All already excludes it.
+            // Every attribute in this method is written only under the All option. Dirty
+            // produces a bare element that carries only its children. The extra check against
+            // Dirty on each attribute below never changes the outcome, because All already
+            // excludes it.
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("childAction", childAction);
             // The attribute order here is alphabetical and matches the property list in Meta.
             // Nothing shown depends on the order, but keeping it aligned makes output easy to
             // compare with that list.
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
             }
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("dn", dn);
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropCum", XmlConvert.ToString(dropCum));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropPer", XmlConvert.ToString(dropPer));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropRate", XmlConvert.ToString(dropRate));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropSpct", XmlConvert.ToString(dropSpct));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropThr", dropThr);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("dropTr", XmlConvert.ToString(dropTr));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodCum", XmlConvert.ToString(floodCum));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodPer", XmlConvert.ToString(floodPer));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodRate", XmlConvert.ToString(floodRate));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodSpct", XmlConvert.ToString(floodSpct));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodThr", floodThr);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("floodTr", XmlConvert.ToString(floodTr));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("index", XmlConvert.ToString(index));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("lastCollOffset", XmlConvert.ToString(lastCollOffset));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("modTs", modTs);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastCum", XmlConvert.ToString(multicastCum));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastPer", XmlConvert.ToString(multicastPer));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastRate", XmlConvert.ToString(multicastRate));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastSpct", XmlConvert.ToString(multicastSpct));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastThr", multicastThr);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("multicastTr", XmlConvert.ToString(multicastTr));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("repIntvEnd", repIntvEnd);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("repIntvStart", repIntvStart);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 // When rn is empty but dn is set, rn is derived from dn by removing everything up
                 // to and including the last slash. The pattern ^.* is greedy, so for a dn of
@@ -378,37 +378,37 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("status", status);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastRate", XmlConvert.ToString(unicastRate));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastSpct", XmlConvert.ToString(unicastSpct));
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastThr", unicastThr);
             }
-            if (option != WriteXmlOption.DirtyAndAncestors)
+            if (option != WriteXmlOption.Dirty)
             {
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("unicastTr", XmlConvert.ToString(unicastTr));

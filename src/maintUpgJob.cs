@@ -323,6 +323,16 @@ namespace Calranex.Aci {
 
 private static Dictionary<string, int> kel = GenInit0();
 
+		/// <summary>
+		/// Maps each Meta property name to its position in Meta's property list.
+		/// </summary>
+		private static Dictionary<string, int> GenInit0()
+		{
+			Dictionary<string, int> d = new Dictionary<string, int>();
+			for (int i = 0; i < Meta.PropertyMeta.Count; i++) d[Meta.PropertyMeta[i].Name] = i;
+			return d;
+		}
+
 		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		{
 			// IsEmptyElement is only reliable while the reader sits on the element node, so it
@@ -520,6 +530,16 @@ private static Dictionary<string, int> kel = GenInit0();
 		}
 
 private static Dictionary<string, int> kem = GenInit1();
+
+		/// <summary>
+		/// Maps each Meta property name to its position in Meta's property list.
+		/// </summary>
+		private static Dictionary<string, int> GenInit1()
+		{
+			Dictionary<string, int> d = new Dictionary<string, int>();
+			for (int i = 0; i < Meta.PropertyMeta.Count; i++) d[Meta.PropertyMeta[i].Name] = i;
+			return d;
+		}
 
 		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		{

@@ -118,8 +118,7 @@ namespace Calranex.Aci
                                              UsedThrMeta, 
                                              UsedTrMeta, 
                                              UsedTrBaseMeta, 
-                                             UsedTtlMeta }
-                , new string[] { } );
+                                             UsedTtlMeta } );
 
         public MemoryUtil15min()
         {

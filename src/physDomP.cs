@@ -324,7 +324,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("configIssues", configIssues);
             // dn goes out in every mode except Dirty, and in Dirty mode only when the base dn bit
             // is set.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)ManagedObject._Fields._FLD_DN) != 0) w.WriteAttributeString("dn", dn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DN) != 0) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
@@ -333,14 +333,14 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & PhysDomP.FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
             // An empty rn is taken from the last dn segment. For example, dn "uni/phys-d1" gives
             // "phys-d1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)ManagedObject._Fields._FLD_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)ManagedObject._Fields._FLD_STATUS) != 0) w.WriteAttributeString("status", status);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
             // XmlConvert writes the number in invariant culture, matching the ToUInt16 parse in
             // LoadFromXml.
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written back with their first letter lower-cased, which undoes
             // the upper-casing done on load. For example, "Foo" is written as the attribute "foo".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)ManagedObject._Fields._FLD_XTRA) != 0)
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)
             {
                 foreach (string key in xtraProperty.Keys)
                 {

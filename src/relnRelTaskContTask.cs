@@ -512,30 +512,30 @@ namespace Calranex.Aci {
 
         // Property meta for ManagedObject : relnRelTaskContTask
         public static readonly AciPropertyMeta DataMeta = new AciPropertyMeta(
-            name: "Data", label: "data", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 512,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Data", xmlAttribute: "data", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 512,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
         /// Null lengths mean no length bound is declared for this property.
         /// </summary>
         public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta(
-            name: "Descr", label: "descr", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Descr", xmlAttribute: "descr", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            name: "Dn", label: "dn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 256,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Dn", xmlAttribute: "dn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 256,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
@@ -544,19 +544,19 @@ namespace Calranex.Aci {
         /// property also declares.
         /// </summary>
         public static readonly AciPropertyMeta EndTsMeta = new AciPropertyMeta(
-            name: "EndTs", label: "endTs", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
-        modifiers: new string[]{"defaultValue", "never"},
+            name: "EndTs", xmlAttribute: "endTs", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
+        valueSet: new string[]{"defaultValue", "never"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta FailMeta = new AciPropertyMeta(
-            name: "Fail", label: "fail", propType: typeof(uint), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Fail", xmlAttribute: "fail", type: typeof(uint), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
@@ -564,102 +564,102 @@ namespace Calranex.Aci {
         /// list the named values it declares.
         /// </summary>
         public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta(
-            name: "Id", label: "id", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.Naming,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"Release", "ReleaseTnCommon", "Resolve", "ResolveTnCommon", "defaultValue", "none", "relnRelease", "relnResolve", "relnTargetCreate", "relnTargetDelete"},
+            name: "Id", xmlAttribute: "id", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.Naming,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"Release", "ReleaseTnCommon", "Resolve", "ResolveTnCommon", "defaultValue", "none", "relnRelease", "relnResolve", "relnTargetCreate", "relnTargetDelete"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta InvErrCodeMeta = new AciPropertyMeta(
-            name: "InvErrCode", label: "invErrCode", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none"},
+            name: "InvErrCode", xmlAttribute: "invErrCode", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"ERR-FILTER-illegal-format", "ERR-FSM-no-such-state", "ERR-HTTP-set-error", "ERR-HTTPS-set-error", "ERR-MO-CONFIG-child-object-cant-be-configured", "ERR-MO-META-no-such-object-class", "ERR-MO-PROPERTY-no-such-property", "ERR-MO-PROPERTY-value-out-of-range", "ERR-MO-access-denied", "ERR-MO-deletion-rule-violation", "ERR-MO-duplicate-object", "ERR-MO-illegal-containment", "ERR-MO-illegal-creation", "ERR-MO-illegal-iterator-state", "ERR-MO-illegal-object-lifecycle-transition", "ERR-MO-naming-rule-violation", "ERR-MO-object-not-found", "ERR-MO-resource-allocation", "ERR-aaa-config-modify-error", "ERR-acct-realm-set-error", "ERR-add-ctrlr", "ERR-admin-passwd-set", "ERR-api", "ERR-auth-issue", "ERR-auth-realm-set-error", "ERR-authentication", "ERR-authorization-required", "ERR-connect", "ERR-create-domain", "ERR-create-keyring", "ERR-create-role", "ERR-create-user", "ERR-delete-domain", "ERR-delete-role", "ERR-delete-user", "ERR-domain-set-error", "ERR-http-initializing", "ERR-incompat-ctrlr-version", "ERR-internal-error", "ERR-invalid-args", "ERR-ldap-delete-error", "ERR-ldap-get-error", "ERR-ldap-group-modify-error", "ERR-ldap-group-set-error", "ERR-ldap-set-error", "ERR-missing-method", "ERR-modify-ctrlr-access", "ERR-modify-ctrlr-dvs-version", "ERR-modify-ctrlr-rootcont", "ERR-modify-ctrlr-scope", "ERR-modify-ctrlr-trig-inventory", "ERR-modify-domain", "ERR-modify-domain-enfpref", "ERR-modify-role", "ERR-modify-user", "ERR-modify-user-domain", "ERR-modify-user-role", "ERR-no-buf", "ERR-passwd-set-failure", "ERR-provider-group-modify-error", "ERR-provider-group-set-error", "ERR-radius-global-set-error", "ERR-radius-group-set-error", "ERR-radius-set-error", "ERR-request-timeout", "ERR-role-set-error", "ERR-secondary-node", "ERR-service-not-ready", "ERR-set-password-strength-check", "ERR-store-pre-login-banner-msg", "ERR-tacacs-enable-error", "ERR-tacacs-global-set-error", "ERR-tacacs-group-set-error", "ERR-tacacs-set-error", "ERR-user-account-expired", "ERR-user-set-error", "ERR-xml-parse-error", "communication-error", "none"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta InvErrDescrMeta = new AciPropertyMeta(
-            name: "InvErrDescr", label: "invErrDescr", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "InvErrDescr", xmlAttribute: "invErrDescr", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
         /// The pattern allows a comma-separated list of up to 33 result codes, or an empty string.
         /// </summary>
         public static readonly AciPropertyMeta InvRsltMeta = new AciPropertyMeta(
-            name: "InvRslt", label: "invRslt", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}" ,
-        modifiers: new string[]{},
+            name: "InvRslt", xmlAttribute: "invRslt", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "((defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout),){0,32}(defaultValue|not-applicable|resource-unavailable|service-unavailable|intermittent-error|sw-defect|service-not-implemented-ignore|extend-timeout|capability-not-implemented-failure|illegal-fru|end-point-unavailable|failure|resource-capacity-exceeded|service-protocol-error|fw-defect|service-not-implemented-fail|task-reset|unidentified-fail|capability-not-supported|end-point-failed|fru-state-indeterminate|resource-dependency|fru-identity-indeterminate|internal-error|hw-defect|service-not-supported|fru-not-supported|end-point-protocol-error|capability-unavailable|fru-not-ready|capability-not-implemented-ignore|fru-info-malformed|timeout){0,1}" ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            name: "LcOwn", label: "lcOwn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
+            name: "LcOwn", xmlAttribute: "lcOwn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            name: "ModTs", label: "modTs", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
-        modifiers: new string[]{"defaultValue", "never"},
+            name: "ModTs", xmlAttribute: "modTs", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
+        valueSet: new string[]{"defaultValue", "never"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta ODnMeta = new AciPropertyMeta(
-            name: "ODn", label: "oDn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 256,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "ODn", xmlAttribute: "oDn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 256,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta OperStMeta = new AciPropertyMeta(
-            name: "OperSt", label: "operSt", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended"},
+            name: "OperSt", xmlAttribute: "operSt", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"cancelled", "completed", "crashsuspect", "defaultValue", "failed", "indeterminate", "processing", "scheduled", "suspended"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta OriginMinorityMeta = new AciPropertyMeta(
-            name: "OriginMinority", label: "originMinority", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"defaultValue", "false", "no", "true", "yes"},
+            name: "OriginMinority", xmlAttribute: "originMinority", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"defaultValue", "false", "no", "true", "yes"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            name: "Rn", label: "rn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 256,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Rn", xmlAttribute: "rn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 256,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta RunIdMeta = new AciPropertyMeta(
-            name: "RunId", label: "runId", propType: typeof(uint), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "RunId", xmlAttribute: "runId", type: typeof(uint), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta StartTsMeta = new AciPropertyMeta(
-            name: "StartTs", label: "startTs", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
-        modifiers: new string[]{"defaultValue", "never"},
+            name: "StartTs", xmlAttribute: "startTs", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
+        valueSet: new string[]{"defaultValue", "never"},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
@@ -667,11 +667,11 @@ namespace Calranex.Aci {
         /// values from created, modified and deleted, or empty.
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            name: "Status", label: "status", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite,
-                  minLen: null, maxLen: null,
-        rxPat: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}" ,
-        modifiers: new string[]{},
+            name: "Status", xmlAttribute: "status", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite,
+                  minLength: null, maxLength: null,
+        pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}" ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         /// <summary>
@@ -679,19 +679,19 @@ namespace Calranex.Aci {
         /// 0-255 when parsing.
         /// </summary>
         public static readonly AciPropertyMeta TryMeta = new AciPropertyMeta(
-            name: "Try", label: "try", propType: typeof(byte), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Try", xmlAttribute: "try", type: typeof(byte), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta(
-            name: "Ts", label: "ts", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
-        modifiers: new string[]{"defaultValue", "never"},
+            name: "Ts", xmlAttribute: "ts", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
+        valueSet: new string[]{"defaultValue", "never"},
         range: new string[]{"0-4294967295"});
 
 // Meta info for ManagedObject : relnRelTaskContTask

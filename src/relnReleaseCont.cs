@@ -193,43 +193,43 @@ namespace Calranex.Aci {
 
         // Property meta for ManagedObject : relnReleaseCont
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(
-            name: "Dn", label: "dn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 256,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Dn", xmlAttribute: "dn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 256,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta(
-            name: "LcOwn", label: "lcOwn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: null ,
-        modifiers: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
+            name: "LcOwn", xmlAttribute: "lcOwn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: null ,
+        valueSet: new string[]{"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta ModTsMeta = new AciPropertyMeta(
-            name: "ModTs", label: "modTs", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: null, maxLen: null,
-        rxPat: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
-        modifiers: new string[]{"defaultValue", "never"},
+            name: "ModTs", xmlAttribute: "modTs", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: null, maxLength: null,
+        pattern: "([0-9]{4})-((1[0-2])|(0[1-9]))-((3[0-1])|([0-2][0-9]))T(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])((\\.([0-9]){3})?)(\\+([0-5][0-9]):([0-5][0-9]))?" ,
+        valueSet: new string[]{"defaultValue", "never"},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta(
-            name: "Rn", label: "rn", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
-                  minLen: 0, maxLen: 256,
-        rxPat: null ,
-        modifiers: new string[]{},
+            name: "Rn", xmlAttribute: "rn", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadOnly,
+                  minLength: 0, maxLength: 256,
+        pattern: null ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta(
-            name: "Status", label: "status", propType: typeof(string), 
-            version: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite,
-                  minLen: null, maxLen: null,
-        rxPat: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}" ,
-        modifiers: new string[]{},
+            name: "Status", xmlAttribute: "status", type: typeof(string), 
+            minVersion: Calranex.Aci._VersionMeta.Version102j, access: AciPropertyMeta.AccessType.ReadWrite,
+                  minLength: null, maxLength: null,
+        pattern: "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}" ,
+        valueSet: new string[]{},
         range: new string[]{"0-4294967295"});
 
 // Meta info for ManagedObject : relnReleaseCont

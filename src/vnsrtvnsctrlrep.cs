@@ -206,13 +206,13 @@ namespace Calranex.Aci
                         // Attribute names not listed above go to xtraProperty with the first
                         // letter upper-cased.
                         default:
-                            this.xtraProperty.Add(Calranex.Aci.Utility.Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Calranex.Aci.Utility.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             if (currentXmlNodeEmpty)

@@ -208,13 +208,13 @@ namespace Calranex.Aci
                         // Unknown attributes are stored in xtraProperty under the name with its
                         // first letter upper-cased.
                         default:
-                            this.xtraProperty.Add(Calranex.Aci.Utility.Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Calranex.Aci.Utility.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                 }
             }
             if (currentXmlNodeEmpty)

@@ -166,7 +166,7 @@ namespace Calranex.Norletec {
         }
 
         public void AddChild(ManagedObject mo) {
-            child.Add((NorletecBase) mo);
+            child.Add((AciBase) mo);
         }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
@@ -384,7 +384,7 @@ namespace Calranex.Norletec {
                 // The element name alone picks the type of the child object. The child is added to
                 // the collection before it is loaded, so it stays in the collection even if its
                 // load stops partway.
-                NorletecBase pr = ClassFactory.CreateObject(r.Name);
+                AciBase pr = ClassFactory.CreateObject(r.Name);
                 child.Add(pr);
                 pr.LoadFromXml(r, Acihandle);
             }
