@@ -284,6 +284,18 @@ namespace Calranex.Aci {
 						creationTime = r.Value;
 						break;
 			
+					case "errorCode":
+						errorCode = XmlConvert.ToUInt32(r.Value);
+						break;
+			
+					case "errorDescr":
+						errorDescr = r.Value;
+						break;
+			
+					case "invocationResult":
+						invocationResult = r.Value;
+						break;
+			
 					case "firstName":
 						firstName = r.Value;
 						break;

@@ -284,9 +284,19 @@ namespace Calranex.Aci
 
             // Write child elements
 
+            if (this.inQueryFilter != null)
+            {
+                this.inQueryFilter.WriteXml(w, "inQueryFilter", option);
+            }
+
             if (this.inQuerySubtreeClasses != null)
             {
                 this.inQuerySubtreeClasses.WriteXml(w, "inQuerySubtreeClasses", option);
+            }
+
+            if (this.inRspSubtreeFilter != null)
+            {
+                this.inRspSubtreeFilter.WriteXml(w, "inRspSubtreeFilter", option);
             }
 
             if (this.inRspSubtreeClasses != null)
@@ -567,6 +577,11 @@ namespace Calranex.Aci
             if (this.inQueryClasses != null)
             {
                 this.inQueryClasses.WriteXml(w, "inQueryClasses", option);
+            }
+
+            if (this.inQueryFilter != null)
+            {
+                this.inQueryFilter.WriteXml(w, "inQueryFilter", option);
             }
 
             if (this.inSort != null)

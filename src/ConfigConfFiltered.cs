@@ -120,6 +120,9 @@ namespace Calranex.Aci {
 			if (this.inConfig != null) {
 				this.inConfig.WriteXml(w, "inConfig", option);
 			}
+			if (this.inFilter != null) {
+				this.inFilter.WriteXml(w, "inFilter", option);
+			}
 			childWriteXml(w, option);
 			w.WriteEndElement();
 		}

@@ -165,6 +165,9 @@ namespace Calranex.Aci
     	    
             if (this.inSingleLevel != null)
     	        w.WriteAttributeString("inSingleLevel", this.inSingleLevel);
+
+            if (this.inFilter != null)
+    	        this.inFilter.WriteXml(w, "inFilter", option);
     	    
     	
         

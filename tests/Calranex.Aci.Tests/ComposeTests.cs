@@ -25,5 +25,46 @@ namespace Calranex.Aci.Tests {
 			Assert.Throws<ValidationException>(() => tenant.Name = "");
 			Assert.Equal("web", tenant.Name);
 		}
+
+		[Fact]
+		public void DirtyWritesOnlyTheChangedChild() {
+			var tenant = new FvTenant { Name = "web" };
+			var ctx = new FvCtx(tenant) { Name = "vrf1" };
+			var ap = new FvAp(tenant) { Name = "app" };
+			new FvAEPg(ap) { Name = "db" };
+			tenant.MarkClean();
+			Assert.False(tenant.IsDirty());
+			Assert.Equal("", tenant.ToXml(WriteXmlOption.Dirty));
+
+			ctx.Name = "vrf2";
+
+			Assert.True(tenant.IsDirty());
+			Assert.Equal("<fvTenant><fvCtx name=\"vrf2\" /></fvTenant>", tenant.ToXml(WriteXmlOption.Dirty));
+			tenant.MarkClean();
+			Assert.False(tenant.IsDirty());
+		}
+
+		[Fact]
+		public void SettersAndPropertyMetasValidateValues() {
+			var ctx = new FvCtx { Name = "vrf1" };
+			ctx.MarkClean();
+			Assert.Throws<ValidationException>(() => ctx.Name = "bad name!");
+			Assert.Equal("vrf1", ctx.Name);
+			Assert.False(ctx.IsDirty());
+
+			var v = new AciVersion("1.0(2j)");
+			var length = new AciPropertyMeta("Code", "code", typeof(string), v, AciPropertyMeta.AccessType.ReadWrite, 2, 4, null, null, null);
+			var range = new AciPropertyMeta("Vlan", "vlan", typeof(uint), v, AciPropertyMeta.AccessType.ReadWrite, null, null, null, null, new[] { "1-4094" });
+			var set = new AciPropertyMeta("State", "state", typeof(string), v, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new[] { "on", "off" }, null);
+			var pattern = new AciPropertyMeta("Name", "name", typeof(string), v, AciPropertyMeta.AccessType.ReadWrite, null, null, "^[a-z]+$", null, null);
+			Assert.Equal(new[] { true, false, false, true, false, true, false, true, false, false },
+				new[] { length.ValidatePropertyValue("abc"), length.ValidatePropertyValue("a"), length.ValidatePropertyValue("abcde"),
+					range.ValidatePropertyValue("100"), range.ValidatePropertyValue("5000"),
+					set.ValidatePropertyValue("on"), set.ValidatePropertyValue("up"),
+					pattern.ValidatePropertyValue("web"), pattern.ValidatePropertyValue("Web1"), pattern.ValidatePropertyValue("") });
+
+			Assert.True(new AciVersion("1.0(2j)") < new AciVersion("1.0(2m)") && new AciVersion("1.0(2m)") < new AciVersion("1.0(3n)"));
+			Assert.True(new AciVersion("1.0(3n)") > new AciVersion("1.0(2j)"));
+		}
 	}
 }
