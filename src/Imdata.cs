@@ -37,7 +37,7 @@ namespace Calranex.Aci
 
 		/// <summary>
 		/// Read-only. This is the count the response reports; it can differ from the number of
-		/// children actually loaded, because unknown child elements are skipped.
+		/// children actually loaded.
 		/// </summary>
 		public ulong TotalCount
         {
@@ -122,8 +122,8 @@ namespace Calranex.Aci
 				// passed over.
 				if (r.NodeType != XmlNodeType.Element)
 					continue;
-				// Only the element names listed below become child objects. Any other element
-				// falls to the default branch and is dropped together with its whole subtree.
+				// Every element becomes a child object; one of a class the library does not
+				// have becomes a GenericMo.
 				switch (r.Name)
 				{
                     case "aaaADomainRefTask":
@@ -4680,14 +4680,11 @@ namespace Calranex.Aci
                     case "vzToEPg":
                     case "vzToEPgAny":
                     case "vzTrigCollectionCont":
+					default:
                         AciBase ch = ClassFactory.CreateObject(r.Name);
 						child.Add(ch);
 						ch.LoadFromXml(r, Acihandle);
 						break;
-					default:
-						r.Skip();
-						reading = true;          //  optimization read()==false, if r.Skip()
-						continue;
 				}
 			}
 		}

@@ -13,7 +13,7 @@ namespace Calranex.Aci.Tests {
 			"<fvCtx name=\"vrf1\"/>" +
 			"<fvAp name=\"app\"><fvAEPg name=\"db\"/></fvAp>" +
 			"<zzWidget size=\"3\"><zzPart id=\"1\"/></zzWidget>" +
-			"</fvTenant></imdata>";
+			"</fvTenant><zzTop level=\"1\"/></imdata>";
 
 		static T Read<T>(string xml) where T : AciBase {
 			XmlReader r = XmlReader.Create(new StringReader(xml));
@@ -38,6 +38,7 @@ namespace Calranex.Aci.Tests {
 			Assert.Equal("3", widget.GetAttribute("size"));
 			Assert.Equal("1", widget.GetChild<GenericMo>().Single().GetAttribute("id"));
 			Assert.Contains("colour=\"blue\"", tenant.ToXml());
+			Assert.Equal("1", data.GetChild<GenericMo>().Single().GetAttribute("level"));
 		}
 
 		[Fact]
