@@ -29,11 +29,11 @@ namespace Calranex.Aci.Tests {
 			}
 		}
 
-		static string ValueFor(AciPropertyMeta pm) {
+		static string ValueFor(AciPropertyMeta pm, int i) {
 			switch (Type.GetTypeCode(pm.Type)) {
-				case TypeCode.Double: case TypeCode.Single: case TypeCode.Decimal: return "1.5";
+				case TypeCode.Double: case TypeCode.Single: case TypeCode.Decimal: return (i + 1.5).ToString(CultureInfo.InvariantCulture);
 				case TypeCode.String: case TypeCode.Object: return "v-" + pm.XmlAttribute;
-				default: return "7";
+				default: return (7 + i).ToString();
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace Calranex.Aci.Tests {
 					failed.Add(type.FullName + " [Meta lists a property meta that is still null]");
 					continue;
 				}
-				var values = meta.PropertyMeta.GroupBy(pm => pm.XmlAttribute).ToDictionary(g => g.Key, g => ValueFor(g.First()));
+				var values = meta.PropertyMeta.GroupBy(pm => pm.XmlAttribute).ToDictionary(g => g.Key, g => ValueFor(g.First(), meta.PropertyMeta.IndexOf(g.First())));
 				var sw = new StringWriter();
 				using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { OmitXmlDeclaration = true })) {
 					w.WriteStartElement(meta.XmlTag);
@@ -123,6 +123,7 @@ namespace Calranex.Aci.Tests {
 				}
 			}
 			Assert.True(failed.Count == 0, failed.Count + " classes:\n" + string.Join("\n", failed));
+			Assert.True(Classes().Count() > 4000, "classes walked: " + Classes().Count());
 		}
 	}
 }
