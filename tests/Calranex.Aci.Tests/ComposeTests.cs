@@ -63,6 +63,10 @@ namespace Calranex.Aci.Tests {
 					set.ValidatePropertyValue("on"), set.ValidatePropertyValue("up"),
 					pattern.ValidatePropertyValue("web"), pattern.ValidatePropertyValue("Web1"), pattern.ValidatePropertyValue("") });
 
+			var stats = new IsisTreeCalcNodeStats5min();
+			Assert.True(stats.AcceptChildAction("delete"));
+			Assert.Throws<System.ArgumentException>(() => stats.AcceptChildAction("purge"));
+
 			Assert.True(new AciVersion("1.0(2j)") < new AciVersion("1.0(2m)") && new AciVersion("1.0(2m)") < new AciVersion("1.0(3n)"));
 			Assert.True(new AciVersion("1.0(3n)") > new AciVersion("1.0(2j)"));
 		}
