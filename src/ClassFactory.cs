@@ -39,6 +39,12 @@ namespace Calranex.Aci {
         }
 
         private static string WrittenTag(AciBase o) {
+            foreach (PropertyInfo p in o.GetType().GetProperties()) {
+                // A string[] must be set before writing (String.Join throws on null).
+                if (p.PropertyType == typeof(string[]) && p.CanWrite && p.GetValue(o) == null) {
+                    p.SetValue(o, new string[0]);
+                }
+            }
             var sw = new StringWriter();
             using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings() { ConformanceLevel = ConformanceLevel.Fragment })) {
                 o.WriteXml(w);

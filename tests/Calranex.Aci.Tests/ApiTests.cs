@@ -33,11 +33,13 @@ namespace Calranex.Aci.Tests {
 			and.AddChild(not);
 			var or = new OrFilter();
 			or.AddChild(and);
+			or.AddChild(new AnybitFilter { Class = "fvTenant", Property = "flags", Value = new[] { "a", "b" } });
 
-			Assert.Equal("or(and(eq(fvTenant.name,\"web\"),not(wcard(fvTenant.descr,\"x\"))))", Text(or));
+			Assert.Equal("or(and(eq(fvTenant.name,\"web\"),not(wcard(fvTenant.descr,\"x\"))),anybit(fvTenant.flags,\"a,b\"))", Text(or));
 			AciBase back = Read(or.ToXml());
 			Assert.IsType<OrFilter>(back);
-			Assert.IsType<WcardFilter>(back.GetChild().Single().GetChild().Last().GetChild().Single());
+			Assert.IsType<WcardFilter>(back.GetChild().First().GetChild().Last().GetChild().Single());
+			Assert.IsType<AnybitFilter>(back.GetChild().Last());
 			Assert.Equal(or.ToXml(), back.ToXml());
 			Assert.Equal(Text(or), Text(back));
 		}
