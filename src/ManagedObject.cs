@@ -146,5 +146,19 @@ namespace Calranex.Aci {
 				xtraProperty = value;
 			}
 		}
+
+
+		/// <summary>
+		/// The class name, then name=value for each public property of T that holds a string or
+		/// a primitive value.
+		/// </summary>
+		protected static string toStringDetail<T>(T mo) {
+			var sb = new System.Text.StringBuilder(typeof(T).Name);
+			foreach (var p in typeof(T).GetProperties()) {
+				if (p.PropertyType == typeof(string) || p.PropertyType.IsPrimitive)
+					sb.Append(' ').Append(p.Name).Append('=').Append(p.GetValue(mo));
+			}
+			return sb.ToString();
+		}
 	}
 }

@@ -173,18 +173,6 @@ namespace Calranex.Aci
 		public override string ToString() {
 			return toStringDetail<SyshistRemCardRstRec>(this);
 		}
-		/// <summary>
-		/// The class name, then name=value for each public property of T that holds a string or
-		/// a primitive value.
-		/// </summary>
-		private static string toStringDetail<T>(T mo) {
-			var sb = new System.Text.StringBuilder(typeof(T).Name);
-			foreach (var p in typeof(T).GetProperties()) {
-				if (p.PropertyType == typeof(string) || p.PropertyType.IsPrimitive)
-					sb.Append(' ').Append(p.Name).Append('=').Append(p.GetValue(mo));
-			}
-			return sb.ToString();
-		}
 
 		public string MakePDn() {
 			return $"None";

@@ -55,4 +55,18 @@ namespace Calranex.Aci {
 			return map;
 		}
 	}
+
+
+	/// <summary>
+	/// Privilege names used by AccessPrivilege and Meta.
+	/// </summary>
+	internal static class AciPrivilege {
+		public const string AdminPrivilege = "admin";
+		public const string NwSvcDevicePrivilege = "nw-svc-device";
+	}
+
+
+	internal static class AccessPrivileges {
+		public const string admin = "admin";
+	}
 }

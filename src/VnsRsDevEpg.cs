@@ -33,13 +33,6 @@ namespace Calranex.Aci {
 			AciPrivilege.AdminPrivilege,
 			AciPrivilege.NwSvcDevicePrivilege,
 		};
-		/// <summary>
-		/// Privilege names used by AccessPrivilege and Meta.
-		/// </summary>
-		private static class AciPrivilege {
-			public const string AdminPrivilege = "admin";
-			public const string NwSvcDevicePrivilege = "nw-svc-device";
-		}
 
 
 		protected internal string ChildAction { get {

@@ -44,10 +44,6 @@ namespace Calranex.Aci
         private string tType;
         
         new public static string[] AccessPrivilege = { AccessPrivileges.admin };
-        private static class AccessPrivileges
-        {
-            public const string admin = "admin";
-        }
 
         /// <summary>
         /// Bits 0 to 3 are set, one per entry in propertyIndex, so MarkDirty flags forceResolve,
