@@ -107,7 +107,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("ownerTag", ownerTag);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);	
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);	
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			
@@ -137,7 +137,7 @@ namespace Calranex.Aci
 						case "ownerTag":  ownerTag =  (r.Value); break;
 						// The dn fallback only works when the dn attribute came before rn in the
 						// reply. Otherwise dn is still unset and the empty rn stays empty.
-						case "rn":  rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn":  rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status":  status =  (r.Value); break;
 						// Attributes with no matching field are kept under a capitalized name, so
 						// newer controller attributes survive the read.
