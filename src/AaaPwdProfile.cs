@@ -57,7 +57,7 @@ namespace Calranex.Aci {
         /// leaves out dn, rn, status and extra properties unless those bits were already set.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = FLD_MASK0;
+            this.dirtyMask0 |= FLD_MASK0;
         }
 
         public static readonly AciPropertyMeta ChangeCountMeta = new AciPropertyMeta("ChangeCount", "changeCount", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"0-10"});
