@@ -122,7 +122,7 @@ namespace Calranex.Aci {
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PRIV) !=0) { 
             // Written as one comma-joined attribute, the same form LoadFromXml splits back into an
             // array.
-            w.WriteAttributeString("priv", String.Join(",", priv));
+            w.WriteAttributeString("priv", priv == null ? null : String.Join(",", priv));
           }
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RESETTOFACTORY) !=0) { 
             w.WriteAttributeString("resetToFactory", resetToFactory);
