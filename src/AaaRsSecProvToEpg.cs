@@ -78,7 +78,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
 			// uid is written as an unsigned 16-bit decimal, matching the ToUInt16 parse in
 			// LoadFromXml.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort) uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort) uid));
 			// Extra properties are written back with their first letter lower-cased, undoing the
 			// upper-casing done when they were read.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)
