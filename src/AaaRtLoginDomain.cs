@@ -68,9 +68,9 @@ namespace Calranex.Aci {
 
             if(option == WriteXmlOption.All) {
                 // When rn was never set but dn is, the rn is taken as the text after the last
-                // slash of dn, e.g. "uni/x/rtloginDomain-[a]" gives "rtloginDomain-[a]"; with both
-                // empty the stored rn, possibly null, is written.
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // slash of dn outside brackets, e.g. "uni/x/rtloginDomain-[a/b]" gives
+                // "rtloginDomain-[a/b]"; with both empty the stored rn, possibly null, is written.
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if(option == WriteXmlOption.All) {
@@ -118,7 +118,7 @@ namespace Calranex.Aci {
                         case "rn" : {
                             // An empty rn is rebuilt from dn, which works only if the dn attribute
                             // came earlier in the element; otherwise the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
 
