@@ -96,9 +96,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
             if (option == WriteXmlOption.All) {
-                // With rn empty and dn set, rn becomes the text after dn's last slash; a slash
-                // inside the target cuts the name short.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // With rn empty and dn set, rn becomes the text after dn's last slash outside brackets,
+                // so slashes inside the target are kept.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -135,7 +135,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Relies on dn being read earlier in attribute order; otherwise an empty
                         // rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;
