@@ -62,7 +62,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// Rn is limited to 256 characters like Dn. An rn taken from dn keeps only the part after
-        /// the last slash.
+        /// the last slash outside brackets.
         /// </summary>
         public static readonly AciPropertyMeta RnMeta = new AciPropertyMeta("Rn", "rn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
 
@@ -161,11 +161,11 @@ namespace Calranex.Aci
                 w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", modTs);
-            // When rn is empty and dn is not, the greedy pattern strips everything up to the last
-            // slash. For example, "p/q/rtfabricResTacacsPlusEp-[z]" gives
+            // When rn is empty and dn is not, the pattern strips everything up to the last
+            // slash outside brackets. For example, "p/q/rtfabricResTacacsPlusEp-[z]" gives
             // "rtfabricResTacacsPlusEp-[z]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -203,7 +203,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on attribute order: dn must come before rn for the
                             // fallback to apply.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;
