@@ -180,11 +180,11 @@ namespace Calranex.Aci
                     if (option == WriteXmlOption.All)
                     {
                         // An empty rn is rebuilt from dn by deleting everything up to and
-                        // including the last '/'. The pattern is greedy, so it cuts at the last
-                        // slash anywhere in dn. For example, "action/dbgrsubj-[x]" gives
+                        // including the last '/' that is not inside square brackets. For example,
+                        // "action/dbgrsubj-[x]" gives
                         // "dbgrsubj-[x]". If both rn and dn are null or empty, rn is written
                         // unchanged.
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                     }
                     if (option == WriteXmlOption.All)
                     {
@@ -249,7 +249,7 @@ namespace Calranex.Aci
 							// reply, dn still holds null, or whatever an earlier load left in it,
 							// so rn stays empty or is taken from the old dn. WriteXml writes dn
 							// before rn, so XML produced by this class reloads as expected.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;
