@@ -5583,7 +5583,7 @@ namespace Calranex.Aci {
 	        // is written whole, because the pattern then matches nothing.
 	        w.WriteAttributeString("rn",
                                    (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ?
-                                   System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                                   System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -5633,7 +5633,7 @@ namespace Calranex.Aci {
 	                // earlier in the element, since attributes are read in document order; if rn
 	                // comes first, dn is still unset here and the empty value is kept.
 	                this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ?
-                                  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+                                  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                   : r.Value;
                        break;
 
