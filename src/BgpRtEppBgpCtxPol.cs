@@ -98,11 +98,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", this.modTs);
             if (option == WriteXmlOption.All) {
-                // When rn is missing, it is derived from dn as the text after the last "/".
-                // Because the match is greedy, a "/" inside a bracketed tDn is also treated as a
-                // separator.
+                // When rn is missing, it is derived from dn as the text after the last "/" outside
+                // brackets, so a "/" inside the bracketed tDn is kept.
                 if (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))
-                    w.WriteAttributeString("rn", Regex.Replace(this.dn, "^.*/", ""));
+                    w.WriteAttributeString("rn", Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 else
                     w.WriteAttributeString("rn", this.rn);
             }
@@ -140,7 +139,7 @@ namespace Calranex.Aci {
                             // The dn fallback works only if dn has already been read, so attribute
                             // order in the document matters here.
                             if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))
-                                this.rn = Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 this.rn = r.Value;
                             break;
