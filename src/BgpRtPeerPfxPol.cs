@@ -96,10 +96,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", this.modTs);
             if (option == WriteXmlOption.All) {
-                // The relative name falls back to the last "/" segment of dn. Because the match is
-                // greedy, a tDn that contains "/" inside the brackets is cut at that inner "/".
+                // The relative name falls back to the last "/" segment of dn that lies outside
+                // brackets, so a tDn that contains "/" inside the brackets stays whole.
                 if (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))
-                    w.WriteAttributeString("rn", Regex.Replace(this.dn, "^.*/", ""));
+                    w.WriteAttributeString("rn", Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 else
                     w.WriteAttributeString("rn", this.rn);
             }
@@ -137,7 +137,7 @@ namespace Calranex.Aci {
                             // The rn fallback only sees dn if dn appeared earlier among the
                             // attributes.
                             if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))
-                                this.rn = Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 this.rn = r.Value;
                             break;
