@@ -89,10 +89,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All) 
             {
-                // When rn was never set, it is taken as the text after the last slash of dn; for
-                // example, "a/b/rtx-[c]" gives "rtx-[c]". A tDn that itself holds slashes would be
-                // cut short.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn);
+                // When rn was never set, it is taken as the text after the last slash of dn that
+                // lies outside brackets; for example, "a/b/rtx-[c/d]" gives "rtx-[c/d]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) 
             {
@@ -137,7 +136,7 @@ namespace Calranex.Aci
 				case "rn":
                     // The dn fallback only works if dn came earlier in the attribute list; if dn
                     // comes later, an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;
