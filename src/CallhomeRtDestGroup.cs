@@ -84,9 +84,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All) 
             {
-                // When rn was never set, it falls back to the text after the last slash of dn; for
-                // example, "p/rtdestGroup-[x]" gives "rtdestGroup-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn);
+                // When rn was never set, it falls back to the text after the last slash of dn outside
+                // brackets; for example, "p/rtdestGroup-[x/y]" gives "rtdestGroup-[x/y]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) 
             {
@@ -131,7 +131,7 @@ namespace Calranex.Aci
 				case "rn":
                     // The dn fallback depends on dn being read earlier in the attribute order;
                     // otherwise an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;
