@@ -281,7 +281,7 @@ public class CdpIfPol : ManagedObject {
         // For example, "uni/infra/cdpIfP-x" gives "cdpIfP-x".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString(@"status", status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString(@"uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString(@"uid", XmlConvert.ToString(uid));
         // Extra properties share one dirty bit, so a dirty write sends all of them or none.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) {
             foreach (var key in xtraProperty.Keys) {
