@@ -165,7 +165,7 @@ namespace Calranex.Aci {
 			// When rn is empty but dn is set, the text after the last slash in dn is used, e.g.
 			// "p/rtl1CdpIfPolCons-[y]" gives "rtl1CdpIfPolCons-[y]". A slash inside the brackets
 			// shortens the result.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -215,7 +215,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback only works if the dn attribute comes before rn;
 							// otherwise dn is still unset here and the empty value stays.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 	
 						case "status":
