@@ -154,9 +154,9 @@ namespace Calranex.Aci {
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 
-			// If rn is empty and dn is set, the part of dn after its last slash is written, e.g.
+			// If rn is empty and dn is set, the part of dn after its last slash outside brackets is written, e.g.
 			// "v/rtvmmDefaultCdpIfPol-[d]" gives "rtvmmDefaultCdpIfPol-[d]".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -202,7 +202,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Works only when dn appeared earlier among the attributes; otherwise
 							// dn is still empty here and the empty rn is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 	
 						case "status":
