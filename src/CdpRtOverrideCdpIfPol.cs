@@ -133,8 +133,9 @@ public class CdpRtOverrideCdpIfPol : ManagedObject
         }
         if ((option == WriteXmlOption.All))
         {
-            // With no rn but a dn, the rn is the text after the last slash: "uni/a/b" gives "b".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // With no rn but a dn, the rn is the text after the last slash outside brackets:
+            // "uni/a/b" gives "b".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if ((option == WriteXmlOption.All))
         {
@@ -180,7 +181,7 @@ public class CdpRtOverrideCdpIfPol : ManagedObject
                     case "rn":
                         // The fallback needs dn, so it works only when the dn attribute comes
                         // before rn in the element.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;
