@@ -392,9 +392,9 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
                 // With rn empty and dn set, rn is taken from the last part of dn, after the final
-                // slash. For a dn of "sys/cphys-[eth1/1]" the greedy pattern strips up to the last
-                // slash and gives "1]", not the full "cphys-[eth1/1]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // slash that is outside brackets. For a dn of "sys/cphys-[eth1/1]" this gives the
+                // full "cphys-[eth1/1]".
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("routerMac", this.routerMac);
@@ -521,7 +521,7 @@ namespace Calranex.Aci {
                             // the dn attribute was read before rn, because attributes are handled
                             // in document order. If rn comes first, dn is still unset and the
                             // empty rn is stored as it is.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "routerMac":
                             this.routerMac = r.Value;
