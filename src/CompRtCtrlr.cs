@@ -112,10 +112,9 @@ namespace Calranex.Aci {
 		    	w.WriteAttributeString("modTs", modTs);
 		    }
 			if (option == WriteXmlOption.All) {
-		    	// If rn is unset but dn is known, rn is the text after the last slash in dn. A dn
-		    	// whose tDn holds slashes is cut inside the brackets: "a/rtctrlr-[b/c]" gives
-		    	// "c]".
-		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    	// If rn is unset but dn is known, rn is the text after the last slash in dn outside
+		    	// brackets: "a/rtctrlr-[b/c]" gives "rtctrlr-[b/c]".
+		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		    }
 			if (option == WriteXmlOption.All) {
 		    	w.WriteAttributeString("status", status);
@@ -161,7 +160,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // An empty rn falls back to the last segment of dn, so dn must come before rn
                     // among the attributes.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break;
 				
                 case "status":
