@@ -129,7 +129,7 @@ public class CompatRsVmmCtrlrVerRel : ManagedObject {
                 // When rn is empty but dn is set, the last dn segment is sent. For example, dn
                 // "a/b/rsvmmCtrlrVerRel-[x]" gives rn "rsvmmCtrlrVerRel-[x]". A dn with no slash
                 // is used as it stands.
-                if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
                 if(option == WriteXmlOption.All) {w.WriteAttributeString("state", state);
 }
@@ -184,7 +184,7 @@ public class CompatRsVmmCtrlrVerRel : ManagedObject {
                         case "rn":
                         // Falls back to the last dn segment only if dn came earlier in the
                         // attribute order. If rn comes before dn, an empty rn is stored as empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                         this.state = r.Value;
