@@ -120,11 +120,11 @@ namespace Calranex.Aci
                 	w.WriteAttributeString("modTs", modTs);
             }
             {
-                // When rn is empty, the text after the last slash of dn is used. For example, dn
-                // "a/b/rtneighRel-[x]" gives "rtneighRel-[x]", provided the name itself has no
+                // When rn is empty, the text after the last slash of dn outside brackets is used. For
+                // example, dn "a/b/rtneighRel-[x/y]" gives "rtneighRel-[x/y]", even when the name holds a
                 // slash.
                 if (option == WriteXmlOption.All)
-                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             {
                 if (option == WriteXmlOption.All)
@@ -173,7 +173,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This derives a missing rn from dn only when dn was read first. If rn
                         // comes before dn in the element, an empty rn stays empty.
-                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; }
+                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
                         catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
                         break;
                     case "status":
