@@ -85,9 +85,9 @@ namespace Calranex.Aci {
             }
 
             if (option == WriteXmlOption.All) {
-        // When rn is empty but dn is set, the last path segment of dn stands in; for example
-        // "a/b/c" gives "c".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):this.rn);
+        // When rn is empty but dn is set, the last path segment of dn outside brackets stands
+        // in; for example "a/b/c" gives "c".
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All) {
                w.WriteAttributeString("status", this.status);
@@ -128,7 +128,7 @@ namespace Calranex.Aci {
                case  "rn":
                        // This uses dn only if dn came earlier in the attribute order; otherwise
                        // the empty value is kept.
-                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                case  "status":
                        this.status = r.Value;
