@@ -179,9 +179,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // A missing rn falls back to the text after the last slash of dn; a bracketed pDn
-                // that holds a slash would make that cut wrong.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // A missing rn falls back to the last segment of dn, keeping a bracketed pDn whole
+                // even when it holds slashes.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                         case "pDn": this.pDn = r.Value; break;
                         // Depends on dn having been read first; if rn comes earlier, an empty rn
                         // stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
