@@ -157,9 +157,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty, the rn is taken from dn by dropping everything up to the last
-                // '/'. For example, a dn of "uni/rtpolDbgrConfigImportP-[x]" gives
+                // '/' outside brackets. For example, a dn of "uni/rtpolDbgrConfigImportP-[x]" gives
                 // "rtpolDbgrConfigImportP-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -217,7 +217,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses the dn read so far. If rn comes before dn in the
                             // element, dn is still unset and an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":
