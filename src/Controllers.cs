@@ -188,7 +188,7 @@ namespace Calranex.Aci {
 			w.WriteAttributeString("rType", this.rType);
 			
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("state", this.state);
@@ -262,7 +262,7 @@ namespace Calranex.Aci {
 					   case "rn" :
 					     // An empty rn from the server is filled from dn the same way as on write.
 					     // This only works if dn came earlier in the attribute order.
-					     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+					     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					     break;
 					   case "state" :
 					     this.state = r.Value;
@@ -570,7 +570,7 @@ namespace Calranex.Aci {
 			
 			// rn is filled from the text after the last '/' of dn when it is empty.
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("state", this.state);
@@ -639,7 +639,7 @@ namespace Calranex.Aci {
 					     this.resolveAct = r.Value;
 					     break;
 					   case "rn" :
-					     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+					     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					     break;
 					   case "state" :
 					     this.state = r.Value;
