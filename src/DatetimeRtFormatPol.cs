@@ -103,9 +103,9 @@ namespace Calranex.Aci
       }
       if (option == WriteXmlOption.All)
       {
-        // An empty rn is filled with the text after the last '/' in dn. This needs only dn and
-        // does not use MakeRn from tDn.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        // An empty rn is filled with the text after the last '/' outside square brackets in dn.
+        // This needs only dn and does not use MakeRn from tDn.
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -158,7 +158,7 @@ namespace Calranex.Aci
 		  {
             // Depends on attribute order: the fallback works only if dn was already read from the
             // same element.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		  }
           case "status":
