@@ -175,12 +175,12 @@ using Microsoft.CSharp.RuntimeBinder;
 							// Unknown attributes are kept as extra properties keyed by the name
 							// with its first letter capitalised, so "fooBar" becomes "FooBar"; a
 							// repeated name makes the add throw, which lands in the catch below
-							// and adds the same key again.
+							// and replaces the stored value.
 							xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 							
 } } catch (Exception) {
-					xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would
