@@ -201,9 +201,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", this.rType);
             }
             if((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2) != 0)) {
-                // When rn is empty but dn is set, the greedy pattern strips everything up to the
-                // last slash, so dn "uni/a/b" yields rn "b".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): this.rn));
+                // When rn is empty but dn is set, everything up to the last slash outside brackets
+                // is stripped, so dn "uni/a/b" yields rn "b" and slashes inside a bracketed target DN are kept.
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
             }
             if(option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("state", this.state);
@@ -276,7 +276,7 @@ namespace Calranex.Aci {
                             case "rn":
                                 // An empty rn is rebuilt from dn only if dn came earlier in the
                                 // attribute order; otherwise the empty value is kept.
-                                this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value));
+                                this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                                 break;
                             case "state":
                                 this.state = r.Value;
