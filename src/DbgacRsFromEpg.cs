@@ -158,9 +158,9 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
             {
                 // If rn was never set but dn is known, rn is taken from dn with everything up to
-                // the last slash removed. For example, dn "uni/tn-a/rsfromEpg-[x]" gives rn
+                // the last slash outside brackets removed. For example, dn "uni/tn-a/rsfromEpg-[x]" gives rn
                 // "rsfromEpg-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -259,7 +259,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is filled from dn only when dn was already read. If the
                             // rn attribute comes before dn, the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             
                             break;
                         case "state":
@@ -497,7 +497,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -570,7 +570,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is filled from dn only when dn was already read, keeping
                             // the text after the last slash.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             
                             break;
                         case "state":
