@@ -323,10 +323,10 @@ namespace Calranex.Aci
             // write only if Rn is not default or dirty
             if (option == WriteXmlOption.All) {               
                 // If rn is unset, it is derived from dn by dropping everything up to and including
-                // the last slash. For example, dn "a/b/rsfromLDevForIpToEpg-[t]" gives
+                // the last slash outside brackets. For example, dn "a/b/rsfromLDevForIpToEpg-[t]" gives
                 // "rsfromLDevForIpToEpg-[t]".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                                        Regex.Replace(dn, @"^.*/", "") : rn);
+                                        Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             // write only if state is not default or dirty
@@ -414,7 +414,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn only if dn came earlier in the attribute
                         // list. Otherwise the empty value is kept.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                                    Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                         this.state = r.Value;
