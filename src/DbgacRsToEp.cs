@@ -346,9 +346,9 @@ namespace Calranex.Aci
             // write only if Rn is not default or dirty
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0002) != 0) {               
                 // If rn is unset, it is derived from dn by dropping everything up to and including
-                // the last slash. For example, dn "a/b/rstoEp-[t]" gives "rstoEp-[t]".
+                // the last slash outside brackets. For example, dn "a/b/rstoEp-[t]" gives "rstoEp-[t]".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                                        Regex.Replace(dn, @"^.*/", "") : rn);
+                                        Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             // write only if state is not default or dirty
@@ -447,7 +447,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn only if dn came earlier in the attribute
                         // list. Otherwise the empty value is kept.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                                    Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                         this.state = r.Value;
