@@ -156,11 +156,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("rType", this.rType);
-            // With no rn set, the rn is taken from dn by cutting everything up to the last slash.
-            // For example, dn "a/b/rstoEpIp-[x]" gives "rstoEpIp-[x]". If the bracketed tDn itself
-            // holds a slash, only the text after that slash is kept.
+            // With no rn set, the rn is taken from dn by cutting everything up to the last slash
+            // outside brackets. For example, dn "a/b/rstoEpIp-[x/y]" gives "rstoEpIp-[x/y]".
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2) != 0))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option==WriteXmlOption.All)
@@ -228,7 +227,7 @@ namespace Calranex.Aci {
                         case "rn": {
                             // An empty rn falls back to the last dn segment only if dn was already
                             // read, which depends on dn coming before rn in the input.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "state": {
