@@ -148,11 +148,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("rType", this.rType);
-            // When rn is empty it is derived from dn by removing the text up to the last slash.
-            // For example, "p/rstoEpIpForEpToEp-[t]" gives "rstoEpIpForEpToEp-[t]". A slash inside
-            // the target name shortens the result further.
+            // When rn is empty it is derived from dn by removing the text up to the last slash
+            // outside brackets. For example, "p/rstoEpIpForEpToEp-[t]" gives "rstoEpIpForEpToEp-[t]".
+            // A slash inside the target name is kept.
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2) != 0))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option==WriteXmlOption.All)
@@ -217,7 +217,7 @@ namespace Calranex.Aci {
                         case "rn": {
                             // The fallback to dn only works if the dn attribute came earlier in
                             // the element.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "state": {
