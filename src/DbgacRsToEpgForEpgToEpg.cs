@@ -182,10 +182,10 @@ namespace Calranex.Aci {
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
                 // When rn is empty but dn is set, the last dn segment stands in: dn
-                // "a/b/rstoEpgForEpgToEpg-[x]" gives "rstoEpgForEpgToEpg-[x]". A dn with "/"
-                // inside the brackets would be cut at that inner slash.
+                // "a/b/rstoEpgForEpgToEpg-[x]" gives "rstoEpgForEpgToEpg-[x]". A "/" inside the
+                // brackets stays part of the segment.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&
-                  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                   rn);
             }
             if(option == WriteXmlOption.All) {
@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                    case "rn":
                       // An empty rn is rebuilt from dn only if dn came earlier among the
                       // attributes; otherwise it stays empty.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                       r.Value;
                       break;
                    case "state":
