@@ -159,9 +159,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", rType);
             }
             if(option == WriteXmlOption.All) {
-                // An empty rn falls back to the part of dn after its last "/".
+                // An empty rn falls back to the part of dn after its last "/" outside brackets.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&
-                  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                   rn);
             }
             if(option == WriteXmlOption.All) {
@@ -216,7 +216,7 @@ namespace Calranex.Aci {
                       break;
                    case "rn":
                       // Depends on dn having been read earlier in the attribute order.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                       r.Value;
                       break;
                    case "state":
