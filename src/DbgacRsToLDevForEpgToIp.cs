@@ -144,10 +144,9 @@ namespace Calranex.Aci {
             }
             if (WriteXmlOption.All == option) {
                 // When rn is empty but dn is set, rn is taken as the last segment of dn: for
-                // "uni/tn-a/rstoLDevForEpgToIp-[x]" it writes "rstoLDevForEpgToIp-[x]". A dn
-                // holding a slash inside the brackets would cut in the middle of the bracketed
-                // name.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "uni/tn-a/rstoLDevForEpgToIp-[x]" it writes "rstoLDevForEpgToIp-[x]". Slashes
+                // inside the brackets are kept.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("state", this.state);
@@ -207,7 +206,7 @@ namespace Calranex.Aci {
                             // The same dn fallback as in WriteXml, but it only works if the dn
                             // attribute came earlier in the element; if rn is read first, dn is
                             // still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
