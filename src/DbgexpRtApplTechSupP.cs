@@ -73,7 +73,7 @@ public class DbgexpRtApplTechSupP : ManagedObject {
     }
     if (option == WriteXmlOption.All) {
       // When rn is empty but dn is set, the last dn segment is used: "uni/a/b" gives "b".
-      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -110,7 +110,7 @@ public class DbgexpRtApplTechSupP : ManagedObject {
         case "rn":
           // Only derives from dn if dn was read earlier in the same element; if rn comes first, an
           // empty rn stays empty.
-          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
           break;
         case "status":
           status = r.Value;
