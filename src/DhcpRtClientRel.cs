@@ -100,9 +100,9 @@ private static Dictionary<string, int> propertyIndex;
 
         if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", modTs); }
 
-        // When rn is empty but dn is set, rn is taken as the text after the last slash of dn, e.g.
-        // dn "a/b/rtpolClientRel-[x]" gives "rtpolClientRel-[x]".
-        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+        // When rn is empty but dn is set, rn is taken as the text after the last slash of dn outside
+        // brackets, e.g. dn "a/b/rtpolClientRel-[x/y]" gives "rtpolClientRel-[x/y]".
+        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 
         if (option == WriteXmlOption.All) {w.WriteAttributeString("status", status); }
 
@@ -140,7 +140,7 @@ private static Dictionary<string, int> propertyIndex;
    		case "rn":
         		 // The dn fallback only works if dn came earlier in the attribute order; if rn is
         		 // empty and comes first, rn stays empty.
-        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
          	        break;
    		case "status":
         		 status = r.Value;
