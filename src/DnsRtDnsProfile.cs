@@ -251,8 +251,8 @@ public class DnsRtDnsProfile : ManagedObject
 		if(option == WriteXmlOption.All)
 		{
 		    // When rn is empty but dn is known, rn is taken as the text after the last slash of
-		    // dn. For example, "a/b/rtdnsProfile-[x]" gives "rtdnsProfile-[x]".
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :rn);
+		    // dn outside brackets. For example, "a/b/rtdnsProfile-[x]" gives "rtdnsProfile-[x]".
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 		}
 		
 		if(option == WriteXmlOption.All)
@@ -300,7 +300,7 @@ public class DnsRtDnsProfile : ManagedObject
                       break;
               case "rn":
                   // This derivation only works if dn was read before rn in the same element.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                       break;
               case "status":
                   this.status = r.Value;
