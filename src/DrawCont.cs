@@ -225,7 +225,7 @@ public class DrawCont : ManagedObject
 		    w.WriteAttributeString("status", status);
 		}
 		
-		if(option == WriteXmlOption.All)
+		if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 		{
 		    // uid is written in XML number form. For example, 42 gives "42".
 		    w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((uid)));
