@@ -128,7 +128,7 @@ public class EpmRsMacEpToIpEpAtt : ManagedObject
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("rType", rType);}
 		// When rn is missing it is rebuilt from the text after the last slash in dn; if dn is also
 		// empty, the empty rn is written as it is.
-		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("state", state);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("stateQual", stateQual);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("status", status);}
@@ -153,7 +153,7 @@ public class EpmRsMacEpToIpEpAtt : ManagedObject
 					case "rType": rType = r.Value;break;
 					// Relies on dn having come earlier among the attributes; otherwise dn is still
 					// unset and the empty value is kept.
-					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;break;
+					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
 					case "state": state = r.Value;break;
 					case "stateQual": stateQual = r.Value;break;
 					case "status": status = r.Value;break;
