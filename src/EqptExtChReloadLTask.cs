@@ -5714,7 +5714,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TYPE) != 0)) w.WriteAttributeString("type", this.type);
             // XmlConvert gives culture-invariant digits, which matches the XmlConvert.ToUInt16
             // parse in LoadFromXml.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if ((option == WriteXmlOption.All) && !this.xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // 8u covers all extra attributes as a group. Under Dirty they are written all or none.
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8u) != 0)) {
                 foreach(string xtraPropertyAttr in this.xtraProperty.Keys) {
