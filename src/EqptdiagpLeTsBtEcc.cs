@@ -232,7 +232,7 @@ public class EqptdiagpLeTsBtEcc : ManagedObject {
 			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
 		if (!WriteXmlOption.Dirty.Equals(option) || (dirtyMask0 & 0x4) != 0)
 			w.WriteAttributeString("status", this.status);
-		if (WriteXmlOption.All.Equals(option)) {
+		if (WriteXmlOption.All.Equals(option) && !xtraProperty.ContainsKey("Uid")) {
 			w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 		}
 		// Extra attributes were stored with an upper-case first letter on load. They are turned
