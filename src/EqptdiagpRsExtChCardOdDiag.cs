@@ -198,10 +198,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", this.rType);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02) != 0)) {
-                // An empty rn falls back to the last dn segment. A tDn containing '/' is also
-                // split by this pattern, so the derived rn is only the text after the final slash.
-                // For example, a dn ending in "rsextChCardOdDiag-[topology/pod-1/x]" yields "x]".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // An empty rn falls back to the last dn segment. A '/' inside brackets is part of
+                // the segment, so a bracketed tDn stays whole.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", this.state);
@@ -274,7 +273,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // When rn is empty it is derived from dn, but only if dn appeared
                             // earlier among the attributes.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
