@@ -136,9 +136,9 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
                 // When rn is empty it falls back to the last segment of dn, so
-                // "a/b/rsfpOdDiag-[x]" gives "rsfpOdDiag-[x]". If dn contains a '/' inside the
-                // bracketed target, the cut lands inside the brackets.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // "a/b/rsfpOdDiag-[x]" gives "rsfpOdDiag-[x]". A '/' inside the bracketed
+                // target is not treated as a segment separator.
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this._state);
@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback works only if dn came before rn in the attribute
                             // order. Otherwise dn is still unset and the empty value is kept.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this._state = r.Value;
