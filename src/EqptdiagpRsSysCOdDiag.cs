@@ -497,8 +497,8 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
             {
                 // If no rn is held, it is taken from dn by removing everything up to the last
-                // slash. For example, dn "uni/x/rssysCOdDiag-[t1]" gives rn "rssysCOdDiag-[t1]".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // slash outside brackets. For example, dn "uni/x/rssysCOdDiag-[t1]" gives rn "rssysCOdDiag-[t1]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -587,7 +587,7 @@ namespace Calranex.Aci
                         case "rn":
                                 // Relies on dn having been read earlier. If rn comes before dn in
                                 // the attribute list, an empty rn is kept as it is.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "state":
                                 this.state = r.Value;
