@@ -203,7 +203,7 @@ public class EqptdiagpSpTsOdScc : ManagedObject {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0) w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("triggerTS", triggerTS);
             // Widened to uint only to pick an XmlConvert overload; every ushort fits.
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
             // Attributes this class does not know are echoed back under their original lower-camel
             // names, so a round trip keeps them.
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x08) != 0) {
