@@ -164,7 +164,7 @@ namespace Calranex.Aci
             }
         }
 
-        [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq
         {
             get
@@ -176,8 +176,7 @@ namespace Calranex.Aci
             {
                 // The pattern needs a digit run, then hh:mm:ss with hours 00 to 23, then a dot
                 // with optional milliseconds, for example "1:12:00:00.000" or "0:00:30:00.". The
-                // named values listed in FreqMeta, such as "every1hr", do not match this pattern
-                // and are rejected by the setter.
+                // named values listed in FreqMeta, such as "every1hr", are accepted as well.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "Freq"});
                 dirtyMask0 |= FLD_MASK0_FREQ;
                 freq = value;
