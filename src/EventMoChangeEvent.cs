@@ -47,8 +47,8 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Only attributes are read. Nested elements, including inChanges and inSubId, are skipped,
-        /// so those properties stay as they were.
+        /// Attributes and the nested inChanges and inSubId elements are read. Other nested
+        /// elements are skipped.
         /// </summary>
         public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
             // Record this before the attribute loop, because after MoveToNextAttribute
@@ -94,6 +94,14 @@ namespace Calranex.Aci {
                     string name = r.Name;
 
                     switch (name) {
+                        case "inChanges":
+                            inChanges = new ConfigSet();
+                            inChanges.LoadFromXml(r, Acihandle);
+                            break;
+                        case "inSubId":
+                            inSubId = new IdSet();
+                            inSubId.LoadFromXml(r, Acihandle);
+                            break;
                         default:
                             r.Skip();
                             skipRead = true;
