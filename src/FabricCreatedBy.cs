@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("profileDn", profileDn);
 			// A missing rn is written as the last segment of dn, for example "a/b/source-[c]"
 			// becomes "source-[c]".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/",""):rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
 							// The rn is derived from dn only when dn came before rn in the
 							// attribute order. For example, dn "uni/x/source-[a]" gives rn
 							// "source-[a]".
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;
