@@ -126,10 +126,10 @@ namespace Calranex.Aci
  			if (option == WriteXmlOption.All )
 			      w.WriteAttributeString("pnicDn", pnicDn);
  			// When rn is empty but dn is set, the last segment of dn is used, e.g. dn
- 			// "x/y/lsattlink-[p]" gives "lsattlink-[p]". A slash inside the brackets would cut the
- 			// name short.
+ 			// "x/y/lsattlink-[p]" gives "lsattlink-[p]". A slash inside the brackets does not
+ 			// split the name.
  			if (option == WriteXmlOption.All )
-			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
  			if (option == WriteXmlOption.All )
 			      w.WriteAttributeString("status", status);
  
@@ -174,7 +174,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This needs dn to be read first; attribute order decides whether the
 						// fallback can apply.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    break;
 					case "status":
 						status = r.Value;
