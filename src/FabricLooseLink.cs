@@ -118,10 +118,10 @@ namespace Calranex.Aci
 			      w.WriteAttributeString("nodeDn", nodeDn);
  			if (option == WriteXmlOption.All )
 			      w.WriteAttributeString("portDn", portDn);
- 			// When rn is empty the text after the last slash of dn is used, so a slash inside a
- 			// bracketed DN, such as "phy-[eth1/1]", cuts the name short.
+ 			// When rn is empty the text after the last slash of dn outside brackets is used, so a
+ 			// slash inside a bracketed DN, such as "phy-[eth1/1]", stays in the name.
  			if (option == WriteXmlOption.All )
-			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
  			if (option == WriteXmlOption.All )
 			      w.WriteAttributeString("status", status);
  
@@ -162,7 +162,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This needs dn to be read first; if rn comes before dn, the empty value
 						// is kept.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    break;
 					case "status":
 						status = r.Value;
