@@ -122,9 +122,9 @@ namespace Calranex.Aci {
             }
             if (WriteXmlOption.All == option) {
                 // When rn is empty but dn is set, rn is derived by stripping everything up to the
-                // last slash of dn, so "topology/pod-1/paths-101/pathep-[eth1/5]" writes
-                // "pathep-[eth1/5]"; a slash inside the brackets would also be cut at.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // last slash of dn outside brackets, so "topology/pod-1/paths-101/pathep-[eth1/5]"
+                // writes "pathep-[eth1/5]"; a slash inside the brackets is kept.
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -169,7 +169,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the tail of dn, but only if dn
                             // was read earlier in the same attribute list; if dn comes later, rn
                             // stays empty.
-                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;
