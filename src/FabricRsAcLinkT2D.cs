@@ -200,9 +200,9 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
             {
                 // When rn was never set but dn was, the last path segment of dn is used:
-                // everything up to and including the last '/' is removed. For example, dn
+                // everything up to and including the last '/' outside brackets is removed. For example, dn
                 // "x/y/rsacLinkT2D-[t]" gives "rsacLinkT2D-[t]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -271,7 +271,7 @@ namespace Calranex.Aci
                             // The fallback depends on attribute order. It only works if "dn" came
                             // before "rn" in the XML; otherwise dn is still unset here and the
                             // empty value is stored as is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
