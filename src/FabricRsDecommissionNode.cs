@@ -240,7 +240,7 @@ public class FabricRsDecommissionNode : ManagedObject {
             // written instead, so "uni/fabric/outofsvc/rsdecommissionNode-[x]" yields
             // "rsdecommissionNode-[x]".
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0) {
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -319,7 +319,7 @@ public class FabricRsDecommissionNode : ManagedObject {
                     case "rn":
                             // An empty rn attribute is rebuilt from dn only if dn was already
                             // read; that holds only when the reader returns dn before rn.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     case "state":
                             this.state = r.Value;
