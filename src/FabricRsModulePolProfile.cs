@@ -155,8 +155,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is known, rn is taken as the text after the last '/' of
-                // dn. For example, dn "topology/pod-1/node-101" gives rn "node-101".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // dn outside brackets. For example, dn "topology/pod-1/node-101" gives rn "node-101".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("state", state);
@@ -216,7 +216,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This fallback only works if dn came earlier in the attribute order.
                             // If rn comes first, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;
