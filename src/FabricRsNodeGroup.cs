@@ -163,10 +163,10 @@ public class FabricRsNodeGroup : ManagedObject {
             w.WriteAttributeString("monPolDn", monPolDn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
-        // An empty rn falls back to the text after the last '/' in dn, for example
+        // An empty rn falls back to the text after the last '/' outside brackets in dn, for example
         // "uni/x/rsnodeGroup-[t]" gives "rsnodeGroup-[t]".
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", ""): rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All)
@@ -228,7 +228,7 @@ public class FabricRsNodeGroup : ManagedObject {
         case "rn":
             // The fallback works only if dn came earlier in the attribute order. Otherwise an
             // empty rn stays empty.
-            rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/" , "") : r.Value;
+            rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/" , "") : r.Value;
             break;
 
         case "state":
