@@ -211,10 +211,10 @@ namespace Calranex.Aci {
             }
 
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 0x00000002))) {
-                // When rn is empty, the text after the last slash of dn is sent. For example, dn
-                // "uni/fabric/outofsvc/rsoosPath-[x]" gives "rsoosPath-[x]". A dn whose target
-                // itself holds slashes inside the brackets loses the part before its last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // When rn is empty, the text after the last slash of dn outside brackets is sent.
+                // For example, dn "uni/fabric/outofsvc/rsoosPath-[x]" gives "rsoosPath-[x]".
+                // Slashes inside the brackets are kept as part of the name.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                         case "dn": dn = r.Value; break;
                         // The rn fallback only works if dn came earlier among the attributes.
                         // Otherwise rn keeps the empty value it was given.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "childAction": childAction = r.Value; break;
                         case "forceResolve": forceResolve = r.Value; break;
