@@ -174,9 +174,9 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) {
                 // When rn is unset, the last DN segment is used instead. For example, dn
-                // "a/b/rstoGrpRef-[x]" gives "rstoGrpRef-[x]". A DN with a slash inside the
-                // brackets would also be cut at that inner slash.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // "a/b/rstoGrpRef-[x]" gives "rstoGrpRef-[x]". A slash inside the brackets does
+                // not end the segment.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -247,7 +247,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Derives the rn from the DN only if the dn attribute came earlier in the
                         // same element, since attributes are handled in document order.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":
