@@ -123,9 +123,9 @@ public class FabricRtCtrlrPGrp : ManagedObject
         }
         if (option == WriteXmlOption.All)
         {
-                 // An empty rn takes the text after the last slash of dn. For example,
+                 // An empty rn takes the text after the last slash of dn outside brackets. For example,
                  // "q/rtctrlrPGrp-[z]" gives "rtctrlrPGrp-[z]".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -161,7 +161,7 @@ public class FabricRtCtrlrPGrp : ManagedObject
 			   case "lcOwn":  lcOwn = r.Value; break;
 			   case "modTs":  modTs = r.Value; break;
 			   // The fallback needs dn to appear before rn in the element.
-			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 			   case "status":  status = r.Value; break;
 			   case "tCl":  tCl = r.Value; break;
 			   case "tDn":  tDn = r.Value; break;
