@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // With no rn, the last path segment of dn is used, e.g. dn "a/b/rtx-[c]" gives rn
                 // "rtx-[c]"; a dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -219,7 +219,7 @@ namespace Calranex.Aci {
                     // The fallback to dn only works if dn appears before rn among the attributes;
                     // otherwise an empty rn stays empty.
                     case  "rn":
-                          this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                          this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                           break;
                     case  "status":
                           this.status = r.Value;
