@@ -102,7 +102,7 @@ namespace Calranex.Aci{
             if (WriteXmlOption.All == option) {
                 // The rn comes from the dn tail when rn is empty, e.g.
                 // "n/rtfaultHealthFabricNode-[h]" gives "rtfaultHealthFabricNode-[h]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             
             if (WriteXmlOption.All == option) {
@@ -151,7 +151,7 @@ namespace Calranex.Aci{
                        case "rn":
                        // Depends on dn appearing before rn in the attribute list; otherwise the
                        // empty rn is kept.
-                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                        
                        case "status":
