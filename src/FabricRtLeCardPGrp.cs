@@ -98,10 +98,9 @@ public class FabricRtLeCardPGrp : ManagedObject {
 	}
 	if (option == WriteXmlOption.All)
 	{
-		// When rn is missing it is taken as the text after the last slash of dn. For example, dn
-		// "a/b/rtleCardPGrp-[x]" gives rn "rtleCardPGrp-[x]". A tDn holding a slash would cut this
-		// short.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		// When rn is missing it is taken as the text after the last slash of dn outside brackets.
+		// For example, dn "a/b/rtleCardPGrp-[x/y]" gives rn "rtleCardPGrp-[x/y]".
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == WriteXmlOption.All)
 	{
@@ -156,7 +155,7 @@ public class FabricRtLeCardPGrp : ManagedObject {
 		case "rn":
 		    // The rn fallback only uses dn if dn came earlier in the attribute order; if rn comes
 		    // first and is empty, it stays empty.
-		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		    break;
 		    
 		case "status":
