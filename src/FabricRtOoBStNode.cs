@@ -110,9 +110,9 @@ namespace Calranex.Aci {
 			}
 			if (option == WriteXmlOption.All)
 			{
-                // An empty rn is rebuilt from dn by dropping everything up to the last '/'. For
-                // example, dn "p/q/r" gives rn "r".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // An empty rn is rebuilt from dn by dropping everything up to the last '/' outside
+                // brackets. For example, dn "p/q/r" gives rn "r".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -164,7 +164,7 @@ namespace Calranex.Aci {
 					case "rn":
 					{
                          // This only derives rn when dn was read first in the attribute order.
-                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					}
 					case "status":
