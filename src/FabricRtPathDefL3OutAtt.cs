@@ -102,10 +102,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("modTs", this.modTs);
-            // With no rn but a dn, rn is everything after the last '/' of dn, so "x/y/z" gives
-            // "z".
+            // With no rn but a dn, rn is everything after the last '/' of dn outside brackets, so
+            // slashes inside the bracketed target name are kept.
             if (option != WriteXmlOption.Dirty) 
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty) 
@@ -144,7 +144,7 @@ namespace Calranex.Aci
                         // Depends on dn having been read first. If rn comes before dn in the
                         // element, an empty rn stays empty.
                         case "rn":
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
