@@ -115,9 +115,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("name", name);
             }
             if (option == WriteXmlOption.All) {
-                // An unset rn is taken from the text after the last slash in dn. For example,
-                // "a/vpcRT-[x]" gives "vpcRT-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // An unset rn is taken from the text after the last slash in dn outside brackets. For
+                // example, "a/vpcRT-[x/y]" gives "vpcRT-[x/y]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Relies on dn appearing before rn in the attribute list. Otherwise an
                             // empty rn is kept as empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;
