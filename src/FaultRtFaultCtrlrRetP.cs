@@ -209,9 +209,9 @@ namespace Calranex.Aci {
             if ((((uint)(option)) 
                         == ((uint)(WriteXmlOption.All)))) {
                 // When rn is null or empty but dn is set, rn is taken as the text after the last
-                // slash in dn. For example, a dn of "uni/a/b" gives "b". A tDn inside the brackets
-                // that itself contains slashes would be cut at its last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // slash in dn outside brackets. For example, a dn of "uni/a/b" gives "b". A tDn
+                // inside the brackets keeps its own slashes.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((((uint)(option)) 
                         == ((uint)(WriteXmlOption.All)))) {
@@ -252,7 +252,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback uses dn only if dn has already been read, so
                             // attribute order matters.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
