@@ -124,10 +124,10 @@ public class FaultSubj : ManagedObject
             if (option == WriteXmlOption.All) { w.WriteAttributeString("oCl", oCl); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("oDn", oDn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("prevHs", XmlConvert.ToString(prevHs)); }
-            // Written rn falls back to the last path segment of dn when rn is empty and dn is not.
-            // For example, dn "x/y/fs-[z]" writes rn "fs-[z]". When both are empty, rn is written
-            // as is.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            // Written rn falls back to the last path segment of dn, brackets included, when rn is
+            // empty and dn is not. For example, dn "x/y/fs-[z]" writes rn "fs-[z]". When both are
+            // empty, rn is written as is.
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("totalFaults", XmlConvert.ToString(totalFaults)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("twHealthScore", XmlConvert.ToString(twHealthScore)); }
@@ -173,10 +173,10 @@ public class FaultSubj : ManagedObject
                 case "oDn": oDn = r.Value; break;
                 case "prevHs": prevHs = XmlConvert.ToByte(r.Value); break;
                 // An empty rn is rebuilt from dn by dropping everything up to and including the
-                // last '/'. For example, dn "a/b/fs-[x]" gives "fs-[x]". This uses the dn value
+                // last '/' outside brackets. For example, dn "a/b/fs-[x]" gives "fs-[x]". This uses the dn value
                 // already read, so it only works when the dn attribute comes before rn in the
                 // element. If rn arrives first, an empty rn stays empty.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 case "totalFaults": totalFaults = XmlConvert.ToUInt64(r.Value); break;
                 case "twHealthScore": twHealthScore = XmlConvert.ToByte(r.Value); break;
