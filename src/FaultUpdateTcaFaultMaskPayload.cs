@@ -152,7 +152,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) { w.WriteAttributeString("oldTcaMask", this.oldTcaMask); }
             // An empty rn is filled from the last path segment of dn. For example,
             // "p/q/utfmpl-[d]" gives "utfmpl-[d]".
-            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""): rn); }
+            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("statId", this.statId); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("timestamp", System.Xml.XmlConvert.ToString(this.timestamp)); }
@@ -206,7 +206,7 @@ namespace Calranex.Aci {
                 case "rn":
                    // dn must come earlier among the attributes for an empty rn to be filled in.
                    // Otherwise rn stays empty.
-                   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""): r.Value;
+                   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                    break;
                 case "statId":
                    this.statId = r.Value;
