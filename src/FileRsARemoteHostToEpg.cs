@@ -175,7 +175,11 @@ namespace Calranex.Aci
           }
           if(option == WriteXmlOption.All)
           {
-               w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+               // A uid that failed to load is written once, from the extra attributes.
+               if (!xtraProperty.ContainsKey("Uid"))
+               {
+                    w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+               }
           }
           // Extra attributes share one dirty bit, so they are written all together or not at all.
           // Keys were stored with a capital first letter, so they are lowered again here.
