@@ -222,10 +222,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if (option == WriteXmlOption.All) {
-                // Falls back to the text after the last slash of dn when rn is empty. For example,
-                // dn "a/b/rtpolFirmware-[x]" gives "rtpolFirmware-[x]". A tDn containing "/"
-                // inside the brackets would be cut there as well.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // Falls back to the text after the last slash of dn outside brackets when rn is empty. For
+                // example, dn "a/b/rtpolFirmware-[x]" gives "rtpolFirmware-[x]". A tDn containing "/"
+                // inside the brackets is kept whole.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -275,7 +275,7 @@ namespace Calranex.Aci
                         case "rn": {
                             // Depends on attribute order: dn is used only if it has already been
                             // read. An empty rn that comes before dn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status": {
