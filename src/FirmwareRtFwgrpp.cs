@@ -151,8 +151,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is unset, it is taken from the last path segment of dn. For dn
-                // "a/b/rtfwgrpp-[x]" the greedy pattern strips "a/b/" and leaves "rtfwgrpp-[x]".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // "a/b/rtfwgrpp-[x]" the pattern strips "a/b/" and leaves "rtfwgrpp-[x]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                          case "rn":
                              // The fallback to dn works only if the dn attribute came before rn in
                              // the reply. Otherwise dn still holds whatever value it had before.
-                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                          case "status":
                              this.status = r.Value;
