@@ -182,9 +182,9 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				// An empty rn with a dn falls back to the segment after the last slash, such as
-				// "attEntitypathatt-[p]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				// An empty rn with a dn falls back to the rn built from pathName, such as
+				// "attEntitypathatt-[p]", or to the segment after the last slash without a pathName.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -238,7 +238,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is only derived when dn has already been read from an
 							// earlier attribute.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;
