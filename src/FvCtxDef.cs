@@ -106,10 +106,10 @@ namespace Calranex.Aci
                   if (option == WriteXmlOption.All) w.WriteAttributeString("ownerTag", ownerTag);
                   if (option == WriteXmlOption.All) w.WriteAttributeString("pcEnfPref", pcEnfPref);
                   if (option == WriteXmlOption.All) w.WriteAttributeString("pcTag", pcTag);
-                  // If no rn is set, it is derived from dn by taking the text after the last '/',
-                  // the same way LoadFromXml does.
+                  // If no rn is set, it is derived from dn by taking the text after the last '/'
+                  // outside brackets, the same way LoadFromXml does.
                   if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                   if (option == WriteXmlOption.All) w.WriteAttributeString("scope", scope);
                   // seg is a uint, so XmlConvert gives the invariant decimal form. For example,
                   // 2359296 is written as "2359296".
@@ -176,11 +176,11 @@ namespace Calranex.Aci
                                           pcTag = r.Value;
                                           break;
                                     // rn is taken from dn only if dn was already read and the rn
-                                    // attribute is empty. The text after the last '/' in dn is
-                                    // used. If dn appears later in the attribute order, the empty
-                                    // value stays.
+                                    // attribute is empty. The text after the last '/' outside
+                                    // brackets in dn is used. If dn appears later in the attribute
+                                    // order, the empty value stays.
                                     case "rn":
-                                          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                           break;
                                     case "scope":
                                           scope = r.Value;
