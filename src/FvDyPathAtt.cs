@@ -208,10 +208,9 @@ namespace Calranex.Aci
 						if (WriteXmlOption.All == option) 
 						{
 							// When rn is unset but dn is present, the rn is taken as everything
-							// after the last slash of dn; for "uni/tn-a/dyatt-[x]" that yields
-							// "dyatt-[x]". A dn whose bracketed target itself contains a slash
-							// would be cut inside the brackets.
-							w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+							// after the last slash of dn outside brackets; for "uni/tn-a/dyatt-[x]"
+							// that yields "dyatt-[x]". Slashes inside the bracketed target are kept.
+							w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 						}
 						if (WriteXmlOption.All == option) 
 						{
@@ -278,7 +277,7 @@ namespace Calranex.Aci
                         // Same derivation as on write: an empty rn attribute falls back to the
                         // tail of dn, but only if the dn attribute was read earlier in the
                         // attribute list; if rn comes first, dn is still unset and rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
 								case "status":
