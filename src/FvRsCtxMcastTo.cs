@@ -186,9 +186,9 @@ namespace Calranex.Aci
     
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0)
             {
-                // An explicit rn wins; otherwise the text after the last slash in dn is used, not
-                // a value rebuilt from tDn.
-                w.WriteAttributeString("rn", ((this.rn == null || this.rn == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", "^.*/", "") : this.rn));
+                // An explicit rn wins; otherwise the text after the last slash outside brackets in
+                // dn is used, not a value rebuilt from tDn.
+                w.WriteAttributeString("rn", ((this.rn == null || this.rn == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
     
             if (option == WriteXmlOption.All)
@@ -278,7 +278,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // Falls back to dn only when dn came earlier in the attribute list.
-                            this.rn = ((r.Value == null || r.Value == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", "^.*/", "") : r.Value);
+                            this.rn = ((r.Value == null || r.Value == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;
