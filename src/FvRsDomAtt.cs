@@ -194,7 +194,7 @@ public class FvRsDomAtt : ManagedObject {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("triggerSt", triggerSt);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes uid in invariant form, e.g. 15374 becomes "15374", matching
                 // how LoadFromXml parses it.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
