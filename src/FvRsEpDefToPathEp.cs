@@ -220,10 +220,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rType", this.rType);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is unset, it is taken from the text after the last slash of dn. For
-                // example, dn "uni/x/rsepDefToPathEp-[topology/pod-1]" gives "pod-1]", because the
-                // regex also cuts at slashes inside the bracketed tDn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // When rn is unset, it is taken from the text after the last slash of dn that lies
+                // outside brackets. For example, dn "uni/x/rsepDefToPathEp-[topology/pod-1]" gives
+                // "rsepDefToPathEp-[topology/pod-1]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -285,7 +285,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn must come before rn in the input for this fallback to work.
                             // Otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
