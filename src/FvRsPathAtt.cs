@@ -35,9 +35,8 @@ namespace Calranex.Aci {
     public FvRsPathAtt(ManagedObject pMo, string tDn) {
       SetParentManagedObject(pMo);
       pMo.AddManagedObject(this);
-      // Assigning the field directly skips the TDn setter, so the dirty bit for tDn is not set by
-      // this constructor.
-      this.tDn = tDn;
+      // Assigning through the TDn setter also sets the dirty bit for tDn in this constructor.
+      this.TDn = tDn;
     }
 
     ///<summary>
@@ -444,10 +443,10 @@ namespace Calranex.Aci {
       }
       // Bit 1 of the dirty mask marks rn.
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
-        // When rn was never set but dn is, the last path segment of dn is written instead; for dn
-        // "uni/tn-a/ap-b/epg-c/rspathAtt-[x]" this gives "rspathAtt-[x]". A dn holding a slash
-        // inside the brackets would be cut inside them.
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        // When rn was never set but dn is, the part of dn from the rspathAtt-[ segment is written
+        // instead; for dn "uni/tn-a/ap-b/epg-c/rspathAtt-[x]" this gives "rspathAtt-[x]". Slashes
+        // inside the brackets are kept.
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("state", state);
@@ -536,7 +535,7 @@ namespace Calranex.Aci {
             case "rn":
               // An empty rn is filled from the last segment of dn, which only works if dn came
               // earlier among the attributes; otherwise the empty value is kept.
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "state":
               state = r.Value;
