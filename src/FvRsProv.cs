@@ -392,7 +392,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("triggerSt", triggerSt);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert keeps the number culture-independent so LoadFromXml can read it back.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
