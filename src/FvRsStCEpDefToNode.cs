@@ -128,10 +128,10 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty it falls back to the part of dn after the last slash. A tDn
-                // holding slashes makes that part start inside the brackets. For example
-                // ".../rsstCEpDefToNode-[topology/pod-1/paths-101]" yields "paths-101]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // When rn is empty it falls back to the part of dn after the last slash outside
+                // brackets. For example
+                // ".../rsstCEpDefToNode-[topology/pod-1/paths-101]" yields "rsstCEpDefToNode-[topology/pod-1/paths-101]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -197,7 +197,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback applies only if dn appeared earlier in the attribute
                             // order. Otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                         case "state":
                             this.state = r.Value;
@@ -221,15 +221,15 @@ namespace Calranex.Aci
                         default:
                             // Unknown attributes are kept under a name with its first letter in
                             // upper case. A repeated name makes Add throw inside the try, and the
-                            // catch then adds it again.
+                            // catch then replaces the stored value.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                              break;
                     }
                 }
                 catch
                 {
-                    // A throw from this second Add escapes and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Setting through the indexer replaces any earlier value under that name.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the read loop would consume siblings.
