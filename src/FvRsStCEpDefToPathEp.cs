@@ -143,9 +143,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", this.rType);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is unset but dn is known, the RN is the part after the last slash, e.g.
+                // When rn is unset but dn is known, the RN is the part after the last slash outside
+                // brackets, e.g.
                 // "uni/tn-a/rsstCEpDefToPathEp-[x]" gives "rsstCEpDefToPathEp-[x]".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -203,7 +204,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback only works if dn came earlier in the same element; if
                             // rn precedes dn it stays as read.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
