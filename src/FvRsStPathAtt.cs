@@ -165,9 +165,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
             // When rn is unset but dn is known, the rn is taken as the text after the last slash
-            // of dn, so "uni/tn-a/rsstPathAtt-[x]" gives "rsstPathAtt-[x]"; a dn whose target
-            // contains slashes inside the brackets would lose part of that name.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this. rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // of dn outside brackets, so "uni/tn-a/rsstPathAtt-[x/y]" gives "rsstPathAtt-[x/y]".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this. rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -220,7 +219,7 @@ namespace Calranex.Aci {
                     case "rn":
                     // The dn fallback only applies when dn came earlier among the attributes; if
                     // rn comes first, an empty rn stays empty.
-                    this.rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "state":
