@@ -230,10 +230,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
 				w.WriteAttributeString("rType", rType);
 
-            // With no rn but a dn, everything up to the last slash of dn is removed. The pattern
-            // is greedy, so this includes slashes inside the bracketed tDn.
+            // With no rn but a dn, everything up to the last slash of dn is removed. Slashes
+            // inside the bracketed tDn are not counted.
             if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
 				w.WriteAttributeString("state", state);
@@ -292,7 +292,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This depends on dn having already been read. If rn comes before dn in
                         // the element, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "state":
                         state = r.Value; break;
                     case "stateQual":
