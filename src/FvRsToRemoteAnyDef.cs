@@ -150,10 +150,10 @@ public class FvRsToRemoteAnyDef : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
-        // An empty rn is derived from the text after the last slash in dn. Because tDn values
-        // contain slashes inside the brackets, a dn such as "x/rstoRemoteAnyDef-[uni/tn-a]" yields
-        // only "tn-a]".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+        // An empty rn is derived from the text after the last slash in dn that lies outside
+        // brackets, so a dn such as "x/rstoRemoteAnyDef-[uni/tn-a]" yields
+        // "rstoRemoteAnyDef-[uni/tn-a]".
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -178,7 +178,7 @@ public class FvRsToRemoteAnyDef : ManagedObject {
                     case "rType":  rType = rdr.Value; break;
                     // The same dn fallback applies as in the write path, and only when dn was read
                     // earlier among the attributes.
-                    case "rn":  rn = string.IsNullOrEmpty(rdr.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rdr.Value; break;
+                    case "rn":  rn = string.IsNullOrEmpty(rdr.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rdr.Value; break;
                     case "state":  state = rdr.Value; break;
                     case "stateQual":  stateQual = rdr.Value; break;
                     case "status":  status = rdr.Value; break;
