@@ -152,10 +152,9 @@ namespace Calranex.Aci
 				w.WriteAttributeString("rType", rType);
 			}
 			if (option == WriteXmlOption.All){
-				// With rn empty, the part of dn after the last slash is used, for example
-				// "a/b/rstoRemoteCtrct-[x]" gives "rstoRemoteCtrct-[x]"; a tDn that itself
-				// contains a slash cuts the name at that slash instead.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+				// With rn empty, the part of dn after the last slash outside brackets is used, for
+				// example "a/b/rstoRemoteCtrct-[x/y]" gives "rstoRemoteCtrct-[x/y]".
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			}
 			if (option == WriteXmlOption.All){
 				w.WriteAttributeString("state", state);
@@ -219,7 +218,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The fallback to dn only works when dn has already been read earlier in
 						// the same element.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						break;
 					
 					case "state":
