@@ -167,10 +167,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
             // An empty rn falls back to the last dn segment: dn "a/b/rstoRemoteCtrctEPgCont-[x]"
-            // gives rn "rstoRemoteCtrctEPgCont-[x]". A tDn containing "/" inside the brackets
-            // would make this cut too late.
+            // gives rn "rstoRemoteCtrctEPgCont-[x]". Slashes inside the brackets are kept.
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -224,7 +223,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Same fallback as in WriteXml, but it works only when dn was read before
                         // rn; otherwise an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;
@@ -498,9 +497,9 @@ namespace Calranex.Aci
             w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
-            // An empty rn is derived from the text after the last "/" in dn.
+            // An empty rn is derived from the text after the last "/" in dn outside brackets.
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -548,7 +547,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // Works only if dn appeared earlier in the attribute list.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;
