@@ -143,7 +143,7 @@ namespace Calranex.Aci
 				// When rn is unset but dn is known, the rn written is the last dn segment; for dn
 				// "a/b/rstoRemoteMonPol-[x]" that is "rstoRemoteMonPol-[x]". A dn with no slash is
 				// written whole.
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == Calranex.Aci.WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -195,7 +195,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn attribute is rebuilt from dn, but only if dn was read
 							// earlier on the same element; if rn comes first it stays empty.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;
