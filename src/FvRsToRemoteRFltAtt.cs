@@ -135,8 +135,8 @@ namespace Calranex.Aci
 			}
 			if (option == Calranex.Aci.WriteXmlOption.All) {
 				// When rn is unset but dn is known, the rn written is the text after the last
-				// slash in dn. A dn with no slash is written whole.
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				// slash in dn that is outside square brackets. A dn with no such slash is written whole.
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == Calranex.Aci.WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -188,7 +188,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn attribute is rebuilt from dn only if dn was already read
 							// on this element; attribute order therefore matters.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;
