@@ -122,10 +122,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            // An empty rn falls back to the text after the last slash of dn. For example,
-            // "uni/x/rtfileARemoteHostToEpg-[a/b]" gives "b]", because slashes inside the brackets
-            // also count.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            // An empty rn falls back to the text after the last slash of dn outside brackets. For
+            // example, "uni/x/rtfileARemoteHostToEpg-[a/b]" gives "rtfileARemoteHostToEpg-[a/b]".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -160,7 +159,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback depends on dn having been read before rn in attribute
                             // order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
