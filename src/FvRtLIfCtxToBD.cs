@@ -151,8 +151,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // When rn is null or empty but dn is set, the rn written is the last segment of dn.
             // For example, dn "a/b/rtvnsLIfCtxToBD-[x]" gives rn "rtvnsLIfCtxToBD-[x]". The regex
-            // is greedy, so it removes everything up to the last slash.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // removes everything up to the last slash outside brackets, so slashes inside them are kept.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
@@ -196,7 +196,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn case reads dn only if dn came earlier in the element's
                             // attributes. If rn comes first and is empty, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) &&  !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) &&  !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
