@@ -74,7 +74,7 @@ public class FvRtMonToFvEppInbandEvent : ManagedObject {
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("lcOwn", this.lcOwn);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("modTs", this.modTs);
       // If rn is empty, the last dn segment is used, e.g. dn "a/b/rtx-[c]" gives rn "rtx-[c]".
-      if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""):this.rn);
+      if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("status", this.status);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("tCl", this.tCl);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("tDn", this.tDn);
@@ -96,7 +96,7 @@ public class FvRtMonToFvEppInbandEvent : ManagedObject {
                     case "modTs": this.modTs = r.Value; break;
                     // An empty rn takes the last dn segment only if dn came earlier in the
                     // attribute order; otherwise the empty value is kept.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", ""):r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
