@@ -81,12 +81,12 @@ namespace Calranex.Aci {
 
             w.WriteStartElement(localName);
 
-            // Each attribute is guarded by All mode, so Dirty output carries no attributes from
-            // this record.
+            // Most attributes are guarded by All mode, so Dirty output carries only dn, rn and
+            // status from this record.
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) {
                 w.WriteAttributeString("dn", dn);
             }
             if (option == WriteXmlOption.All) {
@@ -95,12 +95,12 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("modTs", modTs);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) {
                 // A blank rn is rebuilt from dn. For example, "uni/bd-1/rtspanSrcToBD-[s]" gives
                 // "rtspanSrcToBD-[s]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All || option == WriteXmlOption.Dirty) {
                 w.WriteAttributeString("status", status);
             }
             if (option == WriteXmlOption.All) {
@@ -133,7 +133,7 @@ namespace Calranex.Aci {
                         case "modTs": modTs = r.Value; break;
                         // The fallback depends on dn being loaded before rn in the attribute
                         // order.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "tCl": tCl = r.Value; break;
                         case "tDn": tDn = r.Value; break;
