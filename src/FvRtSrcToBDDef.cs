@@ -144,9 +144,9 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All))
             {
                 // When rn is missing but dn is known, the last dn segment is used. For example,
-                // "uni/tn-a/rtspanSrcToBDDef-[x]" gives "rtspanSrcToBDDef-[x]". A dn containing
-                // '/' inside the bracketed target is cut at its last slash.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // "uni/tn-a/rtspanSrcToBDDef-[x]" gives "rtspanSrcToBDDef-[x]". A '/' inside
+                // brackets does not separate segments.
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                     case "modTs": this.modTs = r.Value; break;
                     // Attributes come in document order, so dn can only fill in a blank rn when dn
                     // appears earlier than rn.
-                    case "rn": this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
