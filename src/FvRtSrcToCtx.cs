@@ -141,9 +141,9 @@ namespace Calranex.Aci
             }
             if ((option == WriteXmlOption.All))
             {
-                // Falls back to the text after the last '/' in dn. For example,
-                // "uni/tn-a/rtspanSrcToCtx-[t]" gives "rtspanSrcToCtx-[t]".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // Falls back to the last segment of dn, where a '/' inside brackets does not split
+                // it. For example, "uni/tn-a/rtspanSrcToCtx-[t]" gives "rtspanSrcToCtx-[t]".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -178,7 +178,7 @@ namespace Calranex.Aci
                     case "modTs": this.modTs = r.Value; break;
                     // Only a dn that is already read can fill an empty rn, so attribute order
                     // matters here.
-                    case "rn": this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
