@@ -98,10 +98,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", modTs);
             }
             if (option == WriteXmlOption.All) {
-                // With rn unset, takes the text after the last slash of dn;
-                // "x/y/rtspanSrcToVPort-[v]" yields "rtspanSrcToVPort-[v]". A slash inside tDn
-                // breaks this.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // With rn unset, takes the text of dn after the slash that starts its
+                // rtspanSrcToVPort-[...] segment; "x/y/rtspanSrcToVPort-[a/v]" yields
+                // "rtspanSrcToVPort-[a/v]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -142,7 +142,7 @@ namespace Calranex.Aci
 						// Derives rn from dn only when dn was already read; attribute order
 						// decides whether the fallback can apply.
 						this.rn = r.Value == "" && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
 						break;
                     case "status":
