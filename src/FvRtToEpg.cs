@@ -127,8 +127,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // Falls back to the last dn segment; for example, "uni/tn-a/ap-b" gives "ap-b".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                // Falls back to the last dn segment outside brackets; for example, "uni/tn-a/ap-b" gives "ap-b".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -180,7 +180,7 @@ namespace Calranex.Aci
                         // stays empty.
                         case "rn":
                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                       : r.Value;
                             break;
 
