@@ -197,8 +197,8 @@ namespace Calranex.Aci
             }
             if(option == WriteXmlOption.All){
                 // An empty rn falls back to the text after the last slash in dn. For example,
-                // "uni/tn-a/y" gives "y". A slash inside the bracketed target breaks this.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                // "uni/tn-a/y" gives "y". Slashes inside brackets are not counted.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if(option == WriteXmlOption.All){
                 w.WriteAttributeString("status", this.status);
@@ -249,7 +249,7 @@ namespace Calranex.Aci
                         case "rn":
                         // The dn fallback works only if dn appeared before rn among the
                         // attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                         case "status":
