@@ -100,7 +100,7 @@ namespace Calranex.Aci{
                    // "a/b/rttraceroutepTrEpSrc-[x]" the written rn is "rttraceroutepTrEpSrc-[x]".
                    // The greedy pattern strips up to the final slash, including any slash inside
                    // the bracketed tDn.
-                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -145,7 +145,7 @@ namespace Calranex.Aci{
                        case "rn" :
                          // The dn fallback works only if dn came earlier among the attributes; if
                          // rn comes first, an empty rn stays empty.
-                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                          break;
                        case "status" :
                          status =  r.Value;
