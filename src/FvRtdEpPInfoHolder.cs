@@ -191,9 +191,9 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("ownerTag", this.ownerTag);
 			}
 			if (option == WriteXmlOption.All) {
-				// An empty rn is rebuilt from the text of dn after its last slash. If both are
-				// empty, rn is written empty as it stands.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, "^.*/", "")) : (this.rn));
+				// An empty rn is rebuilt from the text of dn after its last slash outside square
+				// brackets. If both are empty, rn is written empty as it stands.
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : (this.rn));
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -237,7 +237,7 @@ namespace Calranex.Aci {
 					case "rn":
 					// For the dn fallback to apply, dn has to be read before rn. An empty rn that
 					// arrives first is left empty.
-					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : (r.Value);
+					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 					break;
 					case "status":
 					this.status = r.Value;
