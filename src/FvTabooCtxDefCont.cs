@@ -143,7 +143,7 @@ namespace Calranex.Aci {
                 // For example a dn of "uni/x/tabooCtxdefDn-[a]-taboodefDn-[b]" yields
                 // "tabooCtxdefDn-[a]-taboodefDn-[b]".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) 
-                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                             // The rn fallback needs dn to be set already. If the rn attribute
                             // comes before dn, an empty rn stays empty.
                             this.rn = (string.IsNullOrEmpty(r.Value) 
-                                        && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                        && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
