@@ -158,9 +158,9 @@ namespace Calranex.Aci
 
 			if (option == WriteXmlOption.All)
 			{
-				// When rn is empty but dn is set, rn becomes the text after the last slash of dn,
+				// When rn is empty but dn is set, rn becomes the last naming segment of dn,
 				// e.g. "uni/z/rtinfraDomVxlanNsDef-[c]" gives "rtinfraDomVxlanNsDef-[c]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -246,7 +246,7 @@ namespace Calranex.Aci
 							// Deriving rn from dn only works when dn came before rn in the
 							// element; otherwise dn is still unset here and the empty value is
 							// kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						}
 						catch
 						{
