@@ -326,10 +326,9 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 
            if ((option == WriteXmlOption.All))
            {
-              // An empty rn is derived from dn by dropping everything through the last slash.
-              // Because tDn is itself a dn inside brackets, a slash in tDn also cuts the result.
-              // For example, "a/rsep-[b/c]" becomes "c]".
-              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", "")); }
+              // An empty rn is derived from dn by dropping everything through the last slash
+              // outside brackets, so "a/rsep-[b/c]" becomes "rsep-[b/c]".
+              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
               else { w.WriteAttributeString("rn", rn); }
            }
 
@@ -414,7 +413,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                case "rn":
                       // An empty rn is rebuilt from the dn read so far. With no dn yet, it stays
                       // empty.
-                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
 
                case "state":
