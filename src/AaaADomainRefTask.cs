@@ -527,7 +527,7 @@ namespace Calranex.Aci
             // When rn is empty, the last segment of dn after the final slash is written instead.
             // For example, the dn "uni/x/aaaADomainRefTask-1" gives "aaaADomainRefTask-1".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
             if (option == WriteXmlOption.All)
@@ -609,7 +609,7 @@ namespace Calranex.Aci
                         case "rn":
                              // The dn fallback only works if dn was read before rn, which depends
                              // on the order of the attributes in the input.
-                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = System.Xml.XmlConvert.ToUInt32(r.Value);

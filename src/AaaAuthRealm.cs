@@ -215,10 +215,9 @@ namespace Calranex.Aci {
             }
 
             if (WriteXmlOption.Dirty != option || (0 != (this.dirtyMask0 & 0x00000002))) {
-                // If rn is empty but dn is set, the text up to the last slash is removed, because
-                // the regex match is greedy. For example, dn "uni/userext/authrealm" gives rn
-                // "authrealm".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // If rn is empty but dn is set, the text up to the last slash is removed. For
+                // example, dn "uni/userext/authrealm" gives rn "authrealm".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (WriteXmlOption.Dirty != option || (0 != (this.dirtyMask0 & 0x00000004))) {
@@ -287,7 +286,7 @@ namespace Calranex.Aci {
                     case "rn" :
                         // This fallback works only if dn came earlier in the attribute list. If rn
                         // comes first, dn is still unset here and the empty value is kept.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; // Rn
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; // Rn
                         break;
                     case "status" :
                         this.status = r.Value; // Status

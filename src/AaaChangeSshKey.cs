@@ -206,7 +206,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, rn is taken as the text after the last '/'.
                 // For example, dn "uni/userext/changesshkey" gives rn "changesshkey".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Deriving rn from dn only works if dn was read first, so it depends
                             // on the attribute order in the input.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             continue;
                         case "status":
                             this.status = r.Value;

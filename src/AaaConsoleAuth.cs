@@ -332,7 +332,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the rn written is the text after the last slash
                 // of dn, so "uni/userext/authrealm/consoleauth" gives "consoleauth". A dn with no
                 // slash is written whole, and if both are empty the rn value itself is written.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
@@ -414,7 +414,7 @@ namespace Calranex.Aci
                             // This derives rn from dn the same way WriteXml does, but only when dn
                             // came earlier in the same element. Attributes are read in document
                             // order, so an empty rn read before dn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -243,7 +243,7 @@ namespace Calranex.Aci
           {
              // When rn is empty but dn is set, rn is taken as the last path segment of dn; for
              // example dn "uni/controller/ifcaaaretp" gives rn "ifcaaaretp".
-             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn != null ? this.rn : "" );
+             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn != null ? this.rn : "" );
           }
 
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
@@ -321,7 +321,7 @@ namespace Calranex.Aci
                      case "rn":
                         // This uses dn only if the dn attribute came before rn in the element;
                         // otherwise the empty value is kept as it is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                      case "status":
                         this.status = r.Value;

@@ -421,7 +421,7 @@ namespace Calranex.Aci
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0) {
 				// When rn is empty, it falls back to the last dn segment. For example, dn
 				// "uni/userext/authrealm/defaultauth" gives "defaultauth".
-				w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x4)!=0) {
 				w.WriteAttributeString( "status", status);
@@ -486,7 +486,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback works only if dn came before rn in the attribute
 							// order. Otherwise dn is still unset and rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

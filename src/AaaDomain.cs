@@ -345,7 +345,7 @@ namespace Calranex.Aci
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0) {
 				// If rn is empty, it is derived from dn. For example, "uni/userext/domain-all"
 				// gives "domain-all".
-				w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if ( option != WriteXmlOption.Dirty || (dirtyMask0&0x4)!=0) {
 				w.WriteAttributeString( "status", status);
@@ -401,7 +401,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback depends on dn having been read earlier among the
 							// attributes.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

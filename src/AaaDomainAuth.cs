@@ -144,7 +144,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_REALM) != 0) w.WriteAttributeString("realm", realm);
             // When rn is empty, it is taken from the last segment of dn. For example,
             // "uni/userext/domainauth" gives "domainauth".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Keys were stored with the first letter upper-cased on load and are lower-cased here
@@ -180,7 +180,7 @@ namespace Calranex.Aci
                         case "realm": realm = r.Value; break;
                         // If dn came earlier in the attribute order, an empty rn is filled from
                         // it; if dn comes later, rn stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // A uid outside 0 to 65535, or one that is not a number, throws, and the
                         // catch keeps the raw text as an extra property.

@@ -114,7 +114,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
             // When rn is empty, it is taken from the last segment of dn. For example,
             // "uni/userext/domain-blue" gives "domain-blue".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties were stored with the first letter upper-cased and are lower-cased
@@ -147,7 +147,7 @@ namespace Calranex.Aci
                         case "ownerTag": ownerTag = r.Value; break;
                         // An empty rn is filled from dn only when dn appeared earlier among the
                         // attributes.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // A uid that is out of range or not a number throws, and the catch keeps
                         // it as an extra property.

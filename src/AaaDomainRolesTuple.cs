@@ -364,7 +364,7 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
             {
@@ -448,7 +448,7 @@ namespace Calranex.Aci
                             break;
 
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -209,7 +209,7 @@ namespace Calranex.Aci
             {
                 // This is the same fallback as elsewhere: "a/b/fabNodeRelnHolder-3" yields
                 // "fabNodeRelnHolder-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) 
             {
@@ -263,7 +263,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // An empty rn is derived from dn only if dn was an earlier attribute.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

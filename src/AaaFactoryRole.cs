@@ -324,7 +324,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & ((uint)1u << 1)) != 0) {
 				// When rn is empty, it is derived from dn by removing everything up to the last
 				// '/'; "uni/userext/factoryrole-x" gives "factoryrole-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & ((uint)1u << 2)) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -385,7 +385,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The empty-rn fallback depends on dn having been read earlier; if the rn
 						// attribute comes before dn, rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -221,7 +221,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// When rn is empty, it is the last segment of dn; "a/b/idomain-x" gives
 				// "idomain-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -266,7 +266,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This fallback needs dn to have been read first; otherwise an empty rn
 						// stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

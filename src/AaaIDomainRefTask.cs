@@ -292,7 +292,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // A missing rn is derived from dn the same way as on load: the text after the last
                 // slash. A null or empty dn leaves rn as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
@@ -375,7 +375,7 @@ namespace Calranex.Aci {
                             // "aaaIDomainRefTask-r1". This only works when the dn attribute came
                             // earlier in the element than rn. Otherwise dn is still unset here and
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value ) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value ) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

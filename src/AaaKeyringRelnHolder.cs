@@ -75,7 +75,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("name", name);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);	
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);	
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			
@@ -104,7 +104,7 @@ namespace Calranex.Aci
 						case "name":  name =  (r.Value); break;
 						// Same fallback as the other class: rn is taken from the part of dn after
 						// the last slash, but only if dn was read first.
-						case "rn":  rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn":  rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status":  status =  (r.Value); break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}

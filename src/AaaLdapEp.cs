@@ -447,7 +447,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is taken from dn by removing everything up to the last '/'.
                 // For example, "uni/userext/ldapext" gives "ldapext".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") :   this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :   this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0)
             {
@@ -533,7 +533,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback uses dn only if the dn attribute came earlier on the
                             // element. Attribute order therefore matters here.
-                            this.rn = string.IsNullOrEmpty((string)r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") :   (string)r.Value;
+                            this.rn = string.IsNullOrEmpty((string)r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :   (string)r.Value;
                             break;
                         case "status":
                             this.status = (string)(r.Value);

@@ -215,7 +215,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 2) != 0))) {
                 // A missing rn is derived from the last segment of dn. For example, dn
                 // "uni/userext/ldapext/ldapprovidergroup-corp" gives rn "ldapprovidergroup-corp".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("snmpIndex", XmlConvert.ToString(this.snmpIndex));
@@ -280,7 +280,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback uses dn only if dn was already read, so it depends on
                             // dn coming before rn in the attribute order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "snmpIndex":
                             // A value that is not a valid uint throws here, for example "-1" or

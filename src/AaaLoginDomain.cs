@@ -190,7 +190,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 2) != 0))) {
                 // Falls back to the last dn segment. For example, "uni/userext/logindomain-ops"
                 // gives "logindomain-ops".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 4) != 0))) {
@@ -248,7 +248,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Derivation from dn works only when dn appeared earlier among the
                             // attributes.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci
             // When rn is empty it is taken from the last dn segment. For example, dn
             // "uni/userext/preloginbanner" gives rn "preloginbanner".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
-            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn); }
+            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
             { w.WriteAttributeString("status", status); }            
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                 case "rn":
                     // Taking rn from dn works only when the dn attribute comes before rn in the
                     // input. Otherwise dn is still unset at this point.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     break;
                 
                 case "status":

@@ -228,7 +228,7 @@ namespace Calranex.Aci
             {
                 // The rn fallback matches the one in LoadFromXml. An object built with only a dn
                 // still writes a usable rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -310,7 +310,7 @@ namespace Calranex.Aci
                             // rn "providerref-p1". This only works if "dn" came earlier in the
                             // attribute order. Otherwise this.dn is still unset and rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "snmpIndex":

@@ -313,7 +313,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0) {
                 // When rn was never set, the written rn is taken from the last segment of dn, so a
                 // path such as "uni/userext/pwdprofile" gives "pwdprofile".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -390,7 +390,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the text after the last slash of dn, so this
                         // only works when dn came earlier in the attribute order; if rn is read
                         // first, dn is still unset and the empty value is kept.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

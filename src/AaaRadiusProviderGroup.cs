@@ -189,7 +189,7 @@ public class AaaRadiusProviderGroup : ManagedObject
             // When rn is missing, it falls back to the last segment of dn. For example,
             // "uni/userext/radiusext/radiusprovidergroup-g1" gives "radiusprovidergroup-g1".
             if (string.IsNullOrEmpty(rnValue) && !string.IsNullOrEmpty(dn)) {
-                rnValue = Regex.Replace(dn, "^.*/", "");
+                rnValue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
             }
             w.WriteAttributeString("rn", rnValue);
         }
@@ -239,7 +239,7 @@ public class AaaRadiusProviderGroup : ManagedObject
                         // This fallback only works if dn came earlier in the attribute order. If
                         // rn is read before dn, an empty rn stays empty.
                         if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                            rn = Regex.Replace(dn, "^.*/", "");
+                            rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         }
                         break;
                     // A value that XmlConvert cannot parse, or that falls outside the uint range,

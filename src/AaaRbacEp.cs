@@ -175,7 +175,7 @@ public class AaaRbacEp : ManagedObject
             // The rn is taken from the text after the last "/" in dn. For example, "uni/rbacdb"
             // gives "rbacdb".
             if (string.IsNullOrEmpty(rnValue) && !string.IsNullOrEmpty(dn)) {
-                rnValue = Regex.Replace(dn, "^.*/", "");
+                rnValue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
             }
             w.WriteAttributeString("rn", rnValue);
         }
@@ -220,7 +220,7 @@ public class AaaRbacEp : ManagedObject
                         // The rn is derived from dn only when dn has already been read earlier in
                         // the same attribute list.
                         if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                            rn = Regex.Replace(dn, "^.*/", "");
+                            rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         }
                         break;
                     case "status": status = r.Value; break;

@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                 // When no rn was set but a dn is known, the rn is derived as the dn's last path
                 // segment, e.g. dn "uni/userext/remoteuser-alice" gives "remoteuser-alice"; an
                 // explicitly set rn always wins.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
  
 
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                               // An empty rn attribute is replaced by the last segment of dn, but
                               // only if dn was read first; attributes arrive in document order, so
                               // an rn that precedes dn stays empty.
-                              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;  
+                              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  
                             break;
 
                         case "sequenceNumber":

@@ -130,7 +130,7 @@ namespace Calranex.Aci {
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) !=0) { 
             // When rn is empty, it is derived by stripping everything up to the last '/' of dn.
             // For example, dn "uni/userext/role-ops" gives rn "role-ops".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
           }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("roleIsBuiltin", roleIsBuiltin);}
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) !=0) { 
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is rebuilt from the last dn segment. This only works when dn
                         // was read earlier in the same element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "roleIsBuiltin":
                         this.roleIsBuiltin = r.Value;

@@ -93,7 +93,7 @@ namespace Calranex.Aci{
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rType", this.rType);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -140,7 +140,7 @@ namespace Calranex.Aci{
                         case "rn":
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element. If rn is empty and appears before dn, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -81,7 +81,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) w.WriteAttributeString("lcOwn", this.lcOwn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", this.modTs);
             if (WriteXmlOption.All == option) w.WriteAttributeString("rType", this.rType);
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("state", this.state);
             if (WriteXmlOption.All == option) w.WriteAttributeString("stateQual", this.stateQual);
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", this.status);
@@ -118,7 +118,7 @@ namespace Calranex.Aci {
                     	this.rType = r.Value;
                     break;
                     case "rn":
-                    	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                     	this.state = r.Value;

@@ -193,7 +193,7 @@ public class AaaRsLoginDomain : ManagedObject
         String localRn = rn;
         if ((bool)(string.IsNullOrEmpty(localRn)) &&  !(string.IsNullOrEmpty(dn)))
         {
-            localRn = Regex.Replace(dn, "^.*/", "");
+            localRn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
         }
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rn", localRn);
@@ -267,7 +267,7 @@ public class AaaRsLoginDomain : ManagedObject
                     case "rn":
                         // This fallback only works if "dn" came earlier in the same element; when
                         // "rn" arrives first, dn is still unset and an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

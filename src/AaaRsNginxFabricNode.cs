@@ -191,7 +191,7 @@ public class AaaRsNginxFabricNode : ManagedObject
         // "topology/pod-1/node-101/rsnginxFabricNode" gives "rsnginxFabricNode".
         if ((bool)(string.IsNullOrEmpty(localRn)) &&  !(string.IsNullOrEmpty(dn)))
         {
-            localRn = Regex.Replace(dn, "^.*/", "");
+            localRn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
         }
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rn", localRn);
@@ -265,7 +265,7 @@ public class AaaRsNginxFabricNode : ManagedObject
                     case "rn":
                         // Relies on "dn" having been read earlier in this element; if "rn" comes
                         // first, dn is still unset and an empty rn is kept as is.
-                        rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

@@ -144,7 +144,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All)
 			{
 				// Add the attribute for this managed object only when doing All option
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -220,7 +220,7 @@ namespace Calranex.Aci
 						// This only falls back to dn if dn was read earlier in the same element,
 						// because attributes are handled in document order.
 						case "rn":
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;

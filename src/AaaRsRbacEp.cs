@@ -71,7 +71,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// When rn is empty but dn is set, the last path segment of dn is used, e.g. dn
 			// "uni/userext/rsrbacEp" gives rn "rsrbacEp".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -117,7 +117,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// This only uses dn if the dn attribute came earlier in the element, since
 						// attributes are handled in document order.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "state":
 						this.state = r.Value;

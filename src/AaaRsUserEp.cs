@@ -139,7 +139,7 @@ namespace Calranex.Aci {
                 // slash of dn. For example, "a/b/rsuserEp" gives "rsuserEp".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) 
                                     && string.IsNullOrEmpty(dn) == false) 
-                                    ? Regex.Replace(dn, "^.*/", "") : rn));
+                                    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", state);
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
                             // "dn" in the element, an empty rn stays empty.
                             rn = ((string.IsNullOrEmpty(r.Value) 
                                         && string.IsNullOrEmpty(dn) == false) 
-                                        ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
                 // when dn has one.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) 
                                     && string.IsNullOrEmpty(dn) == false) 
-                                    ? Regex.Replace(dn, "^.*/", "") : rn));
+                                    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", state);
@@ -235,7 +235,7 @@ namespace Calranex.Aci {
                             // If dn arrives after rn, an empty rn is not derived from dn.
                             rn = ((string.IsNullOrEmpty(r.Value) 
                                         && string.IsNullOrEmpty(dn) == false) 
-                                        ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

@@ -122,7 +122,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is known, rn is taken as the text after the last slash
                 // of dn. For example, dn "a/b/rtactionLSubjToDomainRef-[x]" gives
                 // "rtactionLSubjToDomainRef-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", this.status);
                 w.WriteAttributeString("tCl", this.tCl);
                 w.WriteAttributeString("tDn", this.tDn);
@@ -161,7 +161,7 @@ namespace Calranex.Aci {
                             // An empty rn falls back to the tail of dn, but only if dn has already
                             // been read; that depends on dn appearing before rn in the attribute
                             // order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -69,7 +69,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 // If rn is empty and dn is not, the segment after the last slash of dn is written,
                 // e.g. "a/b/rtconditionNodeAaaRecRetP-[x]" gives "rtconditionNodeAaaRecRetP-[x]".
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if(option == WriteXmlOption.All) {
@@ -119,7 +119,7 @@ namespace Calranex.Aci {
                         case "rn" : {
                             // The rebuild from dn succeeds only if dn was read before rn in the
                             // same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
 

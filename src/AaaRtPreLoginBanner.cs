@@ -65,7 +65,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 // An unset rn is rebuilt from the last dn segment, e.g.
                 // "uni/userext/preloginbanner/rtpreLoginBanner" gives "rtpreLoginBanner".
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if(option == WriteXmlOption.All) {
@@ -115,7 +115,7 @@ namespace Calranex.Aci {
                         case "rn" : {
                             // An empty rn can be rebuilt only when dn appeared earlier in the
                             // element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
 

@@ -98,10 +98,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is empty but dn is set, everything up to the last slash is dropped, so
-                // dn "uni/rbacdb/rtrbacEp-[a]" yields rn "rtrbacEp-[a]"; a slash inside the
-                // brackets would cut it short.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -139,7 +136,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Falling back to dn only works when dn came earlier in the same element,
                         // since attributes are taken in document order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

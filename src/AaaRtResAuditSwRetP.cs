@@ -90,7 +90,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An empty rn comes from dn's last segment, so dn "a/b/rtresAuditSwRetP" gives
                 // "rtresAuditSwRetP".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -127,7 +127,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback applies only if dn appeared earlier among this element's
                         // attributes.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -169,7 +169,7 @@ namespace Calranex.Aci
             // When rn is empty, it is rebuilt from the text after the last slash of dn. For
             // example, "uni/userext/ldapext/rtfabricResLdapEp-[a]" gives "rtfabricResLdapEp-[a]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                             // The dn fallback works only if dn came earlier in the attribute
                             // order. If rn comes first, dn is still unset and an empty rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

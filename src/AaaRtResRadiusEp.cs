@@ -162,7 +162,7 @@ namespace Calranex.Aci
             // An empty rn falls back to the last path segment of dn. For example,
             // "a/b/rtfabricResRadiusEp-[t]" gives "rtfabricResRadiusEp-[t]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -200,7 +200,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This fallback sees dn only if the dn attribute was read earlier in
                             // this same loop.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

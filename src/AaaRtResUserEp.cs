@@ -157,10 +157,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            // When rn is empty the last dn segment is used, e.g. dn
-            // "uni/userext/rtfabricResUserEp-[x]" gives "rtfabricResUserEp-[x]"; a slash inside
-            // the brackets would also be cut.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -200,7 +197,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is rebuilt from the last dn segment when dn is already
                             // loaded, as WriteXml does.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -114,7 +114,7 @@ public class AaaRtTenantToDomainRef : ManagedObject {
         if (option == WriteXmlOption.All)  w.WriteAttributeString("modTs", modTs);
         // When rn is unset but dn is known, the text after the last '/' of dn is written, e.g. dn
         // "x/rtdbgTenantToDomainRef-[t]" gives "rtdbgTenantToDomainRef-[t]".
-        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tCl", tCl);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tDn", tDn);
@@ -159,7 +159,7 @@ public class AaaRtTenantToDomainRef : ManagedObject {
             case "rn":
                 // Falls back to dn only if the dn attribute came earlier in the element; attribute
                 // order decides whether rn can be derived.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
             case "status":
                 status = r.Value;

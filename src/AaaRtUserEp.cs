@@ -113,7 +113,7 @@ public class AaaRtUserEp : ManagedObject {
         if (option == WriteXmlOption.All)  w.WriteAttributeString("modTs", modTs);
         // Missing rn is taken from dn's last segment, e.g. dn "uni/userext/rtuserEp-[t1]" gives
         // "rtuserEp-[t1]".
-        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tCl", tCl);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tDn", tDn);
@@ -157,7 +157,7 @@ public class AaaRtUserEp : ManagedObject {
             case "rn":
                 // Depends on dn having been read already; if rn precedes dn, an empty rn stays
                 // empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
             case "status":
                 status = r.Value;

@@ -114,7 +114,7 @@ public class AaaRtVDevDomainRefContToDomainRef : ManagedObject {
         // Derives rn from the part of dn after its last '/', e.g. dn
         // "a/rtvnsVDevDomainRefContToDomainRef-[d1]" gives
         // "rtvnsVDevDomainRefContToDomainRef-[d1]".
-        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+        if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tCl", tCl);
         if (option == WriteXmlOption.All)  w.WriteAttributeString("tDn", tDn);
@@ -159,7 +159,7 @@ public class AaaRtVDevDomainRefContToDomainRef : ManagedObject {
             case "rn":
                 // Only works if dn appeared earlier among the attributes; otherwise the empty
                 // value is kept.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
             case "status":
                 status = r.Value;

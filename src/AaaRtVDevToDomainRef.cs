@@ -161,7 +161,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, everything up to the last slash is stripped from
 				// dn, so dn "uni/x/rtvnsVDevToDomainRef-[t]" writes rn "rtvnsVDevToDomainRef-[t]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -227,7 +227,7 @@ namespace Calranex.Aci
 							// An empty rn is rebuilt from whatever dn holds at this point, so it
 							// only works when dn came earlier in the attribute order; for dn
 							// "uni/a/b" the result is "b".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status":

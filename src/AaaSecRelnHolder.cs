@@ -140,7 +140,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is rebuilt from the last path segment of dn, so
 				// "uni/userext/secRelnHolder" gives "secRelnHolder".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -199,7 +199,7 @@ namespace Calranex.Aci
 						{
 							// As in the other class, an empty rn is derived from dn only if dn was
 							// read before rn.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status":

@@ -262,7 +262,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -331,7 +331,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is derived from dn only when dn came earlier in the same
                             // element. In the opposite order, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

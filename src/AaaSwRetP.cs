@@ -271,7 +271,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_PURGEWIN) != 0)
                 w.WriteAttributeString("purgeWin", this.purgeWin);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -337,7 +337,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This uses dn only if dn has already been read. An element listing rn
                             // before dn leaves an empty rn unfilled.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

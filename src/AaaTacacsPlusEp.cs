@@ -290,7 +290,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RETRIES) != 0)
 			w.WriteAttributeString("retries", retries);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1 << 1) != 0)
-			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn );
+			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1 << 2) != 0)
 			w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TIMEOUT) != 0)
@@ -361,7 +361,7 @@ namespace Calranex.Aci
 							// An empty rn is rebuilt from the dn already read, taking the text
 							// after the last slash, so "uni/userext/tacacsext" gives "tacacsext";
 							// this only works when dn comes before rn in the attribute order.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

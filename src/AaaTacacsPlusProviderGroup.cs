@@ -184,7 +184,7 @@ public class AaaTacacsPlusProviderGroup : ManagedObject {
         // When rn is unset but dn is known, rn is taken as everything after the last slash of dn;
         // for example "uni/userext/tacacsext/tacacsplusprovidergroup-g1" gives
         // "tacacsplusprovidergroup-g1".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
       if(WriteXmlOption.All == option) {
@@ -256,7 +256,7 @@ public class AaaTacacsPlusProviderGroup : ManagedObject {
             case "rn":
               // The same derivation as in WriteXml, but it depends on dn already being set, so it
               // only takes effect when the dn attribute comes before rn in the element.
-              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
 
             case "snmpIndex":

@@ -289,7 +289,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("publicKey", publicKey); }
 			// When rn was never set but dn is, the rn attribute is everything after the last '/'
 			// of dn; for example, dn "uni/userext/user-a/usercert-c1" gives rn "usercert-c1".
-			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2U) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn); }
+			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2U) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4U) != 0)) { w.WriteAttributeString("status", status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x8U) != 0)) {
@@ -350,7 +350,7 @@ namespace Calranex.Aci {
 							// An empty rn attribute is filled from the dn read so far, so this
 							// only works when "dn" appears before "rn" among the element's
 							// attributes.
-							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):r.Value);
+							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 							break;
 						case "status":
 							status = r.Value;

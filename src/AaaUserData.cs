@@ -187,7 +187,7 @@ public class AaaUserData : ManagedObject {
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("pwdHistory", this.pwdHistory);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) !=0)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) !=0)
             w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All)
@@ -254,7 +254,7 @@ public class AaaUserData : ManagedObject {
                     case "rn":
                         // Because dn is read first only if it comes earlier among the attributes,
                         // the fallback to dn works only when dn precedes rn.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -134,7 +134,7 @@ public class AaaUserDomain : ManagedObject {
         // An empty rn is rebuilt from the text after the last '/' in dn. For example,
         // "uni/userext/user-a/userdomain-all" gives "userdomain-all".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) !=0)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) !=0)
             w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All)
@@ -180,7 +180,7 @@ public class AaaUserDomain : ManagedObject {
                         this.ownerTag = r.Value;
                         break;
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) {
                 // When rn is empty but dn is known, the last path segment of dn is sent instead;
                 // for example a dn of "uni/userext" gives "userext".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -251,7 +251,7 @@ namespace Calranex.Aci
                         case "rn":
                         // An empty rn is filled from the dn only if dn came earlier among the
                         // attributes; if dn comes after, rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

@@ -171,7 +171,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) {
                 // When rn is empty but dn is known, the last path segment of dn is used; for
                 // example "uni/userext/role-ops" gives "role-ops".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -225,7 +225,7 @@ namespace Calranex.Aci
                         case "rn":
                         // This fallback works only if dn came earlier among the attributes than
                         // rn.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

@@ -297,7 +297,7 @@ namespace Calranex.Aci{
 	    if(option == WriteXmlOption.All)
 	    w.WriteAttributeString("originMinority", this.originMinority);
 	    if(option == WriteXmlOption.All)
-	    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	    if(option == WriteXmlOption.All)
 	    w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
 	    if(option == WriteXmlOption.All)
@@ -378,7 +378,7 @@ namespace Calranex.Aci{
 						case "rn":
 							// An empty rn is rebuilt from the text after the last slash of a dn
 							// already read; otherwise the value is kept as given.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							this.runId = XmlConvert.ToUInt32(r.Value);

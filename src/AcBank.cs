@@ -89,7 +89,7 @@ namespace Calranex.Aci{
 	    if(option == WriteXmlOption.All)
 	    w.WriteAttributeString("modTs", this.modTs);
 	    if(option == WriteXmlOption.All)
-	    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	    if(option == WriteXmlOption.All)
 	    w.WriteAttributeString("status", status);
 	    if(option == WriteXmlOption.All)
@@ -121,7 +121,7 @@ namespace Calranex.Aci{
 						case "rn":
 							// Depends on "dn" appearing before "rn" in the element; otherwise the
 							// empty rn is kept as it is.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

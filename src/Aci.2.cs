@@ -136,7 +136,7 @@ namespace Calranex.Aci
 			{
 				// Same rule as on load: with rn empty and dn "sys/ipv6/inst/dom-a", the written rn
 				// is "dom-a"; with both empty the rn is written as it stands.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, "^.*/", "")) : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -192,7 +192,7 @@ namespace Calranex.Aci
 						// An empty rn is rebuilt from the last segment of dn, which only works
 						// when dn appeared earlier among the attributes; with dn
 						// "sys/ipv6/inst/dom-a" the rn becomes "dom-a".
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/","") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status": 
 						this.status = r.Value;
@@ -394,7 +394,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 			{
 				// With rn empty and dn "sys/ipv6", "ipv6" is written.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, "^.*/", "")) : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -450,7 +450,7 @@ namespace Calranex.Aci
 					case "rn": 
 						// As in Ipv6Dom, an empty rn is derived from dn only when dn was read
 						// earlier; dn "sys/ipv6" gives "ipv6".
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/","") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status": 
 						this.status = r.Value;

@@ -161,7 +161,7 @@ namespace Calranex.Aci {
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("modTs", modTs);} 
     		// An empty rn is written as the part of dn after its last slash, the same rule
     		// LoadFromXml uses. A set rn is written unchanged.
-    		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);} 
+    		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("status", status);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("tCl", tCl);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("tDn", tDn);} 
@@ -196,7 +196,7 @@ namespace Calranex.Aci {
                     	 // slash, so a dn of "a/b/c" gives "c". This only works if the dn
                     	 // attribute came earlier in the element; otherwise dn is still unset and
                     	 // the empty value is kept.
-                    	 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    	 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     	 break;
                     case "status":
                     	 status = r.Value;
@@ -382,7 +382,7 @@ namespace Calranex.Aci {
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("lcOwn", lcOwn);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("modTs", modTs);} 
     		// An empty rn is written as the part of dn after its last slash.
-    		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);} 
+    		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("status", status);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("tCl", tCl);} 
     		if(option == WriteXmlOption.All) { 	w.WriteAttributeString("tDn", tDn);} 
@@ -412,7 +412,7 @@ namespace Calranex.Aci {
                     case "rn":
                     	 // An empty rn is rebuilt from a dn read earlier in the element, keeping
                     	 // the part after the last slash.
-                    	 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    	 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     	 break;
                     case "status":
                     	 status = r.Value;

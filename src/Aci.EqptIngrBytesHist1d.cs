@@ -647,7 +647,7 @@ private ushort cnt;
         // The same rule as in LoadFromXml applies on output. An empty rn is replaced by the last
         // dn segment, so "x/y/HDeqptIngrBytes1d-7" writes rn="HDeqptIngrBytes1d-7". A non-empty
         // rn, or an empty dn, leaves the stored rn untouched.
-        if (option == WriteXmlOption.All) w.WriteAttributeString(RnMeta.XmlAttribute, string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString(RnMeta.XmlAttribute, string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString(StatusMeta.XmlAttribute, this.status);
         if (option == WriteXmlOption.All) w.WriteAttributeString(UnicastAvgMeta.XmlAttribute, System.Xml.XmlConvert.ToString(UnicastAvg));
         if (option == WriteXmlOption.All) w.WriteAttributeString(UnicastCumMeta.XmlAttribute, System.Xml.XmlConvert.ToString(UnicastCum));
@@ -796,7 +796,7 @@ private ushort cnt;
                         this.repIntvStart = r.Value;
                         break;
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;                                                
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;                                                
                         break;
                     case "status":
                         this.status = r.Value;

@@ -119,7 +119,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("operErr", this.operErr);
             }
             if ((int)option == 0) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((int)option == 0) {
             w.WriteAttributeString("status", this.status);
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The fallback uses whatever dn holds at this moment. If rn appears before
                         // dn in the reply, dn is still empty and rn keeps the empty value.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;
@@ -301,7 +301,7 @@ namespace Calranex.Aci
             if ((int)option == 0) {
             // The RN falls back to the last DN segment, e.g. "sys/icmpv6/inst/dom-default" gives
             // "dom-default".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((int)option == 0) {
             w.WriteAttributeString("status", this.status);
@@ -335,7 +335,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This depends on dn having been read already. An rn listed before dn
                         // stays as given.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;
@@ -478,7 +478,7 @@ namespace Calranex.Aci
             }
             if ((int)option == 0) {
             // The RN is derived from dn when empty, e.g. "sys/icmpv6" gives "icmpv6".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((int)option == 0) {
             w.WriteAttributeString("status", this.status);
@@ -520,7 +520,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // This uses dn only if dn was read earlier in the attribute order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -114,7 +114,7 @@ namespace Calranex.Aci
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("originMinority", this.originMinority);
 			// With the All option, rn is never written empty while dn is set. It is derived from
 			// dn the same way LoadFromXml does, so "a/b/vpcIfTask-7" writes rn "vpcIfTask-7".
-			if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("startTs", this.startTs);
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", this.status);
@@ -194,7 +194,7 @@ namespace Calranex.Aci
 							// the last slash. For example, dn "sys/vpc/x/vpcIfTask-none" gives rn
 							// "vpcIfTask-none". This fallback works only if dn appeared earlier in
 							// the attribute list.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							this.runId = XmlConvert.ToUInt32(r.Value);
@@ -412,7 +412,7 @@ namespace Calranex.Aci
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("operErr", this.operErr);
 			// A missing rn is derived from dn on output as well, so "sys/vpc/inst" writes rn
 			// "inst".
-			if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", this.status);
 			// Children are nested inside this element and use the same write option.
 			childWriteXml(w, option);
@@ -463,7 +463,7 @@ namespace Calranex.Aci
 							// rn falls back to the last segment of dn when it is empty. For
 							// example, dn "sys/vpc/inst" gives "inst". dn must come before rn in
 							// the attributes for this to apply.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -127,7 +127,7 @@ public override void WriteXml(XmlWriter w,string localName,  WriteXmlOption opti
     if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
     // When rn is empty but dn is set, the last path segment of dn is used instead. For example, a
     // dn of "a/b/budget" writes rn as "budget".
-    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<4)) != 0) w.WriteAttributeString("skHigh", skHigh);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<5)) != 0) w.WriteAttributeString("skLow", skLow);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) w.WriteAttributeString("status", status);
@@ -164,7 +164,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
             case "modTs": modTs = r.Value; break;
             // rn is derived from dn only if dn has already been read. This depends on dn appearing
             // before rn in the attribute order; otherwise an empty rn stays empty.
-            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "skHigh": skHigh = r.Value; break;
             case "skLow": skLow = r.Value; break;
             case "status": status = r.Value; break;
@@ -337,7 +337,7 @@ public override void WriteXml(XmlWriter w,string localName,  WriteXmlOption opti
     if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<5)) != 0) w.WriteAttributeString("name", name);
-    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) w.WriteAttributeString("status", status);
     if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
@@ -367,7 +367,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
             case "lcOwn": lcOwn = r.Value; break;
             case "modTs": modTs = r.Value; break;
             case "name": name = r.Value; break;
-            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status": status = r.Value; break;
             case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
             default:
@@ -484,7 +484,7 @@ public override void WriteXml(XmlWriter w,string localName,  WriteXmlOption opti
     if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("skBdgt", skBdgt);
     if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -506,7 +506,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
             case "dn": dn = r.Value; break;
             case "lcOwn": lcOwn = r.Value; break;
             case "modTs": modTs = r.Value; break;
-            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "skBdgt": skBdgt = r.Value; break;
             case "status": status = r.Value; break;
             default:

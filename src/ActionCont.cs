@@ -77,7 +77,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// When rn is unset but dn is known, the rn written is the text after the last '/' of
 			// dn; e.g. dn "sys/action" gives rn "action".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			// Names were stored with the first letter upper-cased on load and are lowered again
@@ -113,7 +113,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// Same rn derivation as on write; this relies on dn having been read
 						// earlier in the attribute order, otherwise rn stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						break;
 						
 					case "status":

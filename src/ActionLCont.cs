@@ -117,7 +117,7 @@ namespace Calranex.Aci
             {
             // When rn is empty but dn is set, everything up to the last slash is stripped, so a dn
             // of "a/b/action" writes rn as "action".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x04) > 0))
             {
@@ -168,7 +168,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute falls back to the tail of dn, which only works
                             // if dn came earlier in the attribute order.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

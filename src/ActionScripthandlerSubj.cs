@@ -140,7 +140,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		// itself is not changed. An empty rn is replaced by the part of dn after its last slash.
 		// When dn is empty as well, rn is written as it is, and a null rn becomes an empty
 		// attribute.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", status);
@@ -188,9 +188,9 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 			case "rn":
 				// Attributes are handled in document order, and this fallback reads the dn field
 				// as it stands at this moment. An empty rn that arrives before dn therefore stays
-				// empty. The pattern is greedy and removes everything up to and including the last
-				// slash: dn "action/scripthandlersubj-[abc]" gives rn "scripthandlersubj-[abc]".
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				// empty. The pattern removes everything up to and including the last slash: dn
+				// "action/scripthandlersubj-[abc]" gives rn "scripthandlersubj-[abc]".
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

@@ -154,7 +154,7 @@ namespace Calranex.Aci
 				// "vmmmgrsubj-[x]". The derived value is only written and is never stored back
 				// into rn, so the field keeps its empty value after the call. rn is not rebuilt
 				// from MakeRn here. When both rn and dn are empty, the attribute goes out empty.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -210,7 +210,7 @@ namespace Calranex.Aci
 						oDn = r.Value;
 						break;
 					case "rn":
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

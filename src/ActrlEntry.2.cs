@@ -116,7 +116,7 @@ namespace Calranex.Aci
 				// If rn is empty but dn is set, the last segment of dn is written; for example dn
 				// "sys/actrl/filt-5/ent-x" gives rn "ent-x".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)
-					? Regex.Replace(this.dn, "^.*/", "")
+					? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 					: this.rn);
 			}
 
@@ -217,7 +217,7 @@ namespace Calranex.Aci
 								// dn may not yet be read when rn arrives, since the result depends
 								// on attribute order; an empty rn is then kept as it is.
 								this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)
-											? Regex.Replace(this.dn, "^.*/", "")
+											? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 											: r.Value;
 								break;
 

@@ -97,7 +97,7 @@ namespace Calranex.Aci
 				// An empty rn is replaced by the last dn segment, for example "filt-5" from
 				// "sys/actrl/filt-5".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)
-					? Regex.Replace(this.dn, "^.*/", "")
+					? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 					: this.rn);
 			}
 
@@ -166,7 +166,7 @@ namespace Calranex.Aci
 
 								case "rn":
 								this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)
-											? Regex.Replace(this.dn, "^.*/", "")
+											? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 											: r.Value;
 								break;
 

@@ -186,7 +186,7 @@ namespace Calranex.Aci
       // "inst". A dn with no slash is used whole.
       if (option == WriteXmlOption.All)
         if(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
         else
           w.WriteAttributeString("rn", rn);
       if (option == WriteXmlOption.All)
@@ -251,7 +251,7 @@ namespace Calranex.Aci
         // the element.
         case "rn":
           if(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-            rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+            rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
         else
             rn = r.Value;
           break;

@@ -139,7 +139,7 @@ namespace Calranex.Aci
       // gives "mgmtauxflt-7".
       if (option == WriteXmlOption.All)
         if(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
         else
           w.WriteAttributeString("rn", rn);
       if (option == WriteXmlOption.All)
@@ -189,7 +189,7 @@ namespace Calranex.Aci
         // The dn fallback only works if dn came earlier in the element.
         case "rn":
           if(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-            rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+            rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
         else
             rn = r.Value;
           break;

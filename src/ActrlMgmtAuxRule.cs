@@ -151,7 +151,7 @@ namespace Calranex.Aci
       // "mgmtrule-3".
       if (option == WriteXmlOption.All)
         if(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
         else
           w.WriteAttributeString("rn", rn);
       if (option == WriteXmlOption.All)
@@ -206,7 +206,7 @@ namespace Calranex.Aci
         // rn is only derived from dn if dn was read before it.
         case "rn":
           if(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-            rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+            rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
         else
             rn = r.Value;
           break;

@@ -458,7 +458,7 @@ namespace Calranex.Aci
                     // An rn is written as-is when it is set. It is derived from the dn only when
                     // the rn is empty and a dn exists. If both are empty, the rn attribute is
                     // written from rn unchanged.
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -609,7 +609,7 @@ namespace Calranex.Aci
                                 // only if dn was already read earlier in this same element. That
                                 // is why this depends on "dn" appearing before "rn" in the
                                 // attribute order.
-                                rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "sPcTag":

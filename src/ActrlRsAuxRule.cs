@@ -207,7 +207,7 @@ namespace Calranex.Aci
 			// Same rn fallback as on load: with no rn, everything up to the last slash of dn is
 			// stripped.
 			if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("state", this.state);
 			if (option == WriteXmlOption.All)
@@ -277,7 +277,7 @@ namespace Calranex.Aci
 						// An empty rn is derived from the last path segment of dn, e.g. dn
 						// "a/b/rsAuxRule" gives rn "rsAuxRule"; this only works when dn came
 						// earlier in the attribute order.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : (string) r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string) r.Value;
 					    break;
 					
 					

@@ -166,7 +166,7 @@ namespace Calranex.Aci
                 // With no stored rn, the last dn segment is written instead; for dn
                 // "a/b/rsrfltpConn" that gives "rsrfltpConn".
                 if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("state", this.state);
                 if (option == WriteXmlOption.All)
@@ -221,7 +221,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback uses dn only if dn came earlier in the attribute
                             // list; if rn precedes dn, or dn is missing, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -183,7 +183,7 @@ namespace Calranex.Aci
                 // If rn was never set, the text after the last '/' in dn is written; for dn
                 // "x/rstenConn-[t]" that is "rstenConn-[t]".
                 if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("state", this.state);
                 if (option == WriteXmlOption.All)
@@ -239,7 +239,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback needs dn to come before rn in the reply; otherwise
                             // an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

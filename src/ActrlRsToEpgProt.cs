@@ -237,7 +237,7 @@ AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciP
                      if (option == WriteXmlOption.All) {
                    // With no stored rn, the text after the last '/' in dn is used;
                    // "a/b/rstoEpgProt-[x]" gives "rstoEpgProt-[x]".
-                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                  }
                      if (option == WriteXmlOption.All) {
                    w.WriteAttributeString("state", state);
@@ -299,7 +299,7 @@ AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciP
                          case "rn":
                              // Falls back to dn only when dn came earlier in the attribute order;
                              // if rn is read first and is empty, it stays empty.
-                             rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                             rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                          case "state":
                              state = r.Value;

@@ -255,7 +255,7 @@ namespace Calranex.Aci {
                 // When rn is empty, the text after the last slash of dn is used. For example, a dn
                 // of "a/b/rstoStsVNode" gives "rstoStsVNode"; a dn with no slash is written
                 // unchanged.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("state", state);
@@ -332,7 +332,7 @@ namespace Calranex.Aci {
                 case "rn":
                      // This depends on attribute order: dn is used only if it came earlier in the
                      // element. If rn comes first, an empty rn stays empty.
-                     this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                 case "state":
                      this.state = r.Value;

@@ -160,7 +160,7 @@ namespace Calranex.Aci {
             // rn field , there is nothing dirty about this as it part of the dn for the mo 
             if (option != WriteXmlOption.Dirty) {
                 // Same fallback as on read: the last segment of dn is used when rn is empty.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("status", status);
@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                 case "rn":
                      // This depends on dn coming before rn among the attributes; otherwise an
                      // empty rn stays empty.
-                     this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                 case "status":
                      this.status = r.Value;

@@ -630,11 +630,11 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("qosGrp", this.qosGrp);
 			// When rn was never set, it is written as the last path segment of dn, using the same
-			// greedy strip up to the final slash that LoadFromXml uses. A rule read without an rn
+			// strip up to the final slash that LoadFromXml uses. A rule read without an rn
 			// attribute therefore still writes one. When both rn and dn are empty, the empty rn is
 			// written as it is.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("sPcTag", this.sPcTag);
 			if (option == WriteXmlOption.All)
@@ -735,11 +735,11 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn value is rebuilt from dn only when dn has already been read,
 							// so this fallback works only if the dn attribute comes before rn in
-							// the element. The greedy pattern removes everything up to the last
-							// slash. For example, dn "uni/tn-a/rule-5-s-16386-d-any-f-default"
-							// gives rn "rule-5-s-16386-d-any-f-default". A non-empty rn attribute
-							// is kept exactly as sent.
-							base.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							// the element. The pattern removes everything up to the last slash.
+							// For example, dn "uni/tn-a/rule-5-s-16386-d-any-f-default" gives rn
+							// "rule-5-s-16386-d-any-f-default". A non-empty rn attribute is kept
+							// exactly as sent.
+							base.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "sPcTag":
 							this.sPcTag = r.Value;

@@ -338,7 +338,7 @@ if (WriteXmlOption.All == option){
              w.WriteAttributeString("repIntvStart", this.repIntvStart);}
 
 if (WriteXmlOption.All == option){
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);}
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
 
 if (WriteXmlOption.All == option){
              w.WriteAttributeString("status", this.status);}
@@ -457,7 +457,7 @@ if (WriteXmlOption.All == option){
                             // Same rn fallback as in WriteXml. It works only if the dn attribute
                             // comes before rn in the element. Otherwise this.dn is still unset
                             // here, and an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -584,7 +584,7 @@ public class ActrlRuleHit1d: ManagedObject
             // dn. For example, a dn of "x/y/CDactrlRuleHit1d" gives "CDactrlRuleHit1d". A dn
             // without a slash is written unchanged.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -745,7 +745,7 @@ public class ActrlRuleHit1d: ManagedObject
                         // The fallback to dn only works if the dn attribute came earlier in the
                         // same element. If rn appears first, dn still holds whatever it was before
                         // this load.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -623,7 +623,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") :  rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -748,7 +748,7 @@ namespace Calranex.Aci
                             // An empty rn is filled from the last segment of dn, for example dn
                             // "a/b/c" gives rn "c". This only works if dn appeared earlier in the
                             // same element; the attributes are handled in document order.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") :  r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value;
                             break;
                         case "status":
                             status =  r.Value;

@@ -384,7 +384,7 @@ namespace Calranex.Aci
                 // The same rule as on load: when rn is empty, the text after the last slash in dn
                 // is written in its place, so a child loaded without an explicit rn still
                 // serializes a name.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -571,7 +571,7 @@ namespace Calranex.Aci
                         // dn was read earlier on the same element; otherwise rn stays empty.
                         case "rn":
                             {
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

@@ -253,10 +253,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-            // When rn is empty it is rebuilt from dn. The greedy pattern strips everything up to
-            // the last slash, so a dn of "x/y/CDactrlRuleHit1qtr" gives "CDactrlRuleHit1qtr". When
-            // both are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            // When rn is empty it is rebuilt from dn. The pattern strips everything up to the last
+            // slash, so a dn of "x/y/CDactrlRuleHit1qtr" gives "CDactrlRuleHit1qtr". When both are
+            // empty, rn is written as it stands.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
             // The children are written before the end tag so that they nest inside this element.
@@ -321,7 +321,7 @@ namespace Calranex.Aci {
                         case "repIntvStart": repIntvStart = r.Value; break;
                         // The dn fallback works only if dn came before rn in the element. If rn is
                         // empty and dn follows it, rn stays empty.
-                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // Unknown attribute names are kept with their first letter uppercased
                         // rather than dropped. They are stored in xtraProperty, as values that

@@ -497,7 +497,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is known, the written rn is derived from dn by dropping
             // everything through the last slash. For example, "a/b/CDactrlRuleHit1w" gives
             // "CDactrlRuleHit1w". If both are empty, rn is written as it stands.
-            if (((uint)(option) == 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (((uint)(option) == 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // Status is the only property whose metadata marks it read-write. Its value is a
             // comma-separated mix of created, modified and deleted.
             if (((uint)(option) == 0)) w.WriteAttributeString("status", status);
@@ -636,9 +636,9 @@ namespace Calranex.Aci {
                             // rn is rebuilt from dn only when dn has already been set. That
                             // happens when the dn attribute comes earlier in the element, or was
                             // assigned before this call. If rn arrives empty before dn, it stays
-                            // empty. The greedy pattern strips everything up to the last slash, so
-                            // a dn of "x/y/CDactrlRuleHit1w" gives the rn "CDactrlRuleHit1w".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            // empty. The pattern strips everything up to the last slash, so a dn
+                            // of "x/y/CDactrlRuleHit1w" gives the rn "CDactrlRuleHit1w".
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

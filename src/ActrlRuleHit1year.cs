@@ -530,7 +530,7 @@ namespace Calranex.Aci
                 // When rn is unset it is written from the last segment of dn, matching what
                 // LoadFromXml does, so a round trip keeps the same rn. If both are empty the rn
                 // attribute is written with whatever rn holds.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -703,7 +703,7 @@ namespace Calranex.Aci
                             // "uni/tn-a/x" gives "x". This depends on dn having been read first;
                             // if rn comes before dn in the element, dn is still unset and the
                             // empty value is kept as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
             
                         case "status": 

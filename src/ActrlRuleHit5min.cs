@@ -439,7 +439,7 @@ namespace Calranex.Aci {
                 // rn is derived from dn the same way as in LoadFromXml, so an object built with
                 // only a dn still writes a usable rn. A non-empty rn is written unchanged, and
                 // MakeRn is not consulted.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -597,7 +597,7 @@ namespace Calranex.Aci {
                             // slash: dn "a/b/rule" gives rn "rule". This only works if the dn
                             // attribute came before rn in the element. Otherwise dn is still unset
                             // here and the empty value is kept as is.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
         
                         case "status":

@@ -428,7 +428,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the written rn is the last path segment of dn,
                 // so "a/b/CDactrlRuleHitAg1d" gives "CDactrlRuleHitAg1d"; a dn without any slash
                 // is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -515,7 +515,7 @@ namespace Calranex.Aci {
                             // Same fallback as on writing: an empty rn is rebuilt from the dn's
                             // last segment, but only if dn was read first, since attributes are
                             // taken in document order and a later dn is not seen here.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

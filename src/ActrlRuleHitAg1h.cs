@@ -378,9 +378,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // When rn is empty but dn is set, rn is derived from dn by removing everything up to
-            // and including the last slash, because the pattern is greedy. For example, "a/b/c"
-            // gives "c". A null or empty dn leaves rn as it is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // and including the last slash. For example, "a/b/c" gives "c". A null or empty dn
+            // leaves rn as it is.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
              // Children are written inside this element, before the end tag, so they nest under
@@ -480,7 +480,7 @@ namespace Calranex.Aci
                             // This mirrors the rn rule in WriteXml. It only sees dn if the dn
                             // attribute came earlier in the element, because attributes are
                             // handled in document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

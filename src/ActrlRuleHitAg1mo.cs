@@ -335,7 +335,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is null or empty but dn is set, rn is rebuilt as the text after the last slash
         // of dn, so "a/b/c" writes rn="c"; otherwise rn is written as it stands.
-        w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+        w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", this.status);
@@ -421,7 +421,7 @@ namespace Calranex.Aci {
             // The rn fallback reads this.dn, so it only works when the dn attribute came earlier
             // in the element than rn; if rn comes first, dn is still unset and the empty value is
             // kept.
-            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
             break;
           case "status":
             this.status = r.Value;

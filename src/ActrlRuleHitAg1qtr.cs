@@ -365,7 +365,7 @@ namespace Calranex.Aci
 				// When rn is null or empty but dn is set, the written rn is everything after the
 				// last slash in dn, so the element stays addressable even if only dn was loaded.
 				// Example: dn "a/b/c" writes rn "c".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -465,7 +465,7 @@ namespace Calranex.Aci
 							// still unset here and the empty value is kept. Example: dn
 							// "uni/tn-a/CDactrlRuleHitAg1qtr" with rn "" gives rn
 							// "CDactrlRuleHitAg1qtr".
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

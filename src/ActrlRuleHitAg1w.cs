@@ -318,7 +318,7 @@ namespace Calranex.Aci {
             if(WriteXmlOption.All == option) {
                 // rn is written from the last dn segment when rn is empty but dn is set, so the
                 // output carries an rn even for objects read without one.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -405,7 +405,7 @@ namespace Calranex.Aci {
                             // segment, e.g. dn "a/b/CDactrlRuleHitAg1w" gives rn
                             // "CDactrlRuleHitAg1w". This only works if dn was read earlier in
                             // attribute order; if rn comes first, an empty rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -434,10 +434,10 @@ namespace Calranex.Aci
             
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty, it is taken from dn as the text after the last slash, because
-                // the regex is greedy. For example, dn "x/y/CDactrlRuleHitAg1year" gives
-                // "CDactrlRuleHitAg1year". If both are empty, rn is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // When rn is empty, it is taken from dn as the text after the last slash. For
+                // example, dn "x/y/CDactrlRuleHitAg1year" gives "CDactrlRuleHitAg1year". If both
+                // are empty, rn is written as it is.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -557,7 +557,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derives rn from dn only if dn has already been read, so the result
                             // depends on dn coming before rn in the element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

@@ -345,7 +345,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // rn is written the same way it is read. An empty rn with a known dn becomes the
                 // last dn segment, so the written element still has an rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // end h 4
             // start h 4
@@ -465,7 +465,7 @@ namespace Calranex.Aci {
                             break;
                         // h1
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         // h1
                         case "status":

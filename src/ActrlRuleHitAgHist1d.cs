@@ -314,7 +314,7 @@ namespace Calranex.Aci
             // Same derivation as on load: with no rn but a dn of "a/b/HDactrlRuleHitAg1d-3", the
             // written rn is "HDactrlRuleHitAg1d-3".
             if (option == WriteXmlOption.All)
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
              if (option == WriteXmlOption.All)
               w.WriteAttributeString("status", status);
@@ -427,7 +427,7 @@ namespace Calranex.Aci
                             // When the controller sends an empty rn, it is derived from the text
                             // after the last slash of dn; this only works if dn was read earlier
                             // in the same element, since attributes are handled in document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -373,7 +373,7 @@ namespace Calranex.Aci
                 // When rn was never set, it is rebuilt from dn by stripping everything up to the
                 // last slash, so a dn ending in "/HDactrlRuleHitAg1h-3" writes rn as
                 // "HDactrlRuleHitAg1h-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -461,7 +461,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn. This only
                             // works if the dn attribute came earlier in the element, because
                             // attributes are handled in document order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -478,7 +478,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is, rn is derived by stripping everything up to the
                 // last slash of dn. For example, "a/b/HDactrlRuleHitAg1mo-7" is written as
                 // "HDactrlRuleHitAg1mo-7". A non-empty rn always wins over dn.
-                w.WriteAttributeString("rn", System.Convert.ToString((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)));
+                w.WriteAttributeString("rn", System.Convert.ToString((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)));
             }
             if(WriteXmlOption.All == option)
             {
@@ -576,7 +576,7 @@ namespace Calranex.Aci
                         // WriteXml; this depends on dn having been read first, so a dn attribute
                         // appearing after rn leaves rn empty. For example dn
                         // "uni/x/HDactrlRuleHitAg1mo-3" gives rn "HDactrlRuleHitAg1mo-3".
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -213,7 +213,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // When rn is empty but dn is set, the text after the last '/' of dn is written. For
             // example, dn "a/b/HDactrlRuleHitAg1qtr-3" gives rn "HDactrlRuleHitAg1qtr-3".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
             // Children are written inside this element, so they must come after every attribute
@@ -300,7 +300,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn. This works
                             // only when dn was read earlier in the attribute order; if rn comes
                             // before dn, dn is still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -187,7 +187,7 @@ namespace Calranex.Aci
 			if(option == 0) {
 				// The same fallback as in loading: an empty rn is written as the part of dn after
 				// the last slash. When both rn and dn are empty, rn is written as it stands.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == 0) {
 				w.WriteAttributeString("status", status);
@@ -281,7 +281,7 @@ namespace Calranex.Aci
 							// "a/b/HDactrlRuleHitAg1w-3" yields "HDactrlRuleHitAg1w-3". This only
 							// works when the dn attribute came before rn in the element; otherwise
 							// dn is still unset and the empty value is kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case  "status" :
 							status = r.Value;

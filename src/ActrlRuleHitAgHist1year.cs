@@ -434,7 +434,7 @@ namespace Calranex.Aci
 			{
               // The same rn fallback is used when writing. A stored rn wins, otherwise the last dn
               // segment is used, and an empty string is written when both are empty.
-              w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : rn);
+              w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 			}
 			if(WriteXmlOption.All==option)
 			{
@@ -527,7 +527,7 @@ namespace Calranex.Aci
 						repIntvStart = r.Value;
 						break;
 					case "rn":
-						rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 						break;
 					case "status":
 						status = r.Value;

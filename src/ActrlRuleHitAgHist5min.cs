@@ -377,7 +377,7 @@ public class ActrlRuleHitAgHist5min : ManagedObject {
             // Uses the same fallback as the loader. An empty rn with a known dn is written as the
             // last segment of dn, so the output always carries a usable rn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 
             if (option == WriteXmlOption.All)
@@ -472,7 +472,7 @@ public class ActrlRuleHitAgHist5min : ManagedObject {
                 // dn. For example, dn "x/y/HDactrlRuleHitAg5min-3" gives rn
                 // "HDactrlRuleHitAg5min-3". This only works if the dn attribute came before rn in
                 // the element, because attributes are handled in document order.
-                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : (string) r.Value;
+                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string) r.Value;
                 break;
             case "status": 
                 this.status = r.Value;

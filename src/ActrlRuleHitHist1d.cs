@@ -230,7 +230,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// On write, the same rule applies: an empty rn with a known dn is emitted as the
 				// last segment of dn, so the output always carries a usable rn when dn is present.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -346,7 +346,7 @@ namespace Calranex.Aci {
 						// "HDactrlRuleHit1d-3". This only works when dn comes earlier in the
 						// attribute list than rn. Otherwise dn is still unset here and the empty
 						// value is kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

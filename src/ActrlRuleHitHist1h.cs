@@ -367,7 +367,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -469,7 +469,7 @@ namespace Calranex.Aci {
                             // yields "HDactrlRuleHit1h-3". This only works if dn was read earlier
                             // in the same attribute pass, so it relies on the dn attribute coming
                             // before rn. If the order is reversed, rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

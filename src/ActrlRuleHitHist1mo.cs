@@ -259,10 +259,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
-            // When rn is empty but dn is set, the greedy pattern strips everything up to and
-            // including the last slash. For example, dn "x/y/HDactrlRuleHit1mo-3" is written as rn
+            // When rn is empty but dn is set, the pattern strips everything up to and including
+            // the last slash. For example, dn "x/y/HDactrlRuleHit1mo-3" is written as rn
             // "HDactrlRuleHit1mo-3". Otherwise rn is written unchanged.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -367,7 +367,7 @@ namespace Calranex.Aci
                             // This uses whatever dn has been read so far, so the fallback only
                             // applies when dn comes before rn in the element. If rn is empty and
                             // dn has not been read yet, the empty value is stored as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

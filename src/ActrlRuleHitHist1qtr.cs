@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                // When rn is empty but dn is set, rn is taken as the last dn segment: dn
                // "uni/x/HDactrlRuleHit1qtr-3" gives "HDactrlRuleHit1qtr-3". An rn that is set is
                // written as it stands, and so is an empty rn when dn is empty too.
-               w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+               w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             if (option == WriteXmlOption.All) {
                   w.WriteAttributeString("status", status);
@@ -442,7 +442,7 @@ namespace Calranex.Aci {
                   // This fallback reads dn as it stands at this point, so it works only if the dn
                   // attribute came before rn in the element. If rn is empty and dn has not been
                   // read yet, rn stays empty.
-                  this.rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value: System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+                  this.rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value: System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                   break;
                case "status":
                   this.status = r.Value;

@@ -422,7 +422,7 @@ namespace Calranex.Aci
                         }
                         case "rn":
                         {
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             continue;
                         }
                         case "status":
@@ -614,7 +614,7 @@ namespace Calranex.Aci
                 {
                     // The same rn fallback as in LoadFromXml: an empty rn with a dn such as
                     // "a/b/HDactrlRuleHit1w-2" is written as "HDactrlRuleHit1w-2".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {

@@ -169,7 +169,7 @@ namespace Calranex.Aci {
 			// dropping everything up to the last slash; for example a dn ending in
 			// "/HDactrlRuleHit1year-3" yields "HDactrlRuleHit1year-3". The stored rn field is left
 			// unchanged.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", System.Convert.ToString((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", System.Convert.ToString((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", System.Convert.ToString(this.status));
 			// Children are written after all attributes because attributes must precede child
 			// content in the element.
@@ -269,7 +269,7 @@ namespace Calranex.Aci {
 							// An empty rn attribute falls back to the tail of dn, but only if dn
 							// was already read; this depends on attribute order, so an rn that
 							// precedes dn in the element keeps the empty value.
-							this.rn = System.Convert.ToString((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							this.rn = System.Convert.ToString((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						case "status":
 							this.status = System.Convert.ToString(r.Value);

@@ -183,7 +183,7 @@ namespace Calranex.Aci
                             // comes before dn the empty value is kept as it is. Example: dn
                             // "uni/tn-a/HDactrlRuleHit5min-3" with rn "" gives
                             // "HDactrlRuleHit5min-3".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             continue;
 
                         case "status":
@@ -363,7 +363,7 @@ namespace Calranex.Aci
                 {
                     // This applies the same rule as the load: an empty rn is rebuilt from dn on
                     // output, so the written rn never comes out empty when dn is set.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == 0)
                 {

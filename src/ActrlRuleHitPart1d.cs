@@ -449,7 +449,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
                 w.WriteAttributeString("repIntvStart", repIntvStart);
                         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                            ? Regex.Replace(dn, "^.*/", "") : rn);
+                            ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
             }
             // Children are written inside this element, after all of its attributes. Attributes
@@ -568,7 +568,7 @@ namespace Calranex.Aci
                             // This only works if dn was read first. Attributes are read in
                             // document order, so an rn that comes before dn stays empty.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                        ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

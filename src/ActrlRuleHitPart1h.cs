@@ -489,7 +489,7 @@ namespace Calranex.Aci
           if (WriteXmlOption.All == option) {
             // This uses the same fallback as on load: an empty rn is written as the last path
             // segment of dn, while the rn field itself stays unchanged.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) &&  !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) &&  !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
           if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", status);
@@ -652,7 +652,7 @@ namespace Calranex.Aci
                   // and a dn with no slash is kept whole. This depends on the dn attribute coming
                   // earlier in the element than rn. Otherwise dn still holds whatever it had
                   // before this load, or nothing, and the result follows that.
-                  this.rn = string.IsNullOrEmpty(r.Value) &&  !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : (string)r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) &&  !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)r.Value;
                   break;
 
                 case "status":

@@ -288,7 +288,7 @@ namespace Calranex.Aci
                 // When rn was never set, it is taken from dn by stripping everything up to the
                 // last slash, e.g. dn "a/b/CDactrlRuleHitPart1mo-101" gives rn
                 // "CDactrlRuleHitPart1mo-101". A null dn with a null rn writes rn as null.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -481,7 +481,7 @@ namespace Calranex.Aci
                                 // only if dn was read earlier in the attribute list; the rn case
                                 // reads the local dn field, so attribute order in the reply
                                 // matters here.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status": 

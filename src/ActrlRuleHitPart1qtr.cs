@@ -340,7 +340,7 @@ namespace Calranex.Aci {
 				// everything after the last slash of the dn. For example, a dn of
 				// "x/y/CDactrlRuleHitPart1qtr-101" writes rn="CDactrlRuleHitPart1qtr-101". A set
 				// rn is written unchanged, even when it disagrees with the dn.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -459,9 +459,8 @@ namespace Calranex.Aci {
 					case "rn":
 						// The dn fallback only works if the dn attribute has already been read.
 						// Attributes are handled in document order, so an empty rn that comes
-						// before dn stays empty. The regex is greedy, so only the text after the
-						// final slash survives.
-						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						// before dn stays empty.
+						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = (r.Value);

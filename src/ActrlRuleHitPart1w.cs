@@ -472,7 +472,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
 
@@ -611,7 +611,7 @@ namespace Calranex.Aci
                             // "topology/pod-1/node-101/CDactrlRuleHitPart1w-101" gives rn
                             // "CDactrlRuleHitPart1w-101". This works only if dn came before rn
                             // among the attributes; otherwise the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

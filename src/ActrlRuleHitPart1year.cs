@@ -939,9 +939,8 @@ namespace Calranex.Aci
             {
                 // When rn is empty and dn is set, rn is rebuilt from dn by dropping everything up
                 // to and including the last slash. For example, dn
-                // "a/b/CDactrlRuleHitPart1year-101" gives rn "CDactrlRuleHitPart1year-101". The
-                // regex is greedy, so only the text after the final slash is kept.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // "a/b/CDactrlRuleHitPart1year-101" gives rn "CDactrlRuleHitPart1year-101".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -1074,7 +1073,7 @@ namespace Calranex.Aci
                             // The rn fallback can only use dn if the dn attribute came earlier in
                             // the element. If rn comes first, an empty rn stays empty even when dn
                             // follows.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -350,8 +350,8 @@ w.WriteAttributeString("repIntvStart", repIntvStart);
 }
 if (option == WriteXmlOption.All) {
 // Same fallback as on load. An empty rn is written as the text after the last "/" in dn, and the
-// greedy pattern strips everything up to the final slash. If both are empty, rn is written as is.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+// pattern strips everything up to the final slash. If both are empty, rn is written as is.
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if (option == WriteXmlOption.All) {
 w.WriteAttributeString("status", status);
@@ -470,7 +470,7 @@ case "rn" :
 // This falls back to the last path segment of dn, so the result depends on attribute order. If rn
 // comes before dn in the XML, dn is still unset here and an empty rn stays empty. Example: dn
 // "x/y/CDactrlRuleHitPart5min-101" yields "CDactrlRuleHitPart5min-101".
-this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status" :
 this.status = r.Value;

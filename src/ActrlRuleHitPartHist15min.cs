@@ -250,7 +250,7 @@ namespace Calranex.Aci
             {
                 // If rn is empty and dn is set, rn is written as the last segment of dn, using the
                 // same rule as when reading. If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(rn)) || (String.IsNullOrEmpty(dn))) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""));
+                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(rn)) || (String.IsNullOrEmpty(dn))) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 
             }
             if (option == WriteXmlOption.All)
@@ -364,13 +364,13 @@ namespace Calranex.Aci
                     case "rn":
                                                 // When the rn attribute is empty and dn is already
                                                 // known, rn is taken from the last segment of dn.
-                                                // The greedy pattern strips everything up to the
-                                                // final slash, so
-                                                // "x/y/HDactrlRuleHitPart15min-3-node-101" gives
-                                                // "HDactrlRuleHitPart15min-3-node-101". The fallback
-                                                // only works if dn came earlier in the attribute
-                                                // list; if dn comes later, an empty rn stays empty.
-                                                rn = ((!String.IsNullOrEmpty(r.Value)) || (String.IsNullOrEmpty(dn))) ? r.Value : System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                                                // The pattern strips everything up to the final
+                                                // slash, so "x/y/HDactrlRuleHitPart15min-3-node-101"
+                                                // gives "HDactrlRuleHitPart15min-3-node-101". The
+                                                // fallback only works if dn came earlier in the
+                                                // attribute list; if dn comes later, an empty rn
+                                                // stays empty.
+                                                rn = ((!String.IsNullOrEmpty(r.Value)) || (String.IsNullOrEmpty(dn))) ? r.Value : System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                                 break;
                     case "status":
                                                 status = r.Value;

@@ -545,7 +545,7 @@ namespace Calranex.Aci
                 // because the regex strips everything up to and including the final slash. For
                 // example, dn "x/y/HDactrlRuleHitPart1d-3-node-101" yields rn
                 // "HDactrlRuleHitPart1d-3-node-101".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 
             }
             if (option == WriteXmlOption.All)
@@ -670,7 +670,7 @@ childWriteXml(w, option);
                             // attribute came earlier on the element than rn; otherwise dn is still
                             // unset and the empty rn value is kept. For example, dn "a/b/c" yields
                             // rn "c".
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

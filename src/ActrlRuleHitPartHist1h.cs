@@ -299,7 +299,7 @@ namespace Calranex.Aci
 
 		    // A missing rn is derived from dn on output the same way it is on load, keeping the
 		    // last path segment. When both rn and dn are empty, the empty rn is written unchanged.
-		    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -449,7 +449,7 @@ namespace Calranex.Aci
 							// gives rn "HDactrlRuleHitPart1h-3-node-101". This only works if dn
 							// was read earlier in the same attribute loop, because attributes are
 							// visited in document order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status" :

@@ -401,7 +401,7 @@ namespace Calranex.Aci
                 // This uses the same fallback as on load. When rn is empty but dn is set,
                 // everything up to and including the last '/' of dn is stripped. When both are
                 // empty, the empty rn is written as it stands.
-                string s = System.Convert.ToString(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                string s = System.Convert.ToString(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("rn", s);
             }
                         }
@@ -538,7 +538,7 @@ namespace Calranex.Aci
                                 // "HDactrlRuleHitPart1mo-3-node-101". This only works if dn was
                                 // read earlier in the same attribute sequence; otherwise rn stays
                                 // empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 status = r.Value;

@@ -408,7 +408,7 @@ namespace Calranex.Aci
             // last slash in dn. For example, "x/y/HDactrlRuleHitPart1qtr-3-node-101" gives
             // "HDactrlRuleHitPart1qtr-3-node-101". If both are empty, rn is written unchanged.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
 
@@ -525,7 +525,7 @@ namespace Calranex.Aci
                             // Depends on dn having been read already. If the rn attribute is empty
                             // and comes before dn, the fallback sees the dn from before this call,
                             // not the one in this element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

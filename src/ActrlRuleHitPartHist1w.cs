@@ -292,7 +292,7 @@ using System.Xml;
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (WriteXmlOption.All == option) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -369,7 +369,7 @@ using System.Xml;
                         // the rn attribute comes before dn, dn is still empty here and rn stays
                         // empty. Moving this logic ahead of the attribute loop, or reordering the
                         // cases, does not change that.
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" : this.status = r.Value;
                             break;

@@ -235,7 +235,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -357,7 +357,7 @@ namespace Calranex.Aci
                             // result depends on dn having been read first. Attribute order in the
                             // element decides this; if rn comes before dn, dn is still unset and
                             // the empty value is kept.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

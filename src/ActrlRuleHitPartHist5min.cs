@@ -340,9 +340,8 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the last path segment of dn is written instead.
                 // For example, dn "a/b/HDactrlRuleHitPart5min-3-node-101" writes rn
-                // "HDactrlRuleHitPart5min-3-node-101". The pattern is greedy, so everything up to
-                // the final slash is removed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "HDactrlRuleHitPart5min-3-node-101".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option==WriteXmlOption.All)
             {
@@ -463,7 +462,7 @@ namespace Calranex.Aci
                     // An empty rn attribute is replaced by the last segment of dn, but only if dn
                     // was already read. This depends on dn coming before rn in the attribute
                     // order; otherwise the empty value is stored as it is.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 			                    case "status":
                     status = r.Value;

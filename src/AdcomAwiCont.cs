@@ -133,9 +133,9 @@ namespace Calranex.Aci
            if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
            if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
            // When rn is empty but dn is known, rn is rebuilt as the text after the last slash of
-           // dn, because the regex match is greedy. For example, "adcomsg/acont" gives "acont". A
-           // dn with no slash is written unchanged.
-           if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+           // dn. For example, "adcomsg/acont" gives "acont". A dn with no slash is written
+           // unchanged.
+           if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
            if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
            if (option == WriteXmlOption.All) w.WriteAttributeString("v", this.v);
            if (option == WriteXmlOption.All) w.WriteAttributeString("vMuid", this.vMuid);
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The fallback to dn only works if dn was listed before rn in the element.
                         // If rn comes first and is empty, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

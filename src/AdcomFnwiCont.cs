@@ -69,7 +69,7 @@ public class AdcomFnwiCont : ManagedObject {
       if (option == WriteXmlOption.All) {
          // Same rule as on load: an empty rn with a known dn is written as the last dn segment, so
          // the output always carries the relative name when dn is set.
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All) {
          w.WriteAttributeString("status", status);
@@ -119,7 +119,7 @@ public class AdcomFnwiCont : ManagedObject {
                      // When the reply carries an empty rn, it is taken from dn as the text after
                      // the last slash, e.g. dn "a/b/fncont" gives rn "fncont". This works only if
                      // dn was read first, since attributes are handled in document order.
-                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   }
                case "status": {

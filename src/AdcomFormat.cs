@@ -123,7 +123,7 @@ namespace Calranex.Aci
                 // The same fallback as on load: when rn is empty and dn is set, the text after the
                 // last '/' in dn is written, so a serialized object always carries an rn whenever
                 // it has a dn.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All){
@@ -191,7 +191,7 @@ namespace Calranex.Aci
                             // if dn was read earlier in the same element, because attributes are
                             // handled in document order; if rn comes before dn, the empty value is
                             // kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

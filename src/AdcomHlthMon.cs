@@ -120,7 +120,7 @@ namespace Calranex.Aci
                 // When no rn is stored, it is derived from dn by dropping everything up to the
                 // last '/'. For example, "x/y/hm" gives "hm". A dn without '/' is written
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","")) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")) : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -160,7 +160,7 @@ namespace Calranex.Aci
                         // The dn fallback only works if dn was read earlier. If rn comes first in
                         // the attribute order, an empty rn stays empty.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")) : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -122,7 +122,7 @@ namespace Calranex.Aci
             {
                 // A missing rn is derived from dn by removing everything through the last '/'. For
                 // example, "p/adcomsg" gives "adcomsg". A dn with no '/' is kept whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","")) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")) : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                         // The fallback to dn depends on dn having been read already. If rn
                         // precedes dn in the input, an empty rn stays empty.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")) : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

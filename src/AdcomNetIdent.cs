@@ -144,7 +144,7 @@ namespace Calranex.Aci
                 // If rn is unset, it is derived from dn by stripping through the last '/'. For
                 // example, "m/adcomsg/ident--src" gives "ident--src". A dn without '/' is used
                 // as-is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","")) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (string.IsNullOrEmpty(this.dn) ? null : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")) : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -205,7 +205,7 @@ namespace Calranex.Aci
                         // This relies on dn having been read earlier. An empty rn before dn in the
                         // attribute order stays empty.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")) : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(this.dn) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "slot":
                             this.slot = r.Value;

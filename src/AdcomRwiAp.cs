@@ -282,7 +282,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last '/', for
                 // example "adcomsg/rcont/rcontap/rwiap--a-b-c" gives "rwiap--a-b-c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")  : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -376,7 +376,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back to the dn's last segment only if dn came earlier in the
                             // attribute order; otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")  : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
                         case "rplId":
                             this.rplId = r.Value;

@@ -109,7 +109,7 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -156,7 +156,7 @@ namespace Calranex.Aci
 	               case "rn":
 	                     // If rn arrives empty, it is taken from dn. This only works when dn came
 	                     // earlier in the attribute order; otherwise rn stays empty.
-	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	            	  	break;
 	               case "status":
 						status = r.Value;

@@ -108,7 +108,7 @@ namespace Calranex.Aci
 			{
 				// Without a stored rn, the last dn segment is used. For example, dn
 				// "adcomsg/rcont/rcontfn" gives rn "rcontfn".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -154,7 +154,7 @@ namespace Calranex.Aci
 	            	  	break;
 	               case "rn":
 	                     // An empty rn is rebuilt from dn only if dn was read before it.
-	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	            	  	break;
 	               case "status":
 						status = r.Value;

@@ -164,7 +164,7 @@ namespace Calranex.Aci
 			{
 				// Without a stored rn, the last dn segment is used. For example, dn
 				// "adcomsg/rcont/rcontfn/rwifn--ifc_dbgr-1-2" gives "rwifn--ifc_dbgr-1-2".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -255,7 +255,7 @@ namespace Calranex.Aci
 	               case "rn":
 	                     // An empty rn is rebuilt from dn only if dn was read before it in the
 	                     // attribute order.
-	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	            	  	break;
 	               case "rplId":
 						rplId = r.Value;

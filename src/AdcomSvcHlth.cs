@@ -157,7 +157,7 @@ namespace Calranex.Aci
 		if ((option) == WriteXmlOption.All) w.WriteAttributeString("name", name);
 		// The same fallback as in loading: with no stored rn, everything up to the last slash of
 		// dn is dropped, so "a/b/sh-x" writes rn "sh-x".
-		if ((option) == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+		if ((option) == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if ((option) == WriteXmlOption.All) w.WriteAttributeString("status", status);
 		if ((option) == WriteXmlOption.All) w.WriteAttributeString("ts", ts);
 		childWriteXml(w, option);
@@ -206,7 +206,7 @@ namespace Calranex.Aci
 					// dn attribute came earlier in the element; when rn precedes dn, rn stays
 					// empty. For example, dn "topology/pod-1/hm/sh-ifc_dhcpd" yields
 					// "sh-ifc_dhcpd".
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					case "status":
 					status = r.Value;

@@ -86,7 +86,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("name", name);
             // As on load, an empty rn falls back to the last segment of dn when writing.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
             if (WriteXmlOption.All == option)
@@ -127,7 +127,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the part of dn after the last slash, so
                             // "adcomsg/src/tm" gives "tm". This only works if dn was read first;
                             // if rn comes before dn in the attribute order, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

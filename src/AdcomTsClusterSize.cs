@@ -105,7 +105,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("name", name);
             // A missing rn is derived from dn at write time, just as it is on load.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
             if (WriteXmlOption.All == option)
@@ -154,7 +154,7 @@ namespace Calranex.Aci
                             // An empty rn is taken from dn after the last slash, for example
                             // "adcomsg/acont/clsz--oper" gives "clsz--oper". dn has to appear
                             // before rn in the attribute order for this to work.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -357,7 +357,7 @@ namespace Calranex.Aci{
 				// When rn is empty but dn is set, everything up to the last slash is stripped; for
 				// example dn "sys/aib/dom-x" gives rn "dom-x".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-				    ? Regex.Replace(dn, "^.*/", "")
+				    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 				    : rn);
 			}
 			if (option == WriteXmlOption.All)
@@ -412,7 +412,7 @@ namespace Calranex.Aci{
 						    // A dn that comes after rn in the attribute order has not been read
 						    // yet, so the fallback from dn does not apply then.
 						    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) 
-							? Regex.Replace(dn, "^.*/", "")
+							? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							: r.Value;
 							break;
 						case "status":

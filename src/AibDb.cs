@@ -199,7 +199,7 @@ namespace Calranex.Aci{
 				// The rn falls back to the last segment of the dn when rn is empty; with both
 				// empty, rn is written as it stands.
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-				    ? Regex.Replace(dn, "^.*/", "")
+				    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 				    : rn);
 			}
 			if (option == WriteXmlOption.All)
@@ -239,7 +239,7 @@ namespace Calranex.Aci{
 						    // Depends on the attribute order: the dn fallback only works when the
 						    // dn attribute came first.
 						    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) 
-							? Regex.Replace(dn, "^.*/", "")
+							? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							: r.Value;
 							break;
 						case "status":

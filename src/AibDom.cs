@@ -174,7 +174,7 @@ namespace Calranex.Aci{
 			{
 				// For example dn "sys/aib/dom-a" with no rn writes rn "dom-a".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-				    ? Regex.Replace(dn, "^.*/", "")
+				    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 				    : rn);
 			}
 			if (option == WriteXmlOption.All)
@@ -210,7 +210,7 @@ namespace Calranex.Aci{
 						    // If rn comes before dn in the XML, the dn fallback is not available
 						    // and the empty value is kept.
 						    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) 
-							? Regex.Replace(dn, "^.*/", "")
+							? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							: r.Value;
 							break;
 						case "status":

@@ -251,7 +251,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             // If rn is empty but dn is set, the last dn segment is written instead. For example,
             // dn "sys/aib" gives rn "aib".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             childWriteXml(w, option);
@@ -296,7 +296,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                             // Because attributes are read in document order, this fallback works
                             // only if "dn" came before "rn". Otherwise dn is still unset and the
                             // empty rn is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

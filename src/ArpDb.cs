@@ -189,7 +189,7 @@ public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta("Type", "t
             // If rn is empty but dn is set, the last dn segment is written instead. For example, a
             // dn ending in "/db-ip" gives rn "db-ip".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -225,7 +225,7 @@ public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta("Type", "t
                         case "rn":
                             // This fallback needs "dn" to have been read before "rn". Otherwise
                             // the empty rn is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -152,7 +152,7 @@ public class ArpDom:ManagedObject
         if(option==WriteXmlOption.All){
         // When rn is empty but dn is set, the last dn segment stands in, e.g. dn
         // "sys/arp/inst/dom-a" gives rn "dom-a".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
         
 
@@ -211,7 +211,7 @@ public class ArpDom:ManagedObject
                   case "rn":
                   // Falls back to the last dn segment only if dn came earlier in the attribute
                   // order; otherwise rn stays empty.
-                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                   break;
                   
                   case "status":

@@ -169,7 +169,7 @@ public class ArpDomStatsAdj:ManagedObject
 
         if(option==WriteXmlOption.All){
         // An empty rn takes the last segment of dn, e.g. "a/b/domstatsadj" gives "domstatsadj".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
         
 
@@ -237,7 +237,7 @@ public class ArpDomStatsAdj:ManagedObject
                   
                   case "rn":
                   // The dn fallback only works if the dn attribute was read before rn.
-                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                   break;
                   
                   case "status":

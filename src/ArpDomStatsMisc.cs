@@ -149,7 +149,7 @@ public class ArpDomStatsMisc:ManagedObject
         if(option==WriteXmlOption.All){
         // If rn is empty, the text after the last "/" in dn is used, e.g. "x/domstatsmisc" gives
         // "domstatsmisc".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
         
 
@@ -207,7 +207,7 @@ public class ArpDomStatsMisc:ManagedObject
                   
                   case "rn":
                   // Derives rn from dn only if dn was already read earlier in the attribute order.
-                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                   break;
                   
                   case "status":

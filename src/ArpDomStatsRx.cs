@@ -678,7 +678,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the written rn is whatever follows the last
                 // slash of dn; for a dn of "a/b/domstatsrx" that is "domstatsrx".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -874,7 +874,7 @@ namespace Calranex.Aci {
                             // An empty rn is derived from the last dn segment when dn was already
                             // read; this only works if dn came before rn in the attribute order,
                             // otherwise rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             
                         case "status":

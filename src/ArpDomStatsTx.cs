@@ -573,7 +573,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 // Same fallback as on load: with no rn but a dn, the text after the last slash is
                 // written, so "a/b/domstatstx" yields "domstatstx"; with both empty, rn is written
                 // as is.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
 
@@ -705,7 +705,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                     // "topology/pod-1/node-101/sys/arp/inst/dom-x/domstatstx" gives rn
                     // "domstatstx". This only works when dn was read earlier in the same element,
                     // since attributes are handled in document order.
-                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                   case "status":
                     status = r.Value;

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the last path segment of dn is written;
                 // "sys/arp" gives "arp".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn attribute uses the tail of dn only if dn came earlier in the
                         // same element. Otherwise rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

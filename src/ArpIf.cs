@@ -176,10 +176,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("name", name);
             }
             if (option == WriteXmlOption.All) {
-                // The tail of dn after its last "/" stands in for an empty rn;
-                // "sys/arp/inst/if-[eth1/1]" yields "1]", because the regex cuts at the slash
-                // inside the brackets.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // The tail of dn after its last "/" stands in for an empty rn.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -227,7 +225,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The fallback to dn works only when the dn attribute was read earlier in
                         // the element.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -126,7 +126,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is derived from dn by stripping everything up to the last slash,
                 // e.g. dn "a/b/ifstatsmisc" gives rn "ifstatsmisc".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -175,7 +175,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element; otherwise dn still holds its previous value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

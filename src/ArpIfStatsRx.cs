@@ -268,7 +268,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("pktRcvdTunnel", XmlConvert.ToString(pktRcvdTunnel));
             // The same rule applies when writing: an empty rn is written as the text after the
             // last slash in dn, so the written rn is never blank while dn is set.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element, before it is closed, so they nest under it
             // in the output.
@@ -335,7 +335,7 @@ namespace Calranex.Aci {
                     // When the rn attribute is empty, the last path segment of dn is used in its
                     // place, for example "topology/pod-1/ifstatsrx" gives "ifstatsrx". This works
                     // only if dn came earlier among the attributes.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     // Attributes this class does not know are kept under their capitalized names
                     // rather than dropped.

@@ -174,7 +174,7 @@ namespace Calranex.Aci
             // Uses the same rule as loading: an empty rn is filled from the part of dn after its
             // last slash, so the written record always carries an rn when dn is known. Only the
             // outgoing XML changes; the stored rn stays empty.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
             // Children have to be written after all attributes, because XmlWriter cannot add
@@ -236,7 +236,7 @@ namespace Calranex.Aci
                         // after the last slash of dn. For example, "a/b/ifstatstx" gives
                         // "ifstatstx". This depends on attribute order: if rn comes before dn, dn
                         // is still unset and the empty value is kept.
-                        case "rn" : this.rn = ((String.IsNullOrEmpty(r.Value)) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;break;
+                        case "rn" : this.rn = ((String.IsNullOrEmpty(r.Value)) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
                         case "status" : this.status = r.Value;break;
                         // Attributes this class does not model are kept rather than dropped. The
                         // first letter of the name is raised to upper case, so "fooBar" is stored

@@ -96,11 +96,8 @@ namespace Calranex.Aci
                 w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", modTs);
-            // rn falls back to the text after the last slash of dn, e.g.
-            // "x/rtfvEpDefRefToStAdjEp-[t]" gives "rtfvEpDefRefToStAdjEp-[t]"; a slash inside the
-            // bracketed tDn would cut the name short.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -136,7 +133,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // The dn fallback needs dn to appear before rn among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -130,7 +130,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
             // This uses the same rule as loading: with no rn, fall back to the last segment of dn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("type", type); }
 
@@ -183,7 +183,7 @@ namespace Calranex.Aci {
                             // after dn's last slash. For example, dn "a/b/rttp-import" gives
                             // "rttp-import". If rn comes before dn in the attribute order, dn is
                             // still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":
@@ -357,7 +357,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", lcOwn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // An empty rn falls back to the text after the last slash in dn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -400,7 +400,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This derives rn from the end of dn when rn is empty, depending on dn
                             // having come first in the attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -153,7 +153,7 @@ namespace Calranex.Aci{
             if (option == WriteXmlOption.All) {
                 // With rn empty, the rn is taken as the last segment of dn. For example, "…/seg-2"
                 // becomes "seg-2".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -198,7 +198,7 @@ namespace Calranex.Aci{
                         case "rn":
                             // An rn derived from dn needs the dn attribute to come earlier in the
                             // element.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

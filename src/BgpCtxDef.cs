@@ -177,7 +177,7 @@ public partial class BgpCtxDef : ManagedObject
 		{
 			// When rn is empty it is taken as the text after the last slash of dn; for example
 			// "uni/fabric/bgpCtxP" gives "bgpCtxP". The stored rn field is left unchanged.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
         if (option == WriteXmlOption.All)
         {
@@ -248,7 +248,7 @@ childWriteXml(w, option);
                     // This is only right if dn has already been read, so it depends on the order
                     // of the attributes in the XML. If rn comes before dn, an empty rn stays
                     // empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "staleIntvl":
                     staleIntvl = r.Value;

@@ -289,7 +289,7 @@ public partial class BgpCtxPol : ManagedObject
 		}
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) == 2))
         {
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STALEINTVL) != 0u))
         {
@@ -367,7 +367,7 @@ childWriteXml(w, option);
                     ownerTag = r.Value;
                     break;
                 case "rn":
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "staleIntvl":
                     staleIntvl = r.Value;

@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                 // An empty rn is written as the last path segment of dn, so the element always
                 // carries a usable rn when dn is known. A stored non-empty rn is written
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                         // rebuilt from the dn's last path segment, e.g. "uni/tn-a/defrtleak" gives
                         // "defrtleak". This works only if dn appears before rn among the
                         // attributes; otherwise the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                         case "rtMap":

@@ -243,7 +243,7 @@ namespace Calranex.Aci
 				// When rn was never set, the last dn segment is written instead, so an object
 				// loaded with only a dn still emits a usable rn. A dn without any slash is written
 				// unchanged as the rn.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -311,7 +311,7 @@ namespace Calranex.Aci
 							// relies on dn having been read first; if rn precedes dn in the
 							// attribute list, an empty rn stays empty. For example, with dn
 							// "uni/tn-solar/ctxt-vrf1" the derived rn is "ctxt-vrf1".
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
                         case "status":
 							this.status = r.Value.ToString();

@@ -69,9 +69,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
             if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", operErr);
             if (option == WriteXmlOption.All) w.WriteAttributeString("operSt", operSt);
-            // When rn is empty but dn is set, the greedy regex keeps the text after the last
-            // slash, so dn "topology/pod-1/node-101/sys/bgp" gives rn "bgp".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // When rn is empty but dn is set, the regex keeps the text after the last slash,
+            // so dn "topology/pod-1/node-101/sys/bgp" gives rn "bgp".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -119,7 +119,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if dn came before rn in the attribute
                             // list; otherwise an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

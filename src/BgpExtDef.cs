@@ -56,7 +56,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
             // An empty rn is taken from the part of dn after the last slash, so ".../bgpExtP"
             // gives "bgpExtP".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -94,7 +94,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is only filled from dn if dn was read earlier in the
                             // same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

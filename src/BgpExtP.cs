@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                 // If rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn; for example "uni/tn-a/bgpExtP" gives "bgpExtP".
                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : rn);
             } 
             if (((option != WriteXmlOption.Dirty) 
@@ -255,7 +255,7 @@ namespace Calranex.Aci {
                             // attributes; if rn comes first, dn is still empty and the raw value
                             // is kept.
                             this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : r.Value;
                             break;
                         

@@ -213,7 +213,7 @@ namespace Calranex.Aci {
                 // An empty rn is replaced by the part of dn after the last slash, for example
                 // "…/gr" gives "gr".
                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : rn);
             } 
             if ((option == WriteXmlOption.All)) {
@@ -275,7 +275,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback works only when dn appears before rn in the element.
                             this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : r.Value;
                             break;
                         

@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                 // An empty rn is derived from the last segment of dn, for example "…/gr" gives
                 // "gr".
                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : rn);
             } 
             if ((option == WriteXmlOption.All)) {
@@ -195,7 +195,7 @@ namespace Calranex.Aci {
                             // The dn fallback applies only when dn was read earlier in the same
                             // element.
                             this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) 
-                                                 ? Regex.Replace(dn, @"^.*/", "") 
+                                                 ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                                  : r.Value;
                             break;
                         

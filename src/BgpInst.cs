@@ -194,7 +194,7 @@ if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", this.operErr
 // When rn is empty but dn is set, the rn is taken from the dn by removing everything up to and
 // including the last slash. For example, "topology/pod-1/node-101/sys/bgp/inst" gives "inst". When
 // both are empty, rn is written unchanged.
-if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 if (option == WriteXmlOption.All) w.WriteAttributeString("snmpTrapSt", this.snmpTrapSt);
 if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 if (option == WriteXmlOption.All) w.WriteAttributeString("syslogLvl", this.syslogLvl);
@@ -274,7 +274,7 @@ if (option == WriteXmlOption.All) w.WriteAttributeString("waitDoneTs", this.wait
                             // This reuses dn only if the dn attribute came before rn in the
                             // reader's attribute order. If rn arrives first, dn is still unset, so
                             // an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "snmpTrapSt":
                             this.snmpTrapSt = r.Value;

@@ -278,7 +278,7 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x2u) != 0) {
 				// When rn is empty, it is taken from the text after the last '/' in dn. For
 				// example, dn "uni/fabric/bgpInstP-default" gives rn "bgpInstP-default".
-				w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : this.rn);
+				w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x4u) != 0) {
 				w.WriteAttributeString("status",this.status);
@@ -344,7 +344,7 @@ namespace Calranex.Aci {
 						case "rn": {
 							// This depends on dn having been read before rn. If rn comes first in
 							// the element, the fallback finds dn empty and keeps the empty rn.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						}
 						case "status": {

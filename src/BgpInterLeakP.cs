@@ -274,7 +274,7 @@ namespace Calranex.Aci {
 			}
 			if ((int)option == (int)WriteXmlOption.All) {
 				// An empty rn falls back to the part of dn after the last '/'.
-				w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : this.rn);
+				w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
 			if ((int)option == (int)WriteXmlOption.All) {
 				w.WriteAttributeString("rtMap",this.rtMap);
@@ -336,7 +336,7 @@ namespace Calranex.Aci {
 						case "rn": {
 							// The fallback to dn only works when the dn attribute comes before rn
 							// in the element.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						}
 						case "rtMap": {

@@ -312,7 +312,7 @@ namespace Calranex.Aci {
             {
                 // When rn was never set, it is derived from the last dn segment the same way as on
                 // load, so a dn-only object still writes an rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RRNODEPEPDN) != 0)
             {
@@ -381,10 +381,10 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // Relies on dn having been read first. With rn="" and
-                        // dn="uni/x/badselection", the greedy pattern strips everything up to the
-                        // last slash and leaves "badselection"; if rn comes before dn, the empty
-                        // rn is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        // dn="uni/x/badselection", the pattern strips everything up to the last
+                        // slash and leaves "badselection"; if rn comes before dn, the empty rn is
+                        // kept.
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rrNodePEpDn":
                         rrNodePEpDn = r.Value;

@@ -239,7 +239,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("pfxSent", System.Xml.XmlConvert.ToString(this.pfxSent));
             // An empty rn is filled from dn by dropping everything up to the last slash, so the
             // written element always carries a relative name when dn is known.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tblSt", this.tblSt);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tblVer", System.Xml.XmlConvert.ToString(this.tblVer));
@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                             // When rn is empty it is rebuilt from the last segment of dn, e.g.
                             // "topology/node-1/af-ipv4-ucast" gives "af-ipv4-ucast"; this only
                             // works if dn was read earlier among the attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

@@ -266,7 +266,7 @@ namespace Calranex.Aci
 			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("openSent", XmlConvert.ToString(openSent)); }
 			 // This applies the same fallback as loading: an empty rn with a known dn writes the
 			 // text after the last slash of dn. The stored rn field is not changed.
-			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn); }
+			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("routeRefreshRcvd", XmlConvert.ToString(routeRefreshRcvd)); }
 			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("routeRefreshSent", XmlConvert.ToString(routeRefreshSent)); }
 			 if (option  ==  WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -371,7 +371,7 @@ namespace Calranex.Aci
 								   // "peerstats". This only works if dn came earlier in the
 								   // attribute order. Otherwise dn is still unset here and the
 								   // empty value is kept.
-								   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;  
+								   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  
 								   break;
 
 				         	  case "routeRefreshRcvd":

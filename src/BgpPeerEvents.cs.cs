@@ -221,9 +221,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is set, rn is taken from the text after the last slash
-                // of dn. For example, "a/b/ev" gives "ev". The greedy pattern strips everything up
-                // to the final '/'.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // of dn. For example, "a/b/ev" gives "ev". The pattern strips everything up to the
+                // final '/'.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -311,7 +311,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to dn only works if the dn attribute came before rn in
                             // the element. Otherwise dn is still unset here and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rstRsvdTs":
                             this.rstRsvdTs = r.Value;

@@ -112,7 +112,7 @@ namespace Calranex.Aci{
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RESTARTTIME) != 0) w.WriteAttributeString("restartTime", restartTime);
 			// When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
 			// For example, "a/b/bgpPfxP-x" gives "bgpPfxP-x".
-			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,"^.*/",""):rn);
+			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_THRESH) != 0) w.WriteAttributeString("thresh", thresh);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -170,7 +170,7 @@ namespace Calranex.Aci{
 					case "rn":
 						// The fallback to dn works only if dn was read before rn, so it depends on
 						// the order of the attributes in the source.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,"^.*/",""):r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
 					break;
 					case "status":
 						status = r.Value;

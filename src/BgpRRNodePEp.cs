@@ -74,7 +74,7 @@ namespace Calranex.Aci{
 			if(option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			// An empty rn is derived from the text after the last slash of dn. For example,
 			// "x/node-5" gives "node-5".
-			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,"^.*/",""):rn);
+			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)foreach(string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);
@@ -119,7 +119,7 @@ namespace Calranex.Aci{
 					break;
 					case "rn":
 						// The fallback uses dn only if dn appeared before rn in the element.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,"^.*/",""):r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
 					break;
 					case "status":
 						status = r.Value;

@@ -273,7 +273,7 @@ namespace Calranex.Aci {
 	    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)(1 << 1)) != 0) {
                 // When rn is empty, it is taken from the part of dn after the last slash. For
                 // example, "a/b/rr" gives "rr".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
 
@@ -344,7 +344,7 @@ namespace Calranex.Aci {
 		        case "rn": {
                              // An empty rn attribute is derived from dn the same way as in
                              // WriteXml. This works only if dn was read before rn.
-                             this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                             this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         }
 		        case "status": {

@@ -256,7 +256,7 @@ namespace Calranex.Aci {
             // When rn is empty it falls back to the text after the last "/" in dn, so
             // "a/b/rspeerPfxPol" gives "rspeerPfxPol".
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & ((uint)1 << 1)) != 0)) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (( option == WriteXmlOption.All )) {
@@ -347,7 +347,7 @@ namespace Calranex.Aci {
                     case "rn": 
                         // This depends on attribute order: if dn arrives after rn, the fallback
                         // sees no dn and keeps the empty value.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state": 
                         state = r.Value;

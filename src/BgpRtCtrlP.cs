@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                 // segment of dn. For example, "uni/a/b/rtctrl-in" gives "rtctrl-in". A dn without
                 // "/" is written unchanged.
                 if (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))
-                    w.WriteAttributeString("rn", Regex.Replace(this.dn, "^.*/", ""));
+                    w.WriteAttributeString("rn", Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 else
                     w.WriteAttributeString("rn", this.rn);
             }
@@ -215,7 +215,7 @@ namespace Calranex.Aci {
                             // If rn comes first and is empty, rn stays empty and WriteXml derives
                             // it later.
                             if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))
-                                this.rn = Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 this.rn = r.Value;
                             break;

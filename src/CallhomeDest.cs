@@ -369,9 +369,8 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0)
             {
                 // When rn is empty but dn is set, the rn is taken as the text after the last slash
-                // of dn. For example, a dn of "uni/x/dest-ops" gives "dest-ops". The regex is
-                // greedy, so only the final segment is kept.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                // of dn. For example, a dn of "uni/x/dest-ops" gives "dest-ops".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0)
             {
@@ -467,7 +466,7 @@ namespace Calranex.Aci
                             // The dn fallback only works if the dn attribute was read before rn.
                             // If rn comes first in the element, dn is still unset at this point,
                             // and the empty rn is stored as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -152,7 +152,7 @@ public class CallhomeDestState : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, rn is taken as the text after the last slash, e.g.
             // dn "a/b/destst-x" gives "destst-x".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -206,7 +206,7 @@ public class CallhomeDestState : ManagedObject {
             case "rn" : 
                 // Derivation relies on dn having already been read, so it only works when the dn
                 // attribute comes before rn.
-                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status" : 
                 this.status = r.Value;

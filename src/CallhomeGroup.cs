@@ -145,7 +145,7 @@ public class CallhomeGroup : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
             // Same rn derivation as in LoadFromXml: the text after the last slash of dn when rn is
             // empty.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", this.status);
@@ -195,7 +195,7 @@ public class CallhomeGroup : ManagedObject {
                 break;
             case "rn" : 
                 // Works only if dn was read earlier in the attribute list.
-                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status" : 
                 this.status = r.Value;

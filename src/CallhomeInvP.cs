@@ -264,7 +264,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) {
                 // When rn is empty it is taken from the last segment of dn. For example,
                 // "uni/fabric/chinvp-weekly" gives "chinvp-weekly".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option==WriteXmlOption.All) {
                 w.WriteAttributeString("seqNum", seqNum);
@@ -367,7 +367,7 @@ namespace Calranex.Aci
                             // This depends on dn already being read, so it works only when the dn
                             // attribute comes before rn in the element. Otherwise an empty rn
                             // stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "seqNum":

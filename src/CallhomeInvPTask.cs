@@ -229,8 +229,8 @@ public class CallhomeInvPTask:ManagedObject
         if (option == WriteXmlOption.All)
         {
             // When rn is empty the last dn segment is used, e.g. dn "uni/a/callhomeInvPTask-x"
-            // gives rn "callhomeInvPTask-x"; the greedy pattern strips up to the final slash.
-            string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+            // gives rn "callhomeInvPTask-x"; the pattern strips up to the final slash.
+            string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
             w.WriteAttributeString("rn", rnVal);
         }
         if (option == WriteXmlOption.All)
@@ -320,7 +320,7 @@ public class CallhomeInvPTask:ManagedObject
                 case "rn":
                     // Same fallback as in WriteXml, but only when dn was already read earlier in
                     // this element.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "runId":
                     runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -119,7 +119,7 @@ public class CallhomeInvTask:ManagedObject
         {
             // An empty rn falls back to the last dn segment, e.g. dn "uni/x/invtask-a" gives
             // "invtask-a".
-            string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+            string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
             w.WriteAttributeString("rn", rnVal);
         }
         if (option == WriteXmlOption.All)
@@ -164,7 +164,7 @@ public class CallhomeInvTask:ManagedObject
                     break;
                 case "rn":
                     // The fallback works only if dn came before rn in the element's attributes.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -349,7 +349,7 @@ namespace Calranex.Aci
                 string rnVal = rn;
                 if (string.IsNullOrEmpty(rnVal) && !string.IsNullOrEmpty(dn))
                 {
-                    rnVal = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                    rnVal = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 w.WriteAttributeString("rn", rnVal);
             }
@@ -450,7 +450,7 @@ namespace Calranex.Aci
                       // attribute order; otherwise rn stays empty.
                       case "rn":
                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                            System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) 
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) 
                                 : r.Value;
                           break;
 

@@ -200,7 +200,7 @@ public class CallhomeInvTrig : ManagedObject {
         if (option == WriteXmlOption.All) {
             // Same rn rule as on load: when rn is empty but dn is set, the written rn is dn's last
             // path segment.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn == null ? "" : rn.ToString());
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn == null ? "" : rn.ToString());
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("scheduler", scheduler == null ? "" : scheduler.ToString());
@@ -261,7 +261,7 @@ public class CallhomeInvTrig : ManagedObject {
                         // so dn "x/y/invtrig-daily" gives rn "invtrig-daily". This only works if
                         // dn was read earlier in the attribute order; otherwise the empty value is
                         // kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "scheduler":
                         scheduler = r.Value;

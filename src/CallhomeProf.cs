@@ -319,7 +319,7 @@ namespace Calranex.Aci {
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_REPLYTO) != 0)
                     w.WriteAttributeString("replyTo", replyTo);
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SITE) != 0)
                     w.WriteAttributeString("site", site);
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
@@ -404,7 +404,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This depends on dn having been read first. If "rn" comes before "dn" in
                         // the attribute order, dn is still unset and an empty rn stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "site":
                         this.site = r.Value;

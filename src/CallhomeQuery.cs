@@ -209,7 +209,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & 0x2u))) {
                 // When rn is empty but dn is set, everything up to the last '/' is stripped from
                 // dn. So "uni/x/chquery-a" gives "chquery-a".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & FLD_MASK0_RSPSUBTREE))) {
                 w.WriteAttributeString("rspSubtree", this.rspSubtree);
@@ -277,7 +277,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // If rn is empty it is derived from dn, but only when dn appeared
                             // earlier in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rspSubtree":
                             this.rspSubtree = r.Value;

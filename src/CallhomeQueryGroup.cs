@@ -114,7 +114,7 @@ namespace Calranex.Aci {
             }
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & 0x2u))) {
                 // An empty rn is derived from dn by dropping everything through the last '/'.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & 0x4u))) {
                 w.WriteAttributeString("status", this.status);
@@ -159,7 +159,7 @@ namespace Calranex.Aci {
                             this.name = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -193,7 +193,7 @@ namespace Calranex.Aci
             // With no rn but a dn, everything up to the last slash is stripped: dn
             // "uni/fabric/x/rsdestGroup" gives rn "rsdestGroup".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -262,7 +262,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is taken from dn only if dn came earlier among the
                             // attributes. Otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

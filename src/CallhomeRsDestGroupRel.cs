@@ -189,7 +189,7 @@ namespace Calranex.Aci
             // A missing rn falls back to the text after the last slash of dn:
             // "uni/a/rsdestGroupRel" gives "rsdestGroupRel".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -256,7 +256,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derives rn from dn only when the dn attribute came first. Otherwise
                             // an empty rn is stored.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

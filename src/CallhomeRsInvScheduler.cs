@@ -189,7 +189,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn is empty but dn is known, rn is taken as the text after the last "/" of dn.
             // For example, dn "a/b/rsInvScheduler" gives rn "rsInvScheduler".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) w.WriteAttributeString("status", status);
@@ -241,7 +241,7 @@ namespace Calranex.Aci
                         case  "rn": 
                             // The fallback only works if dn appeared earlier in the attribute
                             // order. An empty rn that comes before dn is stored as empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case  "state": 
                             state = r.Value;

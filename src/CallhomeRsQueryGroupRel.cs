@@ -154,7 +154,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // An empty rn is derived from the text after the last "/" in dn. For example,
             // "x/y/rsqueryGroupRel" gives "rsqueryGroupRel".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) w.WriteAttributeString("status", status);
@@ -202,7 +202,7 @@ namespace Calranex.Aci
                         case  "rn": 
                             // This depends on dn having been read before rn. Otherwise an empty rn
                             // stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case  "state": 
                             state = r.Value;

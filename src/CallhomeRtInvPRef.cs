@@ -241,7 +241,7 @@ using System.ComponentModel.DataAnnotations;
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn; "a/b/rtpolInvPRef-[x]" gives "rtpolInvPRef-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -282,7 +282,7 @@ using System.ComponentModel.DataAnnotations;
                             // The same dn fallback applies, but only if dn came earlier in the
                             // attribute order; if rn comes first, dn is still unset and rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -229,7 +229,7 @@ using System.ComponentModel.DataAnnotations;
             if (option == WriteXmlOption.All) {
                 // With rn empty and dn set, rn becomes the last slash segment of dn, for example
                 // "top/mid/rtfaultInvPRefEvent-[y]" gives "rtfaultInvPRefEvent-[y]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -269,7 +269,7 @@ using System.ComponentModel.DataAnnotations;
                         case "rn":
                             // The fallback only sees dn if dn is read earlier; otherwise rn keeps
                             // the empty value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -393,9 +393,9 @@ namespace Calranex.Aci
 
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2)!= 0))
 			{
-				// When rn is empty it is taken from dn. The greedy pattern strips everything up to
-				// the last slash, so "uni/fabric/smtp" gives "smtp".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				// When rn is empty it is taken from dn. The pattern strips everything up to the
+				// last slash, so "uni/fabric/smtp" gives "smtp".
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4)!= 0))
@@ -477,7 +477,7 @@ namespace Calranex.Aci
 						// This falls back to dn only if dn came earlier in the attribute order. An
 						// empty rn before dn stays empty.
 						if (string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn))
-						    rn = Regex.Replace(dn, @"^.*/", ""); 
+						    rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); 
 						else
 						   rn = r.Value;
 

@@ -435,7 +435,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty it is taken from the text after the last slash of dn, for
 				// example "uni/x/chsrc-alerts" gives "chsrc-alerts".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4)!= 0))
@@ -511,7 +511,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This falls back to dn only if dn came earlier in the attribute order.
 						if (string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn))
-						    rn = Regex.Replace(dn, @"^.*/", ""); 
+						    rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); 
 						else
 						   rn = r.Value;
 

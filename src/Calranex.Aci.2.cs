@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                 // Serialisation applies the same fallback. An unset or empty rn is written as the
                 // text after the final slash of dn, for example dn "x/y/z" writes rn "z". If dn is
                 // also empty, rn is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -339,7 +339,7 @@ namespace Calranex.Aci {
                         // rebuilt from the last segment of dn, so dn "a/b/c" yields rn "c". This
                         // only works if dn was read earlier in the same attribute list. If rn
                         // comes first, dn is still unset and the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -107,7 +107,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the last dn segment is written instead, e.g. dn
                 // "topology/pod-1/pcp" gives rn "pcp"; a null rn with a null dn is passed to the
                 // writer unchanged.
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -136,7 +136,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from the text after the last '/' of dn, so this
                     // relies on dn having been read first; if rn precedes dn in the element, the
                     // empty value is kept as is.
-                    case "rn": this.rn = (((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);break;
+                    case "rn": this.rn = (((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);break;
                     case "status": this.status = r.Value;break;
                     case "termId": this.termId = r.Value;break;
                     // Unknown attributes are kept in xtraProperty under a name with its first
@@ -316,7 +316,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("name", this.name);
             }
             if ((option == WriteXmlOption.All)) {
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 // XmlConvert gives culture-invariant text, so the numbers round-trip with the
@@ -351,7 +351,7 @@ namespace Calranex.Aci
                     case "name": this.name = r.Value;break;
                     // As in the cleanup payload, the empty-rn rebuild only works when dn appeared
                     // earlier in the attribute list.
-                    case "rn": this.rn = (((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);break;
+                    case "rn": this.rn = (((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);break;
                     // shardId must fit a byte, 0 to 255; a larger or malformed value throws, and
                     // the catch below keeps the raw text in xtraProperty while the field keeps its
                     // previous value.

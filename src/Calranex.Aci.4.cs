@@ -135,7 +135,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                         w.WriteAttributeString("repIntvStart", repIntvStart);
                 if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
                 if (option == WriteXmlOption.All)
                         w.WriteAttributeString("status", status);
             }
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                             // An empty rn is filled from the last segment of dn, but only if dn
                             // was read earlier among the attributes; if rn comes before dn, rn
                             // stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             status = r.Value;

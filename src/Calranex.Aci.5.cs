@@ -363,7 +363,7 @@ public class InfraRsSpanVSrcGrp : ManagedObject
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)
         {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -463,7 +463,7 @@ public class InfraRsSpanVSrcGrp : ManagedObject
                     case "rn":
                         // Falls back to the last dn segment only if the dn attribute came earlier
                         // in the element; otherwise an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                         state = r.Value;
@@ -897,7 +897,7 @@ public class InfraRsStormctrlIfPol : ManagedObject
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)
         {
             // An empty rn with a dn present sends the text after the last slash of dn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -989,7 +989,7 @@ public class InfraRsStormctrlIfPol : ManagedObject
                     break;
                     case "rn":
                         // The dn fallback works only if dn was read before rn in this element.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                         state = r.Value;

@@ -379,7 +379,7 @@ namespace Calranex.Aci
             // The rn is filled in from the last segment of dn when it is empty, the same rule used
             // in LoadFromXml, so writing and then reading gives back the same name.
             if ((option == WriteXmlOption.All))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString(rxAvg));
             if ((option == WriteXmlOption.All))
@@ -480,7 +480,7 @@ namespace Calranex.Aci
                             // slash, e.g. "a/b/c" gives "c". This only works if dn came earlier in
                             // the attribute list; when rn comes first, dn is still unset here and
                             // the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxAvg":
                             rxAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

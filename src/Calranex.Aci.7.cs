@@ -157,7 +157,7 @@ public class VnsAbsGrpCfg : ManagedObject {
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2)) {
             // When rn is empty but dn is set, the last path segment of dn is sent instead, so
             // "uni/tn-a/x" gives "x"; a dn with no slash is sent whole.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4)) {
             w.WriteAttributeString("status", status);
@@ -214,7 +214,7 @@ public class VnsAbsGrpCfg : ManagedObject {
                     case "rn":
                         // The same fallback as in WriteXml applies, but only if dn was read first,
                         // because attributes are handled in document order.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -118,7 +118,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is empty and dn is set, the last path segment of dn is used. For
                 // example, a dn of "x/y/as" gives "as". A dn with no slash is used whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -148,7 +148,7 @@ namespace Calranex.Aci {
                         case "lcOwn" : _lcOwn = r.Value; break;
                         case "modTs" : _modTs = r.Value; break;
                         case "name" : _name = r.Value; break;
-                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status" : status = r.Value; break;
                         default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }

@@ -95,7 +95,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An empty rn falls back to the part of dn after its last slash. For example,
                 // "p/asn-3" gives "asn-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -122,7 +122,7 @@ namespace Calranex.Aci {
                         case "order" : _order = XmlConvert.ToUInt16(r.Value); break;
                         // The dn fallback only works if dn was read earlier in the attribute
                         // order.
-                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status" : status = r.Value; break;
                         default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }

@@ -251,10 +251,10 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is empty but dn is set, the greedy pattern strips everything up to the
-				// last slash. For example, dn "x/y/HDopflexIDEpBcastPkts1qtr-3" gives rn
+				// When rn is empty but dn is set, the pattern strips everything up to the last
+				// slash. For example, dn "x/y/HDopflexIDEpBcastPkts1qtr-3" gives rn
 				// "HDopflexIDEpBcastPkts1qtr-3".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString(this.rxAvg));
@@ -363,7 +363,7 @@ namespace Calranex.Aci {
 						// The dn fallback only works if the dn attribute came earlier on the
 						// element. Attributes are handled in document order, so an rn listed
 						// before dn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "rxAvg":
 						this.rxAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

@@ -89,7 +89,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rev", rev);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("ser", ser);
             if (option == WriteXmlOption.All)
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if dn was read earlier in the attribute
                             // order. If rn comes first, an empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ser":
                             ser = r.Value;

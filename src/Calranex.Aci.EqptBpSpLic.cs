@@ -62,7 +62,7 @@ namespace Calranex.Aci
             // An empty rn is replaced by the text after the last slash in dn. For example,
             // "spbp/bpsplic" gives "bpsplic".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("sig", XmlConvert.ToString(sig));
             if (option == WriteXmlOption.All)
@@ -107,7 +107,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // Falls back to dn only if dn came earlier among the attributes.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sig":
                             sig = XmlConvert.ToUInt16(r.Value);

@@ -88,7 +88,7 @@ public class EqptcapacityBDEntryHist1year : ManagedObject
 		if ( option == WriteXmlOption.All ) w.WriteAttributeString("repIntvStart", repIntvStart);
 		// When rn is empty but dn is set, the last path segment of dn is written, so
 		// "sys/eqptcapacity/HDeqptcapacityBDEntry1year-3" yields "HDeqptcapacityBDEntry1year-3".
-		if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if ( option == WriteXmlOption.All ) w.WriteAttributeString("status", status);
 		childWriteXml(w, option);
 		w.WriteEndElement();
@@ -150,7 +150,7 @@ public class EqptcapacityBDEntryHist1year : ManagedObject
 						// An empty rn attribute falls back to the last segment of dn, which only
 						// works if dn was read earlier in the attribute order; otherwise the empty
 						// value is kept.
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

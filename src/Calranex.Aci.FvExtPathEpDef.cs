@@ -721,10 +721,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("pathType", pathType);
             // When rn is empty but dn is set, the last dn segment is used. Example: dn
-            // "a/b/extpath-5-[x]" gives rn "extpath-5-[x]". A slash inside the bracketed path name
-            // would make this cut at the wrong place.
+            // "a/b/extpath-5-[x]" gives rn "extpath-5-[x]".
             if (option == WriteXmlOption.All) 
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("status", status);
 
@@ -797,7 +796,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if dn came earlier in the attribute
                             // order. If rn comes first, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

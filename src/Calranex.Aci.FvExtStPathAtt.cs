@@ -646,7 +646,7 @@ namespace Calranex.Aci
             // An empty rn falls back to the last dn segment. Example: dn
             // "a/extstpathatt-[p]-extchid-3" gives rn "extstpathatt-[p]-extchid-3".
             if (option == WriteXmlOption.All) 
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("status", status);
 
@@ -710,7 +710,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derives rn from dn only if dn was read first; attribute order
                             // decides whether this fallback can take effect.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

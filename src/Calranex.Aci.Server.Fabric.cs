@@ -103,7 +103,7 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.All == option) w.WriteAttributeString("operErr",operErr);
 			// When rn is empty and dn is set, rn is taken as the text after the last slash in dn,
 			// e.g. "sys/glean/inst-x" gives "inst-x".
-			if(WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if(WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(WriteXmlOption.All == option) w.WriteAttributeString("status",status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// dn is used only if it came earlier in the attribute order. If rn arrives
 						// first and is empty, it stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "status":

@@ -70,7 +70,7 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.All == option) w.WriteAttributeString("lcOwn",lcOwn);
 			if(WriteXmlOption.All == option) w.WriteAttributeString("modTs",modTs);
 			// Falls back to the last dn segment when rn is empty, as in GleanInst.
-			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x2u))) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x2u))) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x4u))) w.WriteAttributeString("status", status);
 			// uid is written in All mode even when it was never loaded, so it appears as 0.
 			if(WriteXmlOption.All == option) w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(uid));
@@ -104,7 +104,7 @@ namespace Calranex.Aci {
 						break;
 					
 					case "rn":
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "status":

@@ -375,7 +375,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn was, the rn is taken as everything after the last
                 // slash of dn, e.g. dn "a/b/allocencap-[k]" gives rn "allocencap-[k]"; otherwise
                 // rn is written as stored, even if empty.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -433,7 +433,7 @@ namespace Calranex.Aci
                         // An empty rn attribute is replaced by the tail of dn after the last
                         // slash, but only if dn was already read; attribute order in the XML
                         // decides this, so a dn that comes after rn leaves rn empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

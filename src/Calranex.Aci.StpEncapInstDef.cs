@@ -388,7 +388,7 @@ namespace Calranex.Aci
             {
                 // A missing rn is derived from dn by dropping everything up to the last slash,
                 // e.g. "x/encapnsdef-[k]" becomes "encapnsdef-[k]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -448,7 +448,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Deriving from dn only works if the dn attribute appeared earlier in the
                         // element; otherwise the empty value is kept.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -293,7 +293,7 @@ namespace Calranex.Aci
             // If rn is empty, it is taken from the last path segment of dn, for example
             // "a/b/rsdomMcastAddrNs" gives "rsdomMcastAddrNs".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -369,7 +369,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to dn only works when the dn attribute appears before
                             // rn in the element; otherwise rn keeps the empty value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

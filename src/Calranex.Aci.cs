@@ -349,7 +349,7 @@ public UInt64 TotalTrBase { get { return this.totalTrBase; }  }
                     w.WriteAttributeString("repIntvStart", this.repIntvStart);
                 }
                 if (option == WriteXmlOption.All) {
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", this.status);
@@ -506,7 +506,7 @@ public UInt64 TotalTrBase { get { return this.totalTrBase; }  }
                         // the attribute list, the fallback sees an unset dn and rn stays empty.
                         // For example dn "topology/pod-1/CDcompTrnsmtdPkts1h" yields rn
                         // "CDcompTrnsmtdPkts1h".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci
         {
     // When rn is empty but dn is known, rn becomes everything after the last slash of dn. For
     // example, dn "topology/pod-1" gives rn "pod-1". A dn with no slash is used whole.
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -230,7 +230,7 @@ namespace Calranex.Aci
                             // This derivation can only use a dn that appeared earlier in the
                             // attribute list. If rn comes first, this.dn is still whatever it was
                             // before the load.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "status":
@@ -451,7 +451,7 @@ namespace Calranex.Aci
         {
     // Same rule as elsewhere: with an empty rn and a dn such as "a/podblk-x", the value written is
     // "podblk-x".
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -510,7 +510,7 @@ namespace Calranex.Aci
                     case "rn":
                         {
                             // Depends on dn having been read earlier in the same attribute list.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "status":
@@ -827,7 +827,7 @@ System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new Syst
         // an empty rn gives "podprof-a".
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)
         {
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         // Bit 2 gates status. Allowed values are up to three comma-joined words from created,
         // modified and deleted, for example "created,modified".
@@ -914,7 +914,7 @@ System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new Syst
                     case "rn":
                         {
                             // Uses dn only if dn came earlier among the attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "status":

@@ -257,7 +257,7 @@ namespace Calranex.Aci
             // known, the last dn segment is sent instead, so "uni/fabric/fwgrp-g1" yields
             // "fwgrp-g1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0)
@@ -317,7 +317,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is rebuilt from dn, which works only if dn was
                             // read earlier in the attribute order; if rn comes first and dn is
                             // still empty, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;
@@ -520,7 +520,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("name", name);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -558,7 +558,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // This uses dn only if the dn attribute came earlier in the element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

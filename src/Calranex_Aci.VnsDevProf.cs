@@ -137,9 +137,9 @@ namespace Calranex.Aci {
             }
             if(option == WriteXmlOption.All) {
                 // When rn is empty and dn is set, rn falls back to the last path segment of dn.
-                // The greedy pattern strips everything up to the final slash, so
-                // "uni/x/devProf-fw1" gives "devProf-fw1". A dn with no slash is kept whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // The pattern strips everything up to the final slash, so "uni/x/devProf-fw1"
+                // gives "devProf-fw1". A dn with no slash is kept whole.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -187,7 +187,7 @@ namespace Calranex.Aci {
                             // The fallback uses whatever dn holds at this point. If rn comes
                             // before dn in the attribute list, the fallback sees the earlier dn,
                             // or none.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

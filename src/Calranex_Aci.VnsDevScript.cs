@@ -264,7 +264,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) {
                 // This uses the same rn fallback as on load: the last dn segment when rn is empty,
                 // so "a/b/mDevScr" gives "mDevScr".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                             packageName = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -76,7 +76,7 @@ namespace Calranex.Aci
             // An empty rn is filled from the text after the last slash in dn, e.g. dn
             // "topology/pod-1/node-101/sys/capabilities" gives rn "capabilities"; if dn is also
             // empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -100,7 +100,7 @@ namespace Calranex.Aci
                         case "lcOwn": lcOwn = r.Value; break;
                         case "modTs": modTs = r.Value; break;
                         case "monPolDn": monPolDn = r.Value; break;
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // Attributes with no field here are kept under a name whose first letter
                         // is upper-cased, so a newer controller's extra attributes survive a load.

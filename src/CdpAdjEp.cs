@@ -141,7 +141,7 @@ namespace Calranex.Aci
             // An empty rn is taken from the text after the last slash in dn, e.g.
             // ".../cdp/inst/if-[eth1/1]/adj-3" gives "adj-3"; if that last segment itself contains
             // a slash, the result is only the text after it.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stQual", stQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("sysLoc", sysLoc); }
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                         case "portId": portId = r.Value; break;
                         // The dn fallback applies only when dn preceded rn in the attributes;
                         // otherwise an empty rn stays empty.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "stQual": stQual = r.Value; break;
                         case "status": status = r.Value; break;
                         case "sysLoc": sysLoc = r.Value; break;

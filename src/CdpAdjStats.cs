@@ -67,7 +67,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // An empty rn is rebuilt from dn's last segment, e.g. ".../adj-3/adjstats" gives
             // "adjstats"; if both are empty, rn is written empty.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -91,7 +91,7 @@ namespace Calranex.Aci
                         case "modTs": modTs = r.Value; break;
                         // Relies on dn being read before rn; an empty rn seen first cannot be
                         // filled from dn.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // Unknown or unparseable attributes are kept under a first-letter-upper
                         // name so they survive a load.

@@ -170,7 +170,7 @@ namespace Calranex.Aci
                 // When rn is null or empty but dn is set, rn is derived from the last dn segment,
                 // e.g. "topology/pod-1/node-101/sys/cdp" gives "cdp". If both are empty, the empty
                 // or null rn is written as is.
-                w.WriteAttributeString("rn", ((((this.rn == null)|| (this.rn.Length < 1))&& (this.dn!= null)) && (this.dn.Length > 0)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((((this.rn == null)|| (this.rn.Length < 1))&& (this.dn!= null)) && (this.dn.Length > 0)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -207,7 +207,7 @@ namespace Calranex.Aci
                         case "operSt": this.operSt = r.Value; break;
                         // Uses dn only if the "dn" attribute came earlier in the element;
                         // otherwise the empty rn is kept.
-                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                          // Unknown attributes are kept by their name with the first letter raised,
                          // e.g. "fooBar" becomes "FooBar".

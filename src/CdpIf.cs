@@ -233,10 +233,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // An empty rn is replaced by the text after the last "/" in dn, e.g.
-                // "sys/cdp/inst/if-[eth1/1]" gives "1]". This is because the regex also cuts at
-                // the slash inside the brackets.
-                w.WriteAttributeString("rn", ((((this.rn == null)|| (this.rn.Length < 1))&& (this.dn!= null)) && (this.dn.Length > 0)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((((this.rn == null)|| (this.rn.Length < 1))&& (this.dn!= null)) && (this.dn.Length > 0)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -276,9 +273,8 @@ namespace Calranex.Aci
                         case "operStQual": this.operStQual = r.Value; break;
                         case "portDesc": this.portDesc = r.Value; break;
                         // Depends on attribute order: dn must already have been read for the
-                        // fallback to apply. The same bracket-slash truncation as in WriteXml
-                        // applies here.
-                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        // fallback to apply.
+                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                          // Unrecognised attributes are stored under the name with its first letter
                          // upper-cased, e.g. "extra" becomes "Extra".

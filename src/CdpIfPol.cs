@@ -279,7 +279,7 @@ public class CdpIfPol : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString(@"ownerTag", ownerTag);
         // When rn is empty but dn is known, rn is taken as the text after the last slash of dn.
         // For example, "uni/infra/cdpIfP-x" gives "cdpIfP-x".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString(@"status", status);
         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString(@"uid", XmlConvert.ToString(uid));
         // Extra properties share one dirty bit, so a dirty write sends all of them or none.
@@ -330,7 +330,7 @@ public class CdpIfPol : ManagedObject {
                 case "rn":
                     // rn is derived from dn only when dn appeared earlier in the attribute order;
                     // otherwise an empty rn is kept as it is.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

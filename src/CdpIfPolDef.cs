@@ -201,7 +201,7 @@ public class CdpIfPolDef : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString(@"ownerTag", ownerTag);
         // When rn is empty and dn is present, rn is taken as the last path segment of dn, as in
         // CdpIfPol.
-        if (option == WriteXmlOption.All) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString(@"status", status);
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -245,7 +245,7 @@ public class CdpIfPolDef : ManagedObject {
                 case "rn":
                     // The fallback depends on dn having been read before rn in the attribute
                     // order.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -167,9 +167,9 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("malformRcvd", XmlConvert.ToString(malformRcvd)); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("modTs", modTs); }
             // When rn is empty, it is derived from the last path segment of dn. For example, a dn
-            // of "sys/cdp/inst/if-[eth1/1]/ifstats" gives "ifstats", because the greedy pattern
-            // removes everything up to the last slash.
-            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            // of "sys/cdp/inst/if-[eth1/1]/ifstats" gives "ifstats", because the pattern removes
+            // everything up to the last slash.
+            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("status", status); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("unSupVerRcvd", XmlConvert.ToString(unSupVerRcvd)); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("v1Sent", XmlConvert.ToString(v1Sent)); }
@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                             // This derives rn from dn only if dn came earlier in the attribute
                             // order; if rn comes first, dn is still unset and the empty value is
                             // kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

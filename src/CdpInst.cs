@@ -194,7 +194,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("operErr", operErr); }
             // An empty rn falls back to the part of dn after its last slash. For example,
             // "topology/pod-1/node-101/sys/cdp/inst" gives "inst".
-            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("status", status); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("sysName", sysName); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("txFreq", txFreq); }
@@ -248,7 +248,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback depends on dn having appeared earlier in the attribute
                             // list; otherwise the empty rn is stored as is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci
 			{
 				// When rn was never set but dn is known, the last path segment of dn is written,
 				// so "uni/fabric/cdpInstP-x" gives "cdpInstP-x"; an empty dn leaves rn as is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			
@@ -285,7 +285,7 @@ namespace Calranex.Aci
 						// An empty rn attribute is rebuilt from dn the same way, but only if dn
 						// was read earlier in this element; attributes arrive in document order,
 						// so rn before dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
 						break;
 

@@ -156,9 +156,8 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 
 			// When rn is empty but dn is set, the last dn segment stands in for it, e.g. dn
-			// "a/b/rtinfraCdpIfPol-[x]" gives rn "rtinfraCdpIfPol-[x]". This would also cut inside
-			// a bracketed tDn that holds a slash.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// "a/b/rtinfraCdpIfPol-[x]" gives rn "rtinfraCdpIfPol-[x]".
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -207,7 +206,7 @@ namespace Calranex.Aci {
 							// The dn fallback works only if the dn attribute came before rn in the
 							// element; otherwise dn is still unset at this point and the empty
 							// value is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 	
 						case "status":

@@ -163,8 +163,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 
 			// When rn is empty but dn is set, the text after the last slash in dn is used, e.g.
-			// "p/rtl1CdpIfPolCons-[y]" gives "rtl1CdpIfPolCons-[y]". A slash inside the brackets
-			// shortens the result.
+			// "p/rtl1CdpIfPolCons-[y]" gives "rtl1CdpIfPolCons-[y]".
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);

@@ -122,7 +122,7 @@ public class CdpRtResCdpIfPol : ManagedObject
         {
             // With no rn but a dn, the rn is the last segment of dn: "uni/rtresCdpIfPol" gives
             // "rtresCdpIfPol".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if ((option == WriteXmlOption.All))
         {
@@ -166,7 +166,7 @@ public class CdpRtResCdpIfPol : ManagedObject
                     case "rn":
                         // The fallback only works if dn has already been read from an earlier
                         // attribute.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -179,7 +179,7 @@ namespace Calranex.Aci
             // of "a/b/msg-7" gives "msg-7". A dn with no slash is written unchanged, since the
             // pattern only strips up to the last slash.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("severity", System.Xml.XmlConvert.ToString((ushort)severity));
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                             // The rn fallback depends on dn having been read first; if the
                             // controller sends rn before dn, dn is still null here and the empty
                             // rn is kept as is.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "severity":
@@ -522,7 +522,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("port", port);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
                 w.WriteAttributeString("status", status);
@@ -591,7 +591,7 @@ namespace Calranex.Aci
                             break;
 
                         case "rn":
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":
@@ -777,7 +777,7 @@ namespace Calranex.Aci
             // The same rn fallback as the other classes: with rn empty and dn "x/pty-3", "pty-3"
             // is written.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -830,7 +830,7 @@ namespace Calranex.Aci
                             break;
 
                         case "rn":
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -228,9 +228,9 @@ namespace Calranex.Aci
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)))
             {
                 // When rn was never set but dn was, the rn is taken as the text after the last '/'
-                // in dn, because the pattern is greedy. For example, dn "uni/infra/nodeblk-b1"
-                // gives rn "nodeblk-b1". A dn with no '/' is written unchanged.
-                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // in dn. For example, dn "uni/infra/nodeblk-b1" gives rn "nodeblk-b1". A dn with
+                // no '/' is written unchanged.
+                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)))
             {
@@ -299,7 +299,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This relies on dn having been read first. If rn comes before dn in
                             // the element, or has no dn, an empty rn stays empty.
-                            rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;
@@ -640,7 +640,7 @@ namespace Calranex.Aci
             {
                 // This takes the text after the last '/' of dn when rn is empty. For example, dn
                 // "uni/infra/nodep-x/nodes-s1" gives "nodes-s1".
-                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)))
             {
@@ -714,7 +714,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on dn appearing earlier in the same element, because
                             // attributes are handled in document order.
-                            rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

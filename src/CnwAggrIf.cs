@@ -312,7 +312,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("linkDebounce", linkDebounce);
 			}
 			if ((option) == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if ((option) == WriteXmlOption.All) {
                 w.WriteAttributeString("id", id);
@@ -472,7 +472,7 @@ namespace Calranex.Aci
                         // The same rn fallback applies on load, but it only sees a dn that was
                         // already read. If the rn attribute comes before dn in the element, dn is
                         // still unset and the empty rn is kept as it is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                    }
                     case "id":

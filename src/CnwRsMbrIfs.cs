@@ -285,9 +285,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // An empty rn is taken from dn after its last slash, which keeps the brackets,
-                // e.g. dn "p/rsmbrIfs-[x/y]" writes "y]". The stored field is unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // An empty rn is taken from dn after its last slash outside the brackets,
+                // e.g. dn "p/rsmbrIfs-[x/y]" writes "rsmbrIfs-[x/y]". The stored field is unchanged.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -360,7 +360,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // Uses dn only if dn appeared before rn in the element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

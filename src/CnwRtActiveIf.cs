@@ -238,9 +238,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty but dn is set, rn is taken from dn. The greedy pattern removes
+                // When rn is empty but dn is set, rn is taken from dn. The pattern removes
                 // everything up to the last slash, so "x/y/rtactiveIf" gives "rtactiveIf".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -292,7 +292,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This falls back on dn only if the dn attribute came earlier in the
                             // element. If rn comes first and is empty, rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

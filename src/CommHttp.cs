@@ -228,7 +228,7 @@ namespace Calranex.Aci {
                 if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ManagedObject.FLD_MASK0_RN) != 0))) {
                     // When rn is empty, it is taken from the last dn segment. For example, dn
                     // "a/b/http" gives rn "http".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ManagedObject.FLD_MASK0_STATUS) != 0))) {
@@ -298,7 +298,7 @@ namespace Calranex.Aci {
                         // The fallback depends on attribute order. It works only if dn has already
                         // been read, because otherwise dn is still unset.
                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                            Regex.Replace(dn, "^.*/", "") : r.Value;
+                            Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -207,7 +207,7 @@ namespace Calranex.Aci {
                 if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ManagedObject.FLD_MASK0_RN) != 0))) {
                     // An empty rn falls back to the last dn segment. For example, dn "x/y/https"
                     // gives "https".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ManagedObject.FLD_MASK0_STATUS) != 0))) {
@@ -272,7 +272,7 @@ namespace Calranex.Aci {
                         // The dn fallback is used only when dn appeared earlier among the
                         // attributes.
                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                            Regex.Replace(dn, "^.*/", "") : r.Value;
+                            Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -419,7 +419,7 @@ namespace Calranex.Aci
             {
                 // If rn is empty but dn is set, the last path segment of dn is sent instead; for
                 // example a dn of "uni/fabric/comm-default" gives "comm-default".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4) != 0))
             {
@@ -476,7 +476,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn falls back to the tail of dn only when dn came earlier
                             // in the attribute order; if rn comes first the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                                                 
                         case "status":

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// When rn is empty but dn is set, rn is derived from dn by dropping everything up to
 			// the last slash.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -134,7 +134,7 @@ namespace Calranex.Aci {
 							// The dn fallback works only if the dn attribute came earlier in the
 							// element. If rn is empty and dn is already set, everything up to and
 							// including the last slash of dn is stripped.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

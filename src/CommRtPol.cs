@@ -97,7 +97,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// If rn is empty and dn is set, everything up to and including the last slash of dn is
 			// used as rn.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -133,7 +133,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback needs the dn attribute to appear before rn, since it
 							// reads the dn field as loaded so far.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// An empty rn is derived from dn by removing everything through the last slash.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -133,7 +133,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The fallback uses dn only if the dn attribute was read before rn
 							// within the same element.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -100,9 +100,9 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
                 // When rn is empty but dn is known, the last dn segment is sent instead. The
-                // greedy pattern strips everything up to the final slash, so "a/b/setup" gives
+                // pattern strips everything up to the final slash, so "a/b/setup" gives
                 // "setup".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -151,7 +151,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // dn is only used here if the dn attribute came before rn in the
                             // element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

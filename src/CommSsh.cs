@@ -164,7 +164,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
                 // An empty rn is replaced by the last dn segment. For example, "x/y/ssh" gives
                 // "ssh".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -223,7 +223,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // dn is only used if the dn attribute was read before rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -247,7 +247,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {w.WriteAttributeString("proto", this.proto);}
             // When rn is empty and dn is set, the last path segment of dn is written. For example,
             // dn "a/b/telnet" gives rn "telnet".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000002) != 0) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);}
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000002) != 0) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000004) != 0) {w.WriteAttributeString("status", this.status);}
             // XmlConvert writes the number in invariant format. This matches the
             // XmlConvert.ToUInt16 call in LoadFromXml.
@@ -327,7 +327,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only if dn was read earlier in this
                             // same loop. If rn comes first in the attribute list, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -838,7 +838,7 @@ namespace Calranex.Aci
 							// "uni/a/ctrlr-[d1]-n1" gives rn "ctrlr-[d1]-n1". This only works if
 							// the dn attribute comes before rn in the element. If rn comes first,
 							// dn is still unset and the empty value is stored as is.
-							this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)))? Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+							this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "rootContName":  // String
 							this.rootContName = r.Value;
@@ -1048,7 +1048,7 @@ namespace Calranex.Aci
 			{
 				// rn is derived from dn the same way as on read, so output carries an rn even when
 				// only dn was loaded.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn)))? Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
 			}
 			if (option == 0)
 			{

@@ -142,7 +142,7 @@ namespace Calranex.Aci
 			if(WriteXmlOption.All==option)w.WriteAttributeString("name", name);
 			// Same rn fallback as on load: when rn is unset, the text after the last '/' in dn is
 			// written instead.
-			if(WriteXmlOption.All==option)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(WriteXmlOption.All==option)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(WriteXmlOption.All==option)w.WriteAttributeString("status", status);
 		    childWriteXml(w, option);
 		    w.WriteEndElement();
@@ -187,7 +187,7 @@ namespace Calranex.Aci
 		                      // An empty rn is rebuilt from the last dn segment, e.g.
 		                      // "a/b/compCtrlr" gives "compCtrlr"; this only works if dn appeared
 		                      // earlier among the attributes.
-		                      rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+		                      rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		                      break;
 							case "status":
 		                      status=r.Value;

@@ -295,7 +295,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset, the value is derived from dn the same way as on load: the text
                 // after the last slash of dn. If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -422,9 +422,9 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from the last segment of dn, but only if dn
                             // was already read, so this depends on dn coming earlier in the
-                            // attribute order. The greedy pattern strips up to the last slash,
-                            // e.g. "x/y/compCtrlrFsm-Add" gives "compCtrlrFsm-Add".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                            // attribute order. The pattern strips up to the last slash, e.g.
+                            // "x/y/compCtrlrFsm-Add" gives "compCtrlrFsm-Add".
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);
                             break;

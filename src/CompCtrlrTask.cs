@@ -259,7 +259,7 @@ namespace Calranex.Aci
 			{
 				// Same fallback as in LoadFromXml. When rn is unset, the last dn segment is
 				// written, so a record built only from a dn still serialises a relative name.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -346,11 +346,11 @@ namespace Calranex.Aci
 						this.originMinority = (r.Value);
 						break;
 					case "rn":
-						// An empty rn falls back to the last segment of dn. The greedy pattern
-						// strips everything up to the final slash, so dn "a/b/compCtrlrTask-7"
-						// gives "compCtrlrTask-7". This only works if dn came earlier among the
+						// An empty rn falls back to the last segment of dn. The pattern strips
+						// everything up to the final slash, so dn "a/b/compCtrlrTask-7" gives
+						// "compCtrlrTask-7". This only works if dn came earlier among the
 						// attributes. If dn has not been read yet, rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "runId":
 						this.runId = XmlConvert.ToUInt32(r.Value);

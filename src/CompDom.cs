@@ -118,7 +118,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is known, the rn attribute is the last segment of
                 // dn, so "uni/vmmp-X/dom-a" writes "dom-a"; an empty dn writes the rn field as it
                 // stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (WriteXmlOption.All == option)
             {
@@ -170,7 +170,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last dn segment, but only if
                             // dn was read earlier on this element; if rn comes before dn, the
                             // empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -207,7 +207,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // On output, an empty rn is rebuilt the same way from the text after the last
                 // slash in dn; when both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -289,7 +289,7 @@ namespace Calranex.Aci {
                         // of dn, so "a/b/compEpPConnTask-x" gives "compEpPConnTask-x". This only
                         // works if dn came earlier in the attribute list; if rn precedes dn, dn is
                         // still unset and the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

@@ -141,7 +141,7 @@ namespace Calranex.Aci
             // dn. For example, a dn of "uni/comp/compEpPDTask-none" gives "compEpPDTask-none". If
             // dn holds no slash, the whole dn is written.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All)
@@ -223,7 +223,7 @@ namespace Calranex.Aci
                         // An empty rn falls back to the last path segment of dn, but only if dn
                         // was read earlier in the same element; attributes are read in document
                         // order, so an rn that comes before dn stays empty here.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

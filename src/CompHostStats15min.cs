@@ -241,7 +241,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)    				w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // The same fallback applies on write: with rn empty and dn set, the last segment of dn
             // is emitted, so a record loaded with only dn still writes a usable rn.
-            if (option == WriteXmlOption.All)    				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") :this.rn);
+            if (option == WriteXmlOption.All)    				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :this.rn);
             if (option == WriteXmlOption.All)    				w.WriteAttributeString("status", this.status);
 
             // Children are written after all attributes because XmlWriter rejects attributes once
@@ -346,7 +346,7 @@ namespace Calranex.Aci
                             // to and including the last slash, so "a/b/c" yields "c". This only
                             // works when dn was read earlier in the same element; if rn comes
                             // first, dn is still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") :r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :r.Value;
                             break;
                         case "status":  
                             this.status = r.Value;

@@ -346,7 +346,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn , @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -481,7 +481,7 @@ namespace Calranex.Aci
                         // The rn fallback reads this.dn as it stands at this point. If the rn
                         // attribute comes before dn in the element, dn is still unset, and the
                         // empty rn is kept as is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -414,7 +414,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             	w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All)
-            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             	w.WriteAttributeString("status", status);
             
@@ -533,7 +533,7 @@ namespace Calranex.Aci
                             		// dn, so for dn "a/b/CDcompHostStats1h" rn becomes
                             		// "CDcompHostStats1h". If dn is still empty at this point, the
                             		// empty value is kept.
-                            		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             		break;
                         		case "status":
                             		status = r.Value;

@@ -218,7 +218,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
             w.WriteAttributeString(@"repIntvStart", repIntvStart);
             if(option == WriteXmlOption.All)
-            w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
             w.WriteAttributeString(@"status", status);
 
@@ -324,7 +324,7 @@ namespace Calranex.Aci
                             // slash, so "a/b/c" gives "c". This only works if the dn attribute has
                             // already been read, which depends on the attribute order in the
                             // input; WriteXml emits dn before rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -233,7 +233,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All){w.WriteAttributeString(@"repIntvStart", repIntvStart);}
 			// The same fallback is used on write: an empty rn is derived from the text after the
 			// last '/' in dn. If dn is also empty, rn is written unchanged.
-			if (option == WriteXmlOption.All){w.WriteAttributeString(@"rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn));}
+			if (option == WriteXmlOption.All){w.WriteAttributeString(@"rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));}
 			if (option == WriteXmlOption.All){w.WriteAttributeString(@"status", status);}
 			// Children are written inside this element, after all attributes, because XmlWriter
 			// does not allow attributes once child content has started.
@@ -335,7 +335,7 @@ namespace Calranex.Aci
 						// "a/b/CDcompHostStats1qtr" gives rn "CDcompHostStats1qtr". This only
 						// works if dn has already been read, so it depends on dn coming before rn
 						// in attribute order.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):r.Value);
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 						break;
 					case "status":
 						status = r.Value;

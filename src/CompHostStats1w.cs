@@ -396,7 +396,7 @@ namespace Calranex.Aci {
                 // The same fallback applies on output. An empty rn is written as the last path
                 // segment of dn, so a record loaded without rn still writes a usable rn. If both
                 // are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 w.WriteAttributeString("status", this.status);
             }
             // Children are written after all attributes, because XmlWriter cannot add attributes
@@ -505,7 +505,7 @@ namespace Calranex.Aci {
                             // "CDcompHostStats1w". This works only if the dn attribute comes
                             // before rn in the reply. If rn comes first, dn is still unset and the
                             // empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -707,7 +707,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""):rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
 			// Children are written after all attributes and before the end tag, because XmlWriter
@@ -855,7 +855,7 @@ namespace Calranex.Aci
 						// This depends on dn having been read before rn; the attribute loop runs
 						// in document order, so an rn attribute that comes before dn sees this.dn
 						// still unset and keeps the empty value.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?Regex.Replace(this.dn,"^.*/",""): r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 						break;
 						
 					case "status":

@@ -193,7 +193,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.All == option))
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             if ((WriteXmlOption.All == option))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((WriteXmlOption.All == option))
                 w.WriteAttributeString("status", this.status);
             // Children are written after every attribute, because XmlWriter does not accept
@@ -300,7 +300,7 @@ namespace Calranex.Aci
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -284,7 +284,7 @@ namespace Calranex.Aci
                     // is nothing to derive, so rn is written as it is. Otherwise the last path
                     // segment of dn is written, so the output always carries a relative name when
                     // dn is known.
-                    w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^.*/", ""));
+                    w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", status);
@@ -384,7 +384,7 @@ namespace Calranex.Aci
                     // "HDcompHostStats15min-3". The fallback only works if dn came earlier in the
                     // attribute order. If rn comes before dn, dn is still empty at that point, so
                     // rn stays empty.
-                    rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^.*/", "");
+                    rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                     break;
                 case "status":
                     status = r.Value;

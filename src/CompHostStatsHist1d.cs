@@ -287,7 +287,7 @@ namespace Calranex.Aci{
             }if (option == WriteXmlOption.All)
             {w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }if (option == WriteXmlOption.All)
-            {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }if (option == WriteXmlOption.All)
             {w.WriteAttributeString("status", this.status);
             }
@@ -377,7 +377,7 @@ namespace Calranex.Aci{
                        	      			// dn "a/b/HDcompHostStats1d-3" gives
                        	      			// "HDcompHostStats1d-3". This works only if dn was read
                        	      			// earlier in attribute order; otherwise rn stays empty.
-                       	      			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                       	      			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                        				break;
 					case "status":
                        	      			this.status = r.Value;

@@ -105,7 +105,7 @@ using System.Xml;
             // When rn was never set but dn was, the written rn is the last dn segment: dn
             // "a/b/HDcompHostStats1h-3" gives "HDcompHostStats1h-3". A dn with no slash is written
             // whole, since the regex then removes nothing.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString ("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn)); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString ("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); }
 
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("status", status); }
             // Children are written after all attributes. XmlWriter requires this order, because
@@ -148,7 +148,7 @@ using System.Xml;
                         // Fallback applies only if dn was read before rn in this element.
                         // Attributes come in document order, so an empty rn that precedes dn stays
                         // empty.
-                        case  "rn" : rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;break;
+                        case  "rn" : rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
                         case  "status" : status = r.Value;break;
                         // Attributes this class does not know are kept rather than dropped, keyed
                         // by Utils.FirstCharUpper of the name, so they survive a read.

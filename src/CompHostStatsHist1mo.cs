@@ -171,7 +171,7 @@ public class CompHostStatsHist1mo : ManagedObject {
         // Writes the same fallback as LoadFromXml: with rn empty and dn set, the text after the
         // last slash of dn is written, so the element always carries a relative name when dn has
         // one.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn  );
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn  );
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status  );
         // Children are written inside this element, after all attributes, as XmlWriter requires
         // attributes before content.
@@ -210,7 +210,7 @@ public class CompHostStatsHist1mo : ManagedObject {
                     // whatever follows the last slash of dn, so "a/b/HDcompHostStats1mo-3" gives
                     // "HDcompHostStats1mo-3". This depends on attribute order: if rn comes before
                     // dn, dn is still unset and the empty value is kept.
-                    case  "rn"  :  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;   break;             
+                    case  "rn"  :  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;   break;             
                     case  "status"  :  this.status = r.Value;   break;             
                     // Attributes this class does not model are kept in xtraProperty, with the
                     // first letter upper-cased, rather than dropped.

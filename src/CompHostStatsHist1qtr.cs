@@ -596,7 +596,7 @@ if (option==WriteXmlOption.All)
 {
 // An empty rn is filled from dn the same way as in LoadFromXml, by stripping up to the last slash.
 // The stored rn field is left unchanged; only the written attribute differs.
-w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if (option==WriteXmlOption.All)
 {
@@ -685,11 +685,11 @@ case "repIntvStart":
 repIntvStart = r.Value;
 break;
 case "rn":
-// When the rn attribute is empty and dn is already known, rn is taken from dn by a greedy match
-// that strips everything up to the last slash. For example, dn "a/b/HDcompHostStats1qtr-3" gives
-// rn "HDcompHostStats1qtr-3". Attributes are read in document order, so an empty rn that comes
+// When the rn attribute is empty and dn is already known, rn is taken from dn by a match that
+// strips everything up to the last slash. For example, dn "a/b/HDcompHostStats1qtr-3" gives rn
+// "HDcompHostStats1qtr-3". Attributes are read in document order, so an empty rn that comes
 // before dn stays empty.
-rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

@@ -405,7 +405,7 @@ namespace Calranex.Aci
                 // This is the same rule as on load. A missing or empty rn is written as the last
                 // slash-separated part of dn, so the output carries an rn even when only dn was
                 // set. If both are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn); 
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn); 
             }
              if(option == WriteXmlOption.All)
             {
@@ -519,7 +519,7 @@ namespace Calranex.Aci
                         // when dn has already been read. This works only if the dn attribute comes
                         // before rn in the element. For example, "a/b/HDcompHostStats5min-3" gives
                         // "HDcompHostStats5min-3".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value; 
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; 
                         break; 
 
                     case "status":

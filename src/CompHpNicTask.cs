@@ -252,7 +252,7 @@ namespace Calranex.Aci {
 			if((WriteXmlOption.All == option)) {
 				// When rn is empty but dn is set, the RN is taken as the last path segment of dn.
 				// For example, "a/b/compHpNicTask-x" gives "compHpNicTask-x".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -339,7 +339,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The RN can only be derived from dn if the dn attribute came earlier
 							// in the element. If rn comes first, an empty rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							this.runId = XmlConvert.ToUInt32(r.Value);

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
             if(option==WriteXmlOption.All)
             w.WriteAttributeString("oid",oid);
             if(option==WriteXmlOption.All)
-            w.WriteAttributeString("rn",((String.IsNullOrEmpty(rn))&&(!String.IsNullOrEmpty(dn)))?Regex.Replace(dn,"^.*/",""):rn);
+            w.WriteAttributeString("rn",((String.IsNullOrEmpty(rn))&&(!String.IsNullOrEmpty(dn)))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             if(option==WriteXmlOption.All)
             w.WriteAttributeString("state",state);
             if(option==WriteXmlOption.All)
@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the last segment of a dn that was already
                         // read, so "topology/x/hv-42" gives "hv-42". This works only if dn comes
                         // before rn in the attribute order; otherwise the empty rn is kept.
-                        rn=((String.IsNullOrEmpty(r.Value))&&(!String.IsNullOrEmpty(dn)))?Regex.Replace(dn,"^.*/",""):r.Value;
+                        rn=((String.IsNullOrEmpty(r.Value))&&(!String.IsNullOrEmpty(dn)))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                         break;
                     case "state":
                         state=r.Value;

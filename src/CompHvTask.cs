@@ -209,7 +209,7 @@ namespace Calranex.Aci
             // When rn is unset but dn is known, the written rn is the last path segment of dn:
             // everything up to the final '/' is stripped, so dn "a/b/compHvTask-x" gives rn
             // "compHvTask-x". A dn with no '/' is written whole.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""):this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId",System.Xml.XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs",this.startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status",this.status);
@@ -282,7 +282,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is filled from dn, but only if dn was already
                             // read earlier in the same element; attribute order decides this, so
                             // with rn before dn the field stays empty.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""):r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

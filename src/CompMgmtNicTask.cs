@@ -225,7 +225,7 @@ namespace Calranex.Aci
 			// Applies the same rule as the reader: an empty rn is written as the last path segment
 			// of dn, so output stays consistent with input.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString(RnMeta.XmlAttribute, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString(RnMeta.XmlAttribute, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString(RunIdMeta.XmlAttribute, XmlConvert.ToString(runId));
 			if (option == WriteXmlOption.All)
@@ -302,7 +302,7 @@ namespace Calranex.Aci
 							// An empty rn is derived from dn by dropping everything up to the last
 							// slash, so "a/b/compMgmtNicTask-X" gives "compMgmtNicTask-X". This
 							// only works if dn was read earlier in the attribute order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

@@ -484,7 +484,7 @@ namespace Calranex.Aci {
             // When rn is empty or null but dn is set, the written rn is everything after the last
             // slash of dn, so dn "a/b/compPolContTask-x" gives rn "compPolContTask-x". Any other
             // case writes rn as stored, including null.
-            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
             if(option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
             if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -560,7 +560,7 @@ namespace Calranex.Aci {
                         // The rn fallback reads this.dn as it stands at this point, so it only
                         // works if the dn attribute came before rn in the element. If rn comes
                         // first, dn is still unset and the empty value is kept.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

@@ -231,7 +231,7 @@ namespace Calranex.Aci
             {
                     // The same fallback as when loading: with no rn, everything up to the last
                     // slash of dn is stripped.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             };            
             if (option == WriteXmlOption.All)
             {
@@ -285,7 +285,7 @@ namespace Calranex.Aci
                             // When the rn attribute is empty, the last segment of dn is used, e.g.
                             // dn "comp/prov-VMware" gives rn "prov-VMware"; this only works if dn
                             // was read earlier among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -135,7 +135,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn is null or empty but dn is set, the written rn is everything after the last
 			// slash of dn, so dn "a/b/c" yields rn "c".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usageAvg", System.Xml.XmlConvert.ToString(usageAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usageLast", System.Xml.XmlConvert.ToString(usageLast));
@@ -175,7 +175,7 @@ namespace Calranex.Aci
 						// An empty rn attribute is replaced by the tail of dn after its last
 						// slash, but only if dn was read before rn in the attribute order;
 						// otherwise the empty value is stored as is.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "usageAvg": usageAvg = System.Xml.XmlConvert.ToUInt64(r.Value); break;
 						case "usageLast": usageLast = System.Xml.XmlConvert.ToUInt64(r.Value); break;

@@ -196,7 +196,7 @@ namespace Calranex.Aci
             {
                 // This uses the same fallback as loading. When rn is empty and dn is set, the last
                 // dn segment is written, so "a/b/c" writes rn="c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -297,7 +297,7 @@ namespace Calranex.Aci
                         // attribute list. When rn comes before dn, dn is still unset and rn stays
                         // empty.
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
 
                         case "status":

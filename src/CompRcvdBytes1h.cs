@@ -276,7 +276,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdBytes1h", "compRc
         {
             // When rn is empty but dn is set, the written rn is everything after the last slash in
             // dn, matching how LoadFromXml fills it.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
         }
 
         if ((int)option == 0)
@@ -389,7 +389,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdBytes1h", "compRc
                 // "a/b/CDcompRcvdBytes1h" gives "CDcompRcvdBytes1h". This only works when dn
                 // arrived earlier in the attribute order; if rn comes first, dn is still unset and
                 // the empty value is kept.
-                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : r.Value;
+                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
             }
             case "status":

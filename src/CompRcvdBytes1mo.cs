@@ -181,7 +181,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 			// When rn is empty but dn is set, the last segment of dn is written instead, e.g. dn
 			// "a/b/CDcompRcvdBytes1mo" gives rn "CDcompRcvdBytes1mo".
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -256,7 +256,7 @@ namespace Calranex.Aci
 						// An empty rn is rebuilt from the last path segment of dn, so dn must
 						// arrive earlier in the attribute list; if rn comes first, dn is still
 						// unset and the empty value is kept.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status": 
 						this.status = r.Value;

@@ -613,7 +613,7 @@ public class CompRcvdBytes1w : ManagedObject {
         {
             // The same last-segment rule is applied on write, so a loaded object with dn but no rn
             // still writes a non-empty rn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) 
@@ -708,7 +708,7 @@ public class CompRcvdBytes1w : ManagedObject {
                         // An empty rn attribute is filled from the last path segment of dn, so
                         // "a/b/c" gives "c". This only works if dn was read first; when rn comes
                         // before dn in the attribute order, dn is still unset and rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -242,10 +242,10 @@ namespace Calranex.Aci
             if (option == global::Calranex.Aci.WriteXmlOption.All)
             {
                 // If rn is empty and dn is set, the last path segment of dn is written instead.
-                // The greedy pattern strips everything up to the final slash, so
+                // The pattern strips everything up to the final slash, so
                 // "a/b/CDcompRcvdBytes1year" becomes "CDcompRcvdBytes1year". A dn with no slash is
                 // written unchanged.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == global::Calranex.Aci.WriteXmlOption.All)
@@ -348,7 +348,7 @@ namespace Calranex.Aci
                             // An empty rn is filled in from dn, so this depends on dn having been
                             // read already. If the rn attribute comes before dn in the element, dn
                             // is still unset here and the empty value is kept as given.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                 // When writing, a missing rn is again taken from the text after the final '/' in
                 // dn. A dn without any '/' is written unchanged, and if both are empty the stored
                 // rn is written.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -276,7 +276,7 @@ namespace Calranex.Aci {
                         // dn "a/b/CDcompRcvdBytes5min" gives "CDcompRcvdBytes5min". This works
                         // only if dn was read first, because attributes are handled in document
                         // order and a later dn does not revise rn.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

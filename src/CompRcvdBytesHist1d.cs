@@ -128,7 +128,7 @@ namespace Calranex.Aci
       if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart);}
       // If rn is empty but dn is set, the written rn is the last path segment of dn, so the
       // element always carries a relative name when dn is known.
-      if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);}
+      if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
       if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status);}
       if (option == WriteXmlOption.All) { w.WriteAttributeString("usageAvg", System.Xml.XmlConvert.ToString(usageAvg));}
       if (option == WriteXmlOption.All) { w.WriteAttributeString("usageMax", System.Xml.XmlConvert.ToString(usageMax));}
@@ -193,7 +193,7 @@ namespace Calranex.Aci
               // was read earlier in this attribute loop. If rn comes first, dn is still unset and
               // rn stays empty. Example: dn "a/b/HDcompRcvdBytes1d-3" gives rn
               // "HDcompRcvdBytes1d-3".
-              rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+              rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
               break;
 
             case "status":

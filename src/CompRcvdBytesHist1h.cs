@@ -177,7 +177,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// Same rn fallback as on load: when rn is empty, the text after the last '/' in dn
 				// is written.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn) ;
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn) ;
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status) ;
@@ -252,7 +252,7 @@ namespace Calranex.Aci {
 							// works if "dn" came earlier in the attribute list, because dn is
 							// otherwise still unset here. For example, dn
 							// "x/y/HDcompRcvdBytes1h-3" gives "HDcompRcvdBytes1h-3".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value ;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value ;
 							break ;
 						case "status" :
 							status = r.Value ;

@@ -234,7 +234,7 @@ namespace Calranex.Aci{
 			if (option == WriteXmlOption.All) {
 				// The same fallback applies on output. An empty rn with a known dn is written as
 				// the last segment of dn, and the stored field is left unchanged.
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -304,10 +304,10 @@ namespace Calranex.Aci{
 							
 						case "rn":
 							// An empty rn is rebuilt from dn only if dn was already read, so
-							// attribute order matters. The greedy pattern strips everything up to
-							// the last slash, so "x/y/HDcompRcvdBytes1mo-3" becomes
+							// attribute order matters. The pattern strips everything up to the
+							// last slash, so "x/y/HDcompRcvdBytes1mo-3" becomes
 							// "HDcompRcvdBytes1mo-3".
-							rn = (String.IsNullOrEmpty(reader.Value) && !String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")) : (reader.Value);
+							rn = (String.IsNullOrEmpty(reader.Value) && !String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : (reader.Value);
 							break;
 							
 						case "status":

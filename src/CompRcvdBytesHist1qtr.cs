@@ -112,7 +112,7 @@ namespace Calranex.Aci
       // When rn is unset but dn is known, the written rn is the last path segment of dn, so
       // "a/b/HDcompRcvdBytes1qtr-3" yields "HDcompRcvdBytes1qtr-3"; dn with no slash is written
       // whole.
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -180,7 +180,7 @@ namespace Calranex.Aci
             case "rn":
               // An empty rn attribute falls back to the tail of dn, but only if dn was read
               // earlier in the attribute order; if rn comes first, the empty value is kept.
-              rn = (string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value); break;
+              rn = (string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); break;
             case "status":
               status = r.Value; break;
             case "usageAvg":

@@ -126,7 +126,7 @@ using Microsoft.CSharp.RuntimeBinder;
                   // Writes an rn taken from the last segment of dn when rn was never set. This
                   // mirrors the fallback in LoadFromXml, so a written element always carries an rn
                   // while dn is known.
-                  w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                  w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if( option == WriteXmlOption.All )
             {
@@ -204,10 +204,10 @@ using Microsoft.CSharp.RuntimeBinder;
                         break;
                     case "rn":
                         // The fallback needs dn to be set already, so it only works when dn comes
-                        // before rn in the element's attributes. The greedy pattern strips
-                        // everything up to the last slash, so "a/b/HDcompRcvdBytes1year-3" gives
+                        // before rn in the element's attributes. The pattern strips everything up
+                        // to the last slash, so "a/b/HDcompRcvdBytes1year-3" gives
                         // "HDcompRcvdBytes1year-3".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -108,7 +108,7 @@ namespace Calranex.Aci
                  if (option == WriteXmlOption.All)
     w.WriteAttributeString("repIntvStart", this.repIntvStart);
                  if (option == WriteXmlOption.All)
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn );
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
                  if (option == WriteXmlOption.All)
     w.WriteAttributeString("status", this.status);
                  if (option == WriteXmlOption.All)
@@ -171,7 +171,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn, but only if
                             // dn was read earlier in the attribute order; if rn comes before dn,
                             // the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -453,7 +453,7 @@ namespace Calranex.Aci
             // This is the same rn fallback used when loading. A missing or empty rn is written as
             // the last path segment of the dn, so the output always carries an rn whenever a dn is
             // known.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -623,7 +623,7 @@ namespace Calranex.Aci
                             // "a/b/CDcompRcvdErrPkts15min" gives rn "CDcompRcvdErrPkts15min". This
                             // only works if dn was read earlier in the same element, because
                             // attributes are handled in document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             

@@ -254,7 +254,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -378,7 +378,7 @@ namespace Calranex.Aci
 						// Same derivation as on write, but it only works if the dn attribute came
 						// earlier in the element; if rn precedes dn, dn is still unset here and an
 						// empty rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -609,7 +609,7 @@ namespace Calranex.Aci
       {
         // This uses the same fallback as LoadFromXml: when rn is unset but dn is known, the
         // emitted rn is the last path segment of dn. The field itself stays unchanged.
-        w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+        w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
       }
       if (option == WriteXmlOption.All)
       {
@@ -738,12 +738,12 @@ namespace Calranex.Aci
               this.repIntvStart = r.Value;
               break;
             case "rn":
-              // An empty rn is filled in from the text after the last slash of dn. The greedy
-              // pattern strips everything up to the final '/', so a dn of
-              // "a/b/CDcompRcvdErrPkts1h" gives "CDcompRcvdErrPkts1h". This only works if dn was
-              // read before rn, because this loop takes attributes in document order. If rn comes
-              // first, or dn is empty, the empty value is stored as it is.
-              this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+              // An empty rn is filled in from the text after the last slash of dn. The pattern
+              // strips everything up to the final '/', so a dn of "a/b/CDcompRcvdErrPkts1h" gives
+              // "CDcompRcvdErrPkts1h". This only works if dn was read before rn, because this
+              // loop takes attributes in document order. If rn comes first, or dn is empty, the
+              // empty value is stored as it is.
+              this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
               break;
             case "status":
               this.status = r.Value;

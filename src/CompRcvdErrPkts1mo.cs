@@ -299,7 +299,7 @@ namespace Calranex.Aci {
 			// slash, so output carries a usable rn even when only dn was set.
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? 
-                                      Regex.Replace(dn, @"^.*/", "") : rn);
+                                      Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			if (option == WriteXmlOption.All) {
@@ -464,7 +464,7 @@ namespace Calranex.Aci {
 						// attribute list; otherwise dn is still unset and rn stays empty.
 						case "rn":
 							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-					             Regex.Replace(dn, @"^.*/", "") : r.Value;
+					             Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 							
 						case "status":

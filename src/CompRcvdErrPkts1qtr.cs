@@ -502,9 +502,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is set, the written rn is the last dn segment, since the
-                // greedy pattern strips everything up to the final slash; for example, a dn of
-                // "a/b/CDx" writes rn "CDx". An rn that is already set is written unchanged.
-                w.WriteAttributeString(CompRcvdErrPkts1qtr.ConstVals.RnStr, string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", string.Empty) : this.rn);
+                // pattern strips everything up to the final slash; for example, a dn of "a/b/CDx"
+                // writes rn "CDx". An rn that is already set is written unchanged.
+                w.WriteAttributeString(CompRcvdErrPkts1qtr.ConstVals.RnStr, string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -693,7 +693,7 @@ namespace Calranex.Aci
                                 // The rn fallback reads this.dn, so it only works if the dn
                                 // attribute came before rn in the element. If rn comes first, dn
                                 // is still unset and the empty rn value is stored as it stands.
-                                this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", string.Empty) : r.Value);
+                                this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value);
                                 continue;
                             }
                         case CompRcvdErrPkts1qtr.ConstVals.StatusStr:

@@ -295,7 +295,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// An empty rn is written as the last path segment of dn, which is the same fallback
 			// LoadFromXml uses. If both rn and dn are empty, rn is written unchanged.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			// Children are written inside this element after all of its attributes, because
 			// attributes cannot follow child content in XML.
@@ -442,7 +442,7 @@ namespace Calranex.Aci {
 							// dn of "a/b/CDcompRcvdErrPkts1w" gives "CDcompRcvdErrPkts1w". This
 							// only works if dn was read before rn, because dn is filled in
 							// attribute order and may still be null or stale here.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

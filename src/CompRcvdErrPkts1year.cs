@@ -451,7 +451,7 @@ namespace Calranex.Aci {
         if (option == WriteXmlOption.All) {
                 // Same rn fallback as on load: with no rn but a dn of "x/y/z", "z" is written.
                 // When both are empty, rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -571,7 +571,7 @@ namespace Calranex.Aci {
                             // slash, e.g. dn "a/b/c" gives rn "c". This depends on dn having been
                             // read earlier in the attribute order; if rn comes before dn, dn is
                             // still unset here and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -740,9 +740,9 @@ namespace Calranex.Aci
            if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
            if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
            // The same rn derivation is applied only to the written value, and the rn field itself
-           // is left unchanged. The greedy pattern removes through the last slash, so a dn without
-           // any "/" is written whole.
-           if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+           // is left unchanged. The pattern removes through the last slash, so a dn without any
+           // "/" is written whole.
+           if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
              
             // Children must be written after every attribute, because an XmlWriter cannot add
@@ -904,7 +904,7 @@ namespace Calranex.Aci
                      							// "CDcompRcvdErrPkts5min". This works only if the dn
                      							// attribute came before rn, because otherwise dn is
                      							// still empty here and rn stays empty.
-                     							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     							break;
                     				
                                        case "status":

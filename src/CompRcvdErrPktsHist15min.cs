@@ -198,7 +198,7 @@ namespace Calranex.Aci
                 // When rn is unset but dn is known, rn is taken as the text after the last slash
                 // in dn, so "a/b/HDcompRcvdErrPkts15min-3" gives "HDcompRcvdErrPkts15min-3"; an rn
                 // that is set is written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
             }
             // Children are written after all attributes because XmlWriter refuses attributes once
@@ -299,7 +299,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is filled from the last path segment of dn,
                             // but only if dn was read first; attributes come in document order, so
                             // when rn comes before dn it stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

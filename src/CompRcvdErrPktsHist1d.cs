@@ -330,7 +330,7 @@ namespace Calranex.Aci {
             // The same rn fallback as on load. When rn is empty and dn is set, the part of dn
             // after the last slash is written, so the output always carries a relative name if dn
             // has one.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -433,7 +433,7 @@ namespace Calranex.Aci {
                 // slash, so "a/b/HDcompRcvdErrPkts1d-3" gives "HDcompRcvdErrPkts1d-3". This only
                 // works when the dn attribute came before rn in the document, because dn is read
                 // in attribute order. If dn has not been read yet, the empty value is kept.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status" :
                 this.status = r.Value;

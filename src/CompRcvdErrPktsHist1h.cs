@@ -478,7 +478,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the rn written is the last path segment of dn,
             // everything after the final "/"; for "a/b/HDcompRcvdErrPkts1h-3" it is
             // "HDcompRcvdErrPkts1h-3". A dn with no "/" is written unchanged.
-            if((WriteXmlOption.All == writeOption)) { xmlWriter.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if((WriteXmlOption.All == writeOption)) { xmlWriter.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if((WriteXmlOption.All == writeOption)) { xmlWriter.WriteAttributeString("status", status); }
             // Children are written inside this element, after all the attributes and before the
             // end tag; attributes cannot be added once child content has started.
@@ -581,7 +581,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the tail of dn, but only if dn
                             // was read earlier on this element; attributes are handled in document
                             // order, so an rn that comes before dn stays empty.
-                            rn = string.IsNullOrEmpty(xmlReader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : xmlReader.Value;
+                            rn = string.IsNullOrEmpty(xmlReader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : xmlReader.Value;
                             break;
                         case "status":
                             status = xmlReader.Value;

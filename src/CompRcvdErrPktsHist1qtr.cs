@@ -465,7 +465,7 @@ namespace Calranex.Aci {
                 // With no rn set, the rn written is derived from dn by dropping everything up to
                 // the last slash, so a record built only from a dn still serializes a relative
                 // name.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("status", this.status);
@@ -578,7 +578,7 @@ namespace Calranex.Aci {
                         // after the last slash of dn; for dn "a/b/HDcompRcvdErrPkts1qtr-3" this
                         // gives "HDcompRcvdErrPkts1qtr-3". This only works when dn appears before
                         // rn among the attributes.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn = r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn = r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

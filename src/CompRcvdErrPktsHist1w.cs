@@ -506,7 +506,7 @@ namespace Calranex.Aci {
             // The same fallback as in LoadFromXml: an empty rn is filled from the last segment of
             // dn, so a record that was loaded with only a dn still writes out an rn.
             if ( option == WriteXmlOption.All )
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
 
@@ -623,7 +623,7 @@ namespace Calranex.Aci {
                             // "a/b/HDcompRcvdErrPkts1w-3" gives "HDcompRcvdErrPkts1w-3". This only
                             // works when the dn attribute comes before rn in the element, because
                             // attributes are handled in document order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" : 
                             this.status = r.Value;

@@ -269,7 +269,7 @@ namespace Calranex.Aci {
                 { if ( option == WriteXmlOption.All ) w.WriteAttributeString("repIntvStart", repIntvStart); }
                                   
 
-                { if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+                { if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 
 
                 { if ( option == WriteXmlOption.All ) w.WriteAttributeString("status", status); }
@@ -445,7 +445,7 @@ namespace Calranex.Aci {
                             // example, dn "x/y/HDcompRcvdErrPkts1year-3" gives rn
                             // "HDcompRcvdErrPkts1year-3". If rn is empty and dn is not yet set,
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
 

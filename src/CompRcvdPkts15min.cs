@@ -566,7 +566,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((WriteXmlOption.All) == option) {
-                string d=string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn) ?Regex.Replace(this.dn, @"^.*/", string.Empty):rn;
+                string d=string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn) ?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty):rn;
                 w.WriteAttributeString("rn",d );
             }
             if ((WriteXmlOption.All) == option) {
@@ -714,7 +714,7 @@ namespace Calranex.Aci
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.rn =string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ?Regex.Replace(this.dn, @"^.*/", string.Empty):r.Value;
+                            this.rn =string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty):r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -574,7 +574,7 @@ using System.Xml.Serialization;
                 // The same rule applies on output. An empty or null rn is rebuilt from the text
                 // after the last slash of dn, so an object loaded with only a dn still writes a
                 // usable rn. If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -729,11 +729,11 @@ using System.Xml.Serialization;
                         break;
                         case "rn":
                             // Only a dn attribute that came earlier on the same element can fill
-                            // an empty rn. If rn comes before dn, the empty rn is kept. The greedy
+                            // an empty rn. If rn comes before dn, the empty rn is kept. The
                             // pattern strips everything up to the last slash, so a dn of
                             // "a/b/CDcompRcvdPkts1d" gives "CDcompRcvdPkts1d". A dn with no slash
                             // is returned whole.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             this.status = r.Value;

@@ -735,7 +735,7 @@ namespace Calranex.Aci {
             if (0 == option) w.WriteAttributeString("repIntvStart", repIntvStart);
             // When rn is empty and dn is set, the last dn segment is written instead. For dn
             // "x/y/z", the output is rn="z". A dn without a slash is written whole.
-            if (0 == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (0 == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (0 == option) w.WriteAttributeString("status", status);
             if (0 == option) w.WriteAttributeString("totalAvg", XmlConvert.ToString((System.UInt64)totalAvg));
             if (0 == option) w.WriteAttributeString("totalBase", XmlConvert.ToString((System.UInt64)totalBase));
@@ -908,7 +908,7 @@ namespace Calranex.Aci {
                             // slash, so "a/b/c" gives "c". This only works if dn came earlier in
                             // the attribute order. WriteXml emits dn before rn, so its own output
                             // round-trips; input that puts rn before dn keeps the empty value.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -487,7 +487,7 @@ namespace Calranex.Aci {
                 // everything up to and including the final slash, so "a/b/c" becomes "c". This
                 // only changes the output, never the field. If dn is also empty, rn is written as
                 // it stands.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 // This is the only writable property (see StatusMeta). It carries the
@@ -658,7 +658,7 @@ namespace Calranex.Aci {
                             // element, because attributes are processed in document order. If rn
                             // arrives first, an empty rn derives from whatever dn held before, or
                             // stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -480,7 +480,7 @@ namespace Calranex.Aci
 				// This is a local copy, so writing never changes the stored rn.
 				string nb_rn = rn;
 				if (string.IsNullOrEmpty(nb_rn) && !string.IsNullOrEmpty(dn))
-					nb_rn = Regex.Replace(dn, "^.*/", "");
+					nb_rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 				w.WriteAttributeString("rn", nb_rn);
 			}
 			if (option == WriteXmlOption.All)
@@ -638,10 +638,10 @@ namespace Calranex.Aci
 						// list. If rn comes first and is empty, it stays empty.
 						case "rn":
 							rn = r.Value; 
-			                // The greedy pattern keeps only the text after the last slash. For
+			                // The pattern keeps only the text after the last slash. For
 			                // example, "a/b/CDx" gives "CDx". A dn with no slash is kept whole.
 			                if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-                             rn = Regex.Replace(dn, "^.*/", "");
+                             rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 							break;
 						case "status":
 							this.status = r.Value; 

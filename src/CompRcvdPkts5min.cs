@@ -367,7 +367,7 @@ namespace Calranex.Aci
 				  // This is the same fallback as the reader's. An empty or null rn is written as
 				  // the last segment of dn, so "a/b/c" gives "c". Otherwise rn is written
 				  // unchanged.
-				  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == 0)
 			{
@@ -535,10 +535,10 @@ namespace Calranex.Aci
 						break;
 					case "rn":
 						// The fallback uses the dn already stored, so it only works when the dn
-						// attribute comes before rn in the element. The greedy pattern strips
-						// everything up to the last slash, so dn "a/b/c" with an empty rn gives rn
-						// "c". If dn is also empty, the empty rn is kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						// attribute comes before rn in the element. The pattern strips everything
+						// up to the last slash, so dn "a/b/c" with an empty rn gives rn "c". If dn
+						// is also empty, the empty rn is kept.
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

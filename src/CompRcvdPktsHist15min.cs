@@ -290,7 +290,7 @@ namespace Calranex.Aci {
             // Same derivation as on load: an empty rn with a known dn is written as the last path
             // segment of dn. A non-empty rn is written unchanged, and so is an empty rn when dn is
             // also empty.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", XmlConvert.ToString((ulong)totalAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalCum", XmlConvert.ToString((ulong)totalCum));
@@ -413,7 +413,7 @@ namespace Calranex.Aci {
                         // is, if dn appears before rn among the attributes. A dn with no slash is
                         // used whole.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = (r.Value);

@@ -453,7 +453,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -583,7 +583,7 @@ namespace Calranex.Aci {
                             // This only works if the dn attribute was read before rn in the
                             // element. Otherwise this.dn still holds its earlier value and the
                             // empty rn is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -348,7 +348,7 @@ public class CompRcvdPktsHist1h : ManagedObject {
         // "topology/x/HDcompRcvdPkts1h-3" gives "HDcompRcvdPkts1h-3". A dn with no '/' is written
         // whole.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -485,7 +485,7 @@ public class CompRcvdPktsHist1h : ManagedObject {
             case "rn":
               // An empty rn is rebuilt from dn, but only if dn was already read. If rn comes
               // before dn in the attribute order, dn may still be null and rn stays empty.
-              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;   
+              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;   
               break;
             case "status":
               status = r.Value;   

@@ -404,7 +404,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// The same rn fallback as in LoadFromXml, so a round trip keeps the name when only
 				// dn is set. When both are empty, rn is written as it is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -542,12 +542,12 @@ namespace Calranex.Aci
 							repIntvStart = r.Value;
 							break;
 						case "rn":
-							// An empty rn is rebuilt from the last segment of dn, and the greedy
-							// pattern strips everything up to the last slash. For example, dn
+							// An empty rn is rebuilt from the last segment of dn, and the pattern
+							// strips everything up to the last slash. For example, dn
 							// "x/y/HDcompRcvdPkts1mo-3" gives "HDcompRcvdPkts1mo-3". This only
 							// works when dn appeared earlier among the attributes. WriteXml emits
 							// dn before rn.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

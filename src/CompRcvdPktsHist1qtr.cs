@@ -568,7 +568,7 @@ namespace Calranex.Aci
                 if(WriteXmlOption.All == option) {
                     // An empty rn is written out as the last segment of dn, by the same rule used
                     // when loading. A non-empty rn is written unchanged.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
             }
             {
@@ -739,7 +739,7 @@ namespace Calranex.Aci
                             // "a/b/HDcompRcvdPkts1qtr-3" gives rn "HDcompRcvdPkts1qtr-3". This
                             // depends on attribute order: if dn comes after rn in the element, dn
                             // is still unset at this point and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -414,7 +414,7 @@ w.WriteAttributeString("repIntvStart", repIntvStart);
 // This uses the same fallback as loading: an empty rn is written as the last path segment of dn,
 // so a record loaded without rn still writes one.
 if (option == WriteXmlOption.All)
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if (option == WriteXmlOption.All)
 w.WriteAttributeString("status", status);
 if (option == WriteXmlOption.All)
@@ -516,7 +516,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 // An empty rn is rebuilt from the last path segment of dn, but only if dn came
                 // earlier in the attribute list. For example, dn "a/b/HDcompRcvdPkts1w-3" gives rn
                 // "HDcompRcvdPkts1w-3". If dn comes after rn, or is absent, rn stays empty.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status":
                 this.status = r.Value; break;
             case "totalAvg":

@@ -559,11 +559,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When no rn was set but a dn is known, rn is taken from the dn by removing
-                // everything up to and including the last slash. The match is greedy, so
-                // "a/b/HDcompRcvdPkts1year-3" gives "HDcompRcvdPkts1year-3". A dn with no slash is
-                // written back unchanged.
+                // everything up to and including the last slash. A dn with no slash is written
+                // back unchanged.
                 if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 else
                     w.WriteAttributeString("rn", rn);
             }
@@ -729,7 +728,7 @@ namespace Calranex.Aci
                                 // If rn comes first and is empty, rn stays empty even when a dn
                                 // follows.
                                 if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-                                    rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+                                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 else
                                     rn = r.Value;
                                 break;

@@ -600,7 +600,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (Calranex.Aci.WriteXmlOption.All == option) {
-                w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn)) && (!System.String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn)) && (!System.String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (Calranex.Aci.WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -746,7 +746,7 @@ namespace Calranex.Aci {
                             // rule WriteXml uses. This works only if the dn attribute came earlier
                             // in the element. Otherwise dn is still unset here and rn keeps the
                             // empty value.
-                            this.rn = ((System.String.IsNullOrEmpty(r.Value)) && (!System.String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((System.String.IsNullOrEmpty(r.Value)) && (!System.String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = ((System.String)(r.Value));

@@ -179,9 +179,8 @@ public class CompRsCtrlr : ManagedObject
 		{
 			// When rn is null or empty but dn is set, the relative name is taken as everything
 			// after the last slash of dn. For example, dn "a/b/rsctrlr-[x]" gives rn
-			// "rsctrlr-[x]". If the target name itself holds a slash, this cut lands inside the
-			// brackets.
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			// "rsctrlr-[x]".
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if(WriteXmlOption.All == option)
 		{
@@ -256,7 +255,7 @@ public class CompRsCtrlr : ManagedObject
 					// An empty rn attribute falls back to the last path segment of dn. This works
 					// only if dn was read before rn, because attributes are handled in document
 					// order; if rn comes first, dn is still unset and the empty value is kept.
-					rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -167,9 +167,8 @@ public class CompRsCtrlrP : ManagedObject
 		if(WriteXmlOption.All == option)
 		{
 			// If rn is empty, the segment after the last slash of dn is written instead. For
-			// example, dn "p/rsctrlrP-[t]" gives "rsctrlrP-[t]". A tDn containing slashes makes
-			// this segment only the tail of the bracketed name.
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			// example, dn "p/rsctrlrP-[t]" gives "rsctrlrP-[t]".
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if(WriteXmlOption.All == option)
 		{
@@ -240,7 +239,7 @@ public class CompRsCtrlrP : ManagedObject
 				case "rn":
 					// The dn fallback only applies when the dn attribute came earlier in the
 					// element. Otherwise an empty rn stays empty.
-					rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -289,9 +289,8 @@ namespace Calranex.Aci {
          }
          if((WriteXmlOption.All == option)) {
             // On write, an empty rn is rebuilt from dn by stripping everything up to the last
-            // slash, so a record loaded without rn still writes a usable relative name. The regex
-            // is greedy, so only the final segment survives.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // slash, so a record loaded without rn still writes a usable relative name.
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
          }
          if((WriteXmlOption.All == option)) {
             w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -376,7 +375,7 @@ namespace Calranex.Aci {
                      // to the last dn segment, e.g. dn "a/b/compRsCtrlrPTask-x" gives
                      // "compRsCtrlrPTask-x". This depends on attribute order: if rn arrives before
                      // dn, dn is still unset and the empty value is kept.
-                     this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn)))? (Regex.Replace(this.dn, "^.*/", "")) : (r.Value);
+                     this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn)))? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : (r.Value);
                      break;
                   case "runId":
                      this.runId = XmlConvert.ToUInt32(r.Value);

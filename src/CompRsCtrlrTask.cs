@@ -117,7 +117,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// Same fallback as in LoadFromXml: a null or empty rn is written as the text after
 				// the last '/' in dn. The stored rn field is left unchanged.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			} 
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(runId)); 
@@ -198,7 +198,7 @@ namespace Calranex.Aci
 							// "uni/x/compRsCtrlrTask-7" gives "compRsCtrlrTask-7". This works only
 							// if dn was read earlier in the attribute order; otherwise the empty
 							// value is kept.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

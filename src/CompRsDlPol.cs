@@ -343,9 +343,8 @@ namespace Calranex.Aci {
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("modTs", this.modTs);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("rType", this.rType);
             		// When rn is unset but dn is known, rn is taken from dn by dropping everything
-            		// up to the last slash. The match is greedy, so "uni/a/b/rsdlPol" gives
-            		// "rsdlPol".
-            		if (option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            		// up to the last slash.
+            		if (option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("state", this.state);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("stateQual", this.stateQual);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("status", this.status);
@@ -392,7 +391,7 @@ namespace Calranex.Aci {
                                 		// Falls back to the dn only if dn came earlier in the
                                 		// attribute order. If rn comes first, an empty rn stays
                                 		// empty.
-                                		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 		break;
                             		case "state":
                                 		this.state = r.Value;

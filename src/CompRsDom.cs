@@ -339,7 +339,7 @@ namespace Calranex.Aci {
             		// An unset rn is derived from the text after the last slash of dn, e.g.
             		// "uni/x/y/rsDom" becomes "rsDom". If dn is also unset, rn is written
             		// unchanged.
-            		if (option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            		if (option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("state", this.state);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("stateQual", this.stateQual);
             		if (option == WriteXmlOption.All) w.WriteAttributeString ("status", this.status);
@@ -384,7 +384,7 @@ namespace Calranex.Aci {
                             		case "rn":
                                 		// Depends on attribute order: the dn fallback works only
                                 		// if dn was read before rn.
-                                		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 		break;
                             		case "state":
                                 		this.state = r.Value;

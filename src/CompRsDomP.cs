@@ -136,7 +136,7 @@ namespace Calranex.Aci
             // If rn is empty but dn is set, the text after the last '/' is used. For example, dn
             // "a/b/rsdomP" gives rn "rsdomP".
             if (option == WriteXmlOption.All )
-                { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+                { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All )
                 { w.WriteAttributeString("state", this.state); }
             if (option == WriteXmlOption.All )
@@ -189,7 +189,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This uses dn only if dn came earlier in the attribute order. If "rn"
                             // is empty and comes before "dn", rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

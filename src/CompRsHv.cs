@@ -144,10 +144,9 @@ namespace Calranex.Aci
                 { w.WriteAttributeString("modTs", this.modTs); }
             if (option == WriteXmlOption.All )
                 { w.WriteAttributeString("rType", this.rType); }
-            // If rn is empty but dn is set, the text after the last '/' is used. A '/' inside the
-            // bracketed tDn cuts the name short: dn "x/rshv-[a/b]" gives "b]".
+            // If rn is empty but dn is set, the text after the last '/' is used.
             if (option == WriteXmlOption.All )
-                { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+                { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All )
                 { w.WriteAttributeString("state", this.state); }
             if (option == WriteXmlOption.All )
@@ -200,7 +199,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This uses dn only if dn came earlier in the attribute order. If "rn"
                             // is empty and comes before "dn", rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -154,7 +154,7 @@ public class CompRsMgmtPol : ManagedObject {
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All)
@@ -219,7 +219,7 @@ public class CompRsMgmtPol : ManagedObject {
                     case "rn" :
                         // This fallback only works if "dn" came earlier in the attribute order;
                         // otherwise dn is still unset and the empty value is kept.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break;
                         
                     

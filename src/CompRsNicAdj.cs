@@ -146,7 +146,7 @@ public class CompRsNicAdj : ManagedObject {
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All)
@@ -209,7 +209,7 @@ public class CompRsNicAdj : ManagedObject {
                     
                     case "rn" :
                         // Depends on "dn" having been read earlier in the attribute sequence.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break;
                         
                     

@@ -151,7 +151,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn is missing it is rebuilt from the last segment of dn, for example a dn of
             // "a/b/rsphys" gives "rsphys".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -229,7 +229,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback only works if dn was read before rn; otherwise rn
                             // stays empty here and is rebuilt later by WriteXml.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -151,10 +151,10 @@ namespace Calranex.Aci {
 		    	w.WriteAttributeString("rType", rType);
 		    }
 			if (option == WriteXmlOption.All) {
-		    	// If rn was never set but dn is known, rn is derived from dn: the greedy pattern
+		    	// If rn was never set but dn is known, rn is derived from dn: the pattern
 		    	// removes everything up to the last slash. For example, "uni/a/rsprovP" becomes
 		    	// "rsprovP".
-		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		    }
 			if (option == WriteXmlOption.All) {
 		    	w.WriteAttributeString("state", state);
@@ -225,7 +225,7 @@ namespace Calranex.Aci {
                     // An empty rn falls back to the last segment of dn. This only works if dn came
                     // earlier among the attributes; otherwise dn is still null or holds an older
                     // value.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break;
 				
                 case "state":

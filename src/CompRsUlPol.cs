@@ -153,7 +153,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 		    	// If rn is unset but dn is known, rn becomes the text after the last slash in dn.
 		    	// For example, "uni/x/rsulPol" becomes "rsulPol".
-		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		    }
 			if (option == WriteXmlOption.All) {
 		    	w.WriteAttributeString("state", state);
@@ -222,7 +222,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // An empty rn falls back to the last segment of dn. This only works if dn came
                     // earlier among the attributes.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break;
 				
                 case "state":

@@ -102,7 +102,7 @@ namespace Calranex.Aci
             // A missing rn is taken from dn after its last slash. For example, dn "uni/x/rthv-[y]"
             // gives "rthv-[y]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -132,7 +132,7 @@ namespace Calranex.Aci
                         case "modTs": modTs = r.Value; break;
                         // The fallback to dn only works if dn came earlier in the attribute list.
                         // If rn comes first, an empty rn stays empty.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "tCl": tCl = r.Value; break;
                         case "tDn": tDn = r.Value; break;

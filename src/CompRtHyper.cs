@@ -137,7 +137,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // When rn was never set, it is rebuilt from the last segment of dn. For example, a dn
             // of "a/b/rtfvHyper-[x]" gives "rtfvHyper-[x]".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
@@ -161,7 +161,7 @@ namespace Calranex.Aci {
 				        case "modTs" : this.modTs = r.Value; break;
 				        // An empty rn is derived from dn only if the dn attribute came earlier in
 				        // the input. Otherwise the empty value is kept as it is.
-				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				        case "status" : this.status = r.Value; break;
 				        case "tCl" : this.tCl = r.Value; break;
 				        case "tDn" : this.tDn = r.Value; break;

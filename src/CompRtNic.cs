@@ -128,7 +128,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // With no stored rn, everything up to the last slash in dn is dropped. For example,
             // "p/rtfvNic-[q]" gives "rtfvNic-[q]".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
@@ -151,7 +151,7 @@ namespace Calranex.Aci {
 				        case "modTs" : this.modTs = r.Value; break;
 				        // This depends on attribute order. dn must appear before an empty rn
 				        // attribute for the fallback to fire.
-				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				        case "status" : this.status = r.Value; break;
 				        case "tCl" : this.tCl = r.Value; break;
 				        case "tDn" : this.tDn = r.Value; break;

@@ -121,7 +121,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // An empty rn falls back to the text after the last slash in dn. For example,
             // "h/rtphys" gives "rtphys".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn);
@@ -142,7 +142,7 @@ namespace Calranex.Aci {
 				        case "lcOwn" : this.lcOwn = r.Value; break;
 				        case "modTs" : this.modTs = r.Value; break;
 				        // This works only when dn was read earlier in the same element.
-				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				        case "status" : this.status = r.Value; break;
 				        case "tCl" : this.tCl = r.Value; break;
 				        case "tDn" : this.tDn = r.Value; break;

@@ -128,9 +128,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is null or empty but dn is known, rn is taken from the text after the
-                // last '/' in dn. A tDn that itself contains '/' leaves only the tail of the
-                // bracketed name.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): this.rn == null ? "" : this.rn);
+                // last '/' in dn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn == null ? "" : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status == null ? "" : this.status);
@@ -182,7 +181,7 @@ namespace Calranex.Aci {
 
         
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
         

@@ -181,7 +181,7 @@ dirtyMask0 = FLD_MASK0;
       if (option == WriteXmlOption.All)
        w.WriteAttributeString("originMinority", originMinority);
       if (option == WriteXmlOption.All)
-       w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+       w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)
        w.WriteAttributeString("runId", XmlConvert.ToString(runId));
       if (option == WriteXmlOption.All)
@@ -258,7 +258,7 @@ dirtyMask0 = FLD_MASK0;
              case "rn":
                // An empty rn is rebuilt from the last dn segment, but only if dn was read earlier
                // in the attribute list; if rn comes first, dn is still unset and rn stays empty.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                break;
              case "runId":
                runId = XmlConvert.ToUInt32(r.Value);

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // This uses the same dn-to-rn fallback as LoadFromXml, so an object loaded with
                 // only dn still writes a non-empty rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -283,7 +283,7 @@ namespace Calranex.Aci {
                         // including the last slash, so "a/b/CDcompTrnsmtdBytes1d" gives
                         // "CDcompTrnsmtdBytes1d". This works only if dn came earlier among the
                         // attributes. Otherwise the fallback uses whatever dn already held.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -177,7 +177,7 @@ public override void MarkDirty() {
         if (option == WriteXmlOption.All) {
           // When rn is null or empty but dn is set, rn is taken as the text after the last slash
           // in dn. For example, a dn of "a/b/c" gives rn "c".
-          w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn);
+          w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -252,7 +252,7 @@ public override void MarkDirty() {
                       // The same fallback as WriteXml applies: an empty rn is taken from the tail
                       // of dn after the last slash. That only works if dn came before rn in the
                       // attribute order, because dn is read from this object's current state.
-                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                     case "status":
                        this.status = r.Value;

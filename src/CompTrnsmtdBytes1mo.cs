@@ -205,7 +205,7 @@ public class CompTrnsmtdBytes1mo : ManagedObject
         if (option == WriteXmlOption.All) {
             // This mirrors the rn fallback in LoadFromXml and derives rn from the last dn segment
             // when rn is empty, without storing the result.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -269,7 +269,7 @@ public class CompTrnsmtdBytes1mo : ManagedObject
                 // An empty rn falls back to the last path segment of dn, so
                 // "a/b/CDcompTrnsmtdBytes1mo" yields "CDcompTrnsmtdBytes1mo". This only works when
                 // the dn attribute came earlier in the element, because dn is read as it is met.
-                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status":
                 status = r.Value; break;
             case "usageAvg":

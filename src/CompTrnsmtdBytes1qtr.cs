@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                 // An empty rn is derived from the last path segment of dn. The regex removes
                 // everything up to the final slash, so dn "a/b/c" is written as rn "c". If both
                 // are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                         // element. If rn is empty and comes first, dn is still unset at that
                         // point, so rn stays empty. For example, dn "a/b/c" with an empty rn gives
                         // rn "c".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

@@ -257,7 +257,7 @@ namespace Calranex.Aci
                 // Same rule as on load: when rn is empty but dn is set, the written rn is the dn's
                 // text after its last slash, so output always carries an rn when a dn is known.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)
-                            && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn));
+                            && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -337,7 +337,7 @@ namespace Calranex.Aci
                                 // works only when dn appears before rn in the attribute order;
                                 // otherwise dn is still unset and the empty value is kept.
                                 this.rn = ((string.IsNullOrEmpty(r.Value)
-                                            && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+                                            && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                 break;
                             case "status":
                                 this.status = r.Value;

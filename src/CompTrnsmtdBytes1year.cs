@@ -149,7 +149,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // Same fallback on output: an empty rn is written as the last path segment of dn, so a
             // record loaded with only a dn still round-trips with an rn.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("usageAvg", System.Xml.XmlConvert.ToString((ulong)usageAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("usageLast", System.Xml.XmlConvert.ToString((ulong)usageLast));
@@ -207,7 +207,7 @@ namespace Calranex.Aci
                         // dn "a/b/CDcompTrnsmtdBytes1year" gives "CDcompTrnsmtdBytes1year". This
                         // only works if "dn" was read earlier in the same element; attribute order
                         // decides it.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -182,7 +182,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is built from the final segment of dn, as in
                 // LoadFromXml. This rule is applied to the output only. The rn field is not
                 // changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -277,7 +277,7 @@ namespace Calranex.Aci
                             // "topology/pod-1/node-101/CDcompTrnsmtdBytes5min" gives
                             // "CDcompTrnsmtdBytes5min". This works only when dn comes before rn in
                             // the attribute order. If rn comes first, the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// The same dn-based fallback as in loading is applied here, so a record loaded
 				// with only dn still writes a non-empty rn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn , "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -213,7 +213,7 @@ namespace Calranex.Aci
 							this.repIntvStart = r.Value;
 							break;
 						case "rn":
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn , "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

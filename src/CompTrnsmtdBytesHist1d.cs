@@ -161,7 +161,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usageAvg", XmlConvert.ToString(this.usageAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usageMax", XmlConvert.ToString(this.usageMax));
@@ -215,7 +215,7 @@ namespace Calranex.Aci
 								// An empty rn is rebuilt from the last segment of dn. This works
 								// only if dn came earlier in the attribute order; otherwise dn is
 								// still unset and the empty value is stored.
-								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								continue;
 							case "status":
 								this.status = r.Value;

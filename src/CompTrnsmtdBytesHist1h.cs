@@ -131,7 +131,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is known, the relative name is taken as everything
                 // after the last '/' in dn. For example, a dn ending in "/HDcompTrnsmtdBytes1h-3"
                 // yields "HDcompTrnsmtdBytes1h-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -219,7 +219,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last segment of dn, so this
                             // depends on dn being read earlier in the attribute order. If rn comes
                             // before dn, the fallback sees no dn and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

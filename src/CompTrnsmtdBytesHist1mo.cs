@@ -204,7 +204,7 @@ namespace Calranex.Aci
                 // When rn is unset but dn is known, rn is derived by stripping everything up to
                 // the last '/', so "x/y/z" is written as "z". An rn that is already set is written
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -275,7 +275,7 @@ namespace Calranex.Aci
                             // e.g. dn "a/b/HDcompTrnsmtdBytes1mo-3" gives
                             // "HDcompTrnsmtdBytes1mo-3". This only works if dn was read earlier in
                             // the same element, since attributes are handled in document order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

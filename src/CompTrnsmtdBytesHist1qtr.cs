@@ -241,7 +241,7 @@ namespace Calranex.Aci
             // This falls back to the last dn segment when rn is empty, the same way LoadFromXml
             // does. For example, dn "x/y/HDcompTrnsmtdBytes1qtr-2" writes rn
             // "HDcompTrnsmtdBytes1qtr-2".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
@@ -320,7 +320,7 @@ namespace Calranex.Aci
                             // "HDcompTrnsmtdBytes1qtr-4". This only works if the dn attribute came
                             // earlier in the same element. Otherwise dn is still unset here and
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

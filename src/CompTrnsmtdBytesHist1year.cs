@@ -217,9 +217,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // When rn is empty but dn is set, the rn written is the text after the last slash of
             // dn. For example, a dn of "x/y/HDcompTrnsmtdBytes1year-3" gives
-            // "HDcompTrnsmtdBytes1year-3". The regex is greedy, so only the final segment
-            // survives.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // "HDcompTrnsmtdBytes1year-3".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("usageAvg", System.Xml.XmlConvert.ToString((this.usageAvg)));
             if (option == WriteXmlOption.All) w.WriteAttributeString("usageMax", System.Xml.XmlConvert.ToString((this.usageMax)));
@@ -271,7 +270,7 @@ namespace Calranex.Aci
                         // An empty rn is filled from the final segment of dn. This only works if
                         // the dn attribute came earlier on the element, because attributes are
                         // handled in document order. If rn comes first, it stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -185,7 +185,7 @@ namespace Calranex.Aci {
             // A missing rn is written as the part of dn after its last slash, so
             // "a/b/HDcompTrnsmtdBytes5min-3" gives "HDcompTrnsmtdBytes5min-3"; with both empty the
             // rn attribute is written with an empty value.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -253,7 +253,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the last segment of dn only if dn was read
                         // first; attribute order decides this, so an rn that comes before dn stays
                         // empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -232,7 +232,7 @@ public class CompTrnsmtdErrPkts1d : ManagedObject {
         if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart);
         // The same fallback as on load: when rn is empty and dn is set, the written rn is the text
         // after the last slash in dn. A dn with no slash is written unchanged as the rn.
-        if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "",RegexOptions.None): rn );
+        if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.None): rn );
         if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
         // Children are written after all attributes and before the end tag. An attribute written
         // after child content would make XmlWriter throw.
@@ -357,7 +357,7 @@ public class CompTrnsmtdErrPkts1d : ManagedObject {
                         // "x/y/CDcompTrnsmtdErrPkts1d" gives "CDcompTrnsmtdErrPkts1d". This only
                         // works if dn was read earlier in attribute order. If rn comes first, dn
                         // is still unset and the empty rn is kept as it is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "",RegexOptions.None): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.None): r.Value;
                         break;
                     case "status" :
                         status = r.Value;

@@ -214,7 +214,7 @@ namespace Calranex.Aci
             {
                 // rn is written even when it was never loaded: it falls back to the text after the
                 // last '/' in dn. If both rn and dn are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == default(WriteXmlOption))
             {
@@ -344,7 +344,7 @@ namespace Calranex.Aci
                             // "topology/pod-1/node-101/CDcompTrnsmtdErrPkts1h" gives rn
                             // "CDcompTrnsmtdErrPkts1h". This only works when dn is already set, so
                             // it depends on dn coming before rn in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

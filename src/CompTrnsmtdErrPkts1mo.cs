@@ -330,7 +330,7 @@ namespace Calranex.Aci
 				// Same rn fallback as on load: when rn is empty and dn is set, everything up to
 				// and including the last slash of dn is stripped. With both empty, rn is written
 				// as is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -458,7 +458,7 @@ namespace Calranex.Aci
 							// An empty rn falls back to the text after the last slash of dn, so
 							// "a/b/CDx" yields "CDx". This only works if dn was read first;
 							// attribute order in the XML decides whether the fallback can apply.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

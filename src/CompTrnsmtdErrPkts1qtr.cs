@@ -279,7 +279,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is empty but dn is set, the written rn is derived from dn in the same way as on
         // load. For example, dn "x/y" gives rn "y". The field itself is left unchanged.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", status);
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
             // An empty rn is derived from dn by dropping everything up to the last slash, so
             // "a/b/c" gives "c". This only works if dn has already been read, which means dn must
             // come before rn in the attribute order. Otherwise the empty value is stored as it is.
-            case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+            case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status": status = r.Value; break;
             // Unknown attributes are kept under a name whose first letter is upper-cased, so
             // "fooBar" becomes "FooBar". Adding the same name twice to xtraProperty depends on how

@@ -994,10 +994,10 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the written rn is the last path segment of dn.
-                // The greedy pattern removes everything up to the final slash, so
+                // The pattern removes everything up to the final slash, so
                 // "a/b/CDcompTrnsmtdErrPkts1w" is written as "CDcompTrnsmtdErrPkts1w". A dn
                 // without a slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -1130,7 +1130,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived from the text after the last slash of dn. If
                             // dn has not been read yet, the empty value is kept as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

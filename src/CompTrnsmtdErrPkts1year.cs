@@ -414,7 +414,7 @@ private string repIntvStart;
         if (WriteXmlOption.All == option) {
             // If rn is empty and dn is set, the written rn is everything after the last slash in
             // dn. For example, dn "a/b/x" gives rn "x". A set rn is always written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", this.status);
@@ -568,7 +568,7 @@ private string repIntvStart;
                             // The fallback uses dn only if dn was read earlier on this element. If
                             // the rn attribute comes before dn in the XML, an empty rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
 						case "status":

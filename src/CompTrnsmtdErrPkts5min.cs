@@ -315,7 +315,7 @@ namespace Calranex.Aci
             {
                 // Here rn is derived from dn the same way as in LoadFromXml. For example, an empty
                 // rn with a dn of "x/y/node-1" writes "node-1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -488,7 +488,7 @@ namespace Calranex.Aci
                             // An empty or missing rn is rebuilt from dn by removing everything up
                             // to the last slash. For example, a dn of "x/y/node-1" gives "node-1".
                             // If dn has no slash, the whole dn becomes rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                             break;
                         case "status":

@@ -768,7 +768,7 @@ using System.ComponentModel.DataAnnotations;
 				{
 					// An empty rn is written as the last segment of dn, using the same rule as
 					// LoadFromXml. When both rn and dn are empty, rn is written as it stands.
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				}
 			if (option == WriteXmlOption.All)
 				{
@@ -882,7 +882,7 @@ using System.ComponentModel.DataAnnotations;
 							// "HDcompTrnsmtdErrPkts1h-3". This only works if the dn attribute came
 							// earlier in the element, because dn is read in document order. If rn
 							// comes first, dn is still unset and rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

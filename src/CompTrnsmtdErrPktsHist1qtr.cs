@@ -387,7 +387,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
 
@@ -496,7 +496,7 @@ namespace Calranex.Aci
                                 // "HDcompTrnsmtdErrPkts1qtr-3". This depends on dn appearing
                                 // before rn in the element's attributes; if rn comes first, dn is
                                 // still empty and rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "status":
                                 this.status = r.Value;

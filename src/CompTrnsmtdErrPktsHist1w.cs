@@ -134,9 +134,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // When rn is unset but dn is known, the written rn is the last path segment of dn, so
-            // the output always carries a relative name as long as either one is set. The regex is
-            // greedy, so "a/b/c" yields "c" and a dn with no '/' is written unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            // the output always carries a relative name as long as either one is set.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             // Children are written inside this element, before it is closed, so they nest under
             // it.
@@ -491,7 +490,7 @@ namespace Calranex.Aci
                                 // attribute order; if rn comes before dn, the empty value is kept.
                                 // Example: dn "topology/pod-1/HDcompTrnsmtdErrPkts1w-3" gives rn
                                 // "HDcompTrnsmtdErrPkts1w-3".
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             }
                             catch
                             {

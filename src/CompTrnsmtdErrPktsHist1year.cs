@@ -272,7 +272,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             // Children are written after all attributes, since an XML writer accepts attributes
@@ -385,7 +385,7 @@ namespace Calranex.Aci
                             // segment of dn, e.g. dn "a/b/HDcompTrnsmtdErrPkts1year-3" gives
                             // "HDcompTrnsmtdErrPkts1year-3". This only works if dn precedes rn
                             // among the attributes.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break;
                         case "status":
                             this.status = r.Value; 

@@ -342,7 +342,7 @@ namespace Calranex.Aci
                 // When rn is unset but dn is present, the written rn is the text after the last
                 // slash of dn, so a dn ending in "/HDcompTrnsmtdErrPkts5min-3" yields
                 // "HDcompTrnsmtdErrPkts5min-3". The field rn itself is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -454,7 +454,7 @@ namespace Calranex.Aci
                             // slash. This only works if dn was read earlier in the attribute
                             // order; if rn comes first, dn is still whatever it was before and rn
                             // stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -601,7 +601,7 @@ namespace Calranex.Aci
                     // Same rule as on load: with no rn but a dn of "a/b/CDcompTrnsmtdPkts1d", the
                     // regex strips everything up to the last '/' and writes "CDcompTrnsmtdPkts1d".
                     // With neither set, rn is written as it stands.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if (option == WriteXmlOption.All)
@@ -789,7 +789,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from the last path segment of dn. This only works
                         // if dn was read first. Attributes come in document order, so if rn
                         // appears before dn, dn may still be unset and the empty rn is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 				case "status":
 					this.status = r.Value;

@@ -553,7 +553,7 @@ namespace Calranex.Aci {
             // segment, so dn "x/y/z" is written as rn "z". If both are empty, rn is written as it
             // stands.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -673,7 +673,7 @@ namespace Calranex.Aci {
                         // dn was read earlier in the same element or was already set. If rn comes
                         // before dn among the attributes, dn still holds its previous value, or
                         // null, and rn stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : reader.Value; 
+                        case "rn": this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value; 
                             break;
                         case "status": this.status = reader.Value;
                             break;

@@ -308,7 +308,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the relative name is taken as everything after the
             // last slash of dn. For example dn "a/b/CDcompTrnsmtdPkts1w" gives rn
             // "CDcompTrnsmtdPkts1w".
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("totalAvg", XmlConvert.ToString((ulong)totalAvg));
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("totalBase", XmlConvert.ToString((ulong)totalBase));
@@ -375,7 +375,7 @@ namespace Calranex.Aci {
                         case "repIntvStart": repIntvStart = r.Value; break;
                         // rn can fall back on dn only if the dn attribute appeared earlier in the
                         // same element. If rn comes first and is empty, it stays empty.
-                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value); break;
+                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); break;
                         case "status": status = r.Value;  break;
                         case "totalAvg": totalAvg = XmlConvert.ToUInt64(r.Value); break;
                         case "totalBase": totalBase = XmlConvert.ToUInt64(r.Value); break;

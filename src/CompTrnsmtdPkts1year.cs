@@ -592,7 +592,7 @@ namespace Calranex.Aci {
                 // dn: everything up to and including the final slash is stripped, so
                 // "a/b/CDcompTrnsmtdPkts1year" yields "CDcompTrnsmtdPkts1year". If both are empty,
                 // rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -927,7 +927,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last segment of dn, but
                             // only if dn was already read. Attributes arrive in document order, so
                             // a dn appearing after rn leaves rn empty here.
-                            rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                         }
                         catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }

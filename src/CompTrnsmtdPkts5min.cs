@@ -399,7 +399,7 @@ namespace Calranex.Aci {
             if (option == default(WriteXmlOption)) {
                 // When rn is empty but dn is set, the written rn is dn with everything up to the
                 // last slash removed; for "a/b/c" that gives "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == default(WriteXmlOption)) {
                 w.WriteAttributeString("status", this.status);
@@ -559,7 +559,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is derived from the last segment of dn, but
                             // only if dn was read earlier; attribute order matters, so an empty rn
                             // arriving before dn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

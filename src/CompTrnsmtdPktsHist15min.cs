@@ -878,7 +878,7 @@ namespace Calranex.Aci {
                w.WriteAttributeString("repIntvStart", repIntvStart);
             }
             if (WriteXmlOption.All == option) {
-               w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :rn);
+               w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
             }
             if (WriteXmlOption.All == option) {
                w.WriteAttributeString("status", status);
@@ -1019,7 +1019,7 @@ namespace Calranex.Aci {
                         // element or was set before. If rn precedes dn and is empty, rn stays
                         // empty.
                         case "rn":
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -470,7 +470,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // The same fallback as on load: when rn is empty but dn is set, everything up to
                 // the last '/' is stripped from dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -600,7 +600,7 @@ namespace Calranex.Aci {
                             // "a/b/HDcompTrnsmtdPkts1mo-3" gives "HDcompTrnsmtdPkts1mo-3". This
                             // only works when dn came earlier in the attribute order; if rn comes
                             // first, dn is still unset and rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -299,7 +299,7 @@ namespace Calranex.Aci
                         // When rn is empty, it is written as the last path segment of dn, the same
                         // rule LoadFromXml applies, so a written object reads back with the same
                         // rn.
-                        if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/",""): this.rn );
+                        if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn );
 		if (option == WriteXmlOption.All)w.WriteAttributeString("status", this.status);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("totalAvg", System.Xml.XmlConvert.ToString(this.totalAvg));
 		if (option == WriteXmlOption.All)w.WriteAttributeString("totalCum", System.Xml.XmlConvert.ToString(this.totalCum));
@@ -424,7 +424,7 @@ namespace Calranex.Aci
                                 // "HDcompTrnsmtdPkts1qtr-3". This only works if dn was read
                                 // earlier in the same attribute list, since attributes are handled
                                 // in document order.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : (r.Value);
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                                 break;
 				case "status":
                                 this.status = (r.Value);

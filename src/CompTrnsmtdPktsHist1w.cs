@@ -431,7 +431,7 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
             // When rn is empty but dn is set, rn is derived by stripping everything up to the last
             // slash of dn, so the written element always carries a usable relative name if either
             // is known.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (WriteXmlOption.All == option) {
@@ -574,7 +574,7 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
                         // only works if dn was read before rn, which holds only when the
                         // controller emits dn earlier in the attribute list; otherwise rn stays
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -505,7 +505,7 @@ public class CompTrnsmtdPktsHist1year : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
         if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", XmlConvert.ToString(totalAvg));
         if (option == WriteXmlOption.All) w.WriteAttributeString("totalCum", XmlConvert.ToString(totalCum));
@@ -576,7 +576,7 @@ public class CompTrnsmtdPktsHist1year : ManagedObject
                 // element. Otherwise it uses whatever dn held before this call. Example: with dn
                 // "x/y/HDcompTrnsmtdPkts1year-5" already read and rn="", rn becomes
                 // "HDcompTrnsmtdPkts1year-5".
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 case "totalAvg": totalAvg = XmlConvert.ToUInt64(r.Value); break;
                 case "totalCum": totalCum = XmlConvert.ToUInt64(r.Value); break;

@@ -929,7 +929,7 @@ namespace Calranex.Aci
 			// An empty rn is written as the segment of dn after the last slash, so the element
 			// always carries a name whenever dn is known. The stored rn field itself is left
 			// unchanged.
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : ((this.rn != null) ? this.rn.ToString() : ""));
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ((this.rn != null) ? this.rn.ToString() : ""));
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -1072,7 +1072,7 @@ namespace Calranex.Aci
 					// yields "HDcompTrnsmtdPkts5min-3". This only works if dn appears before rn in
 					// the attribute order, because otherwise dn is still empty at this point and
 					// rn stays empty.
-					this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : ((r.Value == null) ? null : r.Value.ToString());
+					this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ((r.Value == null) ? null : r.Value.ToString());
 					break;
 				case "status":
 					this.status = (r.Value == null) ? null : r.Value.ToString();

@@ -169,7 +169,7 @@ public class CompUni : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
         // When rn is empty but dn is set, rn is taken as the text after the last slash; for
         // example a dn of "topology/comp" yields "comp".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)
@@ -218,7 +218,7 @@ public class CompUni : ManagedObject
                     case "rn":
                         // An empty rn attribute is filled from dn, but only if dn was read earlier
                         // in the attribute order; otherwise rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -125,7 +125,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn was never set but dn was, the last path segment of dn is written
                 // instead. For example, a dn ending in "/vnicdef-eth0" gives "vnicdef-eth0".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Only derives rn from dn when dn came earlier in the attribute order. If
                         // rn comes first, an empty value is kept as it is.
-                        rn =  string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn =  string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status =  r.Value;

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // A missing rn falls back to the last segment of dn. For example,
                 // "a/b/compVNicPDDefTask-VNicUpdate" gives "compVNicPDDefTask-VNicUpdate".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -305,7 +305,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // dn is only available if it came before rn in the attributes. Otherwise
                         // an empty rn stays empty.
-                        rn =  string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn =  string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         // Parsed the same way as fail. Overflow or bad text ends up in the extra

@@ -214,7 +214,7 @@ namespace Calranex.Aci
             // If rn is empty but dn is set, the last segment of dn is written instead. For
             // example, dn "a/b/vm-7" gives rn "vm-7".
             if ((option == WriteXmlOption.All))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("state", this.state);
@@ -287,7 +287,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is taken from the text after the last slash of dn, but
                             // only if dn was already read, which depends on the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     
                         case "state":

@@ -185,7 +185,7 @@ namespace Calranex.Aci
             // When rn is empty, the text after the last slash of dn is written instead. For
             // example, "uni/fabric/compcat-x" gives "compcat-x".
             if ((option == WriteXmlOption.All))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if ((option == WriteXmlOption.All))
                 w.WriteAttributeString("status", this.status);
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only when dn appears before rn in the
                             // element's attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     
                         case "status":

@@ -99,7 +99,7 @@ namespace Calranex.Aci
 
 		if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 		if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 		// Children are written after every attribute, because XmlWriter rejects attributes once
@@ -150,7 +150,7 @@ namespace Calranex.Aci
                         		// An empty rn from the reply is rebuilt from dn as in WriteXml.
                         		// This only works when dn came earlier in the attribute list,
                         		// because dn is read in document order.
-                        		rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        		rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

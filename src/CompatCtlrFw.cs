@@ -157,7 +157,7 @@ namespace Calranex.Aci
             {
                 // Derives rn from the last dn segment when rn is empty: "uni/x/ctlrfw-c1" gives
                 // "ctlrfw-c1".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x00000004u) != 0)) w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -206,7 +206,7 @@ namespace Calranex.Aci
 					case "rn":
                         		// An empty rn is rebuilt from dn only if dn was read earlier in
                         		// the same element.
-                        		rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        		rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

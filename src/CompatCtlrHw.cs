@@ -153,7 +153,7 @@ protected internal string ChildAction { get { return childAction; } }
 			// With no rn set, it is taken as the last dn segment. For dn "a/b/ctlrhw-x", that
 			// gives "ctlrhw-x".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2)!=0)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4)!=0)
 			w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -200,7 +200,7 @@ protected internal string ChildAction { get { return childAction; } }
 					break;
 				case "rn":
 					// This uses dn only if the dn attribute came before rn in the element.
-					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

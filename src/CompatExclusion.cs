@@ -66,7 +66,7 @@ public string Version { get { return version; } }
 			if (option == WriteXmlOption.All) w.WriteAttributeString("model", model);
 			// An empty rn falls back to the last dn segment. For dn "x/fwver-1-model-m", that
 			// gives "fwver-1-model-m".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("version", version);
 			childWriteXml(w, option);
@@ -98,7 +98,7 @@ public string Version { get { return version; } }
 					break;
 				case "rn":
 					// This takes effect only if dn was read before rn.
-					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

@@ -243,7 +243,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, everything up to the last slash is cut from dn. For
             // example, a dn of "a/b/fexfw-x" gives the rn "fexfw-x".
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -300,7 +300,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This uses whatever dn has been read so far. If the rn attribute
                             // comes before dn in the document, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -245,7 +245,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, everything up to the last slash is cut from dn. For
             // example, a dn of "a/b/fexhw-x" gives "fexhw-x".
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -303,7 +303,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on dn having been read already. If rn comes before dn
                             // in the document, an empty rn remains empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

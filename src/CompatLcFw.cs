@@ -234,7 +234,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0))
 				w.WriteAttributeString("name", name);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -291,7 +291,7 @@ namespace Calranex.Aci
 				case "rn":
 					// This only gives the right rn if dn came earlier among the attributes, since
 					// it relies on dn already being loaded.
-					rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status =  r.Value;

@@ -225,7 +225,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0))
 				w.WriteAttributeString("name", name);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -281,7 +281,7 @@ namespace Calranex.Aci
 					break;
 				case "rn":
 					// The rn fallback works only if dn was read earlier in the attribute order.
-					rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status =  r.Value;

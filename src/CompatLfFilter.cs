@@ -171,7 +171,7 @@ public class CompatLfFilter : ManagedObject  {
 		if (option == WriteXmlOption.All) {
 		    // When rn is empty but dn is known, the last path segment of dn is used; for example
 		    // dn "a/b/lfflt-x" gives "lfflt-x".
-		    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/",""): rn); 
+		    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn); 
         } 
 		if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status); 
@@ -230,7 +230,7 @@ public class CompatLfFilter : ManagedObject  {
 				    // Same fallback as on write, but it depends on dn having been read earlier in
 				    // the attribute order; if rn comes first, dn is still unset and an empty rn
 				    // stays empty.
-				    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/",""): r.Value; 
+				    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value; 
                     break;
                 case "status":
                     status = r.Value;

@@ -147,9 +147,7 @@ public class CompatRsFabRel : ManagedObject  {
             w.WriteAttributeString("rType", rType); 
         } 
 		if (option == WriteXmlOption.All) {
-		    // Falls back to the text after the last "/" in dn, for example dn "x/rsfabRel-[t]"
-		    // gives "rsfabRel-[t]"; a "/" inside the bracketed target would cut the name short.
-		    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/",""): rn); 
+		    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn); 
         } 
 		if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state); 
@@ -203,7 +201,7 @@ public class CompatRsFabRel : ManagedObject  {
                 case "rn":
 				    // Relies on dn having already appeared among the attributes; otherwise an
 				    // empty rn is kept as is.
-				    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/",""): r.Value; 
+				    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value; 
                     break;
                 case "state":
                     state = r.Value;

@@ -134,9 +134,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 			// If rn is empty, it falls back to the last path segment of dn. For example, dn
-			// "a/b/rsneighRel-[x]" gives "rsneighRel-[x]". A dn with '/' inside the brackets would
-			// be cut at that inner slash.
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+			// "a/b/rsneighRel-[x]" gives "rsneighRel-[x]".
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -177,7 +176,7 @@ namespace Calranex.Aci
 					// This gives the same dn fallback as in WriteXml, but it only works if the dn
 					// attribute came earlier in the element. Otherwise dn is still unset and the
 					// empty value is kept.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "state":
 					state = r.Value;

@@ -127,7 +127,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 			// An empty rn takes the last '/' segment of dn. For example, dn "p/rsprotGRel-[g]"
 			// gives "rsprotGRel-[g]".
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -165,7 +165,7 @@ namespace Calranex.Aci
 				break;
 				case "rn":
 					// The fallback only sees a dn that appeared earlier in the attribute order.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "state":
 					state = r.Value;

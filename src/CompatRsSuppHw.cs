@@ -234,7 +234,7 @@ DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, St
             {
             // When rn was never set, the last path segment of dn is used instead. For example, a
             // dn of "a/b/rssuppHw-[x]" gives the rn "rssuppHw-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn); 
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn); 
             }
             if (option == WriteXmlOption.All)
             {
@@ -312,7 +312,7 @@ DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, St
                         // This depends on attribute order. The fallback to dn only works if "dn"
                         // came before "rn" in the input; otherwise dn is still unset at this
                         // point.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): (r.Value); 
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): (r.Value); 
                         break; 
                         }
                         case "state":

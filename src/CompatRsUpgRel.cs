@@ -234,7 +234,7 @@ DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, St
             {
             // An unset rn falls back to the text after dn's last slash. For example,
             // "a/b/rsupgRel-[y]" gives "rsupgRel-[y]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn); 
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn); 
             }
             if (option == WriteXmlOption.All)
             {
@@ -310,7 +310,7 @@ DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, St
                         {
                         // The fallback to dn only applies if "dn" was read earlier in attribute
                         // order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): (r.Value); 
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): (r.Value); 
                         break; 
                         }
                         case "state":

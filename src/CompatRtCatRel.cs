@@ -91,7 +91,7 @@ public class CompatRtCatRel : ManagedObject {
 }
                 // An empty rn is derived from the text after the last slash of dn. For example,
                 // "p/rtpolCatRel-[t]" gives "rtpolCatRel-[t]".
-                if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
                 if(option == WriteXmlOption.All) {w.WriteAttributeString("status", status);
 }
@@ -129,7 +129,7 @@ public class CompatRtCatRel : ManagedObject {
                         case "rn":
                         // Depends on dn having been read first in attribute order. Otherwise an
                         // empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

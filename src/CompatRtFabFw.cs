@@ -139,7 +139,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn; for example, a dn "a/b/rtFabFw" yields the rn "rtFabFw".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -188,7 +188,7 @@ namespace Calranex.Aci
                     case "rn":
                     // The fallback only works if dn came earlier in the attribute order; if rn
                     // comes first, dn is still unset and the empty value is kept.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     break;
                     case "status":
                     this.status = r.Value;

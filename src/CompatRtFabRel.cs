@@ -153,9 +153,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // An empty rn is rebuilt from dn by removing everything up to the last slash; with
-                // dn "x/rtfabRel-[a]" this gives "rtfabRel-[a]". A target dn with slashes inside
-                // the brackets would be cut at its last slash too.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // dn "x/rtfabRel-[a]" this gives "rtfabRel-[a]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -203,7 +202,7 @@ namespace Calranex.Aci
                     break;
                     case "rn":
                     // This depends on dn being read first; otherwise an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     break;
                     case "status":
                     this.status = r.Value;

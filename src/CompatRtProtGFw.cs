@@ -108,7 +108,7 @@ namespace Calranex.Aci
                 // When rn is empty, the text after the last slash of dn is used. For example, dn
                 // "a/b/rtProtGFw" gives "rtProtGFw".
                 if (option == WriteXmlOption.All)
-                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             {
                 if (option == WriteXmlOption.All)
@@ -155,7 +155,7 @@ namespace Calranex.Aci
                     case "rn":
                         // A missing rn is derived from dn only if dn appeared earlier among the
                         // attributes.
-                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; }
+                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
                         catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
                         break;
                     case "status":

@@ -117,7 +117,7 @@ namespace Calranex.Aci
                 // When rn is empty, the text after the last slash of dn is used. For example, dn
                 // "a/rtprotGRel-[t]" gives "rtprotGRel-[t]".
                 if (option == WriteXmlOption.All)
-                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             {
                 if (option == WriteXmlOption.All)
@@ -163,7 +163,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // A missing rn is derived from dn only when dn was read before rn.
-                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; }
+                        try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
                         catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
                         break;
                     case "status":

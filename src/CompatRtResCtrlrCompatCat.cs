@@ -133,7 +133,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken from the dn after its last slash: dn
                 // "uni/x/rtresCtrlrCompatCat" gives "rtresCtrlrCompatCat".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -174,7 +174,7 @@ namespace Calranex.Aci {
                         case "rn" :
                             // The fallback to dn only works if the dn attribute came before rn in
                             // the element, since attributes are handled in document order.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status" :
                             status = r.Value;

@@ -140,7 +140,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An empty rn is rebuilt from the dn text after its last slash: dn
                 // "a/b/rtsuppHw-[c]" gives "rtsuppHw-[c]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -181,7 +181,7 @@ namespace Calranex.Aci {
                         case "rn" :
                             // The dn fallback sees dn only if that attribute came earlier in the
                             // element.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status" :
                             status = r.Value;

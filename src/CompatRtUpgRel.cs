@@ -137,7 +137,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An empty rn is taken from the dn after its last slash: dn "p/q/rtupgRel-[r]"
                 // gives "rtupgRel-[r]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -177,7 +177,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn" :
                             // The dn fallback depends on the dn attribute appearing before rn.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status" :
                             status = r.Value;

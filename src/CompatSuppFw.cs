@@ -96,7 +96,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
         // If rn is empty, it is derived from the text after the last '/' in dn; "sys/sfw-a" gives
         // "sfw-a".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All) {
                w.WriteAttributeString("status", this.status);
@@ -141,7 +141,7 @@ namespace Calranex.Aci {
                         break;
                case  "rn":
                        // The fallback to dn works only when dn appeared before rn in the element.
-                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                case  "status":
                        this.status = r.Value;

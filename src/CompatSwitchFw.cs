@@ -141,7 +141,7 @@ namespace Calranex.Aci {
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0) {
         // An empty rn falls back to the last path segment of dn; "a/swfw-x" gives "swfw-x".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 2)) != 0) {
                w.WriteAttributeString("status", this.status);
@@ -197,7 +197,7 @@ namespace Calranex.Aci {
                        this.name = r.Value;
                         break;
                case  "rn":
-                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                       this.rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                case  "status":
                        this.status = r.Value;

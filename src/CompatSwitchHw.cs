@@ -165,7 +165,7 @@ namespace Calranex.Aci
 			{
 				// With no rn, the text after the last slash of dn is used. For example,
 				// "a/b/swhw-x" gives "swhw-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0) 
 			{
@@ -227,7 +227,7 @@ namespace Calranex.Aci
 						break;
 					case "rn":
 						// Depends on attribute order: dn only helps if it was read before rn.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -162,7 +162,7 @@ namespace Calranex.Aci
 			{
 				// With no rn, the last dn step is used. For example, "a/vswfw-v1" gives
 				// "vswfw-v1".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0) 
 			{
@@ -224,7 +224,7 @@ namespace Calranex.Aci
 						break;
 					case "rn":
 						// Deriving rn from dn only works if dn came earlier in the attribute list.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

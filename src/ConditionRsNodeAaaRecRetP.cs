@@ -234,7 +234,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0)) {
                 // When rn is empty but dn is set, rn becomes the text after the last '/' in dn.
                 // For example, dn "uni/a/rsnodeAaaRecRetP" gives rn "rsnodeAaaRecRetP".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -314,7 +314,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is taken from dn as in WriteXml; if dn is not known yet,
                             // the empty value is kept.
-                            rn = (((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value));
+                            rn = (((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                             break;
                         case "state":
                             state = r.Value;

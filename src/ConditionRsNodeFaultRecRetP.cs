@@ -223,7 +223,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
                 // When rn is empty but dn is set, rn is derived as the text after the last "/" of
                 // dn. For example, "a/b/rsnodeFaultRecRetP" gives "rsnodeFaultRecRetP".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -303,7 +303,7 @@ namespace Calranex.Aci {
                             // Same derivation as on write. This relies on dn having arrived
                             // earlier in attribute order; if rn comes first, an empty rn stays
                             // empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) {
 			    // An empty rn falls back to the dn with everything up to its last '/' removed. For
 			    // example, dn "uni/backupst" gives rn "backupst".
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
 			}
 
 			if(option == WriteXmlOption.All) {
@@ -324,7 +324,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// The fallback to dn only works when the dn attribute came before rn in the
 					// element. Otherwise this.dn is still unset here.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""):(r.Value);
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):(r.Value);
 					break;
 				case "status":
 					this.status = (r.Value);

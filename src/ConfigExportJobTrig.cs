@@ -265,7 +265,7 @@ namespace Calranex.Aci
             // When no rn is held but a dn is, the rn is taken as everything after the last slash
             // of the dn, e.g. "a/b/configexptrig-x" gives "configexptrig-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SCHEDULER) != 0)
                 w.WriteAttributeString("scheduler", this.scheduler);
             if (option == WriteXmlOption.All)
@@ -328,7 +328,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute falls back to the tail of the dn, which only
                             // works if the dn attribute was read earlier in the same element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "scheduler":
                             this.scheduler = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci
 			// With rn empty, it is taken from the last dn segment, e.g. dn
 			// "uni/fabric/configexp-a" gives rn "configexp-a".
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("seqNum", this.seqNum);
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0)
@@ -320,7 +320,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Falls back to the last dn segment only when dn was read earlier, so
 							// it depends on attribute order in the XML.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "seqNum":
 							this.seqNum = r.Value;

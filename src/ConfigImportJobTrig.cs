@@ -583,7 +583,7 @@ namespace Calranex.Aci
                // When rn is empty, it is taken from dn by removing everything up to the last
                // slash. For example, "trigcont/state/configimptrig-nightly" gives
                // "configimptrig-nightly".
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/",""):rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             }
 
             if (option != WriteXmlOption.Dirty || (( dirtyMask0 & FLD_MASK0_SCHEDULER) != 0))
@@ -676,7 +676,7 @@ namespace Calranex.Aci
                             {
                                 // This fallback works only if the dn attribute came earlier in the
                                 // element, since dn is read in attribute order.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/",""):r.Value);
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
                             }
                             else if (r.Name == "scheduler")
                             {

@@ -378,7 +378,7 @@ namespace Calranex.Aci {
                 // If rn is empty but dn is set, rn is derived from dn by dropping everything up to
                 // the last slash. For example, "uni/fabric/configimp-daily" gives
                 // "configimp-daily".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) == true) && ((String.IsNullOrEmpty(this.dn) == false)))? Regex.Replace(this.dn, "^.*/",""):this.rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) == true) && ((String.IsNullOrEmpty(this.dn) == false)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
             }
             if (option == default(WriteXmlOption))
             {
@@ -465,7 +465,7 @@ namespace Calranex.Aci {
                             // The fallback to dn works only if the dn attribute came before rn in
                             // the element. Otherwise dn is still unset at this point and the empty
                             // value is kept.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) == true) && ((String.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((String.IsNullOrEmpty(r.Value) == true) && ((String.IsNullOrEmpty(this.dn) == false))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNum":
                             this.seqNum = r.Value;

@@ -281,7 +281,7 @@ namespace Calranex.Aci
             // example, dn "uni/backupst/jobs-[x]/run-a" gives "run-a".
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1u << 1)) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1u << 2)) != 0)
             {
@@ -331,7 +331,7 @@ namespace Calranex.Aci
                         // A value that is not a valid number throws, and the catch below files it
                         // as an extra attribute, so retriesUsed keeps its last value.
                         case "retriesUsed": this.retriesUsed = XmlConvert.ToUInt32(r.Value); break;
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
                         // Names here are stored with an uppercase first letter; a name seen twice

@@ -284,7 +284,7 @@ namespace Calranex.Aci
             {
             // When rn is unset it is taken from dn by dropping everything up to the last "/": a dn
             // of "uni/a/rsImportSource" yields "rsImportSource".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -388,7 +388,7 @@ namespace Calranex.Aci
                         // Derived from dn only when dn has already been read, so the result
                         // depends on the order of the attributes; an empty rn that comes before dn
                         // stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") :r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -163,7 +163,7 @@ namespace Calranex.Aci
             {
             // When rn is unset it is derived from dn by dropping everything up to the last "/":
             // "a/b/rtpolDbgrConfigExportP-[x]" gives "rtpolDbgrConfigExportP-[x]".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -214,7 +214,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback applies only when "dn" came earlier in the element;
                         // otherwise an empty rn remains empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") :r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -198,7 +198,7 @@ public class ConfigSubJob : ManagedObject
         {
             // Same fallback as on load: when rn is empty but dn is known, the last path segment of
             // dn is written as rn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/",""): rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -276,7 +276,7 @@ public class ConfigSubJob : ManagedObject
                         // slash, so "a/b/job-x-shard-y" gives "job-x-shard-y". This only works if
                         // dn was read earlier in the same element; if rn comes before dn, dn is
                         // still unset and the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/",""): r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                         break;
                         
                     case "status":

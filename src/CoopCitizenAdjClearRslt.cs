@@ -219,11 +219,10 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("rTm", rTm);
 			}
 			if (writeAll) {
-				// When rn is null or empty and dn is not, rn is taken from dn by dropping
-				// everything up to and including the last '/', since ".*" is greedy. Example: dn
-				// "x/y/z" writes rn "z". A dn with no '/' is written whole. When both are empty,
-				// rn is written as it stands. The rn field itself is not changed here.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				// Example: dn "x/y/z" writes rn "z". A dn with no '/' is written whole. When
+				// both are empty, rn is written as it stands. The rn field itself is not changed
+				// here.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (writeAll) {
 				w.WriteAttributeString("startTs", startTs);
@@ -297,7 +296,7 @@ namespace Calranex.Aci {
 						// own output reloads with the fallback intact. Example: dn "x/y/z" with rn
 						// "" gives rn "z". When there is no rn attribute at all, this case never
 						// runs and rn keeps its earlier value.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "startTs":
 						startTs = r.Value;

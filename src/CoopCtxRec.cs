@@ -253,7 +253,7 @@ namespace Calranex.Aci
 
         // When rn is unset but dn is known, the rn is the part of dn after the last slash, e.g.
         // "topology/pod-1/db-ctx/ctx-5" gives "ctx-5".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 
         w.WriteAttributeString("status", status);
 
@@ -322,7 +322,7 @@ namespace Calranex.Aci
             case "rn":
               // Derives rn from the tail of dn only when dn came earlier in the attribute order;
               // if rn comes first, dn is still unset and the empty value is kept.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
               break;
 
             case "status":

@@ -152,7 +152,7 @@ namespace Calranex.Aci
 
         // Falls back to the part of dn after the last slash when rn is unset, e.g. ".../db-ep"
         // gives "db-ep".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 
         w.WriteAttributeString("status", status);
 
@@ -196,7 +196,7 @@ namespace Calranex.Aci
             case "rn":
               // Uses dn only if it was read earlier among the attributes; otherwise an empty rn
               // stays empty.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
               break;
 
             case "status":

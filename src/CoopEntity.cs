@@ -129,7 +129,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) 
                     w.WriteAttributeString("operSt", operSt);
             if (option == WriteXmlOption.All) 
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) 
                     w.WriteAttributeString("status", status);                           
             // Children are written inside this element, before it is closed, so they nest under it
@@ -180,7 +180,7 @@ namespace Calranex.Aci {
                                 // An empty rn is rebuilt from the last segment of dn, which only
                                 // works if dn was read earlier in the same element; attribute
                                 // order therefore matters here.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "status":
                                 this.status = r.Value;

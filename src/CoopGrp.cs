@@ -127,7 +127,7 @@ namespace Calranex.Aci
 			{
 				// When rn is missing, it is derived from the last dn segment. For example, dn
 				// "sys/coop/grp-a" gives rn "grp-a".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -176,7 +176,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This relies on dn being read first. If rn comes before dn among the
 							// attributes, an empty rn stays empty.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						
 						case "status":

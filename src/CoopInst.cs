@@ -190,7 +190,7 @@ namespace Calranex.Aci
 			{
 				// A missing rn is derived from the text after the last slash of dn. For example,
 				// dn "sys/coop/inst" gives "inst".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -259,7 +259,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The derivation works only if dn appeared earlier among the
 							// attributes. Otherwise an empty rn is kept as empty.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						
 						case "role":

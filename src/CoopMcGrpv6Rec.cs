@@ -153,7 +153,7 @@ public class CoopMcGrpv6Rec : ManagedObject {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("recordTs", this.recordTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("srcIp", this.srcIp);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("version", this.version);
@@ -209,7 +209,7 @@ public class CoopMcGrpv6Rec : ManagedObject {
 							// The rn is rebuilt from dn only if dn was read first. If the rn
 							// attribute comes before dn in the element, dn is still null here and
 							// rn keeps the empty value.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "srcIp":
 							this.srcIp = r.Value;

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("recordTs", recordTs);
 			if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -306,7 +306,7 @@ namespace Calranex.Aci {
 					// If rn arrives empty, it is rebuilt from whatever follows the last slash in
 					// dn, but only when dn was read earlier in the attribute order. For example,
 					// dn "a/b/mrtr-42" gives rn "mrtr-42".
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					case "status":
 					status = r.Value;

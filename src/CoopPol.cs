@@ -244,7 +244,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U)>0)
             {
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?
-                    Regex.Replace(dn, "^.*/", "") : rn);
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // Bit 0x4 gates status and, like dn and rn, is set by no setter shown here.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U)>0)
@@ -310,7 +310,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from dn only if dn was read earlier in the
                             // attribute order. If rn comes first, it stays empty.
                             rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ?
-                                Regex.Replace(dn, "^.*/", "") : r.Value;
+                                Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -163,7 +163,7 @@ namespace Calranex.Aci
                 // When rn is empty it is taken from the last segment of dn, e.g. "a/b/rep-vtep"
                 // gives "rep-vtep".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?
-                    Regex.Replace(dn, "^.*/", "") : rn);
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Rebuilding rn from dn works only if dn was read before rn.
                             rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ?
-                                Regex.Replace(dn, "^.*/", "") : r.Value;
+                                Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

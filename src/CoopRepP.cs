@@ -94,7 +94,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("refreshIntvl", this.refreshIntvl); }
             // Same fallback as on load: when rn is empty but dn is set, everything up to the last
             // slash of dn is stripped, so "x/y/repp-leaf" writes rn "repp-leaf".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("synthGen", this.synthGen); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("type", this.type); }
@@ -129,7 +129,7 @@ namespace Calranex.Aci {
                     // An empty rn falls back to the last path segment of dn, e.g. dn "a/b/repp-ep"
                     // gives rn "repp-ep"; this relies on dn having been read earlier in the
                     // attribute order, otherwise dn is still unset and the empty value is kept.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "synthGen": this.synthGen = r.Value; break;
                     case "type": this.type = r.Value; break;

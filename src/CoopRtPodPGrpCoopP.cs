@@ -105,7 +105,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the rn written is the last dn segment, e.g. dn
                 // "a/b/rtx-[c]" gives "rtx-[c]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -144,7 +144,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // An empty rn attribute falls back to the tail of dn, but only if dn was read
                     // earlier in the attribute order.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

@@ -576,7 +576,7 @@ namespace Calranex.Aci
                     // When rn is empty but dn is set, the written rn is the dn with everything up
                     // to the last slash removed. Example: dn "x/y/z" writes rn "z". The stored rn
                     // field itself is not changed by this.
-                    if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     // status is the only field whose meta is ReadWrite. It is still written only
                     // in All mode.
                     if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -754,7 +754,7 @@ namespace Calranex.Aci
                                     // An empty rn is rebuilt from the last path segment of an
                                     // already-read dn. Example: dn "a/b/c" gives rn "c". If dn has
                                     // not been read yet, rn stays empty.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                 case "status":
                                     this.status = r.Value;

@@ -666,7 +666,7 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All))
             {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                            && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                            && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -862,7 +862,7 @@ namespace Calranex.Aci
                             // pass, so it depends on the controller sending dn before rn. For
                             // example, dn "a/b/c" gives rn "c".
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -194,7 +194,7 @@ public class CoppAllow1mo : ManagedObject {
       if (option == WriteXmlOption.All) w.WriteAttributeString(@"repIntvStart", repIntvStart);
       // Same derivation as on load. An empty rn is rebuilt from the last dn segment, so "a/b/c" is
       // written as rn="c". If both are empty, the empty rn is written as it is.
-      if (option == WriteXmlOption.All) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All) w.WriteAttributeString(@"status", status);
       // Children go after every attribute and before the end tag, because XmlWriter cannot add
       // attributes once child content has started.
@@ -320,10 +320,10 @@ public class CoppAllow1mo : ManagedObject {
                     case "repIntvEnd": repIntvEnd = r.Value; break;
                     case "repIntvStart": repIntvStart = r.Value; break;
                     // The rn value depends on dn being set first. If the rn attribute comes before
-                    // dn in the document, dn is still null and an empty rn stays empty. The greedy
+                    // dn in the document, dn is still null and an empty rn stays empty. The
                     // pattern strips everything up to the last slash, so a dn of "a/b/c" gives
                     // "c". A dn with no slash is kept whole.
-                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     // Attributes this class does not know are kept rather than dropped, keyed by
                     // the name with its first letter in upper case, so "fooBar" becomes "FooBar".

@@ -793,7 +793,7 @@ public  class CoppAllow1qtr : ManagedObject
             // The same fallback as on reading: when rn is empty and dn is set, the written rn is
             // the last path segment of dn. For example, a dn of "topology/pod-1/x" gives rn "x".
             // Both must be set for the regex to run.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
         }
         if (WriteXmlOption.All == option){
             w.WriteAttributeString("status", this.status);
@@ -980,7 +980,7 @@ public  class CoppAllow1qtr : ManagedObject
                         // last slash of dn, so the result depends on dn appearing before rn in the
                         // attribute order; if rn comes first, dn is still unset and the empty
                         // value is kept as is.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = (r.Value);

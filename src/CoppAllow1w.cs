@@ -228,7 +228,7 @@ namespace Calranex.Aci {
             // This uses the same fallback as loading. When rn is empty and dn is set, the last
             // segment of dn is written, so a record loaded with only dn still serialises a usable
             // rn. When both are empty, rn is passed through unchanged.
-            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn); }
+            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             // Children must follow the attributes, because XmlWriter accepts no attribute once
             // element content has started.
@@ -396,7 +396,7 @@ namespace Calranex.Aci {
                                 this.repIntvStart = r.Value;
                                 break;
                             case "rn":
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                                 break;
                             case "status":
                                 this.status = r.Value;

@@ -534,7 +534,7 @@ namespace Calranex.Aci {
             // of dn. For example, a dn of "a/b/c" gives "c". When both are empty, rn is written as
             // it stands.
             if((int) option == (int) WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             if((int) option == (int) WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status); 
             // Children are written inside this element, before it closes, and they get the same
@@ -570,7 +570,7 @@ namespace Calranex.Aci {
                             // of dn after its last slash. This depends on dn already being set. If
                             // the dn attribute comes after rn in the element, it has not been read
                             // yet, so rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

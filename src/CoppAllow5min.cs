@@ -640,7 +640,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is not, the written rn is the last path segment of dn.
 				// For example, "x/y/z" gives "z". In every other case rn is written as stored.
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !(String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", ""):rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !(String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -822,7 +822,7 @@ namespace Calranex.Aci
 						// '/'. For example, dn "a/b/c" gives rn "c". This only works if dn
 						// appeared earlier in the attribute order, because the loop reads
 						// attributes in document order.
-						this.rn = (String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", ""):r.Value;
+						this.rn = (String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -564,7 +564,7 @@ namespace Calranex.Aci
             }
 	        if(option == WriteXmlOption.All) 
 	        {
-	            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+	            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 	        if(option == WriteXmlOption.All) 
 	        {
@@ -719,7 +719,7 @@ namespace Calranex.Aci
                               // rebuilt from the dn that was already read. It only works when the
                               // dn attribute comes before rn in the element; if rn comes first, dn
                               // is still empty at this point and the empty value is kept.
-                              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                               break;
                           case "status":
                               this.status = r.Value;

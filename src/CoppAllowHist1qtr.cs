@@ -327,7 +327,7 @@ namespace Calranex.Aci
 				// Uses the same fallback as LoadFromXml, so an object read without rn still writes
 				// one derived from dn. For example, dn "a/b/HDcoppAllow1qtr-7" writes rn
 				// "HDcoppAllow1qtr-7".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
         	if(option == WriteXmlOption.All) 
 			{
@@ -480,7 +480,7 @@ namespace Calranex.Aci
 						// the element. Otherwise dn is still unset here and the empty value is
 						// kept.
 						case "rn":
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = (r.Value);

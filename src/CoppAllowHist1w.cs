@@ -595,7 +595,7 @@ namespace Calranex.Aci {
                     // does. For example, "a/b/HDcoppAllow1w-0" is written as "HDcoppAllow1w-0". If
                     // both rn and dn are empty, the empty rn is written as it is.
                     w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                    && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", string.Empty) : this.rn));
+                                    && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn));
                 }
                 if ((option == WriteXmlOption.All)) {
                     w.WriteAttributeString("status", this.status)
@@ -664,7 +664,7 @@ namespace Calranex.Aci {
             					// "topology/pod-1/HDcoppAllow1w-3" gives "HDcoppAllow1w-3". This
             					// only works when dn was read before rn. Attributes are taken in
             					// document order, so a dn that appears after rn leaves rn empty.
-            					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value; break;
+            					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value; break;
             					case "status": status = r.Value; break;
             					// Unknown attributes go into xtraProperty keyed by the name with
             					// its first letter upper-cased. For example, "fooBar" is stored

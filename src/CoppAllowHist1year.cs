@@ -309,9 +309,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All ) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if (option == WriteXmlOption.All ) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // When rn is empty but dn is set, the last path segment of dn is written instead. The
-            // greedy pattern removes everything up to the final slash. Example: dn
+            // pattern removes everything up to the final slash. Example: dn
             // "a/b/HDcoppAllow1year-2" is written as rn "HDcoppAllow1year-2".
-            if (option == WriteXmlOption.All ) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All ) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All ) { w.WriteAttributeString("status", this.status); }
             // Children are written inside this element, after all attributes, because attributes
             // cannot follow child content in an XmlWriter.
@@ -456,7 +456,7 @@ namespace Calranex.Aci
                         	// element. If rn comes first, dn is still unset here and the empty
                         	// value is stored as is. Example: dn "x/y/HDcoppAllow1year-4" with an
                         	// empty rn gives "HDcoppAllow1year-4".
-                        	this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        	this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         	break;
                     	case "status":
                         	this.status = r.Value;

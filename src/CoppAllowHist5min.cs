@@ -305,7 +305,7 @@ namespace Calranex.Aci
                  // When rn is empty but dn is set, rn is taken as the last path segment of dn. For
                  // dn "topo/x/HDcoppAllow5min-3" this writes rn "HDcoppAllow5min-3"; a dn with no
                  // slash is written whole.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -466,7 +466,7 @@ childWriteXml(w, option);
                                     // The fallback to the last segment of dn sees only a dn that
                                     // was read before this attribute. If rn comes before dn in the
                                     // element, an empty rn stays empty.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                         case "status":
                                     this.status = r.Value;

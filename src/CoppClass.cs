@@ -141,7 +141,7 @@ namespace Calranex.Aci
             {if(option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);}
             {if(option == WriteXmlOption.All) w.WriteAttributeString("name", name);}
             {if(option == WriteXmlOption.All) w.WriteAttributeString("rate", XmlConvert.ToString( rate));}
-            {if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);}
+            {if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             {if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);}
 
     childWriteXml(w,option);
@@ -192,7 +192,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from the last segment of the dn, so
                     // "sys/copp/classp-x" gives "classp-x"; this relies on dn having been read
                     // first, which holds only when the dn attribute comes before rn.
-                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 case "status":
                     this.status = r.Value;

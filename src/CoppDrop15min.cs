@@ -601,7 +601,7 @@ namespace Calranex.Aci {
                     w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) 
                                     && (string.IsNullOrEmpty(this.dn) == false)) 
                                     && (this.dn.Length > 0)) 
-                                    ? (Regex.Replace(this.dn, @"^.*/", string.Empty)) : this.rn));
+                                    ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty)) : this.rn));
                 }
                 if ((option == WriteXmlOption.All)) {
                     w.WriteAttributeString("status", this.status);
@@ -789,7 +789,7 @@ namespace Calranex.Aci {
                                 this.rn = ((string.IsNullOrEmpty(r.Value) 
                                                     && (string.IsNullOrEmpty(this.dn) == false)) 
                                                     && (this.dn.Length > 0)) 
-                                                    ? (Regex.Replace(this.dn, @"^.*/", string.Empty)) : (r.Value);
+                                                    ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty)) : (r.Value);
                                 break;
                             case "status":
                                 this.status = r.Value;

@@ -897,7 +897,7 @@ namespace Calranex.Aci
                 // A missing or empty rn is written as the last segment of dn, for example "c" for
                 // a dn of "a/b/c". If dn has no slash, the whole dn is written. If both are empty,
                 // rn is written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if(option == WriteXmlOption.All)
@@ -1126,7 +1126,7 @@ namespace Calranex.Aci
                             // a dn such as "a/b/c" gives "c". This only works if dn was read
                             // before rn; attributes arrive in document order, so an rn that comes
                             // before dn keeps its empty value.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

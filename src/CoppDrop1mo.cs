@@ -421,7 +421,7 @@ namespace Calranex.Aci {
               // This mirrors the rn rule in LoadFromXml. When rn is empty and dn is not, the text
               // after the last slash of dn is written. For example, dn "a/b/c" gives "c". The
               // stored rn field is left unchanged.
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
               w.WriteAttributeString("status", this.status);
@@ -624,10 +624,10 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback from dn only works if the dn attribute came earlier on
                             // the same element, because attributes are applied in document order.
-                            // When rn is empty and dn is already set, the greedy pattern strips
+                            // When rn is empty and dn is already set, the pattern strips
                             // everything up to the last slash. For example, dn "a/b/c" gives rn
                             // "c". When rn is empty and dn is not yet set, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             // status is stored as raw text. The list form described by StatusMeta

@@ -1883,7 +1883,7 @@ namespace Calranex.Aci
 			{
                 // This mirrors the read path. An empty rn is filled from the part of dn after its
                 // last '/', so "x/y/z" gives "z". The stored rn field is not changed by writing.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
             if (option==Calranex.Aci.WriteXmlOption.All)
 			{
@@ -2101,7 +2101,7 @@ namespace Calranex.Aci
                             this.repIntvStart = r.Value;
                             break;
                         case @"rn":
-                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case @"status":
                             this.status = r.Value;

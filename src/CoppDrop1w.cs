@@ -1017,7 +1017,7 @@ public class CoppDrop1w : ManagedObject
         // When rn was never set, the written rn is derived from dn in the same way as on load, by
         // stripping everything up to and including the last "/". For example, "x/y/z" is written
         // as "z".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
         // Children are written after all attributes, because XmlWriter does not accept attributes
         // once child content has started.
@@ -1190,7 +1190,7 @@ public class CoppDrop1w : ManagedObject
                         // dn of "a/b/CDcoppDrop1w" gives "CDcoppDrop1w". This only works if dn has
                         // already been read, which depends on dn appearing before rn in the
                         // attribute order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = (r.Value);

@@ -907,7 +907,7 @@ namespace Calranex.Aci {
                 // When no rn is stored, one is derived from dn by removing everything up to and
                 // including the last slash. For example, "x/y/z" is written as "z". If both are
                 // null or empty, rn is written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 // status is written under All just like the read-only fields. Under Dirty it is
@@ -1105,7 +1105,7 @@ namespace Calranex.Aci {
                             // can fill in a missing rn. If the reply lists rn before dn, an empty
                             // rn is kept as it is. When dn is known, everything up to and
                             // including the last slash is dropped, so a dn of "a/b/c" yields "c".
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

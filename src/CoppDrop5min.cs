@@ -709,7 +709,7 @@ public class CoppDrop5min : ManagedObject {
             // This applies the same rule as the reader. When rn is empty and dn is set, the text
             // after the last slash of dn is written, so "x/y/coppDrop5min" gives "coppDrop5min".
             // The field itself is left unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 
         }
 
@@ -1089,7 +1089,7 @@ public class CoppDrop5min : ManagedObject {
 						// "c". This only works if dn came earlier in the attribute order; if rn
 						// comes first, dn is still unset here and the empty value is stored as it
 						// is.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     } catch {
                         xtraProperty.Add("Rn", r.Value);
                     }

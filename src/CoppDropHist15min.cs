@@ -420,7 +420,7 @@ namespace Calranex.Aci
             // The same rn derivation as on load is applied when writing, so an object loaded with
             // only a dn still emits an rn. When both rn and dn are empty, the empty rn is written
             // as is.
-            if( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if( option == WriteXmlOption.All ) w.WriteAttributeString("status", status);
             // Children are written inside this element before it is closed, using the same option,
             // so nesting in the output follows the child list.
@@ -480,7 +480,7 @@ namespace Calranex.Aci
                     case "pktsTr": this.pktsTr = System.Xml.XmlConvert.ToInt64(r.Value); break;
                     case "repIntvEnd": this.repIntvEnd = r.Value; break;
                     case "repIntvStart": this.repIntvStart = r.Value; break;
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     // Attributes this class does not know are kept rather than dropped, keyed by
                     // the name with its first letter raised.

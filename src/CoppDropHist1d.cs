@@ -396,7 +396,7 @@ namespace Calranex.Aci
                 // This uses the same rule as when loading: with no rn but a dn present, the text
                 // after dn's last slash is written, so "x/y/HDcoppDrop1d-0" gives
                 // "HDcoppDrop1d-0".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -759,12 +759,12 @@ namespace Calranex.Aci
                     case "repIntvStart":
                         this.repIntvStart = r.Value;
                         break;
-                    // An empty rn is rebuilt from the last segment of dn. The greedy pattern
-                    // strips everything up to and including the final slash, so
-                    // "a/b/HDcoppDrop1d-3" gives "HDcoppDrop1d-3". This works only if dn came
-                    // earlier in the element; otherwise the empty value is kept.
+                    // An empty rn is rebuilt from the last segment of dn. The pattern strips
+                    // everything up to and including the final slash, so "a/b/HDcoppDrop1d-3"
+                    // gives "HDcoppDrop1d-3". This works only if dn came earlier in the
+                    // element; otherwise the empty value is kept.
                     case "rn":
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -608,7 +608,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn is unset but dn is known, the written rn is dn with everything up to the
 			// last slash removed. For example, "x/y/HDcoppDrop1h-5" becomes "HDcoppDrop1h-5".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			// status is the one property whose meta is ReadWrite. It is still written only for the
 			// All option.
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -752,7 +752,7 @@ namespace Calranex.Aci
 							// rn falls back to the last segment of dn only if dn has already been
 							// read. The attributes are taken in document order, so if rn comes
 							// before dn and is empty, rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 							break;
 						case "status":
 							status = (r.Value);

@@ -630,7 +630,7 @@ namespace Calranex.Aci {
                 // Derives rn the same way as LoadFromXml when only dn is known, for example
                 // "x/y/HDcoppDrop1mo-3" gives "HDcoppDrop1mo-3". This keeps a written record
                 // readable even if rn was never set.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -770,7 +770,7 @@ namespace Calranex.Aci {
                             // "x/y/HDcoppDrop1mo-3" yields "HDcoppDrop1mo-3". This works only if
                             // the dn attribute came earlier in the element, because attributes are
                             // applied in document order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

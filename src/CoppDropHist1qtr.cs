@@ -478,7 +478,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("repIntvStart",repIntvStart);
                 if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):rn);
+                    w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("status",status);
                 // Children are written inside this element after all attributes, with the same
@@ -630,7 +630,7 @@ namespace Calranex.Aci
                             // segment, e.g. dn "a/b/HDcoppDrop1qtr-3" gives rn "HDcoppDrop1qtr-3".
                             // This only works if dn arrived earlier in the attribute order;
                             // otherwise dn is still unset here and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             status = r.Value.ToString();

@@ -560,7 +560,7 @@ namespace Calranex.Aci
                           // dn is set, the text after the last "/" of dn is written, so
                           // "a/b/HDcoppDrop1w-7" gives "HDcoppDrop1w-7". A dn with no "/" is
                           // written whole.
-                          w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                          w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -720,7 +720,7 @@ namespace Calranex.Aci
                                                               // loop, because attributes are visited in document
                                                               // order. If rn comes before dn, an empty rn stays
                                                               // empty.
-                                                              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                                              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                                                               this.status = r.Value;

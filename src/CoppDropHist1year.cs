@@ -331,7 +331,7 @@ namespace Calranex.Aci
 					// stripping everything up to the last slash, so "x/y/HDcoppDrop1year-7" is
 					// written as "HDcoppDrop1year-7". When both are empty, rn is written as it
 					// stands.
-					w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+					w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				}
 				if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", this.status);
@@ -480,7 +480,7 @@ namespace Calranex.Aci
 											// earlier in the same element, because attributes are
 											// handled in document order; if rn comes before dn,
 											// the empty value is kept.
-											this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+											this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 											break;
 											case "status":
 											this.status = r.Value;

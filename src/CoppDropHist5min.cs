@@ -594,7 +594,7 @@ namespace Calranex.Aci
                 // Same derivation as in LoadFromXml, applied at write time, so a record loaded
                 // with dn but no rn still writes a non-empty rn. When both are empty, the empty rn
                 // is written as is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -736,7 +736,7 @@ namespace Calranex.Aci
                                 // "HDcoppDrop5min-3". This only works if dn was already read,
                                 // which depends on the attribute order in the incoming XML. If rn
                                 // comes first, an empty rn stays empty.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 this.status = r.Value;

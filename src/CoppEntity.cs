@@ -278,7 +278,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty it comes from the last part of dn; for example dn "sys/copp"
                 // gives rn "copp".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -336,7 +336,7 @@ namespace Calranex.Aci
                        case "rn":
                           // Falls back to dn only if dn came earlier in the same element; if rn
                           // comes first, an empty value stays empty.
-                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                           break;
                        case "status":
                           status = r.Value;

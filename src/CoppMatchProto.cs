@@ -227,7 +227,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
             {
                 // Gets rn from the text after the last "/" in dn when rn is empty.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -274,7 +274,7 @@ namespace Calranex.Aci
                           break;
                        case "rn":
                           // Only uses dn if the dn attribute came earlier in the element.
-                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                           break;
                        case "status":
                           status = r.Value;

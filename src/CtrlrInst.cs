@@ -293,7 +293,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ((UInt32)(2))) != 0))
             {
                 // The bit for rn is 2; an empty rn falls back to the last part of dn.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ((UInt32)(4))) != 0))
             {
@@ -357,7 +357,7 @@ namespace Calranex.Aci
                           ownerTag = r.Value;
                           break;
                        case "rn":
-                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                          rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                           break;
                        case "status":
                           status = r.Value;

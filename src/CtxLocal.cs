@@ -123,7 +123,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
                 // Empty rn is taken from the text after the last slash in dn, e.g. dn "p/local"
                 // gives "local".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -168,7 +168,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // Only derives rn when dn appeared earlier in the attribute list.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

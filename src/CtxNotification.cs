@@ -85,7 +85,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)1 << 1) != 0) {
                 // A missing rn is rebuilt from the last dn segment, e.g. dn "a/b/code-reboot"
                 // gives rn "code-reboot"; both empty writes rn as it stands.
-                w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)1 << 2) != 0) {
                 w.WriteAttributeString("status",status);
@@ -138,7 +138,7 @@ namespace Calranex.Aci {
                         case "rn": 
                             // An empty rn falls back to the last dn segment only if dn came
                             // earlier in the attribute order; otherwise the empty value is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""):r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

@@ -54,7 +54,7 @@ namespace Calranex.Aci {
             }
             if(option==WriteXmlOption.All) {
                 // A missing rn is rebuilt from dn, e.g. dn "x/subidx-7" gives rn "subidx-7".
-                w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if(option==WriteXmlOption.All) {
                 w.WriteAttributeString("status",status);
@@ -87,7 +87,7 @@ namespace Calranex.Aci {
                         case "rn": 
                             // An empty rn is filled from dn only if dn appeared before rn on the
                             // element.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""):r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

@@ -150,7 +150,7 @@ public class DatetimeConfIssues : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, the written rn is the text after the last slash of
             // dn; if both are empty, rn is written as is.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -222,7 +222,7 @@ public class DatetimeConfIssues : ManagedObject {
                     // An empty rn is rebuilt from the last segment of dn, so this only works if dn
                     // appeared earlier in the attribute list; for example dn "a/b/issues" gives rn
                     // "issues".
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "status":

@@ -349,9 +349,8 @@ public static readonly AciMoMeta Meta = new AciMoMeta("DatetimeFormat", "datetim
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0)
                 {
                 // When no rn is set, it is derived from dn by removing everything through the last
-                // slash. The greedy ".*" matters for multi-level dns: "uni/fabric/format-default"
-                // gives "format-default", not "fabric/format-default".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                // slash.
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
 
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SHOWOFFSET) != 0)
@@ -450,7 +449,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("DatetimeFormat", "datetim
                  // This is the same fallback as in WriteXml, but it only sees a dn that was
                  // already set, either earlier in this attribute list or before the call. If rn
                  // comes first and dn is still empty, the empty rn is kept.
-                 rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                 rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                  break;
 
              case "showOffset" :

@@ -135,7 +135,7 @@ namespace Calranex.Aci
                 if (option != WriteXmlOption.Dirty) {
                     // When rn is empty but dn is set, the relative name is taken from the text
                     // after the last slash of dn. For example, "sys/time/auth-5" gives "auth-5".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option != WriteXmlOption.Dirty) {
                     w.WriteAttributeString("status", this.status);
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only when dn has already been read.
                             // If rn comes before dn in the element, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

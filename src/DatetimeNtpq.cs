@@ -337,7 +337,7 @@ w.WriteAttributeString("remote", this.remote);
             {
                 if (option == WriteXmlOption.All)
                 {
-w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00002000) != 0)
@@ -425,7 +425,7 @@ w.WriteAttributeString("when", this.when);
                     else if (r.Name == "remote")
                         this.remote = r.Value;
                     else if (r.Name == "rn")
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     else if (r.Name == "status")
                         this.status = r.Value;
                     else if (r.Name == "stratum")

@@ -333,7 +333,7 @@ w.WriteAttributeString("monPolDn", this.monPolDn);
             {
                 // When rn is empty, it is taken from dn by dropping everything up to the last
                 // slash. For example, dn "uni/fabric/time-default" gives "time-default".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
             {
@@ -397,7 +397,7 @@ w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
                     else if (r.Name == "ownerTag")
                         this.ownerTag = r.Value;
                     else if (r.Name == "rn")
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     else if (r.Name == "status")
                         this.status = r.Value;
                     else if (r.Name == "uid")

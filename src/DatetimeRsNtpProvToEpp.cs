@@ -236,7 +236,7 @@ public class DatetimeRsNtpProvToEpp : ManagedObject {
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is not, the last path segment of dn is used; for example
 				// "uni/fabric/podgrp-x/rsNtpProvToEpp" gives "rsNtpProvToEpp".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 		}
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000000000000001L) != 0) {
@@ -308,7 +308,7 @@ public class DatetimeRsNtpProvToEpp : ManagedObject {
 			case "rn":
 				// If the incoming rn is empty, it is derived from dn, but only when dn appeared
 				// earlier in the same element, since attributes are read in document order.
-				rn =  (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+				rn =  (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 				break;
 			case "state":
 				state =  (r.Value);

@@ -125,7 +125,7 @@ string rnS = rn;
 // gives rn "rsntpProvToNtpAuth-5".
 if (string.IsNullOrEmpty(rnS) && !string.IsNullOrEmpty(dn))
 {
-rnS = System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","");
+rnS = System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","");
 }
 w.WriteAttributeString("rn", System.Convert.ToString(rnS));
 }
@@ -226,7 +226,7 @@ rn = System.Convert.ToString(r.Value);
 // An empty rn attribute is replaced from dn only if dn has already been read, so this depends on
 // the attribute order in the reply.
 if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-rn = System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","");
+rn = System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","");
 break;
 case "state":
 state = System.Convert.ToString(r.Value);

@@ -107,7 +107,7 @@ return;
 				string rnS = rn;
 				if (string.IsNullOrEmpty(rnS) && !string.IsNullOrEmpty(dn))
 				{
-					rnS = System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","");
+					rnS = System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","");
 				}
 				w.WriteAttributeString("rn", System.Convert.ToString(rnS));
 			}
@@ -174,7 +174,7 @@ case "rn":
 rn = System.Convert.ToString(r.Value);
 // Depends on dn having appeared earlier in the attribute list; otherwise an empty rn stays empty.
 if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-rn = System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","");
+rn = System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","");
 break;
 case "state":
 state = System.Convert.ToString(r.Value);

@@ -99,7 +99,7 @@ namespace Calranex.Aci
         // When rn is null or empty but dn is set, rn is the last path segment of dn; for
         // "a/b/rtctrlrDatetimeFormat" that is "rtctrlrDatetimeFormat". If both are empty, rn is
         // written unchanged.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -152,7 +152,7 @@ namespace Calranex.Aci
 		  {
             // This derivation uses dn only if the dn attribute came earlier in the same element;
             // if rn comes first, an empty rn stays empty.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		  }
           case "status":

@@ -97,7 +97,7 @@ namespace Calranex.Aci
       {
         // An empty rn falls back to the last segment of dn after the final '/'; if dn is empty
         // too, the empty rn is written as it is.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -149,7 +149,7 @@ namespace Calranex.Aci
 		  {
             // The fallback to dn works only when the dn attribute was parsed earlier in this
             // element.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		  }
           case "status":

@@ -283,7 +283,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("numberProcessed", System.Xml.XmlConvert.ToString(this.numberProcessed)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("numberSent", System.Xml.XmlConvert.ToString(this.numberSent)); }
-            if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 2) == 0)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 2) == 0)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             // Status is the only read-write property in the metadata, so it has its own dirty bit
             // (4).
             if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 4) == 0)) { w.WriteAttributeString("status", this.status); }
@@ -370,7 +370,7 @@ namespace Calranex.Aci
 				        case "rn":
 					        // The fallback to dn only works if the dn attribute came before rn in
 					        // the element. Otherwise this.dn may not be set yet.
-					        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					        break;
 				        case "status":
 					        status = r.Value;

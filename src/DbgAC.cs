@@ -137,7 +137,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", this.monPolDn); }
             // The same rn fallback as in DatetimeStatistics applies: when rn is empty, it is taken
             // as the text after the last slash in dn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             
 			// Children are written inside this element, before its end tag.
@@ -184,7 +184,7 @@ namespace Calranex.Aci
 				        case "rn":
 					        // The dn fallback only applies if dn appeared earlier among the
 					        // attributes.
-					        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					        break;
 				        case "status":
 					        status = r.Value;

@@ -239,7 +239,7 @@ namespace Calranex.Aci
             // This uses the same fallback as loading: if rn is empty but dn is set, the segment
             // after the last slash of dn is written instead. An rn that is already set is written
             // unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxPkt", System.Xml.XmlConvert.ToString(this.rxPkt));
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNo", System.Xml.XmlConvert.ToString(this.seqNo));
             if (option == WriteXmlOption.All) w.WriteAttributeString("skip", System.Xml.XmlConvert.ToString(this.skip));
@@ -333,7 +333,7 @@ namespace Calranex.Aci
                                 // gives "pstats-s-101-d-102". This only works if the dn attribute
                                 // was read earlier on the same element; otherwise dn is still
                                 // empty here and the empty value is kept.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "rxPkt":

@@ -394,7 +394,7 @@ namespace Calranex.Aci
             // This uses the same rule as on load. A missing rn is derived from the last path
             // segment of dn, so the written element still carries its relative name. When both are
             // empty, the empty rn is written as is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             // XmlConvert writes the counters as invariant-culture integers, so the output parses
             // back the same way on any locale.
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxAP", XmlConvert.ToString(this.rxAP));
@@ -452,7 +452,7 @@ namespace Calranex.Aci
                             // element, because attributes are read in document order. For example,
                             // dn "topology/pod-1/nstats-nd-101-pNd-102" with an empty rn gives rn
                             // "nstats-nd-101-pNd-102". If rn comes first, the empty value is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxAP":
                             this.rxAP = (uint)XmlConvert.ToUInt32(r.Value);

@@ -284,7 +284,7 @@ protected internal string ChildAction {
             {
                 // When rn is empty but dn is set, the last path segment of dn is used: dn
                 // "ac/probes/pb-x" gives rn "pb-x".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_RULENAME) != 0)
             {
@@ -397,7 +397,7 @@ protected internal string ChildAction {
 							this.percentTotExssP = System.Xml.XmlConvert.ToByte(r.Value);
 							break;
 						case "rn":
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "ruleName":
 							this.ruleName = r.Value;

@@ -139,7 +139,7 @@ const uint FLD_MASK0 = (0xfu << 0);
             {
                 // An empty rn falls back to the last segment of dn: dn "ac/probes" gives "probes",
                 // which matches the Meta naming pattern.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -177,7 +177,7 @@ const uint FLD_MASK0 = (0xfu << 0);
 							this.modTs = r.Value;
 							break;
 						case "rn":
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -444,7 +444,7 @@ public class DbgAcLinkS2T : ManagedObject
       // When rn is empty but dn is set, the written rn is the last path segment of dn, for example
       // "topology/x/srcP-3-trnstP-7" yields "srcP-3-trnstP-7"; a null rn with an empty dn is
       // written as is.
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&(!string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&(!string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
     }
     if((WriteXmlOption)option == WriteXmlOption.All)
     {
@@ -573,7 +573,7 @@ public class DbgAcLinkS2T : ManagedObject
           // An empty rn is rebuilt from everything after the last slash of dn; this only works
           // when dn was read first, so it relies on the controller emitting dn before rn in the
           // attribute order.
-          this.rn = string.IsNullOrEmpty(r.Value)&&(!string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):r.Value;
+          this.rn = string.IsNullOrEmpty(r.Value)&&(!string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
           break;
         case "rxPkt":
           this.rxPkt = XmlConvert.ToUInt64(r.Value);

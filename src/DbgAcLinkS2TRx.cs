@@ -402,7 +402,7 @@ namespace Calranex.Aci {
                 // An object loaded with an empty rn but a known dn still writes a usable rn:
                 // everything up to and including the last '/' of dn is stripped. When both are
                 // empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -519,7 +519,7 @@ namespace Calranex.Aci {
                             // "a/b/linkS2TRx-1-2-to-3-4" gives rn "linkS2TRx-1-2-to-3-4". This
                             // works only if dn comes before rn in the attribute order, since
                             // attributes are read one at a time.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNo":
                             // seqNo is 32-bit, so a value above 4294967295 fails here and goes to

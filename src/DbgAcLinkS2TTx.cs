@@ -361,7 +361,7 @@ public class DbgAcLinkS2TTx : ManagedObject  {
         if((option == WriteXmlOption.All)) {
             // When rn is empty, the written rn is derived from dn by dropping everything up to and
             // including the last slash; if both are empty, rn is written as it stands.
-            w.WriteAttributeString("rn", (!string.IsNullOrEmpty(this.rn)) ? this.rn : ((!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+            w.WriteAttributeString("rn", (!string.IsNullOrEmpty(this.rn)) ? this.rn : ((!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
         }
         if((option == WriteXmlOption.All)) {
             w.WriteAttributeString("seqNo", XmlConvert.ToString(this.seqNo));
@@ -459,7 +459,7 @@ public class DbgAcLinkS2TTx : ManagedObject  {
                     // dn stays empty. For example, dn
                     // "topology/pod-1/node-101/linkS2TTx-1-5-to-1-7" gives rn
                     // "linkS2TTx-1-5-to-1-7".
-                    this.rn = (!string.IsNullOrEmpty(r.Value)) ? r.Value : ((!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                    this.rn = (!string.IsNullOrEmpty(r.Value)) ? r.Value : ((!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 case "seqNo":
                     this.seqNo = XmlConvert.ToUInt32(r.Value);

@@ -241,7 +241,7 @@ namespace Calranex.Aci
       {
         // Same rn fallback as in LoadFromXml: if rn is empty, the last dn segment after "/" is
         // written instead. For example, dn "x/trnstP-1-dstP-2" gives "trnstP-1-dstP-2".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -375,7 +375,7 @@ namespace Calranex.Aci
               // because this.dn may still be unset here. With dn "a/b/trnstP-3-dstP-5" and rn=""
               // the result is "trnstP-3-dstP-5". If rn comes first, an empty value is kept as it
               // is.
-              this.rn = string.IsNullOrEmpty( r.Value ) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty( r.Value ) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "rxPkt":
               this.rxPkt = XmlConvert.ToUInt64(r.Value);

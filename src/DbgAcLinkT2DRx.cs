@@ -382,7 +382,7 @@ public partial class DbgAcLinkT2DRx : ManagedObject {
 		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("pathDn", this.pathDn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("pathType", this.pathType);
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 : this.rn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("seqNo", System.Xml.XmlConvert.ToString(this.seqNo));
 		if (option == WriteXmlOption.All) w.WriteAttributeString("srcNodeId", this.srcNodeId);
@@ -472,7 +472,7 @@ public partial class DbgAcLinkT2DRx : ManagedObject {
 						// If rn is empty, it is derived from the last dn segment. This only works
 						// when the dn attribute came earlier in the same element. If rn comes
 						// first, dn is still unset and the empty rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 : r.Value;
 						break;
 					case "seqNo":

@@ -345,9 +345,8 @@ namespace Calranex.Aci
            if(option == WriteXmlOption.All)
            {
             // If rn is empty but dn is set, the last path segment of dn is used. Example: dn
-            // "a/b/linkT2DTx-1-2-to-3-4" gives "linkT2DTx-1-2-to-3-4". The regex is greedy, so
-            // everything up to the last slash is removed.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // "a/b/linkT2DTx-1-2-to-3-4" gives "linkT2DTx-1-2-to-3-4".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            }
           
            if(option == WriteXmlOption.All)
@@ -514,7 +513,7 @@ namespace Calranex.Aci
                                                          
                             // The same fallback as in WriteXml. An empty rn becomes the last
                             // segment of dn, provided dn is already known.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;                                                           
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;                                                           
                             break;
                         
                         case "seqNo":

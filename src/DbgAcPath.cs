@@ -459,9 +459,9 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When no rn was set but dn is known, the rn is taken from the text after the last
-                // slash of dn; the greedy pattern strips every earlier segment, so
+                // slash of dn; the pattern strips every earlier segment, so
                 // "topology/pod-1/ac/path-101-to-102" gives "path-101-to-102".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rxPkt", XmlConvert.ToString(rxPkt));
@@ -575,7 +575,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the part of dn after its last slash, but
                         // only if dn was already read from an earlier attribute; otherwise the
                         // empty value is kept as it is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxPkt":
                         this.rxPkt = XmlConvert.ToUInt64(r.Value);

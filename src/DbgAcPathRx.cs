@@ -186,10 +186,10 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // When rn is unset but dn is known, the greedy pattern strips everything up to the
-                // last slash. For example, dn "topology/pod-1/pathRx-101-to-102" gives rn
+                // When rn is unset but dn is known, the pattern strips everything up to the last
+                // slash. For example, dn "topology/pod-1/pathRx-101-to-102" gives rn
                 // "pathRx-101-to-102". A dn with no slash is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -309,7 +309,7 @@ namespace Calranex.Aci
                             // This fallback only works if "dn" came earlier in the attribute list,
                             // since attributes are read in document order. If an empty "rn" comes
                             // before "dn", rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "seqNo":

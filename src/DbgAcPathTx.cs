@@ -310,7 +310,7 @@ namespace Calranex.Aci {
 			if (option==WriteXmlOption.All) {
 				// When rn is unset but dn is known, rn is derived as the text after the last slash
 				// of dn, e.g. dn "a/b/pathTx-101-to-102" gives "pathTx-101-to-102".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("seqNo", System.Xml.XmlConvert.ToString(this.seqNo));
@@ -406,7 +406,7 @@ namespace Calranex.Aci {
 					// An empty rn attribute is rebuilt from the last segment of dn, so the result
 					// depends on dn having been read first; attributes arrive in document order,
 					// and if rn precedes dn the empty value is kept.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					case "seqNo":
 					seqNo = System.Xml.XmlConvert.ToUInt32(r.Value);

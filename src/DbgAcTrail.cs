@@ -332,7 +332,7 @@ public class DbgAcTrail : ManagedObject {
 
 		if (option == WriteXmlOption.All) {
 		 w.WriteAttributeString("rn",
-		  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn
+		  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn
 			   );
 	}
 
@@ -489,7 +489,7 @@ public class DbgAcTrail : ManagedObject {
 		  // slash. For example, dn "topology/pod-1/trnst-101" gives rn "trnst-101". This only
 		  // works if dn has already been read, that is, if the dn attribute comes before rn in the
 		  // element.
-		  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+		  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		  break;
 		case "rxPkt":
                     this.rxPkt = XmlConvert.ToUInt64(r.Value);

@@ -308,7 +308,7 @@ public class DbgAcTrailRx : ManagedObject {
 		if(option == WriteXmlOption.All) {
 			// When rn is empty it is derived from dn in the same way as on load. For example, a dn
 			// ending in "/trailRx-101" gives "trailRx-101".
-			w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? (this.rn) : !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : (this.rn));
+			w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? (this.rn) : !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (this.rn));
 		}
 		if(option == WriteXmlOption.All) {
 			w.WriteAttributeString("seqNo", XmlConvert.ToString(this.seqNo));
@@ -400,7 +400,7 @@ public class DbgAcTrailRx : ManagedObject {
 						// after the final slash. This only works if dn was read earlier in the
 						// same element; if rn comes first, dn is still unset and the empty value
 						// is kept.
-						this.rn = !String.IsNullOrEmpty(r.Value) ? (r.Value) : !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : (r.Value);
+						this.rn = !String.IsNullOrEmpty(r.Value) ? (r.Value) : !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 						break;
 					case "seqNo":
 						this.seqNo = XmlConvert.ToUInt32(r.Value);

@@ -304,7 +304,7 @@ public class DbgAcTrailTx : ManagedObject
             // Same rule as when loading: an empty rn is written as the last segment of dn, so the
             // output always carries a relative name when dn is known. The field rn itself is left
             // unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All)
         {
@@ -408,7 +408,7 @@ public class DbgAcTrailTx : ManagedObject
                         // An empty rn is rebuilt from everything after the last slash in dn. For
                         // example, dn "topology/pod-1/trailTx-101" gives "trailTx-101". If dn has
                         // not been read yet, the empty value is stored as is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "seqNo":
                         // seqNo is a uint, so values above 4294967295 throw and are kept as an

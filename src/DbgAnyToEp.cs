@@ -343,7 +343,7 @@ w.WriteAttributeString("modTs", modTs);
 if ( (option ==  WriteXmlOption.All) ) {
 // When rn is empty and dn is set, the written rn is the text after the last slash of dn, so a dn
 // of "a/b/AnyToEp-x" writes rn "AnyToEp-x". If both are empty, rn is written as it stands.
-w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if ( (option ==  WriteXmlOption.All) ) {
 w.WriteAttributeString("ruleId", System.Xml.XmlConvert.ToString(ruleId));
@@ -463,7 +463,7 @@ break;
 case "rn":
 // An empty rn attribute is replaced by the last segment of dn, but only if dn was already read;
 // attribute order matters, so dn must precede rn in the element for this fallback to apply.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "ruleId":
 ruleId = System.Xml.XmlConvert.ToUInt64(r.Value);

@@ -453,7 +453,7 @@ namespace Calranex.Aci {
             // When rn was never set but dn was, the relative name is derived from dn by dropping
             // everything through the last slash. For example, dn "a/b/anyToEpRslt-[x]-e-5" gives
             // rn "anyToEpRslt-[x]-e-5". If both are empty, rn is written as is.
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("rxP", XmlConvert.ToString(this.rxP));}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("seqNo", XmlConvert.ToString(this.seqNo));}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
@@ -548,7 +548,7 @@ namespace Calranex.Aci {
                             // The same fallback as in WriteXml: an empty rn with a known dn
                             // becomes the text after the last slash of dn. For example, "x/y/z"
                             // gives "z".
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxP":
                             this.rxP = XmlConvert.ToUInt64(r.Value);

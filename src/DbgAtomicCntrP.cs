@@ -244,7 +244,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("name", this.name);}
             // An unset rn is derived from dn by removing everything up to the last slash. For
             // example, "uni/dbg/atomicCntr" gives "atomicCntr".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
 
             // Checking for child elements
@@ -307,7 +307,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn with a known dn becomes the tail after the last slash of
                             // dn. For example, "uni/dbg/atomicCntr" gives "atomicCntr".
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -71,7 +71,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // The same last-segment fallback as on load, so an empty rn is derived from dn when
             // the XML is written.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -101,7 +101,7 @@ namespace Calranex.Aci {
                             // When the reply sends an empty rn, it is rebuilt from the last dn
                             // segment, so "a/b/dbgs" gives "dbgs". This only works if dn was read
                             // first; an empty rn that comes before dn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

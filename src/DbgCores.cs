@@ -85,7 +85,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", monPolDn); }
             // An empty rn is rebuilt from the part of dn after its last "/", matching what
             // LoadFromXml does.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -122,7 +122,7 @@ namespace Calranex.Aci {
                             // An empty rn falls back to the text after the last "/" in dn. The
                             // order of attributes matters, because dn must already be set for this
                             // to work.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -447,7 +447,7 @@ namespace Calranex.Aci
             // The same rn fallback is used when writing. If rn is empty but dn is set, the last dn
             // segment after the final slash is written. If both are empty, rn is written as it
             // stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxPkt", XmlConvert.ToString(this.rxPkt));
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNo", XmlConvert.ToString(this.seqNo));
             if (option == WriteXmlOption.All) w.WriteAttributeString("skip", XmlConvert.ToString(this.skip));
@@ -519,7 +519,7 @@ namespace Calranex.Aci
                         // This only works if dn was read first, so it depends on dn appearing
                         // earlier among the attributes. For example, dn
                         // "a/b/dvpcpath-101-to-102-103" gives rn "dvpcpath-101-to-102-103".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     break;
                     case "rxPkt":
                         this.rxPkt = XmlConvert.ToUInt64(r.Value);

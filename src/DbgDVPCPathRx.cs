@@ -253,7 +253,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Same rule as in LoadFromXml: when rn is empty but dn is set, the last path
                 // segment of dn is written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("seqNo", System.Xml.XmlConvert.ToString((uint) seqNo));
@@ -341,7 +341,7 @@ namespace Calranex.Aci {
                             // "dvpcpathRx-101-to-102-0". This only works when dn appears before rn
                             // in the attribute order. Otherwise dn is still unset here and rn
                             // stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNo":
                             seqNo = XmlConvert.ToUInt32(r.Value);

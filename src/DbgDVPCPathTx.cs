@@ -230,7 +230,7 @@ namespace Calranex.Aci {
       // When rn is empty it is taken from the last segment of dn. For example, dn
       // "a/b/dvpcpathTx-101-to-102-0" gives rn "dvpcpathTx-101-to-102-0".
       if ((option == WriteXmlOption.All)) {
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
       }
       if ((option == WriteXmlOption.All)) {
         w.WriteAttributeString("seqNo", XmlConvert.ToString(this.seqNo));
@@ -319,7 +319,7 @@ namespace Calranex.Aci {
               // An empty rn is taken from dn only if the dn attribute came earlier in the same
               // element. Here "dn" sorts before "rn", so it does when the attributes come in that
               // order.
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
               break;
             case "seqNo":
               seqNo = XmlConvert.ToUInt32(r.Value);

@@ -123,7 +123,7 @@ namespace Calranex.Aci {
         w.WriteAttributeString("name", this.name);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
         w.WriteAttributeString("status", this.status);
@@ -171,7 +171,7 @@ namespace Calranex.Aci {
               name = r.Value;
               break;
             case "rn":
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
               break;
             case "status":
               status = r.Value;

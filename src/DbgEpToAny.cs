@@ -798,7 +798,7 @@ namespace Calranex.Aci
                 // Writes rn from dn when rn is empty, by dropping everything up to and including
                 // the last '/'. If dn has no '/', the regex leaves it unchanged and the whole dn
                 // becomes rn. If both are empty, the attribute is written from rn as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -934,7 +934,7 @@ namespace Calranex.Aci
                         // becomes the part of dn after the last '/'. For dn "a/b/c" this gives
                         // "c". This depends on attribute order: if dn comes after rn in the
                         // element, dn is still unset here and rn stays as the empty value read.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "ruleId":
                         this.ruleId = XmlConvert.ToUInt64(r.Value);

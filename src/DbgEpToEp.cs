@@ -735,7 +735,7 @@ namespace Calranex.Aci
 						// The same rule applies when writing: an empty rn is written as the tail
 						// of dn after its last slash. When both are empty, rn is written as it
 						// stands.
-						w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+						w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 					}
 					if (((uint) option) == ((uint) WriteXmlOption.All))
 					{
@@ -882,7 +882,7 @@ namespace Calranex.Aci
 							// up to the final slash removed, so dn "x/y/z" gives rn "z". This only
 							// works when the dn attribute came earlier in the element. If rn comes
 							// first, dn is still unset and rn keeps the empty value.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "ruleId":
 							this.ruleId = XmlConvert.ToUInt64(r.Value);

@@ -615,7 +615,7 @@ public class DbgEpToEpg : ManagedObject
                 // Same rule as in loading: a missing rn is taken from the last segment of dn. For
                 // example, dn "uni/x/y" writes rn "y". If both are empty, the empty rn is written
                 // as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -759,7 +759,7 @@ public class DbgEpToEpg : ManagedObject
                             // An empty rn is rebuilt from the part of dn after the last '/', so
                             // "a/b/c" gives "c". This only works when the dn attribute came
                             // earlier in the element; otherwise the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ruleId":
                             this.ruleId = XmlConvert.ToUInt64(r.Value);

@@ -817,7 +817,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// An empty rn is written as the last path segment of dn, in the same way
 				// LoadFromXml fills it. With both rn and dn empty, the empty rn is written as is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rxP", XmlConvert.ToString(rxP));
@@ -888,7 +888,7 @@ namespace Calranex.Aci {
 						// everything up to the last slash, so "x/y/z" gives "z". This depends on
 						// dn having been read first. If the rn attribute comes before dn, or dn is
 						// absent, rn keeps the empty value as given.
-						case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "rxP" : rxP = XmlConvert.ToUInt64(r.Value); break;
 						case "seqNo" : seqNo = XmlConvert.ToUInt32(r.Value); break;
 						case "src" : src = r.Value; break;

@@ -218,7 +218,7 @@ namespace Calranex.Aci
             {
                 // When rn is not set, it is taken from the part of dn after the last slash, e.g.
                 // dn "a/b/c" gives rn "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -351,7 +351,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute is worked out from dn, but only if dn came
                             // earlier in attribute order; otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ruleId":
                             ruleId = XmlConvert.ToUInt64(r.Value);

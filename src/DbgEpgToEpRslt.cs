@@ -303,7 +303,7 @@ namespace Calranex.Aci
             // everything after the last slash, so a dn of "a/b/epgToEpRslt-[x]-to-[y]-e-z" gives
             // "epgToEpRslt-[x]-to-[y]-e-z".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rxP", System.Xml.XmlConvert.ToString(rxP));
             if (option == WriteXmlOption.All)
@@ -390,7 +390,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is replaced by the text after the last slash
                             // of dn, but only if dn was already read; attributes arrive in
                             // document order, so a dn written after rn leaves rn empty here.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxP":
                             this.rxP = System.Xml.XmlConvert.ToUInt64(r.Value);

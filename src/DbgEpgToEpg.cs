@@ -497,7 +497,7 @@ namespace Calranex.Aci
                     // An empty rn is written as the text after the final slash in dn, for example
                     // "uni/tn-a/epgToEpg-x" gives "epgToEpg-x"; if dn is also empty the stored rn
                     // is written unchanged.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
             }
             if(option == WriteXmlOption.All)
@@ -648,7 +648,7 @@ namespace Calranex.Aci
                             // When the reader supplies an empty rn, it is rebuilt from the last
                             // segment of dn; this only works if dn was read earlier in the
                             // attribute order, otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value.ToString();
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value.ToString();
                             break;
                         case "ruleId":
                             ruleId = System.Xml.XmlConvert.ToUInt64(r.Value);

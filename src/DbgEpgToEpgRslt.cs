@@ -294,10 +294,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("percentExssP", XmlConvert.ToString((byte) percentExssP));
             if (option == WriteXmlOption.All) w.WriteAttributeString("percentTotDropP", XmlConvert.ToString((byte) percentTotDropP));
             if (option == WriteXmlOption.All) w.WriteAttributeString("percentTotExssP", XmlConvert.ToString((byte) percentTotExssP));
-            // When rn is empty but dn is set, the greedy pattern strips everything up to the last
-            // slash. For example, "a/b/epgToEpgRslt-[x]-to-[y]-e-f" becomes
+            // When rn is empty but dn is set, the pattern strips everything up to the last slash.
+            // For example, "a/b/epgToEpgRslt-[x]-to-[y]-e-f" becomes
             // "epgToEpgRslt-[x]-to-[y]-e-f".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxP", XmlConvert.ToString((ulong) rxP));
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNo", XmlConvert.ToString((uint) seqNo));
             if (option == WriteXmlOption.All) w.WriteAttributeString("src", src);
@@ -369,7 +369,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This fallback uses dn only if dn has already been read. If the rn
                             // attribute comes before dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxP":
                             rxP = XmlConvert.ToUInt64(r.Value);

@@ -325,7 +325,7 @@ namespace Calranex.Aci {
             // segment of dn, and a non-empty rn is written unchanged. If both are null or empty,
             // rn is passed through as it stands.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", ((rn == null || rn.Equals("")) && dn != null && !dn.Equals("")) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((rn == null || rn.Equals("")) && dn != null && !dn.Equals("")) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("ruleId", XmlConvert.ToString(ruleId));
             if (option == WriteXmlOption.All)
@@ -438,7 +438,7 @@ namespace Calranex.Aci {
                         // only works if dn was read before rn. If rn comes first in the attribute
                         // order, dn is still null or holds an earlier value, and the empty rn is
                         // kept as it is.
-                        rn = ((r.Value == null || r.Value.Equals("")) && dn != null && !dn.Equals("")) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = ((r.Value == null || r.Value.Equals("")) && dn != null && !dn.Equals("")) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "ruleId":
                         ruleId = XmlConvert.ToUInt64(r.Value);

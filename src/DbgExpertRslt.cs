@@ -137,7 +137,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("percentTotDropP", XmlConvert.ToString(percentTotDropP));
             if (option == WriteXmlOption.All) w.WriteAttributeString("percentTotExssP", XmlConvert.ToString(percentTotExssP));
             // The same fallback applies on write, so rn is derived from dn when only dn is known.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxP", XmlConvert.ToString(rxP));
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNo", XmlConvert.ToString(seqNo));
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -186,7 +186,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from whatever follows the last slash of dn, so
                         // "a/b/expertRslt-joe" gives "expertRslt-joe". This works only if dn
                         // arrived earlier in the attribute list; otherwise rn stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "rxP": rxP = (XmlConvert.ToUInt64(r.Value)); break;
                         case "seqNo": seqNo = (XmlConvert.ToUInt32(r.Value)); break;
                         case "status": status = (r.Value); break;

@@ -593,11 +593,11 @@ namespace Calranex.Aci
                 }
                 if (option == WriteXmlOption.All) {
                     // The rn attribute falls back to the last segment of dn when rn is unset or
-                    // empty but dn is set. The pattern is greedy and removes everything up to and
-                    // including the last slash, so "uni/a/fiveTuple-r-r1-epToEp-l-101-e-f1" writes
-                    // as "fiveTuple-r-r1-epToEp-l-101-e-f1". When both rn and dn are empty, rn is
+                    // empty but dn is set. The pattern removes everything up to and including the
+                    // last slash, so "uni/a/fiveTuple-r-r1-epToEp-l-101-e-f1" writes as
+                    // "fiveTuple-r-r1-epToEp-l-101-e-f1". When both rn and dn are empty, rn is
                     // written as it stands.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("ruleId",
@@ -744,7 +744,7 @@ namespace Calranex.Aci
                             // Same fallback as on write, but it only sees dn if the dn attribute
                             // was read earlier in this loop. Attributes are handled in document
                             // order, so if rn comes before dn here, an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ruleId":
                             this.ruleId = XmlConvert.ToUInt64(r.Value);

@@ -290,7 +290,7 @@ namespace Calranex.Aci
             {
                   // This uses the same fallback as loading: an empty rn is written as the last
                   // segment of dn. Only when both are empty is the empty rn written as is.
-                  w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.@rn) && !String.IsNullOrEmpty(this.@dn)) ? Regex.Replace(this.@dn, @"^.*/", "") : this.@rn);
+                  w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.@rn) && !String.IsNullOrEmpty(this.@dn)) ? Regex.Replace(this.@dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.@rn);
             }
             if ((int)option == (int)WriteXmlOption.All)
             {
@@ -396,10 +396,10 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // An empty rn falls back to the last path segment of dn, which only works
-                        // if the dn attribute came earlier in the element. The greedy pattern
-                        // strips everything up to the final slash, so "uni/a/fiveTuple-u1" gives
+                        // if the dn attribute came earlier in the element. The pattern strips
+                        // everything up to the final slash, so "uni/a/fiveTuple-u1" gives
                         // "fiveTuple-u1". If dn has not been read yet, rn stays empty.
-                        this.@rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.@dn)) ? Regex.Replace(this.@dn, @"^.*/", "") : r.Value;
+                        this.@rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.@dn)) ? Regex.Replace(this.@dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxP":
                         this.@rxP = System.Xml.XmlConvert.ToUInt64(r.Value);

@@ -143,7 +143,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) {
 				// The same rule applies on output: with rn empty and dn set, everything up to the
 				// last slash of dn is stripped.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^.*/",""):this.rn));
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn));
 			}
 			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -186,7 +186,7 @@ namespace Calranex.Aci
 								// An empty rn is rebuilt from the last segment of dn, for example
 								// "topology/pod-1/ndbgs" gives "ndbgs"; this only works when dn
 								// appeared earlier among the attributes.
-								this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^.*/",""):r.Value);
+								this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
 								break;
 						case "status":
 								this.status = r.Value;

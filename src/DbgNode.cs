@@ -117,9 +117,8 @@ public class DbgNode : ManagedObject
         if (option == WriteXmlOption.All)
         {
             // When rn is empty but dn is set, rn is taken from the last dn segment, for example
-            // "a/b/node" gives "node". The regex is greedy, so everything up to the final slash is
-            // removed.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // "a/b/node" gives "node".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -168,7 +167,7 @@ public class DbgNode : ManagedObject
 
                         // This fallback only works if dn appeared earlier in the same element. If
                         // rn comes first, dn is still unset, so an empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

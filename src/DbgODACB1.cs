@@ -168,7 +168,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // If rn is empty, it is taken from dn as the text after the last slash, e.g. dn
                 // "ac/od/b1" gives rn "b1". If both are empty, rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                         case "rn": {
                             // This uses dn only if the dn attribute came before rn in the
                             // document. If rn comes first and is empty, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status": {

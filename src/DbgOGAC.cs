@@ -126,7 +126,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // Falls back to the text after the last slash of dn when rn is empty, e.g. dn
                 // "ac/og" gives rn "og".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                         }
                         case "rn": {
                             // The dn fallback works only if the dn attribute appeared before rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status": {

@@ -206,7 +206,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 			    // If rn is empty but dn is set, rn is taken from the last dn segment. For example,
 			    // "a/b/b0" gives "b0". Without a slash, the whole dn is used.
-			    w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+			    w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if (option == WriteXmlOption.All) {
 			    w.WriteAttributeString("status", this.status);
@@ -261,7 +261,7 @@ namespace Calranex.Aci
 						// Rn is derived from dn only when dn was already read earlier in this
 						// loop. Attribute order therefore matters: if "rn" comes before "dn", an
 						// empty rn is kept as it is.
-						this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+						this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

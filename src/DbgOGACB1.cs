@@ -202,7 +202,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 			    // Falls back to the text after the last '/' in dn when rn is empty. For example,
 			    // "x/y/b1" gives "b1".
-			    w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+			    w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if (option == WriteXmlOption.All) {
 			    w.WriteAttributeString("status", this.status);
@@ -254,7 +254,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This fallback works only if the dn attribute appeared before rn.
 						// Otherwise an empty rn stays empty.
-						this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+						this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || (0u != (dirtyMask0 & 2u)))) {
                 // With no rn but a dn, the last path segment of dn is written; for example a dn of
                 // "uni/fabric/ogmode" gives "ogmode".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, "^.*/", ""): rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn));
             }
 
             if (((option != WriteXmlOption.Dirty) || (0u != (dirtyMask0 & 4u)))) {
@@ -243,7 +243,7 @@ namespace Calranex.Aci {
             case "rn":
                 // An empty rn in the reply is rebuilt from dn, but only when dn came earlier in
                 // the attribute order.
-                rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, "^.*/", ""): r.Value);
+                rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                 continue;
             case "status":
                 status = (r.Value);

@@ -91,7 +91,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All /* Write for NAMING && CONFIG_ALL */) {
                 // Uses the same fallback as rn: the part of dn after the last '/' when rn is empty
                 // and dn is not.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, "^.*/", ""): rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn));
             }
 
             if (option == WriteXmlOption.All /* Write for NAMING && CONFIG_ALL */) {
@@ -138,7 +138,7 @@ namespace Calranex.Aci {
                 name = (r.Value);
                 continue;
             case "rn":
-                rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, "^.*/", ""): r.Value);
+                rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                 continue;
             case "skip":
                 // A skip value that is not a valid uint in the range 0 to 4294967295 throws here

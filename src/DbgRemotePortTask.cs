@@ -372,7 +372,7 @@ namespace Calranex.Aci {
 				// This applies the same fallback as loading, but only to the written value; the rn
 				// field itself is left unchanged. A dn with no slash is written whole, because the
 				// pattern needs a slash to match.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -455,7 +455,7 @@ namespace Calranex.Aci {
 						// dn. For example, dn "topology/x/dbgRemotePortTask-7" gives rn
 						// "dbgRemotePortTask-7". This only works when dn came earlier in the
 						// attribute order. Otherwise dn is still unset here and rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value; 
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
 						break;
 					case "runId":
 						runId = XmlConvert.ToUInt32(r.Value);

@@ -244,7 +244,7 @@ namespace Calranex.Aci
 	        {
 	        // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
 	        // e.g. dn "uni/tn-a/rsX" gives rn "rsX".
-	        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	        }
 	        if (option == WriteXmlOption.All)
 	        {
@@ -338,7 +338,7 @@ namespace Calranex.Aci
 	                    case "rn":
 	                        // The rn fallback depends on dn having been read first. If "rn" comes
 	                        // before "dn" in the element, an empty rn stays empty.
-	                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
 	                    case "state":
 	                        state = r.Value;

@@ -125,7 +125,7 @@ namespace Calranex.Aci
 	        if (option == WriteXmlOption.All)
 	        {
 	        // An empty rn is derived from dn, e.g. dn "a/b/rtacLinkS2T-x" gives "rtacLinkS2T-x".
-	        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	        }
 	        if (option == WriteXmlOption.All)
 	        {
@@ -170,7 +170,7 @@ namespace Calranex.Aci
 	                    case "rn":
 	                        // The rn fallback works only if "dn" was read earlier in the same
 	                        // element.
-	                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
 	                    case "status":
 	                        status = r.Value;

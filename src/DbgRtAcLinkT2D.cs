@@ -130,7 +130,7 @@ namespace Calranex.Aci
 					bool flag7 = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn);
 					if (flag7)
 					{
-						w.WriteAttributeString("rn", Regex.Replace(this.dn, "^.*/", ""));
+						w.WriteAttributeString("rn", Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 					}
 					else
 					{
@@ -210,7 +210,7 @@ namespace Calranex.Aci
 										}
 										else if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
 										{
-											this.rn = Regex.Replace(this.dn, "^.*/", "");
+											this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 										}
 										else
 										{

@@ -113,7 +113,7 @@ namespace Calranex.Aci {
             {
                 // When rn is unset but dn is set, rn is derived as the last dn segment. For
                 // example, "uni/fabric/ogmode/rtresOngoingAcMode" gives "rtresOngoingAcMode".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -159,7 +159,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This relies on dn arriving before rn in attribute order. If rn comes
                         // first, the fallback sees a null dn and keeps the empty rn.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

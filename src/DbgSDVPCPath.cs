@@ -306,7 +306,7 @@ namespace Calranex.Aci {
             {
                 // An empty rn falls back to the last dn segment. For example,
                 // "ac/sdvpcpath-101-102-to-201-0" gives "sdvpcpath-101-102-to-201-0".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -426,7 +426,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Depends on dn having been read earlier in attribute order. Otherwise an
                         // empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxPkt":
                         rxPkt = XmlConvert.ToUInt64(r.Value);

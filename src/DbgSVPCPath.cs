@@ -385,7 +385,7 @@ namespace Calranex.Aci
 			// The same rule applies on write: a blank rn is sent as the last path segment of dn,
 			// so the element always names itself when dn is known. The stored rn field is not
 			// changed.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("rxPkt", XmlConvert.ToString(this.rxPkt));
@@ -471,7 +471,7 @@ namespace Calranex.Aci
 						// slash, for example "topology/ac/svpcpath-101-102-to-103" gives
 						// "svpcpath-101-102-to-103". This only works if dn came before rn in the
 						// attribute order, since dn is read in the same loop.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "rxPkt": rxPkt = XmlConvert.ToUInt64(r.Value); break;
 						case "seqNo": seqNo = XmlConvert.ToUInt32(r.Value); break;
 						case "skip": skip = XmlConvert.ToUInt32(r.Value); break;

@@ -223,7 +223,7 @@ namespace Calranex.Aci {
         // When rn is unset and dn is set, everything up to and including the last slash is
         // stripped from dn. For example, a dn ending in ".../svpcpathRx-101-0-to-201" writes rn as
         // "svpcpathRx-101-0-to-201".
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         // The cast to uint selects the unsigned 32-bit overload of XmlConvert.ToString. This
@@ -308,7 +308,7 @@ namespace Calranex.Aci {
                 case "rn":
                   // An empty rn falls back to the last segment of dn, but only if dn was read
                   // earlier in the attribute order; otherwise the empty value is kept as it is.
-                  this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                 case "seqNo":
                   this.seqNo = XmlConvert.ToUInt32(r.Value);

@@ -325,7 +325,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is known, the last dn segment is written as rn. For
                 // example, a dn of "a/b/svpcpathTx-101-102-to-201" gives
                 // "svpcpathTx-101-102-to-201". The field itself is left unchanged.
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("seqNo",System.Xml.XmlConvert.ToString(this.seqNo));
@@ -417,7 +417,7 @@ namespace Calranex.Aci {
                             // The fallback only works if dn was read before rn. If rn comes first
                             // in the attribute order, dn is still unset and an empty rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNo": 
                             this.seqNo = System.Xml.XmlConvert.ToUInt32(r.Value);

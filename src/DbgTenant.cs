@@ -131,7 +131,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // If rn is unset, it is taken as the text after the last "/" in dn. For example,
                 // "uni/ac/tn-t1" gives "tn-t1".
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status",this.status);
@@ -171,7 +171,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This relies on dn having been read before rn; otherwise an empty rn
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

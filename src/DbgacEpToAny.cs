@@ -331,9 +331,9 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERKEY) != 0) { w.WriteAttributeString("ownerKey", ownerKey); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag", ownerTag); }
             // With rn empty but dn set, the rn is derived from the last dn segment: a dn of
-            // "a/b/acEpToAny-x" gives "acEpToAny-x", because the greedy pattern strips everything
-            // up to the final slash.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            // "a/b/acEpToAny-x" gives "acEpToAny-x", because the pattern strips everything up to
+            // the final slash.
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) { w.WriteAttributeString("status", status); }
             if (option == default(WriteXmlOption)) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             if (option == default(WriteXmlOption)) { w.WriteAttributeString("useEncap", useEncap); }
@@ -393,7 +393,7 @@ namespace Calranex.Aci
                         // Same dn-to-rn derivation as in WriteXml. It depends on dn having been
                         // read first, so it applies only when dn comes before rn in the attribute
                         // order.
-                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
                         case "status": status = r.Value; break;
 

@@ -157,7 +157,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -244,7 +244,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived from dn only if the dn attribute came earlier
                             // in the element, since dn is read in attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

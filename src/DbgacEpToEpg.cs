@@ -324,7 +324,7 @@ public class DbgacEpToEpg : ManagedObject {
         // When rn is empty but dn is set, rn is taken as everything after the last slash of dn.
         // For example, dn "uni/tn-a/epToEpg-x" gives rn "epToEpg-x".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2)!=0)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4)!=0)
             w.WriteAttributeString("status", this.status);
         // uid is the only non-string attribute, so it goes through XmlConvert to match the
@@ -402,7 +402,7 @@ public class DbgacEpToEpg : ManagedObject {
                 case "rn":
                     // Deriving rn from dn here works only if the dn attribute came before rn in
                     // the element. Otherwise dn is still unset and an empty rn stays empty.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

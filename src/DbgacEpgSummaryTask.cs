@@ -256,7 +256,7 @@ namespace Calranex.Aci
             // written. For example, dn "x/y/dbgacEpgSummaryTask-3" gives rn
             // "dbgacEpgSummaryTask-3".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All)
@@ -335,9 +335,9 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn value depends on dn having been read already, so attribute
                             // order matters. If rn comes before dn, an empty rn stays empty. The
-                            // greedy pattern strips everything up to the last slash; for example,
+                            // pattern strips everything up to the last slash; for example,
                             // "a/b/dbgacEpgSummaryTask-7" becomes "dbgacEpgSummaryTask-7".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -181,7 +181,7 @@ namespace Calranex.Aci {
 			// The rn attribute falls back to the text after the last '/' of dn when rn is empty,
 			// so an object loaded with only a dn still writes a usable rn; for dn
 			// "uni/tn-a/epgToEp-x" this gives "epgToEp-x".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("useEncap", useEncap);
@@ -267,7 +267,7 @@ namespace Calranex.Aci {
 							// Applies the same fallback as WriteXml, but it only works if dn came
 							// before rn in the element; otherwise dn is still unset and the empty
 							// rn is kept.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						
 						case "status": 

@@ -374,9 +374,9 @@ namespace Calranex.Aci
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)
             {
-                // When rn is empty but dn is set, the greedy pattern strips everything up to the
-                // last slash. For example, dn "uni/tn-a/epgToEpg-x" gives rn "epgToEpg-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // When rn is empty but dn is set, the pattern strips everything up to the last
+                // slash. For example, dn "uni/tn-a/epgToEpg-x" gives rn "epgToEpg-x".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0)
@@ -523,7 +523,7 @@ namespace Calranex.Aci
                                 // WriteXml does. This works only when dn came earlier in the
                                 // attribute order, because a dn that appears later is not yet set
                                 // here.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

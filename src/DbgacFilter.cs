@@ -167,7 +167,7 @@ namespace Calranex.Aci {
 		}
 		if ( option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
 			// With no rn, the last dn segment is used: a dn of "a/b/filt-x" gives "filt-x".
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SRCPORT) != 0 ) {
 			w.WriteAttributeString("srcPort", srcPort);
@@ -235,7 +235,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// Depends on attribute order: rn is derived from dn only if dn appeared
 						// earlier in the element.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "srcPort":
 						this.srcPort = r.Value;

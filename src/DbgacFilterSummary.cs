@@ -113,7 +113,7 @@ namespace Calranex.Aci {
 		}
 		if (option == WriteXmlOption.All) {
 			// With no rn, the last dn segment is used: "a/b/filtsumm-x" gives "filtsumm-x".
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("srcPort", srcPort);
@@ -166,7 +166,7 @@ namespace Calranex.Aci {
 						break;
 					case "rn":
 						// rn is derived only if dn appeared before it in the attribute list.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "srcPort":
 						this.srcPort = r.Value;

@@ -111,7 +111,7 @@ using Microsoft.CSharp.RuntimeBinder;
 			if (option == WriteXmlOption.All) {
 				// When rn was never set but dn was, the rn is taken as everything after the last
 				// slash of dn, so "uni/a/srcepg-[x]" gives "srcepg-[x]".
-				w.WriteAttributeString ("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/","") : rn);
+				w.WriteAttributeString ("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString ("status", status);
@@ -166,7 +166,7 @@ using Microsoft.CSharp.RuntimeBinder;
 							// An empty rn attribute falls back to the tail of dn, but only if dn
 							// was read earlier in the same element; attribute order therefore
 							// decides whether this fallback applies.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/","") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

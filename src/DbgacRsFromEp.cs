@@ -192,7 +192,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
                 // With an empty rn and a known dn, writes the last dn segment instead. For
                 // example, dn "a/b/c" gives rn "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -265,7 +265,7 @@ namespace Calranex.Aci
                         case "rn":
                         // Same fallback as writing. It depends on dn having come earlier among the
                         // attributes, otherwise rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""):r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                         break;
                         case "state":
                         this.state = r.Value;

@@ -198,7 +198,7 @@ namespace Calranex.Aci {
             if((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2) != 0)) {
                 // An empty rn falls back to the text after the last slash of dn; for example
                 // "uni/p/q" gives "q".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
             }
             if(option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("state", this.state);
@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                             case "rn":
                                 // The fallback uses dn only if the dn attribute was read before
                                 // rn.
-                                this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value));
+                                this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                                 break;
                             case "state":
                                 this.state = r.Value;

@@ -140,7 +140,7 @@ namespace Calranex.Aci
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)
          {
             // mandatory attribute
-            w.WriteAttributeString ("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, @"^.*/", "") : rn);
+            w.WriteAttributeString ("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -226,7 +226,7 @@ namespace Calranex.Aci
                   break;
 
                case "rn":
-                  this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, @"^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
 
                case "state":

@@ -525,7 +525,7 @@ public class DbgacTenantSpaceCmnTask : ManagedObject {
         // The same dn-based fallback as on load is used here, so a record that was loaded with
         // only a dn still writes a usable rn.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("runId", XmlConvert.ToString(runId));
         if (option == WriteXmlOption.All)
@@ -601,7 +601,7 @@ public class DbgacTenantSpaceCmnTask : ManagedObject {
                         // the last slash, so a dn of "a/b/dbgacTenantSpaceCmnTask-x" gives
                         // "dbgacTenantSpaceCmnTask-x". If dn has not been read yet, the empty
                         // value is kept as it is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

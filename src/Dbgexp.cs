@@ -137,7 +137,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("polName", polName);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_STATUS) != 0)
 				w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All)
@@ -205,7 +205,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// An empty rn falls back to the end of dn. This works only if dn came
 							// earlier among the attributes; otherwise rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;
@@ -369,7 +369,7 @@ namespace Calranex.Aci {
 			// Same rn fallback as on load: the text after the last '/' of dn is used when rn is
 			// empty.
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("scheduler", scheduler);
 			if(option == WriteXmlOption.All)
@@ -429,7 +429,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// This depends on dn having been read before rn in the attribute
 							// order.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "scheduler":
 							this.scheduler = r.Value;

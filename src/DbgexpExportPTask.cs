@@ -320,7 +320,7 @@ public class DbgexpExportPTask :  ManagedObject
             {
                 // When rn is empty, it is derived from dn by dropping everything up to the last
                 // slash. For example, "a/b/dbgexpExportPTask-x" gives "dbgexpExportPTask-x".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -416,7 +416,7 @@ public class DbgexpExportPTask :  ManagedObject
                 case "rn":
                     // Depends on dn having been read earlier in the attribute order. If "rn" comes
                     // before "dn", an empty rn stays empty.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "runId":
                     runId = XmlConvert.ToUInt32(r.Value);

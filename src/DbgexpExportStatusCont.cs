@@ -139,7 +139,7 @@ public class DbgexpExportStatusCont :  ManagedObject
             {
                 // An empty rn falls back to the last dn segment. For example, "x/expcont" gives
                 // "expcont".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -179,7 +179,7 @@ public class DbgexpExportStatusCont :  ManagedObject
                     break;
                 case "rn":
                     // Uses dn only if that attribute came earlier on the element.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci
 				
 				  // Falls back to the last dn segment when rn was never set, for example dn
 				  // "a/b/dbgexpNodeStatusTask-x" gives rn "dbgexpNodeStatusTask-x".
-				  w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				  w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -287,7 +287,7 @@ namespace Calranex.Aci
 							originMinority = r.Value;
 							break;
 						case "rn":
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

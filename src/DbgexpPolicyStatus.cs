@@ -129,7 +129,7 @@ namespace Calranex.Aci
 			if  (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0))
 			{
 				  // Same fallback as on load: an unset rn becomes the last dn segment.
-				  w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				  w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}  
 			if  (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0))
 			{
@@ -187,7 +187,7 @@ namespace Calranex.Aci
 							polName = r.Value;
 							break;
 						case "rn":
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -150,7 +150,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty, it is taken as the text after the last '/' in dn. For example,
 				// "a/b/inst-x" gives "inst-x". This keeps rn consistent with dn on output.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
 			{
@@ -210,7 +210,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This only falls back to dn when dn came earlier in the attribute order.
 						// Otherwise the empty value is kept as it is.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

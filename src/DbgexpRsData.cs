@@ -204,7 +204,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is rebuilt from the last path segment of dn. For example,
 				// "x/y/rsdata" gives "rsdata".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -285,7 +285,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The dn fallback only works when dn precedes rn in the input. If rn comes
 						// first, dn is still unset and the empty rn stays.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

@@ -165,7 +165,7 @@ namespace Calranex.Aci {
               // When rn is null or empty but dn is set, rn is taken as the last path segment of
               // dn. For example, a dn of "a/b/rsTSScheduler" writes an rn of "rsTSScheduler". The
               // stored rn field itself is left unchanged.
-              w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            }
            if(option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -246,7 +246,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This relies on the dn attribute coming before rn in the element. If
                             // rn comes first, dn is still unset and an empty rn stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break;
                         case "state":
                             state = r.Value;

@@ -62,7 +62,7 @@ public class DbgexpRtData : ManagedObject {
     if (option == WriteXmlOption.All) {
       // Falls back to the last dn segment when rn is empty, so "uni/fabric/tscont/rtdata" gives
       // "rtdata".
-      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -99,7 +99,7 @@ public class DbgexpRtData : ManagedObject {
         case "rn":
           // Depends on dn appearing before rn in the attribute order; otherwise an empty rn stays
           // empty.
-          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
           break;
         case "status":
           status = r.Value;

@@ -66,7 +66,7 @@ public class DbgexpRtDbgrPolRel : ManagedObject {
     if (option == WriteXmlOption.All) {
       // An empty rn is rebuilt from the text after the last slash of dn, for example "dbgcont/r1"
       // gives "r1".
-      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+      w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -102,7 +102,7 @@ public class DbgexpRtDbgrPolRel : ManagedObject {
           break;
         case "rn":
           // Works only if dn was already read in this element.
-          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+          rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
           break;
         case "status":
           status = r.Value;

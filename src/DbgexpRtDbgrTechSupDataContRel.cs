@@ -109,7 +109,7 @@ public class DbgexpRtDbgrTechSupDataContRel : ManagedObject
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)
@@ -146,7 +146,7 @@ public class DbgexpRtDbgrTechSupDataContRel : ManagedObject
 				case "rn":
 					// This derivation only works if dn appears before rn in the attribute order;
 					// otherwise dn is still unset and an empty rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

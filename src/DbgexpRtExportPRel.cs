@@ -100,7 +100,7 @@ public class DbgexpRtExportPRel : ManagedObject
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)
@@ -135,7 +135,7 @@ public class DbgexpRtExportPRel : ManagedObject
 					break;
 				case "rn":
 					// The fallback uses dn only if the dn attribute was read earlier in the loop.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

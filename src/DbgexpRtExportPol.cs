@@ -89,7 +89,7 @@ public class DbgexpRtExportPol : ManagedObject
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)
@@ -125,7 +125,7 @@ public class DbgexpRtExportPol : ManagedObject
 					break;
 				case "rn":
 					// An empty rn is filled from dn only if dn was read before it.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -104,7 +104,7 @@ public class DbgexpRtNodeCoreP : ManagedObject {
                     // Missing rn is taken from the last dn segment, e.g. dn
                     // "uni/a/rtfabricNodeCoreP-[x]" gives rn "rtfabricNodeCoreP-[x]". A tDn that
                     // itself contains "/" would be cut at its last slash.
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                }
 
                if (option == WriteXmlOption.All) {
@@ -153,7 +153,7 @@ public class DbgexpRtNodeCoreP : ManagedObject {
                                  // Deriving rn from dn only works when the dn attribute comes
                                  // before rn in the XML. Otherwise dn is still unset here and an
                                  // empty rn stays empty.
-                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                          case "status":

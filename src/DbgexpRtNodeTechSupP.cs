@@ -95,7 +95,7 @@ public class DbgexpRtNodeTechSupP : ManagedObject {
                if (option == WriteXmlOption.All) {
                     // An empty rn falls back to the text after the last "/" in dn, so a tDn
                     // containing "/" gets truncated.
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                }
 
                if (option == WriteXmlOption.All) {
@@ -141,7 +141,7 @@ public class DbgexpRtNodeTechSupP : ManagedObject {
                          case "rn":
                                  // Depends on dn being read first. If rn comes before dn in the
                                  // XML, an empty rn is kept as it is.
-                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                          case "status":

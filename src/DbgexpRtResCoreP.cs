@@ -95,7 +95,7 @@ public class DbgexpRtResCoreP : ManagedObject {
                if (option == WriteXmlOption.All) {
                     // Missing rn is taken from the last dn segment, e.g.
                     // "uni/x/rtfabricResCoreP-[y]" gives "rtfabricResCoreP-[y]".
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                }
 
                if (option == WriteXmlOption.All) {
@@ -141,7 +141,7 @@ public class DbgexpRtResCoreP : ManagedObject {
                          case "rn":
                                  // The fallback to dn only works if the dn attribute came earlier
                                  // in the XML.
-                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                          case "status":

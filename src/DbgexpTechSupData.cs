@@ -102,7 +102,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x20u) != 0u) w.WriteAttributeString("name", this.name);
 			// When rn is empty but dn is set, rn is taken as the last path segment of dn, so
 			// "uni/fabric/tscont/tsd-vmm" yields "tsd-vmm".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2u) != 0u) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2u) != 0u) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x4u) != 0u) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x8u) != 0u) foreach (string attr in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(attr), xtraProperty[attr]);
@@ -128,7 +128,7 @@ namespace Calranex.Aci {
 						case "name": name = r.Value; break;
 						// The rn fallback uses dn only if dn came earlier among the attributes;
 						// otherwise an empty rn stays empty.
-						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

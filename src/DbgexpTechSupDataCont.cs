@@ -70,7 +70,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
 			// An empty rn is taken from the last segment of dn, so "uni/fabric/tscont" yields
 			// "tscont".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			this.childWriteXml(w, option);
 			w.WriteEndElement();;
@@ -91,7 +91,7 @@ namespace Calranex.Aci {
 						case "modTs": modTs = r.Value; break;
 						case "name": name = r.Value; break;
 						// Falls back to dn only if dn was read earlier in the attribute order.
-						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}

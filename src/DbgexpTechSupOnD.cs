@@ -577,7 +577,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is, the rn is derived from the dn by dropping
                 // everything up to the last slash, so "uni/fabric/tsod-p1" is written as
                 // "tsod-p1". An rn that is already set is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -676,7 +676,7 @@ namespace Calranex.Aci
                             // This case only derives rn from dn when the dn attribute came earlier
                             // in the same element. If rn is read first, dn is still null here and
                             // the empty value is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNum":
                             seqNum = r.Value;

@@ -553,7 +553,7 @@ namespace Calranex.Aci {
                 // When rn is empty and dn is set, the written rn is derived from dn by dropping
                 // all text up to the last slash. This keeps rn consistent with dn on output, but
                 // the stored rn field is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -638,7 +638,7 @@ namespace Calranex.Aci {
                         // "a/b/dbgexpTechSupOnDTask-7" gives rn "dbgexpTechSupOnDTask-7". This
                         // only works when the dn attribute came earlier on the element, because
                         // attributes are read in document order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

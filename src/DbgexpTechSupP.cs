@@ -406,9 +406,9 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
             {
                 // When rn is empty but dn is set, rn is taken from the text after the last slash
-                // of dn. The greedy pattern removes everything up to that slash, so
+                // of dn. The pattern removes everything up to that slash, so
                 // "uni/fabric/tsexp-daily" gives "tsexp-daily".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -505,7 +505,7 @@ namespace Calranex.Aci
                             // The dn fallback only works if the dn attribute was read before rn,
                             // because attributes are handled in document order. If rn comes first,
                             // an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "seqNum":
                             this.seqNum = r.Value;

@@ -195,7 +195,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("originMinority", originMinority);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", String.Empty) : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", String.Empty) : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if(option == WriteXmlOption.All)
@@ -297,7 +297,7 @@ namespace Calranex.Aci
                             // This relies on attribute order: if "rn" comes before "dn" in the
                             // element, the dn used here is whatever the object held before this
                             // load.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", String.Empty) : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", String.Empty) : r.Value;
                             break;
                             
                         case "runId":

@@ -218,7 +218,7 @@ namespace Calranex.Aci
 				// When rn was never set but dn is known, the trailing dn segment is written
 				// instead, e.g. dn "sys/HDfabricNodeHealth5min-3" gives rn
 				// "HDfabricNodeHealth5min-3"; if both are empty, rn is written as is.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -288,7 +288,7 @@ namespace Calranex.Aci
 						// An empty rn attribute falls back to the last dn segment, which only
 						// works if dn came earlier in the attribute order; otherwise the empty
 						// value is kept.
-						rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+						rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

@@ -130,7 +130,7 @@ namespace Calranex.Aci {
                 // Uses the same rule as loading. An empty rn with a known dn is written as the
                 // text after the last slash of dn, so "a/b/cdhcp-x" is written as "cdhcp-x".
                 // Otherwise the stored rn is written as it is, even when empty.
-                w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
                                 this.prio = r.Value;
                                 continue;
                         case "rn":
-                                this.rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 continue;
                         case "scope":
                                 this.scope = r.Value;

@@ -122,7 +122,7 @@ namespace Calranex.Aci
             {
                 // The same rule as the loader: with no rn but a dn, the text after the last slash
                 // is written, e.g. a dn of "x/class-a" gives "class-a".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -165,7 +165,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is rebuilt from the last path segment of dn,
                             // so dn must arrive before rn in the attribute order for this to work;
                             // if rn comes first, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             this.status = r.Value;

@@ -208,7 +208,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("originMinority", originMinority);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if (option == WriteXmlOption.All)
@@ -289,7 +289,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback to dn works only if the dn attribute came earlier in
                             // the element; if rn precedes dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

@@ -101,7 +101,7 @@ public class DhcpConsLbl : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("ownerTag", this.ownerTag) ;
         // When no rn was stored but a dn is, the rn is derived by dropping everything up to the
         // last slash, e.g. "uni/tn-a/dhcpcons-x" gives "dhcpcons-x".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn) ;
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn) ;
 
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status) ;
         if (option == WriteXmlOption.All) w.WriteAttributeString("tag", this.tag) ;
@@ -145,7 +145,7 @@ public class DhcpConsLbl : ManagedObject {
                     // An empty rn attribute falls back to the tail of dn, but only if dn was
                     // already read; attributes arrive in document order, so an rn that comes
                     // before dn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value ;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value ;
                     break;
                 case "status":
                     this.status = r.Value ;

@@ -581,7 +581,7 @@ public class DhcpDiscNodeTask: ManagedObject
                 // When rn is empty but dn is set, the name is taken as everything after the last
                 // '/' in dn. For example, "sys/dhcp/dhcpDiscNodeTask-7" gives
                 // "dhcpDiscNodeTask-7".
-                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -676,7 +676,7 @@ public class DhcpDiscNodeTask: ManagedObject
                                 // This derivation only works if the dn attribute comes before rn
                                 // in the element. If rn is read first, dn is still unset and an
                                 // empty rn stays empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "runId":
                                 runId = XmlConvert.ToUInt32(r.Value);

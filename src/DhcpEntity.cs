@@ -321,7 +321,7 @@ public class DhcpEntity: ManagedObject
             {
                 // An empty rn falls back to the last segment of dn; for example, "sys/dhcp" gives
                 // "dhcp".
-                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -379,7 +379,7 @@ public class DhcpEntity: ManagedObject
                             case "rn":
                                 // This only derives rn from dn when dn has already been read,
                                 // which means the dn attribute must come before rn.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 status = r.Value;

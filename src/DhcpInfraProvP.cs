@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2U) != 0)) {
                 // When rn is empty, it is taken as the text after the last slash of dn; for
                 // example a dn of "uni/infra/x" gives an rn of "x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4U) != 0)) {
@@ -233,7 +233,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn falls back to the last segment of dn, but only if dn
                             // appeared earlier in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -177,7 +177,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
             // For example, dn "uni/tn-a/dhcplbl-x" gives rn "dhcplbl-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 2)) != 0)
                 w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)
@@ -241,7 +241,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute falls back to the last segment of dn. This works
                         // only if the dn attribute was read earlier in attribute order; otherwise
                         // rn stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")) : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                         break;
                     case "status":
                         status = r.Value;

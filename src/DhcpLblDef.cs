@@ -186,7 +186,7 @@ namespace Calranex.Aci
             {
                 // A missing rn is derived from dn in the same way, so the output can carry an rn
                 // even when only dn was loaded.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -245,10 +245,10 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // An empty rn is rebuilt from dn only if the dn attribute came earlier
-                            // in the reply, since dn is still unset otherwise. The greedy pattern
-                            // drops everything up to the last slash, so "uni/x/dhcplbldef-a" gives
+                            // in the reply, since dn is still unset otherwise. The pattern drops
+                            // everything up to the last slash, so "uni/x/dhcplbldef-a" gives
                             // "dhcplbldef-a".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -76,7 +76,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
             // A missing rn is taken from the last dn segment, e.g. dn "a/b/db-7" gives "db-7".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -117,7 +117,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn is used here only if it was read earlier in the attribute order.
                             // If rn comes first, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -83,7 +83,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("pktDrop", XmlConvert.ToString(pktDrop)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("pktRcvd", XmlConvert.ToString(pktRcvd)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("pktSent", XmlConvert.ToString(pktSent)); }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status", status); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) { w.WriteAttributeString("type", type); }
             // Extra attributes kept by LoadFromXml go back out with their first letter lowered
@@ -131,7 +131,7 @@ namespace Calranex.Aci
                             pktSent = XmlConvert.ToUInt32(r.Value);
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -498,7 +498,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 2)) != 0) {
                 // When rn is empty it is derived from dn by removing everything up to the last
                 // '/'. For example, "uni/infra/dhcpndgrp-g1" becomes "dhcpndgrp-g1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 4)) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -588,7 +588,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is derived from dn only if dn has already been read. If the
                         // rn attribute comes before dn, rn stays empty.
-                        this.rn = string.IsNullOrEmpty((r.Value)) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : (r.Value);
+                        this.rn = string.IsNullOrEmpty((r.Value)) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                         break;
             
                     case "status":

@@ -378,7 +378,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 2)) != 0) {
                 // An empty rn is derived from the last segment of dn. For example, ".../opt-dns"
                 // gives "opt-dns".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 4)) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -454,7 +454,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // dn must come before rn in the attribute list for an empty rn to be
                         // derived.
-                        this.rn = string.IsNullOrEmpty((r.Value)) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : (r.Value);
+                        this.rn = string.IsNullOrEmpty((r.Value)) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                         break;
             
                     case "status":

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
     if (option == WriteXmlOption.All) {
       // When rn is unset but dn is known, rn is taken as the text after the last slash of dn. For
       // example, "uni/x/opt-foo" gives "opt-foo".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", @"") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : rn);
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
         case "rn":
           // Relies on dn already having been read. If "rn" is empty and comes before "dn" in the
           // attribute order, rn stays empty.
-          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", @"") : r.Value;
+          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : r.Value;
           break;
         case "status":
           status = r.Value;

@@ -198,7 +198,7 @@ namespace Calranex.Aci {
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) {
       // When rn is unset but dn is known, rn is taken from the text after the last slash. For
       // example, "uni/x/dhcpoptpol-p1" gives "dhcpoptpol-p1".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", @"") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : rn);
     }
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) {
       w.WriteAttributeString("status", status);
@@ -252,7 +252,7 @@ namespace Calranex.Aci {
         case "rn":
           // Relies on "dn" having been read earlier in the attribute order. Otherwise an empty rn
           // stays empty.
-          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", @"") : r.Value;
+          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : r.Value;
           break;
         case "status":
           status = r.Value;

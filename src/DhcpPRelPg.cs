@@ -211,7 +211,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-              if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+              if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
               else w.WriteAttributeString("rn", rn);
             }
             if (option == WriteXmlOption.All)
@@ -284,7 +284,7 @@ namespace Calranex.Aci
                         // An empty rn attribute falls back to the tail of dn, but only if dn was
                         // read first. Attribute order in the XML decides this, so an rn that comes
                         // before dn stays empty.
-                        if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+                        if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         else rn = r.Value;
                         break;
                     case "scope":

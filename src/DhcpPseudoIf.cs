@@ -287,7 +287,7 @@ namespace Calranex.Aci{
 				            // Same fallback on output: when rn is unset but dn is set, the text
 				            // after the last slash of dn is written, so "x/y/pseudoIf-[3]" writes
 				            // rn "pseudoIf-[3]".
-				            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, "^.*/", "") : rn);
+				            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                             }
 	                        if( WriteXmlOption.All == option) {
 				            w.WriteAttributeString("status", status);
@@ -349,7 +349,7 @@ namespace Calranex.Aci{
                                                 // same element; with rn before dn in the attribute
                                                 // order the empty value is kept. Example: dn
                                                 // "a/b/pseudoIf-[7]" gives rn "pseudoIf-[7]".
-                                                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, "^.*/", "") : r.Value);
+                                                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                 break;
                         case "status":
                                                 status = r.Value;

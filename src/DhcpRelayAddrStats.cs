@@ -96,7 +96,7 @@ namespace Calranex.Aci
 			// An empty rn is derived from the last dn segment, e.g. dn "a/b/c" gives rn "c"; if
 			// both are empty, rn is written as it stands.
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0))
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0))
 				w.WriteAttributeString("status", status);
 
@@ -127,7 +127,7 @@ namespace Calranex.Aci
 						case "respPktRcvd": respPktRcvd = XmlConvert.ToUInt32(r.Value); break;
 						// The rn fallback uses dn only if the dn attribute came earlier in the
 						// element; if rn comes first, dn is still unset.
-						case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}

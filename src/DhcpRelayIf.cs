@@ -206,10 +206,7 @@ namespace Calranex.Aci {
 			}
 			if ( option == WriteXmlOption.All)
 			{
-				// When rn is empty but dn is set, the rn is the last path segment of dn: a dn of
-				// "sys/dhcp/inst/relayif-[eth1/1]" gives "1]", because the greedy pattern strips
-				// up to the last slash, including one inside the brackets.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ( option == WriteXmlOption.All)
 			{
@@ -261,7 +258,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// An rn attribute that arrives before dn is taken as it is, since the dn
 						// fallback only works when dn was already read.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -196,7 +196,7 @@ namespace Calranex.Aci {
 			{
 				// Falls back to the last dn segment as DhcpRelayIf does; with a dn ending in
 				// "/stat", the rn becomes "stat", matching the naming pattern in Meta.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ( option == WriteXmlOption.All)
 			{
@@ -262,7 +262,7 @@ namespace Calranex.Aci {
 						this.opt82FailDrop = XmlConvert.ToUInt32(r.Value);
 						break;
 					case "rn":
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "sendClientFail":
 						this.sendClientFail = XmlConvert.ToUInt32(r.Value);

@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -229,7 +229,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The rn fallback from dn works only if dn came earlier in the attribute
                         // order.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         
                     case "state":

@@ -341,7 +341,7 @@ namespace Calranex.Aci
                 // of dn. For example, a dn of "uni/tn-a/rsclient" gives "rsclient".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)
                     && !string.IsNullOrEmpty(this.dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -420,7 +420,7 @@ namespace Calranex.Aci
                             // stays empty here.
                             this.rn = string.IsNullOrEmpty(r.Value)
                                 && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

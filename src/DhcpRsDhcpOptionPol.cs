@@ -463,7 +463,7 @@ namespace Calranex.Aci
                 // reader uses.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)
                     && !string.IsNullOrEmpty(this.dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -572,7 +572,7 @@ namespace Calranex.Aci
                             // read.
                             this.rn = string.IsNullOrEmpty(r.Value)
                                 && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

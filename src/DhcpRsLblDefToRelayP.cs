@@ -246,7 +246,7 @@ namespace Calranex.Aci
                             // the last slash. For example, a dn of "uni/tn-a/rsLblDefToRelayP"
                             // gives an rn of "rsLblDefToRelayP". If both are empty, the empty rn
                             // is written as it is.
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     }
                     if(option == WriteXmlOption.All)
                     {
@@ -352,7 +352,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn only when dn has already been read. The
                         // attribute order in the XML therefore matters: if rn comes before dn, it
                         // stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                         break;
 

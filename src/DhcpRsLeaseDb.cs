@@ -186,7 +186,7 @@ namespace Calranex.Aci
                     {
                             // When rn is empty, the part of dn after the last slash is used. For
                             // example, "uni/x/rsleaseDb" gives "rsleaseDb".
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     }
                     if(option == WriteXmlOption.All)
                     {
@@ -267,7 +267,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn is filled from dn only if the dn attribute came earlier in
                         // the element.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                         break;
 

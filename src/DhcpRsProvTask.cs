@@ -337,9 +337,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All){
                 // When rn is empty the last segment of dn is written instead; for dn
-                // "uni/x/dhcpRsProvTask-none" this writes rn "dhcpRsProvTask-none". The regex is
-                // greedy, so only the text after the final slash is kept.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // "uni/x/dhcpRsProvTask-none" this writes rn "dhcpRsProvTask-none".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
@@ -424,7 +423,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn, but only if
                             // dn was read first; attribute order decides this, so rn before dn
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

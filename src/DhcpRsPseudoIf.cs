@@ -295,10 +295,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rType", this.rType);
             // If rn is empty but dn is known, the rn is taken as the text after the last slash of
-            // dn. For example, "uni/x/rspseudoIf-[a]" gives "rspseudoIf-[a]". Note that a slash
-            // inside the brackets would also be cut.
+            // dn. For example, "uni/x/rspseudoIf-[a]" gives "rspseudoIf-[a]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -354,7 +353,7 @@ namespace Calranex.Aci {
                     // The dn fallback works only when "dn" came earlier in the attribute order.
                     // Otherwise rn keeps the empty value.
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

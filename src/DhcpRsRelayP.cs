@@ -325,7 +325,7 @@ namespace Calranex.Aci {
             // An empty rn is rebuilt from the last dn segment. For example, "uni/tn-a/rsrelayP-p1"
             // gives "rsrelayP-p1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -393,7 +393,7 @@ namespace Calranex.Aci {
                     // Relies on "dn" having been read earlier. If rn is empty and dn is not yet
                     // set, rn keeps the empty value.
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -100,7 +100,7 @@ private static Dictionary<string, int> propertyIndex;
 
         // An empty rn falls back to the last path segment of dn, e.g. "p/q/rtdhcpOptionPol-[t]"
         // gives "rtdhcpOptionPol-[t]".
-        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 
         if (option == WriteXmlOption.All) {w.WriteAttributeString("status", status); }
 
@@ -137,7 +137,7 @@ private static Dictionary<string, int> propertyIndex;
    		case "rn":
         		 // Depends on dn coming before rn in the attribute order; otherwise an empty rn
         		 // stays empty.
-        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
          	        break;
    		case "status":
         		 status = r.Value;

@@ -100,7 +100,7 @@ private static Dictionary<string, int> propertyIndex;
 
         // An empty rn is derived from dn's last segment, e.g. "a/rtlblDefToRelayP-[z]" gives
         // "rtlblDefToRelayP-[z]".
-        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 
         if (option == WriteXmlOption.All) {w.WriteAttributeString("status", status); }
 
@@ -137,7 +137,7 @@ private static Dictionary<string, int> propertyIndex;
          	        break;
    		case "rn":
         		 // Gives a non-empty value only if dn was read before rn in the attribute order.
-        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        		 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
          	        break;
    		case "status":
         		 status = r.Value;

@@ -116,7 +116,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "modTs", modTs );}
 			// An empty rn falls back to the text after the last '/' of dn, e.g. dn "a/b/rtleaseDb"
 			// gives "rtleaseDb". A null rn with a null dn is written as an empty attribute.
-			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : rn );}
+			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "status", status );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "tCl", tCl );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "tDn", tDn );}
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback only works if dn was read earlier on this element.
 							// If rn comes before dn, an empty rn stays empty.
-							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : r.Value;
+							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

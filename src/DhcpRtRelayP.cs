@@ -124,7 +124,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "modTs", modTs );}
 			// An empty rn is derived from dn by dropping everything up to the last '/', e.g.
 			// "x/y/z" gives "z".
-			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : rn );}
+			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "status", status );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "tCl", tCl );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "tDn", tDn );}
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// This depends on dn having appeared earlier in the attribute order.
 							// Otherwise an empty rn is kept as is.
-							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : r.Value;
+							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -146,7 +146,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "name", name );}
 			// Empty rn: the last dn segment is used, e.g. dn "sys/dhcp/inst/serverif-[5]" gives
 			// "serverif-[5]".
-			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : rn );}
+			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "rn", string.IsNullOrEmpty ( rn ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn );}
 			if ( option == WriteXmlOption.All ) { w.WriteAttributeString ( "status", status );}
 			childWriteXml ( w,option );
 			w.WriteEndElement();
@@ -187,7 +187,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Relies on dn arriving before rn. If rn comes first with an empty
 							// value, no fallback is possible.
-							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^.*/", "" ) : r.Value;
+							rn = string.IsNullOrEmpty ( r.Value ) && !string.IsNullOrEmpty ( dn ) ? Regex.Replace ( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -127,7 +127,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString( "modTs", this.modTs);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString( "status", this.status);
@@ -173,7 +173,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn was read earlier; attribute
                         // order matters, so an rn that comes before dn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
                     case "status":
                         this.status = r.Value;

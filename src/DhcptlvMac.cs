@@ -118,7 +118,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Falls back to the final segment of dn when rn is empty, so
                 // "x/mac-3-val-00:11:22:33:44:55" gives "mac-3-val-00:11:22:33:44:55".
-                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString( "status", this.status);
@@ -162,7 +162,7 @@ namespace Calranex.Aci {
 					break;
                     case "rn":
                         // Rebuilding from dn needs dn to come before rn in the attribute order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
                     case "status":
                         this.status = r.Value;

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When no rn is held but a dn is, the rn is taken as the text after the last
                 // slash. A dn of "x/y/text-60" gives "text-60".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -137,7 +137,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback works only if dn was read earlier in the attribute
                         // order; otherwise an empty rn stays empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -121,7 +121,7 @@ namespace Calranex.Aci
 			// When no rn is held, it falls back to the text after the last slash of dn, e.g.
 			// "a/b/uint64-5-val-9" gives "uint64-5-val-9".
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
@@ -167,7 +167,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This relies on dn coming before rn among the attributes; if rn comes
 							// first, dn is still unset and the fallback does nothing.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

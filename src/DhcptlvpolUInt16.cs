@@ -115,9 +115,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // When rn is empty but dn is set, rn is rebuilt from the text after the last slash,
-            // because the greedy pattern strips everything up to it. For example, dn
+            // because the pattern strips everything up to it. For example, dn
             // "a/b/uint16-60-val-300" gives rn "uint16-60-val-300".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("value", System.Xml.XmlConvert.ToString(this.value));
 
@@ -161,7 +161,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived from dn as in WriteXml. If dn is also empty
                             // or not read yet, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

@@ -145,7 +145,7 @@ namespace Calranex.Aci
         if (0 == option) w.WriteAttributeString("operSt", operSt);
         // When rn is unset but dn is known, rn is taken as the text after the last slash of dn,
         // e.g. a dn of "sys/dns-x" gives "dns-x".
-        if (0 == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+        if (0 == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : rn);
         if (0 == option) w.WriteAttributeString("status", status);
         childWriteXml(w, option);
       w.WriteEndElement();
@@ -194,7 +194,7 @@ namespace Calranex.Aci
             case          "rn": 
                 // Derives rn from dn only if dn was read earlier in the same element; when rn
                 // precedes dn an empty rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
               break;
             case          "status": 
                 status = r.Value; 

@@ -229,7 +229,7 @@ namespace Calranex.Aci
         if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) w.WriteAttributeString("ownerTag", ownerTag);
         // When rn is unset but dn is known, rn is the text after the last slash of dn, e.g.
         // "uni/x/dnslbl-a" gives "dnslbl-a".
-        if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+        if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : rn);
         if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
         if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & FLD_MASK0_TAG) != 0)) w.WriteAttributeString("tag", tag);
         // XmlConvert gives an invariant-culture number, matching how LoadFromXml parses it back.
@@ -286,7 +286,7 @@ namespace Calranex.Aci
             case          "rn": 
                 // Derives rn from dn only if dn was read earlier in the same element; when rn
                 // precedes dn an empty rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
               break;
             case          "status": 
                 status = r.Value; 

@@ -177,7 +177,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
 
             if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0 && (option == WriteXmlOption.Dirty || true)))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("status", this.status);
@@ -238,7 +238,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This falls back to dn only if dn has already been read. If rn comes
                             // before dn in the element's attributes, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

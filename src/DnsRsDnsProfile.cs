@@ -259,7 +259,7 @@ namespace Calranex.Aci
             // "uni/tn-a/rsDnsProfile" the written rn is "rsDnsProfile"; an rn that is already set
             // is written unchanged.
             if(option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if(option == WriteXmlOption.All)
@@ -337,7 +337,7 @@ namespace Calranex.Aci
                                 // An empty rn attribute falls back to the text after the last
                                 // slash in dn, but only if dn was read earlier in the attribute
                                 // order; if rn comes before dn, the empty value is kept.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             }
                             break;
                         case "state":

@@ -182,7 +182,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)(2U)) != 0) {
                 // When rn is empty, it is taken from dn by dropping everything up to the last
                 // slash, so "a/b/rsProfileToEpg" yields "rsProfileToEpg".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -246,7 +246,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback works only if the dn attribute came earlier in the
                         // element; otherwise the dn held before this load is used.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -245,7 +245,7 @@ public class DnsRtCtrlrDnsProfile : ManagedObject
 		{
 		    // When rn is empty but dn is known, rn is taken as the text after the last slash of
 		    // dn. For example, "uni/fabric/x/rtctrlrDnsProfile" gives "rtctrlrDnsProfile".
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :rn);
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 		}
 		
 		if(option == WriteXmlOption.All)
@@ -294,7 +294,7 @@ public class DnsRtCtrlrDnsProfile : ManagedObject
               case "rn":
                   // This derivation depends on attribute order. It only works if dn was read
                   // before rn in the same element.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                       break;
               case "status":
                   this.status = r.Value;

@@ -356,7 +356,7 @@ namespace Calranex.Aci {
             {
                 // When rn is missing, it is taken as the text after the last slash of dn; for
                 // example "uni/fabric/dom-corp" gives "dom-corp".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
             }
             // Bit 0x04 stands for status.
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 0x00000004) != 0)) 
@@ -449,7 +449,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback only works if the dn attribute came before rn in the
                         // input; otherwise dn is still unset and the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         
                     case "status":

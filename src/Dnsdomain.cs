@@ -334,7 +334,7 @@ namespace Calranex.Aci {
             {
                 // When rn is missing, it is taken as the text after the last slash of dn; for
                 // example "uni/fabric/x" gives "x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
             }
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 0x00000004) != 0)) 
             {
@@ -426,7 +426,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback works only if the dn attribute came before rn in the
                         // input.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         
                     case "status":

@@ -216,7 +216,7 @@ public class DrawCont : ManagedObject
 		// For example, "uni/cont" gives "cont".
 		if(option != WriteXmlOption.Dirty || 0 != (((uint)dirtyMask0) & (1u << 1)))
 		{
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :rn);
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 		}
 		
 		// Bit 2 tracks status.
@@ -270,7 +270,7 @@ public class DrawCont : ManagedObject
                       break;
               case "rn":
                   // This derivation only works if dn was read before rn in the same element.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                       break;
               case "status":
                   this.status = r.Value;

@@ -87,7 +87,7 @@ public class DrawInst : ManagedObject
       if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & FLD_MASK0_ODN) != 0) w.WriteAttributeString("oDn", oDn);
       // With rn empty, the last dn segment is used. For example, dn "a/b/item-[x]" gives rn
       // "item-[x]".
-      if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+      if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       // Extra properties were stored with an upper-case first letter on load. The first letter is
@@ -114,7 +114,7 @@ public class DrawInst : ManagedObject
          case "oDn": oDn = r.Value; break;
          // The rn fallback only works if dn appeared earlier among the attributes. Otherwise the
          // empty value is kept.
-         case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+         case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
          case "status": status = r.Value; break;
          // A uid that fails to parse, such as a value outside 0-65535, throws. The catch below
          // then keeps the raw text as an extra property instead of failing the whole load.

@@ -53,7 +53,7 @@ public class EpmDb : ManagedObject
       if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
       if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
-      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
       childWriteXml(w, option);
@@ -74,7 +74,7 @@ public class EpmDb : ManagedObject
          case "name": name = r.Value; break;
          // The fallback needs dn to have been read first. For example, dn "u/db-ep" gives rn
          // "db-ep".
-         case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+         case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
          case "status": status = r.Value; break;
          case "type": type = r.Value; break;
       default:

@@ -114,7 +114,7 @@ public class EpmMacEp : ManagedObject
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("name", name);}
 		// When rn is empty but dn is known, rn is taken as the part of dn after the last slash;
 		// "a/b/mac-00:11:22:33:44:55" gives "mac-00:11:22:33:44:55".
-		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("status", status);}
 		childWriteXml(w, option);
 		w.WriteEndElement();
@@ -137,7 +137,7 @@ public class EpmMacEp : ManagedObject
 					case "name": name = r.Value;break;
 					// This fallback works only if the dn attribute was read before rn, since it
 					// uses whatever dn holds at this point.
-					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;break;
+					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
 					case "status": status = r.Value;break;
 					// Unknown attributes are kept under the name with its first letter
 					// upper-cased, so they survive a load.

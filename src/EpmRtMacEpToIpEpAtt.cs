@@ -78,7 +78,7 @@ public class EpmRtMacEpToIpEpAtt : ManagedObject
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("modTs", modTs);}
 		// An empty rn is filled from the last segment of dn, for example "x/y/rtmacEpToIpEpAtt"
 		// gives "rtmacEpToIpEpAtt".
-		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+		if(option == WriteXmlOption.All){ w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("status", status);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("tCl", tCl);}
 		if(option == WriteXmlOption.All){ w.WriteAttributeString("tDn", tDn);}
@@ -97,7 +97,7 @@ public class EpmRtMacEpToIpEpAtt : ManagedObject
 					case "dn": dn = r.Value;break;
 					case "modTs": modTs = r.Value;break;
 					// The dn fallback works only when dn appears before rn among the attributes.
-					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;break;
+					case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
 					case "status": status = r.Value;break;
 					case "tCl": tCl = r.Value;break;
 					case "tDn": tDn = r.Value;break;

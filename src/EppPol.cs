@@ -460,7 +460,7 @@ namespace Calranex.Aci
 			{				w.WriteAttributeString("rType", this.rType);
 			}
 			if (option == WriteXmlOption.All)
-			{				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			{				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{				w.WriteAttributeString("state", this.state);
@@ -537,7 +537,7 @@ namespace Calranex.Aci
 						// earlier in the same element; with attribute order rn then dn, an empty
 						// rn stays empty. For dn "uni/tn-A/epp/rseppBgpCtxPol" the fallback gives
 						// "rseppBgpCtxPol".
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "state":
@@ -1037,7 +1037,7 @@ namespace Calranex.Aci
 			// Same rn fallback as on load: the text after the last "/" of dn, used only when rn is
 			// empty and dn is not.
 			if (option == WriteXmlOption.All)
-			{				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			{				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{				w.WriteAttributeString("state", this.state);
@@ -1108,7 +1108,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The rn fallback uses dn only if dn came earlier among the attributes;
 						// for dn "uni/tn-A/epp/rseppOspfCtxPol" it gives "rseppOspfCtxPol".
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "state":

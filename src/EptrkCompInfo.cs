@@ -155,7 +155,7 @@ namespace Calranex.Aci
 			// When rn is empty but dn is set, rn is taken as the last path segment of dn, e.g. dn
 			// "a/b/compinfo-x" gives rn "compinfo-x".
 			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2u) != 0))
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0))
 				w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All)
@@ -204,7 +204,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The fallback reads the dn already loaded, so it only works when the
 							// dn attribute comes before rn.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = (r.Value);

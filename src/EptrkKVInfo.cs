@@ -184,7 +184,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is the last dn segment, e.g. dn
                 // "a/b/kvinfo-x" gives rn "kvinfo-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option !=WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (this.dirtyMask0 & 0x4) != 0x0))
             {
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same fallback as on write: an empty rn is taken from the last
                             // segment of dn, but only if dn came earlier among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -337,12 +337,12 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("rev", this.rev);
             }
-            // If rn is empty, it is taken from the text after the last slash of dn. The greedy
-            // pattern strips through the final '/', so "sys/ch/asic-2" yields "asic-2". A dn with
-            // no slash is used whole.
+            // If rn is empty, it is taken from the text after the last slash of dn. The pattern
+            // strips through the final '/', so "sys/ch/asic-2" yields "asic-2". A dn with no
+            // slash is used whole.
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -451,7 +451,7 @@ namespace Calranex.Aci
                         // precedes dn stays empty.
                         case "rn":
                             {
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                                 break;
                             }
 

@@ -148,7 +148,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the text after the last slash of dn is used,
                 // e.g. dn "a/b/c" gives rn "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == default(WriteXmlOption))
             {
@@ -203,7 +203,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back to the last segment of dn only when dn came earlier in
                             // the attribute order; if rn precedes dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "serNum":
                             serNum = r.Value;

@@ -143,7 +143,7 @@ namespace Calranex.Aci
             if (option == default(WriteXmlOption))
             {
                 // Empty rn with a known dn takes dn's last path segment, e.g. "x/y/z" yields "z".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == default(WriteXmlOption))
             {
@@ -196,7 +196,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if dn was read before rn in the attribute
                             // order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sig":
                             sig = XmlConvert.ToUInt16(r.Value);

@@ -376,7 +376,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // If rn is empty and dn set, the last segment of dn is written as rn.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -447,7 +447,7 @@ namespace Calranex.Aci
                             // An empty rn is replaced by the part of dn after its last slash, but
                             // only if dn was read before it; for dn
                             // "topology/pod-1/node-101/sys/ch" that gives "ch".
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "role":
                             this.role = r.Value;

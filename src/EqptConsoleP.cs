@@ -189,7 +189,7 @@ namespace Calranex.Aci
 		        if(option == WriteXmlOption.All)
 		        w.WriteAttributeString("parity", parity);
 		        if(option == WriteXmlOption.All)
-		        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		        if(option == WriteXmlOption.All)
 		        w.WriteAttributeString("status", status);
 		        if(option == WriteXmlOption.All)
@@ -255,7 +255,7 @@ namespace Calranex.Aci
 		                        break;
 
 		                    case "rn":
-		                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+		                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		                        break;
 
 		                    case "status":

@@ -855,7 +855,7 @@ using System.Xml;
                   if (option == WriteXmlOption.All) {
                 // On write, a missing rn is likewise taken from the text after the last slash in
                 // dn; when both are empty the stored rn is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                   }
                   if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -1071,7 +1071,7 @@ using System.Xml;
                             // An empty rn is filled from the last path segment of dn, for example
                             // dn "a/b/c" gives rn "c". This only works if dn came earlier in the
                             // attribute order, because dn is still unset otherwise.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break; 
                             case "status":
                             status = r.Value; 

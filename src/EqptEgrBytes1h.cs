@@ -1021,7 +1021,7 @@ namespace Calranex.Aci {
                 // slash of dn, for example dn "x/y/z" writes rn "z"; when both are empty, rn is
                 // written unchanged.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)
-                            && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                            && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -1263,7 +1263,7 @@ namespace Calranex.Aci {
                         // dn, the empty value is kept.
                         case "rn":
                               this.rn = ((string.IsNullOrEmpty(r.Value)
-                                            && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value); break;
+                                            && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); break;
                         case "status":
                               this.status = r.Value; break;
                         case "unicastAvg":

@@ -293,10 +293,9 @@ namespace Calranex.Aci
                 w.WriteAttributeString("multicastTrBase", System.Xml.XmlConvert.ToString(multicastTrBase));
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
                 w.WriteAttributeString("repIntvStart", repIntvStart);
-                // If rn was never set, it is rebuilt from the last segment of dn. The pattern is
-                // greedy, so it strips everything up to the final slash. For example, "a/b/c"
-                // writes rn="c". If both rn and dn are empty, rn is written as is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+                // If rn was never set, it is rebuilt from the last segment of dn. For example,
+                // "a/b/c" writes rn="c". If both rn and dn are empty, rn is written as is.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString(unicastAvg));
                 w.WriteAttributeString("unicastBase", System.Xml.XmlConvert.ToString(unicastBase));
@@ -476,7 +475,7 @@ namespace Calranex.Aci
                             // An empty rn is replaced with the tail of dn, but only if the dn
                             // attribute came earlier in the element. Otherwise rn stays empty
                             // here, and WriteXml derives it later.
-                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value);
+                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -933,7 +933,7 @@ public class EqptEgrBytes1year : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
         // This uses the same fallback as LoadFromXml. A missing rn is written as the dn after its
         // last '/', so "a/b/c" is written as "c". A dn with no '/' is written whole.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg));
         if (option == WriteXmlOption.All) w.WriteAttributeString("unicastBase", XmlConvert.ToString(this.unicastBase));
@@ -1103,7 +1103,7 @@ public class EqptEgrBytes1year : ManagedObject
                         // gives "c". This only works if the dn attribute was read first. When rn
                         // comes before dn in the element, dn is still empty here and the empty
                         // value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -760,7 +760,7 @@ public class EqptEgrBytes5min : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// Applies the same rn fallback on output: an empty rn is written as the last dn
 			// segment, e.g. dn "x/y" writes rn "y". The rn field itself is not changed.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -970,10 +970,10 @@ public class EqptEgrBytes5min : ManagedObject {
 						break;
 					case "rn":
 						// If rn is empty but dn has already been read, rn becomes the text after
-						// the last slash of dn. For example, dn "a/b/c" gives rn "c", because the
-						// pattern is greedy. This uses attributes in document order, so an empty
-						// rn that comes before dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						// the last slash of dn. For example, dn "a/b/c" gives rn "c". This uses
+						// attributes in document order, so an empty rn that comes before dn stays
+						// empty.
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

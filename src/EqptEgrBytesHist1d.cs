@@ -493,7 +493,7 @@ namespace Calranex.Aci {
                 // are empty, the empty rn is written as is.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                                ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -697,7 +697,7 @@ namespace Calranex.Aci {
                             // gives "HDeqptEgrBytes1d-3". A dn with no slash is used whole.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && (string.IsNullOrEmpty(this.dn) == false)) 
-                                        ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 
                             break;
 

@@ -257,7 +257,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", repIntvStart); 
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status); 
             if (option == WriteXmlOption.All)
@@ -384,11 +384,10 @@ namespace Calranex.Aci
                         case "repIntvStart": repIntvStart = r.Value;
      break;
                         // When rn is empty but dn is already known, rn is taken as everything
-                        // after the last slash of dn. The regex is greedy, so
-                        // "a/b/HDeqptEgrBytes1mo-3" gives "HDeqptEgrBytes1mo-3". This depends on
-                        // dn having been read first: if rn comes before dn among the attributes,
-                        // dn is still unset here and the empty value is stored as it is.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        // after the last slash of dn. This depends on dn having been read first:
+                        // if rn comes before dn among the attributes, dn is still unset here and
+                        // the empty value is stored as it is.
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
      break;
                         case "status": status = r.Value;
      break;

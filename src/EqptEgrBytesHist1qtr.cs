@@ -1070,7 +1070,7 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-              ? Regex.Replace(dn, "^.*/", "") : rn);
+              ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 // Status is written only when the option is All, even though it is the one
@@ -1261,7 +1261,7 @@ namespace Calranex.Aci {
                         // before rn on the element, because dn is read in this same pass. If rn
                         // comes first, dn is still unset and the empty value is kept as is.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-              ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         // Status is stored as read. It is not checked against StatusMeta's pattern

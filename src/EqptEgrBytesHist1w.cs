@@ -861,7 +861,7 @@ private long unicastTr;
             // everything up to the last slash. If both are empty or null, the stored rn is written
             // as is. The result matches what the rn branch in LoadFromXml produces, so a load
             // followed by a write keeps the same name.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -1036,7 +1036,7 @@ private long unicastTr;
                         this.repIntvStart = r.Value; 
                         break; 
                     case "rn": 
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break; 
                     case "status": 
                         this.status = r.Value; 

@@ -423,7 +423,7 @@ namespace Calranex.Aci {
             // dn: everything up to and including the final slash is stripped, so dn
             // "a/b/HDeqptEgrBytes1year-3" yields rn "HDeqptEgrBytes1year-3". If both are empty, rn
             // is written as it stands.
-            if (all) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (all) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (all) w.WriteAttributeString("status", this.status);
             if (all) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg));
             if (all) w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum));
@@ -494,7 +494,7 @@ namespace Calranex.Aci {
                         // The rn fallback reads this.dn as already loaded, so it only takes effect
                         // when the dn attribute comes before rn in the element. The switch runs in
                         // attribute order, and if rn arrives first the empty value is kept.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "unicastAvg": this.unicastAvg = XmlConvert.ToUInt64(r.Value); break;
                         case "unicastCum": this.unicastCum = XmlConvert.ToUInt64(r.Value); break;

@@ -835,7 +835,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("repIntvStart",this.repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-            w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status",this.status);
@@ -962,7 +962,7 @@ namespace Calranex.Aci
                     // becomes "HDeqptEgrBytes5min-3". This only works if the dn attribute came
                     // before rn in the element. If rn comes first, dn is still unset and the empty
                     // value is kept.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "unicastAvg": this.unicastAvg = XmlConvert.ToUInt64(r.Value); break;
                     case "unicastCum": this.unicastCum = XmlConvert.ToUInt64(r.Value); break;

@@ -534,7 +534,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
                 // The same fallback as in loading: an empty rn is written as the last path segment
                 // of dn, so dn "x/y" gives rn "y". The rn field itself is left unchanged.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 w.WriteAttributeString("status", status);
             }
             // Children are written inside this element, before it is closed. Moving this after
@@ -692,7 +692,7 @@ namespace Calranex.Aci {
                             // of dn, so dn "a/b/c" gives rn "c". This works only if the dn
                             // attribute came before rn in the element. Otherwise dn is still unset
                             // here and the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

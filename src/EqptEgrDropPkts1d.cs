@@ -666,7 +666,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
             	// When rn was never set, the same rule derives it from dn, so rn is always written
             	// whenever dn is present.
-            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
         		w.WriteAttributeString("status", this.status);
@@ -823,7 +823,7 @@ namespace Calranex.Aci {
                         // An empty rn is taken from the last segment of dn; for example, dn
                         // "a/b/c" gives rn "c". This works only if dn has already been read, so it
                         // depends on the attribute order in the XML.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 					case "status":
                         this.status = r.Value;

@@ -588,7 +588,7 @@ namespace Calranex.Aci {
 			}
 			if (WriteXmlOption.All == option)
 			{
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -840,7 +840,7 @@ namespace Calranex.Aci {
 							// same element. If rn is empty and precedes dn, dn is still unset
 							// here, so rn stays empty. WriteXml emits dn before rn, so its own
 							// output reads back with rn filled in.
-							this.rn = ((string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+							this.rn = ((string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 
 							break;
 						case "status":

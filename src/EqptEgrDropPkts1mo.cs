@@ -695,7 +695,7 @@ using Microsoft.CSharp.RuntimeBinder; using System.Linq; using System.Threading.
 
 				if((WriteXmlOption.All == option))
 				{
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				}
 
 				if((WriteXmlOption.All == option))
@@ -1003,7 +1003,7 @@ using Microsoft.CSharp.RuntimeBinder; using System.Linq; using System.Threading.
 							// read earlier in this loop, because attributes are handled in
 							// document order. If rn comes before dn, dn is still unset here and
 							// the empty value is stored as is.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 

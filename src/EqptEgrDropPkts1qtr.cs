@@ -388,7 +388,7 @@ public class EqptEgrDropPkts1qtr : ManagedObject
             // The same rule applies on output. An empty rn is replaced by the text after the last
             // slash of dn, for example "a/b/c" becomes "c". When both rn and dn are empty, rn is
             // written as it stands.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         
         if (option == WriteXmlOption.All) {
@@ -603,7 +603,7 @@ public class EqptEgrDropPkts1qtr : ManagedObject
                         // so "topology/pod-1/node-101/x" gives "x". This only works when dn was
                         // read earlier in the attribute list. If rn comes first, dn is still unset
                         // here and rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "status":

@@ -610,10 +610,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is null or empty but dn is set, rn is derived from dn by deleting
-                // everything up to the last slash; the greedy .* reaches the final "/". For
-                // example, a dn of "a/b/c" gives an rn of "c". A dn with no slash is emitted
-                // unchanged. The derived value is written out but not stored back into rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // everything up to the last slash. For example, a dn of "a/b/c" gives an rn of "c". A dn
+                // with no slash is emitted unchanged. The derived value is written out but not stored back
+                // into rn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -793,7 +793,7 @@ namespace Calranex.Aci
                             // An empty rn is replaced by the last dn segment, as in WriteXml. For
                             // example, a dn of "x/y" gives an rn of "y". If rn arrives before dn,
                             // dn is still unset and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

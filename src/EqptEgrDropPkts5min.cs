@@ -691,7 +691,7 @@ namespace Calranex.Aci {
             // '/'. For example, a dn of "a/b/c" gives the rn "c". When dn is also empty, rn is
             // written as it stands.
             if (option == WriteXmlOption.All)
-                writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+                writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             // Status is written last, and it is the only property that its metadata marks as
             // ReadWrite.
             if (option == WriteXmlOption.All)
@@ -961,7 +961,7 @@ namespace Calranex.Aci {
                         // gives the rn "x". This only works when dn comes before rn among the
                         // attributes. If rn comes first, dn is still null at that point and the
                         // empty value is kept as it is.
-                        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : reader.Value;
+                        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                         break;
                     case "status":
                         this.status = reader.Value;

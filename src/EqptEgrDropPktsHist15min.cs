@@ -713,7 +713,7 @@ public class EqptEgrDropPktsHist15min : ManagedObject {
                 // When rn is empty but dn is set, rn is derived by stripping everything up to and
                 // including the last slash in dn. For example, dn "x/y/HDeqptEgrDropPkts15min-3"
                 // gives rn "HDeqptEgrDropPkts15min-3". A dn with no slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
     
             if (option == WriteXmlOption.All)
@@ -853,7 +853,7 @@ case "repIntvStart":
 case "rn":
     // Same derivation as in WriteXml, but it can only use a dn attribute that appeared earlier in
     // the element. If rn comes before dn, the empty value is stored as is.
-    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
     break;
 case "status":
     this.status = r.Value;

@@ -184,7 +184,7 @@ namespace Calranex.Aci
 			// When rn is empty but dn is set, the written rn is the last segment of dn. For
 			// example, "x/y/HDeqptEgrDropPkts1d-7" gives "HDeqptEgrDropPkts1d-7". The stored rn
 			// field is not changed.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			// Children are written inside this element, after all of its attributes, because an
 			// XmlWriter cannot add attributes once child content has started.
@@ -324,7 +324,7 @@ namespace Calranex.Aci
 							// slash. For example, dn "a/b/HDeqptEgrDropPkts1d-3" gives rn
 							// "HDeqptEgrDropPkts1d-3". This only happens if dn was read earlier in
 							// the same attribute pass; otherwise rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -405,7 +405,7 @@ if(option == WriteXmlOption.All)
 {
 // When rn was never set, the same last-segment rule is applied to dn when writing. A null rn
 // together with a null dn is written as it is.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if(option == WriteXmlOption.All)
 {
@@ -572,7 +572,7 @@ case "rn":
 // An empty rn is rebuilt from the last path segment of dn, so "a/b/HDeqptEgrDropPkts1h-3" gives
 // "HDeqptEgrDropPkts1h-3". This only works if dn is read before rn; when rn comes first, dn is
 // still unset and the empty value is kept.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 
 case "status":

@@ -390,7 +390,7 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
         // When rn is empty but dn is set, the last path segment of dn is written instead. For
         // example, a dn of "a/b/HDeqptEgrDropPkts1mo-3" gives "HDeqptEgrDropPkts1mo-3". The regex
         // removes everything up to the last '/', so a dn with no '/' is written whole.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
 
     if (option == WriteXmlOption.All) {
@@ -528,7 +528,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
                     // The rn fallback depends on dn having been read before this attribute. If rn
                     // comes first in the XML and is empty, dn is still unset, so the empty value
                     // is kept.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status" :
                     this.status = r.Value;

@@ -534,8 +534,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is known, the last path segment of dn is written
                 // instead, so "a/b/HDeqptEgrDropPkts1qtr-2" writes rn "HDeqptEgrDropPkts1qtr-2".
-                // The greedy ".*" makes the cut at the last slash, not the first.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -783,7 +782,7 @@ namespace Calranex.Aci
                             // "topology/pod-1/node-101/HDeqptEgrDropPkts1qtr-0" gives
                             // "HDeqptEgrDropPkts1qtr-0". This only works if dn was read earlier in
                             // the attribute order; otherwise the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         }
 

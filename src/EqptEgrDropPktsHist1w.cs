@@ -528,7 +528,7 @@ namespace Calranex.Aci
                 // When rn is null or empty and dn is set, the written rn is taken from dn by
                 // stripping everything up to and including the last slash. The field itself is
                 // left unchanged, so this derivation repeats on every write.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -734,7 +734,7 @@ namespace Calranex.Aci
                         // result depends on dn having been read first; if rn comes before dn in
                         // the attribute order, an empty rn stays empty. For example, dn
                         // "topology/pod-1/HDeqptEgrDropPkts1w-3" gives rn "HDeqptEgrDropPkts1w-3".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     }
                 case "status":

@@ -738,10 +738,9 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the written rn is derived from dn by dropping
                 // everything up to and including the last slash, so "a/b/HDeqptEgrDropPkts1year-3"
-                // writes rn "HDeqptEgrDropPkts1year-3". The regex is greedy, so only the text
-                // after the final slash survives. If dn has no slash, the whole dn is written as
-                // rn. If both rn and dn are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // writes rn "HDeqptEgrDropPkts1year-3". If dn has no slash, the whole dn is
+                // written as rn. If both rn and dn are empty, rn is written as it stands.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -888,7 +887,7 @@ namespace Calranex.Aci
                             // dn attribute was read earlier in the same element, because
                             // attributes are handled in document order. If rn comes before dn, an
                             // empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -317,7 +317,7 @@ public class EqptEgrDropPktsHist5min : ManagedObject
             w.WriteAttributeString("repIntvStart", repIntvStart);
 
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -460,7 +460,7 @@ public class EqptEgrDropPktsHist5min : ManagedObject
                 case "rn":
                     // The rn is rebuilt from dn only if dn was already read. Attributes are
                     // visited in document order, so an empty rn arriving before dn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -234,7 +234,7 @@ namespace Calranex.Aci
 			// A missing rn is derived from dn by the same last-slash rule as on load, so an object
 			// that only has its dn set still writes a usable rn. When both are empty, rn is
 			// written as it stands.
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastAvg", XmlConvert.ToString((unicastAvg))); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastBase", XmlConvert.ToString((unicastBase))); }
@@ -362,7 +362,7 @@ namespace Calranex.Aci
 						// last slash. For example, dn "a/b/c" gives rn "c". This only works when
 						// dn was read before rn; the writer emits dn ahead of rn, so documents
 						// written by this class arrive in that order.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 						break;
 					case "status":
 						status = (r.Value);

@@ -1331,7 +1331,7 @@ namespace Calranex.Aci {
             // An empty or null rn is derived from dn by dropping everything up to and including
             // the last slash. For example, "a/b/c" is written as "c". If both are empty, rn is
             // written as it is.
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -1510,9 +1510,9 @@ namespace Calranex.Aci {
                     case "rn":
                         // This depends on "dn" coming before "rn" in the element's attributes. If
                         // "rn" comes first, dn is still unset, so an empty rn stays empty. When
-                        // the fallback applies, the greedy pattern strips everything through the
-                        // last slash: a dn of "a/b/c" gives an rn of "c".
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        // the fallback applies, the pattern strips everything through the last
+                        // slash: a dn of "a/b/c" gives an rn of "c".
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -983,7 +983,7 @@ public class EqptEgrPkts1year: ManagedObject {
             // When rn is empty but dn is set, rn is derived from dn by removing everything up to
             // the last slash, the same rule used on load. For example, dn "a/b/EgrPkts1year"
             // writes rn "EgrPkts1year". When both are empty, the empty rn is written.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
         }
 
         if (WriteXmlOption.All == option)
@@ -1223,10 +1223,10 @@ public class EqptEgrPkts1year: ManagedObject {
                 case "rn":
                     // The rn fallback uses dn only if dn was already read, so it depends on the dn
                     // attribute coming before rn in the XML. If rn arrives first, or dn is absent,
-                    // an empty rn stays empty. The greedy pattern strips everything up to the last
-                    // slash. For example, "topology/pod-1/node-101/EgrPkts1year" gives
-                    // "EgrPkts1year", and a dn with no slash is used whole.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    // an empty rn stays empty. The pattern strips everything up to the last slash.
+                    // For example, "topology/pod-1/node-101/EgrPkts1year" gives "EgrPkts1year",
+                    // and a dn with no slash is used whole.
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     
                 case "status":

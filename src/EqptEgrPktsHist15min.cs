@@ -416,7 +416,7 @@ namespace Calranex.Aci {
                 // up to and including the last slash. For example, "a/b/HDeqptEgrPkts15min-3"
                 // yields "HDeqptEgrPkts15min-3". A non-empty rn is written unchanged, even if it
                 // disagrees with dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -554,7 +554,7 @@ namespace Calranex.Aci {
                         // write. This only works when dn was read earlier in the attribute order.
                         // If rn comes before dn, or dn is absent, the empty value is stored as it
                         // stands.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -385,7 +385,7 @@ namespace Calranex.Aci
 
             if(WriteXmlOption.All == option)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if(WriteXmlOption.All == option)
@@ -535,7 +535,7 @@ namespace Calranex.Aci
                             repIntvStart = (reader.Value);
                             break;
                         case "rn" : 
-                            rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : reader.Value;
+                            rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
                         case "status" : 
                             status = (reader.Value);

@@ -200,7 +200,7 @@ public class EqptEgrPktsHist1h : ManagedObject
 		// When rn is unset but dn is set, the rn attribute is taken as everything after the last
 		// slash of dn, e.g. dn "a/b/HDeqptEgrPkts1h-3" writes rn "HDeqptEgrPkts1h-3"; a dn with no
 		// slash is written whole.
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString((unicastAvg)));
 		if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString((unicastCum)));
@@ -315,7 +315,7 @@ public class EqptEgrPktsHist1h : ManagedObject
 						// An empty rn attribute is rebuilt from dn the same way as on write, but
 						// only if dn was read earlier on this element; attributes come in document
 						// order, so a dn that follows rn leaves rn empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

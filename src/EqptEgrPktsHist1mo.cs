@@ -354,7 +354,7 @@ namespace Calranex.Aci
 				// When rn is empty but dn is set, the written rn is the last path segment of dn,
 				// the same fallback used on read. For example, dn "x/HDeqptEgrPkts1mo-5" gives rn
 				// "HDeqptEgrPkts1mo-5".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) 
 			{
@@ -503,7 +503,7 @@ namespace Calranex.Aci
 							// attribute came before rn in the reply. For dn
 							// "a/b/HDeqptEgrPkts1mo-3" and an empty rn, everything up to the last
 							// slash is stripped, giving "HDeqptEgrPkts1mo-3".
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

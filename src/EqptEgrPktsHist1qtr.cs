@@ -589,7 +589,7 @@ namespace Calranex.Aci
             // The same fallback as on load: an empty rn is written as the last dn segment, so the
             // output carries a usable rn even when only dn was read.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
@@ -722,7 +722,7 @@ namespace Calranex.Aci
                             repIntvStart = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

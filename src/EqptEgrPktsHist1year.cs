@@ -350,9 +350,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // Same rule as in loading: if rn is empty but dn is set, the emitted rn is dn with
-                // everything up to and including the last slash removed. The ".*" is greedy, so
-                // only the final path segment remains.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): rn);
+                // everything up to and including the last slash removed.
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -558,7 +557,7 @@ namespace Calranex.Aci
                             // only works when dn appears before rn among the attributes; if rn
                             // comes first, dn is still unset and rn stays empty. Example: dn
                             // "a/b/HDeqptEgrPkts1year-3" gives rn "HDeqptEgrPkts1year-3".
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         }
                         case "status":

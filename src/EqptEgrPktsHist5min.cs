@@ -440,7 +440,7 @@ namespace Calranex.Aci {
                 // When rn was never set but dn is known, rn is taken from dn by cutting everything
                 // up to the last slash. Example: dn "a/b/HDeqptEgrPkts5min-3" gives rn
                 // "HDeqptEgrPkts5min-3". If both are empty, rn is written as stored.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -583,7 +583,7 @@ namespace Calranex.Aci {
                             // Same dn-based fallback as in WriteXml: an empty rn is replaced by
                             // the part of dn after the last slash. When dn has not been read yet,
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -1007,7 +1007,7 @@ public class EqptEgrTotal15min : ManagedObject
             {
                 // When rn is null or empty but dn is set, the name written is the last path
                 // segment of dn: dn "a/b/c" gives rn "c". A dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -1323,7 +1323,7 @@ public class EqptEgrTotal15min : ManagedObject
                                                 // segment of dn, but only if dn was read first;
                                                 // attributes are handled in document order, so if rn
                                                 // comes before dn the empty value is kept.
-                                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                                 break;
                                                 }
                                             case "status":

@@ -719,7 +719,7 @@ namespace Calranex.Aci
             // including the last "/". For example, dn "topology/pod-1/node-101/x" gives rn "x". A
             // dn with no "/" is used whole.
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -921,7 +921,7 @@ namespace Calranex.Aci
                         case "rn":
                         // Uses the dn already read, so this fallback only works when "dn" comes
                         // before "rn" in the element. An empty rn with no dn read yet stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                           this.status = r.Value;

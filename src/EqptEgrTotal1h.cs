@@ -839,7 +839,7 @@ public class EqptEgrTotal1h : ManagedObject
         {
             // Same fallback as on load: an empty rn is written as the last path segment of dn, so
             // the output carries an rn even when only dn was set.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -1057,7 +1057,7 @@ public class EqptEgrTotal1h : ManagedObject
                         // An empty rn is rebuilt from everything after the last slash in dn, so dn
                         // "a/b/c" gives "c". This only works if dn was read earlier in the
                         // attribute order. Otherwise the dn held before this call is used.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

@@ -780,7 +780,7 @@ namespace Calranex.Aci
             // Here the fallback also covers a null rn. When rn is missing and dn is set, the
             // attribute takes the part of dn after the last slash: dn "p/q/leaf" writes rn="leaf".
             // This is computed for the output only, and the rn field itself is left unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // status is the only field whose meta below is ReadWrite. It is written from the
             // base-class field like dn and rn.
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -978,7 +978,7 @@ namespace Calranex.Aci
                     // order. In that case rn becomes the last path segment of dn: "x/y/node-1"
                     // gives "node-1", and a dn with no slash gives the whole dn. If rn comes
                     // before dn, rn stays empty.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = (r.Value);

@@ -618,10 +618,10 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is null or empty and dn is not, rn is taken from dn. The greedy pattern
+				// When rn is null or empty and dn is not, rn is taken from dn. The pattern
 				// removes everything up to the last slash, so "a/b/c" gives "c". A dn with no
 				// slash is written unchanged.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -832,7 +832,7 @@ namespace Calranex.Aci {
 					// Falls back to the last segment of dn only if dn has already been set, either
 					// earlier in this attribute pass or before the call. If rn comes before dn, an
 					// empty rn stays empty.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

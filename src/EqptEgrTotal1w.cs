@@ -885,7 +885,7 @@ namespace Calranex.Aci
 			{
 				// The same rn fallback is used on write, so a record with only dn set still writes
 				// a usable rn. The rn field itself is left unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -1106,7 +1106,7 @@ namespace Calranex.Aci
 							// coming before rn in the attribute order. For example, with dn
 							// "topology/pod-1/node-101/CDeqptEgrTotal1w", rn becomes
 							// "CDeqptEgrTotal1w".
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

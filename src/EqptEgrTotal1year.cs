@@ -1218,7 +1218,7 @@ namespace Calranex.Aci {
                 // after the last slash of dn. For example, a dn of "a/b/c" is written as rn "c". A
                 // dn with no slash is written unchanged, and if both are empty the rn value itself
                 // is written.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -1447,7 +1447,7 @@ namespace Calranex.Aci {
                             // rn. This loop takes attributes in document order, so an element
                             // whose rn is empty and comes before dn keeps the empty rn. For
                             // example, dn "x/y" followed by an empty rn gives "y".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

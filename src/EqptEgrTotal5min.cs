@@ -467,7 +467,7 @@ namespace Calranex.Aci
 			// When rn was never set, or is empty, and dn is not, rn is written as the part of dn
 			// after its last '/'. This uses the same rule as LoadFromXml, so dn "x/y/z" writes rn
 			// "z". The stored rn field itself is not changed.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", System.Xml.XmlConvert.ToString(utilAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("utilLast", System.Xml.XmlConvert.ToString(utilLast));
@@ -672,11 +672,10 @@ namespace Calranex.Aci
 							break;
 						case "rn":
 							// When rn is empty, it is derived from dn by removing everything up to
-							// and including the last '/'. The pattern is greedy, so dn "a/b/c"
-							// gives rn "c". This only works if the dn attribute came earlier in
-							// the same element or was set before this call; if dn is still null or
-							// empty, rn keeps the empty value it was given.
-							rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):(r.Value);
+							// and including the last '/'. This only works if the dn attribute came
+							// earlier in the same element or was set before this call; if dn is
+							// still null or empty, rn keeps the empty value it was given.
+							rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):(r.Value);
 							break;
 						case "status":
 							status = (r.Value);

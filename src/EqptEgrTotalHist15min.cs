@@ -559,10 +559,9 @@ namespace Calranex.Aci {
             if ((0 == (Int32)(option)))
             {
                 // When rn is empty but dn is set, rn is taken from dn by deleting everything up to
-                // the last slash. The pattern is greedy, so "a/b/HDeqptEgrTotal15min-3" gives
-                // "HDeqptEgrTotal15min-3". A dn with no slash comes through unchanged, and if both
-                // are empty rn is written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", ""): this.rn));
+                // the last slash. A dn with no slash comes through unchanged, and if both are
+                // empty rn is written as it stands.
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
             }
             if ((0 == (Int32)(option)))
             {
@@ -743,7 +742,7 @@ namespace Calranex.Aci {
                             // This fallback only sees dn if dn appeared earlier among the
                             // attributes. If an empty rn comes before dn, rn stays empty, because
                             // this branch runs once and is never revisited.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", ""): r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             // status is stored as text only. It is neither split nor checked

@@ -497,7 +497,7 @@ namespace Calranex.Aci
 						// The same derivation as in LoadFromXml is used here, so a loaded object
 						// whose rn was never set still writes an rn matching the last segment of
 						// its dn. A non-empty rn is always written unchanged.
-						w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+						w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
                     }
                     if (option == 0)
                     {
@@ -707,7 +707,7 @@ namespace Calranex.Aci
 						// "HDeqptEgrTotal1d-0". This only works if dn is read before rn;
 						// attributes are handled in document order, so a dn that comes after rn is
 						// not used here.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                      
                     case "status":

@@ -348,7 +348,7 @@ public class EqptEgrTotalHist1h : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// rn is written with the same dn fallback used on load. An object filled only with dn
 			// still emits a usable rn, and writing it back and reloading gives the same value.
-			w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+			w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -514,7 +514,7 @@ public class EqptEgrTotalHist1h : ManagedObject {
 						// slash. For example, dn "topology/x/HDeqptEgrTotal1h-3" gives rn
 						// "HDeqptEgrTotal1h-3". If dn has not been read yet, the empty value is
 						// kept.
-						rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+						rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

@@ -568,10 +568,10 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("pktsTr", System.Xml.XmlConvert.ToString((long)this.pktsTr));
 			if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-			// When rn is empty but dn is set, the greedy pattern drops everything up to and
+			// When rn is empty but dn is set, the pattern drops everything up to and
 			// including the last slash. For example, dn "a/b/HDeqptEgrTotal1mo-3" gives rn
 			// "HDeqptEgrTotal1mo-3". The rn field itself is not changed.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", System.Xml.XmlConvert.ToString((byte)this.utilAvg));
 			if(option == WriteXmlOption.All) w.WriteAttributeString("utilMax", System.Xml.XmlConvert.ToString((byte)this.utilMax));
@@ -723,7 +723,7 @@ namespace Calranex.Aci
 							// Same fallback as in WriteXml, with the result stored this time. For
 							// example, an empty rn with dn "x/HDeqptEgrTotal1mo-7" stores
 							// "HDeqptEgrTotal1mo-7".
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -303,7 +303,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) w.WriteAttributeString("pktsTr", XmlConvert.ToString(pktsTr));
             if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart);
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
             if (WriteXmlOption.All == option) w.WriteAttributeString("utilAvg", XmlConvert.ToString(utilAvg));
             if (WriteXmlOption.All == option) w.WriteAttributeString("utilMax", XmlConvert.ToString(utilMax));
@@ -456,7 +456,7 @@ namespace Calranex.Aci {
                             // This fallback depends on attribute order. It can use dn only if dn
                             // came earlier in the same element, because otherwise dn still holds
                             // its old value, or nothing.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

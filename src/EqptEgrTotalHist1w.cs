@@ -501,7 +501,7 @@ namespace Calranex.Aci
             // When no rn is held but a dn is, the written rn is taken from the last path segment
             // of dn. This keeps the attribute usable for objects that were loaded with only a dn.
             // A non-empty rn is written exactly as stored.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", System.Xml.XmlConvert.ToString(utilAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilMax", System.Xml.XmlConvert.ToString(utilMax));
@@ -656,9 +656,9 @@ namespace Calranex.Aci
                         case "rn":
                         // An empty rn is rebuilt from dn only if the dn attribute has already been
                         // read in this loop. If rn comes before dn in the element, the empty value
-                        // is kept. The greedy regex strips everything up to the last slash, so dn
+                        // is kept. The regex strips everything up to the last slash, so dn
                         // "a/b/HDeqptEgrTotal1w-3" gives rn "HDeqptEgrTotal1w-3".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

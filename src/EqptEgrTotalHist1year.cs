@@ -315,7 +315,7 @@ namespace Calranex.Aci{
                 // The same rn fallback as in loading: with no stored rn, the last path segment of
                 // dn is written instead. When both are empty, rn is written as the empty or null
                 // value it has.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -455,7 +455,7 @@ namespace Calranex.Aci{
                             // "topology/pod-1/HDeqptEgrTotal1year-3" gives rn
                             // "HDeqptEgrTotal1year-3". If dn has not been read yet, or is empty,
                             // the empty rn value is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value; break;
                         case "utilAvg":

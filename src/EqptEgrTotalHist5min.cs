@@ -529,7 +529,7 @@ namespace Calranex.Aci {
         // This mirrors the rn rule used when reading. With an empty rn and a dn of
         // "a/b/HDeqptEgrTotal5min-7", the value written is "HDeqptEgrTotal5min-7". With both
         // empty, rn is written as given.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", status);
@@ -731,7 +731,7 @@ namespace Calranex.Aci {
                 // "topology/pod-1/node-101/HDeqptEgrTotal5min-3" becomes "HDeqptEgrTotal5min-3".
                 // This only works if dn was read first. If rn comes before dn in the attribute
                 // order, dn is still unset here and the empty value is kept.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
               }
               case "status": {

@@ -131,7 +131,7 @@ namespace Calranex.Aci
 			if (option==WriteXmlOption.All) {
 				// When rn is empty but dn is set, the text after the last slash of dn is written
 				// instead, e.g. dn "sys/eobc-3" gives rn "eobc-3".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -177,7 +177,7 @@ namespace Calranex.Aci
 						case "rn": {
 							// Same fallback as on write, but it only works if dn was read first,
 							// so it depends on attribute order.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status": {

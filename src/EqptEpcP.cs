@@ -129,7 +129,7 @@ namespace Calranex.Aci
 			if (option==WriteXmlOption.All) {
 				// When rn is empty but dn is set, the last path segment of dn is written, e.g. dn
 				// "sys/epc-2" gives "epc-2".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -174,7 +174,7 @@ namespace Calranex.Aci
 						case "rn": {
 							// Falls back to dn only if dn was already read, so the result depends
 							// on attribute order.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status": {

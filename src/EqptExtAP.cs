@@ -162,7 +162,7 @@ namespace Calranex.Aci
 			if (option==WriteXmlOption.All) {
 				// When rn is empty but dn is set, the last path segment of dn is written, e.g. dn
 				// "sys/eaport-1" gives "eaport-1".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -214,7 +214,7 @@ namespace Calranex.Aci
 						}
 						case "rn": {
 							// Falls back to dn only if dn came earlier among the attributes.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status": {

@@ -110,7 +110,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// If rn was never set but dn was, the last dn segment is written instead, so
 				// "a/b/extchslot-1" yields "extchslot-1"; a dn with no slash comes out unchanged.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") :  rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :  rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -148,7 +148,7 @@ namespace Calranex.Aci {
 					case "physId": physId = XmlConvert.ToUInt32(r.Value); break;
 					// The rn fallback only works if dn arrived earlier among the attributes; if rn
 					// comes first with an empty value, it stays empty.
-					case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value; break;
+					case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					case "status": status = r.Value; break;
 					case "type": type = r.Value; break;
 					// Unknown attributes are kept under a name with its first letter capitalised

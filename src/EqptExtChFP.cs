@@ -87,7 +87,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// A missing rn falls back to the text after the last slash in dn, so
 				// "x/leafextport-3" becomes "leafextport-3".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") :  rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :  rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("speed", XmlConvert.ToString(speed));
@@ -119,7 +119,7 @@ namespace Calranex.Aci {
 					case "modTs": modTs = r.Value; break;
 					case "monPolDn": monPolDn = r.Value; break;
 					// The dn fallback applies only when dn came before rn in the attribute order.
-					case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value; break;
+					case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					// Speed is parsed as a 64-bit value; text that fails to parse is stored in
 					// xtraProperty and speed keeps its old value.
 					case "speed": speed = XmlConvert.ToUInt64(r.Value); break;

@@ -834,7 +834,7 @@ namespace Calranex.Aci
                 // Same last-segment derivation as in LoadFromXml, applied only to the output. The
                 // derived value is not stored back into rn, so every write recomputes it from the
                 // current dn. With rn empty and dn "x/y/z", the attribute is written as rn="z".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -915,7 +915,7 @@ namespace Calranex.Aci
                             this.rTm = r.Value;
                             continue;
                         case "rn":
-                            this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             continue;
                         case "startTs":
                             this.startTs = r.Value;

@@ -5707,7 +5707,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("peerClassId", this.peerClassId);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rSz", this.rSz);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rTm", this.rTm);
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
             // 4u is the status bit.
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) w.WriteAttributeString("status", this.status);
@@ -5776,7 +5776,7 @@ namespace Calranex.Aci
                             // This uses the dn read so far. If "rn" arrives empty before "dn" in
                             // the attribute list, dn is still unset and rn stays empty. Attribute
                             // order therefore matters here.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             case "startTs":
                             this.startTs = r.Value;

@@ -347,7 +347,7 @@ namespace Calranex.Aci
                 // Same fallback as on load: with rn unset and dn known, the written rn is the text
                 // after the final slash of dn, so "a/b/fc" writes "fc". If both are empty the
                 // attribute is written from rn as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -477,7 +477,7 @@ namespace Calranex.Aci
                         // "topology/pod-1/node-101/sys/ch/fcslot-1/fc" gives rn "fc". This only
                         // works if dn was read earlier in the same element; attributes arrive in
                         // document order, so an rn that precedes dn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "ser":

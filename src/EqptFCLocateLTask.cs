@@ -165,7 +165,7 @@ namespace Calranex.Aci {
 			// On write, the same fallback derives rn from dn when rn is null or empty: dn "x/y/z"
 			// is written as rn="z". Only the written text is derived; the rn field itself is not
 			// updated. The value is sent whenever bit 0x2 is set, or the option is not Dirty.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString ("rn", (string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (dn, "^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString ("rn", (string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString ("startTs", startTs);
 			// status is sent on bit 0x4. This class has no setter for it.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString ("status", status);
@@ -243,7 +243,7 @@ namespace Calranex.Aci {
 						rTm = r.Value;
 						break;
 					case "rn":
-						rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "startTs":
 						startTs = r.Value;

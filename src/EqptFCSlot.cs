@@ -150,7 +150,7 @@ public class EqptFCSlot: ManagedObject
           if (option == WriteXmlOption.All) { w.WriteAttributeString("physId", System.Xml.XmlConvert.ToString(PhysId)); }
           // When rn is empty but dn is set, the written rn is the last dn segment, so
           // "sys/ch/fcslot-3" yields "fcslot-3"; a dn without a slash is written unchanged.
-          if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+          if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("type", Type); }
       childWriteXml(w, option);
@@ -225,7 +225,7 @@ public class EqptFCSlot: ManagedObject
           {
             // An empty rn attribute is filled from whatever dn was already read, so this only
             // works when dn comes before rn in the reply; otherwise rn stays empty here.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           }    
           case "status":

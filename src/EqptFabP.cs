@@ -113,7 +113,7 @@ public class EqptFabP: ManagedObject
           if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", MonPolDn); }
           // When rn is empty but dn is set, the written rn is the last dn segment, so
           // "sys/fabport-5" yields "fabport-5"; a dn without a slash is written unchanged.
-          if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+          if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("speed", System.Xml.XmlConvert.ToString(Speed)); }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
           if (option == WriteXmlOption.All) { w.WriteAttributeString("type", Type); }
@@ -167,7 +167,7 @@ public class EqptFabP: ManagedObject
           {
             // Only a dn read earlier in the same element can fill an empty rn, so the attribute
             // order of the reply matters.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           }    
           case "speed":

@@ -503,7 +503,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("rev", rev);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("ser", ser);
 			if (option == WriteXmlOption.All)
@@ -578,7 +578,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is replaced by the last segment of dn, but
                             // only if dn was already read; attributes arrive in document order, so
                             // an rn that precedes dn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "ser":

@@ -144,7 +144,7 @@ public class EqptFanStats1d : ManagedObject  {
         if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
         // An empty rn is written as the last segment of dn, so the output still carries a usable
         // rn when only dn was loaded.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("speedAvg", XmlConvert.ToString(speedAvg));
         if (option == WriteXmlOption.All) w.WriteAttributeString("speedLast", XmlConvert.ToString(speedLast));
         if (option == WriteXmlOption.All) w.WriteAttributeString("speedMax", XmlConvert.ToString(speedMax));
@@ -217,7 +217,7 @@ public class EqptFanStats1d : ManagedObject  {
                 // When rn is empty but dn was already read, rn becomes the last dn segment;
                 // "a/b/fan-1" gives "fan-1". This depends on dn coming before rn among the
                 // attributes, otherwise rn stays empty.
-                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case ("speedAvg") :
                 this.speedAvg = XmlConvert.ToUInt32(r.Value);

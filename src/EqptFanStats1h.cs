@@ -204,7 +204,7 @@ namespace Calranex.Aci
                 {
                     // Same derivation as on load: when rn is empty but dn is set, everything up to
                     // and including the last "/" is stripped, so "a/b/c" is written as "c".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -322,7 +322,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from the last segment of dn, e.g. dn "a/b/c" gives rn
                     // "c"; this only works if dn appeared earlier in the attribute order, since dn
                     // is read in the same loop.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "speedAvg":
                     this.speedAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

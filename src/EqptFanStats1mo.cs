@@ -396,7 +396,7 @@ namespace Calranex.Aci
                         // after the last slash of "dn" is written instead, so "x/y/stats" writes
                         // "stats".
                         if (( String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)))
-                        w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", ""));
+                        w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                         else
                         w.WriteAttributeString("rn", rn);
                 } 
@@ -515,7 +515,7 @@ namespace Calranex.Aci
                         case "rn":
                         {
                             if ((String.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)))
-                            this.rn = Regex.Replace(dn, @"^.*/", "");
+                            this.rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                             this.rn = r.Value;
                         }

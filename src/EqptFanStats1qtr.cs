@@ -657,7 +657,7 @@ namespace Calranex.Aci
                 // dn; for example, dn "a/b/c" gives "c". Otherwise rn is written as stored.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") 
+                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                     : this.rn));
             }
             if ((option == WriteXmlOption.All))
@@ -784,7 +784,7 @@ namespace Calranex.Aci
                             // earlier in the same element. Otherwise dn still holds its previous
                             // value at this point.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                            && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                            && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             continue;
                         case "speedAvg":
                             this.speedAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

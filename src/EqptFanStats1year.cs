@@ -223,7 +223,7 @@ public class EqptFanStats1year : ManagedObject {
 		if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart); // Str
 		// The same fallback applies on output: with rn empty and dn "a/b/c", the attribute is
 		// written as "c", so a stored empty rn never reaches the XML when a dn is known.
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); // Str
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // Str
 		if (option == WriteXmlOption.All) w.WriteAttributeString("speedAvg", XmlConvert.ToString(speedAvg)); // UInt
 		if (option == WriteXmlOption.All) w.WriteAttributeString("speedLast", XmlConvert.ToString(speedLast)); // UInt
 		if (option == WriteXmlOption.All) w.WriteAttributeString("speedMax", XmlConvert.ToString(speedMax)); // UInt
@@ -307,7 +307,7 @@ public class EqptFanStats1year : ManagedObject {
 						repIntvStart = r.Value;
 						break;
 					case "rn":
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "speedAvg":
 						speedAvg = XmlConvert.ToUInt32(r.Value);

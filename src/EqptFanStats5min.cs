@@ -245,7 +245,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // The same rn fallback as on load: when rn is empty and dn is set, the last
                 // segment of dn is written instead. For example, dn "a/b/c" writes rn "c".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("speedAvg", XmlConvert.ToString(this.speedAvg));
@@ -354,7 +354,7 @@ namespace Calranex.Aci {
                             // "a/b/c" gives rn "c". This works only if the dn attribute came
                             // before rn in the element; if rn comes first, dn is still unset and
                             // the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "speedAvg":
                             this.speedAvg = XmlConvert.ToUInt32(r.Value);

@@ -302,10 +302,10 @@ namespace Calranex.Aci{
 
             if( option == WriteXmlOption.All)
             {
-                  // A set rn is written as is. If rn is empty and dn is not, the greedy pattern
-                  // strips everything up to the last slash, so "a/b/HDeqptFanStats15min-3" yields
+                  // A set rn is written as is. If rn is empty and dn is not, the pattern strips
+                  // everything up to the last slash, so "a/b/HDeqptFanStats15min-3" yields
                   // "HDeqptFanStats15min-3". If both are empty, the empty rn is written.
-                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if( option == WriteXmlOption.All)
@@ -426,7 +426,7 @@ namespace Calranex.Aci{
                         case "rn":
                                 // Same fallback as when writing: an empty rn is derived from the
                                 // last slash segment of dn, when dn is already known.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "speedAvg":

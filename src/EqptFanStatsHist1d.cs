@@ -209,7 +209,7 @@ namespace Calranex.Aci
 		if (option == WriteXmlOption.All) {
 			// On output an empty rn is filled from dn by keeping the text after the last slash, so
 			// the written rn is never empty while dn has text, even if rn was never loaded.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 
 		if (option == WriteXmlOption.All) {
@@ -311,7 +311,7 @@ namespace Calranex.Aci
 					break;
 
 				case "rn":
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 
 				case "speedAvg":

@@ -119,9 +119,8 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // When rn is unset, the last path segment of dn is written instead. For example, dn
-            // "topology/pod-1/HDeqptFanStats1h-3" yields rn "HDeqptFanStats1h-3". The regex is
-            // greedy, so everything up to the final slash is dropped.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            // "topology/pod-1/HDeqptFanStats1h-3" yields rn "HDeqptFanStats1h-3".
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("speedAvg", XmlConvert.ToString(this.speedAvg));
             if (WriteXmlOption.All == option) w.WriteAttributeString("speedMax", XmlConvert.ToString(this.speedMax));
             if (WriteXmlOption.All == option) w.WriteAttributeString("speedMin", XmlConvert.ToString(this.speedMin));
@@ -164,7 +163,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the last segment of dn. This only works if
                         // the dn attribute came earlier in the element; attributes are handled in
                         // document order, so an rn read before dn stays empty.
-                        case "rn":  this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        case "rn":  this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "speedAvg":  this.speedAvg = XmlConvert.ToUInt32(r.Value); break;
                         case "speedMax":  this.speedMax = XmlConvert.ToUInt32(r.Value); break;
                         case "speedMin":  this.speedMin = XmlConvert.ToUInt32(r.Value); break;

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Same fallback as on load: with no rn but a dn, everything up to the last slash
                 // is stripped from dn so the element still carries a relative name.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("speedAvg", XmlConvert.ToString(speedAvg));
@@ -331,7 +331,7 @@ namespace Calranex.Aci {
                             // "a/b/HDeqptFanStats1mo-3" gives "HDeqptFanStats1mo-3". This depends
                             // on dn having been read earlier among the attributes; if rn comes
                             // first, dn is still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "speedAvg":
                             speedAvg = XmlConvert.ToUInt32(r.Value);

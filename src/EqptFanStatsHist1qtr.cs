@@ -509,7 +509,7 @@ namespace Calranex.Aci
                 // The same dn fallback as in LoadFromXml applies. An empty rn with a dn present is
                 // written as the last path segment of dn. With both empty, rn is written as it
                 // stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -614,9 +614,9 @@ namespace Calranex.Aci
 						case "rn":
 							// This falls back to dn only if dn was already read, so it depends on
 							// attribute order. If rn arrives empty before dn, it stays empty here.
-							// The greedy pattern strips up to the last slash, so
+							// The pattern strips up to the last slash, so
 							// "a/b/HDeqptFanStats1qtr-3" gives "HDeqptFanStats1qtr-3".
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "speedAvg":
 							this.speedAvg = XmlConvert.ToUInt32(r.Value);

@@ -225,7 +225,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is the part of dn after its last slash; for dn
             // "a/b/HDeqptFanStats1year-3" the value written is "HDeqptFanStats1year-3".
             if(WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(WriteXmlOption.All == option)
                 w.WriteAttributeString("speedAvg", System.Xml.XmlConvert.ToString((uint)speedAvg));
             if(WriteXmlOption.All == option)
@@ -311,7 +311,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same fallback as in WriteXml; if dn has no slash the whole dn
                             // becomes rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "speedAvg":
                             speedAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

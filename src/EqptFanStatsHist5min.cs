@@ -133,7 +133,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("speedAvg", XmlConvert.ToString(speedAvg));
 			if (option == WriteXmlOption.All)
@@ -204,7 +204,7 @@ namespace Calranex.Aci
 					repIntvStart = r.Value;
 					break;
 				case "rn":
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "speedAvg":
 					speedAvg = XmlConvert.ToUInt32(r.Value);

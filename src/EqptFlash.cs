@@ -196,7 +196,7 @@ namespace Calranex.Aci {
     // A missing rn is taken from the last path segment of dn, e.g. dn "sys/ch/supslot-1/sup/flash"
     // gives rn "flash".
     if(option == WriteXmlOption.All)
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if(option == WriteXmlOption.All)
       w.WriteAttributeString("ser", ser);
     if(option == WriteXmlOption.All)
@@ -244,7 +244,7 @@ namespace Calranex.Aci {
          break;
         // Depends on attribute order: the dn fallback works only when dn was read before rn,
         // otherwise an empty rn stays empty.
-        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
          break;
         case "ser": ser = r.Value;
          break;

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
     // An empty rn falls back to the text after the last slash in dn, e.g. ".../fpga-2" gives
     // "fpga-2".
     if(option == WriteXmlOption.All)
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if(option == WriteXmlOption.All)
       w.WriteAttributeString("ser", ser);
     if(option == WriteXmlOption.All)
@@ -223,7 +223,7 @@ namespace Calranex.Aci {
          break;
         // The fallback needs dn to have been read first; if rn comes before dn in the reply, an
         // empty rn stays empty.
-        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
          break;
         case "ser": ser = r.Value;
          break;

@@ -167,11 +167,11 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // If the rn attribute is empty but dn has already been read, rn
-                            // becomes the last path segment of dn. The greedy pattern strips
-                            // everything up to the final slash, so a dn of "a/b/c" gives "c". This
-                            // works only when dn comes before rn in the attribute order. Otherwise
-                            // dn is still unset here and the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            // becomes the last path segment of dn. The pattern strips everything
+                            // up to the final slash, so a dn of "a/b/c" gives "c". This works only
+                            // when dn comes before rn in the attribute order. Otherwise dn is
+                            // still unset here and the empty value is kept.
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
@@ -319,7 +319,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // The same dn fallback as on load, so an object read without rn still writes a
             // non-empty rn when dn is set.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             childWriteXml(w, option);
             w.WriteEndElement();

@@ -509,7 +509,7 @@ public class EqptFruPower1h : ManagedObject
       if(option == WriteXmlOption.All) {
         // The same derivation applies on output without changing the stored rn, so an object that
         // has only a dn still writes a non-empty rn.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if(option == WriteXmlOption.All) {
         w.WriteAttributeString("status", status);
@@ -584,7 +584,7 @@ public class EqptFruPower1h : ManagedObject
     // An empty rn is rebuilt from the text after the last slash of dn, so "a/b/c" gives "c". This
     // only works when dn appears earlier among the attributes. If rn comes first, dn is still
     // unset and the empty value is kept.
-    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
     break;
     case "status":
     this.status = (r.Value);

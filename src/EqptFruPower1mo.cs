@@ -136,7 +136,7 @@ public class EqptFruPower1mo : ManagedObject{
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, the written rn is everything after the last slash in
             // dn. For example, "x/y/z" is written as "z". A non-empty rn is written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -209,7 +209,7 @@ public class EqptFruPower1mo : ManagedObject{
                     // "a/b/c" gives rn "c". This only works if dn was read first. If rn comes
                     // before dn in attribute order, dn still holds whatever value it had before
                     // this load.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

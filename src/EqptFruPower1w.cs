@@ -324,7 +324,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // This uses the same rule as LoadFromXml: an empty rn is written as the last path
                 // segment of dn, so the output always has an rn when dn is set.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -406,7 +406,7 @@ namespace Calranex.Aci {
                             // and including the last slash. For example, dn "a/b/CDeqptFruPower1w"
                             // gives rn "CDeqptFruPower1w". This only works if dn has already been
                             // read, meaning dn comes before rn in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             this.status = r.Value;

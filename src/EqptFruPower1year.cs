@@ -161,10 +161,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            // When rn is empty but dn is set, rn is taken from dn. The greedy pattern removes
+            // When rn is empty but dn is set, rn is taken from dn. The pattern removes
             // everything up to and including the last slash, so a dn of "a/b/c" is written as rn
             // "c".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
             childWriteXml(w, option);
@@ -280,7 +280,7 @@ namespace Calranex.Aci {
 						// The rn fallback can use dn only if the dn attribute came earlier in this
 						// same element. Otherwise this.dn is still unset here and the empty rn is
 						// kept as it is.
-						this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^.*/","") : r.Value;
+						this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 
 	

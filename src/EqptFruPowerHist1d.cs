@@ -194,7 +194,7 @@ namespace Calranex.Aci
       {
         // When rn is empty but dn is set, the relative name is taken as everything after the last
         // slash of dn, so "a/b/HDeqptFruPower1d-3" gives "HDeqptFruPower1d-3".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
       }
       if(option == default(WriteXmlOption))
       {
@@ -280,7 +280,7 @@ namespace Calranex.Aci
               case "rn":
                 // An empty rn attribute falls back to the tail of dn, but only if dn was read
                 // earlier in the attribute order; if rn comes first, rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                                                                    
               case "status":                                                  

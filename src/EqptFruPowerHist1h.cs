@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // On output the same rule fills an empty rn from the last segment of dn, so a
                 // parsed object with only dn still writes a rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -302,7 +302,7 @@ namespace Calranex.Aci {
                     // When rn is empty but dn is already known, the rn is taken as the last path
                     // segment of dn, e.g. "a/b/HDeqptFruPower1h-3" gives "HDeqptFruPower1h-3";
                     // this depends on dn appearing before rn in the attribute order.
-                    this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                     break;
 
                     case "status":

@@ -183,7 +183,7 @@ namespace Calranex.Aci {
                 // When rn is empty, it is derived from dn by dropping everything up to the last
                 // slash. For example, dn "topology/pod-1/HDeqptFruPower1mo-3" gives rn
                 // "HDeqptFruPower1mo-3". If dn is also empty, rn is written as it is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -247,7 +247,7 @@ namespace Calranex.Aci {
                            // Relies on dn having been read earlier in the same element. If the rn
                            // attribute is empty and comes before dn, dn is still unset at this
                            // point, so rn stays empty.
-                           rn = String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                           rn = String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                            break;
                        case "status":
                            status= r.Value;

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is written as the last segment of dn, so a record loaded with only
                 // dn still round-trips with a usable rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^.*/", "")) : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -270,7 +270,7 @@ namespace Calranex.Aci
                             // dn, so this only works if dn came earlier in the attribute order.
                             // For example, dn "a/b/HDeqptFruPower1w-3" gives rn
                             // "HDeqptFruPower1w-3".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "status":
                             status = r.Value;

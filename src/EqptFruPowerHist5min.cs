@@ -216,7 +216,7 @@ public class EqptFruPowerHist5min : ManagedObject
         // example "topology/pod-1/node-101/HDeqptFruPower5min-3" gives "HDeqptFruPower5min-3".
         if (option == WriteXmlOption.All && (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)))
         {
-            w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+            w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
         }
         else if (option == WriteXmlOption.All)
         {
@@ -306,7 +306,7 @@ public class EqptFruPowerHist5min : ManagedObject
                     case "rn":
                     // This depends on dn having been read before rn, so it only fills a blank rn
                     // when "dn" comes earlier in the element's attributes.
-                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                 
                     case "status":

@@ -204,7 +204,7 @@ public class EqptFt : ManagedObject
         // gives "ft".
         if (option == WriteXmlOption.All && (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)))
         {
-            w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+            w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
         }
         else if (option == WriteXmlOption.All)
         {
@@ -299,7 +299,7 @@ public class EqptFt : ManagedObject
                     case "rn":
                     // A blank rn is filled from dn only if "dn" came earlier in the attribute
                     // order.
-                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                 
                     case "ser":

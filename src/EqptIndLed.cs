@@ -312,7 +312,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty it is derived from the last dn segment; a dn ending "/indled-2"
 				// yields "indled-2".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
 			}
 			if(option==WriteXmlOption.All)
 			{
@@ -398,7 +398,7 @@ namespace Calranex.Aci
 						case "rn":
 						// Derives rn from dn only if dn was already read, so it depends on the dn
 						// attribute coming before rn in the element.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
 						break;
 
 						case "ser":

@@ -560,9 +560,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is set, rn is taken from dn by stripping everything up
-                // to and including the last slash. The match is greedy, so "a/b/c" yields "c". A
-                // dn with no slash is written unchanged as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // to and including the last slash. A dn with no slash is written unchanged as
+                // rn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -778,7 +778,7 @@ namespace Calranex.Aci {
                             break;                        case "repIntvStart":
                             this.repIntvStart = (r.Value);
                             break;                        case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break;                        case "status":
                             this.status = (r.Value);
                             break;                        case "unicastAvg":

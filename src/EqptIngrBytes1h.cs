@@ -1004,7 +1004,7 @@ namespace Calranex.Aci {
                 // sees dn first, so the fallback in LoadFromXml also works on the round trip.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && !string.IsNullOrEmpty(this.dn)) 
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -1235,7 +1235,7 @@ namespace Calranex.Aci {
                         case "rn":
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && !string.IsNullOrEmpty(this.dn)) 
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             // status is the one property that is read-write in its metadata. Here

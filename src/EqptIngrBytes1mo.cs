@@ -837,7 +837,7 @@ namespace Calranex.Aci
 				// A set rn is written as is; only when rn is null or empty and dn is set is rn
 				// rebuilt from dn by dropping everything up to the last slash. Example: dn "a/b/c"
 				// gives rn "c". When both are empty the empty rn is written.
-				w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^.*/", ""));
+				w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 			}
 
 			if (option == WriteXmlOption.All)
@@ -1104,7 +1104,7 @@ namespace Calranex.Aci
 							// decides this, and if rn precedes dn the empty value is kept.
 							// Example: dn "topology/pod-1/node-101/CDeqptIngrBytes1mo" with rn ""
 							// gives rn "CDeqptIngrBytes1mo".
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -633,7 +633,7 @@ public void AddChild(ManagedObject mo) {
    w.WriteAttributeString("repIntvStart", repIntvStart);
   }
   if (option== WriteXmlOption.All) {
-   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
   }
   if (option== WriteXmlOption.All) {
    // Status is the only read-write property in this record's metadata; StatusMeta allows up to
@@ -850,7 +850,7 @@ public void AddChild(ManagedObject mo) {
     case "rn":
     // When rn is empty and dn was already read, rn is derived from dn the same way as on write; if
     // dn has not been read yet, the empty rn is kept as it is.
-    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
     break;
     case "status":
     status = r.Value;

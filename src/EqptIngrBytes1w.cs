@@ -1305,7 +1305,7 @@ namespace Calranex.Aci
             		// The same fallback as on load applies here. With an empty rn and dn "a/b/c",
             		// the attribute is written as rn="c", while the rn field itself is left
             		// unchanged.
-            		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             } 
             if (option == 0)
             {
@@ -1567,7 +1567,7 @@ namespace Calranex.Aci
             			// slash, so dn "a/b/c" gives rn "c". This only works if dn has already
             			// been read, which means dn must come before rn among the element's
             			// attributes. Otherwise rn stays empty.
-            			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             		break;
             		case "status":
             			// status is assigned as received. StatusMeta marks it ReadWrite, and it is

@@ -342,7 +342,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // Same fallback as on load. An empty rn is written as the last segment of dn, so
                 // "x/y/z" is written as "z". If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -610,11 +610,11 @@ namespace Calranex.Aci
 
                             case "rn":
                                 // When the incoming rn is empty, a non-empty dn supplies it. The
-                                // greedy pattern removes everything up to and including the last
-                                // '/', so "a/b/c" yields "c". This only works if dn was read
-                                // before rn. Attribute order in the document decides that, so an
-                                // rn that arrives before dn stays empty.
-                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                // pattern removes everything up to and including the last '/',
+                                // so "a/b/c" yields "c". This only works if dn was read before
+                                // rn. Attribute order in the document decides that, so an rn
+                                // that arrives before dn stays empty.
+                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

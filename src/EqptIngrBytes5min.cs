@@ -677,7 +677,7 @@ namespace Calranex.Aci {
                 // both rn and dn are empty, an empty rn is written.
                 w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false))
-                         ? global::System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                         ? global::System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                          : this.rn)));
             }
             if ((option == WriteXmlOption.All)) {
@@ -905,7 +905,7 @@ namespace Calranex.Aci {
                             // unset at this point and rn stays empty.
                             this.rn = (((string.IsNullOrEmpty(r.Value) 
                                         && (string.IsNullOrEmpty(this.dn) == false))
-                                 ? global::System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                 ? global::System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                  : r.Value));
                             break;
                         case "status":

@@ -423,7 +423,7 @@ namespace Calranex.Aci {
           if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", System.Xml.XmlConvert.ToString(this.multicastTr));
           if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
           if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-          if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+          if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
           if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
           if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString(this.unicastAvg));
           if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(this.unicastCum));
@@ -634,7 +634,7 @@ namespace Calranex.Aci {
                       // slash, for example "a/b/HDeqptIngrBytes15min-3" gives
                       // "HDeqptIngrBytes15min-3". This uses whatever dn holds at this moment, so
                       // it depends on dn appearing before rn in the attribute order.
-                      this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                      this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                       break;
                    }
                    case "status":

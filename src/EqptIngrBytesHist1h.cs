@@ -332,7 +332,7 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -499,7 +499,7 @@ namespace Calranex.Aci
                             // The fallback from dn works only if the dn attribute came earlier in
                             // the same element. When rn comes first, dn still holds whatever it
                             // had before this load, which may be null, and the empty rn is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value.ToString();

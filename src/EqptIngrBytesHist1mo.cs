@@ -782,7 +782,7 @@ namespace Calranex.Aci {
                 // The same fallback as on load: an empty rn is derived from dn's last path
                 // segment. For example, dn "x/y/HDeqptIngrBytes1mo-12" writes rn
                 // "HDeqptIngrBytes1mo-12". The stored rn field itself is left unchanged.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -962,12 +962,11 @@ namespace Calranex.Aci {
                     this.repIntvStart = r.Value;
                     break;
                 // An empty or absent rn is derived from dn by removing everything up to and
-                // including the last slash. The regex is greedy, so "a/b/HDeqptIngrBytes1mo-3"
-                // gives "HDeqptIngrBytes1mo-3". This only works if dn has already been read.
-                // Because attributes are read in document order, an rn attribute that comes before
-                // dn keeps its own empty value.
+                // including the last slash. This only works if dn has already been read. Because
+                // attributes are read in document order, an rn attribute that comes before dn
+                // keeps its own empty value.
                 case "rn":
-                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

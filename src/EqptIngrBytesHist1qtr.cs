@@ -587,7 +587,7 @@ public class EqptIngrBytesHist1qtr : ManagedObject
             // Applies the same rule as LoadFromXml: if rn is empty but dn is known, the text after
             // dn's last slash is written. The output is therefore self-consistent even for objects
             // that were loaded without an rn attribute.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -782,7 +782,7 @@ public class EqptIngrBytesHist1qtr : ManagedObject
                     // For example, dn "a/b/HDeqptIngrBytes1qtr-3" gives rn
                     // "HDeqptIngrBytes1qtr-3". This depends on attribute order: dn is only used if
                     // its attribute was already read above, otherwise rn stays empty.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

@@ -1057,7 +1057,7 @@ namespace Calranex.Aci
             // blank, rn is written as it stands.
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rn",
-                    string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -1289,7 +1289,7 @@ namespace Calranex.Aci
                         case "rn":
                         {
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                                ? Regex.Replace(dn, @"^.*/", "")
+                                ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         }

@@ -517,7 +517,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("multicastTr", XmlConvert.ToString((multicastTr)));
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("repIntvStart", repIntvStart);
-            if (option == WriteXmlOption.All)		    w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All)		    w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("unicastAvg", XmlConvert.ToString((unicastAvg)));
             if (option == WriteXmlOption.All)		    w.WriteAttributeString("unicastCum", XmlConvert.ToString((unicastCum)));
@@ -604,7 +604,7 @@ namespace Calranex.Aci
                         // The dn fallback works only if dn has already been read, so it depends on
                         // the order of attributes in the input. If rn comes before dn, an empty rn
                         // is stored empty. The stripping rule is the same as in WriteXml.
-                        case "rn":    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;     break;
+                        case "rn":    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;     break;
                         case "status":    status = r.Value;     break;
                         case "unicastAvg":    unicastAvg = XmlConvert.ToUInt64(r.Value);     break;
                         case "unicastCum":    unicastCum = XmlConvert.ToUInt64(r.Value);     break;

@@ -580,7 +580,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is written as everything after the last '/'
                 // in dn. For example, a dn of "topology/pod-1/HDeqptIngrBytes5min-3" gives
                 // "HDeqptIngrBytes5min-3". If dn is also empty, rn is written as it is.
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
                 w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
@@ -733,7 +733,7 @@ namespace Calranex.Aci
                             // only if dn was already read. Attribute order matters here: if rn
                             // comes before dn in the element, dn is still unset at this point and
                             // the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -413,7 +413,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (WriteXmlOption.All == option) {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -618,7 +618,7 @@ namespace Calranex.Aci {
                             // came earlier in the attribute order of the same element. If rn comes
                             // first, an empty rn stays empty. The stripping rule is the same as on
                             // the write side: "a/b/c" becomes "c".
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

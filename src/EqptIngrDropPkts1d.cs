@@ -621,7 +621,7 @@ namespace Calranex.Aci {
                 // When rn is empty, the written rn is derived from dn by dropping everything up to
                 // and including the last slash. For example, dn "a/b/c" writes rn "c". When both
                 // rn and dn are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -868,7 +868,7 @@ namespace Calranex.Aci {
                             // rn "c". This only works if dn came earlier in the attribute list; if
                             // rn comes first, dn is still unset at that point and the empty value
                             // is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : (r.Value);
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
 
                         case "status":

@@ -668,7 +668,7 @@ namespace Calranex.Aci
             // last slash; for a dn of "a/b/c" this writes "c". A non-empty rn is written as it
             // stands.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // Attributes are written only when the option is All, so under Dirty an element with
             // no attributes is still emitted once IsDirty is true, and children are then written
             // through childWriteXml.
@@ -865,7 +865,7 @@ namespace Calranex.Aci
                             // slash, but only if the dn attribute was read earlier in the same
                             // element; attribute order matters, so a dn that comes after rn leaves
                             // rn empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -1089,7 +1089,7 @@ namespace Calranex.Aci
 
             // Same derivation as on load, applied only to the written value. The rn field itself
             // is left unchanged, so an object read without rn still writes one when dn is set.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status); 
@@ -1341,12 +1341,11 @@ namespace Calranex.Aci
 
                             case "rn":
                                 // An empty rn is rebuilt from dn by stripping everything up to the
-                                // last slash. The pattern is greedy, so "a/b/c" gives "c". This
-                                // only works if dn was already read, because attributes are
-                                // handled in document order. If rn comes before dn, dn is still
-                                // unset and rn stays empty.
+                                // last slash. This only works if dn was already read, because
+                                // attributes are handled in document order. If rn comes before dn,
+                                // dn is still unset and rn stays empty.
                                 if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                    this.rn = Regex.Replace(this.dn, "^.*/", "");
+                                    this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 else                            
                                     this.rn = (r.Value);
                                 break;

@@ -820,7 +820,7 @@ namespace Calranex.Aci {
             			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             			// On output, the same derivation fills an empty rn from dn. A record
             			// loaded with only dn therefore still writes a usable rn.
-            			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 					// Children are written inside this element, after all the attributes, using
 					// the same option.
@@ -1078,7 +1078,7 @@ namespace Calranex.Aci {
 							// and including the last slash. For example, "a/b/c" gives "c". This
 							// relies on dn having been read earlier in the same attribute pass. If
 							// rn comes before dn, the empty value is kept.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :  r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value;
 							break;
 
 							case "status":

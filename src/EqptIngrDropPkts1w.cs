@@ -1445,7 +1445,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 // Output applies the same rule as loading: with rn empty and dn set, the text
                 // after the last "/" of dn is written, so "x/y/z" is written as rn="z".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
 
             if (option==WriteXmlOption.All) {
@@ -1691,7 +1691,7 @@ namespace Calranex.Aci {
                         // segment of dn: "a/b/c" gives "c". This relies on dn having been read
                         // earlier in the attribute order; if rn comes first, dn may still be empty
                         // and rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                     case "status":

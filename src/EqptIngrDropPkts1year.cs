@@ -689,7 +689,7 @@ public class EqptIngrDropPkts1year : ManagedObject {
 		// This applies the same rule as LoadFromXml: when rn is empty but dn is set, the last
 		// segment of dn is written instead. For example, dn "x/y" gives rn "y". A non-empty rn is
 		// written unchanged even when it differs from the end of dn.
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 		// Children are written inside this element, after all of its attributes, and they receive
 		// the same option. A Dirty write therefore filters each child by its own dirty state.
@@ -899,7 +899,7 @@ public class EqptIngrDropPkts1year : ManagedObject {
 					// reply. If rn comes first, dn is still empty at that point and rn stays as
 					// sent.
 					this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-						? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+						? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 						: r.Value;
 					break;
 				case "status":

@@ -368,7 +368,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// Falls back to the last dn segment when rn is empty, so "a/b/c" writes rn="c". This
 			// matches the rule used when reading.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
 			// Children are written inside this element's tags with the same option, so a Dirty
@@ -462,7 +462,7 @@ namespace Calranex.Aci
 						// When rn is empty, it is taken from dn by dropping everything up to the
 						// last slash, so "a/b/c" gives "c". This only works if dn was read earlier
 						// in the same element, so attribute order in the reply matters.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : (r.Value); break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value); break;
 						case "status": status = (r.Value); break;
 						// Unknown attribute names are kept with their first letter upper-cased, so
 						// "fooBar" is stored under "FooBar".

@@ -446,10 +446,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (WriteXmlOption.All == option) {
-                // When rn is empty but dn is set, the greedy pattern strips everything up to the
-                // last slash, so dn "a/b/HDeqptIngrDropPkts15min-3" yields rn
+                // When rn is empty but dn is set, the pattern strips everything up to the last
+                // slash, so dn "a/b/HDeqptIngrDropPkts15min-3" yields rn
                 // "HDeqptIngrDropPkts15min-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -608,7 +608,7 @@ namespace Calranex.Aci {
                     // The fallback reads this.dn as already loaded, so it only takes effect when
                     // the dn attribute comes before rn in the element. If rn comes first, an empty
                     // rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -500,7 +500,7 @@ namespace Calranex.Aci
             // When rn is null or empty but dn is set, the rn written is derived from dn by
             // dropping everything up to the last slash, e.g. dn "a/b/HDeqptIngrDropPkts1d-3" gives
             // "HDeqptIngrDropPkts1d-3"; a set rn is written as it stands.
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
             // Children are written inside this element, after all attributes, because attributes
             // cannot follow child content.
@@ -745,7 +745,7 @@ namespace Calranex.Aci
                         // An empty rn attribute falls back to the last dn segment, but only if dn
                         // was read first; attributes arrive in document order, so an rn placed
                         // before dn stays empty.
-                        rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     // Status

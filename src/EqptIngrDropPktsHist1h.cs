@@ -669,7 +669,7 @@ public class EqptIngrDropPktsHist1h : ManagedObject
             // When rn is null or empty but dn is set, the written rn is the last segment of dn
             // after its final slash; for dn "a/b/HDeqptIngrDropPkts1h-3" this gives
             // "HDeqptIngrDropPkts1h-3". A dn with no slash is written unchanged.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
     }
     if (option == WriteXmlOption.All || AciUtils.IsPropertySet(this.dirtyMask0, (int)FLD_MASK0))
@@ -838,7 +838,7 @@ public class EqptIngrDropPktsHist1h : ManagedObject
                     // The same fallback applies on read: an empty rn attribute is replaced by the
                     // last dn segment, but only if dn was read earlier, since attributes are
                     // handled in document order. If rn comes before dn, rn stays empty.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

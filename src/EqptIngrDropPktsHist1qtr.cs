@@ -261,7 +261,7 @@ namespace Calranex.Aci
                 // The same fallback as on load: with rn empty and dn set, everything up to the
                 // final slash of dn is stripped, so a dn of "a/b/HDeqptIngrDropPkts1qtr-3" writes
                 // rn as "HDeqptIngrDropPkts1qtr-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
             }
             childWriteXml(w, option);
@@ -340,7 +340,7 @@ namespace Calranex.Aci
                         // An empty rn attribute is replaced by the last segment of dn, but only if
                         // dn was already read; attributes arrive in document order, so a dn after
                         // rn leaves rn empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // Unknown attribute names are kept under their name with the first letter
                         // upper-cased; a repeated unknown name reaches xtraProperty.Add a second

@@ -876,10 +876,9 @@ public class EqptIngrDropPktsHist1w
 			if (option == WriteXmlOption.All) 
 			{
 				// When rn is empty but dn is set, the written rn is derived from dn by dropping
-				// everything up to and including the last slash. The pattern is greedy, so only
-				// the final segment is kept: "a/b/HDeqptIngrDropPkts1w-3" becomes
-				// "HDeqptIngrDropPkts1w-3". A dn with no slash is written whole.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				// everything up to and including the last slash. A dn with no slash is written
+				// whole.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			
 			if (option == WriteXmlOption.All) 
@@ -1055,7 +1054,7 @@ public class EqptIngrDropPktsHist1w
 							// This rn fallback can only use a dn that was already read. It works
 							// when the dn attribute comes before rn in the element. If rn is empty
 							// and appears first, rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status": 
 							this.status = r.Value;

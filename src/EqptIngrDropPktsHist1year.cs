@@ -590,7 +590,7 @@ namespace Calranex.Aci {
                 // An empty rn is derived from dn by removing everything up to the last slash. For
                 // example, dn "a/b/HDeqptIngrDropPkts1year-3" gives rn
                 // "HDeqptIngrDropPkts1year-3". If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -755,7 +755,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the last path segment of dn. This only works
                         // if dn was read earlier in the same element; attributes are taken in
                         // document order, so an rn before dn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

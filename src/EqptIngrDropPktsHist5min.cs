@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
                 w.WriteAttributeString("repIntvStart", repIntvStart);
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
             }
             // Children are written after all attributes, because XmlWriter does not allow
@@ -357,7 +357,7 @@ namespace Calranex.Aci {
                         // is empty and dn has not been read yet, rn stays empty. Example: dn
                         // "x/y/HDeqptIngrDropPkts5min-2" with rn "" gives rn
                         // "HDeqptIngrDropPkts5min-2".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

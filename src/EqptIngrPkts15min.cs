@@ -593,9 +593,9 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All))
             {
                 // When no rn was set but dn is known, the last path segment of dn is used. For
-                // example, a dn of "a/b/c" gives "c" because the greedy pattern removes everything
-                // up to the final slash. A dn with no slash is returned whole.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // example, a dn of "a/b/c" gives "c" because the pattern removes everything up to
+                // the final slash. A dn with no slash is returned whole.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -779,7 +779,7 @@ namespace Calranex.Aci
                             // on this element. If rn is read first, an empty rn stays empty.
                             // WriteXml emits dn before rn, so its own output reloads with the
                             // fallback applied.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -707,14 +707,14 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((option == WriteXmlOption.All)) {
-                // When rn is empty and dn is set, rn is derived from dn. The greedy regex removes
+                // When rn is empty and dn is set, rn is derived from dn. The regex removes
                 // everything up to and including the last '/'. For example, dn
                 // "topology/pod-1/node-101/sys/ab" gives rn "ab", and a dn with no '/' is written
                 // unchanged.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 == false) 
                             || (string.IsNullOrEmpty(this.dn) 
-                                == true)) ? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+                                == true)) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -914,7 +914,7 @@ namespace Calranex.Aci {
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         == false) 
                                     || (string.IsNullOrEmpty(this.dn) 
-                                        == true)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                                        == true)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
                         
                         case "status":

@@ -321,7 +321,7 @@ public class EqptIngrPkts1h : ManagedObject
 			// This writes the same fallback as in LoadFromXml: an empty rn is replaced by the text
 			// after the last slash of dn, so "x/y/z" writes rn="z". The field itself is not
 			// changed. If dn is also null or empty, rn is written unchanged.
-			w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^.*/", "") : rn));
+			w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -500,10 +500,10 @@ public class EqptIngrPkts1h : ManagedObject
 						break;
 					case "rn":
 						// This applies only when the rn attribute is present but empty, and only
-						// if dn was read earlier in this same loop. The greedy pattern strips
-						// everything up to the last slash, so a dn of "x/y/z" gives "z". If rn
-						// comes before dn in the reply, dn is still unset here and rn stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						// if dn was read earlier in this same loop. The pattern strips everything
+						// up to the last slash, so a dn of "x/y/z" gives "z". If rn comes before
+						// dn in the reply, dn is still unset here and rn stays empty.
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -718,9 +718,9 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
             {
                 // An empty rn is rebuilt from dn by removing everything up to and including the
-                // last slash. The regex is greedy, so dn "a/b/c" gives rn "c". A dn with no slash
-                // is used unchanged, and when both rn and dn are empty the empty rn is written.
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // last slash. A dn with no slash is used unchanged, and when both rn and dn are
+                // empty the empty rn is written.
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -934,7 +934,7 @@ namespace Calranex.Aci
                             // Same derivation as in WriteXml, but dn is used only if the "dn"
                             // attribute appeared earlier on the element. If rn is empty and comes
                             // before dn, it stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value).ToString();
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value).ToString();
                             break;
                             
                         case "status":

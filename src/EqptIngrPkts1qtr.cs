@@ -699,7 +699,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is rebuilt from the tail of dn when written, so a dn of "a/b/c" is
                 // sent with rn "c". A null or empty dn leaves rn as it is.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -852,7 +852,7 @@ namespace Calranex.Aci
                         // so a dn of "a/b/c" gives an rn of "c". This only works if the dn
                         // attribute came earlier in the element. If dn has not been read yet, an
                         // empty rn stays empty.
-                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         // status is stored as raw text and is not matched against its pattern on
                         // load.

@@ -720,10 +720,10 @@ public class EqptIngrPkts1w : ManagedObject {
 			w.WriteAttributeString("repIntvStart", this.repIntvStart);
 		}
 		if (option == WriteXmlOption.All) {
-			// When rn was never set but dn was, the greedy pattern strips everything up to the
-			// last slash. For example, a dn of "a/b/c" gives an rn of "c". A dn without any slash
-			// is written whole.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			// When rn was never set but dn was, the pattern strips everything up to the last
+			// slash. For example, a dn of "a/b/c" gives an rn of "c". A dn without any slash is
+			// written whole.
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -884,7 +884,7 @@ public class EqptIngrPkts1w : ManagedObject {
 						// This only falls back to dn if the dn attribute came earlier in the
 						// element. When rn is empty and precedes dn, this.dn is still unset, and
 						// rn keeps the empty value.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -353,7 +353,7 @@ namespace Calranex.Aci
                 // This applies the same rule as on load. An empty rn with a known dn is written as
                 // the last dn segment, for example "x/y" gives "y", so the output always carries a
                 // usable rn when dn has one.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -539,7 +539,7 @@ namespace Calranex.Aci
 						// greedily removing everything up to the last slash. For example, "a/b/c"
 						// gives "c". This only works when the dn attribute comes before rn in the
 						// element. Otherwise dn is still unset here and rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					break;
 					case "status":
 						this.status = r.Value;

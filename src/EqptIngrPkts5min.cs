@@ -254,7 +254,7 @@ namespace Calranex.Aci
             // This uses the same rule as the reader. An empty rn with a non-empty dn is written as
             // the part of dn after its last slash, so dn "a/b/c" writes rn="c". The rn field
             // itself is not changed.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString(this.unicastAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastBase", System.Xml.XmlConvert.ToString(this.unicastBase));
@@ -392,7 +392,7 @@ namespace Calranex.Aci
                         try { this.repIntvStart = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
                         break;
                     case "rn":
-                        try { this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
                         break;
                     case "status":
                         try { this.status = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }

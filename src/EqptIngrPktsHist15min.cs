@@ -167,7 +167,7 @@ namespace Calranex.Aci
             // When rn was never set, the written value is derived from dn in the same way as on
             // load. For example, dn "a/b/HDeqptIngrPkts15min-7" is written as rn
             // "HDeqptIngrPkts15min-7". The stored rn field itself is not changed.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum)); }
@@ -333,7 +333,7 @@ namespace Calranex.Aci
                         }
                     case "rn":
                         {
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "status":

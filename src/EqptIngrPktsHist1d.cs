@@ -389,7 +389,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is written as the last segment of dn, without changing the stored
                 // field. It is written empty only when dn is also null or empty.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -539,7 +539,7 @@ namespace Calranex.Aci
                             // "a/b/HDeqptIngrPkts1d-3" gives "HDeqptIngrPkts1d-3". This only works
                             // if dn came earlier in the attribute order. Otherwise the empty value
                             // is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

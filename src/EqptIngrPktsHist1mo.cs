@@ -157,10 +157,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // When rn is unset but dn is known, the rn written is the last path segment of dn. The
-            // greedy pattern strips everything up to the last slash, so dn
-            // "x/y/HDeqptIngrPkts1mo-3" gives "HDeqptIngrPkts1mo-3". A dn with no slash is written
-            // unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // pattern strips everything up to the last slash, so dn "x/y/HDeqptIngrPkts1mo-3"
+            // gives "HDeqptIngrPkts1mo-3". A dn with no slash is written unchanged.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
@@ -298,7 +297,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute is rebuilt from dn the same way, but only if dn
                         // was already read. Attributes are handled in document order, so an rn
                         // that comes before dn keeps its empty value.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
             
                     case "status":

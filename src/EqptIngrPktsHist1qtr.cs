@@ -387,7 +387,7 @@ namespace Calranex.Aci {
           // An empty rn is derived from dn on output in the same way as on input. Stripping
           // through the last slash turns "a/b/HDeqptIngrPkts1qtr-3" into "HDeqptIngrPkts1qtr-3".
           // If both rn and dn are empty, rn is written unchanged.
-          if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+          if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
           if ((option == WriteXmlOption.All)) w.WriteAttributeString("unicastAvg", XmlConvert.ToString((ulong)unicastAvg));
           if ((option == WriteXmlOption.All)) w.WriteAttributeString("unicastCum", XmlConvert.ToString((ulong)unicastCum));
@@ -504,7 +504,7 @@ namespace Calranex.Aci {
                 // removes everything up to the last slash. For example, dn
                 // "topology/pod-1/node-101/HDeqptIngrPkts1qtr-3" gives rn "HDeqptIngrPkts1qtr-3".
                 // If rn comes first, it keeps the empty value it was given.
-                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               }
               else if( r.Name == "status") {
                 status = r.Value;

@@ -490,10 +490,9 @@ namespace Calranex.Aci {
          if ( option == WriteXmlOption.All)
          {
             // When rn was never set but dn is, the rn is everything after the last slash of dn.
-            // For example, dn "a/b/HDeqptIngrPkts1year-3" gives "HDeqptIngrPkts1year-3". The
-            // greedy ".*" makes the cut at the last slash, not the first. When both are empty, rn
-            // is written as it stands.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+            // For example, dn "a/b/HDeqptIngrPkts1year-3" gives "HDeqptIngrPkts1year-3". When
+            // both are empty, rn is written as it stands.
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
          }
          if ( option == WriteXmlOption.All)
          {
@@ -647,7 +646,7 @@ namespace Calranex.Aci {
                case "rn":
                   // Same rule as in WriteXml: an empty rn is taken from the last dn segment, but
                   // only when dn was read before rn.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                   break;
                case "status":
                   this.status = r.Value;

@@ -557,7 +557,7 @@ public class EqptIngrPktsHist5min : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, rn is taken as the last path segment of dn. For
             // example, dn "a/b/HDeqptIngrPkts5min-3" gives rn "HDeqptIngrPkts5min-3".
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ?                Regex.Replace(this.dn, "^.*/", "") :                 this.rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ?                Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :                 this.rn));
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -692,7 +692,7 @@ public class EqptIngrPktsHist5min : ManagedObject {
                     case "rn":
                         // An empty rn is taken from dn only if the dn attribute came earlier in
                         // the element. If dn comes later, the empty value is kept.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?                             Regex.Replace(dn, "^.*/", "") :                             r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?                             Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :                             r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

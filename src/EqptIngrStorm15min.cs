@@ -186,7 +186,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.All) == option)
 			w.WriteAttributeString("repIntvStart", this.repIntvStart); 
             if ((WriteXmlOption.All) == option)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             if ((WriteXmlOption.All) == option)
 			w.WriteAttributeString("status", this.status); 
             // Children are written after all attributes. XmlWriter needs every attribute of an
@@ -313,7 +313,7 @@ namespace Calranex.Aci
 					// last slash, so a dn of "a/b/c" gives an rn of "c". This only works if dn is
 					// read first; when the rn attribute comes before dn, dn is still unset and the
 					// empty rn is kept.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
 					this.status = r.Value;

@@ -326,7 +326,7 @@ namespace Calranex.Aci
                 // This uses the same fallback as loading: with no rn, the last path segment of dn
                 // is written. For example, dn "x/y/z" gives rn "z". When both are empty, rn is
                 // written as is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
          if (option ==  WriteXmlOption.All)
             {
@@ -441,9 +441,9 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // An empty rn is rebuilt from dn by deleting everything up to and
-                        // including the last slash. ".*" is greedy, so "a/b/c" becomes "c". A
-                        // non-empty rn is stored exactly as received.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        // including the last slash. A non-empty rn is stored exactly as
+                        // received.
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -246,7 +246,7 @@ namespace Calranex.Aci {
           if (WriteXmlOption.All == option) {
               // Same rule as on load: with no rn but a dn such as "a/b/c", the written rn is "c",
               // so output carries a relative name even when only dn was loaded.
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
           }
           if (WriteXmlOption.All == option) {
               w.WriteAttributeString("status", status);
@@ -361,7 +361,7 @@ namespace Calranex.Aci {
                         // An empty or missing rn is rebuilt from dn by dropping everything up to
                         // the last slash, so "a/b/c" gives "c"; this only works if dn was read
                         // earlier in the attribute order, otherwise the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                       case "status":
                         status = r.Value;

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
 				// On write, an unset rn is derived the same way from dn, so output carries an rn
 				// whenever dn has one. Example: dn "x/y" with empty rn writes rn="y".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
             if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -358,7 +358,7 @@ namespace Calranex.Aci {
 							// if dn was read before rn; attribute order from the reader decides
 							// that, so an empty rn that precedes dn stays empty. Example: dn
 							// "a/b/c" gives rn "c".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

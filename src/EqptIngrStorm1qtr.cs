@@ -262,7 +262,7 @@ namespace Calranex.Aci
 					// to and including the last slash removed, so "a/b/c" gives "c". A null or
 					// empty dn leaves rn as it is.
 					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn)
-					                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+					                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 					                        : rn);
 				}
 				if (option == WriteXmlOption.All) {
@@ -378,7 +378,7 @@ namespace Calranex.Aci
 						// dn was read earlier in the attribute order; if rn comes before dn, rn
 						// stays empty.
 						this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)
-							? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+							? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							: r.Value;
 						break;
 					case "status":

@@ -276,7 +276,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             // Same derivation as on load, "a/b/c" gives "c", but only the written attribute
             // changes. The rn field itself is left as it is.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", this.status);
 
@@ -392,12 +392,10 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            // An empty rn is rebuilt from dn by deleting everything up to and
-                            // including the last slash, because ".*" is greedy. For example,
-                            // "a/b/c" gives "c". This only works if dn came earlier among the
-                            // attributes. If rn is read first, dn is still empty and rn stays
-                            // empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            // For example, "a/b/c" gives "c". This only works if dn came
+                            // earlier among the attributes. If rn is read first, dn is still
+                            // empty and rn stays empty.
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

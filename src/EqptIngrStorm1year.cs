@@ -574,7 +574,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
               // An empty rn is filled in from dn by greedily stripping everything up to the last
               // slash. For example, dn "a/b/c-1" gives rn "c-1". A dn with no slash is used whole.
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
               w.WriteAttributeString("status", status);
@@ -689,7 +689,7 @@ namespace Calranex.Aci {
                         // The rn value is derived from dn only if dn has already been read.
                         // Attributes are handled in document order, so an empty rn that comes
                         // before dn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -696,7 +696,7 @@ public class EqptIngrStorm5min : ManagedObject
         if (WriteXmlOption.All == option) {                
             // When rn was never set, the written rn is derived from dn in the same way as on load,
             // so the output always carries an rn when dn is known.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         
         if (WriteXmlOption.All == option) {                
@@ -817,7 +817,7 @@ public class EqptIngrStorm5min : ManagedObject
                     // The rn is derived from dn here only if the dn attribute came earlier in the
                     // same element. If rn comes first, dn is still null or stale at this point,
                     // and an empty rn is kept as it is.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -480,7 +480,7 @@ namespace Calranex.Aci
                 // If rn is empty, the written rn is derived from dn the same way the loader
                 // derives it. For example, dn "x/HDeqptIngrStorm15min-2" is written as rn
                 // "HDeqptIngrStorm15min-2".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
 
@@ -591,7 +591,7 @@ namespace Calranex.Aci
                             // "a/b/HDeqptIngrStorm15min-4" gives "HDeqptIngrStorm15min-4". This
                             // only works if dn appeared earlier among the attributes. Otherwise dn
                             // is still unset here, and the empty value is stored as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

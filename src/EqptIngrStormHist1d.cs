@@ -245,11 +245,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            // If rn was never set, it is derived from dn by dropping everything up to the last
-            // slash, since the regex is greedy. For example, dn "a/b/HDeqptIngrStorm1d-3" gives
-            // "HDeqptIngrStorm1d-3". With both empty, rn is written as is.
+            // For example, dn "a/b/HDeqptIngrStorm1d-3" gives "HDeqptIngrStorm1d-3". With both
+            // empty, rn is written as is.
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             // Children are written after all attributes, because an XmlWriter cannot add
@@ -346,7 +345,7 @@ namespace Calranex.Aci {
                             // The same dn-based fallback as in WriteXml. It only works if dn came
                             // earlier in the attribute list. When rn precedes dn, an empty rn
                             // stays empty, because dn is still unset at this point.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

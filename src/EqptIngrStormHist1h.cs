@@ -368,7 +368,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is written as the part of dn after its last '/', so the element
 				// always carries an rn whenever dn is set. A dn with no '/' is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -471,7 +471,7 @@ namespace Calranex.Aci
 							// which only works when dn was read first. For example, dn
 							// "topology/x/HDeqptIngrStorm1h-5" gives rn "HDeqptIngrStorm1h-5". If
 							// rn comes before dn in the element, it stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

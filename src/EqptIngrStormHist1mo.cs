@@ -682,10 +682,10 @@ namespace Calranex.Aci {
 
     					case "rn":
     						// When the reply has an empty rn but a dn, the rn is taken from the
-    						// dn. The greedy pattern strips everything up to and including the
-    						// last slash, so "x/y/HDeqptIngrStorm1mo-3" gives
+    						// dn. The pattern strips everything up to and including the last
+    						// slash, so "x/y/HDeqptIngrStorm1mo-3" gives
     						// "HDeqptIngrStorm1mo-3". A dn with no slash is used whole.
-    						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+    						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
     						break;
 
 
@@ -824,7 +824,7 @@ namespace Calranex.Aci {
 
     				// Applies the same rule as when loading: an empty rn is rebuilt from the text
     				// after the last slash of the dn.
-    				if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): this.rn);
+    				if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 
 
     				if (option == WriteXmlOption.All)  w.WriteAttributeString("status", this.status);

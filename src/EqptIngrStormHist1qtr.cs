@@ -412,7 +412,7 @@ namespace Calranex.Aci
                 // When rn was never set, it is taken from dn by deleting everything up to the last
                 // slash, so a dn ending in "/HDeqptIngrStorm1qtr-3" writes rn
                 // "HDeqptIngrStorm1qtr-3". If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children go out after all attributes, because an XmlWriter cannot add attributes to
@@ -515,7 +515,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from the last path segment of dn; this works only
                     // when dn was read first, which depends on the attribute order in the incoming
                     // XML.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "status":
                     this.status = r.Value;

@@ -227,10 +227,10 @@ public partial class EqptIngrStormHist1w : ManagedObject{
 			w.WriteAttributeString("repIntvStart", repIntvStart);
 		}
 		if (option == WriteXmlOption.All) {
-			// When rn is empty it is taken from the last segment of dn. The greedy pattern removes
+			// When rn is empty it is taken from the last segment of dn. The pattern removes
 			// everything up to the final slash, so "x/y/HDeqptIngrStorm1w-3" gives
 			// "HDeqptIngrStorm1w-3".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -322,7 +322,7 @@ public partial class EqptIngrStormHist1w : ManagedObject{
 			case "rn":
 				// rn can only fall back to dn if dn was read earlier in the attribute order.
 				// Otherwise it keeps the empty value.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

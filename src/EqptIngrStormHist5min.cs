@@ -436,7 +436,7 @@ namespace Calranex.Aci
                 // instead. For example, a dn of "sys/ch/HDeqptIngrStorm5min-3" yields an rn of
                 // "HDeqptIngrStorm5min-3". A dn without any slash is written unchanged.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? 
-                        System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                        System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -563,7 +563,7 @@ namespace Calranex.Aci
                             // the attribute order; if rn arrives first, dn is still unset here and
                             // the empty value is kept.
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? 
-                                    System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     
                         case "status":

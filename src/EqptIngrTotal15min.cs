@@ -1180,7 +1180,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) { 
                 // The same rn fallback on output: with rn empty and dn "a/b/c", the attribute is
                 // written as "c". When both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All) { 
                 w.WriteAttributeString("status", this.status); 
@@ -1437,7 +1437,7 @@ namespace Calranex.Aci {
                             // slash, so a dn of "a/b/c" gives rn "c". This only works if dn was
                             // read earlier in the attribute order; otherwise the empty value is
                             // kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
     
                     case "status": 

@@ -727,10 +727,9 @@ public class EqptIngrTotal1d : ManagedObject {
 			}
 			if ((option == WriteXmlOption.All)) {
 				// When rn is empty but dn is set, the text after the last "/" in dn is written
-				// instead. The regex is greedy, so it strips everything up to the final slash. For
-				// example, dn "a/b/c" gives rn "c", and a dn with no slash is used whole. When dn
-				// is also empty, rn is written as it stands.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""):rn));
+				// instead. For example, dn "a/b/c" gives rn "c", and a dn with no slash is used
+				// whole. When dn is also empty, rn is written as it stands.
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("status", status);
@@ -942,7 +941,7 @@ public class EqptIngrTotal1d : ManagedObject {
 							// at output time.
 							case "rn":
 								// For example, dn "x/y/z" followed by rn="" stores "z".
-								this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""):r.Value);
+								this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 								break;
 							case "status":
 								this.status = r.Value;

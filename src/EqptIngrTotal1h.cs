@@ -441,7 +441,7 @@ namespace Calranex.Aci
         if(option == WriteXmlOption.All) w.WriteAttributeString("pktsTrBase", System.Xml.XmlConvert.ToString(this.pktsTrBase));
         if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
         if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-        if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
         if(option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", System.Xml.XmlConvert.ToString(this.utilAvg));
         if(option == WriteXmlOption.All) w.WriteAttributeString("utilLast", System.Xml.XmlConvert.ToString(this.utilLast));
@@ -736,7 +736,7 @@ namespace Calranex.Aci
             // slash. For example, dn "a/b/c" yields rn "c". This only works if the dn attribute
             // came before rn in the element. Otherwise dn is still unset at this point and the
             // empty value is kept.
-            this.rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
     	}
         break;
         case "status":

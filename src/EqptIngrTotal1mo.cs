@@ -777,7 +777,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -992,7 +992,7 @@ namespace Calranex.Aci {
                         case "rn":
         					// Same fallback as WriteXml: an empty rn becomes the last segment of
         					// dn, for example "x/y" becomes "y", but only when dn is already set.
-        					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+        					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         					break;
                         case "status":
         					status = r.Value;

@@ -563,7 +563,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // An empty rn is filled in on the way out the same way as on the way in: "a/b/c" is
             // written as rn="c". The stored rn field is left unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", XmlConvert.ToString((byte) this.utilAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilLast", XmlConvert.ToString((byte) this.utilLast));
@@ -755,10 +755,10 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn has already been read. This
                         // depends on the controller sending dn before rn, and the alphabetical
-                        // attribute order does that. The greedy pattern strips everything up to
-                        // the last slash: "a/b/c" gives "c". If rn comes first or dn is empty, rn
-                        // stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        // attribute order does that. The pattern strips everything up to the last
+                        // slash: "a/b/c" gives "c". If rn comes first or dn is empty, rn stays
+                        // empty.
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

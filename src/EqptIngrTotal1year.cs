@@ -345,7 +345,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "pktsTrBase", XmlConvert.ToString( pktsTrBase ) ); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "repIntvEnd", repIntvEnd ); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "repIntvStart", repIntvStart ); }
-			if (option == WriteXmlOption.All) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn ); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn ); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "status", status ); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "utilAvg", XmlConvert.ToString( utilAvg ) ); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString( "utilLast", XmlConvert.ToString( utilLast ) ); }
@@ -532,7 +532,7 @@ namespace Calranex.Aci
 			case "rn":
 				// The fallback to dn works only when dn has already been read. If rn comes before
 				// dn in the attribute order, an empty rn stays empty.
-				rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

@@ -725,7 +725,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // The same fallback is applied on write, so an object whose rn was never set still
             // emits the last dn segment, for example "a/b/c" gives "c".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilAvg", XmlConvert.ToString(utilAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("utilLast", XmlConvert.ToString(utilLast));
@@ -909,7 +909,7 @@ namespace Calranex.Aci
                         // An empty rn attribute falls back to the last segment of dn, which works
                         // only if dn was read earlier in the attribute order; if rn comes before
                         // dn, rn stays empty here.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

@@ -230,7 +230,7 @@ namespace Calranex.Aci
             // When rn is empty it is derived from dn by dropping everything up to the last slash,
             // e.g. "topology/pod-1/HDeqptIngrTotal1d-3" gives "HDeqptIngrTotal1d-3".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -381,7 +381,7 @@ namespace Calranex.Aci
                              // An empty rn is rebuilt from the last segment of dn, but only if dn
                              // arrived earlier in the attribute order; when rn comes first, dn is
                              // still unset and the empty value is stored as is.
-                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                          case "status":
                              this.status = r.Value;

@@ -317,7 +317,7 @@ namespace Calranex.Aci {
 			// If rn is empty but dn is set, rn is taken from dn by removing everything up to the
 			// last slash. For example, "topology/x/HDeqptIngrTotal1h-3" gives
 			// "HDeqptIngrTotal1h-3".
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("utilAvg", XmlConvert.ToString(this.utilAvg)); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("utilMax", XmlConvert.ToString(this.utilMax)); }
@@ -502,7 +502,7 @@ namespace Calranex.Aci {
 							// Deriving rn from dn only works if dn came earlier among the
 							// attributes. If rn comes first and is empty, it stays empty. WriteXml
 							// derives rn again from dn on output.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 					
 						case "status":

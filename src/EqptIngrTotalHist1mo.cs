@@ -733,7 +733,7 @@ namespace Calranex.Aci
                 // Writes the same rn fallback used when loading: if rn is empty but dn is set, the
                 // text after the last slash of dn is written instead. For dn
                 // "a/b/HDeqptIngrTotal1mo-3", that gives rn "HDeqptIngrTotal1mo-3".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -902,13 +902,11 @@ namespace Calranex.Aci
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            // The fallback takes everything after the last slash of dn, because
-                            // ".*" is greedy. For example dn
-                            // "topology/pod-1/node-101/HDeqptIngrTotal1mo-3" yields rn
-                            // "HDeqptIngrTotal1mo-3". It only works if dn was already read from an
-                            // earlier attribute in the same element; otherwise dn still holds
+                            // For example dn "topology/pod-1/node-101/HDeqptIngrTotal1mo-3" yields
+                            // rn "HDeqptIngrTotal1mo-3". It only works if dn was already read from
+                            // an earlier attribute in the same element; otherwise dn still holds
                             // whatever it had before.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""): r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -793,7 +793,7 @@ namespace Calranex.Aci
 			// "x/HDeqptIngrTotal1qtr-7", rn is written as "HDeqptIngrTotal1qtr-7". When both are
 			// empty, the empty rn is written as is.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -882,7 +882,7 @@ namespace Calranex.Aci
 						// slash. "a/b/HDeqptIngrTotal1qtr-3" gives "HDeqptIngrTotal1qtr-3". This
 						// only works if dn was read earlier in the same element. If rn comes
 						// before dn, dn is still empty at that point and rn stays empty.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						// The util fields are single bytes, so only 0..255 parses. Larger values
 						// fail conversion and go to xtraProperty.

@@ -458,7 +458,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is known, rn is taken from the final path segment of dn.
                 // For example, dn "a/b/HDeqptIngrTotal1w-7" gives "HDeqptIngrTotal1w-7". This
                 // keeps the written rn consistent with dn without changing the stored rn field.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(WriteXmlOption.All== option) {
                 w.WriteAttributeString("status", this.status);
@@ -618,7 +618,7 @@ namespace Calranex.Aci {
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

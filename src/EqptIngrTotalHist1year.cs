@@ -764,7 +764,7 @@ namespace Calranex.Aci {
                 // This applies the same rule as loading: an empty rn is written as everything
                 // after the last "/" of dn. When both rn and dn are empty, the empty rn is written
                 // as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -971,7 +971,7 @@ namespace Calranex.Aci {
                             // only works when the dn attribute comes before rn in the element,
                             // because attributes are applied in document order. If rn comes first,
                             // dn is still unset and an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

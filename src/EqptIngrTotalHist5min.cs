@@ -487,7 +487,7 @@ namespace Calranex.Aci {
 			if (option == default(WriteXmlOption)) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
 			// The same fallback as on load: a missing rn is written as the last path segment of
 			// dn, so the output carries a relative name even when only dn was loaded.
-			if (option == default(WriteXmlOption)) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+			if (option == default(WriteXmlOption)) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option == default(WriteXmlOption)) { w.WriteAttributeString("status", this.status); }
 			if (option == default(WriteXmlOption)) { w.WriteAttributeString("utilAvg", System.Xml.XmlConvert.ToString(this.utilAvg)); }
 			if (option == default(WriteXmlOption)) { w.WriteAttributeString("utilMax", System.Xml.XmlConvert.ToString(this.utilMax)); }
@@ -633,7 +633,7 @@ namespace Calranex.Aci {
 						// set only if its attribute came earlier in the same element, otherwise rn
 						// stays empty. For dn "a/b/HDeqptIngrTotal5min-3", rn becomes
 						// "HDeqptIngrTotal5min-3".
-						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

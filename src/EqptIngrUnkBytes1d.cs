@@ -309,10 +309,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((((int)(option)) == ((int)(WriteXmlOption.All)))) {
-                // When rn is null or empty and dn is set, rn is taken from dn. The greedy pattern
+                // When rn is null or empty and dn is set, rn is taken from dn. The pattern
                 // removes everything up to the last slash, so "a/b/c" becomes "c". When both are
                 // empty, the empty rn is written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((((int)(option)) == ((int)(WriteXmlOption.All)))) {
                 w.WriteAttributeString("status", this.status);
@@ -435,7 +435,7 @@ namespace Calranex.Aci {
                                 // This fallback relies on dn having been read already. Attributes
                                 // are handled in document order, so if rn comes before dn and is
                                 // empty, dn is still unset at that point and rn stays empty.
-                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 this.status = r.Value;

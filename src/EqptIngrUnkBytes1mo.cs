@@ -214,7 +214,7 @@ public class EqptIngrUnkBytes1mo : ManagedObject {
             // The same fallback applies on output. When rn is null or empty and dn is set, the
             // last path segment of dn is written, so "a/b/c" writes rn="c". The stored rn field
             // itself is not changed.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
 
         if ((option == WriteXmlOption.All)) {
@@ -359,11 +359,10 @@ public class EqptIngrUnkBytes1mo : ManagedObject {
                     this.repIntvStart = r.Value;
                     break;
                     case "rn":
-                    // An empty rn is rebuilt from dn by deleting everything up to the last slash,
-                    // since ".*" is greedy. For example, dn "a/b/c" gives rn "c". This only works
-                    // if the dn attribute came earlier in the same element. If rn comes first, dn
-                    // is still unset and the empty value is kept.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    // For example, dn "a/b/c" gives rn "c". This only works if the dn attribute
+                    // came earlier in the same element. If rn comes first, dn is still unset and
+                    // the empty value is kept.
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "status":
                     this.status = r.Value;

@@ -679,7 +679,7 @@ public class EqptIngrUnkBytes1qtr : ManagedObject {
                     // The same fallback as on load: when rn is empty and dn is set, the written rn
                     // is the last path segment of dn, for example "a/b/c" gives "c". A stored
                     // non-empty rn is written unchanged.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", this.status);
@@ -798,7 +798,7 @@ while (r.MoveToNextAttribute()) {
                 // An empty rn is derived from whatever text follows the last slash in dn, for
                 // example dn "a/b/c" gives rn "c". This works only when dn was read earlier in the
                 // same element, because attributes are handled in document order.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
             case "status":
                 status = r.Value;

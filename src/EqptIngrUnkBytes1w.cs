@@ -367,7 +367,7 @@ namespace Calranex.Aci
 			{
 				// The same rule applies on output: an empty rn with a known dn is written as the
 				// last segment of dn. The stored rn field is left unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -532,7 +532,7 @@ namespace Calranex.Aci
 						// last slash, so dn "a/b/c" gives rn "c". This works only if the dn
 						// attribute came before rn in the element; otherwise dn is still unset and
 						// the empty value is kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "status":

@@ -222,7 +222,7 @@ namespace Calranex.Aci
                 // When rn is empty, it is derived from dn in the same way as in LoadFromXml, so
                 // output always carries an rn if a dn is known. A null dn and null rn give a null
                 // value, and the writer then writes an empty attribute.
-                writer.WriteAttributeString("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                writer.WriteAttributeString("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -377,7 +377,7 @@ namespace Calranex.Aci
                       // dn "a/b/c" gives rn "c". This works only if the dn attribute came earlier
                       // in the same element. If rn comes first, dn is still unset here and the
                       // empty value is kept.
-                      this.rn = string.IsNullOrEmpty (reader.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : reader.Value;
+                      this.rn = string.IsNullOrEmpty (reader.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                       break;
                        case "status":
                       this.status = reader.Value;

@@ -712,7 +712,7 @@ public class EqptIngrUnkBytesHist15min : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When no rn is held but a dn is, the rn written is everything after the last '/' of
             // dn, so output always carries an rn whenever dn is known.
-            w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : (rn));
+            w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (rn));
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString ("status", status);
@@ -821,7 +821,7 @@ public class EqptIngrUnkBytesHist15min : ManagedObject {
                         // "HDeqptIngrUnkBytes15min-3". This works only if dn came earlier in the
                         // attribute order. Otherwise dn is still unset and the empty value is
                         // kept.
-                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : (r.Value);
+                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                         break;
                     case "status":
                         status = r.Value;

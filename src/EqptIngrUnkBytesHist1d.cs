@@ -252,7 +252,7 @@ namespace Calranex.Aci {
                 // When rn is empty and dn is set, the last segment of dn is written instead, the
                 // same rule LoadFromXml uses. A round trip therefore never writes an empty rn
                 // beside a known dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -363,7 +363,7 @@ namespace Calranex.Aci {
                                 // "a/b/HDeqptIngrUnkBytes1d-3" gives "HDeqptIngrUnkBytes1d-3".
                                 // This works only if dn was read earlier, that is, if dn comes
                                 // before rn in attribute order. Otherwise rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 this.status = r.Value;

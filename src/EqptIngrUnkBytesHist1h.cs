@@ -174,7 +174,7 @@ namespace Calranex.Aci
             // '/' of dn is written instead, so the output carries an rn even for an object loaded
             // with dn alone.
             if(option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -270,7 +270,7 @@ namespace Calranex.Aci
             // An empty rn is rebuilt from dn by removing everything up to and including the last
             // '/'; "a/b/HDeqptIngrUnkBytes1h-3" gives "HDeqptIngrUnkBytes1h-3". This only works if
             // dn was read first, so it depends on attribute order in the input.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
             case "status":

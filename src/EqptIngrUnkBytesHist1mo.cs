@@ -261,7 +261,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
       // Same rn fallback as on load: when rn is null or empty and dn is set, the text after the
       // last slash of dn is written, so a record loaded with only dn still writes a non-empty rn.
-      w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+      w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
       }
       if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", this.status); 
@@ -349,7 +349,7 @@ namespace Calranex.Aci {
             // been read for this to work. If the reader yields rn before dn, the empty value is
             // kept. With dn "a/b/HDeqptIngrUnkBytes1mo-3", the regex strips everything up to the
             // final slash and rn becomes "HDeqptIngrUnkBytes1mo-3".
-            case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+            case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status": this.status = r.Value; break;
             case "unclassifiedAvg": this.unclassifiedAvg = XmlConvert.ToUInt64(r.Value); break;
             case "unclassifiedCum": this.unclassifiedCum = XmlConvert.ToUInt64(r.Value); break;

@@ -259,9 +259,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // Same fallback as on load. When rn is empty but dn is set, the written rn is the
-                // last path segment of dn. The regex is greedy, so only the text after the final
-                // '/' survives.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+                // last path segment of dn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -408,7 +407,7 @@ namespace Calranex.Aci {
                             // '/'. This only works when dn has already been read, which depends on
                             // dn coming before rn in the attribute order. For example, dn
                             // "a/b/HDeqptIngrUnkBytes1qtr-3" gives rn "HDeqptIngrUnkBytes1qtr-3".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

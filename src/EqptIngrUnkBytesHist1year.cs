@@ -185,7 +185,7 @@ public class EqptIngrUnkBytesHist1year : ManagedObject {
         // When rn is empty but dn is set, the written rn is the last segment of dn. For example, a
         // dn of "x/y/HDeqptIngrUnkBytes1year-3" is written as rn "HDeqptIngrUnkBytes1year-3". When
         // both are empty, the empty rn is written as it stands.
-        w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if(option == WriteXmlOption.All) {
         w.WriteAttributeString("status",status);
@@ -309,7 +309,7 @@ public class EqptIngrUnkBytesHist1year : ManagedObject {
               // An empty rn is derived from the last "/" segment of dn when dn has already been
               // read. For example, dn "a/b/HDeqptIngrUnkBytes1year-7" gives
               // "HDeqptIngrUnkBytes1year-7".
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
 
             case "status" :

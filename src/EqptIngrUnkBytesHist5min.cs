@@ -268,7 +268,7 @@ namespace Calranex.Aci
                 // When rn was never set, it is derived from dn by removing everything up to and
                 // including the last slash, for example "a/b/HDeqptIngrUnkBytes5min-3" becomes
                 // "HDeqptIngrUnkBytes5min-3".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((uint)option == 0)
             {
@@ -396,7 +396,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the last segment of dn. This only works
                             // when dn was read earlier in the same attribute list; if rn comes
                             // first, dn is still unset and the empty value is kept.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -302,7 +302,7 @@ namespace Calranex.Aci {
                 // An empty rn is derived from dn the same way LoadFromXml does, so "a/b/c" is
                 // written as rn="c". A non-empty rn is written unchanged, even if it disagrees
                 // with dn.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
 
             if (option == WriteXmlOption.All) {
@@ -445,10 +445,10 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // When rn is empty but dn is already known, rn is taken as the last
-                        // segment of dn. The greedy pattern removes everything up to the final
-                        // slash, so "a/b/c" gives "c". This only works if the dn attribute arrives
-                        // before rn; WriteXml emits dn first, so its own output satisfies that.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                        // segment of dn. The pattern removes everything up to the final slash, so
+                        // "a/b/c" gives "c". This only works if the dn attribute arrives before
+                        // rn; WriteXml emits dn first, so its own output satisfies that.
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -395,7 +395,7 @@ namespace Calranex.Aci
 	            // The same rule applies on output: when rn is empty and dn is set, the written rn
 	            // is the last segment of dn, for example "topology/pod-1/node-101/x" gives "x". A
 	            // set rn is written as it stands.
-	            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	            }
 	            if (WriteXmlOption.All == option)
 	            {
@@ -551,7 +551,7 @@ namespace Calranex.Aci
                             // everything up to the last slash, so "a/b/c" gives "c". This only
                             // works if dn was read earlier; when rn comes before dn in the
                             // attribute list, dn is still unset here and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

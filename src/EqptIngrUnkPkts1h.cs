@@ -748,7 +748,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is written as the last segment of dn, the same rule LoadFromXml
                 // uses, so "a/b/c" is written as "c". The stored rn field is not changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -912,7 +912,7 @@ namespace Calranex.Aci
                         // including the last slash: "a/b/c" gives "c". This only works if dn came
                         // earlier in the attribute order. If rn is read first, dn is still unset
                         // and the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -167,7 +167,7 @@ w.WriteStartElement(localName);
  	if (option == WriteXmlOption.All)
 		w.WriteAttributeString("repIntvStart", repIntvStart);
  	if (option == WriteXmlOption.All)
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
  	if (option == WriteXmlOption.All)
 		w.WriteAttributeString("status", status);
  	if (option == WriteXmlOption.All)
@@ -300,7 +300,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 				// An empty rn is rebuilt from dn by removing everything up to the last slash, so
 				// "a/b/c" gives "c". This only works if dn appeared earlier in the same element.
 				// Otherwise dn is still empty and rn stays empty.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

@@ -495,7 +495,7 @@ namespace Calranex.Aci {
                 // The same rule applies on write: an empty rn with a known dn is written as the
                 // last segment of dn, so "a/b/c" is written as rn="c". A stored rn that is not
                 // empty is written as it is, even if it disagrees with dn.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -613,7 +613,7 @@ namespace Calranex.Aci {
                             // last slash, so "a/b/c" gives "c". This only works if dn was read
                             // earlier in the same element; the attribute order of the reader
                             // decides that, and with dn not yet set the empty value is kept.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             continue;
                         case "status":
                             this.status = r.Value;

@@ -259,9 +259,9 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is empty but dn is set, the last dn segment is written. The greedy
+				// When rn is empty but dn is set, the last dn segment is written. The
 				// pattern strips everything through the final slash, so "a/b/c" becomes "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -385,7 +385,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// The fallback uses dn only if dn was already read. It depends on dn appearing
 					// before rn in the attribute order; otherwise the empty value is kept as is.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = (string) r.Value;

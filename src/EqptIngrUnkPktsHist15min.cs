@@ -492,7 +492,7 @@ namespace Calranex.Aci
 					// The same dn-to-rn fallback is applied on output only. The rn field itself is
 					// left as loaded, so an empty rn is written as the last dn segment without
 					// being stored.
-					w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); ;
+					w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); ;
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -627,7 +627,7 @@ namespace Calranex.Aci
 								// "x/y/HDeqptIngrUnkPkts15min-3" gives "HDeqptIngrUnkPkts15min-3".
 								// This relies on the dn attribute coming before rn in the reply.
 								// If rn comes first, dn is still unset and rn stays empty.
-								rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;								break;
+								rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;								break;
 							case "status":
 								status = r.Value;
 								break;

@@ -382,7 +382,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 { w.WriteAttributeString("repIntvStart", repIntvStart); }
             if (option == WriteXmlOption.All)
-                { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+                { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All)
                 { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All)
@@ -478,7 +478,7 @@ namespace Calranex.Aci {
                         // everything up to the last '/'. This only works if dn came earlier in the
                         // attribute order. If rn is read first, dn is still unset and the empty
                         // value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -443,7 +443,7 @@ if ( WriteXmlOption.All == option) w.WriteAttributeString("repIntvEnd",repIntvEn
 if ( WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart",repIntvStart);
 // The same rule applies on the way out: an empty rn is written as the tail of dn after its final
 // slash, and the stored rn field is left unchanged.
-if ( WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+if ( WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if ( WriteXmlOption.All == option) w.WriteAttributeString("status",status);
 if ( WriteXmlOption.All == option) w.WriteAttributeString("unclassifiedAvg",XmlConvert.ToString(unclassifiedAvg));
 if ( WriteXmlOption.All == option) w.WriteAttributeString("unclassifiedCum",XmlConvert.ToString(unclassifiedCum));
@@ -500,7 +500,7 @@ if ( WriteXmlOption.All == option) w.WriteAttributeString("unicastTr",XmlConvert
         // everything up to and including the final slash. For example, a dn of
         // "a/b/HDeqptIngrUnkPkts1h-3" gives "HDeqptIngrUnkPkts1h-3". When dn is also empty, rn
         // keeps the empty value as read.
-        case "rn" : { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break; }
+        case "rn" : { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
         case "status" : { status = r.Value; break; }
         case "unclassifiedAvg" : { unclassifiedAvg = XmlConvert.ToUInt64(r.Value); break; }
         case "unclassifiedCum" : { unclassifiedCum = XmlConvert.ToUInt64(r.Value); break; }

@@ -389,7 +389,7 @@ public class EqptIngrUnkPktsHist1qtr : ManagedObject
             // When rn is null or empty but dn is set, the last dn segment is written instead. For
             // example, dn "a/b/HDeqptIngrUnkPkts1qtr-3" gives rn "HDeqptIngrUnkPkts1qtr-3",
             // because the regex strips everything up to the final slash.
-            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All || dirtyMask0 != 0)
         {
@@ -521,7 +521,7 @@ public class EqptIngrUnkPktsHist1qtr : ManagedObject
                         // Same fallback as on write. This only works if "dn" comes before "rn"
                         // among the attributes; otherwise dn is still unset at this point and an
                         // empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

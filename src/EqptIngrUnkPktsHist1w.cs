@@ -340,7 +340,7 @@ namespace Calranex.Aci
                 // An empty rn is derived from dn by dropping everything up to and including the
                 // last slash. For example, dn "x/y/HDeqptIngrUnkPkts1w-3" gives rn
                 // "HDeqptIngrUnkPkts1w-3".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -472,7 +472,7 @@ namespace Calranex.Aci
 						// An empty rn falls back to the text after the last slash of dn. This only
 						// works if dn came earlier in the attribute order; if rn comes first, dn
 						// is still unset and rn keeps the empty value.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case @"status":
 						this.status = r.Value;

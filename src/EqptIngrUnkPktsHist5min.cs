@@ -220,7 +220,7 @@ namespace Calranex.Aci{
                 w.WriteAttributeString("repIntvStart", repIntvStart); ;
             }
             if (WriteXmlOption.All == option) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -370,7 +370,7 @@ namespace Calranex.Aci{
                             // "topology/pod-1/node-101/sys/HDeqptIngrUnkPkts5min-3" gives rn
                             // "HDeqptIngrUnkPkts5min-3". If rn comes before dn, or dn is empty
                             // too, the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         }
                         catch {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);

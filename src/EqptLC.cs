@@ -528,7 +528,7 @@ public class EqptLC: ManagedObject {
   if(option == WriteXmlOption.All) {
   // This gives the same fallback as when loading. An empty rn is written as the last path segment
   // of dn, and the stored rn field is not changed.
-  w.WriteAttributeString("rn",(string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn));
+  w.WriteAttributeString("rn",(string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
   }
   if(option == WriteXmlOption.All) {
   w.WriteAttributeString("ser",this.ser);
@@ -617,7 +617,7 @@ public class EqptLC: ManagedObject {
 				// The rn is derived from dn only when dn came earlier in the attribute order. It
 				// keeps the text after the last slash, so "a/b/lc" gives "lc". If rn comes before
 				// dn, an empty rn stays empty.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 				break;
 			case "ser" :
 				this.ser = r.Value;

@@ -350,7 +350,7 @@ public class EqptLCLocateLTask : ManagedObject
             // The derivation is the same as in LoadFromXml: "x/y/z" gives "z". When both rn and dn
             // are empty, rnValue stays as it was and is written anyway.
             if (string.IsNullOrEmpty(rnValue) && !string.IsNullOrEmpty(dn))
-                rnValue = Regex.Replace(dn, "^.*/", "");
+                rnValue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
             w.WriteAttributeString("rn", rnValue);
         }
         if (writeAll)
@@ -419,7 +419,7 @@ public class EqptLCLocateLTask : ManagedObject
                     // rather than becoming "z".
                     case "rn":
                         if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-                            rn = Regex.Replace(dn, "^.*/", "");
+                            rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         else
                             rn = r.Value;
                         break;

@@ -172,7 +172,7 @@ namespace Calranex.Aci
                 // When rn is unset but dn is known, the name is taken as the text after dn's last
                 // slash; for example "topology/pod-1/node-101/x-1" gives "x-1". When both are
                 // empty, rn is written as it stands.
-                w.WriteAttributeString(@"rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : rn));
+                w.WriteAttributeString(@"rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -242,7 +242,7 @@ namespace Calranex.Aci
                             // This uses the dn already read, so it only derives a name when dn
                             // comes before rn in the element. If rn is read first and is empty, it
                             // stays empty.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                             break;
                         case "startTs":
                             startTs = r.Value;

@@ -143,7 +143,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // Write attribute rn
-            if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 1)))) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 1)))) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             // Write attribute status
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 2)))) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                                 case "rn":
                                     // The rn fallback only works if dn came before rn in the
                                     // attributes.
-                                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                 case "status":
                                     this.status = r.Value;

@@ -246,7 +246,7 @@ namespace Calranex.Aci
 		            // When rn is empty but dn is set, the last path segment of dn is sent instead,
 		            // e.g. dn "sys/ch/locled-3" gives rn "locled-3". A dn with no slash is sent
 		            // whole.
-		            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	            }
 
 	            if (WriteXmlOption.All == option)
@@ -345,7 +345,7 @@ namespace Calranex.Aci
 							case "rn":
 								// Uses the dn only if the dn attribute came earlier in the
 								// element; otherwise an empty rn stays empty.
-								rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+								rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 														
 							case "ser":

@@ -129,7 +129,7 @@ namespace Calranex.Aci
 	            {
 		            // An empty rn falls back to the last segment of dn, e.g. "topology/mgmt-0"
 		            // gives "mgmt-0".
-		            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	            }
 								
 	            if (WriteXmlOption.All == option)
@@ -185,7 +185,7 @@ namespace Calranex.Aci
 							case "rn":
 								// This only sees dn if the dn attribute was read first in the
 								// element.
-								rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+								rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 														
 							case "status":

@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All){
                 // When rn is empty but dn is known, the last dn segment is used. Example:
                 // "sys/ch/nslot-3" gives "nslot-3".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All){
@@ -251,7 +251,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn was read earlier, so this
                         // depends on the attribute order in the XML.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -260,7 +260,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All){
                 // Falls back to the last segment of dn when rn is empty. Example: "sys/ch/nic-1"
                 // gives "nic-1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All){
@@ -378,7 +378,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Uses dn only when the dn attribute came before rn; otherwise an empty rn
                         // stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "ser":

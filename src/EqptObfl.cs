@@ -221,7 +221,7 @@ namespace Calranex.Aci
             {
                  // Same rule as when loading: with rn empty and dn set, everything up to the last
                  // slash is stripped from dn.
-                 w.WriteAttributeString( "rn", String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn );
+                 w.WriteAttributeString( "rn", String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn );
             }
             if( option == WriteXmlOption.All )
             {
@@ -282,7 +282,7 @@ namespace Calranex.Aci
                                // read is used, for example "topology/pod-1/node-101/sys/obfl"
                                // gives "obfl". If dn comes after rn in the element, dn is still
                                // unset here and the empty value is kept.
-                               this.rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                               this.rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                                break;
                        case "ser":
                                this.ser = r.Value;

@@ -152,7 +152,7 @@ namespace Calranex.Aci
 			if (option==WriteXmlOption.All) 
 			    w.WriteAttributeString("repIntvStart", 		repIntvStart);
 			if (option==WriteXmlOption.All) 
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") :rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 			if (option==WriteXmlOption.All) 
 			    w.WriteAttributeString("status", 		status);
 			if (option==WriteXmlOption.All) 
@@ -211,7 +211,7 @@ try{
 				// An empty rn is rebuilt from dn by dropping everything up to the last slash, e.g.
 				// dn "a/b/c" gives rn "c". This only works if dn came earlier in the attribute
 				// order; otherwise dn is still unset and the empty value is kept.
-				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") :r.Value; break;
+				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value; break;
 				case "status": status = r.Value; break;
 				case "suppliedAvg": suppliedAvg = XmlConvert.ToDouble(r.Value); break;
 				case "suppliedLast": suppliedLast = XmlConvert.ToDouble(r.Value); break;

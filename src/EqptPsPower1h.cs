@@ -172,7 +172,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
     // The same rn rule as on load: a non-empty rn is written as is, otherwise the text after the
     // last slash of dn is used, and when both are empty the empty rn is kept.
-    w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+    w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             if (option == WriteXmlOption.All) {
     w.WriteAttributeString("status", this.status);
@@ -258,7 +258,7 @@ namespace Calranex.Aci {
                     // "a/b/HDeqptPsPower1h-0" gives "HDeqptPsPower1h-0"; this only works when dn
                     // came earlier in the attribute list, since attributes are read in document
                     // order.
-                    case "rn": this.rn = !string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(this.dn) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                    case "rn": this.rn = !string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(this.dn) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         break;
                     case "status": this.status = r.Value;
                         break;

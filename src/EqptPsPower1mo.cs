@@ -556,7 +556,7 @@ public class EqptPsPower1mo : ManagedObject
         {
             // This uses the same rule as on load. A missing rn is written as the text after the
             // last "/" of dn, so an object that knows only its dn still sends a usable rn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -674,7 +674,7 @@ public class EqptPsPower1mo : ManagedObject
             // An empty rn is rebuilt from the last path segment of dn. For example, a dn of
             // "a/b/c" gives an rn of "c". This only works when the dn attribute came before rn in
             // the element. Otherwise dn is still unset, and the empty value is kept as it is.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "status":
             this.status = r.Value;

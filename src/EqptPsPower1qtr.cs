@@ -377,7 +377,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is not, the part of dn after its last slash is written.
                 // For example, a dn of "a/b/c" gives an rn of "c", and a dn with no slash is used
                 // whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&&!string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&&!string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -519,7 +519,7 @@ namespace Calranex.Aci
                             // Attribute order matters. An empty rn is derived from dn only if dn
                             // was read earlier on the same element. If rn comes first, it stays
                             // empty here, though WriteXml still derives it on output.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
 
                         case "status":

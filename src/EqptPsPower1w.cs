@@ -399,7 +399,7 @@ namespace Calranex.Aci
 				// Same derivation as in LoadFromXml: an empty rn is rebuilt from the text after
 				// the last slash of dn, so "a/b/c" writes rn="c". The stored rn field is not
 				// changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			}			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("status", this.status);
@@ -528,7 +528,7 @@ namespace Calranex.Aci
 							// example, dn "a/b/c" gives rn "c". This only works if the dn
 							// attribute came earlier in the element; if rn comes first, dn may
 							// still be unset and the empty value is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						
 						case "status":

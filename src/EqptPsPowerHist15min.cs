@@ -180,7 +180,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// Same derivation as in LoadFromXml: when rn is empty but dn is set, the text after
 			// the last slash of dn is written instead.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn );
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("suppliedAvg", XmlConvert.ToString(suppliedAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("suppliedMax", XmlConvert.ToString(suppliedMax));
@@ -251,7 +251,7 @@ namespace Calranex.Aci
 						// slash. For example, "topology/pod-1/HDeqptPsPower15min-3" becomes
 						// "HDeqptPsPower15min-3". This only works if dn appeared earlier in the
 						// attribute order; otherwise rn stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -272,10 +272,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
                 w.WriteAttributeString("repIntvStart", repIntvStart);
-                // When rn is empty but dn is set, rn is derived from dn. The greedy pattern strips
+                // When rn is empty but dn is set, rn is derived from dn. The pattern strips
                 // everything up to and including the last slash. For example,
                 // "a/b/HDeqptPsPower1d-3" gives "HDeqptPsPower1d-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("suppliedAvg", XmlConvert.ToString(suppliedAvg));
                 w.WriteAttributeString("suppliedMax", XmlConvert.ToString(suppliedMax));
@@ -348,7 +348,7 @@ namespace Calranex.Aci {
                             // This relies on dn appearing before rn in the attribute order. If rn
                             // is empty and comes first, dn is still unset, so rn stays empty.
                             // WriteXml repeats the same fallback when it writes rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

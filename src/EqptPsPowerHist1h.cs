@@ -342,7 +342,7 @@ namespace Calranex.Aci {
                 // to its last slash removed. For example, a dn of "x/y/HDeqptPsPower1h-7" gives
                 // "HDeqptPsPower1h-7". If both rn and dn are empty, the stored rn is written as it
                 // is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) != true) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) != true) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -437,7 +437,7 @@ namespace Calranex.Aci {
                             // gives "HDeqptPsPower1h-3". This only works if dn appears before rn
                             // among the attributes, because otherwise dn is still unset at this
                             // point.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) != true) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && (string.IsNullOrEmpty(this.dn) != true) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                             case "status":
                             this.status = r.Value;

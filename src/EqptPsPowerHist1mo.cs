@@ -224,7 +224,7 @@ namespace Calranex.Aci
             }
             if (WriteXmlOption.All == option)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -289,7 +289,7 @@ namespace Calranex.Aci
                         // The same fallback as in WriteXml, but it reads this.dn at the moment rn
                         // is met, so it only works when the dn attribute comes before rn in the
                         // element; if rn comes first, an empty rn stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "suppliedAvg": suppliedAvg = XmlConvert.ToDouble(r.Value); break;
                         case "suppliedMax": suppliedMax = XmlConvert.ToDouble(r.Value); break;

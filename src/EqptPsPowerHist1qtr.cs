@@ -280,7 +280,7 @@ namespace Calranex.Aci {
             // An empty rn is written as the last segment of dn, the same rule LoadFromXml applies,
             // so an object loaded without rn still writes one. If both rn and dn are empty, rn is
             // written as it stands.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
          }
          if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -370,7 +370,7 @@ namespace Calranex.Aci {
 						 // of dn. For example, dn "a/b/HDeqptPsPower1qtr-3" gives rn
 						 // "HDeqptPsPower1qtr-3". This works only if the dn attribute came before
 						 // rn in the element, because attributes are read in document order.
-						 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+						 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						 break;
 					case "status":
 						 status = r.Value;

@@ -269,7 +269,7 @@ namespace Calranex.Aci
                 // This uses the same fallback as loading: when rn was never set but dn was, the
                 // written rn is everything after the last slash of dn. If both are empty, rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !(String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !(String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -367,7 +367,7 @@ namespace Calranex.Aci
                             // "x/y/HDeqptPsPower1w-3" gives "HDeqptPsPower1w-3". This only works
                             // when dn appears before rn in the attribute order. If rn comes first,
                             // dn is still empty at that point and rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -277,7 +277,7 @@ namespace Calranex.Aci {
           { w.WriteAttributeString("repIntvStart", repIntvStart); }
           if(option == WriteXmlOption.All)
           {
-             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
           if(option == WriteXmlOption.All)
           { w.WriteAttributeString("status", status); }
@@ -361,7 +361,7 @@ namespace Calranex.Aci {
                         // An empty rn with a known dn takes the last path segment of dn instead.
                         // This only works if dn came earlier in the attribute list, because
                         // attributes are handled in document order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status" :
                         status = r.Value;

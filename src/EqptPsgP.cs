@@ -207,7 +207,7 @@ public class EqptPsgP : ManagedObject {
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("psRdnCap",XmlConvert.ToString(psRdnCap));
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): rn);
+            w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rsdPwr",XmlConvert.ToString(rsdPwr));
         if (option == WriteXmlOption.All)
@@ -246,7 +246,7 @@ public class EqptPsgP : ManagedObject {
                     // last dn segment, e.g. dn "topology/pod-1/node-101/sys/ops/psgp" gives
                     // "psgp". This only works if dn comes before rn among the attributes;
                     // otherwise dn is still empty here and the empty value is stored.
-                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): r.Value; break;
+                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value; break;
                     case "rsdPwr": rsdPwr = XmlConvert.ToUInt32(r.Value); break;
                     case "status": status = r.Value; break;
                     case "tc": tc = XmlConvert.ToUInt32(r.Value); break;

@@ -212,7 +212,7 @@ public class EqptPsu : ManagedObject {
         if (option == WriteXmlOption.All) {
             // An empty rn is derived from the last segment of dn. For example, dn
             // "sys/ch/psuslot-1/psu" writes rn "psu". If both are empty, rn is written as is.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("ser", ser);
@@ -292,7 +292,7 @@ public class EqptPsu : ManagedObject {
                 case "rn":
                     // An empty rn attribute takes the last segment of dn, but only if dn was read
                     // earlier in the same element. If rn comes before dn, the empty value is kept.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "ser":
                     this.ser = r.Value;

@@ -139,7 +139,7 @@ public class EqptPsuSlot : ManagedObject {
         if (option == WriteXmlOption.All) {
             // An empty rn falls back to the last segment of dn. For example, "sys/ch/psuslot-2"
             // gives "psuslot-2".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -194,7 +194,7 @@ public class EqptPsuSlot : ManagedObject {
                     break;
                 case "rn":
                     // This falls back to dn only if dn was parsed earlier in the same element.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

@@ -153,7 +153,7 @@ protected internal string ChildAction {
       w.WriteAttributeString("rType", rType);
       // A missing rn is taken from the last dn segment. For example, dn "a/b/rspsuInstPolCons"
       // gives rn "rspsuInstPolCons". If both rn and dn are empty, rn is written unchanged.
-      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn;
+      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", val);
       w.WriteAttributeString("state", state);
       w.WriteAttributeString("stateQual", stateQual);
@@ -196,7 +196,7 @@ protected internal string ChildAction {
           case "rn":
             // rn falls back to dn only when dn came earlier in the attribute order. If rn is read
             // first, an empty rn stays empty.
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           case "state":
             state = r.Value;

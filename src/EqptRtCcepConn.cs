@@ -103,7 +103,7 @@ protected internal string ChildAction {
       w.WriteAttributeString("modTs", modTs);
       // An empty rn is written as the text after the last '/' in dn. For example, dn
       // "x/rtccepConn" gives "rtccepConn".
-      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn;
+      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", val);
       w.WriteAttributeString("status", status);
       w.WriteAttributeString("tCl", tCl);
@@ -136,7 +136,7 @@ protected internal string ChildAction {
           case "rn":
             // The dn fallback works only when dn was already read. Attribute order decides whether
             // it applies.
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           case "status":
             status = r.Value;

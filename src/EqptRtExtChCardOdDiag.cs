@@ -92,7 +92,7 @@ protected internal string ChildAction {
       w.WriteAttributeString("modTs", modTs);
       // An rn that is null or empty is derived from dn. For example, dn "p/rtextChCardOdDiag"
       // gives "rtextChCardOdDiag".
-      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn;
+      string val  = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", val);
       w.WriteAttributeString("status", status);
       w.WriteAttributeString("tCl", tCl);
@@ -121,7 +121,7 @@ protected internal string ChildAction {
             break;
           case "rn":
             // The rn fallback depends on dn coming earlier among the attributes.
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           case "status":
             status = r.Value;

@@ -79,7 +79,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the last dn segment only if dn was
                             // already read, so attribute order matters: "a/b/rtfcOdDiag" gives
                             // "rtfcOdDiag".
-                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
 
                         case "status":
@@ -159,7 +159,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                 {
                     // Same fallback as in loading: an empty rn is written as the last dn segment.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {

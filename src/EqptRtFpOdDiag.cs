@@ -73,7 +73,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Rn comes from the dn tail only when rn is empty and dn came earlier:
                             // "x/y/rtfpOdDiag" gives "rtfpOdDiag".
-                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
 
                         case "status":
@@ -154,7 +154,7 @@ namespace Calranex.Aci
                 {
                     // An empty rn is derived from the last segment of dn, mirroring the rule used
                     // when loading.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {

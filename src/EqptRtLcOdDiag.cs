@@ -71,7 +71,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if dn was parsed before rn;
                             // "p/q/rtlcOdDiag" yields "rtlcOdDiag".
-                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
 
                         case "status":
@@ -150,7 +150,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                 {
                     // Writes a dn-derived rn when rn is empty and dn is present.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {

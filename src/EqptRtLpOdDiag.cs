@@ -72,7 +72,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back to the dn tail only if dn preceded rn: "m/n/rtlpOdDiag"
                             // gives "rtlpOdDiag".
-                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", "");
+                            this.rn = !(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
 
                         case "status":
@@ -152,7 +152,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                 {
                     // An empty rn is replaced by the last dn segment, as in loading.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == WriteXmlOption.All)
                 {

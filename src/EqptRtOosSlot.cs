@@ -121,7 +121,7 @@ namespace Calranex.Aci
             // If rn is empty and dn is set, rn is taken as the text after the last slash of dn.
             // For example, dn "a/b/rtoosSlot-x" gives rn "rtoosSlot-x". If both are empty, the
             // empty rn is written as it is.
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
@@ -170,7 +170,7 @@ namespace Calranex.Aci
                                 // The same derivation applies as on write. An empty rn takes the
                                 // part of dn after its last slash, but only if dn has already been
                                 // read. Otherwise rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

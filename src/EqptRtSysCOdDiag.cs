@@ -107,7 +107,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // An empty rn with a set dn becomes the part of dn after its last slash. For example,
             // "p/q/rtsysCOdDiag-r" gives "rtsysCOdDiag-r".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
@@ -150,7 +150,7 @@ namespace Calranex.Aci
                             {
                                 // An empty rn is filled from the tail of dn, but only when dn was
                                 // already set.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

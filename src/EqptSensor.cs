@@ -105,7 +105,7 @@ namespace Calranex.Aci {
                if (option == WriteXmlOption.All) w.WriteAttributeString("rev", rev);
                // When rn is empty but dn is known, the last path segment of dn is written instead.
                // For example, dn "a/b/sensor-3" gives rn "sensor-3".
-               if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+               if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                if (option == WriteXmlOption.All) w.WriteAttributeString("ser", ser);
                if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
@@ -143,7 +143,7 @@ namespace Calranex.Aci {
                         case "rev": rev = r.Value; break;
                         // An empty rn is rebuilt from dn only if dn was read earlier in the
                         // attribute order. Otherwise the empty value is kept.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "ser": ser = r.Value; break;
                         case "status": status = r.Value; break;
                         case "type": type = r.Value; break;

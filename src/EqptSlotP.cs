@@ -81,7 +81,7 @@ namespace Calranex.Aci {
                if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
                // An empty rn falls back to the last path segment of dn. For example,
                // "sys/ops/slot-lcslot-1" gives "slot-lcslot-1".
-               if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+               if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
             childWriteXml(w, option);
@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                         case "name": name = r.Value; break;
                         // The fallback to dn works only if dn appeared earlier among the
                         // attributes.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "type": type = r.Value; break;
                         default:

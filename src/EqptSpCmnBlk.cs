@@ -497,7 +497,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is derived as the last path segment of dn.
                 // For example, "topology/pod-1/node-101/sys/spcmn" becomes "spcmn". If both are
                 // empty, the empty rn is written as it is.
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("serNum", this.serNum);
@@ -607,7 +607,7 @@ namespace Calranex.Aci {
                             // The fallback to dn only works if the dn attribute appears before rn
                             // in the element. Otherwise this.dn is still unset at this point and
                             // the empty rn is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "serNum":
                             this.serNum = r.Value;

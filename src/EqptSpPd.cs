@@ -212,7 +212,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // When rn is empty and dn is set, rn is written as dn's last segment. For example,
                 // "topology/pod-1/node-101/sys/sppd" becomes "sppd".
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("sig", System.Xml.XmlConvert.ToString(this.sig));
@@ -266,7 +266,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This uses dn only if the dn attribute came earlier in the element.
                             // Otherwise the empty rn is stored unchanged.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sig":
                             this.sig = System.Xml.XmlConvert.ToUInt16(r.Value);

@@ -158,7 +158,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rev", rev);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("ser", ser);
             if (option == WriteXmlOption.All)
@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                         case  "rn" :
                         // If dn has not been read yet when rn is met, an empty rn stays empty;
                         // attribute order decides the result.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                         break;
                         case  "ser" :
                         ser = r.Value;

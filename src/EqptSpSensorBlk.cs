@@ -110,7 +110,7 @@ namespace Calranex.Aci {
             // An empty rn falls back to the last dn segment, e.g. dn "x/spsd-1/spsensorblk" gives
             // "spsensorblk".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("sig", XmlConvert.ToString(sig));
             if (option == WriteXmlOption.All)
@@ -157,7 +157,7 @@ namespace Calranex.Aci {
                         break;
                         case  "rn" :
                         // The dn fallback only applies if dn came earlier among the attributes.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                         break;
                         case  "sig" :
                         sig = XmlConvert.ToUInt16(r.Value);

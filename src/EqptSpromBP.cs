@@ -438,9 +438,9 @@ w.WriteAttributeString("dn", this.dn);
   if (option == WriteXmlOption.All) {  w.WriteAttributeString("rev", this.rev);}
 if (option == WriteXmlOption.All) {
 // When rn is empty but dn is set, the written rn is the text after the last slash of dn. The
-// greedy pattern strips everything through the last slash, so "a/b/c" gives "c", and a dn with no
-// slash is written whole.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+// pattern strips everything through the last slash, so "a/b/c" gives "c", and a dn with no slash
+// is written whole.
+w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 }
   if (option == WriteXmlOption.All) {  w.WriteAttributeString("ser", this.ser);}
 if (option == WriteXmlOption.All) {
@@ -517,7 +517,7 @@ w.WriteAttributeString("status", this.status);
                                  case "rn":
                                         // This depends on attribute order: dn fills an empty rn
                                         // only if the dn attribute was read before rn.
-                                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                                         break;
                                  case "ser":
                                         this.ser = r.Value;

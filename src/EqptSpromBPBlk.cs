@@ -400,7 +400,7 @@ w.WriteAttributeString("dn", this.dn);
 if (option == WriteXmlOption.All) {
 // An empty rn is derived from dn by dropping everything through the last slash, so "a/b/c" gives
 // "c". A dn with no slash is written whole.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 }
   if (option == WriteXmlOption.All) {  w.WriteAttributeString("sig", System.Xml.XmlConvert.ToString((ushort) this.sig));}
   if (option == WriteXmlOption.All) {  w.WriteAttributeString("stackMIB", System.Xml.XmlConvert.ToString((ushort) this.stackMIB));}
@@ -470,7 +470,7 @@ w.WriteAttributeString("status", this.status);
                                  case "rn":
                                         // dn fills an empty rn only when the dn attribute came
                                         // earlier in the element.
-                                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                                         break;
                                  case "sig":
                                         this.sig = System.Xml.XmlConvert.ToUInt16(r.Value);

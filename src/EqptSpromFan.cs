@@ -344,7 +344,7 @@ namespace Calranex.Aci{
             // When rn is empty but dn is set, the RN is taken as the text after the last slash in
             // dn. For example, dn "sys/ch/ftslot-1/ft/spfan" gives rn "spfan".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("ser", ser);
             if (option == WriteXmlOption.All)
@@ -420,7 +420,7 @@ namespace Calranex.Aci{
                     // An empty rn attribute is replaced by the last segment of dn, in the same way
                     // as in WriteXml.
                     case "rn":
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "ser":
                         ser = r.Value;

@@ -270,7 +270,7 @@ namespace Calranex.Aci{
             // An empty rn is filled from the last segment of dn. For example, ".../spfan/spfanblk"
             // gives "spfanblk".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("sig", XmlConvert.ToString(sig));
             if (option == WriteXmlOption.All)
@@ -329,7 +329,7 @@ namespace Calranex.Aci{
                         modTs = r.Value;
                         break;
                     case "rn":
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "sig":
                         sig = XmlConvert.ToUInt16(r.Value);

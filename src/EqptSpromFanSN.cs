@@ -106,7 +106,7 @@ public class EqptSpromFanSN : ManagedObject
         // If rn is empty but dn is set, rn is taken as the text after the last slash of dn. For
         // example, a dn of "sys/ch/spfansn" gives "spfansn".
         if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("serNum", serNum);
         if (WriteXmlOption.All == option)
@@ -151,7 +151,7 @@ public class EqptSpromFanSN : ManagedObject
                     case "rn":
                         // This is the same dn-based fallback as in WriteXml. It works only if dn
                         // appeared earlier in the attribute order than rn.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "serNum":
                         serNum = r.Value;

@@ -156,7 +156,7 @@ public class EqptSpromLc : ManagedObject
         // If rn is unset but dn is known, rn is taken from the last segment of dn. For example, a
         // dn of "sys/ch/lcslot-1/lc/splc" gives "splc".
         if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("ser", ser);
         if (WriteXmlOption.All == option)
@@ -227,7 +227,7 @@ public class EqptSpromLc : ManagedObject
                     case "rn":
                         // This relies on dn having been read before rn. If rn comes first and is
                         // empty, it stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "ser":
                         ser = r.Value;

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is known, rn is taken as the last path segment of dn.
                 // For example, dn "a/b/splcblk" gives rn "splcblk".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, "^.*/", "")) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : this.rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -292,7 +292,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last segment of dn, but only when dn
                             // has already been read from an earlier attribute. If rn comes first,
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sig":
                             this.sig = XmlConvert.ToUInt16(r.Value);

@@ -367,7 +367,7 @@ namespace Calranex.Aci {
             // The same dn fallback as in loading is applied when writing, so the rn written out is
             // filled from dn even if it was never loaded.
             if (option == WriteXmlOption.All || option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All || option == WriteXmlOption.All)
                 w.WriteAttributeString("ser", ser);
             if (option == WriteXmlOption.All || option == WriteXmlOption.All)
@@ -460,7 +460,7 @@ namespace Calranex.Aci {
                             // "a/b/sppsu" gives "sppsu". This only works when dn appeared earlier
                             // in the attribute list; otherwise dn is still unset and the empty
                             // value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "ser":

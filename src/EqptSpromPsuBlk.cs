@@ -277,7 +277,7 @@ child.Add((AciBase) mo);
 		if (option == WriteXmlOption.All) {
 		// This uses the same rule as loading. An empty rn is written as the last path segment of
 		// dn, so "a/b/c" writes rn="c". A null or empty dn writes rn unchanged.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("sig", XmlConvert.ToString(sig));
@@ -330,7 +330,7 @@ case "psCMxMd4":{ psCMxMd4 = XmlConvert.ToUInt16(r.Value); break; }
 // text after the last slash of dn. For example, dn "sys/ch/psuslot-1/psu/sppsublk" with rn=""
 // gives rn "sppsublk". This depends on dn coming before rn among the attributes; if rn comes
 // first, the empty value is kept.
-case "rn":{ rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : (r.Value); break; }
+case "rn":{ rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (r.Value); break; }
 case "sig":{ sig = XmlConvert.ToUInt16(r.Value); break; }
 case "smOID":{ smOID = XmlConvert.ToUInt16(r.Value); break; }
 case "status":{ status = (r.Value); break; }

@@ -378,7 +378,7 @@ namespace Calranex.Aci {
                 // path segment of dn, so the output always has an rn when dn has one.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("ser", this.ser);
@@ -457,7 +457,7 @@ namespace Calranex.Aci {
                             // that arrives before dn is kept as given.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && (string.IsNullOrEmpty(this.dn) == false)) 
-                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "ser":
                             this.ser = r.Value;

@@ -300,7 +300,7 @@ namespace Calranex.Aci
             if (option==WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // When rn is empty, it is taken from the last dn segment, so "sys/ch/spsup" gives
             // "spsup".
-            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("sig", XmlConvert.ToString(sig)); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("sramSz", XmlConvert.ToString(sramSz)); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -342,7 +342,7 @@ namespace Calranex.Aci
                     case "modTs": modTs =  r.Value; break;
                     // The fallback uses dn only if the dn attribute came earlier, since the
                     // attributes are read in document order.
-                    case "rn": rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "sig": sig =  XmlConvert.ToUInt16(r.Value); break;
                     case "sramSz": sramSz =  XmlConvert.ToUInt16(r.Value); break;
                     case "status": status =  r.Value; break;

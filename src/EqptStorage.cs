@@ -243,9 +243,7 @@ namespace Calranex.Aci
             if (option==WriteXmlOption.All) { w.WriteAttributeString("mount", mount); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("name", name); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("operSt", operSt); }
-            // Because a mount may itself contain "/", rebuilding rn from the last dn segment can
-            // return only part of the bracketed name.
-            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("used", used); }
 
@@ -275,7 +273,7 @@ namespace Calranex.Aci
                     case "operSt": operSt =  r.Value; break;
                     // If rn arrives empty before dn, it stays empty, because the fallback needs dn
                     // to be set already.
-                    case "rn": rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status =  r.Value; break;
                     case "used": used =  r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;

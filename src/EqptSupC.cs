@@ -339,7 +339,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // Same derivation as in LoadFromXml: an empty rn is written as the text after the last '/'
         // of dn, so the output always carries a relative name when dn is set.
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("ser", ser);
@@ -460,7 +460,7 @@ namespace Calranex.Aci {
               // When rn is empty but dn is already known, rn becomes the last path segment of dn,
               // e.g. dn "topology/pod-1/node-101/sys/ch/supslot-1/sup" gives rn "sup". This
               // depends on dn being read before rn; if rn arrives first, an empty rn stays empty.
-              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
               break;
             }
             case "ser":

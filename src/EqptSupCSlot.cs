@@ -146,7 +146,7 @@ namespace Calranex.Aci {
             if ((option == 0)) {
                 // When rn is empty, it is rebuilt from dn by dropping everything up to the last
                 // slash. For example, dn "sys/ch/supslot-3" gives rn "supslot-3".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == 0)) {
                 w.WriteAttributeString("status", status);
@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This fallback sees dn only if the dn attribute came earlier in the
                             // element. Otherwise an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

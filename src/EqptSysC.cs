@@ -233,7 +233,7 @@ namespace Calranex.Aci {
             if ((option == 0)) {
                 // An empty rn is rebuilt from dn. For example, "topology/pod-1/node-101/sys/ch/sc"
                 // gives "sc".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == 0)) {
                 w.WriteAttributeString("ser", ser);
@@ -321,7 +321,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // dn is used only if it was already read from an earlier attribute.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ser":
                             ser = r.Value;

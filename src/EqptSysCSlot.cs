@@ -243,7 +243,7 @@ public class EqptSysCSlot : ManagedObject
 	 {
         // An empty rn is rebuilt from dn in the same way as on load, so a record that has only a
         // dn still writes a relative name.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	 }
         if (option == WriteXmlOption.All)
 	 {
@@ -304,7 +304,7 @@ public class EqptSysCSlot : ManagedObject
 						// "sys/ch/scslot-3" gives "scslot-3". This works only if the dn attribute
 						// came earlier in the element; otherwise dn is still empty and rn stays
 						// empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

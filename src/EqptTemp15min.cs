@@ -264,7 +264,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the written rn is rebuilt from dn by dropping
                 // everything up to and including the last slash, so "a/b/c" is written as "c". If
                 // both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
     
             if(option == WriteXmlOption.All)
@@ -395,7 +395,7 @@ namespace Calranex.Aci {
                     // tail of dn after its last slash. This only works if the dn attribute came
                     // earlier in the same element, because dn is read from this object's current
                     // state and not looked ahead for.
-                    this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 
                 case "status":

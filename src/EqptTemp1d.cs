@@ -226,7 +226,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // The same derivation as in LoadFromXml is applied here, so an object with only dn
                 // set still writes a non-empty rn. The stored rn field is left unchanged.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -424,7 +424,7 @@ namespace Calranex.Aci
 						// "topology/pod-1/node-101/sys/ch/temp-1d" gives "temp-1d". This only
 						// works if the dn attribute came before rn in the element; otherwise dn is
 						// still unset and the empty value is kept.
-						rn = (string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						 break;
 					}
 					case "status":{

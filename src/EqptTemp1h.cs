@@ -175,7 +175,7 @@ namespace Calranex.Aci
 			// When rn is null or empty but dn is set, the written rn is the last path segment of
 			// dn, everything after the final slash; for dn "a/b/c" it is "c". The stored rn field
 			// is not changed by this, so a later load or write sees the same empty value.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			// Children are written inside this element, after all attributes, as an XmlWriter
 			// requires attributes to come before child content.
@@ -229,7 +229,7 @@ namespace Calranex.Aci
                         // was already read, which depends on attribute order in the XML. If rn
                         // arrives before dn, rn stays empty here and only WriteXml fills it in
                         // from dn.
-                        case "rn" : rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn" : rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status" : status = r.Value; break;
                         // Attributes this class does not know are kept under their name with the
                         // first letter upper-cased, so a newer controller can send extra fields

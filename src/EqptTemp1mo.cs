@@ -536,7 +536,7 @@ public class EqptTemp1mo : ManagedObject
             // segment is written so the element still carries a relative name.
             w.WriteAttributeString("rn", (((string.IsNullOrEmpty(rn)
                             && !string.IsNullOrEmpty(dn)))
-                        ? Regex.Replace(dn, "^.*/", "")
+                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                         : rn));
         }
         if (((WriteXmlOption.All)
@@ -644,7 +644,7 @@ public class EqptTemp1mo : ManagedObject
                         this.rn = ((
                                     (string.IsNullOrEmpty(r.Value)
                                     && !string.IsNullOrEmpty(dn)))
-                                ? Regex.Replace(dn, "^.*/", "")
+                                ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value);
                         break;
                     case "status":

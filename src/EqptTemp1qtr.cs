@@ -224,10 +224,10 @@ namespace Calranex.Aci
 		}
 		if (option == WriteXmlOption.All)	// Naming Property - 'rn' of type String 
 		{
-			// When rn is empty but dn is set, the greedy pattern strips everything up to the last
-			// slash, so dn "a/b/c" writes rn "c". When both are empty, rn is written as it stands.
+			// When rn is empty but dn is set, the pattern strips everything up to the last slash,
+			// so dn "a/b/c" writes rn "c". When both are empty, rn is written as it stands.
 			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn))) ?
-			Regex.Replace(dn, @"^.*/", "") : rn);
+			Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All)	// Attribute/Property - 'status' of type string 
 		{
@@ -341,7 +341,7 @@ namespace Calranex.Aci
 			            // element, because attributes are handled in document order. If rn comes
 			            // first, dn is still unset at this point and the empty value is kept.
 			            rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn))) ?
-			            Regex.Replace(dn, @"^.*/", "") : r.Value;
+			            Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			            break;
 		            case "status":
 			            status = r.Value;

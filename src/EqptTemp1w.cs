@@ -260,7 +260,7 @@ namespace Calranex.Aci {
 				// When rn is empty, the text after the last "/" in dn is written instead, so
 				// "topology/pod-1/node-101/sys/HDeqptTemp1w" gives "HDeqptTemp1w". If both are
 				// empty, the empty rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -362,7 +362,7 @@ namespace Calranex.Aci {
 							// An empty rn falls back to the text after the last "/" of dn, but
 							// only if dn was read first; attributes are handled in document order,
 							// so an rn that comes before dn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) ? !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) ? !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Output mirrors the load rule: a missing rn is derived from the last segment of
                 // dn, so a record built from dn alone still writes a usable rn.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -365,7 +365,7 @@ namespace Calranex.Aci {
                             // dn "a/b/c" gives "c". This only works if dn was read earlier in the
                             // same element; attribute order decides, and an rn seen before dn
                             // keeps its empty value.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -531,7 +531,7 @@ namespace Calranex.Aci {
                         == true)) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                                == true) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                                == true) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (((option == WriteXmlOption.All) 
                         == true)) {
@@ -641,7 +641,7 @@ namespace Calranex.Aci {
                             // part of dn after its last slash, e.g. "a/b/c" gives "c".
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && (string.IsNullOrEmpty(this.dn) == false)) 
-                                        == true) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                        == true) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -333,7 +333,7 @@ public class EqptTempHist15min : ManagedObject
 		{
 			// The same dn fallback as in LoadFromXml, so an element written from a record that has
 			// only a dn still carries an rn.
-			w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (WriteXmlOption.All == option)
 		{
@@ -419,7 +419,7 @@ public class EqptTempHist15min : ManagedObject
 		            this.repIntvStart = r.Value;
 		            break;
                 case "rn":
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 	            case "status":
 		            this.status = r.Value;

@@ -306,7 +306,7 @@ namespace Calranex.Aci
                             w.WriteAttributeString("repIntvStart", this.repIntvStart);
 
                     if (option == WriteXmlOption.All)
-                            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
                     if (option == WriteXmlOption.All)
                             w.WriteAttributeString("status", this.status);
@@ -400,7 +400,7 @@ namespace Calranex.Aci
                                 // This only works if dn was read first; if the reply lists rn
                                 // before dn, dn is still whatever it held before and rn stays
                                 // empty.
-                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "status":
                                 this.status = r.Value;

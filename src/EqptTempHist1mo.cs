@@ -349,7 +349,7 @@ namespace Calranex.Aci {
 			// This uses the same fallback as loading: an empty rn is derived from the text after
 			// the last slash of dn. For example, ".../mtempHist1mo/HDeqptTemp1mo-102287" gives
 			// "HDeqptTemp1mo-102287".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 
 		if (WriteXmlOption.All == option) {
@@ -470,7 +470,7 @@ namespace Calranex.Aci {
 						// When the response omits rn or sends it empty, the name is taken as
 						// everything after the last slash of dn. This works only if dn was read
 						// earlier in the same element; otherwise rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

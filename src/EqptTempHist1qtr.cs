@@ -352,7 +352,7 @@ namespace Calranex.Aci
             {
                 // This is the same derivation from dn as on load, so the written rn is never empty
                 // while dn is known.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -451,7 +451,7 @@ namespace Calranex.Aci
 						   // gives "HDeqptTemp1qtr-3". This only works if dn appeared earlier in
 						   // the attribute list; otherwise dn is still unset and the empty value
 						   // is kept.
-						   rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+						   rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "status":
 						   status = r.Value;

@@ -235,7 +235,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // Mirrors the read rule. A non-empty rn is written as stored, and so is rn when dn is
             // empty. Otherwise rn is rebuilt as the text after the last '/' in dn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) == false) || (String.IsNullOrEmpty(this.dn) == true) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) == false) || (String.IsNullOrEmpty(this.dn) == true) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
 
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
 
@@ -347,7 +347,7 @@ namespace Calranex.Aci {
                             // "HDeqptTemp1w-3". This only works if the dn attribute precedes rn in
                             // the reader's attribute order. Otherwise dn is still unset here and
                             // the empty rn is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

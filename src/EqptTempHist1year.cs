@@ -283,7 +283,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
             // The same fallback applies on write. If no rn was loaded, it is derived from dn by
             // stripping everything up to the last '/'.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -368,7 +368,7 @@ namespace Calranex.Aci
                             // "a/b/HDeqptTemp1year-3" the rn is "HDeqptTemp1year-3". This only
                             // works if dn appears before rn in the attribute order; otherwise dn
                             // is still unset at this point.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the rn is taken from dn as everything after the
                 // last slash. For example, a dn of "a/b/HDeqptTemp5min-3" gives
                 // "HDeqptTemp5min-3", and a dn with no slash is used as it is.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -342,7 +342,7 @@ namespace Calranex.Aci {
                         case "rn":
                         // Same rule as in WriteXml: an empty rn is filled from the last
                         // slash-separated segment of dn, but only when dn came before rn.
-                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         
                         case "status":

@@ -100,7 +100,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // An empty rn falls back to the last segment of dn. For example,
                 // "x/capabilities/card-v-model-m-version-1" gives "card-v-model-m-version-1".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -149,7 +149,7 @@ namespace Calranex.Aci {
                         case "rn":
                         // The fallback to dn works only when dn appears before rn among the
                         // element's attributes.
-                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         
                         case "status":

@@ -219,7 +219,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is taken from the text after the last slash
 				// in dn, for example ".../fan-a-model-b-version-c/mfg" gives "mfg".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -285,7 +285,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Deriving rn from dn only works when dn came earlier in the tag. If rn is
 						// listed before dn, an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; // s0
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; // s0
 						break;
 
 					case "status":

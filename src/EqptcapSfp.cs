@@ -105,7 +105,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("model",model);
             // When rn is empty but dn is set, rn is rebuilt from the last dn segment, for example
             // "a/b/sfp-x" gives "sfp-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status",status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("vendor",vendor);
             if (option == WriteXmlOption.All) w.WriteAttributeString("version",version);
@@ -132,7 +132,7 @@ namespace Calranex.Aci
                         case "model": model = r.Value; break;
                         // The fallback needs dn to be read already, so it depends on "dn" coming
                         // before "rn" in the attribute order.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "vendor": vendor = r.Value; break;
                         case "version": version = r.Value; break;

@@ -167,7 +167,7 @@ w.WriteAttributeString("repIntvStart", repIntvStart);}
         if (WriteXmlOption.All == option) {
 // When rn is empty but dn is set, rn is taken as the text after the last slash of dn; for example
 // dn "sys/eqptcapacity/x" gives rn "x". A null or empty dn leaves rn as given.
-w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn));}
+w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn));}
         if (WriteXmlOption.All == option) {
 w.WriteAttributeString("status", status);}
             // Children are written inside this element, after all attributes, so the start tag
@@ -211,7 +211,7 @@ w.WriteAttributeString("status", status);}
             // Same derivation as on write, but it uses whatever dn holds at this moment, so it
             // depends on the dn attribute coming before rn in the element; if rn arrives first and
             // is empty, it stays empty.
-            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value); break;
+            case "rn": rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value); break;
             case "status": status = r.Value; break;
             // Unknown attribute names are stored with their first letter upper-cased, so a later
             // duplicate of the same name would be added twice to xtraProperty, and how that is

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
             // Same fallback as on load: an empty rn with a known dn is written as the part of dn
             // after its last slash. The stored rn field itself is left unchanged.
-            w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn , "^.*/",""));
+            w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -266,7 +266,7 @@ namespace Calranex.Aci {
                             // dn "sys/eqptcapacity/abc" gives rn "abc". This only works if dn was
                             // read first. If rn comes before dn in the attribute order, dn is
                             // still unset here and the empty value is kept as is.
-                            rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)? r.Value : Regex.Replace(dn , "^.*/","");
+                            rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)? r.Value : Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","");
                             break;
                         case "status":
                             status = r.Value;

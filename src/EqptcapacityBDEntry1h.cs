@@ -243,7 +243,7 @@ public class EqptcapacityBDEntry1h : ManagedObject
             // of dn is written as rn.
             w.WriteAttributeString("rn", (((string.IsNullOrEmpty(rn) == true) 
                         && (string.IsNullOrEmpty(dn) == false))
-                        ? Regex.Replace(dn, "^.*/", "")
+                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                         : rn));
         }
         if ((option == WriteXmlOption.All))
@@ -330,7 +330,7 @@ public class EqptcapacityBDEntry1h : ManagedObject
                         // empty.
                         rn = (((string.IsNullOrEmpty(r.Value) == true) 
                                     && (string.IsNullOrEmpty(dn) == false))
-                                    ? Regex.Replace(dn, "^.*/", "")
+                                    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value);
                         break;
                     case "status":

@@ -153,7 +153,7 @@ namespace Calranex.Aci
 			if(option != WriteXmlOption.Dirty) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// The same rn derivation as on load, so a record with only a dn still writes a
 			// non-empty rn. When dn is also empty, rn is written as it is.
-			if(option != WriteXmlOption.Dirty) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if(option != WriteXmlOption.Dirty) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option != WriteXmlOption.Dirty) w.WriteAttributeString("status", status);
 
 			childWriteXml(w, option);
@@ -224,7 +224,7 @@ namespace Calranex.Aci
 						// slash, so dn "a/b/c" gives rn "c". This only works if the dn attribute
 						// came earlier in the element. Otherwise dn is still unset here and rn
 						// stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                 // When rn was never set, the last path segment of dn is written instead, so a
                 // record loaded with only dn still round-trips with a non-empty rn.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) 
-                            ? Regex.Replace(this.dn, "^.*/", "") 
+                            ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                             : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                         // "sys/eqptcapacity/x" gives "x". This only works if dn was read earlier
                         // in the same element, because attributes are handled in document order.
                         this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) 
-                                        ? Regex.Replace(this.dn, "^.*/", "") 
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
                                         : r.Value);
                         break;
                     case "status":

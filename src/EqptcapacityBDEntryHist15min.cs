@@ -185,7 +185,7 @@ public class EqptcapacityBDEntryHist15min : ManagedObject
         // This uses the same rule as loading: an empty rn is rebuilt from the last segment of dn,
         // so a record that carries only dn still writes a relative name.
         if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("status", this.status);
     
@@ -258,7 +258,7 @@ public class EqptcapacityBDEntryHist15min : ManagedObject
                         // slash, e.g. "sys/eqptcapacity/HDeqptcapacityBDEntry15min-3" gives
                         // "HDeqptcapacityBDEntry15min-3". This works only if dn was read earlier
                         // in the attribute order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = (r.Value);

@@ -288,7 +288,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// The same rule as in LoadFromXml: with no rn but a dn, the text after the last slash
 			// of dn is written as rn.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			this.childWriteXml(w, option);
 			w.WriteEndElement();
@@ -351,7 +351,7 @@ namespace Calranex.Aci {
 							// gives "HDeqptcapacityBDEntry1d-5". This only works if dn was read
 							// earlier in the same attribute walk; otherwise the dn already held,
 							// or none, is used.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

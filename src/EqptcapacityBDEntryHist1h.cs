@@ -114,7 +114,7 @@ public class EqptcapacityBDEntryHist1h : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
         // This uses the same rule as loading: when rn is empty but dn is set, the written rn is
         // the part of dn after its last slash.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
         childWriteXml(w, option);
@@ -141,11 +141,11 @@ public class EqptcapacityBDEntryHist1h : ManagedObject {
                     case "repIntvEnd": repIntvEnd = r.Value; break;
                     case "repIntvStart": repIntvStart = r.Value; break;
                     // An empty rn is rebuilt from dn only if dn was read earlier in the same
-                    // element, so the result depends on attribute order. The greedy pattern strips
+                    // element, so the result depends on attribute order. The pattern strips
                     // everything up to the last slash. For example,
                     // "sys/eqptcapacity/HDeqptcapacityBDEntry1h-5" becomes
                     // "HDeqptcapacityBDEntry1h-5".
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
         } } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }

@@ -245,7 +245,7 @@ namespace Calranex.Aci
                 // The same fallback applies on write. A missing rn is derived from the text after
                 // the last "/" in dn, so the emitted rn always matches the dn when only dn is
                 // known.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -354,7 +354,7 @@ namespace Calranex.Aci
                             // "sys/eqptcapacity/HDeqptcapacityBDEntry1qtr-3" gives rn
                             // "HDeqptcapacityBDEntry1qtr-3". This relies on dn coming before rn in
                             // attribute order; otherwise the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case("status"):

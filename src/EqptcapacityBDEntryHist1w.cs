@@ -216,7 +216,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is known, the relative name is taken as everything after
                 // the last slash of dn, so "sys/eqptcapacity/HDeqptcapacityBDEntry1w-3" yields
                 // "HDeqptcapacityBDEntry1w-3". An empty dn leaves rn as it is, which may be null.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -317,7 +317,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute falls back to the tail of dn after the last slash.
                         // This only works if dn was read earlier in the same element, because
                         // attributes are handled in document order and dn may still be unset here.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     #endregion
                     #region "Status"

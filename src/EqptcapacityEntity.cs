@@ -157,7 +157,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is the text after the last slash of dn, e.g.
             // "sys/eqptcapacity" gives "eqptcapacity".
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -216,7 +216,7 @@ namespace Calranex.Aci
 					case "rn":
                     // An empty rn is taken from the tail of dn, but only if dn came earlier in
                     // attribute order.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					
 					case "status":

@@ -322,7 +322,7 @@ namespace Calranex.Aci{
                 // The same derivation runs on write, so an object that only has dn still emits an
                 // rn: dn "a/b/c" writes rn="c". If both rn and dn are empty, rn is written as it
                 // stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -421,7 +421,7 @@ namespace Calranex.Aci{
                             // including the last slash, so dn "a/b/c" gives rn "c". This only
                             // works if dn was read earlier in the attribute order. If rn comes
                             // first, dn is still unset and rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             
                         case "status":

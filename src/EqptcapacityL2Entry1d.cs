@@ -239,7 +239,7 @@ namespace Calranex.Aci
                 // A missing rn is derived from dn here as well: everything up to and including the
                 // last slash is dropped, so "sys/eqptcapacity/a" is written as "a". When both rn
                 // and dn are empty, the empty rn is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }            
             if (option == WriteXmlOption.All)
             {
@@ -327,7 +327,7 @@ namespace Calranex.Aci
                             // dn "sys/eqptcapacity/a" gives rn "a". This only works if dn has
                             // already been read. When rn comes before dn among the attributes, rn
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

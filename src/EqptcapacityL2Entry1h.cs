@@ -234,7 +234,7 @@ public class EqptcapacityL2Entry1h : ManagedObject {
             if(option == WriteXmlOption.All) w.WriteAttributeString ("repIntvStart", repIntvStart);
             // When rn is empty, the last segment of dn is written instead. For example, dn
             // "sys/eqptcapacity/x" gives rn "x".
-            if(option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option == WriteXmlOption.All) w.WriteAttributeString ("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -307,7 +307,7 @@ public class EqptcapacityL2Entry1h : ManagedObject {
 						// Falls back to deriving rn from dn only if dn was already read, which
 						// means dn must come before rn in the element. If rn comes first, the
 						// empty value is kept.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -254,7 +254,7 @@ namespace Calranex.Aci {
             	// When rn is empty but dn is set, rn is written as the last segment of dn
             	// (everything up to and including the last slash is removed); for example, dn
             	// "sys/eqptcapacity/abc" gives rn "abc".
-            	w.WriteAttributeString("rn",  ( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn );
+            	w.WriteAttributeString("rn",  ( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 			}
             if (option == WriteXmlOption.All) {
             	w.WriteAttributeString("status",  status );
@@ -326,7 +326,7 @@ namespace Calranex.Aci {
 				// This uses the same derivation, but it only works if the dn attribute was read
 				// before rn in this attribute loop. If rn comes first, dn is still unset and the
 				// empty value is kept.
-				rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+				rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status": 
 				status = r.Value;

@@ -259,10 +259,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is set, rn is taken as everything after the last slash
-                // of dn. The greedy pattern turns "a/b/c" into "c", and a dn with no slash is kept
-                // whole.
+                // of dn. The pattern turns "a/b/c" into "c", and a dn with no slash is kept whole.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?
-                    System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
             }
 
@@ -347,7 +346,7 @@ namespace Calranex.Aci {
                             // The dn fallback sees dn only if the dn attribute came earlier in the
                             // element. If rn comes first, an empty rn stays empty.
                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "status":

@@ -317,9 +317,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is unset but dn is known, the last path segment of dn is written. The
-                // greedy pattern removes everything up to the final slash, so "a/b/c" gives "c". A
-                // dn with no slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // pattern removes everything up to the final slash, so "a/b/c" gives "c". A dn
+                // with no slash is written unchanged.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -398,7 +398,7 @@ namespace Calranex.Aci
                             // This depends on attribute order. The fallback to the last segment of
                             // dn only works if dn appeared earlier on the element. If rn comes
                             // first, dn is still unset, so an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

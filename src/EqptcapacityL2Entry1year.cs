@@ -252,7 +252,7 @@ namespace Calranex.Aci
             {
                 // The same rule as in LoadFromXml: an empty rn is rebuilt from the text after the
                 // last "/" in dn, so a parsed object without an rn attribute still writes one.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option==WriteXmlOption.All)
             {
@@ -296,7 +296,7 @@ namespace Calranex.Aci
                         // from the last path segment of dn, e.g. dn "sys/eqptcapacity/x" gives rn
                         // "x". If dn arrives later in the attribute order, the empty rn is kept as
                         // is.
-                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;break;
+                        case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
                         case "status" : status = r.Value;break;
                         // Attributes this class does not model are kept in xtraProperty instead of
                         // being dropped. A repeated unknown name reaches Add a second time.

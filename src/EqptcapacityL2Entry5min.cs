@@ -310,7 +310,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// On output, a missing rn is derived from dn the same way it is on load, so the rn
 			// attribute is not left empty when dn is known.
-			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -382,7 +382,7 @@ namespace Calranex.Aci
 						// read, so this depends on the controller sending dn before rn. With dn
 						// "sys/eqptcapacity/HDeqptcapacityL2Entry5min-0", the derived rn is
 						// "HDeqptcapacityL2Entry5min-0".
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						status = r.Value;

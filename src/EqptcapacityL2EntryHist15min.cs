@@ -393,7 +393,7 @@ namespace Calranex.Aci
 				// Uses the same rule as loading: when rn is empty and dn is set, the written rn is
 				// the last segment of dn after the final slash. A non-empty rn is written
 				// unchanged.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -475,7 +475,7 @@ namespace Calranex.Aci
 							// "HDeqptcapacityL2Entry15min-3". Only a dn read earlier on this
 							// element is seen here, so if rn comes before dn in the attribute
 							// order, the empty rn is kept.
-							this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+							this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 						case "status":
 							this.status = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci
 			{
 				// The same fallback as on load: if rn was never set, it is taken from the part of
 				// dn after the last slash.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option==WriteXmlOption.All)
 			{
@@ -320,11 +320,11 @@ namespace Calranex.Aci
 						break;
 						case "rn":
 						// Only a value that is already set in dn can fill an empty rn, so this
-						// depends on dn coming before rn in the attribute order. The greedy
-						// pattern removes everything up to the last slash:
+						// depends on dn coming before rn in the attribute order. The pattern
+						// removes everything up to the last slash:
 						// "sys/eqptcapacity/HDeqptcapacityL2Entry1d-3" becomes
 						// "HDeqptcapacityL2Entry1d-3".
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						status = r.Value;

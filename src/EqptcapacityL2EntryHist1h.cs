@@ -106,7 +106,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 // Applies the same rule as LoadFromXml: if rn is empty and dn is set, the last
                 // segment of dn is written in its place.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                         // slash. For example, "sys/eqptcapacity/HDeqptcapacityL2Entry1h-5" gives
                         // "HDeqptcapacityL2Entry1h-5". This only works if dn has already been
                         // read, so it depends on attribute order.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             
                         break;
                     case "status":

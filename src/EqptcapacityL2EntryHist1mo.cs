@@ -220,7 +220,7 @@ namespace Calranex.Aci
             {
                 // Same rule as on load: with no rn but a dn, everything up to and including the
                 // last "/" of dn is stripped and the remainder is written as rn.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -293,7 +293,7 @@ namespace Calranex.Aci
                             // gives "HDeqptcapacityL2Entry1mo-3". This only works if dn came
                             // before rn in the attribute order; otherwise the empty value is
                             // stored.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

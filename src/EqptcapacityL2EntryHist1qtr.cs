@@ -253,7 +253,7 @@ namespace Calranex.Aci
                             // When rn is unset but dn is known, the written rn is the last path
                             // segment of dn, the same rule LoadFromXml applies, so a record built
                             // from dn alone still writes a usable rn.
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     }
                     if (option == WriteXmlOption.All)
                     {
@@ -361,7 +361,7 @@ namespace Calranex.Aci
                                                     // gives "HDeqptcapacityL2Entry1qtr-3". This only
                                                     // works if dn was read before rn; in attribute
                                                     // order, rn appearing first leaves it empty.
-                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                             }
                                             break;
                                     case "status":

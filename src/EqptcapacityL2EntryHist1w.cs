@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Same fallback as on load: an empty rn is written as the text after the last "/"
                 // in dn, so a record that only knows its dn still emits a usable rn.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) == true) && (String.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) == true) && (String.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -288,7 +288,7 @@ namespace Calranex.Aci {
                             // "sys/eqptcapacity/HDeqptcapacityL2Entry1w-3" gives
                             // "HDeqptcapacityL2Entry1w-3". This only works if dn came before rn in
                             // the attribute order; otherwise the empty value is kept.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) == true) && (String.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = ((String.IsNullOrEmpty(r.Value) == true) && (String.IsNullOrEmpty(dn) == false)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -157,7 +157,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // The same fallback is used on output, so an object with only dn set still writes an
             // rn. If both are empty, the plain rn value is written.
-            if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (WriteXmlOption.All == option) { w.WriteAttributeString("status", this.status); }
 #pragma warning restore 162
 
@@ -242,7 +242,7 @@ namespace Calranex.Aci
                             // "sys/eqptcapacity/HDeqptcapacityL2Entry1year-3" gives
                             // "HDeqptcapacityL2Entry1year-3". This only works if dn came earlier
                             // among the attributes than rn.
-                            this.rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : reader.Value;
+                            this.rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
                         case "status":
                             this.status = reader.Value;

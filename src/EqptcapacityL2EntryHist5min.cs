@@ -421,7 +421,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if(0 == (option)) {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!(string.IsNullOrEmpty(this.dn)))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!(string.IsNullOrEmpty(this.dn)))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if(0 == (option)) {
                 w.WriteAttributeString("status", this.status);
@@ -489,7 +489,7 @@ namespace Calranex.Aci {
             			// The same dn-based fallback applies here, but it only works if the dn
             			// attribute came before rn in the element. If rn comes first, this.dn is
             			// still unset and an empty rn is kept as empty.
-            			this.rn = ((string.IsNullOrEmpty(r.Value) && (!(string.IsNullOrEmpty(this.dn)))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+            			this.rn = ((string.IsNullOrEmpty(r.Value) && (!(string.IsNullOrEmpty(this.dn)))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
             			break;
             		case "status":
             			this.status = r.Value;

@@ -126,7 +126,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // When rn was never set but dn was, rn is rebuilt from dn by removing everything up to
             // and including the last slash, so "sys/eqptcapacity/x" gives "x".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             this.childWriteXml(w, option);
             w.WriteEndElement();
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                         // An empty rn is filled in from dn only if dn was already read, so this
                         // depends on the controller sending dn before rn; if rn comes first, rn
                         // stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     }
                 case "status":

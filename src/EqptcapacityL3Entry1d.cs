@@ -94,7 +94,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn is unset but dn is present, the written rn is the last dn segment: a dn of
 			// "sys/eqptcapacity/x" writes rn "x". A set rn is written as it stands.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			// Children are written after all attributes because an XmlWriter cannot add attributes
 			// once child content has started.
@@ -162,7 +162,7 @@ namespace Calranex.Aci {
 						// An empty rn attribute is replaced by the last segment of dn, but only if
 						// dn was already read; attribute order in the reply decides this, so a dn
 						// arriving after rn leaves rn empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						status = r.Value;

@@ -535,7 +535,7 @@ namespace Calranex.Aci {
             if (option == default(WriteXmlOption)) {
                 // This uses the same fallback as loading, so an object read with only a dn still
                 // writes a non-empty rn. Example: dn "a/b/c" with no rn writes rn="c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == default(WriteXmlOption)) {
                 w.WriteAttributeString("status", this.status);
@@ -609,7 +609,7 @@ namespace Calranex.Aci {
                             // An empty "rn" is derived from the last path segment of dn. This only
                             // works when "dn" was read earlier in the attribute order; otherwise
                             // rn stays empty. Example: dn "sys/eqptcapacity/x" gives rn "x".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

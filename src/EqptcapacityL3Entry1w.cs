@@ -135,7 +135,7 @@ namespace Calranex.Aci {
 										// from dn by dropping everything up to and including the
 										// last slash, so the element always carries a relative
 										// name when dn is known.
-										if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn);
+										if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			// Children are written after the attributes because XmlWriter rejects attributes once
 			// child content has started.
@@ -209,7 +209,7 @@ namespace Calranex.Aci {
 							// An empty rn is rebuilt from the text after the last slash in dn, so
 							// a reply giving "a/b/c" yields "c". This only works if dn arrived
 							// earlier in the attribute order; otherwise rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -240,7 +240,7 @@ namespace Calranex.Aci
             {
                 // Uses the same rule as loading: if rn is empty but dn is set, the last path
                 // segment of dn is written as rn.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -323,7 +323,7 @@ namespace Calranex.Aci
 							// slash. For example, "sys/eqptcapacity/abc" gives "abc". This works
 							// only if dn came earlier in the attribute order. Otherwise dn is
 							// still unset here and rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

@@ -206,7 +206,7 @@ public class EqptcapacityL3Entry5min : ManagedObject {
         if ((option == WriteXmlOption.All)) {
             // Same rule as on load: with no rn but a dn, everything up to the last slash is
             // stripped, so "a/b/c" is written as "c".
-            w.WriteAttributeString ("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString ("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if ((option == WriteXmlOption.All)) {
             w.WriteAttributeString ("status", status);
@@ -348,7 +348,7 @@ public class EqptcapacityL3Entry5min : ManagedObject {
                         // An empty rn is rebuilt from the part of dn after the last slash, e.g.
                         // "sys/eqptcapacity/CDx" gives "CDx"; this only works when dn appeared
                         // earlier among the attributes.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     } catch {
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     }

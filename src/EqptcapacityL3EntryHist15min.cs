@@ -202,7 +202,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // The same fallback as on load: an empty rn is written as the text after the last
                 // slash of dn, so the element always carries a usable rn when dn is set.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if ((option == WriteXmlOption.All)) {
@@ -286,7 +286,7 @@ namespace Calranex.Aci {
                             // "HDeqptcapacityL3Entry15min-3". This only works if dn was read
                             // before rn, which holds when the dn attribute comes first in the
                             // element.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             continue;
                         
                         case "status":

@@ -227,7 +227,7 @@ namespace Calranex.Aci {
             if(WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // The same rule applies on output: a missing rn is taken as the last segment of dn,
             // and if both are empty the empty rn is written as it stands.
-            if(WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "" ) : this.rn);
+            if(WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : this.rn);
             if(WriteXmlOption.All == option) w.WriteAttributeString("status", this.status);
             // Children are written after all attributes, since XmlWriter accepts no attributes
             // once child content has begun.
@@ -300,7 +300,7 @@ namespace Calranex.Aci {
                             // last slash, so "sys/eqptcapacity/HDeqptcapacityL3Entry1d-3" gives
                             // "HDeqptcapacityL3Entry1d-3"; this works only when dn was read
                             // earlier in the attribute order, otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

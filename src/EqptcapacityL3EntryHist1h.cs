@@ -281,7 +281,7 @@ namespace Calranex.Aci
             {
                 // The same rn derivation as on load: with rn empty and dn set, the text after the
                 // last slash of dn is written instead.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if(option == WriteXmlOption.All)
@@ -351,7 +351,7 @@ namespace Calranex.Aci
                             // slash, e.g. "sys/eqptcapacity/HDeqptcapacityL3Entry1h-5" gives
                             // "HDeqptcapacityL3Entry1h-5". This relies on dn being read first,
                             // which only holds when dn precedes rn in the attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -94,7 +94,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) 	w.WriteAttributeString("repIntvStart", repIntvStart);
 			// Uses the same rule as loading: when rn is empty and dn is not, the last dn segment
 			// is written as rn.
-			if (option == WriteXmlOption.All) 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) 	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) 	w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -153,7 +153,7 @@ namespace Calranex.Aci {
 							repIntvStart = r.Value;
 							break;
 						case "rn" :
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value ;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value ;
 							break;
 						case "status" :
 							status = r.Value;

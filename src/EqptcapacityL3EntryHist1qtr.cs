@@ -560,7 +560,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Same fallback as on load: when rn is empty but dn is set, everything up to the
                 // last slash is stripped from dn. When both are empty, rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -644,7 +644,7 @@ namespace Calranex.Aci {
                         // "HDeqptcapacityL3Entry1qtr-3". This only works if the dn attribute came
                         // earlier in the element, since attributes are read in document order; if
                         // rn comes first, dn is still whatever it held before.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -292,7 +292,7 @@ public class EqptcapacityL3EntryHist1w : ManagedObject
                 // When rn is unset but dn is known, the name written is the last dn segment, so
                 // "sys/eqptcapacity/HDeqptcapacityL3Entry1w-5" gives "HDeqptcapacityL3Entry1w-5".
                 // A dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
         }
 
@@ -383,7 +383,7 @@ public class EqptcapacityL3EntryHist1w : ManagedObject
                         // An empty rn attribute falls back to the last dn segment, but only if dn
                         // was read earlier in the attribute order. If rn comes first, rn stays
                         // empty even when dn follows.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -495,7 +495,7 @@ namespace Calranex.Aci {
                 // deleting everything up to and including the last slash. For example, dn
                 // "sys/eqptcapacity/HDeqptcapacityL3Entry1year-3" is written as rn
                 // "HDeqptcapacityL3Entry1year-3". If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -576,7 +576,7 @@ namespace Calranex.Aci {
                             // replaced by the last segment of dn, but only if dn was read earlier
                             // in the attribute order. If dn comes after rn, the empty value is
                             // kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "")  : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
 
                         case "status":

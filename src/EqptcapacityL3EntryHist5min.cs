@@ -276,7 +276,7 @@ namespace Calranex.Aci
                 // Writes the rn stored on the object, or, when that is empty and dn is set, the
                 // last segment of dn. The same rule is used when reading, so a record that carried
                 // only a dn still gets a relative name when written back out.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                                 // "HDeqptcapacityL3Entry5min-3". This only works if dn was read
                                 // earlier in the attribute order; if rn comes first, dn is still
                                 // unset and the empty value is kept.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

@@ -227,7 +227,7 @@ namespace Calranex.Aci
             {
                 // This uses the same rule as the loader: with no rn but a known dn, the last path
                 // segment of dn is written as the relative name.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == 0)
             {
@@ -305,7 +305,7 @@ namespace Calranex.Aci
                     	// slash, for example "sys/eqptcapacity/x" gives "x". This works only if dn
                     	// came earlier in the attribute order; when rn comes first, dn is still
                     	// unset and the empty value is kept.
-                    	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                 case "status": 
                     	status = r.Value;

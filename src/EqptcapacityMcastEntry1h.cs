@@ -140,7 +140,7 @@ namespace Calranex.Aci {
          if (WriteXmlOption.All == option)
             w.WriteAttributeString("repIntvStart", repIntvStart);
          if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          if (WriteXmlOption.All == option)
             w.WriteAttributeString("status", status);
 
@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                      // An empty rn is rebuilt from the last segment of dn, so "sys/eqptcapacity/x"
                      // yields "x"; this only works if dn was read earlier in the attribute order,
                      // otherwise the empty value is kept.
-                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   case "status":
                      this.status = r.Value;

@@ -172,7 +172,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// This gives the same rn fallback as on load, so a record built with only dn still
 				// writes an rn.
-				w.WriteAttributeString ("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, "^.*/", "") : rn);
+				w.WriteAttributeString ("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString ("status", status);
@@ -247,7 +247,7 @@ namespace Calranex.Aci {
 						// of dn, so a dn of "sys/eqptcapacity/x" gives an rn of "x". This needs dn
 						// to be read first; if rn comes before dn in the attribute order, rn stays
 						// empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

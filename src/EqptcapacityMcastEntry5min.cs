@@ -284,7 +284,7 @@ namespace Calranex.Aci
       {
         // On output an empty rn is rebuilt from dn the same way, so the written element always
         // carries an rn when dn is set, even if rn was never loaded.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -367,7 +367,7 @@ namespace Calranex.Aci
               // An empty rn falls back to the last segment of dn, e.g. dn "sys/eqptcapacity/x"
               // gives rn "x". This works only if dn came earlier among the attributes, since
               // attributes are read in document order.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

@@ -266,7 +266,7 @@ namespace Calranex.Aci
                // When rn is unset but dn is present, rn is written as the text after the last
                // slash of dn; for example "sys/eqptcapacity/HDeqptcapacityMcastEntry15min-3" gives
                // "HDeqptcapacityMcastEntry15min-3".
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -344,7 +344,7 @@ namespace Calranex.Aci
                                // An empty rn attribute is derived from dn only if dn was read
                                // earlier in the attribute order; if rn comes before dn, rn stays
                                // empty.
-                               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                                this.status = r.Value;

@@ -300,7 +300,7 @@ namespace Calranex.Aci
             // The same fallback as in loading: an empty rn is written as the part of dn after its
             // last slash, so output keeps a relative name whenever dn is set.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
 
@@ -387,7 +387,7 @@ namespace Calranex.Aci
                             // "sys/eqptcapacity/HDeqptcapacityMcastEntry1d-3" that is
                             // "HDeqptcapacityMcastEntry1d-3". This only works if dn came earlier
                             // in the attribute order than rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

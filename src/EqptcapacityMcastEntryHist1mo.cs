@@ -148,7 +148,7 @@ namespace Calranex.Aci
             {
                 // The same dn-to-rn fallback used while loading applies here, so rn is written
                 // even when only dn is set.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -220,7 +220,7 @@ namespace Calranex.Aci
                             // only works when dn came earlier in the same element. For example, dn
                             // "sys/eqptcapacity/HDeqptcapacityMcastEntry1mo-3" gives rn
                             // "HDeqptcapacityMcastEntry1mo-3".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

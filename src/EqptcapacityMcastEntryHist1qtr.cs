@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                 // Same fallback as on load: with rn empty and dn
                 // "sys/eqptcapacity/HDeqptcapacityMcastEntry1qtr-3", rn is written as
                 // "HDeqptcapacityMcastEntry1qtr-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -258,7 +258,7 @@ namespace Calranex.Aci {
                         // An empty rn is filled from the last segment of dn when dn was already
                         // read; this depends on dn appearing before rn in the attribute order,
                         // otherwise rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

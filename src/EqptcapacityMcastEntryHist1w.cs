@@ -299,7 +299,7 @@ namespace Calranex.Aci
             // slash of the dn, so "sys/eqptcapacity/HDeqptcapacityMcastEntry1w-3" gives
             // "HDeqptcapacityMcastEntry1w-3".
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", Status);
 
@@ -398,7 +398,7 @@ namespace Calranex.Aci
                             // If dn has not been read yet when rn arrives, the fallback to the
                             // tail of dn cannot apply, so this depends on the order of attributes
                             // in the XML.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -232,7 +232,7 @@ public class EqptcapacityMcastEntryHist1year : ManagedObject {
         if (option == WriteXmlOption.All) {
             // The same rule applies on write: a missing rn is derived from dn, so the output
             // always carries an rn whenever a dn is known.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -300,7 +300,7 @@ public class EqptcapacityMcastEntryHist1year : ManagedObject {
                 // example, "sys/eqptcapacity/HDeqptcapacityMcastEntry1year-3" yields
                 // "HDeqptcapacityMcastEntry1year-3". This only works if dn was read before rn
                 // within the same element.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status":
                 this.status = r.Value;

@@ -156,7 +156,7 @@ namespace Calranex.Aci
             {
                 // Same rule on output: with rn empty and dn set, the last path segment of dn is
                 // written, so a loaded object round-trips even when the reply carried only dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if(option == WriteXmlOption.All)
@@ -245,7 +245,7 @@ namespace Calranex.Aci
                             // e.g. "sys/eqptcapacity/HDeqptcapacityMcastEntry5min-3" gives
                             // "HDeqptcapacityMcastEntry5min-3". This works only if dn came earlier
                             // in the attribute list; otherwise the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

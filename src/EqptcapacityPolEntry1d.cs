@@ -152,7 +152,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString(@"repIntvStart", repIntvStart); }
             // When rn is empty but dn is set, the written rn is the text after the last slash of
             // dn, so output stays consistent even if the source omitted rn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString(@"status", status); }
             // Children are written inside this element and must come after all attributes, since
             // XmlWriter cannot add attributes once content has started.
@@ -224,7 +224,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the last path segment of dn, e.g. dn
                             // "sys/eqptcapacity/x" gives "x"; this only works if dn was read
                             // earlier in the attribute order, otherwise the empty value is kept.
-                            rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -232,7 +232,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, the written rn is the text after the last '/' in
 				// dn, so "sys/eqptcapacity/x" writes rn="x". The stored rn field is not changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -305,7 +305,7 @@ namespace Calranex.Aci
 						// dn, so this relies on dn being read first; the switch follows attribute
 						// order, so an rn that arrives before dn stays empty. For example, dn
 						// "sys/eqptcapacity/x" gives rn "x".
-						this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -230,7 +230,7 @@ public class EqptcapacityPolEntry1qtr: ManagedObject {
             if (WriteXmlOption.All == option) {
                 // A missing rn is written as the last path segment of dn, so "sys/eqptcapacity/x"
                 // gives "x". When both rn and dn are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -321,7 +321,7 @@ public class EqptcapacityPolEntry1qtr: ManagedObject {
                     // An empty rn is rebuilt from the text after the last '/' of dn, so this only
                     // works when dn came earlier among the attributes; if rn arrives first, dn is
                     // still unset and the empty value is kept.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 }
                 case "status" : {

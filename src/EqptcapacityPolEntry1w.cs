@@ -151,9 +151,9 @@ namespace Calranex.Aci
       if (option == WriteXmlOption.All) { w.WriteAttributeString("normalizedTtl", System.Xml.XmlConvert.ToString(this.normalizedTtl)); }
       if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
       if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
-      // When rn is empty but dn is set, rn is derived by a greedy strip of everything up to the
-      // last slash, so dn "a/b/c" is written as rn "c". A dn with no slash is written unchanged.
-      if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+      // When rn is empty but dn is set, rn is derived by a strip of everything up to the last
+      // slash, so dn "a/b/c" is written as rn "c". A dn with no slash is written unchanged.
+      if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
       if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
       // Children are written before the end tag so that they nest inside this element.
       childWriteXml(w, option);
@@ -232,7 +232,7 @@ namespace Calranex.Aci
               // An empty rn attribute is rebuilt from dn by dropping everything up to the last
               // slash. This only works if the dn attribute was read before rn, because attributes
               // are handled in document order.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

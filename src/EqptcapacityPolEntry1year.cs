@@ -124,7 +124,7 @@ public class EqptcapacityPolEntry1year : ManagedObject {
             w.WriteAttributeString("repIntvStart", repIntvStart);
         }
         if (option == WriteXmlOption.All) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -215,7 +215,7 @@ public class EqptcapacityPolEntry1year : ManagedObject {
                     case "rn": {
                         // Depends on dn having been read earlier in this loop; if the rn attribute
                         // comes before dn, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     }
                     case "status": {

@@ -278,7 +278,7 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All)
 				w.WriteAttributeString("repIntvStart", RepIntvStart);
 			if(option==WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if(option==WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			// Children are written only after all attributes, since an XmlWriter cannot add
@@ -365,7 +365,7 @@ namespace Calranex.Aci
 							// after the last '/' in dn. For example, "sys/eqptcapacity/x" gives
 							// "x". This only works if the dn attribute came earlier in the
 							// element; otherwise dn is still unset here and rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -148,9 +148,9 @@ namespace Calranex.Aci
             {
                 // Mirrors the load rule: with no rn but a dn such as
                 // "sys/eqptcapacity/HDeqptcapacityPolEntry15min-3", the written rn becomes
-                // "HDeqptcapacityPolEntry15min-3", since the greedy pattern strips everything up
-                // to the last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "HDeqptcapacityPolEntry15min-3", since the pattern strips everything up to the
+                // last slash.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -232,7 +232,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last segment of dn when dn is already
                             // set. Attribute order matters here: if rn arrives before dn, the
                             // fallback cannot apply and rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                 
                         case "status":

@@ -302,7 +302,7 @@ public class EqptcapacityPolEntryHist1h : ManagedObject
         if (((option == (WriteXmlOption)WriteXmlOption.All)))
         { w.WriteAttributeString("repIntvStart", repIntvStart); }
         if (((option == (WriteXmlOption)WriteXmlOption.All)))
-        { w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn)); }
+        { w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); }
         if (((option == (WriteXmlOption)WriteXmlOption.All)))
         { w.WriteAttributeString("status", status); }
         childWriteXml(w, option);
@@ -379,7 +379,7 @@ public class EqptcapacityPolEntryHist1h : ManagedObject
                         // "HDeqptcapacityPolEntry1h-3". This only works when the dn attribute came
                         // earlier in the same element or was set before; otherwise the empty value
                         // is kept.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                     case "status": 
                         this.status = r.Value;

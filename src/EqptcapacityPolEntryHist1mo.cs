@@ -206,7 +206,7 @@ namespace Calranex.Aci {
             // When rn is empty, the written rn falls back to the last path segment of dn; with
             // both empty, the empty or null rn is written as is. Example: dn
             // "sys/eqptcapacity/HDeqptcapacityPolEntry1mo-3" gives "HDeqptcapacityPolEntry1mo-3".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
             childWriteXml(w, option);
@@ -239,7 +239,7 @@ namespace Calranex.Aci {
                     case "repIntvStart": this.repIntvStart = r.Value; break;
                     // This fallback depends on attribute order: it uses dn only if the dn
                     // attribute was read before rn, otherwise the empty rn value is kept.
-                    case "rn": this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                    case "rn": this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
 
                     // Unknown attributes are stored under their name with the first letter

@@ -224,7 +224,7 @@ namespace Calranex.Aci
                 // Falls back to the last dn segment when rn is unset. For example, a dn of
                 // "sys/eqptcapacity/HDeqptcapacityPolEntry1qtr-3" gives
                 // "HDeqptcapacityPolEntry1qtr-3". A dn with no slash is returned whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -295,7 +295,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if it has already been read. If rn comes before dn in
                             // the element, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

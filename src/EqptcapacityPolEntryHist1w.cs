@@ -200,7 +200,7 @@ public string RepIntvStart {
                 // When rn is empty but dn is set, the written rn is whatever follows the last
                 // slash in dn; for example, a dn of sys/eqptcapacity/HDeqptcapacityPolEntry1w-3
                 // yields HDeqptcapacityPolEntry1w-3.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
                 if (option == WriteXmlOption.All)
                 {
@@ -272,7 +272,7 @@ public string RepIntvStart {
                             // An empty rn falls back to the last segment of dn, so this only works
                             // when dn arrived earlier in the attribute list; if rn comes first, dn
                             // is still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                         case "status":
                             this.status = r.Value;

@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                 // Same fallback as on load: when rn was never set but dn was, the written rn is
                 // the last path segment of dn, so the output always carries a usable rn while dn
                 // is present.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                             // "sys/eqptcapacity/HDeqptcapacityPolEntry1year-3" gives
                             // "HDeqptcapacityPolEntry1year-3". This only works if dn arrived
                             // earlier in the attribute order; otherwise rn stays empty.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case 15:
                             this.status = r.Value;

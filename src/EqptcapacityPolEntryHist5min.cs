@@ -364,7 +364,7 @@ namespace Calranex.Aci
             // example, "sys/eqptcapacity/HDeqptcapacityPolEntry5min-3" gives
             // "HDeqptcapacityPolEntry5min-3", and a dn with no slash is used whole.
             if ((option == WriteXmlOption.All))
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All))
             w.WriteAttributeString("status", this.status);
             // Children are written after all attributes and before the end tag, so they nest
@@ -437,7 +437,7 @@ namespace Calranex.Aci
                             // The fallback only sees dn if the dn attribute came earlier in the
                             // same element. Otherwise dn is still unset and the empty value is
                             // kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

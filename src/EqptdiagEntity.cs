@@ -284,7 +284,7 @@ namespace Calranex.Aci
             // An empty rn is derived from dn by dropping everything up to the last slash. For
             // example, "sys/diag" gives "diag", the fixed name in Meta.
             if ((option == WriteXmlOption.All))
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All))
             w.WriteAttributeString("status", this.status);
             // Children are written after all attributes and before the end tag, so they nest
@@ -341,7 +341,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only sees dn if the dn attribute came earlier in the
                             // same element; otherwise the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -134,7 +134,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the written rn is taken from dn by stripping
             // everything through the last slash, so "sys/action/eqptdiagrule-x" gives
             // "eqptdiagrule-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("trig", trig);
             if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
@@ -198,7 +198,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute is filled from dn only if dn was read earlier
                             // in the attribute order; if rn comes before dn, it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
 
                         case "status":

@@ -260,10 +260,9 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("operStQual" , this.operStQual);
 			// When rn was never set but dn is, rn is taken as the text after the last slash of dn,
-			// for example "topology/pod-1/subj-[x]" gives "subj-[x]". Note that a dn with a slash
-			// inside the brackets would be cut there too.
+			// for example "topology/pod-1/subj-[x]" gives "subj-[x]".
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status" , this.status);
 			this.childWriteXml(w, option);
@@ -347,7 +346,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Derives rn from dn only if dn was already read; attribute order
 							// matters, so an empty rn that precedes dn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

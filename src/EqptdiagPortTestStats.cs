@@ -106,7 +106,7 @@ namespace Calranex.Aci {
 			// Falls back to the last dn segment, for example "a/b/portteststats" gives
 			// "portteststats".
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status" , this.status);
 			this.childWriteXml(w, option);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// rn falls back to dn only when dn appeared earlier in the attribute
 							// list.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -135,7 +135,7 @@ namespace Calranex.Aci {
             // When rn is empty and dn is set, the written rn is the last path segment of dn, so
             // output keeps an rn even for objects loaded without one.
             if(option == WriteXmlOption.All)
-   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
 
                   w.WriteAttributeString("status", this.status);
@@ -197,7 +197,7 @@ namespace Calranex.Aci {
                                         // "sys/diag/rslt-x" gives "rslt-x". This works only when
                                         // dn comes before rn in the attribute order; otherwise rn
                                         // stays empty.
-                                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                         break;
                         
                                     case "status":

@@ -161,7 +161,7 @@ namespace Calranex.Aci {
                   w.WriteAttributeString("ownerTag", this.ownerTag);
             // When rn is empty and dn is set, the written rn is the last path segment of dn.
             if(option == WriteXmlOption.All)
-   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
 
                   w.WriteAttributeString("status", this.status);
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                                         // earlier, so "sys/diag/rule-x-trig-y" gives
                                         // "rule-x-trig-y". If rn is read before dn, it stays
                                         // empty.
-                                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                         break;
                         
                                     case "status":

@@ -266,7 +266,7 @@ namespace Calranex.Aci
 				// If rn is empty, it is taken from dn by dropping everything up to the last slash,
 				// so dn "uni/infra/boot" gives "boot". If both are empty, rn is written as it
 				// stands.
-				w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :rn));
+				w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn));
 			}
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4)!=0))
 			{
@@ -340,7 +340,7 @@ namespace Calranex.Aci
 							// This uses the same fallback as the writer. Attributes are read in
 							// document order, so the fallback can only use a dn that was read
 							// before this attribute.
-							this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :r.Value);
+							this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

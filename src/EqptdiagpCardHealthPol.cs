@@ -208,7 +208,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, the last dn segment is written instead. For
                 // example, dn "uni/infra/cardhlth-x" gives rn "cardhlth-x". A dn with no slash is
                 // written whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -273,7 +273,7 @@ namespace Calranex.Aci
                         // Same fallback as on write: an empty rn attribute is filled from the last
                         // segment of dn. This works only if dn was read earlier on the element,
                         // because attributes are handled in document order.
-                        rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                        rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "status":
                         status=r.Value;

@@ -226,10 +226,10 @@ public class EqptdiagpLeTsBtEcc : ManagedObject {
 			w.WriteAttributeString("ownerKey", this.ownerKey);
 		if (!WriteXmlOption.Dirty.Equals(option) || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
 			w.WriteAttributeString("ownerTag", this.ownerTag);
-		// When rn is empty it is taken from dn. The greedy match drops everything up to the last
-		// '/', so "uni/x/leBtEccDiags-d1" gives "leBtEccDiags-d1".
+		// When rn is empty it is taken from dn. The match drops everything up to the last '/',
+		// so "uni/x/leBtEccDiags-d1" gives "leBtEccDiags-d1".
 		if (!WriteXmlOption.Dirty.Equals(option) || (dirtyMask0 & 0x2) != 0)
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (!WriteXmlOption.Dirty.Equals(option) || (dirtyMask0 & 0x4) != 0)
 			w.WriteAttributeString("status", this.status);
 		if (WriteXmlOption.All.Equals(option) && !xtraProperty.ContainsKey("Uid")) {
@@ -301,7 +301,7 @@ public class EqptdiagpLeTsBtEcc : ManagedObject {
 					case "rn":
 						// An empty rn falls back to the last segment of dn, but only if dn has
 						// already been read from an earlier attribute.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -298,7 +298,7 @@ namespace Calranex.Aci {
             }
             {
                 if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0) {
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
             }
             {
@@ -389,7 +389,7 @@ namespace Calranex.Aci {
                             // element. If rn arrives before dn, or dn is absent, an empty rn stays
                             // empty. Example: dn "uni/x/leBtLcDiags-a" with an empty rn gives
                             // "leBtLcDiags-a".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

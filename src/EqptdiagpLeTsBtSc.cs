@@ -278,7 +278,7 @@ namespace Calranex.Aci {
  			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
  				// When rn is empty, it is derived from dn by removing everything up to the last
  				// slash. For example, "a/b/leBtSupDiags-x" gives "leBtSupDiags-x".
- 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+ 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
  			}
  			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
  				w.WriteAttributeString("status", status);
@@ -347,7 +347,7 @@ namespace Calranex.Aci {
 					 case "rn":
 						 // This derives rn only from a dn that was read earlier in the same
 						 // element. If the rn attribute comes before dn, an empty rn stays empty.
-						 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						 break;
 					 case "status":
 						 status = r.Value;

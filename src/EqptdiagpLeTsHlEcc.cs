@@ -233,7 +233,7 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) {
       // When rn is empty but dn is set, rn is taken from dn by stripping everything up to the last
       // slash. For example, "a/b/leHlEccDiags-x" becomes "leHlEccDiags-x".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) {
       w.WriteAttributeString("status", status);
@@ -307,7 +307,7 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
         break;
       case "rn":
         // This derives rn from dn only if the dn attribute appeared earlier in the element.
-        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         break;
       case "status":
         status = r.Value;

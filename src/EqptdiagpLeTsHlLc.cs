@@ -329,7 +329,7 @@ namespace Calranex.Aci {
 				// When no rn is held but a dn is, the rn is taken as the text after the last slash
 				// of the dn, for example "a/b/leHlLcDiags-x" gives "leHlLcDiags-x"; the stored rn
 				// is not changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u)!=0) {
@@ -414,7 +414,7 @@ namespace Calranex.Aci {
 						// An empty rn attribute is replaced the same way, from the dn's last
 						// segment, but only if dn was read first; attributes come in document
 						// order, so an rn before the dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "status":

@@ -216,7 +216,7 @@ namespace Calranex.Aci {
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag",ownerTag); }
          // When rn is empty but dn is known, rn is taken as the last path segment of dn; for
          // example dn "a/b/leHlSupDiags-x" gives "leHlSupDiags-x".
-         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""):rn); }
+         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn); }
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status",status); }
          if (option == WriteXmlOption.All) { w.WriteAttributeString("uid",XmlConvert.ToString(uid)); }
          // Extra attributes go out with a lowercased first letter, the reverse of the uppercasing
@@ -278,7 +278,7 @@ namespace Calranex.Aci {
                   case "rn":
                      // This uses dn only if dn came earlier among the attributes; if rn is read
                      // first, dn is still unset and an empty rn stays empty.
-                     rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""):r.Value;
+                     rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                      break;
                   case "status":
                      status=r.Value;

@@ -404,7 +404,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn was, the rn attribute is derived from the last dn
                 // segment: dn "uni/infra/leOdEccDiags-a1" gives rn "leOdEccDiags-a1". A dn with no
                 // slash is written whole, since the pattern then matches nothing.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4) != 0))
             {
@@ -505,7 +505,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same derivation as on write, but it only sees a dn read earlier in
                             // the attribute list; if rn comes before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -292,7 +292,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the last path segment of dn is sent as rn, so an
             // object loaded with only a dn still writes a usable relative name. For example,
             // "uni/fabric/leOdLcDiags-x" gives "leOdLcDiags-x".
-            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2U) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2U) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4U) != 0)) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("triggerTS", triggerTS);
             // uid is formatted with XmlConvert so it uses the invariant form that
@@ -366,7 +366,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last segment of a dn read
                             // earlier. This only works when dn comes before rn in the element's
                             // attribute order, because otherwise dn is still unset at this point.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

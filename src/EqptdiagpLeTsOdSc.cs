@@ -368,7 +368,7 @@ namespace Calranex.Aci
 			// of "uni/fabric/leOdSupDiags-x" gives "leOdSupDiags-x". A dn with no slash is written
 			// unchanged.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
 				w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All)
@@ -465,7 +465,7 @@ namespace Calranex.Aci
 							// An empty rn attribute is filled from dn only if dn was read earlier
 							// on the same element, because attributes are handled in document
 							// order. If rn comes before dn, rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 
 				case "status":

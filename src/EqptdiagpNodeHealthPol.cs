@@ -399,7 +399,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, the written rn is whatever follows the last
 				// slash in dn, for example "uni/infra/nodehlth-x" gives "nodehlth-x".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & ManagedObject.FLD_MASK0_STATUS) != 0))
 			{
@@ -490,7 +490,7 @@ namespace Calranex.Aci
 							// An empty rn is rebuilt from the last segment of dn, but only if dn
 							// was read before rn in attribute order; if rn comes first, dn is
 							// still unset and the empty value is kept.
-							this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

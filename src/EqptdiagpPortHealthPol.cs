@@ -252,7 +252,7 @@ namespace Calranex.Aci {
                 // An empty rn is rebuilt from the last dn segment. For example, dn
                 // "uni/infra/porthlth" gives rn "porthlth". If dn has no slash, the whole dn is
                 // used.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x04) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -318,7 +318,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived from dn only if dn was read earlier. That
                             // depends on the attribute order in the XML.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -231,7 +231,7 @@ namespace Calranex.Aci {
                   ((dirtyMask0 & 0x2) != 0)) {
                 // Falls back to the last path segment of dn when rn is unset, so
                 // "uni/x/rslcOdDiag-[t]" yields "rslcOdDiag-[t]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -336,7 +336,7 @@ namespace Calranex.Aci {
                             {
                                 // An empty rn attribute is replaced by the tail of dn, but only if
                                 // dn was already read; when dn comes later, rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "state":

@@ -238,7 +238,7 @@ namespace Calranex.Aci {
                   ((dirtyMask0 & 0x2) != 0)) {
                 // When rn is unset it is derived from dn's last segment, for example
                 // "a/b/rslpOdDiag-[t]" gives "rslpOdDiag-[t]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
                             {
                                 // Deriving rn from dn only works when dn appeared earlier in the
                                 // attribute order.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "state":

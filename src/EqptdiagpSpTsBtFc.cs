@@ -498,7 +498,7 @@ namespace Calranex.Aci {
             // When rn is unset but dn is known, the last dn segment after the final slash is
             // written as rn; for dn "a/b/spBtFcDiags-x" that gives "spBtFcDiags-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02U) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04U) != 0)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -568,7 +568,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the last dn segment, but only if
                             // dn was read earlier in the attribute order; if rn comes before dn
                             // the value stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -448,7 +448,7 @@ public class EqptdiagpSpTsBtSc : ManagedObject
 		{
 			// With no rn, the text after the last '/' of dn is sent instead. For example, dn
 			// "uni/x/spBtScDiags-a" gives rn "spBtScDiags-a".
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		}
 		if (option != WriteXmlOption.All)
@@ -486,7 +486,7 @@ public class EqptdiagpSpTsBtSc : ManagedObject
 			w.WriteAttributeString("name", this.name);
 			w.WriteAttributeString("ownerKey", this.ownerKey);
 			w.WriteAttributeString("ownerTag", this.ownerTag);
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			w.WriteAttributeString("status", this.status);
 			// uid is a ushort, so XmlConvert turns it into invariant text.
 			w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
@@ -560,7 +560,7 @@ public class EqptdiagpSpTsBtSc : ManagedObject
 				case "rn": 
 					// dn can fill in a missing rn only if the dn attribute came earlier in the
 					// element. Otherwise dn is still unset here.
-					this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status": 
 					this.status = r.Value;

@@ -146,7 +146,7 @@ namespace Calranex.Aci
       // Only in All mode, an empty rn with a non-empty dn is filled from the dn's last segment,
       // e.g. "uni/x/spBtSccDiags-a" gives "spBtSccDiags-a". In the other modes rn is written as
       // stored, even when empty.
-      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+      if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       // Extra attributes are written under one shared bit, 8, so they are written all together or
@@ -226,7 +226,7 @@ namespace Calranex.Aci
             case "rn":
               // An empty rn is filled from dn only when dn came earlier in the same element. If rn
               // is read before dn, it stays empty.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
 
             case "status":

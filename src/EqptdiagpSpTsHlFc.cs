@@ -421,7 +421,7 @@ namespace Calranex.Aci
             // dn. Bit 1u (value 2) is the rn dirty bit, bit 0 (value 1) is dn, bit 2 (value 4) is
             // status and bit 3 (value 8) covers the extra properties; together with the named
             // masks 4..11 these fill the twelve bits of FLD_MASK0.
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             // Only those properties which are not marked deprecated and are dirty, will be written
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0)) w.WriteAttributeString("status", this.status);
@@ -515,7 +515,7 @@ namespace Calranex.Aci
                             // When rn is empty, it is taken from the last path segment of dn, e.g.
                             // dn "a/b/spHlFcDiags-x" gives rn "spHlFcDiags-x". This only works if
                             // dn was read before rn in attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -361,7 +361,7 @@ namespace Calranex.Aci
                  // When rn is unset, it is derived from dn by dropping everything up to the last
                  // slash, e.g. dn "a/b/spHlLcDiags-p1" gives rn "spHlLcDiags-p1". A set rn is
                  // written as it stands.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0)
             {
@@ -443,7 +443,7 @@ namespace Calranex.Aci
                          // the element. Otherwise dn is still unset here and an empty rn is kept
                          // as empty.
                          case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;   
                         case "status":
                             this.status = r.Value;

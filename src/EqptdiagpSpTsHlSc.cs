@@ -419,7 +419,7 @@ namespace Calranex.Aci
                 // to and including the last slash. For example, "uni/fabric/spHlScDiags-weekly"
                 // gives "spHlScDiags-weekly". If both are empty, the empty rn is written as it
                 // stands.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // Bit 2 of the mask covers status.
             if (!option.Equals(WriteXmlOption.Dirty) || (dirtyMask0 & 1 << 2) != 0)
@@ -501,7 +501,7 @@ namespace Calranex.Aci
                             // Deriving rn from dn here only works if the dn attribute has already
                             // been read. Attributes are taken in document order, so if rn comes
                             // before dn, an empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

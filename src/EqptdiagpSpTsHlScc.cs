@@ -265,7 +265,7 @@ namespace Calranex.Aci {
             // Bit 0x2 marks rn as changed. When rn is empty and dn is set, the name written is the
             // last path segment of dn, so "a/b/spHlSccDiags-x" is written as "spHlSccDiags-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", status);
@@ -348,7 +348,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is filled from the last segment of dn, but
                             // only if dn was already read. This works only when the dn attribute
                             // comes before rn in the element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -377,7 +377,7 @@ namespace Calranex.Aci {
                 // When rn was never set but dn was, the segment after the last slash of dn is
                 // written, e.g. dn "uni/fabric/spOdFcDiags-x" gives rn "spOdFcDiags-x". An empty
                 // dn leaves rn as is, which may be null or empty.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
                 w.WriteAttributeString("status", status);
@@ -464,7 +464,7 @@ namespace Calranex.Aci {
                             // The attributes are read in document order, so this fallback to the
                             // tail of dn works only when dn has already been read; if rn comes
                             // first, dn is still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -337,7 +337,7 @@ if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
 		// When rn was never set but dn was, the rn attribute is taken from dn by dropping
 		// everything up to and including the last slash, e.g. "uni/fabric/spOdLcDiags-a1" gives
 		// "spOdLcDiags-a1"; with both empty the empty rn is written as it is.
-		w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
 {
@@ -425,7 +425,7 @@ while(r.MoveToNextAttribute()) {
                  // An empty rn attribute is filled from dn the same way as on write, but only when
                  // dn was read earlier in the attribute order; if rn comes before dn it stays
                  // empty.
-                 this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                 this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                  break;
       case "status":
                   this.status = r.Value;

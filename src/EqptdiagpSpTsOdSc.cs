@@ -323,9 +323,8 @@ public override void MarkDirty() {
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (UInt32) 0x02) != 0)) {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
-                // dn. For example, "uni/fabric/spOdScDiags-x" gives "spOdScDiags-x". The regex is
-                // greedy, so everything up to the final slash is removed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // dn. For example, "uni/fabric/spOdScDiags-x" gives "spOdScDiags-x".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (UInt32) 0x04) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -426,7 +425,7 @@ public override void MarkDirty() {
                         // The same dn-based fallback is used when reading. It only works if the dn
                         // attribute comes before rn in the element, because attributes are handled
                         // in document order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                      case "status":

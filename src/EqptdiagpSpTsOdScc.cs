@@ -199,7 +199,7 @@ public class EqptdiagpSpTsOdScc : ManagedObject {
             // When rn was never set but dn is, rn is the last path segment of dn, e.g. dn
             // "uni/fabric/spOdSccDiags-a" gives rn "spOdSccDiags-a". A dn with no slash is written
             // unchanged.
-            if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+            if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0) w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("triggerTS", triggerTS);
             // Widened to uint only to pick an XmlConvert overload; every ushort fits.
@@ -242,7 +242,7 @@ case "ownerKey": ownerKey = r.Value; break;
 case "ownerTag": ownerTag = r.Value; break;
 // Same fallback as in WriteXml, but it only sees dn if the dn attribute came earlier in the
 // element; otherwise an empty rn is kept as empty.
-case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 case "status": status = r.Value; break;
 case "triggerTS": triggerTS = r.Value; break;
 case "uid": uid = XmlConvert.ToUInt16(r.Value); break;

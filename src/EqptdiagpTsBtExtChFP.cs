@@ -303,7 +303,7 @@ namespace Calranex.Aci {
             }
             if ((option!=WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) {
                 // An empty rn is written as the last segment of dn, as in LoadFromXml.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option!=WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -380,7 +380,7 @@ namespace Calranex.Aci {
                         // An empty rn is taken from the text after the last slash of dn, so
                         // "a/b/btEFpDiags-x" gives "btEFpDiags-x". This works only if dn has
                         // already been read, that is, if the dn attribute comes before rn.
-                        this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                        this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                     case "status":
                         this.status = r.Value;

@@ -311,7 +311,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is known, the written rn is the last dn segment: a dn of
             // "a/b/btFpDiags-x" gives "btFpDiags-x".
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x2u))
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x4u))
             w.WriteAttributeString("status", this.status);
@@ -387,7 +387,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This fallback reads dn, so it only applies when the dn attribute
                             // comes before rn in the element. Otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -277,7 +277,7 @@ namespace Calranex.Aci {
             }
 
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0) {
@@ -354,7 +354,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last segment of dn only if
                             // dn was already read. Attributes come in document order, so dn must
                             // appear before rn in the XML for this to take effect.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -216,7 +216,7 @@ namespace Calranex.Aci {
             // When rn is unset but dn is known, the rn attribute is derived from the text after
             // the last slash of dn; e.g. dn "a/b/hlEFpDiags-x" writes rn "hlEFpDiags-x". The field
             // itself is left unchanged.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             // Extra properties share dirty bit 0x1-0x8 range reserved by the base fields; all of
@@ -281,7 +281,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last dn segment only if dn
                             // was read before it; attribute order decides, so an rn that comes
                             // ahead of dn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

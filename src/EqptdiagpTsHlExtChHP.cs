@@ -347,7 +347,7 @@ namespace Calranex.Aci
             {
                 // The same derivation as on load: an empty rn is written as the part of dn after
                 // its last slash, so "a/b/hlEHpDiags-x" gives "hlEHpDiags-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
             {
@@ -437,11 +437,11 @@ namespace Calranex.Aci
 
                         case "rn" :
                             // When rn is empty but dn was already read, rn is taken from the last
-                            // segment of dn. The greedy pattern strips everything up to the final
-                            // slash, so "a/b/hlEHpDiags-x" gives "hlEHpDiags-x". This only works
-                            // if dn comes before rn in the attribute order; otherwise the empty
-                            // value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            // segment of dn. The pattern strips everything up to the final slash,
+                            // so "a/b/hlEHpDiags-x" gives "hlEHpDiags-x". This only works if dn
+                            // comes before rn in the attribute order; otherwise the empty value
+                            // is kept.
+                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status" :

@@ -475,7 +475,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		{
 			// When rn is empty but dn is set, the rn attribute is derived from dn by dropping
 			// everything up to the last slash; e.g. dn "a/b/hlFpDiags-x" gives "hlFpDiags-x".
-			var vStr_rn = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+			var vStr_rn = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
 			w.WriteAttributeString("rn", vStr_rn);
 		};
 	}
@@ -549,7 +549,7 @@ public override void LoadFromXml (XmlReader r, AciHandle Acihandle = null) {
 				    // An empty rn attribute is replaced by the last path segment of dn, but only
 				    // if dn was already read; attribute order matters, since dn arriving after rn
 				    // leaves rn empty.
-				    vStr_rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :  r.Value;
+				    vStr_rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value;
 					rn = vStr_rn;
 					break;
 				case "status":

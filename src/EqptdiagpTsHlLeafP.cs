@@ -434,7 +434,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is taken from the text after the last slash in dn. For
                 // example, "uni/x/hlLpDiags-a" gives "hlLpDiags-a".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
             {
@@ -521,7 +521,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn only if dn was read earlier in the same
                         // element, so attribute order matters. For example, dn
                         // "uni/x/hlLpDiags-weekly" gives "hlLpDiags-weekly".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

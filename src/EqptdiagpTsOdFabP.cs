@@ -286,7 +286,7 @@ public class EqptdiagpTsOdFabP : ManagedObject
         }
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)
         {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0)
         {
@@ -375,7 +375,7 @@ public class EqptdiagpTsOdFabP : ManagedObject
                         // This fallback reads this.dn as set so far. It only applies when the dn
                         // attribute comes before rn in the element. Otherwise dn is still unset
                         // and the empty value is stored as is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -428,7 +428,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the text after the last slash of dn is written
             // instead. For example, a dn of "uni/infra/odLpDiags-p1" gives "odLpDiags-p1".
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x02)!=0))
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x04)!=0))
                 w.WriteAttributeString("status", (this.status!=null)? this.status: "");
             if (option == WriteXmlOption.All)
@@ -520,7 +520,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // Since attributes are read in document order, this fallback only works if dn
                     // appeared before rn; otherwise dn is still null at this point.
-                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                 break;
                 case "status":
                     this.status = r.Value;

@@ -777,10 +777,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("resetCtr", XmlConvert.ToString(resetCtr));
             // The same fallback as in loading: when rn is empty and dn is not, the written rn is
-            // the text after the last slash of dn. This includes slashes inside bracketed name
-            // parts, so "a/b-[x/y]" writes "y]".
+            // the text after the last slash of dn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("siList", siList);
             if (option == WriteXmlOption.All)
@@ -973,7 +972,7 @@ namespace Calranex.Aci
                             // gives "aggrif". This only works when the dn attribute comes before
                             // rn in the element, because dn is set by its own case in this same
                             // loop. A dn that has not been seen yet leaves rn empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "siList":
                             siList = r.Value;

@@ -180,7 +180,7 @@ namespace Calranex.Aci
              // When rn is unset and dn is known, the written rn is derived from dn by removing
              // everything up to the last slash, so "a/b/c" is written as "c". Nothing is stored
              // back into rn.
-             w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): rn)); 
+             w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn)); 
          }
          if (option==WriteXmlOption.All) {
              w.WriteAttributeString("siCfgFlags", XmlConvert.ToString(siCfgFlags)); 
@@ -217,7 +217,7 @@ namespace Calranex.Aci
                // An empty rn attribute is filled from the last path segment of dn, but only if dn
                // was already read; the dn case must come earlier in the attribute order. For
                // "sys/x/encrtdif-5" the rule yields "encrtdif-5".
-               case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): r.Value); break;
+               case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value); break;
                case "siCfgFlags": siCfgFlags = XmlConvert.ToUInt32(r.Value); break;
                case "status": status = r.Value; break;
 

@@ -124,7 +124,7 @@ namespace Calranex.Aci
          if (option==WriteXmlOption.All) {
              // A missing rn is written as dn with everything through the last slash removed, so
              // "sys/ethpm" becomes "ethpm".
-             w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): rn)); 
+             w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn)); 
          }
          if (option==WriteXmlOption.All) {
              w.WriteAttributeString("status", status); 
@@ -152,7 +152,7 @@ namespace Calranex.Aci
                case "operSt": operSt = r.Value; break;
                // rn falls back to the last segment of dn only when dn arrived earlier among the
                // attributes. Otherwise an empty rn stays empty.
-               case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): r.Value); break;
+               case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value); break;
                case "status": status = r.Value; break;
 
                default:

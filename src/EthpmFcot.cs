@@ -546,11 +546,11 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.ModTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.MonPolDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("partNumber", this.PartNumber);
-            // When rn was never set but dn was, rn is derived from dn. The greedy pattern deletes
+            // When rn was never set but dn was, rn is derived from dn. The pattern deletes
             // everything up to the last slash, so "topology/pod-1/node-101/sys/fcot" gives "fcot".
             // A dn without a slash is written unchanged. When both are empty, the null or empty rn
             // is written.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", @"") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("sff8472Compl", XmlConvert.ToString(this.Sff8472Compl));
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.State);
             // status is the only ReadWrite field in the meta data. It still follows the same
@@ -734,7 +734,7 @@ namespace Calranex.Aci {
                             // for example "sys/ch/fcot" gives "fcot". This works only if dn came
                             // earlier in the same tag. Otherwise rn stays empty here, and WriteXml
                             // derives it later.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", @"") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : r.Value;
                             break;
                         case "sff8472Compl":
                             this.sff8472Compl = XmlConvert.ToByte(r.Value);

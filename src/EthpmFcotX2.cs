@@ -453,10 +453,10 @@ public class EthpmFcotX2 : ManagedObject
         }
         if (option == WriteXmlOption.All)
         {
-            // When rn is empty but dn is set, the written rn is taken from dn. The greedy pattern
+            // When rn is empty but dn is set, the written rn is taken from dn. The pattern
             // removes everything up to and including the last slash, so dn "a/b/fcotx2" gives rn
             // "fcotx2". The stored rn field itself is left unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -751,7 +751,7 @@ public class EthpmFcotX2 : ManagedObject
                         // A non-empty rn is stored as it is. An empty rn with a known dn becomes
                         // the segment after the last slash of dn, so dn "x/y/fcotx2" gives
                         // "fcotx2". With neither set, rn becomes the empty string.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
 
                     case "sonetSdhCode":

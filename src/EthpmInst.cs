@@ -247,7 +247,7 @@ namespace Calranex.Aci
 		}
 		if(option == WriteXmlOption.All) {
 			// an empty RN is derived from the last part of the DN
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if(option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -339,7 +339,7 @@ namespace Calranex.Aci
 				// A blank rn is rebuilt from the dn, but only if dn was already read earlier in
 				// this same attribute loop. For example, dn "sys/ethpm/inst" gives rn "inst". If
 				// rn comes before dn in the XML, the blank value is kept.
-				rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

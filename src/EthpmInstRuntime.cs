@@ -269,7 +269,7 @@ namespace Calranex.Aci {
 				// When rn is unset, the relative name is taken as everything after the last slash
 				// of dn. For example, dn "sys/ethpm/inst/runtime" writes rn "runtime". If dn is
 				// empty as well, rn is written as it stands.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}						
 			
 			if (option == WriteXmlOption.All)
@@ -395,7 +395,7 @@ namespace Calranex.Aci {
                             // An empty rn is rebuilt from the last path segment of dn, but only if
                             // dn was read first. Attributes are read in document order, so an rn
                             // that comes before dn stays empty here.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				        break;
 				
 				        case "slowdrainCongCoreConfChkState":

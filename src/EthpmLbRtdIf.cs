@@ -382,7 +382,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is taken as the text after the last '/' in
 				// dn. For example, dn "a/b/lbrtdif" gives "lbrtdif".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -460,7 +460,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Same fallback as on write, but it only sees dn if the dn attribute
 							// came earlier in the element. Otherwise an empty rn stays empty.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
 							break;
 

@@ -826,7 +826,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as on load: an empty rn is replaced by the last '/'-separated
                 // segment of dn. The field itself is not changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -1021,10 +1021,9 @@ namespace Calranex.Aci
                             break;
                         // When rn is empty but dn is already known, rn is taken from the dn's last
                         // path segment. This only works if the dn attribute came earlier in the
-                        // same element. The regex is greedy, so everything up to the last '/' is
-                        // dropped: "a/b/phys-x" gives "phys-x".
+                        // same element.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "siList":
                             this.siList = r.Value;

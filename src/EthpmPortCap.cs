@@ -706,9 +706,8 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
             {
                 // When rn is empty but dn is known, rn becomes everything after the last slash in
-                // dn. The regex is greedy, so "a/b/portcap" gives "portcap". A dn with no slash is
-                // returned unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // dn. A dn with no slash is returned unchanged.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -876,7 +875,7 @@ namespace Calranex.Aci
                             // Falls back to deriving rn from dn only if dn was already read. When
                             // the rn attribute comes before dn in the element, an empty rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxFlowControl":
                             this.rxFlowControl = System.Xml.XmlConvert.ToByte(r.Value);

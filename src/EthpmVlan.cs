@@ -161,7 +161,7 @@ namespace Calranex.Aci
                 // When rn is empty it is taken from the last path segment of dn:
                 // "sys/ethpm/inst/vlan-10" gives "vlan-10". If dn has no slash, the whole dn is
                 // used.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("shutState", shutState);
@@ -211,7 +211,7 @@ namespace Calranex.Aci
                         case  "rn" :
                             // This uses dn only if the dn attribute came earlier in the document.
                             // Otherwise an empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case  "shutState" :
                             this.shutState = r.Value;

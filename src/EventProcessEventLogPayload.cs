@@ -366,7 +366,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty and dn is not, the written rn is the last path segment of dn,
                 // the same rule used when reading.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == 0)
             {
@@ -441,7 +441,7 @@ namespace Calranex.Aci
                             // An empty rn is filled in from the last path segment of dn, but only
                             // if dn has already been read. For example, dn "a/b/pelp-[x]" gives rn
                             // "pelp-[x]". If dn comes after rn in the element, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             
                             case "shardId":

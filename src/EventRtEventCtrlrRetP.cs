@@ -114,7 +114,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, the last path segment of dn is written instead,
 				// e.g. dn "a/b/c" gives rn "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option==WriteXmlOption.All)
 			{
@@ -163,7 +163,7 @@ namespace Calranex.Aci
 
 						// The fallback uses dn only if dn came earlier in the attribute order; if
 						// rn comes first, an empty rn stays empty.
-						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status" : status=r.Value;

@@ -113,7 +113,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is rebuilt from the part of dn after the last slash, e.g. "p/q/r"
 				// gives "r".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option==WriteXmlOption.All)
 			{
@@ -160,7 +160,7 @@ namespace Calranex.Aci
 
 						// This depends on dn having been read earlier in the same element;
 						// otherwise an empty rn is kept.
-						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status" : status=r.Value;

@@ -105,7 +105,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the tail of dn after the last slash, e.g. "s/t" gives
 				// "t".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option==WriteXmlOption.All)
 			{
@@ -150,7 +150,7 @@ namespace Calranex.Aci
 							break;
 
 						// The fallback works only when dn came before rn in the attribute order.
-						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						case "rn" : rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status" : status=r.Value;

@@ -218,7 +218,7 @@ namespace Calranex.Aci
 			{
 				// With no stored rn, it is derived from the last dn segment: dn
 				// "uni/fabric/sweretp-a" gives rn "sweretp-a".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)(1 << 2)) != 0)
 			{
@@ -284,7 +284,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn falls back to the last dn segment, but only if dn came
 							// earlier among the attributes; otherwise rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

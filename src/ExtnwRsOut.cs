@@ -121,7 +121,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
             // When rn is empty but dn is set, rn is rebuilt from the text after the last slash;
             // "a/b/rsout-[x]" gives "rsout-[x]".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback relies on dn already being read; if "rn" comes
                             // before "dn" in the element, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

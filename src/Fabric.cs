@@ -202,7 +202,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || 0 != (this.dirtyMask0 & FLD_MASK0_NOTIFCOND))
                 w.WriteAttributeString("notifCond", this.notifCond);
             if ((option != WriteXmlOption.Dirty) || 0 != (this.dirtyMask0 & 2u))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option != WriteXmlOption.Dirty) || 0 != (this.dirtyMask0 & FLD_MASK0_RUNMODE))
                 w.WriteAttributeString("runMode", this.runMode);
             if (option == WriteXmlOption.All)
@@ -269,7 +269,7 @@ namespace Calranex.Aci {
                                                                 // was read before rn. If rn comes first and is
                                                                 // empty, it stays empty.
                                                                 case "rn":
-                                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                                                     break;
                                                                 case "runMode":
                                                                     this.runMode = r.Value;
@@ -742,7 +742,7 @@ namespace Calranex.Aci {
             // rn is derived from dn in the same way as in MaintCatMaintP. For example,
             // "sys/catfwstatuscont/catupgjob" gives "catupgjob".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("scheduler", this.scheduler);
             if (option == WriteXmlOption.All)
@@ -791,7 +791,7 @@ namespace Calranex.Aci {
                                                                 case "rn":
                                                                     // This falls back to dn only if the dn attribute
                                                                     // came before rn.
-                                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                                                     break;
                                                                 case "scheduler":
                                                                     this.scheduler = r.Value;

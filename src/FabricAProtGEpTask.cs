@@ -438,7 +438,7 @@ namespace Calranex.Aci
                 // "a/b/fabricAProtGEpTask-x" gives "fabricAProtGEpTask-x". If rn is empty and dn
                 // is also empty, rn is written as is.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")
+                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : rn);
             }
 
@@ -548,7 +548,7 @@ namespace Calranex.Aci
                             // works if "dn" came before "rn" in the element. If "rn" comes first,
                             // dn is still unset at this point and the empty value is kept.
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "runId":

@@ -428,7 +428,7 @@ public class FabricAcDropExcess1d : ManagedObject {
             if (option == WriteXmlOption.All) {
               // When rn is unset but dn is known, rn is written as the last path segment of dn.
               // For example, dn "x/y/z" gives rn "z".
-              w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+              w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
               w.WriteAttributeString("status", status);
@@ -605,9 +605,9 @@ public class FabricAcDropExcess1d : ManagedObject {
                     case "rn":
                         // This only derives rn from dn when dn has already been read, so it
                         // depends on "dn" coming before "rn" in the attribute order. For example,
-                        // dn "x/y/z" with an empty rn gives rn "z", because the greedy pattern
-                        // removes everything up to and including the last slash.
-                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+                        // dn "x/y/z" with an empty rn gives rn "z", because the pattern removes
+                        // everything up to and including the last slash.
+                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status = r.Value;

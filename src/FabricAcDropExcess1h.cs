@@ -482,7 +482,7 @@ namespace Calranex.Aci {
                 // This uses the same derivation as LoadFromXml, so an object whose rn was never
                 // set still writes a usable rn. For example, a dn of "a/b/c" gives rn="c". When
                 // both rn and dn are empty, the stored rn is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -673,7 +673,7 @@ namespace Calranex.Aci {
                             // the dn attribute has already been read. Attributes are handled in
                             // document order, so an empty rn that arrives before dn stays empty. A
                             // non-empty rn is always kept as given.
-                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -773,7 +773,7 @@ namespace Calranex.Aci
 					// Same rule as when loading: an empty rn with a known dn is written as the
 					// last slash-separated segment of dn, so "a/b/c" is written as "c". A
 					// non-empty rn is written unchanged.
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -959,7 +959,7 @@ namespace Calranex.Aci
 							// "a/b/c" gives rn "c". This relies on dn appearing before rn among
 							// the attributes; if rn comes first, dn is still null and the empty
 							// value is kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

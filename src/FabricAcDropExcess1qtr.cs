@@ -570,7 +570,7 @@ namespace Calranex.Aci
                 // An empty or null rn is rebuilt from dn in the same way the loader does, keeping
                 // only the text after the last slash. A dn of "a/b/c" is written as rn "c". The
                 // stored rn field itself is not changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -760,9 +760,9 @@ namespace Calranex.Aci
                         case "rn":
                             // rn is derived from dn only when dn was already read. Attributes are
                             // handled in document order, so an empty rn that appears before dn
-                            // stays empty. The regex is greedy and strips through the last slash,
-                            // so a dn of "a/b/c" gives "c".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            // stays empty. The regex strips through the last slash, so a dn of
+                            // "a/b/c" gives "c".
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -884,7 +884,7 @@ namespace Calranex.Aci
 				// The same derivation as on load: an empty rn is written as the last '/'-separated
 				// segment of dn, so the output always carries an rn when dn is known. The stored
 				// field itself is not changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -1168,7 +1168,7 @@ namespace Calranex.Aci
 						// including the last '/'; "a/b/c" gives "c". This works only if dn came
 						// earlier in the attribute order. Otherwise dn is still unset here and rn
 						// stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					}
 					// Status is stored as raw text; the pattern in StatusMeta is not applied here.

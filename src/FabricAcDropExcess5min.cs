@@ -832,7 +832,7 @@ namespace Calranex.Aci
 			}
 			if(option == WriteXmlOption.All)
 			{
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&& !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): this.rn);	
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&& !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);	
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -1021,7 +1021,7 @@ namespace Calranex.Aci
 					// The same rn derivation as in WriteXml. It only works if "dn" has already
 					// been read, so if "rn" comes before "dn" in the element, an empty rn stays
 					// empty.
-					this.rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					break;
 				 case "status":
 					this.status = r.Value;

@@ -241,8 +241,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) { w.WriteAttributeString("repIntvStart", repIntvStart); }
             // The same fallback as on load: with rn empty and dn
             // "a/b/HDfabricAcDropExcess15min-7", the written rn is "HDfabricAcDropExcess15min-7".
-            // The regex is greedy, so everything up to the last slash is removed.
-            if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn); }
+            if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
             if (WriteXmlOption.All == option) { w.WriteAttributeString("status", status); }
             // Children are written inside this element, after all attributes and before the end
             // tag; an attribute written after any child content would make the writer throw.
@@ -308,7 +307,7 @@ namespace Calranex.Aci {
                         // "topology/x/HDfabricAcDropExcess15min-3" gives
                         // "HDfabricAcDropExcess15min-3". This works only when dn was read first,
                         // so attribute order in the input decides whether the fallback fires.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         // Unknown attributes are kept rather than dropped, under a name with its
                         // first letter raised to upper case, so newer attributes survive a load.

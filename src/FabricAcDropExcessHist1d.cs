@@ -1255,7 +1255,7 @@ StatusMeta ,
             
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             
             if (option == WriteXmlOption.All)
@@ -1505,7 +1505,7 @@ StatusMeta ,
                             // attribute order matters. If an empty "rn" arrives before "dn", dn is
                             // still unset, and rn keeps the empty incoming value instead of a name
                             // taken from the dn.
-                            rn = !String.IsNullOrEmpty(r.Value) ? r.Value : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            rn = !String.IsNullOrEmpty(r.Value) ? r.Value : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

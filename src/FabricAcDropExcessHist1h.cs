@@ -645,7 +645,7 @@ namespace Calranex.Aci
                 // An empty rn is derived from dn by removing everything up to and including the
                 // last slash. For example, "a/b/HDfabricAcDropExcess1h-3" gives
                 // "HDfabricAcDropExcess1h-3". If dn has no slash, the whole dn is used.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -792,7 +792,7 @@ namespace Calranex.Aci
                        // This takes the rn from dn only if dn was already read earlier in the same
                        // element. If rn comes before dn in the attribute order, an empty rn stays
                        // empty.
-                       this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                       this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                        break;
                    case "status":
                        this.status = r.Value;

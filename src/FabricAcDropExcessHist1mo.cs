@@ -327,7 +327,7 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
 
             if (option == WriteXmlOption.All)
@@ -480,7 +480,7 @@ namespace Calranex.Aci
                             // input decides it, and if rn precedes dn the empty value is kept.
                             // Example: dn "topology/pod-1/HDfabricAcDropExcess1mo-3" gives rn
                             // "HDfabricAcDropExcess1mo-3".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -681,7 +681,7 @@ namespace Calranex.Aci
                 // The rn attribute falls back to the last segment of dn when rn itself is empty,
                 // using the same rule as the loader. If dn has no slash at all, the whole dn is
                 // written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -840,12 +840,12 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // An empty "rn" attribute is replaced by the last path segment of dn,
-                        // because the greedy pattern strips everything up to the final slash. For
+                        // because the pattern strips everything up to the final slash. For
                         // example, dn "topology/pod-1/HDfabricAcDropExcess1qtr-4" yields
                         // "HDfabricAcDropExcess1qtr-4". This only works if the dn attribute was
                         // read earlier in the same element. If rn comes first in the attribute
                         // order, dn is still unset here and rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

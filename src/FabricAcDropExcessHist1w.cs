@@ -492,7 +492,7 @@ namespace Calranex.Aci
               // segment of dn is written, so a record built from dn alone still serialises a
               // relative name.
               if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
               if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", this.status);
             // Children are written after all attributes, because attributes must come before any
@@ -642,7 +642,7 @@ namespace Calranex.Aci
                                 // only works if dn was already read; attribute order in the XML
                                 // therefore matters. Example: dn "a/b/HDfabricAcDropExcess1w-3"
                                 // with rn "" gives rn "HDfabricAcDropExcess1w-3".
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                                 break;
                               case "status":
                                 this.status = r.Value;

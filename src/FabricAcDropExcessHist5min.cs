@@ -424,7 +424,7 @@ namespace Calranex.Aci
 			// last path segment of dn is written instead. For example, a dn ending in
 			// "/HDfabricAcDropExcess5min-3" yields rn "HDfabricAcDropExcess5min-3".
 			if (option == WriteXmlOption.All)
-			     { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+			     { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 
 			if (option == WriteXmlOption.All)
 			     { w.WriteAttributeString("status", this.status); }
@@ -569,7 +569,7 @@ namespace Calranex.Aci
                     // after the last slash of dn; otherwise the attribute value is kept as given,
                     // even when empty. The inner dn check never changes the result because the
                     // outer condition already requires a non-empty dn.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? string.IsNullOrEmpty(this.dn) ? string.Empty : Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? string.IsNullOrEmpty(this.dn) ? string.Empty : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 				case "status":
 					this.status = r.Value;

@@ -381,9 +381,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All) {
                 // rn is written as the last segment of dn when rn is empty and dn is not. The
-                // greedy pattern strips up to the final slash, so "x/y/z" becomes "z". When both
-                // are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn );
+                // pattern strips up to the final slash, so "x/y/z" becomes "z". When both are
+                // empty, the empty rn is written as is.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(this.rxPktAvg));
@@ -508,7 +508,7 @@ namespace Calranex.Aci
                             // slash, so dn "a/b/c" gives rn "c". This only works if the dn
                             // attribute was read earlier in the same element; if rn comes first,
                             // dn is still unset and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxPktAvg":
                             this.rxPktAvg = XmlConvert.ToUInt64(r.Value);

@@ -169,7 +169,7 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All)) {
                 // The same rn fallback as in loading applies here, so the last dn segment is
                 // written when rn is unset. With dn "a/b/c" and rn empty, rn is written as "c".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(rxPktAvg));
@@ -298,7 +298,7 @@ namespace Calranex.Aci
                         // When rn is empty it is taken from dn by dropping everything up to the
                         // last slash, so "a/b/c" gives "c". This only works if dn was read before
                         // rn in the attribute order; otherwise dn is still its earlier value here.
-                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "rxPktAvg":

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
           // the text after the last slash of dn, so dn "x/y" gives rn "y", and both empty gives an
           // empty attribute.
           if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
           if(IsSet(this.rxPktAvg) && option == WriteXmlOption.All)
             w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(this.rxPktAvg));
@@ -372,7 +372,7 @@ namespace Calranex.Aci {
                 case "rn":
                   // An empty rn with a known dn is derived from the last path segment of dn, for
                   // example dn "a/b/c" gives rn "c"; this relies on dn having been read before rn.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                     
                 case "rxPktAvg":

@@ -613,7 +613,7 @@ namespace Calranex.Aci
 				// When rn is empty, it is derived from the last slash-separated segment of dn, the
 				// same way LoadFromXml derives it. This keeps written output consistent even when
 				// only dn was set.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn) : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) ? (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn) : this.rn);
 			}
 
 
@@ -823,7 +823,7 @@ namespace Calranex.Aci
 						// attribute comes before rn in the document. Example: dn
 						// "topology/pod-1/CDfabricAcTxRx1mo" gives rn "CDfabricAcTxRx1mo", because
 						// the pattern removes everything up to the final slash.
-						this.rn = string.IsNullOrEmpty(r.Value) ? (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value) : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) ? (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value) : r.Value;
 						break;
 					case "rxPktAvg":
 						this.rxPktAvg = XmlConvert.ToUInt64(r.Value);

@@ -126,7 +126,7 @@ namespace Calranex.Aci {
             // This uses the same rn rule as LoadFromXml. A stored rn wins; otherwise the last
             // segment of dn after the final slash is written. If both are empty, rn is written as
             // the empty or null value it holds.
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (String.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (String.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(this.rxPktAvg));
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("rxPktBase", XmlConvert.ToString(this.rxPktBase));
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("rxPktCum", XmlConvert.ToString(this.rxPktCum));
@@ -190,7 +190,7 @@ namespace Calranex.Aci {
                         // and including the last slash, so "x/y/z" gives "z". This only works if
                         // the dn attribute came earlier in the same element. If rn comes first, dn
                         // is still empty here, and the empty value is kept as it is.
-                        case "rn": this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : (String.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, "^.*/", ""); break;
+                        case "rn": this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : (String.IsNullOrEmpty(this.dn)) ? r.Value : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); break;
                         case "rxPktAvg": this.rxPktAvg = XmlConvert.ToUInt64(r.Value); break;
                         case "rxPktBase": this.rxPktBase = XmlConvert.ToUInt64(r.Value); break;
                         case "rxPktCum": this.rxPktCum = XmlConvert.ToUInt64(r.Value); break;

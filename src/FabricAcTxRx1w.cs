@@ -239,7 +239,7 @@ namespace Calranex.Aci {
             // writes a usable rn. For example, dn "x/y" gives rn "y". When dn is also empty, rn is
             // written as is.
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
 
@@ -422,7 +422,7 @@ namespace Calranex.Aci {
                         // earlier in the element. If rn comes first, dn is still unset and rn
                         // stays empty.
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxPktAvg":
                             rxPktAvg = XmlConvert.ToUInt64(r.Value);

@@ -132,10 +132,10 @@ namespace Calranex.Aci {
             // Only the All option writes attributes; other options write a bare element around the
             // children.
             if (option == WriteXmlOption.All) {
-                // The greedy pattern removes everything up to the last slash, so a dn of "a/b/c"
-                // gives "c". The result is only written out and is not stored back into rn.
+                // The pattern removes everything up to the last slash, so a dn of "a/b/c" gives
+                // "c". The result is only written out and is not stored back into rn.
                 string rnValue = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : rn;
                 w.WriteAttributeString("childAction", childAction);
                 w.WriteAttributeString("cnt", System.Xml.XmlConvert.ToString(cnt));
@@ -201,7 +201,7 @@ namespace Calranex.Aci {
                     // if rn comes first, dn is still unset and the empty value is kept.
                     case "rn":
                         rn = string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(dn)
-                            ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                            ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : value;
                         break;
                     case "rxPktAvg": rxPktAvg = System.Xml.XmlConvert.ToUInt64(value); break;

@@ -1209,7 +1209,7 @@ namespace Calranex.Aci
                 // This uses the same rn fallback as loading. With rn empty and dn
                 // "topology/x/HDfabricAcTxRx15min-3", the value written is
                 // "HDfabricAcTxRx15min-3".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -1343,7 +1343,7 @@ namespace Calranex.Aci
                             // An empty rn is taken from the text after the last slash in dn. This
                             // works only if dn came earlier in the attribute order. If rn comes
                             // first, dn is still unset and the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "rxPktAvg":
                             {

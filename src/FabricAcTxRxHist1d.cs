@@ -410,7 +410,7 @@ namespace Calranex.Aci {
             {
                     // The same fallback on write: an empty rn is emitted as the text after the
                     // last slash of dn, and when both are empty the empty rn is written as is.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -543,7 +543,7 @@ namespace Calranex.Aci {
 										// "HDfabricAcTxRx1d-3"; this only works if dn was read
 										// earlier in the attribute order, otherwise the empty
 										// value stays.
-										rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+										rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 										break;
     								case "rxPktAvg":
 										rxPktAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

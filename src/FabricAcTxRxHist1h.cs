@@ -494,7 +494,7 @@ namespace Calranex.Aci
         {
             // Same rule as when reading: with no rn but a dn, the rn is everything after the last
             // slash of dn, e.g. "a/b/HDfabricAcTxRx1h-7" gives "HDfabricAcTxRx1h-7".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if( WriteXmlOption.All == option )
         {
@@ -627,7 +627,7 @@ namespace Calranex.Aci
                         // "topology/pod-1/HDfabricAcTxRx1h-3" gives "HDfabricAcTxRx1h-3". This
                         // only works when dn was read earlier in attribute order; if rn comes
                         // before dn, the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxPktAvg":
                         this.rxPktAvg = XmlConvert.ToUInt64(r.Value);

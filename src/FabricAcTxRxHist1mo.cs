@@ -343,7 +343,7 @@ public override void WriteXml (XmlWriter w, string localName, WriteXmlOption opt
         // An rn that was never set is rebuilt from the last path segment of dn. For example, dn
         // "a/b/HDfabricAcTxRx1mo-7" is written as rn "HDfabricAcTxRx1mo-7". When both rn and dn
         // are empty, rn is written as it stands.
-        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^.*/", ""));
+        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     }
     if (option == WriteXmlOption.All) {
         w.WriteAttributeString("rxPktAvg", XmlConvert.ToString(rxPktAvg));
@@ -450,9 +450,9 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
         case "rn":
             // This branch fills rn from dn only when the incoming rn is empty, so it depends on dn
             // being read first. If "dn" comes after "rn" in the element, dn is still unset here
-            // and the empty rn is kept. With dn "topology/pod-1/HDfabricAcTxRx1mo-3", the greedy
-            // pattern strips everything up to the last slash and leaves "HDfabricAcTxRx1mo-3".
-            this.rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^.*/", "");
+            // and the empty rn is kept. With dn "topology/pod-1/HDfabricAcTxRx1mo-3", the pattern
+            // strips everything up to the last slash and leaves "HDfabricAcTxRx1mo-3".
+            this.rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
             break;
         case "rxPktAvg":
             this.rxPktAvg = XmlConvert.ToUInt64(r.Value);

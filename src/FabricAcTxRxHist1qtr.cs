@@ -302,10 +302,9 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
             {
                 // When rn was never set but dn was, rn is taken from dn by stripping everything up
-                // to and including the last slash. The greedy pattern turns
-                // "a/b/HDfabricAcTxRx1qtr-3" into "HDfabricAcTxRx1qtr-3". A dn with no slash
-                // passes through whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // to and including the last slash. The pattern turns "a/b/HDfabricAcTxRx1qtr-3"
+                // into "HDfabricAcTxRx1qtr-3". A dn with no slash passes through whole.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if(option == WriteXmlOption.All)
@@ -461,7 +460,7 @@ namespace Calranex.Aci
                             // The dn fallback sees only a dn that was already read. Attributes are
                             // visited in document order, so if rn comes before dn, an empty rn
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "rxPktAvg":

@@ -1030,7 +1030,7 @@ namespace Calranex.Aci
                 // The same rn fallback is used when writing. An object whose rn was never set
                 // still writes the last segment of dn, for example "HDfabricAcTxRx1w-3" from
                 // ".../HDfabricAcTxRx1w-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("rxPktAvg", System.Xml.XmlConvert.ToString(rxPktAvg));
                 w.WriteAttributeString("rxPktCum", System.Xml.XmlConvert.ToString(rxPktCum));
                 w.WriteAttributeString("rxPktMax", System.Xml.XmlConvert.ToString(rxPktMax));
@@ -1106,7 +1106,7 @@ namespace Calranex.Aci
                             // before dn in the element, dn is still unset and the empty value is
                             // kept as it is. For example, dn "topology/pod-1/HDfabricAcTxRx1w-3"
                             // yields rn "HDfabricAcTxRx1w-3".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxPktAvg":
                             this.rxPktAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

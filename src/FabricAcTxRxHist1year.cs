@@ -425,7 +425,7 @@ public class FabricAcTxRxHist1year : ManagedObject {
                 // When rn is empty but dn is set, the last path segment of dn is written as rn.
                 // For example, a dn of "a/b/HDfabricAcTxRx1year-3" yields "HDfabricAcTxRx1year-3".
                 // A dn without a slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
         }
          {
@@ -575,7 +575,7 @@ public class FabricAcTxRxHist1year : ManagedObject {
                         // Same fallback as in WriteXml: an empty rn is rebuilt from the last
                         // segment of dn. This only works if dn has already been read, so it
                         // depends on dn coming before rn in the attribute order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxPktAvg":
                         this.rxPktAvg = XmlConvert.ToUInt64(r.Value);

@@ -259,7 +259,7 @@ namespace Calranex.Aci{
                 // path segment of dn is written instead, so "x/y/HDfabricAcTxRx5min-0" writes rn
                 // "HDfabricAcTxRx5min-0". When both are empty, the empty rn is written as it
                 // stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("rxPktAvg", System.Xml.XmlConvert.ToString((ulong)this.rxPktAvg));
@@ -370,7 +370,7 @@ namespace Calranex.Aci{
                         // slash, so dn "a/b/HDfabricAcTxRx5min-3" gives "HDfabricAcTxRx5min-3".
                         // This only works if the dn attribute came earlier in the element. If rn
                         // is read first, dn is still unset and rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "rxPktAvg":

@@ -108,7 +108,7 @@ namespace Calranex.Aci
                 // When rn is null or empty but dn is set, rn is taken as the text after the last
                 // slash of dn, so "uni/fabric/blklist" gives "blklist".
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? 
-                     Regex.Replace(dn, "^.*/", "") : rn );
+                     Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
             {
@@ -172,7 +172,7 @@ namespace Calranex.Aci
                       // Same fallback as WriteXml, but it only works if dn came earlier in the
                       // attribute list; if rn is read first, dn is still unset.
                       rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                           Regex.Replace(dn, "^.*/", "") : r.Value;
+                           Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                     case "status":
                       status = r.Value;

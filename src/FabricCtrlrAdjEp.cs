@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             // When rn is missing but dn is known, the last dn segment is used;
             // "topology/pod-1/node-1/sys/ctrlradj-[x]" gives "ctrlradj-[x]".
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
@@ -149,7 +149,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn falls back to the dn tail only if dn was read first, so
                             // this depends on attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
             // A missing rn is rebuilt from the tail of dn, for example "uni/fabric/ctrlrprof-p1"
             // gives "ctrlrprof-p1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", status);
@@ -225,7 +225,7 @@ namespace Calranex.Aci {
                             this.ownerTag = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

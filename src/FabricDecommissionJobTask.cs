@@ -260,7 +260,7 @@ namespace Calranex.Aci
             // When rn is unset it is derived from dn by stripping everything up to the last slash,
             // e.g. "a/b/c" gives "c"; with both empty the attribute is written as an empty string.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : "");
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : "");
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -345,7 +345,7 @@ namespace Calranex.Aci
                         // "a/b/fabricDecommissionJobTask-x" gives "fabricDecommissionJobTask-x";
                         // this uses dn only if the dn attribute was read earlier in the attribute
                         // order, otherwise rn becomes empty.
-                        this.rn = (!string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : "");
+                        this.rn = (!string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : "");
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

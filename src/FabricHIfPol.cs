@@ -190,7 +190,7 @@ namespace Calranex.Aci
             // An empty rn with a dn set is derived from dn after its last slash, e.g.
             // "uni/infra/hintfpol-p1" gives "hintfpol-p1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SPEED) != 0u)
                 w.WriteAttributeString("speed", speed);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
@@ -246,7 +246,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // Only derives rn from dn if dn was read earlier in the attribute order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "speed":
                         speed = r.Value;

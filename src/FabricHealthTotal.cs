@@ -123,7 +123,7 @@ w.WriteAttributeString("prev", XmlConvert.ToString(prev));
 // An empty rn is derived from the last dn segment. For example, dn "topology/health" gives rn
 // "health".
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
 w.WriteAttributeString("status", status);
 if (option==WriteXmlOption.All)
@@ -183,7 +183,7 @@ break;
 case "rn":
 // This depends on dn having been read first. If rn comes before dn in the attribute order, an
 // empty rn stays empty.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

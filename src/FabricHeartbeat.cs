@@ -117,7 +117,7 @@ w.WriteAttributeString("monPolDn", monPolDn);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0)
 w.WriteAttributeString("name", name);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
 w.WriteAttributeString("status", status);
 if (option==WriteXmlOption.All)
@@ -162,7 +162,7 @@ name = r.Value;
 break;
 case "rn":
 // The fallback works only if dn appeared earlier among the attributes.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

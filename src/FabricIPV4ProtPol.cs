@@ -125,7 +125,7 @@ namespace Calranex.Aci
             // When rn was never set but dn was, the emitted rn is the last path segment of dn:
             // "uni/fabric/ipv4protp-p1" gives "ipv4protp-p1". An rn that is already set is written
             // unchanged.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             // Children must be written before the closing tag so they nest inside this element.
             this.childWriteXml(w, option);
@@ -182,7 +182,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the tail of dn, which only works
                             // if dn was read earlier in the same element. If rn comes before dn,
                             // the dn field still holds whatever it had before this load.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -210,7 +210,7 @@ namespace Calranex.Aci
           // When rn is empty but dn is set, the rn written is derived from dn by dropping
           // everything up to the last slash, so "uni/fabric/ipv6protp-p1" gives "ipv6protp-p1". If
           // both are empty the empty rn is written as it stands.
-          w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+          w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
 
        if (option == WriteXmlOption.All) 
@@ -282,7 +282,7 @@ namespace Calranex.Aci
                 // Same derivation as on write: an empty rn attribute is taken from the last
                 // segment of dn. This works only if dn has already been read, which depends on the
                 // order of attributes in the element, so an rn that comes before dn stays empty.
-                rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
               case "status":

@@ -183,7 +183,7 @@ public class FabricInfrFP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
             // Example: "uni/fabric/intfp-a" gives "intfp-a".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
             w.WriteAttributeString("status", status);
@@ -240,7 +240,7 @@ public class FabricInfrFP : ManagedObject {
                 case  "rn" :
                       // dn is used here only if the dn attribute came earlier in the element.
                       // Otherwise an empty rn stays empty.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break; 
                 case  "status" :
                       status = r.Value;

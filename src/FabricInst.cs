@@ -170,7 +170,7 @@ public class FabricInst : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
             // An empty rn falls back to the last segment of dn. Example: "uni/fabric" gives
             // "fabric".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
             w.WriteAttributeString("status", status);
@@ -224,7 +224,7 @@ public class FabricInst : ManagedObject {
                       break; 
                 case  "rn" :
                       // The dn fallback works only if dn appeared earlier in the attribute order.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break; 
                 case  "status" :
                       status = r.Value;

@@ -310,7 +310,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag", this.ownerTag); }
 			// When rn is empty but dn is set, rn is taken as everything after the last slash of
 			// dn. For example, "uni/fabric/lecardp-lc1" gives "lecardp-lc1".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^.*/", "") : this.rn); }
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) { w.WriteAttributeString("status", this.status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 			
@@ -372,7 +372,7 @@ break;
 case "rn":
 // The dn fallback only works if "dn" came earlier among the attributes. If rn appears first, dn is
 // still unset and an empty rn stays empty.
-rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/", "") : r.Value;
+rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

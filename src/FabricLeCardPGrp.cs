@@ -313,7 +313,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag", this.ownerTag); }
 			// When rn is missing, it is taken from the last path segment of dn. For example,
 			// "uni/fabric/funcprof/lecardgrp-g1" gives "lecardgrp-g1".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^.*/", "") : this.rn); }
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) { w.WriteAttributeString("status", this.status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 			
@@ -373,7 +373,7 @@ ownerTag = r.Value;
 break;
 case "rn":
 // The dn fallback depends on dn having appeared earlier in the attribute order.
-rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/", "") : r.Value;
+rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

@@ -246,7 +246,7 @@ namespace Calranex.Aci
 	if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 0x00000002))) {
 		// An empty rn is filled from the last path segment of dn. For example,
 		// "uni/x/lecards-ethIO" gives "lecards-ethIO".
-		w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+		w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         }
 
 	if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 0x00000004))) {
@@ -320,7 +320,7 @@ namespace Calranex.Aci
         		case "rn":
 		    		// This depends on dn coming earlier in the element than rn. If rn comes first,
 		    		// dn is still unset and an empty rn stays empty.
-		    		rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+		    		rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 		    		break;
         		case "status":
 		    		status = r.Value;

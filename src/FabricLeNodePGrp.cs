@@ -226,7 +226,7 @@ namespace Calranex.Aci
 	if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 0x00000002))) {
 		// When rn is empty, the part of dn after the last slash is used. For example,
 		// "uni/fabric/funcprof/lenodepgrp-g1" gives "lenodepgrp-g1".
-		w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+		w.WriteAttributeString(@"rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         }
 
 	if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 0x00000004))) {
@@ -293,7 +293,7 @@ namespace Calranex.Aci
         		case "rn":
 		    		// This fallback works only if dn has already been read from an earlier
 		    		// attribute of the same element.
-		    		rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+		    		rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 		    		break;
         		case "status":
 		    		status = r.Value;

@@ -241,7 +241,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
 			// When rn was never set but dn is, the last dn segment stands in for it; for
 			// "uni/fabric/leprof-L1" the written rn is "leprof-L1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -307,7 +307,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
                         case "rn":
 				            // This depends on the order of attributes: an empty rn is rebuilt from
 				            // dn only when dn came earlier in the element.
-				            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; 
+				            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break;
                         case "status":
 				            status = r.Value; 

@@ -264,7 +264,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
 			// With no rn stored, the part of dn after the last "/" is used; a dn ending in
 			// "leaves-L1-typ-range" writes the rn "leaves-L1-typ-range".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
 				w.WriteAttributeString("status", status);
 			// In Dirty mode type is written only once its bit is set by the setter or by
@@ -331,7 +331,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
                         case "rn":
 				            // The rn fallback reads dn as it stands at this moment, so it works
 				            // only when dn comes before rn in the attribute order.
-				            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; 
+				            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break;
                         case "status":
 				            status = r.Value; 

@@ -206,7 +206,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is the last dn segment:
 				// "topology/pod-1/lnkcnt-101" gives "lnkcnt-101".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -285,7 +285,7 @@ namespace Calranex.Aci
 						// If rn arrives empty it is rebuilt from dn, which works only when dn
 						// appeared earlier in the attribute order.
 						case "rn":
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 						case "s1":
 							this.s1 = r.Value;

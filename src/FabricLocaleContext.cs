@@ -92,7 +92,7 @@ namespace Calranex.Aci
  			// When rn is empty but dn is set, the last segment of dn is used, e.g. dn "a/b/c"
  			// gives rn "c".
  			if (option == WriteXmlOption.All )
-			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
  			if (option == WriteXmlOption.All )
 			      w.WriteAttributeString("status", status);
  
@@ -128,7 +128,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This needs dn to be read first; if rn comes before dn in the element, dn
 						// is still empty here and the empty value is kept.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    break;
 					case "status":
 						status = r.Value;

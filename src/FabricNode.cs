@@ -397,7 +397,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			// When rn is empty but dn is known, rn is taken as the text after the last slash of
 			// dn. For example, a dn of "topology/pod-1/node-101" gives "node-101".
-			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("role", role);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("serial", serial);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
@@ -467,7 +467,7 @@ namespace Calranex.Aci
 				case "rn":
 					// dn is used here only if the dn attribute came earlier in the element,
 					// because attributes are read in document order.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					break;
 				case "role":
 					role = r.Value;

@@ -208,7 +208,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_NAME) != 0)) w.WriteAttributeString("name", name);
 			// An empty rn is taken from the last segment of dn when dn is known. For example,
 			// "x/nodeblk-b1" gives "nodeblk-b1".
-			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TO_) != 0)) w.WriteAttributeString("to_", to_);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
@@ -255,7 +255,7 @@ namespace Calranex.Aci
 					break;
 				case "rn":
 					// Takes its fallback from dn only if dn appeared earlier among the attributes.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					break;
 				case "status":
 					status = r.Value;

@@ -172,7 +172,7 @@ namespace Calranex.Aci
                 {
                     // When rn is empty but dn is known, rn is taken as the last dn segment; for
                     // example dn "uni/fabric/nodecfgcont/node-101" gives rn "node-101".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : ((rn == null) ? null : rn.ToString()));
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ((rn == null) ? null : rn.ToString()));
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -215,7 +215,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn attribute is rebuilt from dn only when dn was read earlier
                         // in the same element; if rn comes first, the empty value is kept.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

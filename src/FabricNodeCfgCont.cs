@@ -151,7 +151,7 @@ namespace Calranex.Aci
                 {
                     // An empty rn is rebuilt from dn by dropping everything up to the last slash,
                     // so "uni/fabric/nodecfgcont" gives "nodecfgcont".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : ((rn == null) ? null : rn.ToString()));
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ((rn == null) ? null : rn.ToString()));
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The rebuild from dn only works if the dn attribute came before rn in the
                         // element.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

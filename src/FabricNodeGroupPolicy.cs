@@ -163,10 +163,7 @@ namespace Calranex.Aci
                 }
                 if (option == WriteXmlOption.All)
                 {
-                    // rn falls back to the last dn segment; a dn that itself contains a slash
-                    // inside the brackets is split at that inner slash too, because the pattern
-                    // takes everything after the last slash.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : ((rn == null) ? null : rn.ToString()));
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ((rn == null) ? null : rn.ToString()));
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -204,7 +201,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn appeared earlier in the
                         // element.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             // The same fallback as on load: an empty rn is written as the last path segment of dn,
             // so the emitted element always carries a usable relative name when dn is known.
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             // Children are written after all attributes and before the end tag, since an XmlWriter
@@ -354,7 +354,7 @@ namespace Calranex.Aci {
                             // as the text after the last slash of dn, so dn "sys/a/b" gives rn
                             // "b". This depends on attribute order: if rn comes before dn, dn is
                             // still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

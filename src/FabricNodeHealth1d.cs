@@ -261,7 +261,7 @@ namespace Calranex.Aci {
 				// This uses the same fallback as loading: an empty rn is derived from the text
 				// after the last '/' in dn, so the written XML always carries an rn when dn is
 				// known.
-				w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+				w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
 							// "topology/pod-1/node-101/HDfabricNodeHealth1d-0" gives
 							// "HDfabricNodeHealth1d-0". This depends on dn coming before rn in the
 							// attribute order; if it comes after, rn stays empty here.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

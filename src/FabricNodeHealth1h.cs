@@ -306,12 +306,12 @@ namespace Calranex.Aci
 				}
 			if(option == WriteXmlOption.All)
 				{			
-					// When rn is empty but dn is set, rn is taken from dn. The greedy pattern
-					// strips everything up to the last slash, so a dn of "a/b/c" gives "c". A dn
-					// with no slash is returned unchanged.
+					// When rn is empty but dn is set, rn is taken from dn. The pattern strips
+					// everything up to the last slash, so a dn of "a/b/c" gives "c". A dn with
+					// no slash is returned unchanged.
 					w.WriteAttributeString("rn",
                                         String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ?
-                                        Regex.Replace(dn, @"^.*/", "") : rn);
+                                        Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			if(option == WriteXmlOption.All)
 				{			
@@ -414,7 +414,7 @@ namespace Calranex.Aci
 										// stays empty.
 										rn = (String.IsNullOrEmpty(r.Value)
                                         && !String.IsNullOrEmpty(dn)) 
-                                        ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 										break;
 									case "status":   
 										status = r.Value;

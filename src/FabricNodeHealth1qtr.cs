@@ -161,7 +161,7 @@ namespace Calranex.Aci
 			if(option==WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn was never set but dn is, the written rn is the last dn segment; for dn
 			// "sys/x/y" this writes "y".
-			if(option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option==WriteXmlOption.All) w.WriteAttributeString("status", status);
 			// Children are written inside this element before it is closed, matching the nesting
 			// LoadFromXml expects.
@@ -201,7 +201,7 @@ namespace Calranex.Aci
 						case "repIntvStart": repIntvStart = r.Value; break;
 						// This depends on dn having been read first; if rn comes before dn in the
 						// element, an empty rn stays empty.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
 						case  "status": status = r.Value; break;
 						// Unknown attributes are kept rather than dropped so data from newer
 						// controllers survives a load; "fooBar" is stored as "FooBar".

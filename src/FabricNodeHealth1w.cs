@@ -267,7 +267,7 @@ namespace Calranex.Aci
                     // When rn is null or empty but dn is set, rn becomes everything after the last
                     // '/' in dn. For example, "a/b/c" gives "c", and a dn with no slash is used
                     // whole.
-                    w.WriteAttributeString("rn", ( (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn ));
+                    w.WriteAttributeString("rn", ( (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn ));
                 }
              
             }                  
@@ -425,7 +425,7 @@ namespace Calranex.Aci
                                 // same element. If rn is empty and appears before dn, this.dn is
                                 // still unset and rn stays empty. WriteXml repeats the same
                                 // fallback, so output still gets a derived rn.
-                                this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             
                             break;
                         }      

@@ -208,7 +208,7 @@ namespace Calranex.Aci {
              // The same rule as in LoadFromXml: when rn is empty and dn is set, the written rn is
              // the text after the last '/' in dn, so "a/b/c" is written as "c". The stored rn
              // field is not changed.
-             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn);
+             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
           }
           if (option == WriteXmlOption.All) {
               w.WriteAttributeString("status", status);
@@ -294,7 +294,7 @@ namespace Calranex.Aci {
                     // gives "c"). This only works if dn came earlier in the same element, because
                     // attributes are handled in document order. If rn comes first, an empty rn
                     // stays empty.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                     break;
                  case "status":
                     this.status = r.Value;

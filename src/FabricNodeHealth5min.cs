@@ -295,7 +295,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // The same fallback applies on output, so an object whose rn was never set still
                 // writes an rn: everything up to the last '/' of the dn is stripped.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -370,7 +370,7 @@ namespace Calranex.Aci
                         // came earlier in the element. Otherwise dn is still unset here and the
                         // empty value is kept. Example: dn "sys/HDfabricNodeHealth5min-0" gives rn
                         // "HDfabricNodeHealth5min-0".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

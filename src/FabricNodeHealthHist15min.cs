@@ -109,7 +109,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 			if(option == WriteXmlOption.All)
-				  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 
@@ -178,7 +178,7 @@ namespace Calranex.Aci
 							  // An empty rn is rebuilt from the last path segment of dn, which
 							  // only works if dn was read earlier in the attribute order;
 							  // otherwise rn stays empty.
-							  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							  break;
 						case "status":
 							status = r.Value;

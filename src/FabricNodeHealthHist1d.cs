@@ -132,7 +132,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/",string.Empty) : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",string.Empty) : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -164,7 +164,7 @@ namespace Calranex.Aci
                     // An empty rn attribute is rebuilt from dn the same way as on write, but only
                     // if dn was read first. Attribute order in the element decides this, so an rn
                     // that arrives before dn stays empty.
-                    case "rn": { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/",string.Empty) : r.Value; break; }
+                    case "rn": { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",string.Empty) : r.Value; break; }
                     case "status": { this.status = (r.Value); break; }
 				    // Unknown attributes are not dropped. They are stored with the first letter
 				    // upper-cased so they can be looked up alongside the typed properties.

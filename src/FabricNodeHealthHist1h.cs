@@ -224,7 +224,7 @@ namespace Calranex.Aci
                 // slash is stripped, so a dn of
                 // "topology/pod-1/node-101/sys/HDfabricNodeHealth1h-0" writes rn
                 // "HDfabricNodeHealth1h-0".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -315,7 +315,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from the last path segment of dn, so dn must
                         // already have been read; this only works when the reply lists dn before
                         // rn, as XML attribute order is whatever the controller sends.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

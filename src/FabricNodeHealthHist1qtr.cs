@@ -186,7 +186,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
                 // When rn was never set, it is derived from everything after the last slash in dn,
                 // matching the load rule.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 w.WriteAttributeString("status", this.status);
             }
             // Children go out after the attributes because XmlWriter accepts attributes only
@@ -262,7 +262,7 @@ namespace Calranex.Aci
                             // that comes after rn leaves rn empty. With dn
                             // "sys/HDfabricNodeHealth1qtr-3" the result is
                             // "HDfabricNodeHealth1qtr-3".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             continue;
                         case "status":
                             this.status = r.Value;

@@ -232,7 +232,7 @@ namespace Calranex.Aci
             // dn, so the element always carries a relative name when dn is known.
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && 
-                        !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                        !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             // Children are written after all attributes and before the end tag; an attribute
@@ -319,7 +319,7 @@ namespace Calranex.Aci
                             // before rn in the element. Otherwise dn is still unset at this point
                             // and the empty value is kept.
                             rn = string.IsNullOrEmpty(r.Value) && 
-                            !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                             break;
                         case "status":

@@ -197,11 +197,10 @@ public class FabricNodeHealthHist1year : ManagedObject {
         }
         if ((option == WriteXmlOption.All)) {
             // When rn is unset but dn is known, rn is derived from the text after the last slash
-            // of dn. The pattern is greedy, so "sys/HDfabricNodeHealth1year-3" gives
-            // "HDfabricNodeHealth1year-3". A dn with no slash is written unchanged.
+            // of dn. A dn with no slash is written unchanged.
             w.WriteAttributeString("rn", ((((string.IsNullOrEmpty(this.rn) == true) 
                             && (string.IsNullOrEmpty(this.dn) == false)) 
-                            ? Regex.Replace(this.dn, "^.*/", "") : rn)));
+                            ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
         }
         if ((option == WriteXmlOption.All)) {
             w.WriteAttributeString("status", this.status);
@@ -275,7 +274,7 @@ public class FabricNodeHealthHist1year : ManagedObject {
                         // the attributes. If rn is empty and dn is not yet set, rn stays empty.
                         this.rn = ((((string.IsNullOrEmpty(r.Value) == true) 
                                         && (string.IsNullOrEmpty(this.dn) == false)) 
-                                        ? Regex.Replace(this.dn, "^.*/", "") : r.Value));
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                         break;
                     case "status":
                         this.status = r.Value;

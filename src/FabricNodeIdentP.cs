@@ -222,7 +222,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn was, the last path segment of dn is written
                 // instead; for example a dn of "uni/controller/nodeidentpol/nodep-ABC" gives
                 // "nodep-ABC".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_SERIAL) != 0))
             {
@@ -294,7 +294,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last segment of dn, but only
                             // when dn was read earlier in the same element, because attributes are
                             // taken in document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "serial":
                             serial = r.Value;

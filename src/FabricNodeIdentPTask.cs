@@ -226,7 +226,7 @@ using System;
 			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("originMinority", this.originMinority);
 			// When rn is empty, the same last-segment rule is applied to dn, so the written
 			// element still carries a relative name.
-			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn);
+			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
 			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("startTs", this.startTs);
 			if (option != WriteXmlOption.Dirty) w.WriteAttributeString("status", this.status);
@@ -320,7 +320,7 @@ using System;
                         // slash, for example "topology/pod-1/fabricNodeIdentPTask-5" gives
                         // "fabricNodeIdentPTask-5". This only works if dn was read before rn in
                         // attribute order. Otherwise the empty value is stored as it is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
 					
 					case "runId":

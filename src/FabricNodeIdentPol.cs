@@ -219,7 +219,7 @@ namespace Calranex.Aci
 			// example, "uni/controller/nodeidentpol" gives "nodeidentpol".
 			if((WriteXmlOption.Dirty != option) || (dirtyMask0 & (uint)0x2) != 0) {
 				// Rn is rn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if((WriteXmlOption.Dirty != option) || (dirtyMask0 & (uint)0x4) != 0) {
 				w.WriteAttributeString("status", status);
@@ -282,7 +282,7 @@ namespace Calranex.Aci
 					case "rn":		// Rn is rn.
 						// Uses dn only if the dn attribute came before rn in the element.
 						// Otherwise the empty value is kept as it is.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

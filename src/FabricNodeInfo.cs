@@ -163,7 +163,7 @@ namespace Calranex.Aci
 			// "ni".
 			if((WriteXmlOption.Dirty != option) || (dirtyMask0 & (uint)0x2) != 0) {
 				// Rn is rn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if((WriteXmlOption.Dirty != option) || (dirtyMask0 & (uint)0x4) != 0) {
 				w.WriteAttributeString("status", status);
@@ -215,7 +215,7 @@ namespace Calranex.Aci
 						break;
 					case "rn":		// Rn is rn.
 						// Derives rn from dn only when dn was read earlier in the same element.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

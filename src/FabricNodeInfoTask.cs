@@ -241,7 +241,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is written as the dn's last path segment, so
                 // "topology/pod-1/fabricNodeInfoTask-7" gives "fabricNodeInfoTask-7"; a dn with no
                 // slash is written whole.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (
@@ -325,7 +325,7 @@ namespace Calranex.Aci
                         // Same rule as in WriteXml, but it reads the dn field as already loaded,
                         // so it only takes effect when the dn attribute comes before rn in the
                         // element; otherwise the empty value is kept.
-                        case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break; }
+                        case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
                         case "runId": { runId = System.Xml.XmlConvert.ToUInt32(r.Value); break; }
                         case "startTs": { startTs = r.Value; break; }
                         case "status": { status = r.Value; break; }

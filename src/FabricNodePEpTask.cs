@@ -507,7 +507,7 @@ namespace Calranex.Aci {
                 // of dn: everything up to and including the final "/" is stripped, so a dn of
                 // "a/b/fabricNodePEpTask-7" gives "fabricNodePEpTask-7".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ?
-                         System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                         System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint)this.runId));
@@ -614,7 +614,7 @@ namespace Calranex.Aci {
                         // been read so far; if the rn attribute comes before dn in the element, dn
                         // is still unset and the empty rn is kept as it is.
                         this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ?
-                         System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                         System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     // 'runId' attribute.
                     case "runId":

@@ -159,7 +159,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as on load: with no rn but a dn, the last path segment of dn is
                 // written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -251,11 +251,11 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // An empty "rn" is rebuilt from whatever "dn" has been read so far.
-                            // The greedy pattern strips everything up to the last slash, so dn
+                            // The pattern strips everything up to the last slash, so dn
                             // "topology/pod-1/node-101/fabricNodeTaskHolderTask-7" gives rn
                             // "fabricNodeTaskHolderTask-7". If "dn" has not been read yet, the
                             // empty value is kept.
-                            this.rn = (string) (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = (string) (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "runId":
                             this.runId = (uint) (XmlConvert.ToUInt32(r.Value));

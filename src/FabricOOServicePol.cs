@@ -164,7 +164,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
 			// If rn is empty but dn is set, rn is taken as the text after the last slash of dn.
 			// For example, "uni/fabric/outofsvc" gives "outofsvc".
-			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Bit 0x8 is the only mask bit with no named constant here, and it gates every
@@ -217,7 +217,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// This works only if dn appears before rn among the attributes.
 							// Otherwise dn is still unset and the empty rn is kept.
-							rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -210,7 +210,7 @@ namespace Calranex.Aci {
 			if(option == Calranex.Aci.WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// Writes the same fallback as on load: with no rn but a dn, the text after the last
 			// '/' in dn is emitted as rn.
-			if(option == Calranex.Aci.WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+			if(option == Calranex.Aci.WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			if(option == Calranex.Aci.WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			// Children are written inside this element, before its end tag, and the same option is
 			// passed down.
@@ -284,7 +284,7 @@ namespace Calranex.Aci {
  							// "topology/a/b" yields "b". This only works when the dn attribute
  							// appears before rn in the input. Otherwise dn is still unset here and
  							// the empty value is kept.
- 							this.rn = ((string.IsNullOrEmpty (r.Value) && !(string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/","") : r.Value);
+ 							this.rn = ((string.IsNullOrEmpty (r.Value) && !(string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
 							break;
 						case "status":
  							this.status = r.Value;

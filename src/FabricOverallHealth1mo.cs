@@ -210,7 +210,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// The rn attribute is rebuilt from the text after the last "/" of dn when rn is
 				// empty. With a null or empty dn, the stored rn is written unchanged.
-				string localRn = String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn;
+				string localRn = String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn;
 				w.WriteAttributeString("rn", localRn);
 			}
 			if (option == WriteXmlOption.All) {
@@ -292,7 +292,7 @@ namespace Calranex.Aci
 							// "topology/x" gives "x". This only works if dn was read earlier in
 							// the attribute order. Otherwise dn is still unset at this point and
 							// the empty value is kept.
-							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

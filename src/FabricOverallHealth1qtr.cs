@@ -394,7 +394,7 @@ public static string[] AccessPrivilege = new string[] { "admin" };
                     // The same rule as when loading: an empty rn is written as the text after the
                     // last '/' in dn. A dn with no '/' is written unchanged. If both rn and dn are
                     // empty, rn is written as it stands.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", status);
@@ -546,7 +546,7 @@ public static string[] AccessPrivilege = new string[] { "admin" };
 							// a dn of "topology/HDfabricOverallHealth1qtr-0" gives an rn of
 							// "HDfabricOverallHealth1qtr-0". This only works if dn came earlier in
 							// the attribute order. If dn is read later, rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                    } catch{
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     };

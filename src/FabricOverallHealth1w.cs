@@ -238,7 +238,7 @@ public class FabricOverallHealth1w : ManagedObject
 		if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 		// The same fallback as on load: with no rn but a dn of "a/b/c", the written rn is "c",
 		// because the pattern strips everything up to and including the last slash.
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 		// Children are written before the end tag so they nest inside this element, and they
 		// receive the same option as the parent.
@@ -314,7 +314,7 @@ public class FabricOverallHealth1w : ManagedObject
 						// "topology/HDfabricOverallHealth1w" yields "HDfabricOverallHealth1w";
 						// this only works when dn appeared earlier among the attributes, since
 						// attributes are handled in document order.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 						break;
 				case "status": 
 						status = r.Value; 

@@ -196,7 +196,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 				// The same derivation is applied on write, so an object that has only a dn still
 				// emits an rn; with both empty, the empty rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				w.WriteAttributeString("status", status);
 			}
 
@@ -268,7 +268,7 @@ namespace Calranex.Aci {
 							// e.g. dn "topology/health-1y" gives rn "health-1y". This works only
 							// if dn was read earlier among the attributes; otherwise rn stays
 							// empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -144,7 +144,7 @@ public class FabricOverallHealth5min : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is null or empty but dn is set, the written rn is the last path segment of
             // dn; for example, dn "a/b/c" gives "c". A dn without a slash is written whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -218,7 +218,7 @@ public class FabricOverallHealth5min : ManagedObject {
                 case "rn":
                     // This uses the dn read so far, so the fallback from dn only works when the dn
                     // attribute comes before rn in the element. Otherwise rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -124,7 +124,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the last dn segment becomes rn; for dn
             // "topology/HDfabricOverallHealth15min-3" the written rn is
             // "HDfabricOverallHealth15min-3". A null dn leaves rn as it is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element, after all attributes, since attributes
             // must precede child content in XML.
@@ -193,7 +193,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derives rn from dn only when dn arrived earlier in the attribute
                             // order; if rn comes before dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

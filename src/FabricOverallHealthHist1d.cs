@@ -271,7 +271,7 @@ namespace Calranex.Aci
                 // written element always carries an rn when dn is set.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                                ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -375,7 +375,7 @@ namespace Calranex.Aci
                           // rn stays empty.
                           rn = (string.IsNullOrEmpty(r.Value) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                                ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                           break;
 
                         case "status" :

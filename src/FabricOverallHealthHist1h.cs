@@ -256,7 +256,7 @@ namespace Calranex.Aci
                     // This uses the same rule as on load: an empty rn is filled with everything
                     // after the last "/" of dn, so the written record always carries a usable rn
                     // when dn is set.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -347,7 +347,7 @@ namespace Calranex.Aci
                             // must come before rn for this to work. For dn
                             // "topology/HDfabricOverallHealth1h-5" this gives
                             // "HDfabricOverallHealth1h-5".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -272,7 +272,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is written as the text after the last slash
                 // of dn, e.g. dn "topology/HDfabricOverallHealth1mo-3" gives rn
                 // "HDfabricOverallHealth1mo-3".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -341,7 +341,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is rebuilt from the last segment of dn, so dn
                             // must already be read; this relies on the controller sending dn
                             // before rn in the attribute list.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): r.Value; 
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; 
                             break;
                         case "status":
                             status = r.Value;

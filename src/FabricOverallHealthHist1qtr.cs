@@ -270,7 +270,7 @@ namespace Calranex.Aci
             // The same fallback applies on output: an empty rn is written as the part of dn after
             // its last slash, and rn itself is left unchanged.
             if (option == WriteXmlOption.All)
-            { w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);}
+            { w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option == WriteXmlOption.All)
             { w.WriteAttributeString("status",this.status);}
             // Children are written inside this element, after all attributes, because XmlWriter
@@ -417,7 +417,7 @@ namespace Calranex.Aci
                         // segment of dn, for example "topology/HDfabricOverallHealth1qtr-3" gives
                         // "HDfabricOverallHealth1qtr-3". This only works if dn comes before rn
                         // among the attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

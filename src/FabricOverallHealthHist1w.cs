@@ -89,7 +89,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // Same fallback as on load: with no rn, the last path segment of dn is written, e.g.
             // dn "topology/HDfabricOverallHealth1w-3" gives rn "HDfabricOverallHealth1w-3".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element, before the end tag, using the same option.
             childWriteXml(w, option);
@@ -126,7 +126,7 @@ namespace Calranex.Aci {
                         // An empty rn with a known dn falls back to the text after the last '/' in
                         // dn, so this depends on dn having been read earlier in the attribute
                         // order; if rn comes first, it stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         // Unknown attributes are kept under their name with the first letter
                         // upper-cased, so a later duplicate of the same name goes through the same

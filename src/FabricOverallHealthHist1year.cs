@@ -96,7 +96,7 @@ public class FabricOverallHealthHist1year : ManagedObject {
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("repIntvStart", repIntvStart);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)
 			w.WriteAttributeString("status", status);
 		// Children are written inside this element, after all of its attributes, because
@@ -163,7 +163,7 @@ public class FabricOverallHealthHist1year : ManagedObject {
 					// was read first. For example, dn "topology/HDfabricOverallHealth1year-3"
 					// gives rn "HDfabricOverallHealth1year-3"; if rn comes before dn in the
 					// element, it stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

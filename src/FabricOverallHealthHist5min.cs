@@ -300,11 +300,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // When rn is unset but dn is known, the rn is taken from dn by dropping everything
-                // up to and including the last slash. The regex is greedy, so
-                // "topology/HDfabricOverallHealth5min-3" gives "HDfabricOverallHealth5min-3". If
-                // both rn and dn are null or empty, rn is written as it stands, and XmlWriter
-                // writes a null value as an empty attribute.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // up to and including the last slash. If both rn and dn are null or empty, rn is
+                // written as it stands, and XmlWriter writes a null value as an empty attribute.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -388,7 +386,7 @@ namespace Calranex.Aci {
                 	// This derivation only sees dn if the dn attribute came earlier in the same
                 	// element. When the element holds an empty rn before dn, dn is still unset at
                 	// that point and rn stays empty.
-                	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		    break;
 		}
 		case "status": {

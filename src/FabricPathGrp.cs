@@ -87,7 +87,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // When rn is unset and dn is known, rn is the tail of dn after the last slash, so
                 // "x/pathgrp-[g1]" writes "pathgrp-[g1]".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -122,7 +122,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback to dn depends on dn having been read first in
                             // attribute order.
-                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -294,7 +294,7 @@ namespace Calranex.Aci
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
 			// When rn is empty it is taken from dn as the text after the last slash;
 			// "uni/fabric/funcprof/podpgrp-p1" gives "podpgrp-p1".
-			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""): rn));
+			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn));
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Bit 8 gates every extra attribute together; they are written with a lowercased first
@@ -348,7 +348,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback works only if dn came earlier among the attributes;
 							// if rn comes first and is empty, rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value);
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
 							break;
 						case "status":
 							status = r.Value;

@@ -199,7 +199,7 @@ namespace Calranex.Aci {
             // When rn was never set but dn is known, the rn is taken as everything after the last
             // slash in dn, so a dn of "a/b/portblk-x" writes rn "portblk-x"; an rn that was set
             // explicitly is written as it stands.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          }
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
             w.WriteAttributeString("status", status);
@@ -254,7 +254,7 @@ namespace Calranex.Aci {
                      // An empty rn attribute is rebuilt from dn only if the dn attribute came
                      // earlier in the same element, because attributes are read in document order;
                      // an empty rn that arrives before dn stays empty.
-                     rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                     rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   case "status":
                      status = (r.Value);

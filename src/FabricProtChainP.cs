@@ -124,7 +124,7 @@ namespace Calranex.Aci {
          if (option == WriteXmlOption.All) {
             // When rn is empty the text after the last slash of dn is used, so a dn of
             // "uni/fabric/chainp-x" gives "chainp-x".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          }
          if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                   case "rn":
                      // This rebuild from dn works only if dn came before rn in the element;
                      // otherwise the empty value is kept.
-                     rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                     rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   case "status":
                      status = (r.Value);

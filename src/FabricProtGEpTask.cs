@@ -183,7 +183,7 @@ namespace Calranex.Aci {
       // When rn was never set but dn is known, rn is taken as the last path segment of dn. For
       // example, dn "a/b/fabricProtGEpTask-x" gives "fabricProtGEpTask-x". If dn has no slash, the
       // whole dn is used.
-      if (option == WriteXmlOption.All) w.WriteAttributeString((string)"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString((string)"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (0 != 32) {
             if (option == WriteXmlOption.All) { w.WriteAttributeString((string)"runId", XmlConvert.ToString((UInt32)runId)); }
       }
@@ -266,7 +266,7 @@ namespace Calranex.Aci {
           case "rn" :
             // The fallback to dn only helps if the dn attribute came earlier in the element.
             // Attributes are handled in document order, and dn is still unset before that.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           case "runId" :
             runId = XmlConvert.ToUInt32(r.Value);

@@ -90,7 +90,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) { w.WriteAttributeString((string)"name", name); }
       // A missing rn is rebuilt from the text after the last '/' in dn. For example, "x/plnk-a"
       // gives "plnk-a".
-      if (option == WriteXmlOption.All) w.WriteAttributeString((string)"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString((string)"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All) w.WriteAttributeString((string)"status", status);
       childWriteXml(w,option);
       w.WriteEndElement();
@@ -131,7 +131,7 @@ namespace Calranex.Aci {
           case "rn" :
             // This relies on dn having come earlier among the attributes. Otherwise the fallback
             // sees no dn and rn stays empty.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
           case "status" :
             status = r.Value;

@@ -77,7 +77,7 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All)) {
                 // When rn is unset but dn is known, the last dn segment is written instead. For
                 // example, dn "topology/plnkcnt-101-102" gives rn "plnkcnt-101-102".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -102,7 +102,7 @@ namespace Calranex.Aci
                         // An empty rn attribute falls back to the last dn segment. This only works
                         // if dn was read earlier in the same element, because attributes are
                         // handled in document order.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         
                         default:

@@ -92,9 +92,8 @@ namespace Calranex.Aci
                 w.WriteAttributeString("protPathDn", protPathDn);
             }
             if ((option == WriteXmlOption.All)) {
-                // Derives rn from the tail of dn when rn is empty. A dn containing "/" inside a
-                // bracketed part would be cut at its last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // Derives rn from the tail of dn when rn is empty.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -120,7 +119,7 @@ namespace Calranex.Aci
                         case "protPathDn": protPathDn = r.Value; break;
                         // This fallback only applies if dn appeared before rn among the
                         // attributes.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         
                         default:

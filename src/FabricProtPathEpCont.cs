@@ -81,7 +81,7 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All)) {
                 // An empty rn is written as the last dn segment. For example, dn
                 // "x/protpaths-101-102" gives "protpaths-101-102".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -105,7 +105,7 @@ namespace Calranex.Aci
                         case "nodeAId": nodeAId = r.Value; break;
                         case "nodeBId": nodeBId = r.Value; break;
                         // This fallback depends on dn being read before rn within the element.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         
                         default:

@@ -341,7 +341,7 @@ namespace Calranex.Aci
 								// When rn is unset but dn is known, rn is everything after the
 								// last slash of dn; for example "uni/fabric/protpol" gives
 								// "protpol".
-								w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+								w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 						}
 						if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4)) {
 								w.WriteAttributeString("status", status);
@@ -407,7 +407,7 @@ namespace Calranex.Aci
 												// Derives rn from dn only if dn came earlier among
 												// the attributes; if rn comes first it keeps the
 												// empty value.
-												rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+												rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 												break;
 										case "status":
 												status = r.Value;

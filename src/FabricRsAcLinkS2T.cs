@@ -274,7 +274,7 @@ namespace Calranex.Aci
 						if (option == WriteXmlOption.All) {
 								// Same fallback as the policy class: rn is the text after the last
 								// slash of dn when rn is empty.
-								w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+								w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 						}
 						if (option == WriteXmlOption.All) {
 								w.WriteAttributeString("state", state);
@@ -328,7 +328,7 @@ namespace Calranex.Aci
 										case "rn":
 												// Falls back to dn only if dn was read before this
 												// attribute.
-												rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+												rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 												break;
 										case "state":
 												state = r.Value;

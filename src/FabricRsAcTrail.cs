@@ -127,7 +127,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// When rn is empty but dn is known, rn is taken from dn by cutting everything up to
 			// the last slash. For example, dn "a/b/rsacTrail" gives "rsacTrail".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -180,7 +180,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This uses dn only if dn came earlier in the attribute order. Otherwise
 						// an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

@@ -156,7 +156,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// Bit 0x2 gates rn. If rn is empty and dn is known, rn is derived from dn by cutting
 			// up to the last slash. For example, "a/b/rsapplCoreP" gives "rsapplCoreP".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) > 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) > 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			// Bit 0x4 gates status.
@@ -222,7 +222,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This uses dn only if dn came earlier in the attribute order. Otherwise
 						// an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

@@ -335,9 +335,9 @@ namespace Calranex.Aci
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02u) != 0u))
             {
-                // When rn is empty, it is derived from the last segment of dn. The greedy pattern
-                // strips everything up to the final '/', so a dn with no '/' is sent whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // When rn is empty, it is derived from the last segment of dn. The pattern strips
+                // everything up to the final '/', so a dn with no '/' is sent whole.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -434,7 +434,7 @@ namespace Calranex.Aci
                             // element. For example, dn "uni/fabric/rsapplMonPol" with an empty rn
                             // gives rn "rsapplMonPol". If the rn attribute comes before dn, it
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

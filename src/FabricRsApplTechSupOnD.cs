@@ -171,7 +171,7 @@ namespace Calranex.Aci{
             // With rn unset but dn present, rn is taken as the text after the last slash of dn;
             // for example "a/b/rsapplTechSupOnD" writes "rsapplTechSupOnD". An rn that is already
             // set is written unchanged.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
             }
@@ -252,7 +252,7 @@ namespace Calranex.Aci{
                          // An empty rn attribute is filled from whatever dn holds at this point,
                          // so it relies on dn having been read earlier in the element; if dn comes
                          // after rn, rn stays empty.
-                         rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                         rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                          break;
                      
                      case "state":

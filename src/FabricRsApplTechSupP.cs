@@ -192,7 +192,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("rType", this.rType);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)
-				w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString ("state", this.state);
@@ -269,7 +269,7 @@ namespace Calranex.Aci
 						    // "uni/fabric/x/rsapplTechSupP" gives "rsapplTechSupP". This works
 						    // only if the dn attribute was read before rn; otherwise the empty
 						    // value is kept.
-						    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						    break;
 						case "state":
 						    this.state = r.Value;

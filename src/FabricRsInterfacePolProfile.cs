@@ -139,7 +139,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the last path segment of dn stands in; for dn
             // "a/b/rsinterfacePolProfile-[x]" the written rn is "rsinterfacePolProfile-[x]".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if(option == WriteXmlOption.All)
@@ -186,7 +186,7 @@ namespace Calranex.Aci
                         case "rType": rType = r.Value; break;
                         // The dn fallback only works if dn came earlier in the attribute order; an
                         // empty rn seen before dn stays empty.
-                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": state = r.Value; break;
                         case "stateQual": stateQual = r.Value; break;
                         case "status": status = r.Value; break;

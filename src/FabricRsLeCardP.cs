@@ -137,7 +137,7 @@ namespace Calranex.Aci
             // Same fallback as on load: an empty rn with a dn set is written as the text after
             // dn's last slash.
             if((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ((uint)1 << 1)) != 0))
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if(option == WriteXmlOption.All)
@@ -187,7 +187,7 @@ namespace Calranex.Aci
                         case "rType": rType = r.Value; break;
                         // Depends on dn having been read already; attribute order in the input
                         // decides whether the fallback applies.
-                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": state = r.Value; break;
                         case "stateQual": stateQual = r.Value; break;
                         case "status": status = r.Value; break;

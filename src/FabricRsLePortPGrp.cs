@@ -127,7 +127,7 @@ namespace Calranex.Aci {
             {
                 // When rn is empty and dn is set, rn is sent as the text after the last slash of
                 // dn. For example, "p/q/rslePortPGrp" gives "rslePortPGrp".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -198,7 +198,7 @@ namespace Calranex.Aci {
 					case "rn":
 					// An empty rn is rebuilt from dn only if dn came earlier in the attribute
 					// order.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value; 
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 					break;
 					case "state":
 					this.state = r.Value; 

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
             || ((dirtyMask0 & (uint)2) != 0)) {
                 // When rn is empty but dn is known, rn is taken as the text after the last '/' of
                 // dn. For example, dn "uni/fabric/x/rsmonIfFabricPol" gives rn "rsmonIfFabricPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("state", state);
@@ -260,7 +260,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This fallback only works if dn came earlier in the attribute order.
                             // If rn comes first, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

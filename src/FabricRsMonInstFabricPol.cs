@@ -192,7 +192,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", rType);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0&2) != 0) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -283,7 +283,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is derived from dn only if dn came earlier in the attribute
                         // list. Otherwise rn stays empty here and is derived again in WriteXml.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":

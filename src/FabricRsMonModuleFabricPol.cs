@@ -187,9 +187,9 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0&2) != 0) {
                 // An empty rn falls back to dn's last segment. For example,
-                // "uni/a/rsmonModuleFabricPol" gives "rsmonModuleFabricPol", because the greedy
-                // match drops through the last '/'.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+                // "uni/a/rsmonModuleFabricPol" gives "rsmonModuleFabricPol", because the match
+                // drops through the last '/'.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -279,7 +279,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Depends on dn having been read earlier in the attribute list. Otherwise
                         // an empty rn stays empty until WriteXml derives it.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":

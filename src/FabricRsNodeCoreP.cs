@@ -198,7 +198,7 @@ public class FabricRsNodeCoreP : ManagedObject {
         // An empty rn falls back to the last segment of dn. For example, a dn of "a/b/rsnodeCoreP"
         // gives "rsnodeCoreP".
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00000002u) != 0x00000000u))
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", ""): rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All)
@@ -275,7 +275,7 @@ public class FabricRsNodeCoreP : ManagedObject {
         case "rn":
             // The fallback works only if dn is read before rn. It depends on the order of
             // attributes in the input.
-            rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/" , "") : r.Value;
+            rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/" , "") : r.Value;
             break;
 
         case "state":

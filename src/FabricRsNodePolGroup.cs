@@ -160,7 +160,7 @@ namespace Calranex.Aci {
                 // A missing rn is rebuilt from the last path segment of dn. For example, dn
                 // "a/b/rsnodePolGroup-[x]" gives "rsnodePolGroup-[x]". If both rn and dn are
                 // empty, rn is written as it is.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback depends on attribute order: it only works when dn has
                             // already been read earlier in the element.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

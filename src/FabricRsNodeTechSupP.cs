@@ -177,7 +177,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) {
                 // An empty rn is rebuilt from dn's last segment. For example, "p/q/rsnodeTechSupP"
                 // gives "rsnodeTechSupP".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -259,7 +259,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // Only works when dn comes before rn in the attributes.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

@@ -194,10 +194,8 @@ namespace Calranex.Aci {
             }
 
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 0x00000002))) {
-                // An empty rn is rebuilt from the text after the last slash of dn. For example,
-                // "uni/fabric/outofsvc/rsoosSlot-[a]" gives "rsoosSlot-[a]", but a slash inside
-                // the brackets cuts the result short.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // An empty rn is rebuilt from the text after the last slash of dn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -252,7 +250,7 @@ namespace Calranex.Aci {
                     switch (r.Name) {
                         case "dn": dn = r.Value; break;
                         // The fallback from dn only applies if dn was read before rn.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "childAction": childAction = r.Value; break;
                         case "forceResolve": forceResolve = r.Value; break;

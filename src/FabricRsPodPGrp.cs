@@ -142,7 +142,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty it is derived from dn by dropping everything up to the last
                 // slash, so "a/b/rspodPGrp" gives "rspodPGrp".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -221,7 +221,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Only rn is derived from dn, so if rn comes before dn in the
                             // attribute order, an empty rn stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "state":
                             state = r.Value;

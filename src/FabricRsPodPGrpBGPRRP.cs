@@ -144,7 +144,7 @@ namespace Calranex.Aci
             {
                 // An empty rn falls back to the last dn segment, for example "x/rspodPGrpBGPRRP"
                 // gives "rspodPGrpBGPRRP".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -237,7 +237,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on dn having been read earlier in the attribute order;
                             // otherwise an empty rn stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -203,10 +203,9 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // When rn was never set, it is rebuilt as the text after the last '/' in dn. The
-                // pattern is greedy, so "uni/fabric/rsresAuditSwRetP" gives "rsresAuditSwRetP". A
-                // dn with no '/' is returned unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // When rn was never set, it is rebuilt as the text after the last '/' in dn. A dn
+                // with no '/' is returned unchanged.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -309,7 +308,7 @@ namespace Calranex.Aci
                             // The fallback to dn only works if the dn attribute came before rn in
                             // the reply. If rn comes first, dn is still unset and the empty value
                             // is kept as is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

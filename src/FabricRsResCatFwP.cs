@@ -187,7 +187,7 @@ namespace Calranex.Aci {
             // In the All mode, an empty rn is written as the last path segment of dn, for example
             // "uni/fabric/rsresCatFwP" gives "rsresCatFwP". If both are empty, rn is written as it
             // is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -241,7 +241,7 @@ namespace Calranex.Aci {
                             // the last slash, so "uni/fabric/rsresCatFwP" gives "rsresCatFwP".
                             // This only works when dn came earlier in the attribute order. If rn
                             // comes first, dn is still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                               break;
                       case "state":
                             this.state = r.Value;

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // In the All mode, an empty rn is written as the last path segment of dn, so
             // "uni/fabric/rsresCoopPol" gives "rsresCoopPol".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -247,7 +247,7 @@ namespace Calranex.Aci {
                             // "uni/fabric/rsresCoopPol" gives "rsresCoopPol". This depends on dn
                             // appearing before rn in the reply. Otherwise dn is still unset here
                             // and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                               break;
                       case "state":
                             this.state = r.Value;

@@ -326,7 +326,7 @@ namespace Calranex.Aci
 				// When rn is empty but dn is set, rn is derived from dn by stripping everything up
 				// to the last '/'. For example, "uni/fabric/rsresEventSwRetP" gives
 				// "rsresEventSwRetP".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -430,7 +430,7 @@ namespace Calranex.Aci
 						{
 							// This falls back to dn only if the dn attribute came earlier in the
 							// element. If rn comes first, an empty rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "state": 

@@ -237,7 +237,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is taken from dn as the text after the last
                 // slash. For dn "uni/fabric/x" this writes rn "x". If both are empty, the empty rn
                 // is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -328,7 +328,7 @@ namespace Calranex.Aci
                             // The rn fallback uses dn only if the dn attribute came earlier in the
                             // same element. If rn comes first, dn is still unset and rn keeps its
                             // empty value.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

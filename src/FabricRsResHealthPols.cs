@@ -135,7 +135,7 @@ namespace Calranex.Aci {
                 // Derives rn from the last segment of dn when rn is empty. For example, a dn of
                 // "uni/fabric/rsresHealthPols" gives "rsresHealthPols". A dn with no slash is used
                 // whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Falls back to the last dn segment only if dn arrived earlier in the
                             // attribute order. If rn comes before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                         case "state":
                             this.state = r.Value;

@@ -236,7 +236,7 @@ public static readonly AciPropertyMeta TnL2InstPolNameMeta = new AciPropertyMeta
             // When rn is empty it is taken as the text after the last '/' of dn; for example
             // "uni/fabric/rsresL2InstPol" gives "rsresL2InstPol".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if(option == WriteXmlOption.All)
@@ -296,7 +296,7 @@ public static readonly AciPropertyMeta TnL2InstPolNameMeta = new AciPropertyMeta
                         case "rn":
                             // Because the attributes are read in document order, the fallback to
                             // dn only works when dn appeared before rn.
-                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         case "state":
                             state = r.Value;

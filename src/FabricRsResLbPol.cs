@@ -226,7 +226,7 @@ public static readonly AciPropertyMeta TnLbpPolNameMeta = new AciPropertyMeta("T
             // When rn is empty it is taken as the text after the last '/' of dn; for example
             // "uni/fabric/rsresLbPol" gives "rsresLbPol".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if(option == WriteXmlOption.All)
@@ -282,7 +282,7 @@ public static readonly AciPropertyMeta TnLbpPolNameMeta = new AciPropertyMeta("T
                         case "rn":
                             // The attributes are read in document order, so the fallback to dn
                             // only applies when dn came earlier.
-                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         case "state":
                             state = r.Value;

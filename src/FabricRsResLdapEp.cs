@@ -137,7 +137,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rType", this.rType);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                 case "rn":
 			        // This fallback only works when dn came earlier on the element. If rn precedes
 			        // dn, an empty rn stays empty.
-			        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+			        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			        break;
                 case "state":
 			        this.state = r.Value;

@@ -159,7 +159,7 @@ namespace Calranex.Aci
             // "uni/fabric/rsresLldpInstPol" gives "rsresLldpInstPol". A dn with no slash is
             // returned whole.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -220,7 +220,7 @@ namespace Calranex.Aci
                 case "rn":
 			        // This depends on attribute order. dn must be read before an empty rn for the
 			        // fallback to apply.
-			        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+			        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			        break;
                 case "state":
 			        this.state = r.Value;

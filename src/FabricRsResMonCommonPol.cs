@@ -317,7 +317,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, rn is taken from the last dn segment, for
                 // example "uni/fabric/rsresMonCommonPol" gives "rsresMonCommonPol". If both are
                 // empty, the empty rn is written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                         case "rn":
                         // An empty rn is filled from the last dn segment, for example
                         // "uni/fabric/rsresMonCommonPol" gives "rsresMonCommonPol".
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                         case "state":
                         this.state = r.Value;

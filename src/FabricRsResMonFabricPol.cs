@@ -328,7 +328,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is known, rn is taken from the last dn segment, for
                 // example "uni/fabric/rsresMonFabricPol" gives "rsresMonFabricPol".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -418,7 +418,7 @@ namespace Calranex.Aci
                         break;
                         case "rn":
                         // An empty rn is filled from the last dn segment of the dn already read.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                         case "state":
                         this.state = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci
 				// An empty rn is rebuilt from the last path segment of dn. For example, dn
 				// "uni/fabric/rsresNodeIdentP" gives rn "rsresNodeIdentP". If both rn and dn are
 				// empty, the empty rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -262,7 +262,7 @@ namespace Calranex.Aci
 						case "rn":
 							// When rn is empty it is derived from dn, but only if dn has already
 							// been read. If rn comes before dn in the element, rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 							
 						case "state":

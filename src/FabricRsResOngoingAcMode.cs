@@ -204,7 +204,7 @@ namespace Calranex.Aci
 				// If rn is empty, it falls back to the text after the last slash in dn. For
 				// example, "uni/fabric/rsresOngoingAcMode" gives "rsresOngoingAcMode". When dn is
 				// also empty, the empty value is kept.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -288,7 +288,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The fallback to dn works only if dn appeared before rn in the
 							// attribute order. Otherwise rn stays as the empty value it was given.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 							
 						case "state":

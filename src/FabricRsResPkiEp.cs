@@ -204,7 +204,7 @@ namespace Calranex.Aci{
 				// "uni/fabric/secRelnHolder/rsresPkiEp" gives rn "rsresPkiEp".
 				if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
 				{
-					w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+					w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				{
@@ -271,7 +271,7 @@ namespace Calranex.Aci{
 						// comes first, an empty rn stays empty.
 						if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
 						{
-							rn = System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+							rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 						}
 						else
 						{

@@ -283,7 +283,7 @@ namespace Calranex.Aci
             // If rn was never set, it is taken from the last path segment of dn, so
             // "uni/fabric/rsresPsuInstPol" gives "rsresPsuInstPol"; a dn with no slash is used
             // whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
 
           if (option == WriteXmlOption.All)
@@ -390,7 +390,7 @@ namespace Calranex.Aci
                   {
                     // Depends on attribute order: dn can only fill in an empty rn if dn appeared
                     // earlier in the same element.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                   }
                 case "state":

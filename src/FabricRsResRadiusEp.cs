@@ -213,7 +213,7 @@ namespace Calranex.Aci
           {
             // An rn that is empty falls back to the text after the last '/' in dn; for example,
             // "uni/fabric/secRelnHolder/rsresRadiusEp-x" gives "rsresRadiusEp-x".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
 
           if (option == WriteXmlOption.All)
@@ -298,7 +298,7 @@ namespace Calranex.Aci
                   {
                     // The fallback to dn applies only if the dn attribute came before rn in this
                     // element.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                   }
                 case "state":

@@ -212,10 +212,10 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				// When rn is empty but dn is set, rn is the last dn segment. The greedy pattern
-				// strips everything up to the final slash:
+				// When rn is empty but dn is set, rn is the last dn segment. The pattern strips
+				// everything up to the final slash:
 				// "uni/fabric/secRelnHolder/rsresTacacsPlusEp" gives "rsresTacacsPlusEp".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -292,7 +292,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback only works if dn came earlier in the element. If rn
 							// comes before dn, an empty rn stays empty.
-							rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :  r.Value;
+							rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value;
 							continue;
 
 						case "state":

@@ -265,7 +265,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the text after the last slash of dn. For example,
 				// "uni/fabric/rsresTechSupP" gives "rsresTechSupP".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -360,7 +360,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Deriving rn from dn needs dn to appear earlier in the element.
 							// Otherwise an empty rn stays empty.
-							rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") :  r.Value;
+							rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value;
 							continue;
 
 						case "state":

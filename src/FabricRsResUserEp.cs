@@ -129,7 +129,7 @@ namespace Calranex.Aci
             // When rn is missing but dn is present, rn becomes the last dn segment, e.g.
             // "uni/fabric/secRelnHolder/rsresUserEp" gives "rsresUserEp".
             if (option == default(WriteXmlOption))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == default(WriteXmlOption))
                 w.WriteAttributeString("state", state);
             if (option == default(WriteXmlOption))
@@ -179,7 +179,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This relies on dn coming before rn among the attributes. If rn comes
                             // first and is empty, no fallback applies.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

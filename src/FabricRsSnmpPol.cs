@@ -187,7 +187,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rType", rType);
             // The rn fallback to the last dn segment also applies in Dirty mode.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN)!= 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == default(WriteXmlOption))
                 w.WriteAttributeString("state", state);
             if (option == default(WriteXmlOption))
@@ -255,7 +255,7 @@ namespace Calranex.Aci
                             rType = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -226,10 +226,8 @@ namespace Calranex.Aci
 
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x02) > 0)
             {
-                // When rn is missing, it falls back to the dn text after the last slash. For
-                // example, "x/rsspPortP-[a/b]" gives "b]", because the slash inside the brackets
-                // is also matched.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // When rn is missing, it falls back to the dn text after the last slash.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -326,7 +324,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only if dn was read earlier among the
                             // attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

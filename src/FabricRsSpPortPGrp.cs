@@ -234,7 +234,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rType", rType);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -308,7 +308,7 @@ namespace Calranex.Aci
                         this.rType = reader.Value;
                         break;
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : reader.Value;
+                        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                         break;
                     case "state":
                         this.state = reader.Value;

@@ -130,7 +130,7 @@ public class FabricRtCEpToPathEp : ManagedObject
         {
                  // When rn is empty but dn is set, the last dn segment stands in. For example, dn
                  // "a/b/rtfvCEpToPathEp-[x]" gives "rtfvCEpToPathEp-[x]".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -167,7 +167,7 @@ public class FabricRtCEpToPathEp : ManagedObject
 			   case "modTs":  modTs = r.Value; break;
 			   // Falls back to the last dn segment only if dn was read first; attribute order
 			   // decides whether the fallback applies.
-			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 			   case "status":  status = r.Value; break;
 			   case "tCl":  tCl = r.Value; break;
 			   case "tDn":  tDn = r.Value; break;

@@ -121,7 +121,7 @@ public class FabricRtCIfPathAtt : ManagedObject
         {
                  // Falls back to the last dn segment when rn is empty. For example, dn
                  // "p/rtvnsCIfPathAtt-[t]" gives "rtvnsCIfPathAtt-[t]".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -156,7 +156,7 @@ public class FabricRtCIfPathAtt : ManagedObject
 			   case "lcOwn":  lcOwn = r.Value; break;
 			   case "modTs":  modTs = r.Value; break;
 			   // Uses dn only if the dn attribute came earlier in the element.
-			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+			   case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 			   case "status":  status = r.Value; break;
 			   case "tCl":  tCl = r.Value; break;
 			   case "tDn":  tDn = r.Value; break;

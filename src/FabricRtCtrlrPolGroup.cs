@@ -86,9 +86,8 @@ namespace Calranex.Aci
 			if ((option == WriteXmlOption.All))
 			{
 				// When rn is empty but dn is known, rn is the text after the last slash: dn
-				// "a/b/rtctrlrPolGroup-[x]" gives "rtctrlrPolGroup-[x]". A slash inside the
-				// bracketed target would cut the name short.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn);
+				// "a/b/rtctrlrPolGroup-[x]" gives "rtctrlrPolGroup-[x]".
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -121,7 +120,7 @@ namespace Calranex.Aci
 				case "modTs": modTs = r.Value; break;
 				// The same fallback as when writing, but it only works if dn came earlier in the
 				// attribute order; if rn comes first, dn is still empty and the raw value is kept.
-				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "status": status = r.Value; break;
 				case "tCl": tCl = r.Value; break;
 				case "tDn": tDn = r.Value; break;

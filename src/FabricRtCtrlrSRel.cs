@@ -80,7 +80,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the last dn segment: "p/rtpolCtrlrSRel-[t]" gives
 				// "rtpolCtrlrSRel-[t]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -111,7 +111,7 @@ namespace Calranex.Aci
 				case "lcOwn": lcOwn = r.Value; break;
 				case "modTs": modTs = r.Value; break;
 				// The fallback depends on dn having been read earlier among the attributes.
-				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "status": status = r.Value; break;
 				case "tCl": tCl = r.Value; break;
 				case "tDn": tDn = r.Value; break;

@@ -73,7 +73,7 @@ namespace Calranex.Aci
 			{
 				// With no rn, the text after the last slash of dn is used, so
 				// "x/rtDecommissionNode" gives "rtDecommissionNode".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -106,7 +106,7 @@ namespace Calranex.Aci
 				case "modTs": modTs = r.Value; break;
 				// If rn comes before dn among the attributes, the fallback cannot apply and the
 				// raw value is kept.
-				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "status": status = r.Value; break;
 				case "tCl": tCl = r.Value; break;
 				case "tDn": tDn = r.Value; break;

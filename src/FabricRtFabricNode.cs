@@ -96,7 +96,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All ) w.WriteAttributeString("modTs", modTs);
             // When rn is empty but dn is known, rn becomes the last dn segment:
             // "a/b/rtinfraFabricNode-[x]" gives "rtinfraFabricNode-[x]".
-            if(option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn );
+            if(option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn );
             if(option == WriteXmlOption.All ) w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All ) w.WriteAttributeString("tCl", tCl);
             if(option == WriteXmlOption.All ) w.WriteAttributeString("tDn", tDn);
@@ -127,7 +127,7 @@ namespace Calranex.Aci {
                         case "rn" :
                             // Uses dn only if dn came earlier in the attribute order; otherwise an
                             // empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

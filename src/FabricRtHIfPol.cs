@@ -107,9 +107,8 @@ namespace Calranex.Aci{
             
             if (WriteXmlOption.All == option) {
                 // When rn is missing it is taken from the last dn segment: dn
-                // "a/b/rtinfraHIfPol-[x]" gives "rtinfraHIfPol-[x]". A tDn holding "/" inside the
-                // brackets would be cut there as well.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn );
+                // "a/b/rtinfraHIfPol-[x]" gives "rtinfraHIfPol-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             
             if (WriteXmlOption.All == option) {
@@ -165,7 +164,7 @@ namespace Calranex.Aci{
                        case "rn":
                        // An empty rn falls back to the dn tail only if dn came earlier in the
                        // attribute order; otherwise the empty value is stored.
-                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                        
                        case "status":

@@ -109,7 +109,7 @@ namespace Calranex.Aci{
             if (WriteXmlOption.All == option) {
                 // An empty rn is replaced by the text after the last "/" in dn, e.g.
                 // "p/rtl1HIfPolCons-[k]" gives "rtl1HIfPolCons-[k]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             
             if (WriteXmlOption.All == option) {
@@ -163,7 +163,7 @@ namespace Calranex.Aci{
                        
                        case "rn":
                        // The dn fallback works only when dn was read before rn in this element.
-                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                        
                        case "status":

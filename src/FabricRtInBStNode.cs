@@ -170,10 +170,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", this.modTs);
 
             // When rn is empty but dn is set, rn is the text after the last slash, so
-            // "a/b/rtmgmtInBStNode-[x]" gives "rtmgmtInBStNode-[x]". A slash inside the bracketed
-            // target would cut it short.
+            // "a/b/rtmgmtInBStNode-[x]" gives "rtmgmtInBStNode-[x]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
@@ -223,7 +222,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Uses dn only if the dn attribute came earlier in the element; if rn
                             // comes first and is empty, it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

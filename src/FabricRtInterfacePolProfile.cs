@@ -159,9 +159,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", this.modTs);
 
             // If rn is empty it falls back to the last dn segment: "x/y/rtinterfacePolProfile-[t]"
-            // gives "rtinterfacePolProfile-[t]". A slash inside the target cuts it short.
+            // gives "rtinterfacePolProfile-[t]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
@@ -210,7 +210,7 @@ namespace Calranex.Aci {
 
                         case "rn":
                             // The fallback works only if dn was read before rn in attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -95,7 +95,7 @@ public class FabricRtLeNodePGrp : ManagedObject {
 	{
 		// If rn is empty it is rebuilt from the last part of dn. For example, dn
 		// "p/rtleNodePGrp-[q]" gives "rtleNodePGrp-[q]".
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == WriteXmlOption.All)
 	{
@@ -148,7 +148,7 @@ public class FabricRtLeNodePGrp : ManagedObject {
 		case "rn":
 		    // The dn fallback only works when dn has already been read; attribute order decides
 		    // whether an empty rn gets filled.
-		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		    break;
 		    
 		case "status":

@@ -97,7 +97,7 @@ public class FabricRtLePortP : ManagedObject {
 	{
 		// An empty rn is filled from the text after the last slash of dn. For example, dn
 		// "a/rtlePortP-[b]" gives "rtlePortP-[b]".
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == WriteXmlOption.All)
 	{
@@ -149,7 +149,7 @@ public class FabricRtLePortP : ManagedObject {
 		    
 		case "rn":
 		    // The dn fallback depends on dn coming before rn in the attribute order.
-		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+		    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		    break;
 		    
 		case "status":

@@ -126,10 +126,9 @@ namespace Calranex.Aci {
 
 
             // When rn is null or empty but dn is set, rn is taken as everything after the last
-            // slash of dn, e.g. "a/b/rtx-[c]" gives "rtx-[c]". A slash inside the brackets would
-            // also be cut at.
+            // slash of dn, e.g. "a/b/rtx-[c]" gives "rtx-[c]".
             if ((option == WriteXmlOption.All))
-               w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+               w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 
             if ((option == WriteXmlOption.All))
@@ -174,7 +173,7 @@ namespace Calranex.Aci {
                        // Same rule as in WriteXml: an empty rn falls back to the last segment of
                        // any dn read earlier. If rn comes before dn in the reply, the fallback
                        // finds no dn.
-                       rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                       rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                    case "status":
                        status = r.Value;

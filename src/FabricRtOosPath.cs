@@ -114,7 +114,7 @@ namespace Calranex.Aci
                 // When rn is empty, the last dn segment is written in its place, e.g. dn
                 // "topology/pod-1/rtoosPath" gives rn "rtoosPath". When both are empty, the empty
                 // or null rn is written as it stands.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             
             if (option == WriteXmlOption.All) {
@@ -158,7 +158,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn falls back to the last dn segment only if dn came
                             // earlier in the attribute order. Otherwise the empty value is kept.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

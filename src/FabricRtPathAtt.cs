@@ -118,9 +118,8 @@ namespace Calranex.Aci
             
             if (option == WriteXmlOption.All) {
                 // Falls back to the text after the last slash in dn, e.g. dn "a/b/rtfvPathAtt-[x]"
-                // gives rn "rtfvPathAtt-[x]". The regex is greedy, so a tDn containing slashes is
-                // cut inside the brackets: "a/rtfvPathAtt-[p/q]" gives "q]".
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                // gives rn "rtfvPathAtt-[x]".
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             
             if (option == WriteXmlOption.All) {
@@ -163,7 +162,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if the dn attribute was read before rn.
                             // Otherwise an empty rn stays empty.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -119,9 +119,8 @@ namespace Calranex.Aci
             
             if (option == WriteXmlOption.All) {
                 // An empty rn is replaced by the part of dn after its last slash, e.g.
-                // "x/y/rtl2extPathDefL2OutAtt-[z]" gives "rtl2extPathDefL2OutAtt-[z]". A tDn
-                // holding slashes is cut inside the brackets.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                // "x/y/rtl2extPathDefL2OutAtt-[z]" gives "rtl2extPathDefL2OutAtt-[z]".
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             
             if (option == WriteXmlOption.All) {
@@ -164,7 +163,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback applies only if dn appeared earlier among the
                             // attributes. Otherwise the empty rn is kept.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

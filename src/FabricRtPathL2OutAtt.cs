@@ -103,7 +103,7 @@ namespace Calranex.Aci
             // A missing rn is derived from dn by stripping up to the last '/', so "x/y/z" becomes
             // "z".
             if (option != WriteXmlOption.Dirty) 
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty) 
@@ -142,7 +142,7 @@ namespace Calranex.Aci
                         // Falls back to dn only if dn appeared earlier among the attributes, so
                         // attribute order matters.
                         case "rn":
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -102,7 +102,7 @@ namespace Calranex.Aci
             // With an empty rn and a known dn, the last path segment of dn is used, so "x/y/z"
             // gives "z".
             if (option != WriteXmlOption.Dirty) 
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty) 
@@ -140,7 +140,7 @@ namespace Calranex.Aci
                             break;
                         // Derivation from dn works only if dn was read before rn.
                         case "rn":
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -121,7 +121,7 @@ namespace Calranex.Aci
             {
                 // With no rn but a dn, the last path segment is used: dn "a/b/rtprotGrp-[x]" gives
                 // rn "rtprotGrp-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -166,7 +166,7 @@ namespace Calranex.Aci
                     case "rn": 
                         // The rn fallback relies on dn already being read, so it works only when
                         // dn comes before rn in the element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     case "status": 
                         this.status = r.Value;

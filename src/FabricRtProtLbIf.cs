@@ -129,7 +129,7 @@ namespace Calranex.Aci
             {
                 // An empty rn falls back to the text after the last '/' in dn:
                 // "p/rtl3ProtLbIf-[t]" gives "rtl3ProtLbIf-[t]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -180,7 +180,7 @@ namespace Calranex.Aci
                     case "rn": 
                         // The fallback uses dn only if dn has already been read, so attribute
                         // order decides whether it applies.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     case "status": 
                         this.status = r.Value;

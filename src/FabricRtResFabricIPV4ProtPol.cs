@@ -286,7 +286,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString(
                     "rn",
                     ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-                                ? Regex.Replace(this.dn, "^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : this.rn));
             }
             if (option == WriteXmlOption.All)
@@ -335,7 +335,7 @@ namespace Calranex.Aci
                             // otherwise an empty rn stays empty.
                             this.rn =
                                 ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                                ? Regex.Replace(this.dn, "^.*/", "")
+                                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                                 : r.Value);
                             break;
                         case "status":

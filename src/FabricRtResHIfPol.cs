@@ -72,7 +72,7 @@ namespace Calranex.Aci
              if(option==WriteXmlOption.All){w.WriteAttributeString("modTs",modTs);}
              // When rn is empty but dn is known, the rn is taken as the text after the last slash,
              // for example dn "a/b/rtresHIfPol" gives "rtresHIfPol".
-             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):rn);}
+             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("status",status);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tCl",tCl);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tDn",tDn);}
@@ -106,7 +106,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if the dn attribute came before rn; when rn is empty
                             // and dn has not been read yet, rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -70,7 +70,7 @@ namespace Calranex.Aci
              if(option==WriteXmlOption.All){w.WriteAttributeString("modTs",modTs);}
              // An empty rn is rebuilt from the last segment of dn, for example dn
              // "x/rtresNodeIdentP" gives "rtresNodeIdentP".
-             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):rn);}
+             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("status",status);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tCl",tCl);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tDn",tDn);}
@@ -104,7 +104,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Works only when dn was read earlier in attribute order; otherwise an
                             // empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -79,7 +79,7 @@ namespace Calranex.Aci
              // An empty rn is taken from the text after the last slash of dn, so a dn ending in
              // "rtspCardP-[p]" gives "rtspCardP-[p]" even though the name holds a slash-free
              // target.
-             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):rn);}
+             if(option==WriteXmlOption.All){w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("status",status);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tCl",tCl);}
              if(option==WriteXmlOption.All){w.WriteAttributeString("tDn",tDn);}
@@ -113,7 +113,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on dn coming earlier in the attribute order; if it does not,
                             // an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

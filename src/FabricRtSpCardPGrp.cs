@@ -114,7 +114,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn. For example, "a/b/rtspCardPGrp-[x]" gives "rtspCardPGrp-[x]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -155,7 +155,7 @@ namespace Calranex.Aci
 				  	case "rn":
 				  		// The fallback uses dn only if the dn attribute came earlier in the
 				  		// element. Otherwise dn is still unset here and the empty value is kept.
-				  		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				  		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			  			break;
 				  	case "status":
 				  		this.status = r.Value;

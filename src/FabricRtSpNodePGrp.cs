@@ -112,7 +112,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// An empty rn is derived from dn's last path segment. For example,
 				// "a/b/rtspNodePGrp-[x]" gives "rtspNodePGrp-[x]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -151,7 +151,7 @@ namespace Calranex.Aci
 			  			break;
 				  	case "rn":
 				  		// The fallback applies only if dn appeared earlier among the attributes.
-				  		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				  		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			  			break;
 				  	case "status":
 				  		this.status = r.Value;

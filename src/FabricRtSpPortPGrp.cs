@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn, so "a/b/rtspPortPGrp-[x]" writes "rtspPortPGrp-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -167,7 +167,7 @@ namespace Calranex.Aci {
                     {
                         // An empty rn falls back to the last segment of dn, which works only if dn
                         // came earlier among the attributes; if rn comes first, it stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					    break;
                     }
                     case "status":

@@ -104,7 +104,7 @@ namespace Calranex.Aci {
             {
                 // Empty rn with dn set writes the text after the last slash of dn, so
                 // "p/rtspanSrcToPathEp-[x]" gives "rtspanSrcToPathEp-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -163,7 +163,7 @@ namespace Calranex.Aci {
                     {
                         // The fallback to dn only works if dn came before rn among the attributes;
                         // otherwise rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					    break;
                     }
                     case "status":

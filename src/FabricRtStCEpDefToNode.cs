@@ -104,7 +104,7 @@ namespace Calranex.Aci {
             {
                 // Empty rn with dn set writes the part of dn after its last slash, so
                 // "p/q/rtfvStCEpDefToNode-[t]" gives "rtfvStCEpDefToNode-[t]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -163,7 +163,7 @@ namespace Calranex.Aci {
                     {
                         // The dn fallback works only when dn came before rn; if rn comes first, it
                         // keeps the empty value.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 					    break;
                     }
                     case "status":

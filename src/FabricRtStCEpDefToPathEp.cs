@@ -109,7 +109,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// With no rn but a dn, the rn is the last dn segment, for example
 			// "a/b/rtfvStCEpDefToPathEp-[x]" gives "rtfvStCEpDefToPathEp-[x]".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -144,7 +144,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn attribute falls back to the last dn segment, but only
 							// when dn came earlier in the attribute order.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 							status = r.Value;

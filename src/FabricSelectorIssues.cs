@@ -192,7 +192,7 @@ namespace Calranex.Aci
                 {
                 // The same dn-derived fallback as on load, so a record loaded without rn still
                 // writes one.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if ((option == WriteXmlOption.All) )
                 {
@@ -259,7 +259,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from the last segment of dn, but only if dn came
                         // earlier in the attribute order. For example, dn
                         // "topology/pod-1/selectorissues" gives rn "selectorissues".
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                   case "status":
                         this.status = r.Value;

@@ -125,7 +125,7 @@ namespace Calranex.Aci
                 }
                 if ((option == WriteXmlOption.All) )
                 {
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if ((option == WriteXmlOption.All) )
                 {
@@ -172,7 +172,7 @@ namespace Calranex.Aci
                   case "rn":
                         // An empty rn is derived from the last segment of dn, but only if dn was
                         // read earlier in the attribute order.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace( this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                   case "status":
                         this.status = r.Value;

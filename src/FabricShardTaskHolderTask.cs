@@ -318,7 +318,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
         {
             // The same fallback as in LoadFromXml: with rn empty and dn "a/b/c", "c" is written.
             // When both are empty, rn's own value is written unchanged.
-            w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -410,7 +410,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
                             originMinority = r.Value;
                             break;
                         case "rn":
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

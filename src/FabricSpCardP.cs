@@ -108,7 +108,7 @@ namespace Calranex.Aci
             {
                 // With no rn but a dn, the rn becomes the dn after its last slash. For example,
                 // "uni/fabric/spcardp-a1" gives "spcardp-a1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4U) != 0))
             {
@@ -154,7 +154,7 @@ namespace Calranex.Aci
                         case "ownerTag": this.ownerTag = r.Value; break;
                         // The dn fallback works only if dn was read earlier in the same element.
                         // If dn comes after rn, an empty rn stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "uid": this.uid = System.Xml.XmlConvert.ToUInt16(r.Value); break;
                         // Attributes not matched here are stored under a name with its first

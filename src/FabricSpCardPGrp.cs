@@ -108,7 +108,7 @@ namespace Calranex.Aci
             {
                 // Derives a missing rn from the dn's last segment. For example,
                 // "uni/fabric/funcprof/spcardgrp-g1" gives "spcardgrp-g1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4U) != 0))
             {
@@ -152,7 +152,7 @@ namespace Calranex.Aci
                         case "ownerTag": this.ownerTag = r.Value; break;
                         // An empty rn is filled from dn only when dn was already read in this
                         // element.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "uid": this.uid = System.Xml.XmlConvert.ToUInt16(r.Value); break;
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

@@ -311,7 +311,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is known, the last segment of dn is written instead. For
                 // example, dn "a/b/spcards-ethIO" gives "spcards-ethIO", since the pattern removes
                 // everything up to the last slash.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (((option != WriteXmlOption.Dirty)
                         || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0))) {
@@ -391,7 +391,7 @@ namespace Calranex.Aci {
                     
                         // dn is used here only if the dn attribute came earlier in the element,
                         // because attributes are handled in document order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                     

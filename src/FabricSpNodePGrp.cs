@@ -260,7 +260,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & FLD_MASK0_RN) != 0))) {
                 // When rn is empty but dn is known, the last segment of dn is written instead. For
                 // example, dn "uni/fabric/funcprof/spnodepgrp-g1" gives "spnodepgrp-g1".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (((option != WriteXmlOption.Dirty)
                         || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0))) {
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                     case "rn":
                     
                         // dn is used here only if the dn attribute came before rn in the element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                     

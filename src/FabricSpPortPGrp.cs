@@ -154,7 +154,7 @@ namespace Calranex.Aci
             // When rn is empty it is derived from the last segment of dn, so
             // "uni/fabric/funcprof/spportgrp-g1" gives "spportgrp-g1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -194,7 +194,7 @@ namespace Calranex.Aci
                         case "ownerTag": ownerTag = r.Value; break;
                         // This uses dn only if dn appeared earlier in the attribute order;
                         // otherwise an empty rn stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
                         default:

@@ -234,7 +234,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2u) !=0) {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash,
                 // e.g. dn "uni/fabric/spprof-s1" gives "spprof-s1".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }            
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4u) !=0) {
                 w.WriteAttributeString("status", this.status);
@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback works only if dn was already read; attribute order
                             // decides whether it applies.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2u) !=0) {
                 // An empty rn is filled from the dn's last path segment, e.g.
                 // "spines-s1-typ-range" from a dn ending in that segment.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }            
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4u) !=0) {
                 w.WriteAttributeString("status", this.status);
@@ -318,7 +318,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback only works if "dn" came before "rn" in the element's
                             // attributes.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -130,9 +130,9 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
             {
-                // When rn is empty it is taken from the last dn segment. The greedy pattern strips
+                // When rn is empty it is taken from the last dn segment. The pattern strips
                 // everything up to the final '/', so "topology/pod-1/node-101" becomes "node-101".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
             {
@@ -193,7 +193,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn. This works only if dn came earlier
                             // in the attribute order; otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
                         case "status":
                             status = r.Value; break;

@@ -109,7 +109,7 @@ namespace Calranex.Aci
             {
                 // An empty rn falls back to the last dn segment; for example, a dn of "topology"
                 // gives "topology".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option == WriteXmlOption.All)
             {
@@ -151,7 +151,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // The rn fallback needs dn to appear before rn among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
                         case "status":
                             status = r.Value; break;

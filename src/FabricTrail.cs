@@ -129,7 +129,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is rebuilt from the text after the last '/' in dn, for example
                 // "…/trail-201-101-102" gives "trail-201-101-102".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option == WriteXmlOption.All)
             {
@@ -182,7 +182,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Unlike MakeRn, this fallback copies the rn from dn rather than
                             // building it from the naming fields. It needs dn to appear earlier.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
                         case "status":
                             status = r.Value; break;

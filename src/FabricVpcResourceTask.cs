@@ -115,7 +115,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("originMinority", originMinority);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn );
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn );
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint)runId));
             if (option == WriteXmlOption.All)
@@ -195,7 +195,7 @@ namespace Calranex.Aci
                             // "a/b/fabricVpcResourceTask-7" becomes "fabricVpcResourceTask-7". It
                             // only works if dn appeared before rn in the element, since attributes
                             // are read in order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

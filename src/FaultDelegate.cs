@@ -192,7 +192,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
    if(option == WriteXmlOption.All)
       w.WriteAttributeString("prevSeverity", prevSeverity);
    if(option == WriteXmlOption.All)
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
    if(option == WriteXmlOption.All)
       w.WriteAttributeString("rule", rule);
    if(option == WriteXmlOption.All)
@@ -273,7 +273,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
             // An empty rn falls back to the last path segment of dn, e.g. dn "a/b/fd-[x]-fault-F1"
             // gives "fd-[x]-fault-F1"; this works only if dn was read earlier in the attribute
             // order, otherwise rn stays empty.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
          case "rule":
             rule = r.Value;

@@ -132,7 +132,7 @@ public class FaultDomainCounts : ManagedObject {
         if(option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // When rn was never set but dn is, the relative name is taken as everything after the last
         // slash of dn, so "uni/x/domain-tenant" writes rn "domain-tenant".
-        if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("warn", XmlConvert.ToString(warn)); }
         childWriteXml(w, option);
@@ -176,7 +176,7 @@ public class FaultDomainCounts : ManagedObject {
                         // An empty rn attribute falls back to the tail of dn, but only if dn was
                         // read earlier in the attribute order; a dn that comes after rn leaves rn
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -270,7 +270,7 @@ namespace Calranex.Aci
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("prevSeverity", this.prevSeverity); }
 				// When rn is empty but dn is set, rn is the last path segment of dn. For example,
 				// dn "topology/pod-1/fault-F0532" gives rn "fault-F0532".
-				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 2U))) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "" ): this.rn); }
+				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 2U))) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ): this.rn); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("rule", this.rule); }
 				if ((option == Calranex.Aci.WriteXmlOption.All)) { w.WriteAttributeString("severity", this.severity); }
 				if (option != Calranex.Aci.WriteXmlOption.Dirty || (0U != (this.dirtyMask0 & 4U))) { w.WriteAttributeString("status", this.status); }
@@ -357,7 +357,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This fallback needs dn to be read first. If rn comes before dn in
 							// the element, dn is still empty and the empty rn is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "" ): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ): r.Value;
 							break;
 						case "rule":
 							this.rule = r.Value;

@@ -295,7 +295,7 @@ namespace Calranex.Aci
             // Same fallback as on load: when rn is empty and dn is set, the last path segment of
             // dn is written, for example "fr-7" from "uni/tn-a/fr-7".
             if (option==WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("rule", rule);
             if (option==WriteXmlOption.All)
@@ -382,7 +382,7 @@ namespace Calranex.Aci
                             // "uni/tn-a/fr-7" gives "fr-7"; this only works if dn was read earlier
                             // in the same element, because attributes are handled in document
                             // order.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rule":
                             rule = r.Value;

@@ -116,7 +116,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultC
 				// With no rn stored, the rn is taken as the text after the last slash of dn; for
 				// "a/b/id-3" that gives "id-3".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-			? Regex.Replace(dn, @"^.*/", "") : rn);
+			? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) > 0)
 			{
@@ -170,7 +170,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultC
 						// The rn fallback needs dn to be read already, so it only works when dn
 						// comes before rn in the attribute order.
 						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-			? Regex.Replace(dn, @"^.*/", "") : r.Value;
+			? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

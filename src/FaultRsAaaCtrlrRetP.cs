@@ -132,7 +132,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{"FaultCo
 				// With no rn stored, the rn is taken from the last path segment of dn; a dn ending
 				// in "/rsaaaCtrlrRetP" gives "rsaaaCtrlrRetP".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-			? Regex.Replace(dn, @"^.*/", "") : rn);
+			? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -201,7 +201,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{"FaultCo
 						// The rn fallback uses dn only if dn came earlier in the attributes;
 						// otherwise an empty rn stays empty.
 						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-			? Regex.Replace(dn, @"^.*/", "") : r.Value;
+			? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

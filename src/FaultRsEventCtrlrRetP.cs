@@ -213,7 +213,7 @@ namespace Calranex.Aci
                     // A missing rn is rebuilt from the last path segment of dn. For example,
                     // "uni/a/rseventCtrlrRetP" becomes "rseventCtrlrRetP". If both are empty, the
                     // rn value is written as it stands.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -290,7 +290,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The fallback uses dn only if the dn attribute came earlier in the
                         // element. If rn comes first and is empty, the value stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             {
                     // An empty rn is taken from the text after the last slash in dn. For example,
                     // "uni/b/rsfaultCtrlrRetP" gives "rsfaultCtrlrRetP".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -277,7 +277,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Depends on dn having been read first in attribute order. Otherwise an
                         // empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -119,7 +119,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -177,7 +177,7 @@ namespace Calranex.Aci
                             // dn "a/b/rshealthCtrlrRetP" yields "rshealthCtrlrRetP". This only
                             // works when dn came earlier in the attribute order; otherwise the
                             // empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                             state = r.Value;

@@ -123,7 +123,7 @@ namespace Calranex.Aci
             // An empty rn is written as the last dn segment, which keeps the output consistent
             // with how it is loaded.
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                             // An empty rn takes the dn text after the last slash, for example
                             // "x/rshealthFabricNode" gives "rshealthFabricNode". This requires dn
                             // to appear before rn among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                             state = r.Value;

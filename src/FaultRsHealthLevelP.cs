@@ -266,7 +266,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("lcOwn", lcOwn);}
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", modTs);}
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("rType", rType);}
-			if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);}
+			if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);}
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("state", state);}
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("stateQual", stateQual);}
 			if (option == WriteXmlOption.All) {w.WriteAttributeString("status", status);}
@@ -310,7 +310,7 @@ namespace Calranex.Aci {
 								rType = r.Value;
 								break;
 							case "rn":
-								rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+								rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 								break;
 							case "state":
 								state = r.Value;

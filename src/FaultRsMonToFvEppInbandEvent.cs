@@ -181,7 +181,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the rn becomes the text after the last slash of dn,
             // so "uni/a/rsmonToFvEppInbandEvent" gives "rsmonToFvEppInbandEvent".
             if((WriteXmlOption.All == option))
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if((WriteXmlOption.All == option))
             w.WriteAttributeString("state", this.state);
             if((WriteXmlOption.All == option))
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The rn can be taken from dn only if the dn attribute came earlier in the
                         // element; if rn comes first, the empty value is kept.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":

@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                         == ((uint)(WriteXmlOption.All)))) {
                 // When rn is null or empty but dn is set, rn is taken as the text after the last
                 // slash in dn. For example, a dn of "uni/a/b" gives an rn of "b".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((((uint)(option)) 
                         == ((uint)(WriteXmlOption.All)))) {
@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback uses dn only if dn has already been read. If the rn
                             // attribute comes before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

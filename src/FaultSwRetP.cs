@@ -290,7 +290,7 @@ namespace Calranex.Aci
 			{
 				// When rn is unset, it is derived from the final dn segment in the same way as on
 				// load.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
 			{
@@ -363,7 +363,7 @@ namespace Calranex.Aci
 							// Uses the last dn segment when rn is empty, but only if dn has
 							// already been read. It relies on the dn attribute coming before rn.
 							// For example, dn "uni/fabric/swfretp-a" gives "swfretp-a".
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -1355,11 +1355,11 @@ public class FaultThrValueSByte : ManagedObject {
             w.WriteAttributeString("propId", this.propId);
         }
         if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & 2ul) != 0)) {
-            // When rn is empty but dn is set, the greedy pattern strips everything up to the last
-            // slash. For dn "a/b/thrValSByte-eqptTempCurrentAvg" the attribute becomes
+            // When rn is empty but dn is set, the pattern strips everything up to the last slash.
+            // For dn "a/b/thrValSByte-eqptTempCurrentAvg" the attribute becomes
             // "thrValSByte-eqptTempCurrentAvg". A dn without a slash is written unchanged. The rn
             // field itself is left as it was.
-            w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn))  &&  (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/","") : this.rn));
+            w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn))  &&  (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn));
         }
         if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & 4ul) != 0)) {
             w.WriteAttributeString("status", this.status);
@@ -1427,7 +1427,7 @@ public class FaultThrValueSByte : ManagedObject {
                         // came earlier in the same element, because attributes are applied in
                         // document order. With rn="" ahead of dn, this.dn is still unset and rn
                         // stays empty.
-                        this.rn = ((String.IsNullOrEmpty(r.Value))  &&  (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/","") : r.Value);
+                        this.rn = ((String.IsNullOrEmpty(r.Value))  &&  (!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -83,7 +83,7 @@ public class FaultTypeCounts : ManagedObject {
         // With Dirty, only the element, its dirty children and the end tag are written, because
         // every attribute is limited to All.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);  // if this attribute should be non-created, but the dynamic creation resulted in an empty value, fill in rn attribute
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);  // if this attribute should be non-created, but the dynamic creation resulted in an empty value, fill in rn attribute
 
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -146,7 +146,7 @@ public class FaultTypeCounts : ManagedObject {
                         // "topology/pod-1/type-config" gives rn "type-config". This only works
                         // when dn was read before rn, so attribute order in the reply matters; if
                         // rn comes first, the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     }
                 case "status":

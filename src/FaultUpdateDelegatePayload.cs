@@ -96,7 +96,7 @@ public class FaultUpdateDelegatePayload : ManagedObject {
         // Under Dirty, none of these attributes are written. Only the element and its dirty
         // children appear.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);  // if this attribute should be non-created, but the dynamic creation resulted in an empty value, fill in rn attribute
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);  // if this attribute should be non-created, but the dynamic creation resulted in an empty value, fill in rn attribute
 
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("shardId", XmlConvert.ToString((System.Byte)shardId));
@@ -160,10 +160,8 @@ public class FaultUpdateDelegatePayload : ManagedObject {
                 case "rn":
                     {
                         // Same rule as in FaultTypeCounts: rn falls back to the last segment of dn
-                        // only when dn came earlier in the attribute list. For example, dn
-                        // "a/udp-[x/y]" gives rn "y]", because the regex cuts at the last slash,
-                        // even one inside the brackets.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        // only when dn came earlier in the attribute list.
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     }
                 case "shardId":

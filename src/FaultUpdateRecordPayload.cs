@@ -130,7 +130,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) { w.WriteAttributeString("name", this.name); }
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
             // For example, "a/b/urp-[x]" gives "urp-[x]".
-            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""): rn); }
+            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn); }
             // XmlConvert gives invariant-culture text, so LoadFromXml can parse it back with
             // ToByte and ToUInt64.
             if(option == WriteXmlOption.All) { w.WriteAttributeString("shardId", System.Xml.XmlConvert.ToString(this.shardId)); }
@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                 case "rn":
                    // This relies on dn having been read earlier. If the rn attribute comes before
                    // dn, an empty rn stays empty.
-                   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/",""): r.Value;
+                   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                    break;
                 case "shardId":
                    // A value outside 0 to 255, or a non-number, throws. The catch below then keeps

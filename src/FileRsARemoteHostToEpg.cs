@@ -147,7 +147,7 @@ namespace Calranex.Aci
           {
                // If rn is unset, it is taken from dn as the text after the last slash. For
                // example, dn "a/b/rsX" gives rn "rsX".
-               w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+               w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
           }
           if(option == WriteXmlOption.All)
           {
@@ -233,7 +233,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is filled from dn only if the dn attribute came earlier
                             // in the element. Otherwise rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

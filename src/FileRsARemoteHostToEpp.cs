@@ -148,7 +148,7 @@ namespace Calranex.Aci
           {
                // Falls back to the last part of dn when rn is unset. For example, dn "x/y/rsZ"
                // writes rn "rsZ".
-               w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+               w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
           }
           if(option == WriteXmlOption.All)
           {
@@ -233,7 +233,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Takes rn from dn only when dn was read before rn in the attribute
                             // order. Otherwise an empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

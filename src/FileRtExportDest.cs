@@ -136,9 +136,8 @@ namespace Calranex.Aci
             {
                  // When rn is empty it is taken from the last segment of dn, since the regex
                  // removes everything up to the final slash. Example: dn
-                 // "a/b/rtdbgexpExportDest-[x]" gives rn "rtdbgexpExportDest-[x]". A slash inside
-                 // the bracketed tDn would cut the name short at that slash.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+                 // "a/b/rtdbgexpExportDest-[x]" gives rn "rtdbgexpExportDest-[x]".
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
             }
             if (option == WriteXmlOption.All)
             {
@@ -192,7 +191,7 @@ namespace Calranex.Aci
                             // Falls back to the last dn segment only when dn was already read.
                             // This depends on attribute order: if rn comes before dn in the reply,
                             // an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

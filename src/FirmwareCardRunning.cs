@@ -424,9 +424,8 @@ namespace Calranex.Aci
       if(option == WriteXmlOption.All)
       {
           // This applies the same fallback as LoadFromXml, so a loaded object that had only a dn
-          // still writes an rn. The regex is greedy, so everything up to the last slash is
-          // removed.
-          w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+          // still writes an rn.
+          w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
 
 
@@ -512,7 +511,7 @@ namespace Calranex.Aci
           // An empty or missing rn is taken from the text after the last slash in dn. For example,
           // a dn of "a/b/running" yields "running". If dn is also empty, the empty value is kept.
           this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)
-              ? Regex.Replace(dn, "^.*/", "")
+              ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
               : r.Value;
                 break;
 

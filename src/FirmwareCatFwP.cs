@@ -347,7 +347,7 @@ namespace Calranex.Aci
 			// written instead, so "uni/fabric/catfwpol-x" yields "catfwpol-x".
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) > 0))
 			{
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 			}
 			// Bit 0x4 tracks status. Status is written under Dirty as well, so a change of status
@@ -438,7 +438,7 @@ namespace Calranex.Aci
 						case "rn":
 							// rn depends on dn, so it falls back to the last segment of dn only if
 							// dn appeared earlier in the attribute order.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

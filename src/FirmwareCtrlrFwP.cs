@@ -282,7 +282,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1 << 1) != 0) {
                     // With no rn, it is taken from the last segment of dn; for example
                     // "uni/controller/ctrlrfwpol" gives "ctrlrfwpol".
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1 << 2) != 0) {
                     w.WriteAttributeString("status", this.status);
@@ -357,7 +357,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback uses dn only if dn came earlier in the attribute
                             // order; if rn comes first the empty value is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

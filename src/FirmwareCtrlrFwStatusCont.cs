@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                     // With no rn, it is taken from the last segment of dn, for example
                     // "sys/ctrlrfwstatuscont" gives "ctrlrfwstatuscont".
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", this.status);
@@ -143,7 +143,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback applies only if dn was read before rn, since attributes
                             // are handled in document order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -181,7 +181,7 @@ namespace Calranex.Aci {
                 // An rn that is null or empty is derived from dn, so
                 // "a/b/firmwareCtrlrFwStatusContTask-x" gives "firmwareCtrlrFwStatusContTask-x".
                 // With both empty, rn is written as it stands.
-                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -248,7 +248,7 @@ namespace Calranex.Aci {
                             // An empty rn is rebuilt from dn by dropping everything up to the last
                             // slash. This needs dn to be read first; if rn comes before dn in the
                             // element, it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

@@ -382,7 +382,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the rn is taken as the text after the last slash
                 // of dn. For example, a dn of "x/y/firmwareDownloadTask-abc" gives
                 // "firmwareDownloadTask-abc".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -475,7 +475,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute is filled in from the part of dn after its
                             // last slash, in the same way WriteXml does.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

@@ -273,7 +273,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     if (WriteXmlOption.All == option) w.WriteAttributeString("releaseDate", releaseDate);
     // When rn is empty it is taken from dn by removing everything up to the last slash, so dn
     // "fwrepo/fw-abc" gives rn "fw-abc".
-    if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 2U)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+    if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 2U)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     // XmlConvert formats the number without culture, so the controller always sees plain digits.
     if (WriteXmlOption.All == option) w.WriteAttributeString("size", XmlConvert.ToString(size));
     if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 4U)) w.WriteAttributeString("status", status);
@@ -387,7 +387,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 case "rn":
                     // The fallback from dn works only if the dn attribute came earlier in the
                     // element; otherwise dn is still unset and the empty value is kept.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "size":

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 // The same rn derivation as on load: with rn empty and dn set, the text after the
                 // last slash of dn is written, and the rn field itself is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -369,7 +369,7 @@ namespace Calranex.Aci {
                       // slash, so "a/b/firmwareFirmwareTask-x" gives "firmwareFirmwareTask-x".
                       // This only works if the "dn" attribute comes before "rn" in the element;
                       // otherwise dn is still unset and rn stays empty.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):r.Value;
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                       break;
                     case "runId":
                       runId = XmlConvert.ToUInt32(r.Value);

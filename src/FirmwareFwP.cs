@@ -257,7 +257,7 @@ public class FirmwareFwP : global::Calranex.Aci.ManagedObject
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", this.ownerTag);
         // When rn is empty but dn is set, rn is taken as the text after the last slash of dn, e.g.
         // dn "uni/fabric/fwpol-a" gives "fwpol-a".
-        if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", this.status);
 		if(option == WriteXmlOption.All)w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & FLD_MASK0_VERSION) != 0) w.WriteAttributeString("version", this.version);
@@ -300,7 +300,7 @@ public class FirmwareFwP : global::Calranex.Aci.ManagedObject
                     case "ownerTag":  this.ownerTag = r.Value;   break;
                     // This depends on dn already being read; if rn comes before dn in the element,
                     // an empty rn stays empty.
-                    case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;   break;
+                    case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;   break;
                     case "status":  this.status = r.Value;   break;
                     // A uid that is not a valid 0-65535 number throws here and is caught below, so
                     // the raw text lands in the extra properties and uid keeps its old value.

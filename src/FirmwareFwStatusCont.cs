@@ -100,7 +100,7 @@ public class FirmwareFwStatusCont : global::Calranex.Aci.ManagedObject
 		if(option == WriteXmlOption.All)w.WriteAttributeString("monPolDn", this.monPolDn);
 		// An empty rn is taken from dn after the last slash, e.g. dn "sys/fwstatuscont" gives
 		// "fwstatuscont".
-		if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if(option == WriteXmlOption.All)w.WriteAttributeString("status", this.status);
 		childWriteXml(w, option);
         w.WriteEndElement();
@@ -122,7 +122,7 @@ public class FirmwareFwStatusCont : global::Calranex.Aci.ManagedObject
                     case "monPolDn":  this.monPolDn = r.Value;   break;
                     // If rn appears before dn, the fallback sees no dn and an empty rn stays
                     // empty.
-                    case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;   break;
+                    case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;   break;
                     case "status":  this.status = r.Value;   break;
                     // Unknown attributes are kept under a name with an upper-case first letter,
                     // and a repeated name makes Add throw.

@@ -331,7 +331,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
                 // When rn is empty but dn is set, rn is taken from dn as the text after the last
                 // slash. For example, dn "uni/fabric/fwrepop/isrc-main" gives rn "isrc-main".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -425,7 +425,7 @@ namespace Calranex.Aci {
                             // result depends on attribute order, because dn must already have been
                             // read from an earlier attribute; if rn comes first, the empty value
                             // is kept.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                         case "status":

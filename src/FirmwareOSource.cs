@@ -312,7 +312,7 @@ namespace Calranex.Aci
             // When no rn is held, it is taken from the text after the last '/' of dn. For example,
             // "uni/fabric/fwrepop/osrc-main" gives "osrc-main".
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (1u << 1)))
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (1u << 2)))
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
@@ -391,7 +391,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if dn was read before rn in the attribute
                             // order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

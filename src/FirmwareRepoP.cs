@@ -262,7 +262,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is derived from the last path segment of dn. For example,
                 // dn "uni/fabric/fwrepop" gives rn "fwrepop".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
             {
@@ -334,7 +334,7 @@ namespace Calranex.Aci
                       case "rn":
                         // This derivation works only if dn came earlier in the attribute order.
                         // Otherwise dn is still unset, and an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                       case "status":         
                         status = r.Value;

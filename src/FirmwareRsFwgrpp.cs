@@ -254,7 +254,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is taken from dn's last segment. For example, "a/b/rsfwgrpp" gives
                 // "rsfwgrpp". When both are empty, rn is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -349,7 +349,7 @@ namespace Calranex.Aci
                       case "rn":
                         // dn has to appear before rn for an empty rn to be derived. If rn comes
                         // first, it keeps the empty value.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                       case "state":         
                         state = r.Value;

@@ -220,9 +220,8 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if (option == WriteXmlOption.All) {
-                // Falls back to the text after the last slash of dn when rn is empty. A tDn
-                // containing "/" inside the brackets would also be cut at that slash.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // Falls back to the text after the last slash of dn when rn is empty.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -271,7 +270,7 @@ namespace Calranex.Aci
                         case "rn": {
                             // Depends on attribute order: dn is used only if it has already been
                             // read.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status": {

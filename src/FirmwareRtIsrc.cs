@@ -139,7 +139,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An unset rn falls back to the last segment of dn. For dn "a/b/rtisrc" that gives
                 // "rtisrc", the fixed RN in Meta.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -181,7 +181,7 @@ namespace Calranex.Aci {
                          case "rn":
                              // The dn fallback applies only if dn was read earlier in the same
                              // attribute list.
-                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                          case "status":
                              this.status = r.Value;

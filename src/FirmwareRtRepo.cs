@@ -146,7 +146,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An unset rn falls back to the last dn segment. For dn "a/b/rtpolRepo-[x]" the
                 // result is "rtpolRepo-[x]".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                          case "rn":
                              // The dn fallback needs the dn attribute to appear before rn in the
                              // reply.
-                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                              break;
                          case "status":
                              this.status = r.Value;

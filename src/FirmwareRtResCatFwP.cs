@@ -83,7 +83,7 @@ namespace Calranex.Aci {
 			case WriteXmlOption.All:
 				// When rn is unset but dn is known, rn is taken as the text after the last slash
 				// in dn, e.g. dn "a/b/rtresCatFwP-x" gives rn "rtresCatFwP-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""): this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn);
 				break;
 			}
 			switch (option) {
@@ -137,7 +137,7 @@ namespace Calranex.Aci {
 				case "rn":
 				// An empty rn attribute falls back to the last dn segment, so this only works if
 				// dn was read earlier in the attribute order; otherwise the empty value is kept.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""): r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 				break;
 
 				

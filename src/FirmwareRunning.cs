@@ -158,7 +158,7 @@ namespace Calranex.Aci
 
             // With rn empty and dn set, the last segment of dn is written instead. For example, dn
             // "sys/fwstatuscont/running" gives "running". A dn without a slash is written whole.
-            if(option== WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+            if(option== WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
             if(option== WriteXmlOption.All) w.WriteAttributeString("status", status);
 
@@ -224,7 +224,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Uses dn only if the dn attribute came earlier in the element; if rn is
                         // empty and appears before dn, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -123,7 +123,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("name", name);
 			// When rn is missing, it is rebuilt from the last dn segment. For example, dn
 			// "uni/fabric/treepol/node-5" gives rn "node-5".
-			if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
             // Children are written inside this element, so this call must stay between
             // WriteStartElement and WriteEndElement.
@@ -167,7 +167,7 @@ namespace Calranex.Aci
 						name = r.Value;
 						break;						
 					case "rn": 
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;						
 					case "status": 
 						status = r.Value;

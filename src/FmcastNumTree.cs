@@ -123,7 +123,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("num", num);
 			// An empty rn is filled from the text after the last "/" in dn. For example,
 			// "uni/fabric/treepol/nTree" gives "nTree".
-			if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
             // Children must be written before WriteEndElement so that they nest inside this
             // element.
@@ -167,7 +167,7 @@ namespace Calranex.Aci
 						num = r.Value;
 						break;						
 					case "rn": 
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;						
 					case "status": 
 						status = r.Value;

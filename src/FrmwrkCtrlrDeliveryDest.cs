@@ -93,7 +93,7 @@ using System;
                         // "a/b/cdest-1-2-3-4" gives rn "cdest-1-2-3-4". A dn without "/" is
                         // written whole.
                         if (option == WriteXmlOption.All)
-                        {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, "^.*/", "") : rn);
+                        {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                         }
                         if (option == WriteXmlOption.All)
                         {w.WriteAttributeString("shard", XmlConvert.ToString(shard));
@@ -140,7 +140,7 @@ using System;
                                                 // Attributes are read in document order, so the
                                                 // fallback from dn only works if "dn" comes before
                                                 // "rn". Otherwise rn stays empty here.
-                                                case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                                                case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                                                 // A value that is not a valid number, or that is out
                                                 // of byte range (e.g. "300"), throws. The catch then
                                                 // records the raw text as an extra property, and the

@@ -143,7 +143,7 @@ using System;
                         // For example, dn "x/y/frmwrkDeliveryDestTask-none" gives rn
                         // "frmwrkDeliveryDestTask-none".
                         if (option == WriteXmlOption.All)
-                        {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, "^.*/", "") : rn);
+                        {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                         }
                         if (option == WriteXmlOption.All)
                         {w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -207,7 +207,7 @@ using System;
                                                 // This depends on the attribute order in the
                                                 // document. If "rn" is empty and comes before "dn",
                                                 // dn is still unset, and rn stays empty.
-                                                case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                                                case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                                                 case "runId": runId = XmlConvert.ToUInt32(r.Value); break;
                                                 case "startTs": startTs = r.Value; break;
                                                 case "status": status = r.Value; break;

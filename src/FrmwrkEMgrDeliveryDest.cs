@@ -61,7 +61,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			// Numbers are written in XmlConvert's invariant form, matching the XmlConvert parsing
 			// in LoadFromXml.
 			if (option == WriteXmlOption.All) w.WriteAttributeString("shard", XmlConvert.ToString((byte)shard));
@@ -94,7 +94,7 @@ namespace Calranex.Aci {
 						break;
 					case "rn":
 						// Same rn fallback as on write; it only works if dn was read before rn.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "shard":
 						// Values out of range for byte throw, for example shard "300". The catch

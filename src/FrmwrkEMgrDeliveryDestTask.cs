@@ -320,7 +320,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the text after the last slash of dn is used, so
                 // dn "a/b/frmwrkEMgrDeliveryDestTask-x" gives "frmwrkEMgrDeliveryDestTask-x"; the
                 // stored rn field is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint)this.runId));
@@ -368,7 +368,7 @@ namespace Calranex.Aci {
                         case "oDn":  this.oDn =  r.Value; break;
                         case "operSt":  this.operSt =  r.Value; break;
                         case "originMinority":  this.originMinority =  r.Value; break;
-                        case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "runId":  this.runId = System.Xml.XmlConvert.ToUInt32(r.Value); break;
                         case "startTs":  this.startTs =  r.Value; break;
                         case "status":  this.status =  r.Value; break;

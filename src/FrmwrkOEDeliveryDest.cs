@@ -116,7 +116,7 @@ namespace Calranex.Aci {
             if(WriteXmlOption.All == option) {
                 // When rn is empty but dn is known, everything up to the last slash is removed, so
                 // "uni/x/oedest-1-2-3-4" becomes "oedest-1-2-3-4".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(WriteXmlOption.All == option) {
                 // Numbers go through XmlConvert, so output does not depend on the current culture,
@@ -161,7 +161,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // rn is derived from dn only if the dn attribute came earlier in the
                             // same element; when rn comes first, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shard":
                             // A value outside 0-255 or a non-number throws here. The catch then

@@ -211,7 +211,7 @@ namespace Calranex.Aci {
             if(WriteXmlOption.All == option) {
                 // An empty rn falls back to the text after the last slash in dn. For example,
                 // "a/b/frmwrkOEDeliveryDestTask-x" becomes "frmwrkOEDeliveryDestTask-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(WriteXmlOption.All == option) {
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString((uint)runId));
@@ -287,7 +287,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Only works when dn was read earlier in this element; the order of
                             // attributes in the reply decides whether rn can be derived.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -114,7 +114,7 @@ namespace Calranex.Aci
             // A missing rn is taken from the last segment of dn. Example: dn "a/b/pecont" gives rn
             // "pecont". If both are empty, rn is written as it stands.
             if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 
             if (WriteXmlOption.All == option)
@@ -156,7 +156,7 @@ namespace Calranex.Aci
                             this.modTs = r.Value;
                             break;
                         case "rn":
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

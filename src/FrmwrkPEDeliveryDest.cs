@@ -153,7 +153,7 @@ namespace Calranex.Aci
             // If rn is empty and dn is set, the text after the last '/' in dn is written. With
             // both empty, rn goes out unchanged.
             if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             // XmlConvert gives culture-invariant digits, the same form LoadFromXml parses back.
             if (WriteXmlOption.All == option)
@@ -203,7 +203,7 @@ namespace Calranex.Aci
                             this.modTs = r.Value;
                             break;
                         case "rn":
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shard":
                             // XmlConvert.ToByte rejects values outside 0 to 255, such as "300",

@@ -497,7 +497,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
   if (option == WriteXmlOption.All) {
     // Writes the same fallback used when loading: when rn is empty and dn is set, the part of dn
     // after the last slash is written instead. The stored rn field is not changed.
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
   }
   
   if (option == WriteXmlOption.All) {
@@ -607,7 +607,7 @@ public override void  LoadFromXml(XmlReader r,  AciHandle Acihandle = null) {
         // came earlier in the same element, since attributes are handled in document order. For
         // example, dn "topology/pod-1/frmwrkPEDeliveryDestTask-7" gives rn
         // "frmwrkPEDeliveryDestTask-7". Any non-empty rn value is kept as given.
-        rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         
         break;
               

@@ -355,7 +355,7 @@ public override void WriteXml (XmlWriter w, string localName, WriteXmlOption opt
 			// An empty rn with a known dn is written as the last path segment of dn, so
 			// "uni/tn-a/fvAEPgTask-7" yields "fvAEPgTask-7". An rn that is set is written as it
 			// stands.
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)  &&  !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)  &&  !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		  }
 		if (option == WriteXmlOption.All)
 		  {
@@ -444,7 +444,7 @@ public override void WriteXml (XmlWriter w, string localName, WriteXmlOption opt
 						// as everything after the last slash of dn. This depends on dn coming
 						// earlier in the attribute order, since a dn read afterwards leaves rn
 						// empty.
-						this.rn = (string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 				case "runId":
 					this.runId = XmlConvert.ToUInt32(r.Value); 

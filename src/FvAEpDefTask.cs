@@ -169,7 +169,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is derived as the text after the last slash of
             // dn; for example a dn of "a/b/fvAEpDefTask-x" gives "fvAEpDefTask-x".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -212,7 +212,7 @@ namespace Calranex.Aci
                     case "originMinority": this.originMinority = r.Value; break;
                     // This only reads dn correctly if the dn attribute came before rn; otherwise
                     // dn is still whatever it was before the load.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "runId": this.runId = XmlConvert.ToUInt32(r.Value); break;
                     case "startTs": this.startTs = r.Value; break;
                     case "status": this.status = r.Value; break;

@@ -99,7 +99,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
             // An empty rn is taken from the text after the last '/' in dn, when dn is set.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -122,7 +122,7 @@ namespace Calranex.Aci
                     case "name": this.name = r.Value; break;
                     // The rn fallback sees only a dn that was read earlier, so the attribute order
                     // matters.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }

@@ -365,7 +365,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn. For example, dn "uni/tn-a/x" gives rn "x", and a dn with no slash is written
                 // whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (1 << 2)) != 0))
             {
@@ -428,7 +428,7 @@ namespace Calranex.Aci
                         case "ownerTag": this.ownerTag = r.Value; break;
                         // This derives rn from dn only if dn was read first. If the rn attribute
                         // comes before dn in the XML, an empty rn stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         // A uid that is not a valid number from 0 to 65535 throws here. The catch
                         // block below then keeps it as an extra property "Uid" instead of setting

@@ -387,7 +387,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn. For example, dn "uni/tn-a/ap-web" gives "ap-web".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (1 << 2)) != 0))
             {
@@ -444,7 +444,7 @@ namespace Calranex.Aci
                         case "prio": this.prio = r.Value; break;
                         // This derives rn from dn only if dn was read earlier in the attribute
                         // order.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         // An out-of-range or non-numeric uid throws here, and the catch block
                         // below stores it as the extra property "Uid" instead.

@@ -67,7 +67,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All || option == WriteXmlOption.All) w.WriteAttributeString("ownerTag", ownerTag);
 			// When rn is empty but dn is set, the text after the last slash of dn is written, e.g.
 			// dn "uni/tn-a/bd-[x]-isSvc-no" gives rn "bd-[x]-isSvc-no".
-			if (option == WriteXmlOption.All || option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All || option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All || option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All || option == WriteXmlOption.All) w.WriteAttributeString("unicastRoute", unicastRoute);
             childWriteXml(w, option);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
 				{
 					// An empty rn is rebuilt from the last segment of dn; this only works if dn
 					// came earlier in the attribute order, otherwise rn stays empty.
-					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				}
 

@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                 // An unset rn is derived from dn by dropping everything through the last slash, so
                 // "uni/epp/br-[x]" writes rn="br-[x]". When both rn and dn are null or empty, rn
                 // is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("scopeId", scopeId);
@@ -489,7 +489,7 @@ namespace Calranex.Aci {
                             // dn "uni/epp/br-[x]" gives "br-[x]". This only works if dn was read
                             // earlier in the attribute order; if rn comes first, dn is still unset
                             // and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         } catch (Exception e) {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         };
@@ -761,7 +761,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("name", name);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -822,7 +822,7 @@ namespace Calranex.Aci {
                         try {
                             // Same rn recovery from dn as in FvBrEpP, and it likewise depends on
                             // dn being read first.
-                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         } catch (Exception e) {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         };

@@ -271,7 +271,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
                 // When rn is unset but dn is known, the last path segment of dn is written, e.g.
                 // dn "uni/tn-a/ccg-x" gives rn "ccg-x".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("scope", scope);
@@ -347,7 +347,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the last dn segment only if dn
                             // was read earlier in attribute order; if rn comes before dn, rn stays
                             // empty.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "scope":
                             this.scope = r.Value;

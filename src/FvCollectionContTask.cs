@@ -121,7 +121,7 @@ namespace Calranex.Aci {
                 // This repeats the fallback used when loading. An empty rn with a known dn is
                 // written as the last segment of dn, so the element still carries a relative name.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : rn);
             }
             if (WriteXmlOption.All == option) { w.WriteAttributeString("runId", XmlConvert.ToString((uint)runId)); }
@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                             // This only works when dn came earlier in the attribute order.
                             // Otherwise dn is still unset here, and rn stays empty.
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "runId": runId = (XmlConvert.ToUInt32(r.Value)); break;

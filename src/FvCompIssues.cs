@@ -192,9 +192,8 @@ namespace Calranex.Aci
             if(WriteXmlOption.All == option)
             {
                 // When rn is empty but dn is set, rn is taken from dn by deleting everything up to
-                // and including the last slash. The match is greedy, so "a/b/c" gives "c". If dn
-                // has no slash, the whole dn is used.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // and including the last slash. If dn has no slash, the whole dn is used.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(WriteXmlOption.All == option)
             {
@@ -263,7 +262,7 @@ namespace Calranex.Aci
                             // The fallback to dn only works if the dn attribute came earlier in
                             // the element. If rn appears first, dn is still empty when it is
                             // checked and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             status = r.Value;

@@ -108,9 +108,9 @@ namespace Calranex.Aci
             }
             if(WriteXmlOption.All == option)
             {
-                // Falls back to the last dn segment when rn is empty. The greedy match removes
+                // Falls back to the last dn segment when rn is empty. The match removes
                 // everything through the final slash, so "p/q/conft" gives "conft".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(WriteXmlOption.All == option)
             {
@@ -153,7 +153,7 @@ namespace Calranex.Aci
                         case "rn":
                             // If rn comes before dn in the element, dn is still empty at this
                             // point and rn keeps its empty value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             status = r.Value;

@@ -158,7 +158,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("monPolDn", this.monPolDn);
 
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", this.status);
@@ -212,7 +212,7 @@ namespace Calranex.Aci
                         // e.g. "uni/tn-a/conndef" gives "conndef". This only works if the dn
                         // attribute came before rn in the element; otherwise dn is still unset
                         // here.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "status":

@@ -348,7 +348,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("ownerTag", this.ownerTag);
 
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) > 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) > 0)
                 w.WriteAttributeString("status", this.status);
@@ -432,7 +432,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This fallback needs dn to have been read already, so it only applies
                         // when dn precedes rn among the attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "status":

@@ -175,7 +175,7 @@ namespace Calranex.Aci
       {
         // When rn is unset it is taken from dn by cutting everything up to the last '/'. For
         // example, dn "uni/tn-a/ctx-b" gives rn "ctx-b". An empty dn leaves rn as stored.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if ((option == WriteXmlOption.All))
       {
@@ -233,7 +233,7 @@ namespace Calranex.Aci
             case "rn":
               // An empty rn is rebuilt from dn only if dn has already been read. If the rn
               // attribute comes before dn in the reply, rn stays empty here.
-              this.rn = string.IsNullOrEmpty(r.Value) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

@@ -285,7 +285,7 @@ namespace Calranex.Aci
       {
         // An unset rn is derived from dn by removing everything through the last '/'. For example,
         // "topology/x/fvCtrctCtxDefContTask-none" gives "fvCtrctCtxDefContTask-none".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if ((option == WriteXmlOption.All))
       {
@@ -385,7 +385,7 @@ namespace Calranex.Aci
             case "rn":
               // Falling back to dn works only if dn came earlier in the attribute order. Otherwise
               // dn is still null and an empty rn stays empty.
-              this.rn = string.IsNullOrEmpty(r.Value) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && this.dn != null && this.dn.Length > 0 ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "runId":
               // runId covers 0 to 4294967295. Text outside that range throws, and the raw text

@@ -419,7 +419,7 @@ namespace Calranex.Aci {
             {
                 // When rn is empty but dn is set, the rn is taken from the dn by dropping
                 // everything up to the last slash. For example, "uni/tn-a/ctx-b" gives "ctx-b".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -506,7 +506,7 @@ namespace Calranex.Aci {
                             // rn is derived from dn only if the dn attribute came earlier in the
                             // element. If rn comes first, dn is still null and an empty rn is kept
                             // as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             case "scope":
                             scope = r.Value;

@@ -92,7 +92,7 @@ namespace Calranex.Aci
                   // Same rn derivation as in LoadFromXml: if no rn is set, the text after the last
                   // '/' in dn is written instead.
                   if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                   if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
                   // Children are written inside this element, so this call must stay before
@@ -158,7 +158,7 @@ namespace Calranex.Aci
                                           // "ctxcfgissues". This only works when "dn" comes before
                                           // "rn" in the attribute order; otherwise the empty value
                                           // is kept as it is.
-                                          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                           break;
                                     case "status":
                                           status = r.Value;

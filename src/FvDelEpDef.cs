@@ -119,7 +119,7 @@ namespace Calranex.Aci
 			{
 				// With no rn but a dn present, rn is the last path segment; dn "a/b/delepdef-0"
 				// gives "delepdef-0".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn); 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn); 
 			}
 			if(WriteXmlOption.All == option)
 			{
@@ -162,7 +162,7 @@ namespace Calranex.Aci
 			   			case "rn":
 							// Uses dn only if the dn attribute came earlier in the element;
 							// otherwise an empty rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 			   			case "status":
 							status = r.Value;

@@ -151,7 +151,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is filled from the text after the last slash in dn, so
 				// "x/delaggr-[y]" gives "delaggr-[y]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn); 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn); 
 			}
 			if(WriteXmlOption.All == option)
 			{
@@ -200,7 +200,7 @@ namespace Calranex.Aci
 			   			case "rn":
 							// Uses dn only if the dn attribute appeared earlier in the element;
 							// otherwise an empty rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 			   			case "status":
 							status = r.Value;

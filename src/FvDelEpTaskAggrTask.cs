@@ -433,7 +433,7 @@ namespace Calranex.Aci
                     // still writes one when dn is known. A dn with no '/' is written unchanged as
                     // the rn.
                     if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     if (option == WriteXmlOption.All)
                         w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
                     if (option == WriteXmlOption.All)
@@ -517,7 +517,7 @@ namespace Calranex.Aci
                             // its last '/'. For example "uni/tn-a/x-1" gives "x-1". This works
                             // only if "dn" comes before "rn" in the attribute order; otherwise dn
                             // is still unset and the empty value is kept.
-                            this.rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId=System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -172,9 +172,8 @@ private static Dictionary<string, int> ipb;
             if (((option != WriteXmlOption.Dirty) 
                         || ((dirtyMask0 & 0x000002U) != 0U))) {
                 // If rn is empty, it is derived as the last segment of dn. For example, dn
-                // "a/b/e-[vlan-10]" gives "e-[vlan-10]". A dn that holds a '/' inside its brackets
-                // would be cut at that later slash.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                // "a/b/e-[vlan-10]" gives "e-[vlan-10]".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((dirtyMask0 & 0x000004U) != 0U))) {
@@ -233,7 +232,7 @@ private static Dictionary<string, int> ipb;
                      case "rn":
                             // This depends on attribute order: if rn is empty and dn comes later
                             // in the element, dn is still unset and the empty rn is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                      case "status":
                             this.status = r.Value;

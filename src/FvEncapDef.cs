@@ -135,7 +135,7 @@ private static Dictionary<string, int> ipc;
             if ((option == WriteXmlOption.All)) {
                 // If rn is empty, it is derived as the text after the last '/' in dn. For example,
                 // "x/encap-[vlan-5]" gives "encap-[vlan-5]".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -181,7 +181,7 @@ private static Dictionary<string, int> ipc;
                      case "rn":
                             // If dn arrives after rn, an empty rn stays empty, because dn is still
                             // unset at this point.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                      case "status":
                             this.status = r.Value;

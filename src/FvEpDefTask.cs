@@ -542,7 +542,7 @@ public class FvEpDefTask : ManagedObject
 		{
 		// When rn is unset, it is taken from the last dn segment, so dn "a/b/fvEpDefTask-x" gives
 		// rn "fvEpDefTask-x". A dn with no slash is used whole.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
@@ -633,7 +633,7 @@ public class FvEpDefTask : ManagedObject
 					case "rn":
 						// The dn fallback only works if dn came earlier in the attribute order.
 						// Otherwise the empty rn is kept as it is.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "runId":
 						 runId = System.Xml.XmlConvert.ToUInt32(r.Value);

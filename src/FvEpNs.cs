@@ -206,7 +206,7 @@ public class FvEpNs : ManagedObject
 		{
 		// When rn is unset, it is taken from the text after the last slash in dn, so "sys/epns"
 		// gives "epns".
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if ((WriteXmlOption.All == option) || ((WriteXmlOption.Dirty == option) && ((false))))
 		{
@@ -246,7 +246,7 @@ public class FvEpNs : ManagedObject
 					case "rn":
 						// The dn fallback only applies if dn was read earlier in the attribute
 						// order.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						 status = r.Value;

@@ -195,7 +195,7 @@ namespace Calranex.Aci
 				// An empty rn is rebuilt from dn by greedily cutting everything up to the last
 				// slash. For example, dn "uni/epp/fv-[x]" gives "fv-[x]". If both rn and dn are
 				// empty, the empty rn is written as it is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace( this.dn,  "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace( this.dn,  @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("scopeId", this.scopeId);
@@ -305,7 +305,7 @@ namespace Calranex.Aci
 						// rn can be derived from dn only if dn has already been read. Attributes
 						// are handled in document order, so an empty rn that comes before dn stays
 						// empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "scopeId": 
 						this.scopeId = r.Value;

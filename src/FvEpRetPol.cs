@@ -366,7 +366,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is taken from the last path segment of dn. For example, dn
                 // "uni/tn-a/epRPol-p1" gives rn "epRPol-p1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0)
             {
@@ -449,7 +449,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // This fallback depends on dn appearing before rn in the attribute
                             // order. Otherwise dn is still unset when rn is read.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             status = r.Value;

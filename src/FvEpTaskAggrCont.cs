@@ -316,7 +316,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is known, the written rn is taken from dn's last
                 // segment, matching the rule used when loading.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.Dirty && (dirtyMask0 & 4) == 0)
             {
@@ -397,7 +397,7 @@ namespace Calranex.Aci
                             // An empty or missing-valued rn is rebuilt from the last path segment
                             // of dn, so this only works when the dn attribute came earlier in the
                             // element; for "uni/a/aggrCont" the result is "aggrCont".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

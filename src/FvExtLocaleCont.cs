@@ -152,7 +152,7 @@ namespace Calranex.Aci
 { 
     // When rn is empty but dn is set, rn is taken as the text after the last slash of dn, so
     // "uni/tn-a/extlcont" gives "extlcont".
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
  } 
       
       if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); } 
@@ -212,7 +212,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn only if dn came earlier among the
                         // attributes; if rn comes first, dn is still unset here and rn stays
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break; 
                                     
                     case "status":

@@ -135,7 +135,7 @@ namespace Calranex.Aci
 { 
     // When rn is empty but dn is set, rn is the text after the last slash of dn, so
     // "a/b/fvExtLocale-5" gives "fvExtLocale-5".
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
  } 
       
       if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); } 
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn came earlier among the
                         // attributes; otherwise rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break; 
                                     
                     case "status":

@@ -135,7 +135,7 @@ namespace Calranex.Aci
             // An empty or missing rn is filled from the last path segment of dn, so
             // "uni/epp/inb-[x]" gives "inb-[x]"; an explicit rn is written unchanged. Only the All
             // option writes any attribute here.
-            if(WriteXmlOption.All == option)  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/",""): this.rn);
+            if(WriteXmlOption.All == option)  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn);
             if(WriteXmlOption.All == option)  w.WriteAttributeString("scopeId", this.scopeId);
             if(WriteXmlOption.All == option)  w.WriteAttributeString("status", this.status);
             // Children are written inside this element before it is closed, using the same option.
@@ -233,7 +233,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last segment of dn, but only
                             // if dn was read earlier in the attribute order; when rn precedes dn
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "scopeId":
                             this.scopeId = r.Value;

@@ -306,10 +306,10 @@ namespace Calranex.Aci{
             if((int)option == 0) w.WriteAttributeString("oDn", oDn);
             if((int)option == 0) w.WriteAttributeString("operSt", operSt);
             if((int)option == 0) w.WriteAttributeString("originMinority", originMinority);
-            // With no rn set, the rn is the last dn segment. The greedy pattern strips everything
-            // up to the final slash, so "a/b/fvInBEpPTask-x" gives "fvInBEpPTask-x". A dn without
-            // a slash is returned whole.
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // With no rn set, the rn is the last dn segment. The pattern strips everything up to
+            // the final slash, so "a/b/fvInBEpPTask-x" gives "fvInBEpPTask-x". A dn without a
+            // slash is returned whole.
+            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if((int)option == 0) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
             if((int)option == 0) w.WriteAttributeString("startTs", startTs);
             if((int)option == 0) w.WriteAttributeString("status", status);
@@ -398,7 +398,7 @@ namespace Calranex.Aci{
                     case "rn":
                     // The dn fallback sees only a dn already read. If the rn attribute comes
                     // before dn, an empty rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "runId":

@@ -125,7 +125,7 @@ namespace Calranex.Aci{
             if((int)option == 0) w.WriteAttributeString("name", name);
             // An empty rn falls back to the text after the last slash of dn. For example,
             // "uni/infradepl" gives "infradepl".
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if((int)option == 0) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -161,7 +161,7 @@ namespace Calranex.Aci{
 
                     case "rn":
                     // Uses dn only if the dn attribute was already read earlier in the element.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "status":

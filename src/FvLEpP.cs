@@ -382,7 +382,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
 			if (option == WriteXmlOption.All) w.WriteAttributeString("polInstrumented", polInstrumented);
 			// Uses the same derivation as LoadFromXml: an empty rn with a non-empty dn is written
 			// as the tail of dn after its last slash, for example "a/b/lEpP" becomes "lEpP".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
 			// Children are written inside this element, after all attributes, before the end tag.
@@ -428,7 +428,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
 			                break;
 			            case "rn":
 			                rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))
-			                    ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+			                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 			                    : r.Value;
 			                break;
 			            case "status":

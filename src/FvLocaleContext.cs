@@ -104,7 +104,7 @@ public class FvLocaleContext:ManagedObject
     }
     if (option == WriteXmlOption.All)
     {
-      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", attRn);
     }
     if (option == WriteXmlOption.All)
@@ -151,7 +151,7 @@ public class FvLocaleContext:ManagedObject
                 case "rn":
                     // The fallback uses dn only if dn was read earlier. Attributes are handled in
                     // document order, so an empty rn that comes before dn stays empty.
-                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : v;
+                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : v;
                     break;
                 case "status":
                     status= v;

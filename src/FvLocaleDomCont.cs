@@ -98,7 +98,7 @@ public class FvLocaleDomCont:ManagedObject
     {
       // An empty rn is derived from the last dn segment; for example "x/ldomcont" gives
       // "ldomcont".
-      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", attRn);
     }
     if (option == WriteXmlOption.All)
@@ -143,7 +143,7 @@ public class FvLocaleDomCont:ManagedObject
                     break;
                 case "rn":
                     // An empty rn is derived only if dn has already been read.
-                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : v;
+                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : v;
                     break;
                 case "status":
                     status= v;

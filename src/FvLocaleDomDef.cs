@@ -126,7 +126,7 @@ public class FvLocaleDomDef:ManagedObject
     {
       // An empty rn falls back to the part of dn after its last slash. For example,
       // ".../domdef-[k1]" gives "domdef-[k1]".
-      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn;
+      string attRn = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
       w.WriteAttributeString("rn", attRn);
     }
     if (option == WriteXmlOption.All)
@@ -175,7 +175,7 @@ public class FvLocaleDomDef:ManagedObject
                 case "rn":
                     // dn must come before rn in the element for the fallback to work. Otherwise rn
                     // keeps the empty value.
-                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/", "") : v;
+                    rn= string.IsNullOrEmpty(v) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : v;
                     break;
                 case "status":
                     status= v;

@@ -190,7 +190,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn, so "uni/tn-a/mac-00:11:22:33:44:55" gives "mac-00:11:22:33:44:55".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (1 << 2)) != 0))
             {
@@ -251,7 +251,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute is filled from the part of dn after the last
                             // slash, but only if dn was read earlier in the same element.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

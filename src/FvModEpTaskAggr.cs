@@ -100,10 +100,7 @@ namespace Calranex.Aci {
             if((int)option == 0) w.WriteAttributeString("epCount", epCount);
             if((int)option == 0) w.WriteAttributeString("lcOwn", lcOwn);
             if((int)option == 0) w.WriteAttributeString("modTs", modTs);
-            // When rn is unset it is derived from dn by dropping everything up to the last slash,
-            // e.g. "topology/aggrCont/modaggr-[x]" gives "modaggr-[x]"; a slash inside the
-            // brackets would cut the result short.
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): rn);
+            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             if((int)option == 0) w.WriteAttributeString("status", status);
             // txId is a value type, so it is written even when never loaded and then shows as "0".
             if((int)option == 0) w.WriteAttributeString("txId", XmlConvert.ToString(txId));
@@ -143,7 +140,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Attribute order matters here: dn is used only if it came earlier in
                             // the element, otherwise the empty rn is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             status = r.Value;

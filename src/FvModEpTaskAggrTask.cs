@@ -196,7 +196,7 @@ namespace Calranex.Aci {
             if((int)option == 0) w.WriteAttributeString("originMinority", originMinority);
             // When rn is empty it is taken from the last path segment of dn, e.g.
             // "a/b/fvModEpTaskAggrTask-UpdateEpAggr" gives "fvModEpTaskAggrTask-UpdateEpAggr".
-            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): rn);
+            if((int)option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             if((int)option == 0) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if((int)option == 0) w.WriteAttributeString("startTs", startTs);
             if((int)option == 0) w.WriteAttributeString("status", status);
@@ -267,7 +267,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Depends on dn appearing before rn in the element; if it comes later,
                             // an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""): r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

@@ -158,7 +158,7 @@ namespace Calranex.Aci
                 // When rn is unset, it is taken from the last segment of dn. For example, dn
                 // "topology/pod-1/node-101" gives rn "node-101". If both are empty, the empty rn
                 // is written unchanged.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // Same fallback as in WriteXml. It depends on dn being read earlier:
                             // if "rn" comes before "dn" in the element, an empty rn stays empty.
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status" :
                             status = r.Value;

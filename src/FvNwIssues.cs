@@ -230,7 +230,7 @@ namespace Calranex.Aci
                 // When rn is unset, it is taken from the last segment of dn. For example, dn
                 // "uni/tn-a/ap-b/epg-c/nwissues" gives rn "nwissues". If both are empty, the empty
                 // rn is written unchanged.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -302,7 +302,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // The dn fallback only works when the "dn" attribute comes before "rn"
                             // in the element. Otherwise an empty rn stays empty.
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status" :
                             status = r.Value;

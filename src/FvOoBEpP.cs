@@ -623,9 +623,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // The same fallback as in LoadFromXml: with no rn but a dn of "uni/epp/oob-[x]",
-                // the rn written is "oob-[x]". The regex is greedy, so everything up to the last
-                // slash is dropped.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // the rn written is "oob-[x]".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("scopeId", scopeId);
@@ -725,7 +724,7 @@ namespace Calranex.Aci {
                         // if dn was already read. Attribute order therefore matters: with
                         // dn="uni/epp/oob-[x]" before rn="", rn becomes "oob-[x]"; with rn first,
                         // it stays empty.
-                        rn = ((string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = ((string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "scopeId":
                         scopeId = r.Value;

@@ -165,7 +165,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is the last dn segment: "a/b/LBCfg-x" gives
             // "LBCfg-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) > 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) > 0)
                 w.WriteAttributeString("status", status);
@@ -228,7 +228,7 @@ namespace Calranex.Aci
                         case "rn": 
                             // Same rn-from-dn rule as in WriteXml; it only works if dn came
                             // earlier in the attribute list, since dn is read as it is met.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status": 
                             status = r.Value;

@@ -155,7 +155,7 @@ namespace Calranex.Aci
 			{
 				// When rn is unset but dn is known, rn is taken as the text after the last slash
 				// in dn. For example, dn "uni/tn-a/ap-b" gives "ap-b".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option) 
 			{
@@ -185,7 +185,7 @@ namespace Calranex.Aci
 					case "outDn":	this.outDn = r.Value; break;
 					// This relies on dn having been read before rn. If the rn attribute comes
 					// first and is empty, rn stays empty.
-					case "rn":	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+					case "rn":	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "status":	this.status = r.Value; break;
 
 					default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

@@ -337,7 +337,7 @@ namespace Calranex.Aci
 			{
 				// An unset rn falls back to the last dn segment. For example, dn
 				// "uni/tn-a/health15min" gives "health15min".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option) 
 			{
@@ -385,7 +385,7 @@ namespace Calranex.Aci
 					case "repIntvStart":	this.repIntvStart = r.Value; break;
 					// The fallback works only when dn appeared earlier among the attributes than
 					// rn. Otherwise an empty rn stays empty.
-					case "rn":	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+					case "rn":	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "status":	this.status = r.Value; break;
 
 					default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

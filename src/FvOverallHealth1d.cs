@@ -209,9 +209,9 @@ namespace Calranex.Aci {
             // Writes rn when it is set, or when it can be derived from a non-empty dn.
             if(this.rn != null || !String.IsNullOrEmpty(this.dn)) {
                 // An empty or missing rn is replaced by the part of dn after its last slash,
-                // because the greedy pattern removes everything up to that slash. For example, dn
+                // because the pattern removes everything up to that slash. For example, dn
                 // "uni/tn-a/x" gives rn "x". A dn with no slash is used whole.
-                w.WriteAttributeString("rn", ((this.rn == null || this.rn.Length == 0) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((this.rn == null || this.rn.Length == 0) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(this.status != null) {
                 w.WriteAttributeString("status", this.status);
@@ -304,7 +304,7 @@ namespace Calranex.Aci {
                                     // attribute list. If rn comes first and is empty, it stays
                                     // empty.
                                     case "rn":
-                        this.rn = ((r.Value == null || r.Value.Length == 0) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = ((r.Value == null || r.Value.Length == 0) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                         break;
                                     case "status":

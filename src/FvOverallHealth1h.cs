@@ -267,7 +267,7 @@ public class FvOverallHealth1h : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When writing, an empty rn is filled from dn using the same last-segment rule as in
             // LoadFromXml, so the output carries an rn even when only dn was set.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -339,10 +339,10 @@ public class FvOverallHealth1h : ManagedObject {
                     break;
                 case "rn":
                     // A missing rn is taken from the last segment of dn, so "a/b/c" gives "c". The
-                    // greedy pattern strips everything up to the final slash. This only works if
-                    // dn came earlier in the attribute list; if rn comes first, dn is still empty
-                    // and rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    // pattern strips everything up to the final slash. This only works if dn came
+                    // earlier in the attribute list; if rn comes first, dn is still empty and rn
+                    // stays empty.
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -264,7 +264,7 @@ namespace Calranex.Aci {
                 // The same fallback as in LoadFromXml: with rn empty and dn set, the part of dn
                 // after its last slash is written, so a record built from dn alone still carries
                 // an rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
                             // which works only if dn was read earlier in the same element; for dn
                             // "uni/tn-a/HDfvOverallHealth1w-x" the rn becomes
                             // "HDfvOverallHealth1w-x".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = (r.Value);

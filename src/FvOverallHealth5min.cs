@@ -211,7 +211,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Same rule on output: an empty rn with a known dn is written as the text after
                 // the last slash in dn, so rn is never emitted empty while dn is set.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -323,7 +323,7 @@ namespace Calranex.Aci {
                             // "topology/pod-1/CDfvOverallHealth5min" gives
                             // "CDfvOverallHealth5min". This only works if dn was read before rn,
                             // which depends on attribute order in the incoming element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
 

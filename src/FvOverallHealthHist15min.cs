@@ -425,7 +425,7 @@ public class FvOverallHealthHist15min : ManagedObject  {
         // When rn is empty but dn is set, the written rn is everything after the last slash of dn;
         // for "uni/tn-a/HDfvOverallHealth15min-3" it writes "HDfvOverallHealth15min-3". A null rn
         // with a null dn is passed through as null.
-        if (option == default(WriteXmlOption)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn );
+        if (option == default(WriteXmlOption)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
         if (option == default(WriteXmlOption)) w.WriteAttributeString("status", this.status);
         // Children are written inside this element, so they must come before WriteEndElement.
         childWriteXml(w,option);
@@ -499,7 +499,7 @@ public class FvOverallHealthHist15min : ManagedObject  {
                         // text after the last slash of dn. This only works if dn was read before
                         // rn, because attributes are handled in document order and dn is not
                         // re-read afterwards.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

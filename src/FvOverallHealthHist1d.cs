@@ -194,7 +194,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.All == option)) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
             // so "uni/tn-a/HDfvOverallHealth1d-3" yields "HDfvOverallHealth1d-3".
-            if ((WriteXmlOption.All == option)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if ((WriteXmlOption.All == option)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if ((WriteXmlOption.All == option)) { w.WriteAttributeString("status", this.status); }
 
 
@@ -266,7 +266,7 @@ namespace Calranex.Aci
                     case "rn":
                         // rn is rebuilt from dn only if dn was already read, which depends on dn
                         // appearing before rn in the element's attribute order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -461,7 +461,7 @@ namespace Calranex.Aci {
 
                 // When rn is empty but dn is set, the last dn segment is written instead. For
                 // example, dn "x/y/HDfvOverallHealth1mo-3" writes rn "HDfvOverallHealth1mo-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
 
@@ -586,7 +586,7 @@ namespace Calranex.Aci {
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element. If rn comes first, dn is not yet set and an empty rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                             break;
 

@@ -306,7 +306,7 @@ namespace Calranex.Aci
                // When rn was never set, the written value is derived from dn the same way, e.g. a
                // dn of "uni/x/HDfvOverallHealth1qtr-3" writes rn "HDfvOverallHealth1qtr-3"; if
                // both are empty, rn is written as it stands.
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
 
             }
 
@@ -400,7 +400,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the text after the last slash of dn, so
                             // this only works when dn came earlier among the attributes; if rn
                             // arrives first it keeps the empty value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                             case "status" : 

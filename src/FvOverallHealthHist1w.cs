@@ -184,7 +184,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // Same rule as on load: with rn empty and dn set, the text after the last slash of
                 // dn is written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -249,7 +249,7 @@ namespace Calranex.Aci {
                             // An empty rn is rebuilt from the last segment of dn, which only works
                             // when dn was read earlier in the same element;
                             // "a/b/HDfvOverallHealth1w-3" gives "HDfvOverallHealth1w-3".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -87,7 +87,7 @@ namespace Calranex.Aci
 			w.WriteAttributeString ("pndg", pndg);
 			}
 			if (option == WriteXmlOption.All) {
-			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^.*/", "") : rn));
+			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			}
 			if (option == WriteXmlOption.All) {
 			w.WriteAttributeString ("status", status);
@@ -127,7 +127,7 @@ namespace Calranex.Aci
 						pndg = r.Value;
 						break;
 					case "rn":
-						rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^.*/", "") : r.Value);
+						rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

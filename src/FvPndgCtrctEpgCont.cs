@@ -135,7 +135,7 @@ namespace Calranex.Aci {
             {
             // Falls back to the last dn segment when rn is unset. For example, dn
             // "a/b/pctrct-[x]-req-[y]" yields "pctrct-[x]-req-[y]".
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This fallback depends on attribute order. It only works if "dn" came
                         // before "rn" in the element; otherwise the empty value is kept.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -159,10 +159,10 @@ namespace Calranex.Aci {
             }
             if ((option == WriteXmlOption.All)) {
                 // When rn is empty but dn is set, rn is derived as the dn's last segment. The
-                // greedy pattern strips everything up to the last slash, so "uni/tn-a/polDelSt"
-                // gives "polDelSt". If both are empty, the empty rn is written as is.
+                // pattern strips everything up to the last slash, so "uni/tn-a/polDelSt" gives
+                // "polDelSt". If both are empty, the empty rn is written as is.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -311,7 +311,7 @@ namespace Calranex.Aci {
                             // element. If rn comes first, dn is still unset and the empty rn is
                             // kept.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

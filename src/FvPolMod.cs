@@ -163,7 +163,7 @@ namespace Calranex.Aci {
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -327,7 +327,7 @@ namespace Calranex.Aci {
                             // The derivation uses the dn read so far, so it needs dn to come
                             // before rn in the element. Otherwise the empty rn is kept.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

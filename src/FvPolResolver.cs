@@ -91,7 +91,7 @@ namespace Calranex.Aci {
                 // An empty rn falls back to the text after the last slash of dn. For example,
                 // "uni/polresolver" gives "polresolver".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -166,7 +166,7 @@ namespace Calranex.Aci {
                             // This uses dn only if dn was already read from an earlier attribute
                             // in the same element.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && string.IsNullOrEmpty(this.dn) == false) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -112,7 +112,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is empty but dn is set, rn is taken from the text after the last slash of dn.
         // For example, dn "uni/tn-a/x" gives "x".
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); // rn
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // rn
       }
 
       if (option == WriteXmlOption.All) {
@@ -178,7 +178,7 @@ namespace Calranex.Aci {
             case "rn":
               // The dn fallback works only if the dn attribute came earlier in the document. If rn
               // is empty and precedes dn, rn stays empty.
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "scopeId":
               scopeId = r.Value;

@@ -78,7 +78,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is empty and dn is present, rn is derived from the part after the last slash of
         // dn. For example, "uni/reppcont" gives "reppcont".
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); // rn
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // rn
       }
 
       if (option == WriteXmlOption.All) {
@@ -120,7 +120,7 @@ namespace Calranex.Aci {
             case "rn":
               // The fallback depends on dn having been read first. An empty rn that precedes dn
               // stays empty.
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               status = r.Value;

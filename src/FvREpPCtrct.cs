@@ -98,7 +98,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is empty and dn is present, rn is the text after the last slash of dn. For
         // example, "uni/reppcont/k" gives "k".
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); // rn
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // rn
       }
 
       if (option == WriteXmlOption.All) {
@@ -148,7 +148,7 @@ namespace Calranex.Aci {
               break;
             case "rn":
               // The dn fallback works only when dn appeared earlier among the attributes.
-              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               status = r.Value;

@@ -250,9 +250,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is missing it is taken as the text after the last slash of dn. For
-                // example, dn "uni/tn-a/ap-b" gives rn "ap-b". The regex is greedy, so it strips
-                // up to the final '/'.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // example, dn "uni/tn-a/ap-b" gives rn "ap-b".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -322,7 +321,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to dn works only if the dn attribute appeared earlier
                             // in the element. If an empty rn comes first, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -274,7 +274,7 @@ namespace Calranex.Aci
             if ((option!=WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02) != 0))
             {
                 // rn is derived from dn when rn is empty
-                w.WriteAttributeString("rn", (( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option==WriteXmlOption.All)
             {
@@ -383,7 +383,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only works if "dn" came earlier in the attribute list.
                             // If "rn" comes first, an empty rn stays empty.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

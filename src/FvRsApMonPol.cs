@@ -234,7 +234,7 @@ namespace Calranex.Aci
             {
                 // When no rn is held, it is taken from the last segment of dn. For example, dn
                 // "uni/tn-a/ap-b/rsApMonPol" gives rn "rsApMonPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -326,7 +326,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This derives rn from dn only if dn came earlier among the attributes.
                         // Otherwise the empty value is stored as is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "state":
                         state = r.Value;

@@ -234,7 +234,7 @@ namespace Calranex.Aci
                 // An empty rn falls back to the text after the last "/" in dn. For example, dn
                 // "uni/tn-a/BD-b/subnet-[x]/rsBDSubnetToOut-out1" gives "rsBDSubnetToOut-out1".
                 // The fallback is not built from MakeRn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -326,7 +326,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback works only if dn appeared earlier among the attributes.
                         // If it has not, an empty value stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "state":
                         state = r.Value;

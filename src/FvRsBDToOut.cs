@@ -180,7 +180,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
 				// When rn is empty but dn is set, the last path segment of dn is written instead,
 				// so "uni/tn-a/BD-b/rsBDToOut-x" yields "rsBDToOut-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", state);
@@ -250,7 +250,7 @@ namespace Calranex.Aci
 						break;
 					// When rn arrives empty, it is taken from the last segment of dn, which only
 					// works when dn came earlier in the attribute order.
-					case "rn":rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					case "rn":rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":state = r.Value;
 						break;

@@ -267,7 +267,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is taken from dn by dropping everything up to
                 // the last slash. For example, "uni/tn-a/BD-b/rsBDToProfile" gives
                 // "rsBDToProfile". The stored rn field is not changed.
-                w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn",String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if(option == WriteXmlOption.All){w.WriteAttributeString("state",state);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("stateQual",stateQual);}
@@ -337,7 +337,7 @@ namespace Calranex.Aci
                             // This derives rn from dn the same way on read. It only works if the
                             // dn attribute came before rn, because otherwise dn is still unset
                             // here.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
 
                         case "state":

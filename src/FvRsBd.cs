@@ -409,7 +409,7 @@ namespace Calranex.Aci
             // gives "rsbd".
             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) 
                 && !string.IsNullOrEmpty(this.dn) ? 
-                Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -517,7 +517,7 @@ namespace Calranex.Aci
                         // already been read.
                         this.rn = string.IsNullOrEmpty(r.Value)
                             && !string.IsNullOrEmpty(this.dn) ?
-                            Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

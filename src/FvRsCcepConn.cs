@@ -178,7 +178,7 @@ public class FvRsCcepConn : ManagedObject
             // When rn is unset it is taken from dn by cutting everything up to the last slash, for
             // example "uni/tn-a/rsccepConn" gives "rsccepConn". With both rn and dn empty, rn is
             // written as it is.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && false))
         {
@@ -249,7 +249,7 @@ public class FvRsCcepConn : ManagedObject
                    case "rn":
                        // An empty rn falls back to the last segment of dn. That works only if dn
                        // came earlier in the same element, so attribute order matters here.
-                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                    case "state":
                        this.state = r.Value;

@@ -283,7 +283,7 @@ public class FvRsCons : ManagedObject
         {
             // rn falls back to the last segment of dn, for example
             // "uni/tn-a/ap-b/epg-c/rscons-web" gives "rscons-web".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && false))
         {
@@ -394,7 +394,7 @@ public class FvRsCons : ManagedObject
                        break;
                    case "rn":
                        // The fallback depends on dn having been read earlier in this element.
-                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                    case "state":
                        this.state = r.Value;

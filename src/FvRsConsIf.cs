@@ -181,7 +181,7 @@ namespace Calranex.Aci
             // sent instead, e.g. dn "uni/tn-a/ap-b/epg-c/rsconsIf-x" gives "rsconsIf-x". A dn with
             // no slash is sent whole.
             if (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x2) == 0) { }
-            else w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            else w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             // Bit 0x4 guards status. Status has no setter in this class, so its bit is set here
@@ -230,7 +230,7 @@ namespace Calranex.Aci
                     case "rType": rType = r.Value; break;
                     // rn falls back to the tail of dn only if dn came earlier in the attribute
                     // order. If dn appears later, an empty rn stays empty.
-                    case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "state": state = r.Value; break;
                     case "stateQual": stateQual = r.Value; break;
                     case "status": status = r.Value; break;

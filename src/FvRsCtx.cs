@@ -196,7 +196,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the last dn segment is used; for dn
                 // "uni/tn-a/x/rsctx" this writes "rsctx".
-                w.WriteAttributeString("rn", ((this.rn == null || this.rn == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((this.rn == null || this.rn == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
     
             if (option == WriteXmlOption.All)
@@ -303,7 +303,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on dn having been read first; if rn comes before dn in
                             // the element, an empty rn stays empty.
-                            this.rn = ((r.Value == null || r.Value == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", "^.*/", "") : r.Value);
+                            this.rn = ((r.Value == null || r.Value == "") && (this.dn != null && this.dn != "") ? System.Text.RegularExpressions.Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

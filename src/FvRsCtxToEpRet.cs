@@ -280,7 +280,7 @@ namespace Calranex.Aci {
                 // With no rn stored, the last segment of dn is used instead: a dn of
                 // "uni/tn-a/ctx-b/rsctxToEpRet" gives "rsctxToEpRet".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-            Regex.Replace(dn, @"^.*/", "") : rn);
+            Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -366,7 +366,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from dn only if dn was seen first in this
                         // element; if rn comes before dn it stays empty.
                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                        Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

@@ -139,7 +139,7 @@ namespace Calranex.Aci
             // When rn is unset but dn is present, rn is derived as the text after the last slash
             // of dn; for example a dn of "uni/tn-a/ap-b/epg-c/rscustQosPol" yields "rscustQosPol".
             // A dn with no slash is written unchanged.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0) w.WriteAttributeString("status", this.status);
@@ -197,7 +197,7 @@ namespace Calranex.Aci
                     // The rn attribute depends on dn already being read, so an empty rn only takes
                     // the dn tail when dn came earlier in the attribute order; otherwise rn stays
                     // empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break; 
                 case "state":
                     this.state = r.Value;

@@ -171,7 +171,7 @@ public class FvRsDomAtt : ManagedObject {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) > 0) {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn, e.g. dn "uni/tn-a/ap-b/epg-c/rsdomAtt-[x]" gives "rsdomAtt-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -250,7 +250,7 @@ public class FvRsDomAtt : ManagedObject {
                         case "rn":
                             // This depends on attribute order: dn is only used as a fallback if it
                             // was read before rn in the same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -377,7 +377,7 @@ namespace Calranex.Aci
             {
                 // The same dn fallback is applied at write time, so an object loaded with only a
                 // dn still writes a non-empty rn. The field itself is left unchanged.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -469,11 +469,11 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // When rn is empty, it is taken from whatever dn was read earlier in
-                            // this element, so the result depends on attribute order. The greedy
+                            // this element, so the result depends on attribute order. The
                             // pattern strips everything through the last slash, so dn
                             // "uni/tn-a/fvRsDomAttTask-x" gives "fvRsDomAttTask-x". If dn comes
                             // after rn, or dn is empty, rn keeps the empty value.
-                            rn= (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn= (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = System.Xml.XmlConvert.ToUInt32(r.Value);

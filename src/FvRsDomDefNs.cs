@@ -236,7 +236,7 @@ namespace Calranex.Aci
         {
           // When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
           // For example, "uni/tn-a/rsdomDefNs" gives "rsdomDefNs".
-          w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+          w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
 
         if (option == WriteXmlOption.All)
@@ -344,7 +344,7 @@ namespace Calranex.Aci
                      {
                         // The rn fallback from dn works only if dn was read earlier in the same
                         // element. Otherwise rn stays as it appears in the XML.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value; 
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
                      }
                      break;
                   case "state":

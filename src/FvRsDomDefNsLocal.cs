@@ -252,7 +252,7 @@ namespace Calranex.Aci
         {
           // When rn is empty but dn is set, rn is taken as the last segment of dn. For example,
           // "uni/x/rsdomDefNsLocal" gives "rsdomDefNsLocal".
-          w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+          w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
 
         if (option == WriteXmlOption.All)
@@ -357,7 +357,7 @@ namespace Calranex.Aci
                      {
                         // dn is available as a fallback only if it came before rn in the attribute
                         // order.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value; 
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
                      }
                      break;
                   case "state":

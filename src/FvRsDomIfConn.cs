@@ -162,7 +162,7 @@ public class FvRsDomIfConn :  ManagedObject {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken as everything after the last slash
                 // of dn; for a dn of "a/b/rsdomIfConn" that gives "rsdomIfConn".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -222,7 +222,7 @@ public class FvRsDomIfConn :  ManagedObject {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn was read earlier in attribute
                         // order; if rn comes first, the empty value is kept.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "state":
                         this.state = r.Value;

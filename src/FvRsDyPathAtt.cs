@@ -171,7 +171,7 @@ public class FvRsDyPathAtt :  ManagedObject {
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken as everything after the last slash
                 // of dn.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -229,7 +229,7 @@ public class FvRsDyPathAtt :  ManagedObject {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn was read earlier in attribute
                         // order.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "state":
                         this.state = r.Value;

@@ -143,7 +143,7 @@ namespace Calranex.Aci
             // When rn is unset it is derived from the last dn segment, for example dn
             // "uni/tn-a/ap-b/epg-c/rsEPgDefToL2Dom" gives rn "rsEPgDefToL2Dom".
             if (option == WriteXmlOption.All)
-            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All)
             { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All)
@@ -196,7 +196,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is replaced by the text after the last slash of dn; if
                             // dn is still empty the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state":
                             state = r.Value; break;
                         case "stateQual":

@@ -135,7 +135,7 @@ namespace Calranex.Aci
             // When rn is unset it comes from the last dn segment, for example
             // "uni/tn-a/ap-b/epg-c/rsEPgDefToL3Dom" gives "rsEPgDefToL3Dom".
             if (option == WriteXmlOption.All)
-            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All)
             { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All)
@@ -189,7 +189,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn takes the text after the last slash of dn; with no dn
                             // yet the empty value stays.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state":
                             state = r.Value; break;
                         case "stateQual":

@@ -230,7 +230,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the last path segment of dn is written. For
                 // example, dn "uni/tn-a/x/rsEpDefRefToL2MacEp" yields rn "rsEpDefRefToL2MacEp".
                 // With no slash the whole dn is kept.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -303,7 +303,7 @@ namespace Calranex.Aci
                             // An empty rn is derived from dn only if dn was already read, so the
                             // result depends on attribute order. If rn comes first and is empty,
                             // it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

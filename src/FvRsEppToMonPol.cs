@@ -186,7 +186,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("rType", this.rType);
 			// When rn is empty, it is taken as the part of dn after the last slash, so a dn of
 			// "x/rseppToMonPol" yields "rseppToMonPol".
-			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("state", this.state);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("stateQual", this.stateQual);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("status", this.status);
@@ -229,7 +229,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Attributes come in document order, so this fallback from dn works
 							// only if dn appears before rn.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

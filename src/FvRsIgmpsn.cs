@@ -126,7 +126,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) !=0)) {
                 // With no rn but a dn, the last path segment of the dn is used, e.g. dn
                 // "uni/tn-a/BD-b/rsigmpsn" gives rn "rsigmpsn".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -209,7 +209,7 @@ namespace Calranex.Aci {
 						case "rn":
 						// An empty rn is rebuilt from the last segment of a dn that has already
 						// been read.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "state":
 						this.state = r.Value;

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
             // When rn is empty, it is taken as the text after the last slash of dn. For example,
             // dn "uni/tn-a/ap-b/epg-c/rsnic" gives "rsnic". A dn with no slash is used whole.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute is filled in from the last segment of dn, in
                             // the same way as in WriteXml.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

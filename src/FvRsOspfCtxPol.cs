@@ -272,7 +272,7 @@ namespace Calranex.Aci
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^.*/", "")) : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -373,7 +373,7 @@ namespace Calranex.Aci
                             rType = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -256,7 +256,7 @@ namespace Calranex.Aci
                 // An empty rn is taken from the last segment of dn. For example, dn
                 // "uni/tn-a/ctx-b/rsprotBy-t1" gives rn "rsprotBy-t1". The stored rn field is not
                 // changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			} 
 			if (option == WriteXmlOption.All)
 			{
@@ -363,7 +363,7 @@ namespace Calranex.Aci
                             // This fallback reads the dn field as it stands when "rn" is reached.
                             // It only works if "dn" came earlier on the same element. If "rn"
                             // comes first, or the object has no dn yet, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -197,10 +197,7 @@ namespace Calranex.Aci
 
             /* if property rn changes, it is not captured in XMLApi, since we use dn as an identifier */
             if (option == WriteXmlOption.All) {
-                // An empty rn is taken from the last dn segment: dn "x/rsprovDef-[t]" gives
-                // "rsprovDef-[t]"; a dn with a slash inside the brackets would give a shorter
-                // tail.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -282,7 +279,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // Falls back to the dn tail only if dn was read before rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                         case "state":

@@ -195,7 +195,7 @@ namespace Calranex.Aci
             {
             // When rn is empty, it is taken from dn after the last slash, e.g. "uni/tn-a/rsx-[b]"
             // gives "rsx-[b]"; a dn with no slash is returned whole.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn));
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -277,7 +277,7 @@ namespace Calranex.Aci
                         case "rn":
                             // If dn came earlier in the element and rn is empty, rn is taken from
                             // dn's last segment; if dn comes later, rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

@@ -194,7 +194,7 @@ namespace Calranex.Aci
             {
             // When rn is empty, it is taken from dn after the last slash, e.g.
             // "uni/a/rsstGrpAtt-[b]" gives "rsstGrpAtt-[b]".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn));
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -269,7 +269,7 @@ namespace Calranex.Aci
                         case "rn":
                             // rn falls back to dn's last segment only if dn was read before it in
                             // this element.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

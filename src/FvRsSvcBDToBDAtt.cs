@@ -145,7 +145,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
             // When rn is unset but dn is known, the rn is taken as the text after the last slash,
             // so "uni/tn-a/BD-b/rsSvcBDToBDAtt" gives "rsSvcBDToBDAtt".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this. rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this. rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -191,7 +191,7 @@ namespace Calranex.Aci {
                     case "rn":
                     // The dn fallback only applies when dn came earlier among the attributes; if
                     // rn comes first, an empty rn stays empty.
-                    this.rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                     case "state":

@@ -224,7 +224,7 @@ namespace Calranex.Aci
             // With no rn but a dn, the text after the last slash of dn is used. For example, dn
             // "a/b/rstoCtrct" gives "rstoCtrct". With both empty, rn is written as it stands.
             if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
 				w.WriteAttributeString("state", state);
@@ -284,7 +284,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This depends on dn having already been read. If rn comes before dn in
                         // the element, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "state":
                         state = r.Value; break;
                     case "stateQual":

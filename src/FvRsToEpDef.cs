@@ -153,9 +153,9 @@ public class FvRsToEpDef : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
-        // When rn is empty it is rebuilt from the last segment of dn; the greedy pattern strips
+        // When rn is empty it is rebuilt from the last segment of dn; the pattern strips
         // everything up to the final slash, so "uni/tn-a/rstoEpDef" gives "rstoEpDef".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -185,7 +185,7 @@ public class FvRsToEpDef : ManagedObject {
                     case "rType":  rType = rdr.Value; break;
                     // Falls back to the last dn segment only if dn has already been read;
                     // attribute order matters, so an empty rn that comes before dn stays empty.
-                    case "rn":  rn = string.IsNullOrEmpty(rdr.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rdr.Value; break;
+                    case "rn":  rn = string.IsNullOrEmpty(rdr.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rdr.Value; break;
                     case "state":  state = rdr.Value; break;
                     case "stateQual":  stateQual = rdr.Value; break;
                     case "status":  status = rdr.Value; break;

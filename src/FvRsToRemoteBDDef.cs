@@ -135,9 +135,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs",this.modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType",this.rType);
             // With no rn, the last path segment of dn is used: "uni/a/rstoRemoteBDDef-[x]" gives
-            // "rstoRemoteBDDef-[x]". A tDn containing "/" inside the brackets would cut the
-            // segment short.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // "rstoRemoteBDDef-[x]".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state",this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual",this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status",this.status);
@@ -178,7 +177,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The rn fallback needs dn to be loaded already, so it only works when
                         // "dn" comes before "rn" in the attribute order.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                         this.state = r.Value;

@@ -128,9 +128,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn",this.lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs",this.modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType",this.rType);
-            // A missing rn is rebuilt from the text after the last "/" in dn; a "/" inside the
-            // bracketed tDn breaks this.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state",this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual",this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status",this.status);
@@ -170,7 +168,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Falls back to dn only if "dn" was already read earlier in the attribute
                         // order.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                         this.state = r.Value;

@@ -144,7 +144,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All){
 				// When no rn is held, it is taken from the last segment of dn; for example
 				// "uni/remotepolholder/rstoRemoteConnInstrPol" gives "rstoRemoteConnInstrPol".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			}
 			if (option == WriteXmlOption.All){
 				w.WriteAttributeString("state", state);
@@ -209,7 +209,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Because this depends on dn, the fallback only works when the dn
 						// attribute comes before rn in the element.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						break;
 					
 					case "state":

@@ -102,8 +102,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn was never set but dn was, rn is the last dn segment. For example, dn
             // "a/b/rstoRemoteRFltP-[x]" gives rn "rstoRemoteRFltP-[x]". A tDn that itself contains
-            // '/' is cut at its last slash too, because the pattern is greedy.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // '/' is cut at its last slash too.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -149,7 +149,7 @@ namespace Calranex.Aci {
                         // Depends on attribute order. If rn comes before dn in the XML, dn is
                         // still null here, and an empty rn stays empty.
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -99,9 +99,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // Falls back to the text after the last '/' in dn when rn is empty. For example, dn
-            // "p/q/rstoRemoteRtdEpPInfoHolder-[t]" gives "rstoRemoteRtdEpPInfoHolder-[t]". A slash
-            // inside the bracketed tDn shortens the result further.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // "p/q/rstoRemoteRtdEpPInfoHolder-[t]" gives "rstoRemoteRtdEpPInfoHolder-[t]".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -143,7 +142,7 @@ namespace Calranex.Aci {
                         // Derives rn from dn only if dn appeared earlier among the attributes.
                         // Otherwise an empty rn is stored as is.
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -83,7 +83,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", this.rType); }
             // When rn is empty but dn is set, the rn is taken as the last path segment of dn. For
             // example, dn "a/b/rstoRemoteTabooDef-[x]" gives "rstoRemoteTabooDef-[x]".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") :  this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", this.state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", this.stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
@@ -109,7 +109,7 @@ namespace Calranex.Aci {
                         case "rType": this.rType = r.Value; break;
                         // The fallback to dn only works if the dn attribute came earlier in the
                         // element. If rn appears first, an empty rn stays empty.
-                        case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") :  r.Value; break;
+                        case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

@@ -81,7 +81,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", this.rType); }
             // An empty rn is taken from the last segment of dn. For example, dn
             // "p/q/rstoTabooDef-[t]" gives "rstoTabooDef-[t]".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") :  this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", this.state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", this.stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
@@ -106,7 +106,7 @@ namespace Calranex.Aci {
                         case "modTs": this.modTs = r.Value; break;
                         case "rType": this.rType = r.Value; break;
                         // The dn fallback works only if dn was read earlier in this same element.
-                        case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") :  r.Value; break;
+                        case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

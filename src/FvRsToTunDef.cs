@@ -136,7 +136,7 @@ namespace Calranex.Aci {
 			if (option==WriteXmlOption.All)	{
 				// When rn is empty but dn is set, rn is derived as the text after the last slash
 				// of dn, e.g. dn "a/b/rstoTunDef" gives rn "rstoTunDef".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option==WriteXmlOption.All)	{
 				w.WriteAttributeString("state", this.state);
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The fallback uses this.dn, so it only works if the dn attribute was
 							// read before rn in attribute order.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

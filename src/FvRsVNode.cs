@@ -162,10 +162,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("rType", this.rType);
 			}
 			if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)	{
-				// When rn is empty but dn is set, rn falls back to the last dn segment, e.g. dn
-				// "x/rsvNode-[y]" gives "rsvNode-[y]"; a dn containing slashes inside the brackets
-				// would be cut at the last slash instead.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option==WriteXmlOption.All)	{
 				w.WriteAttributeString("state", this.state);
@@ -236,7 +233,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Depends on dn having appeared earlier in the attribute list;
 							// otherwise an empty rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -173,9 +173,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
-            // because the greedy pattern removes everything up to that slash. For example,
+            // because the pattern removes everything up to that slash. For example,
             // "uni/tn-a/ap-b/epg-c/rsvm" gives "rsvm".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -225,7 +225,7 @@ namespace Calranex.Aci
                             // This derivation works only if the dn attribute came earlier in the
                             // element. If rn comes first, dn is still unset and an empty rn stays
                             // empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -122,9 +122,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            // An empty rn is taken from the text after the last slash in dn. Slashes inside a
-            // bracketed TDn split the name too, so "p/rtfileARemoteHostToEpp-[a/b]" gives "b]".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            // An empty rn is taken from the text after the last slash in dn.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -159,7 +158,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The value is derived only if dn was read earlier in the same
                             // element.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -103,7 +103,7 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
 	if (option == 0) {
         // If rn is empty but dn is known, rn falls back to the last dn segment. For example, dn
         // "a/b/c" gives "c".
-        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, "^.*/", ""));
+        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     }
 	if (option == 0) {
 		w.WriteAttributeString("status", status);
@@ -142,7 +142,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					this.modTs = r.Value;
 					break;
 				case "rn":
-					rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, "^.*/", "");
+					rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					break;
 				case "status":
 					status = r.Value;

@@ -101,7 +101,7 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
 	if (option == 0) {
         // If rn is missing, it is derived from dn by dropping everything up to the last '/'. For
         // example, dn "a/b/c" gives "c".
-        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, "^.*/", ""));
+        w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     }
 	if (option == 0) {
 		w.WriteAttributeString("status", status);
@@ -140,7 +140,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					this.modTs = r.Value;
 					break;
 				case "rn":
-					rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, "^.*/", "");
+					rn = !String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					break;
 				case "status":
 					status = r.Value;

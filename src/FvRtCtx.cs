@@ -137,10 +137,10 @@ namespace Calranex.Aci
             {    w.WriteAttributeString("lcOwn", lcOwn); }
             if (option == WriteXmlOption.All)
             {    w.WriteAttributeString("modTs", modTs); }
-            // When rn is empty, it is rebuilt from the last path segment of dn. The greedy pattern
-            // strips everything up to the last slash, so "a/b/c" gives "c".
+            // When rn is empty, it is rebuilt from the last path segment of dn. The pattern strips
+            // everything up to the last slash, so "a/b/c" gives "c".
             if (option == WriteXmlOption.All)
-            {    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            {    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All)
             {    w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All)
@@ -181,7 +181,7 @@ namespace Calranex.Aci
                             // This fallback uses dn only if the dn attribute came earlier in the
                             // attribute order. Otherwise dn is still unset and an empty rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

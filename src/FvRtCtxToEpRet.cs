@@ -125,7 +125,7 @@ public class FvRtCtxToEpRet : ManagedObject {
         if (option == WriteXmlOption.All) {
             // With no stored rn, rn is taken from the text after the last slash of dn, e.g. dn
             // "a/b/c" gives rn "c". With both empty, rn is written as is.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -165,7 +165,7 @@ public class FvRtCtxToEpRet : ManagedObject {
         case "rn":
             // An empty rn falls back to dn only if the dn attribute came earlier in the element.
             // Otherwise rn stays empty.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
            break;                
         case "status":
             this.status = r.Value;

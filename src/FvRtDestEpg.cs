@@ -137,7 +137,7 @@ public class FvRtDestEpg : ManagedObject {
         if (option == WriteXmlOption.All) {
             // With no stored rn, rn is taken from the text after the last slash of dn, e.g. dn
             // "a/b/c" gives rn "c".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -179,7 +179,7 @@ public class FvRtDestEpg : ManagedObject {
            break;                
         case "rn":
             // An empty rn falls back to dn only if the dn attribute came earlier in the element.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
            break;                
         case "status":
             this.status = r.Value;

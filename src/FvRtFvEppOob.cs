@@ -207,7 +207,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             // An empty rn is taken from the text after the last slash of dn. For example, dn
             // "a/b/c" gives "c", and an empty dn leaves rn as it is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -234,7 +234,7 @@ namespace Calranex.Aci
                         case "modTs": this.modTs = r.Value; break;
                         // An empty rn is filled from dn only if dn came earlier among the
                         // attributes. Otherwise the empty value stays.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;

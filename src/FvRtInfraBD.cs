@@ -207,9 +207,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-            // An empty rn is taken from the text after the last slash of dn, because the match is
-            // greedy. For example, dn "a/b/c" gives "c".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // An empty rn is taken from the text after the last slash of dn. For example, dn
+            // "a/b/c" gives "c".
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -236,7 +236,7 @@ namespace Calranex.Aci
                         case "modTs": this.modTs = r.Value; break;
                         // An empty rn is filled from dn only if dn was read before it. Attribute
                         // order therefore decides the result.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;

@@ -187,7 +187,7 @@ namespace Calranex.Aci
 		if (WriteXmlOption.All == option) {
 		    // When rn is empty it is rebuilt from the last dn segment; for example dn
 		    // "a/b/rtmgmtInstPCtx-[x]" gives rn "rtmgmtInstPCtx-[x]".
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 
 		if (WriteXmlOption.All == option) {
@@ -236,7 +236,7 @@ namespace Calranex.Aci
 			    break;
 			
 			case "rn":
-			    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+			    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			    break;
 			
 			case "status":

@@ -146,7 +146,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All){w.WriteAttributeString("modTs", modTs);}
             // When rn is empty, it is rebuilt from the last dn segment. For example, dn
             // "uni/x/rtmgmtMgmtBD-[t]" gives "rtmgmtMgmtBD-[t]".
-            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("status", status);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tCl", tCl);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tDn", tDn);}
@@ -186,7 +186,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only works if dn came earlier in attribute order.
                             // Otherwise dn is still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -143,7 +143,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All){w.WriteAttributeString("modTs", modTs);}
             // An empty rn falls back to the text after the last slash of dn. For example,
             // "a/b/rtvmmMgmtEPg-[t]" gives "rtvmmMgmtEPg-[t]".
-            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("status", status);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tCl", tCl);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tDn", tDn);}
@@ -181,7 +181,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // Depends on dn having been read first in attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

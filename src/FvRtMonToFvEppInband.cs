@@ -144,7 +144,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All){w.WriteAttributeString("modTs", modTs);}
             // Missing rn is derived from the last dn segment. For example,
             // "x/rtpolMonToFvEppInband-[t]" gives "rtpolMonToFvEppInband-[t]".
-            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)==true && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("status", status);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tCl", tCl);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("tDn", tDn);}
@@ -182,7 +182,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // Takes effect only if dn preceded rn among the attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

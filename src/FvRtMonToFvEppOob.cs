@@ -72,7 +72,7 @@ public class FvRtMonToFvEppOob : ManagedObject {
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("modTs", this.modTs);
       // An empty rn falls back to the text after the last slash of dn, e.g.
       // "p/rtpolMonToFvEppOob-[t]" gives "rtpolMonToFvEppOob-[t]".
-      if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""):this.rn);
+      if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("status", this.status);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("tCl", this.tCl);
       if (option == Calranex.Aci.WriteXmlOption.All)   w.WriteAttributeString("tDn", this.tDn);
@@ -93,7 +93,7 @@ public class FvRtMonToFvEppOob : ManagedObject {
                     case "modTs": this.modTs = r.Value; break;
                     // The dn fallback only works when dn came before rn in the element; attribute
                     // order decides it.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", ""):r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // A missing rn is derived from the text after the last slash of dn. For example,
                 // dn "a/b/c" gives rn "c". If tDn itself holds slashes, only its tail survives.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -201,7 +201,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback reads dn as already loaded, so it only applies when the
                             // dn attribute comes before rn in the reply.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

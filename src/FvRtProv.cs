@@ -109,9 +109,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn was never set, it is taken from the part of dn after the last slash, for
-                // example "a/b/c" gives "c". The match is greedy, so a slash inside a bracketed
-                // tDn also counts.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // example "a/b/c" gives "c".
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -163,7 +162,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn is only available here if its attribute came earlier. Otherwise
                             // an empty rn stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

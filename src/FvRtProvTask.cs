@@ -172,7 +172,7 @@ namespace Calranex.Aci
             {
                 // rn falls back to the text after the last slash in dn when it is null or empty,
                 // for example "a/b/fvRtProvTask-x" gives "fvRtProvTask-x".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -265,7 +265,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is derived from dn only if dn appeared earlier among the
                             // attributes.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             // Same rule as fail: out-of-range or non-numeric text goes to

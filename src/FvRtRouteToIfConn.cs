@@ -102,7 +102,7 @@ namespace Calranex.Aci {
                 // When rn is missing it is taken as the text after the last slash of dn. For
                 // example, "uni/tn-a/rtipRouteToIfConn-[x]" gives "rtipRouteToIfConn-[x]". A dn
                 // that has no slash is used as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -139,7 +139,7 @@ namespace Calranex.Aci {
                         case "modTs": modTs = r.Value; break;
                         // The same fallback as on write. It only works if dn was read before rn;
                         // if rn comes first, dn is still empty and rn stays blank.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "tCl": tCl = r.Value; break;
                         case "tDn": tDn = r.Value; break;

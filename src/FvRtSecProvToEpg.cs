@@ -96,7 +96,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // A blank rn is filled with the last path segment of dn. For example,
                 // "uni/x/rtaaaSecProvToEpg-[p]" gives "rtaaaSecProvToEpg-[p]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -131,7 +131,7 @@ namespace Calranex.Aci {
                         case "modTs": modTs = r.Value; break;
                         // This relies on dn appearing before rn among the attributes; otherwise
                         // the rn fallback finds no dn.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "tCl": tCl = r.Value; break;
                         case "tDn": tDn = r.Value; break;

@@ -104,7 +104,7 @@ namespace Calranex.Aci
                 // When rn is unset but dn is known, the last dn segment is used; for dn
                 // "a/b/rtspanSrcToEpP-[x]" this writes "rtspanSrcToEpP-[x]". A tDn holding a slash
                 // would cut the segment short.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -145,7 +145,7 @@ namespace Calranex.Aci
 						// Only an empty rn is replaced, and only from a dn read earlier in the
 						// attribute order; if rn comes before dn the empty value is kept.
 						this.rn = r.Value == "" && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
 						break;
                     case "status":

@@ -99,8 +99,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All) {
                 // Falls back to the text after the last slash of dn; dn "p/q/rtspanSrcToEpg-[t]"
-                // yields "rtspanSrcToEpg-[t]". A slash inside tDn shortens the result.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // yields "rtspanSrcToEpg-[t]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -141,7 +141,7 @@ namespace Calranex.Aci
 						// The dn fallback only works if the dn attribute was read before rn;
 						// otherwise an empty rn stays empty.
 						this.rn = r.Value == "" && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
 						break;
                     case "status":

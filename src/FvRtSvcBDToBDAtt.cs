@@ -95,7 +95,7 @@ namespace Calranex.Aci
             if(option == Calranex.Aci.WriteXmlOption.All) {
                 // When rn is empty, it is taken from dn as the text after the last '/'. For
                 // example, dn "uni/tn-a/bd-b/rtSvcBDToBDAtt" gives "rtSvcBDToBDAtt".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == Calranex.Aci.WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -138,7 +138,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback only works if the dn attribute came before rn in the
                         // reply; otherwise dn is still unset here.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

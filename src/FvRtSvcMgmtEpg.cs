@@ -104,7 +104,7 @@ namespace Calranex.Aci
             if(option == Calranex.Aci.WriteXmlOption.All) {
                 // When rn is empty, it is taken from dn as the text after the last '/'. For
                 // example, dn "uni/tn-a/x" gives "x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == Calranex.Aci.WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback only works if dn appeared earlier in the attribute list
                         // than rn.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -123,7 +123,7 @@ namespace Calranex.Aci
             {
                 // When rn was never set but dn was, the last dn segment stands in. For
                 // "a/b/rttoDomDef-[x]" it writes "rttoDomDef-[x]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -170,7 +170,7 @@ namespace Calranex.Aci
                         // Relies on dn appearing before rn among the attributes. Otherwise an
                         // empty rn stays empty instead of taking the last dn segment.
                         case "rn":
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

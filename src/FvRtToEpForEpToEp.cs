@@ -129,7 +129,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // An empty rn is derived from dn by dropping everything up to the last slash. For
                 // example, "a/b/rtdbgacToEpForEpToEp-[x]" becomes "rtdbgacToEpForEpToEp-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses dn only if dn was read earlier. When rn comes
                             // before dn in the attribute order, the raw value is kept.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -135,10 +135,9 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty but dn is set, the RN is the last DN segment. The greedy
-                // pattern strips everything up to the final slash, so "uni/tn-a/x" gives "x". A
-                // slash inside the bracketed tDn would be cut the same way.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                // When rn is empty but dn is set, the RN is the last DN segment. The pattern
+                // strips everything up to the final slash, so "uni/tn-a/x" gives "x".
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -191,7 +190,7 @@ namespace Calranex.Aci
                         // rn seen before dn stays empty.
                         case "rn":
                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                       : r.Value;
                             break;
 

@@ -129,9 +129,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // An empty rn falls back to the text after the last slash of dn. The pattern is
-                // greedy, so "a/b/c" gives "c".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                // An empty rn falls back to the text after the last slash of dn.
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -183,7 +182,7 @@ namespace Calranex.Aci
                         // attribute order.
                         case "rn":
                             this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                       : r.Value;
                             break;
 

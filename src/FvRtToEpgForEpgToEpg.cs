@@ -201,9 +201,8 @@ namespace Calranex.Aci
             }
             if(option == WriteXmlOption.All){
                 // When rn is empty but dn is set, the rn is taken as the last path segment of dn.
-                // For example, dn "uni/tn-a/x-[b]" gives rn "x-[b]". A dn whose bracketed target
-                // itself holds a slash would be cut inside the bracket.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                // For example, dn "uni/tn-a/x-[b]" gives rn "x-[b]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if(option == WriteXmlOption.All){
                 w.WriteAttributeString("status", this.status);
@@ -257,7 +256,7 @@ namespace Calranex.Aci
                         case "rn":
                         // If rn arrives empty, it is rebuilt from dn only when dn was read earlier
                         // in the attribute order. If rn comes first, it stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                         case "status":

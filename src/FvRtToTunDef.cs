@@ -179,7 +179,7 @@ namespace Calranex.Aci {
 				{
 					// With rn unset and dn known, the last path segment of dn is written, e.g. dn
 					// "x/y/z" gives rn "z".
-					w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -217,7 +217,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The empty-rn fallback uses dn only if dn was already read earlier in the
                         // attribute list.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

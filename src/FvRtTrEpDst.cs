@@ -186,7 +186,7 @@ namespace Calranex.Aci {
 				{
 					// With rn unset and dn known, the text after the last slash of dn is written,
 					// e.g. dn "x/y/z" gives "z".
-					w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -222,7 +222,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // The fallback to the tail of dn only works if dn precedes rn in the XML.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -98,8 +98,8 @@ namespace Calranex.Aci{
                 {
                    // When rn is empty, the last dn segment stands in; for a dn of
                    // "a/b/rttraceroutepTrEpSrc-[x]" the written rn is "rttraceroutepTrEpSrc-[x]".
-                   // The greedy pattern strips up to the final slash, including any slash inside
-                   // the bracketed tDn.
+                   // The pattern strips up to the last slash outside brackets, so a slash inside the
+                   // bracketed tDn is kept.
                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All)

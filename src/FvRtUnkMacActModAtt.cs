@@ -135,7 +135,7 @@ public class FvRtUnkMacActModAtt : ManagedObject
             {
                 // If rn is unset but dn is known, rn is the text after the last '/' in dn. For
                 // example, "uni/a/rtvnsUnkMacActModAtt-[t]" gives "rtvnsUnkMacActModAtt-[t]".
-                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):rn);
+                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             }
         }
         if(WriteXmlOption.All==option)
@@ -188,7 +188,7 @@ public class FvRtUnkMacActModAtt : ManagedObject
                     case "rn":
                     // The fallback to dn only works if the dn attribute was read earlier on this
                     // element. Otherwise rn keeps the empty value.
-                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):r.Value;
+                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                     break;
                     case "status":
                     status=r.Value;

@@ -128,7 +128,7 @@ public class FvRtVConnToEpgEp : ManagedObject
             {
                 // An empty rn is taken from dn after its last '/'. For example,
                 // "p/q/rtvnsVConnToEpgEp-[z]" gives "rtvnsVConnToEpgEp-[z]".
-                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):rn);
+                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             }
         }
         if(WriteXmlOption.All==option)
@@ -180,7 +180,7 @@ public class FvRtVConnToEpgEp : ManagedObject
                     case "rn":
                     // Depends on attribute order: dn must already have been read for this fallback
                     // to apply.
-                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):r.Value;
+                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                     break;
                     case "status":
                     status=r.Value;

@@ -128,7 +128,7 @@ public class FvRtVConnToEpgSubnet : ManagedObject
             {
                 // When rn is empty and dn is set, rn is the last '/'-separated part of dn. For
                 // example, "r/s/rtvnsVConnToEpgSubnet-[k]" gives "rtvnsVConnToEpgSubnet-[k]".
-                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):rn);
+                w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             }
         }
         if(WriteXmlOption.All==option)
@@ -181,7 +181,7 @@ public class FvRtVConnToEpgSubnet : ManagedObject
                     case "rn":
                     // Works only if dn came before rn among the attributes. If not, an empty rn
                     // stays empty.
-                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^.*/",""):r.Value;
+                    rn=(string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                     break;
                     case "status":
                     status=r.Value;

@@ -127,7 +127,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", this.modTs);
             // Same fallback as on load: with rn empty and dn "a/b/c", the written rn is "c".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from the last segment of dn, so it only succeeds
                         // when dn came earlier in the attribute order; for dn
                         // "a/b/rtvxlanVxlanEppAtt-[x]" the result is "rtvxlanVxlanEppAtt-[x]".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -272,7 +272,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the written rn is derived by dropping everything
                 // up to and including the last slash of dn, so "uni/epp/rtd-[x]" is written as
                 // "rtd-[x]". If both are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("scopeId", scopeId);
@@ -369,7 +369,7 @@ namespace Calranex.Aci {
                             // attribute came earlier in the element than rn, because dn is read
                             // from the field as it stands at that moment. If rn comes first or dn
                             // is absent, the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
                             break;
                         case "scopeId":
                             this.scopeId = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn, e.g. dn "a/b/rtdEpPInfo" writes rn "rtdEpPInfo".
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, "^.*/", "")) : (this.rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : (this.rn));
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -211,7 +211,7 @@ namespace Calranex.Aci {
 					case "rn":
 					// The rn fallback reads this.dn, so it only works if the dn attribute came
 					// earlier in the element; if rn comes first and is empty, it stays empty.
-					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : (r.Value);
+					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 					break;
 					case "status":
 					this.status = r.Value;

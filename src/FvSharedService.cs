@@ -122,7 +122,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// With rn empty, rn is derived from dn by dropping everything up to and including
 				// the last slash.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, "^.*/", "")) : (this.rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : (this.rn));
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 					case "rn":
 					// An empty rn is only replaced when dn has already been read earlier in the
 					// same element.
-					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : (r.Value);
+					this.rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 					break;
 					case "status":
 					this.status = r.Value;

@@ -98,7 +98,7 @@ namespace Calranex.Aci {
             	w.WriteAttributeString("name", name);
             }
             if (option == WriteXmlOption.All) {
-            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
             	w.WriteAttributeString("status", status);
@@ -138,7 +138,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback only works if dn was read earlier in attribute order. If
                         // rn comes first, an empty rn stays empty.
-                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

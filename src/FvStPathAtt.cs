@@ -153,7 +153,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
             	// An empty rn is derived from the tail of dn after its last '/'. For example,
             	// "a/b/stpathatt-[p1]" gives "stpathatt-[p1]".
-            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
             	w.WriteAttributeString("status", status);
@@ -207,7 +207,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // The dn fallback needs dn to appear before rn in the attribute list.
-                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -163,7 +163,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
             	// Falls back to the dn's last path segment when rn is empty. For example,
             	// "x/y/strgissues" gives "strgissues".
-            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            	w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
             	w.WriteAttributeString("status", status);
@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Derives rn from a dn read earlier in the same attribute list. If dn
                         // comes after rn, an empty rn is kept as is.
-                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -224,7 +224,7 @@ namespace Calranex.Aci
 			w.WriteAttributeString("originMinority",originMinority);
 			          
 			if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			          
 			if (option == WriteXmlOption.All)
 			w.WriteAttributeString("runId",XmlConvert.ToString(runId));
@@ -314,7 +314,7 @@ namespace Calranex.Aci
 						// after rn leaves rn empty. Example: dn
 						// "uni/tn-a/fvSubnetBDDefContTask-UpdateBDHolder" gives rn
 						// "fvSubnetBDDefContTask-UpdateBDHolder".
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : r.Value;	
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;	
 						break;
 					case "runId":
 						runId = XmlConvert.ToUInt32(r.Value);

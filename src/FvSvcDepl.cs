@@ -137,7 +137,7 @@ public class FvSvcDepl : ManagedObject
 			// When rn is unset but dn is known, the last segment of dn after the final slash is
 			// written instead, so the emitted element always carries a relative name that can be
 			// derived.
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -178,7 +178,7 @@ public class FvSvcDepl : ManagedObject
 				// An empty rn falls back to the last path segment of dn, e.g. dn
 				// "uni/tn-a/svcdepl" gives "svcdepl". This only works if dn was read before rn in
 				// the attribute order.
-				rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 						case "status":
 				status = r.Value;

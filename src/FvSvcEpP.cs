@@ -238,7 +238,7 @@ namespace Calranex.Aci {
 			// When no rn is held but a dn is, the rn written is the dn's last path segment: dn
 			// "uni/epp/vns-[x]" gives rn "vns-[x]". A dn with no slash is written whole.
 			if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) {
-			report_rn = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+			report_rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 			}
 			w.WriteAttributeString("rn", report_rn);
 			w.WriteAttributeString("scopeId", this.scopeId);
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
 							// Attribute order matters here: this fallback only sees a dn that came
 							// before rn in the element, so an empty rn followed by dn stays empty.
 							if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-								this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+								this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 							break;
 						case "scopeId":
 							this.scopeId = r.Value;

@@ -210,7 +210,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // When rn is empty, the text after the last slash in dn is used instead.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) 
-                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -291,7 +291,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback works only if dn was read before rn.
                             this.rn = (string.IsNullOrEmpty(r.Value) 
-                                        && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                        && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -198,7 +198,7 @@ public override void MarkDirty() {
             // When rn is empty it is derived from dn by cutting everything up to the last slash.
             // For example dn "uni/tn-web" gives "tn-web". When both rn and dn are empty, the empty
             // rn is written.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 	}
 
                 if (option != WriteXmlOption.Dirty ||  
@@ -271,7 +271,7 @@ public override void MarkDirty() {
                     case "rn" :
                         // rn can be derived only from a dn read earlier. If the rn attribute comes
                         // before dn, an empty rn stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                     case "status" :

@@ -160,7 +160,7 @@ namespace Calranex.Aci
                 }
                 // When rn was never set, it is written as the part of dn after the last slash, so
                 // the rn attribute still names this object.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }));
             actions.Add(new Action(() =>
             {
@@ -213,7 +213,7 @@ namespace Calranex.Aci
                 // An empty rn attribute is filled from the last path segment of dn, but only if dn
                 // was read earlier in the attribute order; for dn "uni/tn-a/unkMacAct" this yields
                 // "unkMacAct".
-                actions.Add("rn", new Action(() => { rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; }));
+                actions.Add("rn", new Action(() => { rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }));
                 actions.Add("status", new Action(() => { status = r.Value; }));
                 actions.Add("unkMacUcastAct", new Action(() => { unkMacUcastAct = r.Value; }));
                 try

@@ -218,7 +218,7 @@ namespace Calranex.Aci
                  // Same fallback as in LoadFromXml. When rn is empty but dn is set, the last
                  // segment of dn is written. For example, dn "uni/a/fvVDEpTask-none" writes rn
                  // "fvVDEpTask-none".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -356,10 +356,9 @@ namespace Calranex.Aci
                     
                     case "rn":
                         
-                            // An empty rn is derived from dn by dropping everything up to the last
-                            // slash, since ".*" is greedy. For example, dn "uni/tn-a/x-1" gives rn
-                            // "x-1". If dn is also empty or not yet read, the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            // For example, dn "uni/tn-a/x-1" gives rn "x-1". If dn is also empty
+                            // or not yet read, the empty value is kept.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         
                         break;
                     

@@ -126,7 +126,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All) {
                  // Writes the last segment of dn when rn is empty.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("status", this.status);
@@ -209,7 +209,7 @@ namespace Calranex.Aci
                         
                             // An empty rn falls back to the text after the last slash of dn. For
                             // example, dn "uni/x/vnode-7" gives "vnode-7".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         
                         break;
                     

@@ -308,7 +308,7 @@ namespace Calranex.Aci
               // Bit 2 of the dirty mask guards rn.
               if (option == WriteXmlOption.Dirty && (dirtyMask0 & 2U) == 0) {
                       } else {
-          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
               }
               if (option == WriteXmlOption.All) {
           w.WriteAttributeString("scope", scope);
@@ -406,7 +406,7 @@ namespace Calranex.Aci
             case "rn":
               // The derivation uses dn as it stands at this point, so it only works when dn
               // appears before rn among the attributes. Otherwise an empty rn is kept as empty.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "scope":
               scope = r.Value;

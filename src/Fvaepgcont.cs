@@ -171,7 +171,7 @@ namespace Calranex.Aci
               if (option == WriteXmlOption.All) {
           // Same rule as the endpoint group: an empty rn falls back to the text after the last
           // slash of dn.
-          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
               }
               if (option == WriteXmlOption.All) {
           w.WriteAttributeString("status", status);
@@ -233,7 +233,7 @@ namespace Calranex.Aci
             case "rn":
               // Depends on dn having been read first among the attributes; otherwise an empty rn
               // stays empty.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               status = r.Value;

@@ -332,7 +332,7 @@ namespace Calranex.Aci
 			// last slash of dn. For example,
 			// "uni/infra/vlanns-[p]-static/from-[vlan-10]-to-[vlan-20]" gives
 			// "from-[vlan-10]-to-[vlan-20]".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) writer.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) writer.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) writer.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TO) != 0) writer.WriteAttributeString("to", to);
 			if (option == WriteXmlOption.All) writer.WriteAttributeString("uid", XmlConvert.ToString(uid)) /* readonly */;
@@ -400,7 +400,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback sees only a dn read earlier in this loop, so it
                             // depends on the order of attributes in the element.
-                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : reader.Value;
+                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                         	break;
                         case "status":
                             this.status = reader.Value;

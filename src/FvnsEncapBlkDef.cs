@@ -334,7 +334,7 @@ namespace Calranex.Aci
 			// An empty rn falls back to the last path segment of dn. For example,
 			// "a/b/deffrom-[vlan-1]-to-[vlan-5]" yields "deffrom-[vlan-1]-to-[vlan-5]". If dn is
 			// empty too, rn is written as it is.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) writer.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) writer.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) writer.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TO) != 0) writer.WriteAttributeString("to", to);
 			if (option == WriteXmlOption.All) writer.WriteAttributeString("uid", XmlConvert.ToString(uid)) /* readonly */;
@@ -401,7 +401,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if the dn attribute came earlier in the element.
                             // Otherwise the fallback finds dn empty and keeps the empty value.
-                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : reader.Value;
+                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                         	break;
                         case "status":
                             this.status = reader.Value;

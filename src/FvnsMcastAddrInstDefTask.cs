@@ -315,7 +315,7 @@ namespace Calranex.Aci
                 // Derives rn from the text after the last '/' of dn when rn is empty. For example,
                 // dn "a/b/fvnsMcastAddrInstDefTask-AddorDel" gives
                 // "fvnsMcastAddrInstDefTask-AddorDel".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -414,7 +414,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This fallback needs dn to have been read earlier in the attribute
                             // order. Otherwise an empty rn remains empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             // Same rule as fail: values outside 0 to 4294967295 go to xtraProperty

@@ -160,7 +160,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
             // When rn is empty but dn is known, rn is taken from the last path segment of dn; for
             // example, dn "uni/infra/maddrns-p1" writes rn "maddrns-p1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^.*/", ""));
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Attributes without a matching field, kept in xtraProperty while loading, are written
@@ -216,7 +216,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last segment of dn, but
                             // only if dn was already read, so this depends on dn coming before rn
                             // in the attribute order.
-                            rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^.*/", "");
+                            rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
                         case "status":
                             status = r.Value;

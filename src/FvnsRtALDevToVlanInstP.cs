@@ -91,7 +91,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("lcOwn", lcOwn);
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("modTs", modTs);
             // An empty rn falls back to the last segment of dn, matching how LoadFromXml fills rn.
-            if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^.*/", ""));
+            if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("status", status);
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("tCl", tCl);
             if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("tDn", tDn);
@@ -120,7 +120,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // This relies on dn being read before rn, as in the other class.
-                            rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^.*/", "");
+                            rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             break;
                         case "status":
                             status = r.Value;

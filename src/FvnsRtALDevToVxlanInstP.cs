@@ -103,7 +103,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All)
 				{ w.WriteAttributeString("modTs", modTs); }
 			if (option == WriteXmlOption.All)
-				{ w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn); }
+				{ w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
 			if (option == WriteXmlOption.All)
 				{ w.WriteAttributeString("status", status); }
 			if (option == WriteXmlOption.All)
@@ -140,7 +140,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// An empty rn falls back to dn's last segment only when dn was read earlier in
 					// the same element.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

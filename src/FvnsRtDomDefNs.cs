@@ -100,7 +100,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All)
 				{ w.WriteAttributeString("modTs", modTs); }
 			if (option == WriteXmlOption.All)
-				{ w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn); }
+				{ w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
 			if (option == WriteXmlOption.All)
 				{ w.WriteAttributeString("status", status); }
 			if (option == WriteXmlOption.All)
@@ -135,7 +135,7 @@ namespace Calranex.Aci {
 					break;
 				case "rn":
 					// Falls back to dn only if dn was already read in this element.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -57,7 +57,7 @@ namespace Calranex.Aci
                 // When rn is missing it falls back to the last dn segment, e.g.
                 // "a/b/rtvmmMcastAddrNs-[x]" gives "rtvmmMcastAddrNs-[x]"; a dn whose target
                 // itself holds "/" is cut at the last slash.
-                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -80,7 +80,7 @@ namespace Calranex.Aci
                             case "modTs": modTs = r.Value; break;
                             // The fallback depends on dn having been read first; if rn comes
                             // before dn in the attribute order, an empty rn stays empty.
-                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                             case "status": status = r.Value; break;
                             case "tCl": tCl = r.Value; break;
                             case "tDn": tDn = r.Value; break;

@@ -53,7 +53,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
                 // A missing rn is taken from the text after the last "/" in dn; a target dn that
                 // contains "/" gets cut short.
-                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -73,7 +73,7 @@ namespace Calranex.Aci
                             case "lcOwn": lcOwn = r.Value; break;
                             case "modTs": modTs = r.Value; break;
                             // This only works if dn came earlier in the attribute order than rn.
-                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                             case "status": status = r.Value; break;
                             case "tCl": tCl = r.Value; break;
                             case "tDn": tDn = r.Value; break;

@@ -52,7 +52,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
                 // An empty rn becomes the last dn segment, e.g. "p/rtinfraVlanNs-[d]" gives
                 // "rtinfraVlanNs-[d]".
-                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -72,7 +72,7 @@ namespace Calranex.Aci
                             case "lcOwn": lcOwn = r.Value; break;
                             case "modTs": modTs = r.Value; break;
                             // The fallback sees dn only if dn was read before rn.
-                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                            case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                             case "status": status = r.Value; break;
                             case "tCl": tCl = r.Value; break;
                             case "tDn": tDn = r.Value; break;

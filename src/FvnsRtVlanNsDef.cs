@@ -107,7 +107,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // When rn is empty but dn is set, rn is taken as the part of dn after its last '/'.
             // For example, dn "a/b/c" gives "c".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The fallback uses dn only if the dn attribute came earlier in the
                         // element. If rn comes first and is empty, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;                    
                     case "status":
                         this.status = r.Value;

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // When rn is empty but dn is set, rn is the part of dn after its last '/'. For
             // example, dn "a/b/rtvxlanNs" gives "rtvxlanNs".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
@@ -130,7 +130,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // The dn fallback works only if dn was read before rn in the same element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;                    
                     case "status":
                         this.status = r.Value;

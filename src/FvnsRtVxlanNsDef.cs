@@ -105,7 +105,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.modTs);}
             // An empty rn falls back to the part of dn after its last '/'. For example, dn "a/b/c"
             // gives "c".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.tCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.tDn);}
@@ -137,7 +137,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // The dn fallback sees dn only if the dn attribute came earlier than rn.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;                    
                     case "status":
                         this.status = r.Value;

@@ -338,7 +338,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is present, rn is taken as the text after the last slash
                 // of dn; for a dn of "uni/infra/vlanns-[pool1]-static" the written rn is
                 // "vlanns-[pool1]-static".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) > 0) {
                 w.WriteAttributeString("status", this.status);
@@ -401,7 +401,7 @@ namespace Calranex.Aci {
                         // The same fallback as in WriteXml: an empty rn is derived from the dn,
                         // but only when dn has already been read, so it depends on the attribute
                         // order in the input.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

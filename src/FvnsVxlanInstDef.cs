@@ -105,7 +105,7 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -162,7 +162,7 @@ namespace Calranex.Aci
 							// An empty rn falls back to the part of dn after its last slash, so
 							// "uni/infra/nsdef-a" gives "nsdef-a". This only works if dn came
 							// earlier in the attribute list. If dn comes later, rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 							break;
 						case "status": 
 							status = r.Value; 

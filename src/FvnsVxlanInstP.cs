@@ -157,7 +157,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the last dn segment, so
                 // "uni/infra/vxlanns-pool1" gives "vxlanns-pool1".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0)
             {
@@ -230,7 +230,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Attributes are read in document order, so this dn fallback only
                             // works when dn comes before rn.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

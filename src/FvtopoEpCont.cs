@@ -169,7 +169,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
            {
               // When rn is empty it is taken from dn: everything up to and including the last
               // slash is removed. For example, "topology/pod-1/epcont" becomes "epcont".
-              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", "")); }
+              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
               else { w.WriteAttributeString("rn", rn); }
            }
 
@@ -230,7 +230,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                case "rn":
                       // An empty rn is rebuilt from the dn read so far. If rn comes before dn, the
                       // empty value is kept.
-                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
 
                case "status":

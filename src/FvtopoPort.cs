@@ -212,7 +212,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
               // An empty rn is derived from dn by cutting through the last slash. For example,
               // "topology/epcont/node-101-port-eth1" becomes "node-101-port-eth1". An id that
               // itself contains a slash would be cut as well.
-              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", "")); }
+              if ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) { w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
               else { w.WriteAttributeString("rn", rn); }
            }
 
@@ -284,7 +284,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                case "rn":
                       // An empty rn falls back to the tail of dn; if no dn has been read yet, the
                       // empty value stays.
-                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
 
                case "status":

@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                 // If rn is empty but dn is set, the text after the last "/" in dn is used. For
                 // example dn "a/b/rtep-[x]" gives rn "rtep-[x]". Note that a tDn with a "/" in it
                 // would be cut at that "/".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -273,7 +273,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This uses dn only if the dn attribute came earlier in the element,
                             // because attributes are read in document order.
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

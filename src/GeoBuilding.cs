@@ -265,7 +265,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0)) {
                 // If rn is empty, it is taken from the text after the last "/" in dn. For example
                 // "x/building-b1" gives "building-b1".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0)) {
                 w.WriteAttributeString("status", status);
@@ -313,7 +313,7 @@ namespace Calranex.Aci {
                             name = r.Value;
                             break;
                         case "rn":
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -186,7 +186,7 @@ namespace Calranex.Aci {
             // When rn was never loaded, it is taken as the last segment of dn. For example,
             // "a/b/rack-r1" gives "rack-r1".
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_RN) != 0)))
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
@@ -241,7 +241,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback only works if dn came earlier among the attributes.
                             // Otherwise rn keeps the empty value.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = (string)(r.Value);

@@ -182,7 +182,7 @@ namespace Calranex.Aci {
             // With no rn loaded, the last dn segment is used. For example, "a/b/room-1" gives
             // "room-1".
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_RN) != 0)))
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // This relies on dn having been read before rn in attribute order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = (string)(r.Value);

@@ -161,7 +161,7 @@ namespace Calranex.Aci
                 // When no relative name was loaded it is taken from the last path segment of the
                 // distinguished name, e.g. "sys/glean/inst/dom-[vlan-10]" gives "dom-[vlan-10]";
                 // with neither value the attribute is empty.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : ""));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ""));
             }
             if (option == WriteXmlOption.All)
             {
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty relative name falls back to the distinguished name only if
                             // "dn" came earlier in the attribute order; otherwise it stays empty.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : "");
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : "");
                             break;
 
                         case "status":

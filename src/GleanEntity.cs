@@ -179,7 +179,7 @@ namespace Calranex.Aci
             {
                 // The relative name comes from the stored value, else from the last segment of the
                 // distinguished name, e.g. "sys/glean" gives "glean", else it is empty.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : ""));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : ""));
             }
             if (option == WriteXmlOption.All)
             {
@@ -236,7 +236,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The distinguished-name fallback works only when "dn" precedes "rn"
                             // in the attribute order.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : "");
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : (!string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : "");
                             break;
 
                         case "status":

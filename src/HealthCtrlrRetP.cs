@@ -345,7 +345,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, everything up to and including the last slash is
                 // stripped, so a dn of "a/b/c" yields an rn of "c".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);           
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);           
             }
             if (((option!=WriteXmlOption.Dirty)||((dirtyMask0 & 4) != 0)))
             {
@@ -429,7 +429,7 @@ namespace Calranex.Aci
                 case "rn":
                     // The fallback to dn only works if the dn attribute came before rn on the
                     // element, because attributes are handled in document order.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;                    
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;                    
                     break;
 
                 case "status":

@@ -258,7 +258,7 @@ public class HealthEvalP : ManagedObject {
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_RN) != 0)) {
                 // When rn is empty it is derived from the last dn segment. For example, dn
                 // "uni/fabric/hsPols/hseval" gives rn "hseval".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
 
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
@@ -336,7 +336,7 @@ public class HealthEvalP : ManagedObject {
                         // An empty rn is derived from dn only if dn has already been read. Because
                         // attributes are read in document order, an rn that comes before dn stays
                         // empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

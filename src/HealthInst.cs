@@ -131,7 +131,7 @@ public class HealthInst : ManagedObject {
             if (option == WriteXmlOption.All) {
                 // When rn is empty it is taken from the last segment of dn, the same as in
                 // HealthEvalP.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -181,7 +181,7 @@ public class HealthInst : ManagedObject {
                         break;
                     case "rn":
                         // rn falls back to dn only if dn came earlier among the attributes.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

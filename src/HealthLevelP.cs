@@ -220,7 +220,7 @@ namespace Calranex.Aci {
 			// When rn is empty but dn is set, the last path segment of dn is sent; for example,
 			// "uni/fabric/hsPols/lvls/lvl-80" gives "lvl-80".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", this.status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TXTLABEL) != 0)
@@ -260,7 +260,7 @@ namespace Calranex.Aci {
                         case "name": this.name = r.Value; break;
                         // An empty rn is rebuilt from dn only if the dn attribute came earlier in
                         // the element; if dn comes later, rn stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "txtlabel": this.txtlabel = r.Value; break;
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;

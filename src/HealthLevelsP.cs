@@ -262,7 +262,7 @@ namespace Calranex.Aci {
                     // With rn empty but dn present, rn is taken from the last path segment of dn.
                     // For example, dn "uni/fabric/hsPols/lvls" gives rn "lvls". A dn with no slash
                     // is returned whole.
-                    w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4U) != 0)
                 {
@@ -339,7 +339,7 @@ namespace Calranex.Aci {
                                 // Because dn is read from its attribute earlier in the loop, the
                                 // empty-rn fallback works only when dn comes before rn in the
                                 // element. If rn comes first, an empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

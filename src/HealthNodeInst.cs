@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                 {
                     // An empty rn falls back to the last dn segment. For example, dn
                     // ".../nodehealth-101" gives "nodehealth-101".
-                    w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4U) != 0)
                 {
@@ -401,7 +401,7 @@ namespace Calranex.Aci {
                             case "rn":
                                 // Depends on dn having been read first. If rn comes before dn in
                                 // the element, an empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

@@ -853,7 +853,7 @@ public class L2IngrBytesPartHist1year : ManagedObject
             // Mirrors the load rule. An empty rn is sent as the last path segment of dn, so the
             // written element always names itself when dn is known. Only the written attribute
             // changes; the rn field stays empty.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -1040,13 +1040,13 @@ public class L2IngrBytesPartHist1year : ManagedObject
                         this.repIntvStart = r.Value;
                         break;
                     case "rn":
-                        // When the reply carries an empty rn, it is rebuilt from dn by the greedy
-                        // regex, which strips everything up to the last slash. For example,
+                        // When the reply carries an empty rn, it is rebuilt from dn by the regex,
+                        // which strips everything up to the last slash. For example,
                         // "topology/pod-1/node-101/HDl2IngrBytesPart1year-0-node-101" gives
                         // "HDl2IngrBytesPart1year-0-node-101". This only works if dn was already
                         // read, that is, if dn appears before rn in the attribute list. Otherwise
                         // rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

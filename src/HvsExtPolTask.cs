@@ -276,7 +276,7 @@ public class HvsExtPolTask:ManagedObject
         if (option == WriteXmlOption.All) {
             // When rn is unset but dn is known, the written rn is the text after the last slash of
             // dn, matching what LoadFromXml derives; a dn without any slash is written whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -363,7 +363,7 @@ public class HvsExtPolTask:ManagedObject
                     // depends on dn having been read earlier in the attribute order; if dn arrives
                     // after rn, rn stays empty. For dn "uni/a/hvsExtPolTask-x" the derived rn is
                     // "hvsExtPolTask-x".
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "runId":
                     runId = XmlConvert.ToUInt32(r.Value);

@@ -311,7 +311,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("originMinority", this.originMinority);
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn. For dn "topo/x/hvsLNodeTask-7" this gives "hvsLNodeTask-7".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
 				w.WriteAttributeString("startTs", this.startTs);
 				w.WriteAttributeString("status", this.status);
@@ -384,7 +384,7 @@ namespace Calranex.Aci
 						// An empty rn attribute is rebuilt from the last segment of dn, but only
 						// if dn was read earlier in the attribute order; if rn comes first, the
 						// empty value is kept.
-						this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "runId":
 						this.runId = XmlConvert.ToUInt32(r.Value);

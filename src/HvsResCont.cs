@@ -116,7 +116,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("monPolDn", this.monPolDn);
 				// A missing rn is derived from the text after the last slash in dn. For dn
 				// "a/b/rescont" this gives "rescont".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				w.WriteAttributeString("status", this.status);
 			}
 			this.childWriteXml(w, option);
@@ -154,7 +154,7 @@ namespace Calranex.Aci
 						case "rn":
 						// The fallback to dn only works if dn was read before rn. An rn that comes
 						// first with an empty value stays empty.
-						this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						this.status = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci
                 // When rn is empty, it is taken from dn by deleting everything through the last
                 // slash. For example, dn "uni/a/b/rsEpPD" gives rn "rsEpPD", and a dn with no
                 // slash is used whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
 
             if(option == WriteXmlOption.All)
@@ -218,7 +218,7 @@ namespace Calranex.Aci
                             // The fallback uses whatever dn has been read so far. If rn comes
                             // before dn in the attribute order, dn is still unset and the raw
                             // value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci
                 // An empty rn is rebuilt from dn by removing everything up to the last slash. For
                 // example, "uni/x/rsExtPol" yields "rsExtPol", and a dn without a slash is kept
                 // whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
 
             if(option == WriteXmlOption.All)
@@ -217,7 +217,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on dn having appeared earlier among the attributes.
                             // Otherwise the raw rn value is stored.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", ""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -160,7 +160,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
             // If rn is empty but dn is known, the last dn segment is used. For example, dn
             // "a/b/rsLsNode" gives rn "rsLsNode".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -205,7 +205,7 @@ namespace Calranex.Aci
                         case "rn" : 
                             // The dn fallback works only if dn came earlier in the attribute list.
                             // If rn comes first and is empty, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state" : 
                             this.state = r.Value;

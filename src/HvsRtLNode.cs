@@ -83,7 +83,7 @@ protected internal string ChildAction {get {return childAction;}}
       // When rn is unset, it falls back to the text after the last '/' in dn. For example,
       // "uni/x/rtfvLNode-[a]" gives "rtfvLNode-[a]".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", status);
@@ -130,7 +130,7 @@ protected internal string ChildAction {get {return childAction;}}
             case "rn":
             // The fallback only works if the dn attribute came before rn in the input. Otherwise
             // dn is still unset here and rn stays empty.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
             break;
 
             case "status":

@@ -80,7 +80,7 @@ protected internal string ChildAction {get {return childAction;}}
       // With rn empty, the segment after the last '/' of dn is used. For example,
       // "a/b/rtcompMgmtPol-[c]" gives "rtcompMgmtPol-[c]".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", status);
@@ -125,7 +125,7 @@ protected internal string ChildAction {get {return childAction;}}
             case "rn":
             // This relies on dn having been read earlier in the attribute order. If rn comes
             // first, the fallback finds no dn.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
             break;
 
             case "status":

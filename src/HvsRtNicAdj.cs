@@ -85,7 +85,7 @@ protected internal string ChildAction {get {return childAction;}}
       // If rn is empty, the text after the final '/' of dn is used. For example,
       // "p/q/rtcompNicAdj-[r]" gives "rtcompNicAdj-[r]".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", status);
@@ -135,7 +135,7 @@ protected internal string ChildAction {get {return childAction;}}
             case "rn":
             // The fallback needs dn to have been read already, so it depends on dn appearing
             // before rn in the input.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
             break;
 
             case "status":

@@ -312,7 +312,7 @@ namespace Calranex.Aci {
                 // If rn is empty but dn is set, the written rn is derived from dn by removing
                 // everything up to the last slash, the same rule LoadFromXml uses. A record
                 // therefore round-trips with a non-empty rn even when only dn was known.
-                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(this.rn)) || String.IsNullOrEmpty(this.dn))? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(this.rn)) || String.IsNullOrEmpty(this.dn))? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint) this.runId));
@@ -420,7 +420,7 @@ namespace Calranex.Aci {
                         // "hvsRtNicAdjTask-7". This only works if dn was read earlier in the same
                         // element, so attribute order affects the result.
                         case "rn": 
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "runId": 

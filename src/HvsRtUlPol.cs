@@ -133,10 +133,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if (WriteXmlOption.All == option) {
-                // An empty rn falls back to the dn text after its last slash. Because the greedy
-                // match stops at the last slash anywhere in dn, a slash inside the bracketed
-                // target also counts as a cut point.
-                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(this.rn)) || String.IsNullOrEmpty(this.dn))? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+                // An empty rn falls back to the dn text after its last slash.
+                w.WriteAttributeString("rn", ((!String.IsNullOrEmpty(this.rn)) || String.IsNullOrEmpty(this.dn))? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -178,7 +176,7 @@ namespace Calranex.Aci {
                         // The fallback uses dn only if dn appeared before rn in the attribute
                         // list.
                         case "rn": 
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status": 

@@ -99,7 +99,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("oid", oid);
             // When rn is empty but dn is set, the last path segment of dn stands in, e.g. dn
             // "a/b/sw-7" gives "sw-7"; the regex strips everything up to the final slash.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
             childWriteXml(w, option);
@@ -129,7 +129,7 @@ namespace Calranex.Aci {
                         case "oid" : oid = r.Value; break;
                         // Relies on dn being read first; if "rn" comes before "dn" in the element,
                         // dn is still empty and the fallback does not apply.
-                        case "rn" : rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn" : rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status" : status = r.Value; break;
                         case "type" : type = r.Value; break;
                         // Unknown attributes are kept under a name whose first letter is

@@ -136,7 +136,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000040) != 0) w.WriteAttributeString("name", name);
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000080) != 0) w.WriteAttributeString("sessId", XmlConvert.ToString(sessId));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0) w.WriteAttributeString("status", status);
             // uid, dest, lcOwn and modTs are read-only and are written only in a full dump.
@@ -164,7 +164,7 @@ namespace Calranex.Aci {
                         case "name" : name = r.Value; break;
                         // As in the other class, the fallback works only if dn came earlier among
                         // the attributes.
-                        case "rn" : rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn" : rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "sessId" : sessId = XmlConvert.ToUInt32(r.Value); break;
                         case "status" : status = r.Value; break;
                         // A value above 65535 or one that is not numeric throws and ends up in

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is taken as the text after the last '/' in dn,
             // for example "uni/a/spancont" gives "spancont".
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x02u) != 0)))
-            w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x04u) != 0)))
             w.WriteAttributeString("status" , this.status);
@@ -262,7 +262,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Works from dn only if dn came earlier in the attribute order;
                             // otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -245,7 +245,7 @@ namespace Calranex.Aci
             // An empty rn with a set dn yields the last dn segment, for example
             // "x/vspansrc-eth1-in" gives "vspansrc-eth1-in".
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x02u) != 0)))
-            w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn" , string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x04u) != 0)))
             w.WriteAttributeString("status" , this.status);
@@ -313,7 +313,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Builds from dn only when the dn attribute came earlier; otherwise an
                             // empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -231,7 +231,7 @@ public class InfraProvP : ManagedObject
             {
                 // If rn is empty and dn is set, rn is taken from the text after the last slash.
                 // For example, dn "uni/infra/provp-p1" gives rn "provp-p1".
-                w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u)!=0))
             {
@@ -299,7 +299,7 @@ public class InfraProvP : ManagedObject
 					case "rn":
 						// The rn fallback uses dn only if the dn attribute came earlier in the
 						// element. Otherwise an empty rn stays empty.
-						rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

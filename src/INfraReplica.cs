@@ -166,7 +166,7 @@ public class InfraReplica : ManagedObject
             if (option == WriteXmlOption.All) { w.WriteAttributeString("name", this.name); }
             // If rn is empty and dn is set, rn is taken from the text after the last slash. For
             // example, dn "topology/pod-1/node-1/av/rpl-3-1" gives rn "rpl-3-1".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rplId", this.rplId); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("shrdId", this.shrdId); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", this.state); }
@@ -225,7 +225,7 @@ public class InfraReplica : ManagedObject
 					case "rn":
 						// The rn fallback uses dn only if the dn attribute came earlier in the
 						// element. Otherwise an empty rn stays empty.
-						rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						rn = (System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "rplId":
 						rplId = r.Value;

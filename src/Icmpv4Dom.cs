@@ -117,7 +117,7 @@ public class Icmpv4Dom: ManagedObject
 		// With no RN but a DN present, the RN is the last DN segment. For example,
 		// "sys/icmpv4/inst/dom-default" gives "dom-default".
 		if((WriteXmlOption.All == option))
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if((WriteXmlOption.All == option))
 			w.WriteAttributeString("status", status);
 		this.childWriteXml(w,option);
@@ -152,7 +152,7 @@ public class Icmpv4Dom: ManagedObject
 			case "rn":
 				// An empty rn attribute falls back to the last DN segment. This works only if dn
 				// came earlier in the attribute order.
-				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

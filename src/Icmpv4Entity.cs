@@ -150,7 +150,7 @@ public class Icmpv4Entity: ManagedObject
 		// If rn is empty, the last DN segment is used. For example,
 		// "topology/pod-1/node-101/sys/icmpv4" gives "icmpv4".
 		if((WriteXmlOption.All == option))
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if((WriteXmlOption.All == option))
 			w.WriteAttributeString("status", status);
 		this.childWriteXml(w,option);
@@ -194,7 +194,7 @@ public class Icmpv4Entity: ManagedObject
 			case "rn":
 				// The DN-based fallback needs dn to be set already. If rn comes before dn in the
 				// attributes, rn stays empty.
-				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

@@ -169,7 +169,7 @@ public class Icmpv4If: ManagedObject
 		// If rn is empty, the last DN segment is used. This split is at the last "/", so an Id
 		// that itself contains "/" would give only its tail.
 		if((WriteXmlOption.All == option))
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if((WriteXmlOption.All == option))
 			w.WriteAttributeString("status", status);
 		this.childWriteXml(w,option);
@@ -215,7 +215,7 @@ public class Icmpv4If: ManagedObject
 			case "rn":
 				// An empty rn falls back to the last DN segment only if dn appeared earlier among
 				// the attributes.
-				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

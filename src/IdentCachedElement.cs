@@ -149,7 +149,7 @@ namespace Calranex.Aci
             {
 				// When rn is empty but dn is set, everything up to the last slash is stripped from
 				// dn, so "a/b/req-[x]" is written as rn "req-[x]".
-				w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+				w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -212,7 +212,7 @@ namespace Calranex.Aci
 						{
 							// Here dn is derived only if the dn attribute came earlier in the
 							// element, since attributes are handled in document order.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						}
 						case "status":

@@ -278,7 +278,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 // When rn is empty but dn is set, the last path segment of dn is written instead;
                 // for a dn of "a/b/identContextTask-x" that gives "identContextTask-x".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option==WriteXmlOption.All) {
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
@@ -359,7 +359,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is rebuilt from dn, but only when dn came before rn
                             // among the attributes; otherwise the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

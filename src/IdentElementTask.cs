@@ -302,7 +302,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is taken as the text after the last slash in
 				// dn, for example "a/b/identElementTask-7" gives "identElementTask-7".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -391,7 +391,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The rn fallback uses dn only if dn was read earlier, so it depends on
 						// the dn attribute coming before rn in the input.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "runId":
 						this.runId = XmlConvert.ToUInt32(r.Value);

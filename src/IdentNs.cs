@@ -274,7 +274,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("ownerKey", ownerKey); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("ownerTag", ownerTag); }
-                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
 
 
@@ -319,7 +319,7 @@ namespace Calranex.Aci
                         case "ownerTag": this.ownerTag = r.Value; break;
                         // The fallback from dn works only if the dn attribute was already read; if
                         // rn comes first and is empty, rn stays empty.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         // Unknown attributes are kept under their name with the first letter
                         // upper-cased, so extra fields from the controller are not lost.

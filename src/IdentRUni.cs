@@ -363,7 +363,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("profile", profile); }
                 // When rn was never set but dn was, rn is derived from the text after dn's last
                 // slash: "a/idm/runi-s-n" gives "runi-s-n". A dn with no slash is written whole.
-                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("subj", subj); }
 
@@ -410,7 +410,7 @@ namespace Calranex.Aci
                         case "profile": this.profile = r.Value; break;
                         // Falls back to dn's last path segment only when rn is empty and dn is
                         // already set; otherwise the given value is kept.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "subj": this.subj = r.Value; break;
                         // Unknown attributes are kept under their name with the first letter

@@ -243,7 +243,7 @@ namespace Calranex.Aci
 			// When rn is unset but dn is known, the rn attribute falls back to the last path
 			// segment of dn, so "a/b/seg16-5-9" writes "seg16-5-9". A dn with no slash is written
 			// whole.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("size", XmlConvert.ToString((uint)size));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("to", XmlConvert.ToString((ushort)to));
@@ -279,7 +279,7 @@ namespace Calranex.Aci
 						// An empty rn attribute is rebuilt from dn, but only if dn was read
 						// earlier in the same element; attribute order decides whether the
 						// fallback can apply.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "size": size = System.Xml.XmlConvert.ToUInt32(r.Value); break;
 						case "status": status = r.Value; break;
 						case "to": to = System.Xml.XmlConvert.ToUInt16(r.Value); break;

@@ -177,7 +177,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is present, rn is the last path step of dn, e.g.
                 // "a/b/seg32-1-100" gives "seg32-1-100".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -249,7 +249,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if dn was read before rn; attribute order
                             // in the document decides this.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "size":
                             this.size = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -174,10 +174,10 @@ namespace Calranex.Aci
 					w.WriteAttributeString("profile", profile);
 				}
 				if (option == WriteXmlOption.All) {
-					// When rn is empty but dn is set, rn is taken from dn. The greedy pattern
-					// strips everything up to the last slash, so dn "a/b/seg64-1-100" gives
+					// When rn is empty but dn is set, rn is taken from dn. The pattern strips
+					// everything up to the last slash, so dn "a/b/seg64-1-100" gives
 					// "seg64-1-100".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("size", XmlConvert.ToString(size));
@@ -238,7 +238,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This takes rn from dn only if dn was read before rn in the attribute
 							// order. Otherwise the empty value is stored as it is.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "size":
 							size = XmlConvert.ToUInt32(r.Value);

@@ -119,7 +119,7 @@ namespace Calranex.Aci
 				if (option == WriteXmlOption.All) {
 					// When rn is empty but dn is set, rn is taken from dn by stripping everything
 					// up to the last slash, so dn "x/y/name" gives "name".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", status);
@@ -165,7 +165,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This derives rn from dn only when dn came earlier in the attribute
 							// order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

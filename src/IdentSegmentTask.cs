@@ -252,7 +252,7 @@ namespace Calranex.Aci
             // When rn was never set but dn is known, the last path segment of dn is written
             // instead. For example, dn "uni/a/identSegmentTask-7" gives rn "identSegmentTask-7". A
             // dn with no slash is written whole.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -335,7 +335,7 @@ namespace Calranex.Aci
                             // The fallback to dn only works if dn came earlier in the attribute
                             // order. Otherwise dn is still unset here, and an empty rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

@@ -99,7 +99,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             // An empty rn is filled from the last segment of dn. For example, "uni/x/src-3" gives
             // "src-3".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // The byte is written as decimal text, 0 to 255, which LoadFromXml reads back with
             // XmlConvert.ToByte.
             if (option == WriteXmlOption.All) w.WriteAttributeString("shard", XmlConvert.ToString(shard));
@@ -139,7 +139,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This only works if dn came before rn in the attribute order.
                             // Otherwise an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shard":
                             // A value outside 0 to 255, or one that is not numeric, throws. It

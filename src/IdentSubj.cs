@@ -82,7 +82,7 @@ public class IdentSubj : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// When rn is empty but dn is known, rn is the text after the last slash of dn. For
 			// example, "uni/x/subj-ops" gives "subj-ops".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -121,7 +121,7 @@ public class IdentSubj : ManagedObject {
 			case "rn": 
 				// The fallback can only use dn if the dn attribute came earlier in the element;
 				// otherwise rn stays empty here.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 				break;
 			case "status": 
 				status = r.Value;

@@ -80,7 +80,7 @@ public class IgmpRtIgmpsn : ManagedObject {
 		}
 		if (option == WriteXmlOption.All) {
 			// If rn is empty and dn is set, the text after the last slash of dn is used as rn.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -118,7 +118,7 @@ public class IgmpRtIgmpsn : ManagedObject {
 				break;
 			case "rn": 
 				// Derives rn from dn only when dn was an earlier attribute of the same element.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 				break;
 			case "status": 
 				status = r.Value;

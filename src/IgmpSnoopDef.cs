@@ -110,7 +110,7 @@ public class IgmpSnoopDef : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// An empty rn is filled from dn by dropping everything up to the last slash. For
 			// example, "uni/tn-a/snPol-x" gives "snPol-x".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("rspIntvl", rspIntvl);
@@ -172,7 +172,7 @@ public class IgmpSnoopDef : ManagedObject {
 				break;
 			case "rn": 
 				// Falls back to dn only if dn was parsed earlier in this element's attribute list.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 				break;
 			case "rspIntvl": 
 				rspIntvl = r.Value;

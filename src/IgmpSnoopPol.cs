@@ -229,7 +229,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_QUERYINTVL) != 0) w.WriteAttributeString("queryIntvl", this.queryIntvl);
             // When rn is empty and dn is present, the part after the last '/' is used; for example
             // a dn of "uni/tn-a/snPol-p1" gives "snPol-p1".
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1 << 1)) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1 << 1)) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_RSPINTVL) != 0) w.WriteAttributeString("rspIntvl", this.rspIntvl);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_STARTQUERYCNT) != 0) w.WriteAttributeString("startQueryCnt", this.startQueryCnt);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_STARTQUERYINTVL) != 0) w.WriteAttributeString("startQueryIntvl", this.startQueryIntvl);
@@ -278,7 +278,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Relies on dn having been read first; when rn comes earlier in the
                         // element, an empty rn stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "rspIntvl":
                         this.rspIntvl = r.Value; break;
                     case "startQueryCnt":

@@ -389,7 +389,7 @@ public override void MarkDirty() {
 							// Falls back to the last path segment of dn when rn is empty, so a dn
 							// of "sys/igmpsnoop/inst/dom-[vlan-10]" yields rn "dom-[vlan-10]"; a
 							// null dn leaves rn as it is.
-							w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+							w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 						}
 
 					if (option == WriteXmlOption.All)
@@ -479,7 +479,7 @@ public override void MarkDirty() {
                       // An empty rn attribute is replaced by the last segment of dn, so this only
                       // works if dn was read earlier in the attribute order; otherwise rn stays
                       // empty.
-                      this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                      this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       continue;
                     case "status":
                       this.status = r.Value;

@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                         w.WriteAttributeString("queryPktsOrig", "" + XmlConvert.ToString(queryPktsOrig));
 
             if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                        w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 
             if (option == WriteXmlOption.All)
                         w.WriteAttributeString("status", "" + status);
@@ -301,7 +301,7 @@ namespace Calranex.Aci {
                         // takes the last path segment of dn, so dn "a/b/domstats" gives rn
                         // "domstats". If rn comes first in the attribute order, or dn is empty, rn
                         // stays as read.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

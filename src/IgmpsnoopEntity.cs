@@ -201,7 +201,7 @@ namespace Calranex.Aci{
 			{
 				// Same fallback as in LoadFromXml: when rn is empty and dn is set, the text after
 				// the last slash of dn is written, so "sys/igmpsnoop" gives rn "igmpsnoop".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -255,7 +255,7 @@ namespace Calranex.Aci{
 							// An empty rn is rebuilt from the last segment of dn, so this works
 							// only if the dn attribute came earlier in the element;
 							// "sys/igmpsnoop" gives "igmpsnoop".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

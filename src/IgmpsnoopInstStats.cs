@@ -309,7 +309,7 @@ namespace Calranex.Aci
 			{
 				// The same rn fallback is used on write, so an object read without an rn still
 				// writes one when its dn is known.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == false || string.IsNullOrEmpty(dn) == true ? rn : Regex.Replace(dn, "^.*/", ""));
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) == false || string.IsNullOrEmpty(dn) == true ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -408,7 +408,7 @@ namespace Calranex.Aci
 						// "sys/igmpsnoop/inst/inststats" gives "inststats". This only works if the
 						// dn attribute came earlier in the element, because attributes are handled
 						// in document order.
-						rn = string.IsNullOrEmpty(r.Value) == false || string.IsNullOrEmpty(dn) == true ? r.Value : Regex.Replace(dn, "^.*/", "");
+						rn = string.IsNullOrEmpty(r.Value) == false || string.IsNullOrEmpty(dn) == true ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 						break;
 						case "status":
 						status = r.Value;

@@ -109,9 +109,8 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option) w.WriteAttributeString("name", name);
             if (WriteXmlOption.Dirty != option) w.WriteAttributeString("numGqMiss", XmlConvert.ToString(numGqMiss));
             // When no rn was set, it is derived from dn by dropping everything up to the last
-            // slash, so a dn ending in "/oif-[eth1/5]" yields "eth1/5]" rather than the whole
-            // "oif-[eth1/5]".
-            if (WriteXmlOption.Dirty != option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            // slash outside brackets, so a dn ending in "/oif-[eth1/5]" yields "oif-[eth1/5]".
+            if (WriteXmlOption.Dirty != option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.Dirty != option) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -157,7 +156,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same derivation as on write, but it only sees a dn read earlier in
                             // the attribute list; if rn comes before dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -212,9 +212,8 @@ public string UpTs {
             if (option != WriteXmlOption.Dirty || 0 != 0 || (this.dirtyMask0 & 2u) != 0)
 				{
 				// If rn is empty, the last path segment of dn is used, for example dn
-				// "a/b/rtrif-[x]" gives "rtrif-[x]". The regex is greedy, so a '/' inside the
-				// brackets also splits the value.
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+				// "a/b/rtrif-[x]" gives "rtrif-[x]".
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 				}
             if (option != WriteXmlOption.Dirty || 0 != 0 || (this.dirtyMask0 & 4u) != 0)
 				{
@@ -275,7 +274,7 @@ public string UpTs {
                     case "rn":
                     // This only falls back to dn if the dn attribute came before rn in the
                     // element. Otherwise dn is still unset at this point.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                      break;
                     case "status":
                     this.status = (r.Value);

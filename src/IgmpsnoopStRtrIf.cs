@@ -210,9 +210,8 @@ public string Name {
                 }
             if (option == WriteXmlOption.All)
                 {
-                // When rn is empty, it is taken from the last '/' segment of dn. A greedy match
-                // means a '/' inside "strtrif-[..]" would cut the value short.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+                // When rn is empty, it is taken from the last '/' segment of dn.
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 }
             if (option == WriteXmlOption.All)
                 {
@@ -265,7 +264,7 @@ public string Name {
                     case "rn":
                     // The fallback only works when dn was read earlier. If rn comes first, rn
                     // stays empty.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                      break;
                     case "status":
                     this.status = (r.Value);

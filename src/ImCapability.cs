@@ -162,7 +162,7 @@ public string ModTs {
                 }
             if (option == WriteXmlOption.All)
                 {
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 }
             if (option == WriteXmlOption.All)
                 {
@@ -212,7 +212,7 @@ public string ModTs {
                      break;
                     case "rn":
                     // The fallback uses dn only if dn was already read on this element.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                      break;
                     case "status":
                     this.status = (r.Value);

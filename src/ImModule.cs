@@ -201,7 +201,7 @@ namespace Calranex.Aci
         // When rn is unset, it is taken from the text after the last slash of dn, so
         // "sys/im/inst/module-1" gives "module-1". When both are empty, rn is written as it
         // stands.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("runtimeFlag", XmlConvert.ToString(runtimeFlag));
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("swCardId", XmlConvert.ToString(swCardId));
@@ -302,7 +302,7 @@ namespace Calranex.Aci
                     break;
 
                      case "rn":
-                        rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                        rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                     break;
 
                      case "runtimeFlag":

@@ -156,7 +156,7 @@ namespace Calranex.Aci
         if (option == WriteXmlOption.All) w.WriteAttributeString("osSum", osSum);
         if (option == WriteXmlOption.All) w.WriteAttributeString("port", XmlConvert.ToString(port));
         // An unset rn is taken from the last segment of dn, so ".../phys-12" gives "phys-12".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("slot", XmlConvert.ToString(slot));
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         childWriteXml(w,option);
@@ -233,7 +233,7 @@ namespace Calranex.Aci
 
                      case "rn":
                         // This only falls back to dn when dn came earlier among the attributes.
-                        rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                        rn =string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                     break;
 
                      case "slot":

@@ -205,7 +205,7 @@ namespace Calranex.Aci
             // Same fallback as in LoadFromXml: when rn is empty but dn is set, everything up to
             // the last slash is stripped from dn, so "x/y/portinfo-eobc" is written as
             // "portinfo-eobc".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", ""): this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("startNum", XmlConvert.ToString((byte)this.startNum));
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("type", XmlConvert.ToString((byte)this.type));
@@ -255,7 +255,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn, e.g. dn
                             // "a/b/portinfo-mgmt" yields "portinfo-mgmt"; this only works if dn
                             // was read earlier in the attribute order, otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", ""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
 
                         case "startNum":

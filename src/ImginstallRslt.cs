@@ -178,7 +178,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("qual", this.qual);
                 w.WriteAttributeString("rSz", this.rSz);
                 w.WriteAttributeString("rTm", this.rTm);
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 w.WriteAttributeString("stage", this.stage);
                 w.WriteAttributeString("startTs", this.startTs);
                 w.WriteAttributeString("status", this.status);
@@ -240,7 +240,7 @@ namespace Calranex.Aci
                             // This fallback only works if the dn attribute was read before rn.
                             // Attributes are taken in document order, so if rn comes first and is
                             // empty, dn is still null and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "stage":
                             this.stage = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci {
 				 // When rn is empty and dn is set, rn is derived from dn by removing everything up
 				 // to the last slash. For example, dn "uni/infra/funcprof/accbundle-g1" gives rn
 				 // "accbundle-g1".
-				 w.WriteAttributeString("rn", ((!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, "^.*/", "")));
+				 w.WriteAttributeString("rn", ((!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")));
 			}
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0u)) {
 				w.WriteAttributeString("status", this.status);
@@ -252,7 +252,7 @@ namespace Calranex.Aci {
                     case "rn":
 						// An empty rn is filled in from dn, but only if dn came earlier among the
 						// attributes. Otherwise the empty value is kept.
-						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
 						this.status = r.Value;

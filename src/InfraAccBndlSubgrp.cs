@@ -167,7 +167,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0u) {
 				 // When rn is empty it is taken from dn after the last slash. For example,
 				 // "a/b/accsubbndl-s1" gives "accsubbndl-s1".
-				 w.WriteAttributeString("rn", ((!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, "^.*/", "")));
+				 w.WriteAttributeString("rn", ((!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")));
 			}
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0u)) {
 				w.WriteAttributeString("status", this.status);
@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                     case "rn":
 						// The dn fallback works only if dn was read before rn in the attribute
 						// order.
-						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
 						this.status = r.Value;

@@ -212,7 +212,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) {
                 // When rn is empty it is taken from the last dn segment; for example
                 // "uni/infra/acccardprof-x" gives "acccardprof-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) {
                 w.WriteAttributeString("status", status);
@@ -279,7 +279,7 @@ namespace Calranex.Aci {
                         case "rn": {
                                 // An empty rn is derived from dn only if dn was read first, so
                                 // this depends on the order of attributes in the input.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status": {

@@ -205,7 +205,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) {
                 // An empty rn falls back to the last dn segment; for example
                 // "uni/infra/funcprof/acccardpgrp-g1" gives "acccardpgrp-g1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) {
                 w.WriteAttributeString("status", status);
@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                         case "rn": {
                                 // The dn fallback works only if the dn attribute came before rn in
                                 // the input.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status": {

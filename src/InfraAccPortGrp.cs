@@ -181,7 +181,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
                 // When rn is empty it is taken as the text after the last slash of dn, e.g.
                 // "uni/infra/funcprof/accportgrp-p1" gives "accportgrp-p1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }    
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
                 w.WriteAttributeString("status", status);
@@ -240,7 +240,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // A dn that appears after rn on the element has not been read yet
                             // here, so the fallback to dn works only when dn comes first.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

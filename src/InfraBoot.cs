@@ -130,7 +130,7 @@ namespace Calranex.Aci
 			{
 				// If rn is unset, it is taken from the last dn segment; for example dn
 				// "uni/infra/boot-x" gives "boot-x".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -177,7 +177,7 @@ namespace Calranex.Aci
          			case "rn" :
 						// The dn fallback only works when dn appeared earlier in the attribute
 						// list; otherwise an empty rn stays empty.
-						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             			break;
          			case "status" :
             			this.status = r.Value;

@@ -106,7 +106,7 @@ namespace Calranex.Aci
 			// With an empty rn and a non-empty dn, the last dn segment is written instead, so
 			// "uni/tn-a/cepg-x" gives "cepg-x"; this keeps rn present even when only dn was
 			// loaded.
-			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2u) != 0)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("scope", Scope);
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4u) != 0)) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("triggerSt", TriggerSt);
@@ -174,7 +174,7 @@ namespace Calranex.Aci
 				case "rn":
 					// An empty rn attribute is rebuilt from dn, but only if dn came earlier in the
 					// attribute order; if rn is read first, dn is still unset and rn stays empty.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "scope":
 					scope = r.Value;

@@ -134,7 +134,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("ownerTag", ownerTag);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0) {
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0) {
 				w.WriteAttributeString("status", status);
@@ -166,7 +166,7 @@ namespace Calranex.Aci
 					case "childAction": childAction = r.Value; break;
 					case "descr": descr = r.Value; break;
 					case "dn": dn = r.Value; break;
-					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "lcOwn": lcOwn = r.Value; break;
 					case "modTs": modTs = r.Value; break;
 					case "monPolDn": monPolDn = r.Value; break;

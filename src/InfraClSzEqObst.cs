@@ -305,7 +305,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the last dn segment is used. For example, dn
                 // "topology/pod-1/node-1/clSzEqObst-x" gives rn "clSzEqObst-x". If both are empty,
                 // the empty rn is written.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -389,7 +389,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the last dn segment. This works
                             // only if dn has already been read, since attributes arrive in
                             // document order.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "rplId":
                             this.rplId = r.Value;

@@ -262,7 +262,7 @@ namespace Calranex.Aci
             {
                 // Same rn fallback as on load: an empty rn with dn "uni/controller/clusterpol"
                 // writes "clusterpol".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 256) != 0))
             {
@@ -332,7 +332,7 @@ namespace Calranex.Aci
                             this.ownerTag = r.Value;
                             break;
                         case "rn":
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "size":
                             this.size = r.Value;

@@ -344,7 +344,7 @@ namespace Calranex.Aci
 			{
 				// On write, the same rn fallback applies: the last segment of dn is used when rn
 				// is null or empty, so the written rn is never blank while dn is set.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -462,10 +462,10 @@ namespace Calranex.Aci
 						break;
 					case "rn":
 						// An empty rn falls back to the last path segment of dn, which works only
-						// if dn came earlier among the attributes. The greedy pattern strips
-						// everything up to the last slash, so dn "a/b/c" gives "c". If dn has no
-						// slash, the whole dn is used.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						// if dn came earlier among the attributes. The pattern strips everything
+						// up to the last slash, so dn "a/b/c" gives "c". If dn has no slash, the
+						// whole dn is used.
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

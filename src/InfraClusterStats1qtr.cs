@@ -357,9 +357,8 @@ namespace Calranex.Aci {
                 }
                 if (option == WriteXmlOption.All || false) {
                     // When rn is empty but dn is set, rn is written as the last segment of dn. The
-                    // greedy pattern strips everything up to the final slash, so dn "x/y/z" gives
-                    // rn "z".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    // pattern strips everything up to the final slash, so dn "x/y/z" gives rn "z".
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All || false) {
                     w.WriteAttributeString("status", status);
@@ -489,7 +488,7 @@ namespace Calranex.Aci {
                             // Falls back to the last segment of dn, the same way WriteXml does.
                             // This works only if dn came earlier in the attribute order. If rn
                             // comes first, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = (r.Value);

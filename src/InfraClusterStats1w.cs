@@ -237,7 +237,7 @@ namespace Calranex.Aci
             if ( option == WriteXmlOption.All )
                 w.WriteAttributeString( "repIntvStart", this.repIntvStart );
             if ( option == WriteXmlOption.All )
-                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn );
+                w.WriteAttributeString( "rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
             if ( option == WriteXmlOption.All )
                 w.WriteAttributeString( "status", this.status );
             if ( option == WriteXmlOption.All )
@@ -335,7 +335,7 @@ namespace Calranex.Aci
                         // after the last slash, e.g. dn "topology/pod-1/x" gives "x". This only
                         // works if dn appears before rn among the attributes; otherwise dn is
                         // still unset here and rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

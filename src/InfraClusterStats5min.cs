@@ -374,7 +374,7 @@ namespace Calranex.Aci
             	// When rn is empty and dn is set, the written rn is the text after the last slash
             	// of dn, the same rule that LoadFromXml applies, so a record read back keeps a
             	// usable rn. When both are empty, rn is written as it is.
-            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) & !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) & !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option==WriteXmlOption.All)           
@@ -530,7 +530,7 @@ namespace Calranex.Aci
                         // "topology/pod-1/node-1/CDinfraClusterStats5min" gives rn
                         // "CDinfraClusterStats5min". This only works if dn came earlier among the
                         // attributes; if dn comes later, rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) & !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) & !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     

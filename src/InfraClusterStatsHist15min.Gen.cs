@@ -471,7 +471,7 @@ namespace Calranex.Aci
 			{
                 // The same fallback applies on output. A missing rn is written as the text after
                 // the last '/' in dn, so a record loaded with only dn still writes an rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 			if (option == WriteXmlOption.All)
 			{
@@ -577,7 +577,7 @@ namespace Calranex.Aci
                             // "topology/HDinfraClusterStats15min-3" gives
                             // "HDinfraClusterStats15min-3". This only works if dn appeared earlier
                             // in the attribute order, since attributes are read in document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -608,7 +608,7 @@ namespace Calranex.Aci {
             // and otherwise the stored rn again (null or empty). For example, a dn of
             // "topology/pod-1/HDinfraClusterStats1d-3" yields "HDinfraClusterStats1d-3".
             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn: 
-                                                                       !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+                                                                       !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uTimeAvg", System.Xml.XmlConvert.ToString(this.uTimeAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("uTimeMax", System.Xml.XmlConvert.ToString(this.uTimeMax));
@@ -686,7 +686,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the last segment of dn, so dn
                             // must already be read for this to work; if rn comes before dn in the
                             // attribute order, the empty value is kept as is.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = (r.Value);

@@ -363,7 +363,7 @@ namespace Calranex.Aci {
                 // dn, and a null dn leaves the stored rn as it is.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                     && (!string.IsNullOrEmpty(this.dn))) 
-                                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : this.rn));
+                                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -463,7 +463,7 @@ namespace Calranex.Aci {
                         case "rn":
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && (!string.IsNullOrEmpty(this.dn))) 
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -454,7 +454,7 @@ public InfraClusterStatsHist1qtr(ManagedObject pMo)
 			// When rn is null or empty but dn is set, the written rn is taken from dn by dropping
 			// everything up to and including the last slash, e.g. dn
 			// "a/b/HDinfraClusterStats1qtr-3" writes rn "HDinfraClusterStats1qtr-3".
-			if (WriteXmlOption.All == option)	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""): rn);
+			if (WriteXmlOption.All == option)	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if (WriteXmlOption.All == option)	w.WriteAttributeString("status", status);
 			if (WriteXmlOption.All == option)	w.WriteAttributeString("uTimeAvg", XmlConvert.ToString(uTimeAvg));
 			if (WriteXmlOption.All == option)	w.WriteAttributeString("uTimeMax", XmlConvert.ToString(uTimeMax));
@@ -532,7 +532,7 @@ public InfraClusterStatsHist1qtr(ManagedObject pMo)
 					// An empty rn attribute falls back to the tail of dn after its last slash, but
 					// only if dn was read earlier in the same attribute pass; if rn comes before
 					// dn, the empty value is kept.
-					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""): r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 					break;
 				case "status":
 					status = r.Value;

@@ -293,7 +293,7 @@ if ((WriteXmlOption.All==option)) {
 w.WriteAttributeString("repIntvStart", this.repIntvStart);}
 
 if ((WriteXmlOption.All==option)) {
-w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));}
+w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));}
 
 if ((WriteXmlOption.All==option)) {
 w.WriteAttributeString("status", this.status);}
@@ -423,7 +423,7 @@ case "rn":
 // An empty rn falls back to the last path segment of dn. For example, dn
 // "x/y/HDinfraClusterStats1w-5" gives rn "HDinfraClusterStats1w-5". This only works if dn was read
 // first. Attributes are handled in document order, so an rn that comes before dn stays empty.
-this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 }
 case "status":

@@ -331,7 +331,7 @@ namespace Calranex.Aci
                 // The rn written here falls back to the last path segment of dn when rn is empty.
                 // For example, dn "x/y/HDinfraClusterStats5min-12" writes
                 // rn="HDinfraClusterStats5min-12". A non-empty rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -444,7 +444,7 @@ namespace Calranex.Aci
                             // "HDinfraClusterStats5min-3". This only works if dn was read earlier
                             // in the attribute order. Otherwise dn is still unset here, and rn
                             // keeps the empty value.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

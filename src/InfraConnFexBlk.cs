@@ -202,7 +202,7 @@ namespace Calranex.Aci
             {
                 // With no rn, the part of dn after its last slash is written, e.g. dn
                 // "a/b/fexblk-x" gives rn "fexblk-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
@@ -256,7 +256,7 @@ namespace Calranex.Aci
                         case "name" : this.name = r.Value; break;
                         // An empty rn falls back to the tail of dn only if dn came earlier in the
                         // attribute order.
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value; break;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
                         case "status" : this.status = r.Value; break;
                         case "to" : this.to = r.Value; break;
                         // A uid that is not a valid 0 to 65535 number throws here and is caught

@@ -192,7 +192,7 @@ namespace Calranex.Aci
 				// With no rn set, it is derived from the last dn segment, e.g. dn
 				// "uni/x/portblk-a" gives rn "portblk-a".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&
-					!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty ||
 					((dirtyMask0 & 0x00000004u) != 0)) {
@@ -253,7 +253,7 @@ namespace Calranex.Aci
 							// Depends on dn arriving before rn among the attributes. Otherwise an
 							// empty rn stays empty.
 							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-								Regex.Replace(dn, @"^.*/", "") : r.Value;
+								Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -123,7 +123,7 @@ namespace Calranex.Aci
 			// An empty rn is derived from the last dn segment, e.g. "topology/av" gives "av".
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&
-					!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("size", size);
 			if (option == WriteXmlOption.All)
@@ -167,7 +167,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Only derived when dn came earlier among the attributes.
 							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-								Regex.Replace(dn, @"^.*/", "") : r.Value;
+								Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "size":
 							size = r.Value;

@@ -136,7 +136,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is taken from the text after the last slash of dn, e.g.
                 // "a/dominfcont/dominf-[x]" gives "dominf-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); //naming prop
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); //naming prop
             }
             if (option == WriteXmlOption.All)
             {
@@ -166,7 +166,7 @@ namespace Calranex.Aci
                         case "modTs": this.modTs = r.Value; break;
                         // Falls back to dn only if the dn attribute has already been read on this
                         // element.
-                        case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
 
                         default:

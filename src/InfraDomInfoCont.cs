@@ -114,7 +114,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is derived from dn's last segment, e.g. "a/b/dominfcont" gives
                 // "dominfcont".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); //naming prop
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); //naming prop
             }
             if (option == WriteXmlOption.All)
             {
@@ -144,7 +144,7 @@ namespace Calranex.Aci
                         case "modTs": this.modTs = r.Value; break;
                         // Relies on dn already being read. An empty rn that comes before dn stays
                         // empty.
-                        case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
 
                         default:

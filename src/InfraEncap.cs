@@ -206,7 +206,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty it is taken from the last dn segment. For example, dn
                 // "uni/infra/encap-e1" gives rn "encap-e1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
@@ -281,7 +281,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on attribute order. rn can be derived from dn only if
                             // dn was read earlier in the same element.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -210,7 +210,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An empty rn is rebuilt on output by dropping everything up to the last slash of
                 // dn. If both rn and dn are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId)); 
@@ -293,7 +293,7 @@ namespace Calranex.Aci {
                             // read in document order, so an empty rn that comes before dn in the
                             // reply stays empty. When dn is known, the rn is taken from it, e.g.
                             // dn "a/b/infraEpPDTask-x" gives rn "infraEpPDTask-x".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -227,7 +227,7 @@ namespace Calranex.Aci
             {
                 // If rn is empty, it is taken as the text after the last '/' in dn. For example,
                 // dn "uni/infra/fexprof-f1" gives rn "fexprof-f1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0))
             {
@@ -295,7 +295,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses dn only if dn has already been read, so it depends
                             // on "dn" coming before "rn" in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -103,7 +103,7 @@ public class InfraGeneric : ManagedObject  {
             if (option==WriteXmlOption.All) { w.WriteAttributeString("name", name); }
             // When rn is unset but dn is known, rn is rebuilt from the last dn segment, e.g.
             // "uni/infra/gen-default" gives "gen-default".
-            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, "^.*/", "") : rn ); }
+            if (option==WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             this.childWriteXml(w, option);
             w.WriteEndElement();
@@ -126,7 +126,7 @@ public class InfraGeneric : ManagedObject  {
                 case "name" : name = r.Value; break;
                 // Relies on dn having been read earlier in the attribute order; if rn comes first
                 // and is empty, it stays empty.
-                case "rn" : rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ?  Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn" : rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status" : status = r.Value; break;
                 // Unknown attributes are kept under a first-letter-capitalised key so they are not
                 // lost; a repeated name makes Add throw, and the catch then tries Add again.

@@ -166,7 +166,7 @@ public class InfraHConnPortS : ManagedObject  {
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) { w.WriteAttributeString("ownerTag", ownerTag); }
             // Same dn-based fallback as on load: an empty rn with dn
             // "uni/infra/x/hports-p1-typ-range" writes "hports-p1-typ-range".
-            if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, "^.*/", "") : rn ); }
+            if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0)) { w.WriteAttributeString("status", status); }
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TYPE) != 0)) { w.WriteAttributeString("type", type); }
             if (option==WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
@@ -193,7 +193,7 @@ public class InfraHConnPortS : ManagedObject  {
                 case "name" : name = r.Value; break;
                 case "ownerKey" : ownerKey = r.Value; break;
                 case "ownerTag" : ownerTag = r.Value; break;
-                case "rn" : rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ?  Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn" : rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status" : status = r.Value; break;
                 case "type" : type = r.Value; break;
                 // XmlConvert throws on a non-numeric or out-of-range value; the catch then files

@@ -461,7 +461,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is known, the last path segment of dn is used. For
                 // example, dn "uni/infra/hports-p1-typ-range" gives "hports-p1-typ-range". A dn
                 // with no slash is returned whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             // Bit 0x04 controls status, so a changed status is sent even when no other field
             // changed.
@@ -535,7 +535,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn is rebuilt from dn only if dn was read earlier. Attribute
                         // order matters here: when rn comes before dn, the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci
 			{
             // When rn is empty, the last segment of dn after its final slash is used instead. For
             // example, dn "uni/infra/iddef" gives rn "iddef".
-            var RnStr =  string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn;
+            var RnStr =  string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
 				w.WriteAttributeString("rn", RnStr);
 			}
 			if (option == WriteXmlOption.All)
@@ -336,7 +336,7 @@ namespace Calranex.Aci
 				 case "rn":
 				 // The dn fallback only works if dn appeared earlier in the attribute order. The
 				 // switch assigns fields in document order.
-				 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+				 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				 break; 
 				 case "segCtx":
 				 segCtx = r.Value;

@@ -176,7 +176,7 @@ namespace Calranex.Aci
 			{
             // An empty rn is derived from the text after the last '/' in dn. For example,
             // "uni/infra/ilbl-x" gives "ilbl-x".
-            var RnStr =  string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn;
+            var RnStr =  string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
 				w.WriteAttributeString("rn", RnStr);
 			}
 			if (option == WriteXmlOption.All)
@@ -231,7 +231,7 @@ namespace Calranex.Aci
 				 case "rn":
 				 // A blank rn is filled from dn only if dn was read before it. Otherwise the blank
 				 // rn is kept.
-				 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+				 rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				 break; 
 				 case "status":
 				 status = r.Value;

@@ -90,7 +90,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as on load. An empty rn is derived from the text after the last
                 // slash of dn, and if both are empty, rn is written as is.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) ? this.rn : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -139,7 +139,7 @@ namespace Calranex.Aci
                             // When the attribute is empty, rn falls back to the last segment of
                             // dn, e.g. dn "uni/infra/img-a" gives "img-a". This only works if dn
                             // was read earlier in the same element.
-                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -109,7 +109,7 @@ public class InfraLeafS : ManagedObject {
 		// When rn is unset, it falls back to the last path segment of dn. For example, dn
 		// "uni/infra/nprof-x/leaves-a-typ-range" gives rn "leaves-a-typ-range". The status
 		// attribute write shares this line, under bit 0x4.
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x100) != 0) w.WriteAttributeString("type", type);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Bit 0x8 covers every extra property as a group. Keys were stored with their first letter
@@ -242,7 +242,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 				case "rn":
 					// This relies on dn already having been read, so the fallback only works when
 					// the dn attribute comes before rn.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

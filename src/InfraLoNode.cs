@@ -109,7 +109,7 @@ public class InfraLoNode : ManagedObject {
 		if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 		// When rn is empty, it falls back to the text after the last slash in dn. The status write
 		// shares this line and is controlled by bit 0x4.
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("strtTs", strtTs);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Extra properties are written under bit 0x8 with their first letter lowered back. Any
@@ -248,7 +248,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					name = r.Value;
 					break;
 				case "rn":
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

@@ -165,7 +165,7 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) !=0)
             {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -219,7 +219,7 @@ namespace Calranex.Aci
                             modTs = r.Value;
                             break;
                         case "rn":
-                            rn = ((string.IsNullOrEmpty(r.Value)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+                            rn = ((string.IsNullOrEmpty(r.Value)) && (!(string.IsNullOrEmpty(dn)))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "shard":
                             shard = r.Value;

@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0)) { w.WriteAttributeString("name", this.name); }
                 // An empty rn is derived from the last dn segment, e.g. dn "a/b/node-101" gives rn
                 // "node-101".
-                if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+                if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)2) != 0)) { w.WriteAttributeString("status", this.status); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
                 // Extra properties are written all together under one bit, with their first letter
@@ -257,7 +257,7 @@ namespace Calranex.Aci {
                         case "rn":
                                 // The rn fallback uses dn only if dn came earlier in the attribute
                                 // order; otherwise the empty rn is kept.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "status":
                                 this.status = r.Value;

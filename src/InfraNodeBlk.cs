@@ -184,7 +184,7 @@ namespace Calranex.Aci {
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0)) { w.WriteAttributeString("name", this.name); }
                 // An empty rn falls back to the last segment of dn, as in InfraNode.
-                if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+                if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)2) != 0)) { w.WriteAttributeString("status", this.status); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TO_) != 0)) { w.WriteAttributeString("to_", this.to_); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                                 break;
                         case "rn":
                                 // Depends on dn having appeared before rn in the attributes.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "status":
                                 this.status = r.Value;

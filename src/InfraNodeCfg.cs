@@ -123,7 +123,7 @@ namespace Calranex.Aci {
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", this.lcOwn); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", this.monPolDn); }
-                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+                if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
                 if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
                 childWriteXml(w, option);
                 w.WriteEndElement();
@@ -162,7 +162,7 @@ namespace Calranex.Aci {
                                 break;
                         case "rn":
                                 // A missing rn is derived from dn only if dn was read first.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "status":
                                 this.status = r.Value;

@@ -233,7 +233,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is derived from the last segment of dn. For example, dn
                 // "x/infraNodeCfgTask-none" gives rn "infraNodeCfgTask-none".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -322,7 +322,7 @@ namespace Calranex.Aci
                         case "rn":
                         // The fallback only works if dn has already been read. If "rn" comes
                         // before "dn", an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

@@ -153,10 +153,9 @@ namespace Calranex.Aci {
             }
 
             // When rn is empty but dn is set, rn is taken as everything after the last slash of
-            // dn. For example, a dn of "uni/a/nodedef-5" gives "nodedef-5". The regex is greedy,
-            // so only the last segment is kept.
+            // dn. For example, a dn of "uni/a/nodedef-5" gives "nodedef-5".
             if (option == WriteXmlOption.All) {
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
             if (option == WriteXmlOption.All) {
@@ -214,7 +213,7 @@ namespace Calranex.Aci {
                                 // Derivation depends on attribute order: if rn arrives empty
                                 // before dn has been read, this.dn is still unset and the empty
                                 // value is kept. In that case WriteXml derives rn again later.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
 
                         case "status":

@@ -171,7 +171,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                     // An empty rn is rebuilt from the text after the last slash of dn. For
                     // example, "uni/x/nlbl-red" gives "nlbl-red".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
             if (option == WriteXmlOption.All) {
@@ -235,7 +235,7 @@ namespace Calranex.Aci {
                                 // Derivation only works when dn was read earlier in the same
                                 // element. Otherwise the empty value stays, and WriteXml derives
                                 // rn from dn when writing.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
 
                         case "status":

@@ -203,7 +203,7 @@ public override void MarkDirty() {
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (uint)2) != 0)) {
         // With no rn but a dn, rn is taken as everything after the last slash: dn
         // "uni/infra/nprof-leaf1" gives "nprof-leaf1".
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (uint)4) != 0)) {
         w.WriteAttributeString("status", status);
@@ -273,7 +273,7 @@ public override void MarkDirty() {
                  case "rn":  
  // An empty rn falls back to the tail of dn, but only if dn has already been read, which depends
  // on the attribute order in the XML.
- this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value; 
+ this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
     break; 
                  case "status":  
  this.status = r.Value; 

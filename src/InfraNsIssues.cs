@@ -177,7 +177,7 @@ public override void MarkDirty() {
       
       // Same rn fallback as in writing: dn "a/b/nsissues" gives "nsissues" when rn is empty.
       if (option == WriteXmlOption.All)
-      w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn);
+      w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
       
       if (option == WriteXmlOption.All)
       w.WriteAttributeString("status", status);
@@ -236,7 +236,7 @@ public override void MarkDirty() {
     break; 
                  case "rn":  
  // Depends on dn appearing before rn among the attributes; otherwise an empty rn stays empty.
- this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value; 
+ this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
     break; 
                  case "status":  
  this.status = r.Value; 

@@ -322,7 +322,7 @@ public class InfraPEPg : ManagedObject
 		{
 			// With no rn but a dn, the rn is taken as the text after the last slash, e.g. dn
 			// "uni/x/pepg-a" gives rn "pepg-a".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -408,7 +408,7 @@ public class InfraPEPg : ManagedObject
 				case "rn":
 					// If rn arrives empty it is derived from dn, but only when dn came earlier
 					// among the attributes.
-					this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "scope":
 					this.scope = r.Value;

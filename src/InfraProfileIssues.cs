@@ -106,7 +106,7 @@ w.WriteAttributeString("ownerTag", ownerTag);
 if ((option==WriteXmlOption.All) ) {
 // When rn is empty but dn is set, rn is the last dn segment: dn "a/b/profileissues" gives
 // "profileissues". If both are empty, rn is written as it stands.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 }
 if ((option==WriteXmlOption.All) ) {
 w.WriteAttributeString("status", status);
@@ -155,7 +155,7 @@ break;
 case "rn":
 // Falls back to the last segment of dn only if the dn attribute came earlier on the element; if dn
 // comes after rn, an empty rn stays empty.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 break;
 case "status":
 status = r.Value;

@@ -147,7 +147,7 @@ w.WriteAttributeString("name", name);
 if ((option!=WriteXmlOption.Dirty)||((dirtyMask0 & 0x2u)!=0u) ) {
 // Derives rn from the part of dn after the last "/" when rn is empty: dn "x/provacc" gives
 // "provacc".
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 }
 if ((option!=WriteXmlOption.Dirty)||((dirtyMask0 & 0x4u)!=0u) ) {
 w.WriteAttributeString("status", status);
@@ -197,7 +197,7 @@ case "name":
 name = r.Value;
 break;
 case "rn":
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 break;
 case "status":
 status = r.Value;

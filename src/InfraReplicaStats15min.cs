@@ -429,7 +429,7 @@ namespace Calranex.Aci {
             // applies, so a record with dn "x/y" writes rn="y".
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? 
-                    System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): 
+                    System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): 
                     rn);
             if (option != WriteXmlOption.Dirty) 
                 w.WriteAttributeString("status", status);
@@ -554,10 +554,10 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is rebuilt from dn, but only if dn was already read.
                             // Attributes are handled in document order, so when rn comes before dn
-                            // it stays empty. The greedy pattern strips everything through the
-                            // last slash, so "a/b/c" gives "c".
+                            // it stays empty. The pattern strips everything through the last
+                            // slash, so "a/b/c" gives "c".
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? 
-                                System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): 
+                                System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): 
                                 r.Value;
                             break;
                         case "status":

@@ -321,10 +321,9 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("replTTr", XmlConvert.ToString(replTTr));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("replTTrBase", XmlConvert.ToString(replTTrBase));
 			// This applies the same rule as the loader. An empty rn with a non-empty dn is written
-			// as the last dn segment, so "a/b/c" gives "c". The greedy pattern removes everything
-			// up to the final slash, not the first one. The stored rn field is not changed by
-			// writing.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// as the last dn segment, so "a/b/c" gives "c". The pattern removes everything up to
+			// the final slash, not the first one. The stored rn field is not changed by writing.
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -392,7 +391,7 @@ namespace Calranex.Aci
 						// "topology/pod-1/node-1/x" gives "x". This only works if the dn attribute
 						// comes before rn in the element. If rn is read first, dn is still null
 						// here and the empty value is kept as it is.
-						case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}

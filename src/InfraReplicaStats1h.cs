@@ -434,7 +434,7 @@ namespace Calranex.Aci {
                     // When rn is unset but dn is known, the written rn is the text after the last
                     // slash of dn, so the element always carries a relative name derived from its
                     // path.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 }
                 if (option == 0) {
                     w.WriteAttributeString("status", this.status);
@@ -552,7 +552,7 @@ namespace Calranex.Aci {
                                 this.replTTrBase = System.Xml.XmlConvert.ToUInt32(r.Value);
                                 break;
                             case "rn":
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 // An empty rn is rebuilt from the last path segment of dn, which
                                 // only works if dn was already read; attribute order in the XML
                                 // decides this, so a dn appearing after rn leaves rn empty.

@@ -258,7 +258,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the written rn is the last path segment of dn, taken
             // by stripping everything up to the final slash; for example, a dn of "a/b/c" gives
             // "c". A dn with no slash is written whole.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written after all attributes because attributes must come before any
             // child content in the element.
@@ -374,7 +374,7 @@ namespace Calranex.Aci {
                             // Mirrors the rule in WriteXml. An empty rn attribute is replaced by
                             // the last segment of dn, but only if dn was already read, so this
                             // depends on the "dn" attribute coming before "rn" in the element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

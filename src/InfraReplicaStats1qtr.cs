@@ -311,9 +311,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, rn is derived as the text after the last "/"
-                // in dn. The regex is greedy, so dn "a/b/c" gives rn "c". A dn with no "/" is
-                // written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // in dn. A dn with no "/" is written unchanged.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -450,7 +449,7 @@ namespace Calranex.Aci {
                             // The dn fallback uses whatever dn has been read so far. It works only
                             // if the dn attribute comes before rn in the reply; otherwise this.dn
                             // may still be empty or left over from an earlier load.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

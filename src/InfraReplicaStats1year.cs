@@ -480,7 +480,7 @@ namespace Calranex.Aci
                 // An rn is derived from dn the same way as on load, so output carries an rn even
                 // when only dn was set. A null dn and null rn pass null straight through to the
                 // writer.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -637,10 +637,10 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only works if the dn attribute came before rn in the
                             // element, because dn is filled in by an earlier iteration of this
-                            // same loop. The greedy pattern strips everything up to the last
-                            // slash, so a dn of "a/b/c" gives an rn of "c". If rn comes first and
-                            // is empty, it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/","") : r.Value;
+                            // same loop. The pattern strips everything up to the last slash, so a
+                            // dn of "a/b/c" gives an rn of "c". If rn comes first and is empty,
+                            // it stays empty.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     
                         case "status":

@@ -358,7 +358,7 @@ namespace Calranex.Aci {
             // slash, so "a/b/c" is written as rn "c"; when both rn and dn are empty, the empty rn
             // is written as it is.
             if (option == WriteXmlOption.All) 
-               w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!(string.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) 
                w.WriteAttributeString("status", status);
             // Children are written after all attributes, because an XmlWriter cannot add
@@ -473,7 +473,7 @@ namespace Calranex.Aci {
                   // When the incoming rn is empty but dn was already read, rn is taken from the
                   // text after the last slash of dn; this works only if the dn attribute comes
                   // before rn in the element, because attributes are handled in document order.
-                  rn= (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                  rn= (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                case "status":
                   status= r.Value;

@@ -100,7 +100,7 @@ namespace Calranex.Aci
 			if (0 == (int)option) w.WriteAttributeString("replTTr", XmlConvert.ToString(replTTr));
 			// The same dn fallback as in LoadFromXml is applied here, so an object loaded without
 			// rn still writes one. When both rn and dn are empty, rn is written as it stands.
-			if (0 == (int)option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (0 == (int)option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (0 == (int)option) w.WriteAttributeString("status", status);
 			// Children are written inside this element, after all of its attributes, because an
 			// XmlWriter can take no more attributes once content has been written.
@@ -200,7 +200,7 @@ namespace Calranex.Aci
 						// when dn came earlier among the attributes. For a dn of
 						// "a/b/HDinfraReplicaStats15min-3", rn becomes
 						// "HDinfraReplicaStats15min-3".
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

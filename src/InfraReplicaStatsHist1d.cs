@@ -346,7 +346,7 @@ public class InfraReplicaStatsHist1d : ManagedObject{
         if (option == WriteXmlOption.All) { w.WriteAttributeString("replTTr", System.Xml.XmlConvert.ToString(replTTr)); }
         // Uses the text after the last '/' of dn when rn is empty. For example, dn
         // "topology/x/HDinfraReplicaStats1d-3" gives rn "HDinfraReplicaStats1d-3".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         // Children are written inside this element, before its end tag, so the nesting matches
         // what LoadFromXml reads back.
@@ -459,7 +459,7 @@ public class InfraReplicaStatsHist1d : ManagedObject{
                   case "rn":
                     // This depends on attribute order. dn is used for the fallback only if the dn
                     // attribute came earlier in the element. Otherwise an empty rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                   case "status":
                     status = r.Value;

@@ -344,7 +344,7 @@ namespace Calranex.Aci
                 // Derives rn from dn in the same way as LoadFromXml when no rn is held. A dn
                 // without a slash is used whole. When both are empty, rn is written empty.
                 if (string.IsNullOrEmpty(rnValue) && !string.IsNullOrEmpty(dn))
-                    rnValue = Regex.Replace(dn, "^.*/", "");
+                    rnValue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 w.WriteAttributeString("rn", rnValue);
                 w.WriteAttributeString("status", status);
             }
@@ -409,7 +409,7 @@ namespace Calranex.Aci
                         // attribute order. If rn is read first, it stays empty.
                         case "rn":
                             if (string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(dn))
-                                rn = Regex.Replace(dn, "^.*/", "");
+                                rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 rn = value;
                             break;

@@ -297,7 +297,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the value written is everything after the last
                 // slash in dn, so the element still carries a relative name even if rn was never
                 // loaded.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -422,7 +422,7 @@ namespace Calranex.Aci {
                             // only if dn was read first; the XML attribute order decides this. For
                             // dn "topology/pod-1/HDinfraReplicaStats1mo-3" the rn becomes
                             // "HDinfraReplicaStats1mo-3".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             this.status = r.Value;

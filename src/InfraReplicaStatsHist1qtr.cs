@@ -598,7 +598,7 @@ namespace Calranex.Aci
               // When rn was never set but dn is present, the last dn segment is written as rn, so
               // "topology/pod-1/HDinfraReplicaStats1qtr-3" is written as
               // rn="HDinfraReplicaStats1qtr-3". A null or empty dn leaves rn as it is.
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -784,7 +784,7 @@ namespace Calranex.Aci
                         // An empty rn attribute is replaced by the last segment of dn, but only if
                         // dn was already read. Attribute order matters here: if rn comes before dn
                         // in the element, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     }
                     break;
                     case "status":

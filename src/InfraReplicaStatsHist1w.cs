@@ -238,7 +238,7 @@ public class InfraReplicaStatsHist1w : ManagedObject
         if(option == WriteXmlOption.All){w.WriteAttributeString("replTSpct", XmlConvert.ToString(replTSpct));}
         if(option == WriteXmlOption.All){w.WriteAttributeString("replTThr", replTThr);}
         if(option == WriteXmlOption.All){w.WriteAttributeString("replTTr", XmlConvert.ToString(replTTr));}
-        if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+        if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
         if(option == WriteXmlOption.All){w.WriteAttributeString("status", status);}
         // Children are written inside this element before it is closed, so the nesting matches the
         // structure LoadFromXml reads back.
@@ -292,7 +292,7 @@ public class InfraReplicaStatsHist1w : ManagedObject
                     // This depends on dn having been read already. If the rn attribute comes
                     // before dn in the element, dn is still unset here and an empty rn stays
                     // empty.
-                    case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status" : status = r.Value; break;
                     default :
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);

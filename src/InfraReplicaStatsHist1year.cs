@@ -626,10 +626,9 @@ public InfraReplicaStatsHist1year() {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is known, rn is derived by removing everything up to the
-                // last slash of dn. The match is greedy, so only the final segment is kept. For
-                // example, "x/y/HDinfraReplicaStats1year-4" gives "HDinfraReplicaStats1year-4". A
-                // dn without a slash is written whole.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // last slash of dn. For example, "x/y/HDinfraReplicaStats1year-4" gives
+                // "HDinfraReplicaStats1year-4". A dn without a slash is written whole.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -740,7 +739,7 @@ public InfraReplicaStatsHist1year() {
                         // Uses the same derivation as WriteXml. It only works if the dn attribute
                         // came before rn in the reply. Otherwise dn is still unset here, and an
                         // empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -179,7 +179,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
         // The same last-segment fallback as on load, so a record that carries only dn still writes
         // a non-empty rn. If both dn and rn are empty, rn is written as it is.
         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-            Regex.Replace(dn, "^.*/", "") : rn);
+            Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if(option == WriteXmlOption.All ) {
         w.WriteAttributeString("status", status);
@@ -279,12 +279,12 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
                 break;
             case "rn":
                 // An empty rn combined with a known dn falls back to the text after the last slash
-                // of dn. The greedy pattern strips everything up to that final slash, so
+                // of dn. The pattern strips everything up to that final slash, so
                 // "a/b/HDinfraReplicaStats5min-3" gives "HDinfraReplicaStats5min-3". Because dn is
                 // only set when its attribute is met, this fallback only works if dn appears
                 // before rn in the element.
                 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                    Regex.Replace(dn, "^.*/", "") : r.Value;
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status":
                 this.status = r.Value;

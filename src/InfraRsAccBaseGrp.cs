@@ -254,7 +254,7 @@ using System.ComponentModel.DataAnnotations;
                 {
                     // With no rn, the last path segment of dn is used. A dn of "a/b/rsaccBaseGrp"
                     // gives "rsaccBaseGrp". If rn and dn are both empty, rn is written unchanged.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if (option == WriteXmlOption.All)
@@ -361,7 +361,7 @@ using System.ComponentModel.DataAnnotations;
                         case "rn":
                             // Uses dn only if dn came earlier in the attribute order. If rn is
                             // empty and dn has not been read yet, the empty rn is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -206,7 +206,7 @@ namespace Calranex.Aci
 			// When rn is empty it is taken from the last path segment of dn, e.g. dn
 			// "a/b/rsaccBndlSubgrp" gives "rsaccBndlSubgrp".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("state", state);
@@ -283,7 +283,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This only works when dn came before rn in the element; otherwise dn
 							// is still unset and an empty rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = (string)r.Value;

@@ -231,7 +231,7 @@ namespace Calranex.Aci
 			// An empty rn is taken from the last segment of dn, e.g. "a/rsaccCardP-[x]" gives
 			// "rsaccCardP-[x]"; a tDn that itself holds "/" would be cut off wrong here.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("state", state);
@@ -308,7 +308,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Relies on dn being read before rn; if rn comes first and is empty,
 							// it stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = (string)r.Value;

@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                 // For example, dn "uni/infra/nprof-a/rsaccNodePGrp" gives "rsaccNodePGrp", and a
                 // dn with no '/' is written whole.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) 
-                                && !(System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                && !(System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", state);
@@ -293,7 +293,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback uses the dn read so far, so it applies only when dn
                             // comes before rn in the element. Otherwise an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                             
                         case "state":

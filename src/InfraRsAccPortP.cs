@@ -218,9 +218,9 @@ namespace Calranex.Aci {
             if(((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 2u) != 0))) {
                 // When rn is unset but dn is known, rn is taken as everything after the last '/'
-                // in dn. The pattern is greedy, so any '/' inside the bracketed tDn also counts.
+                // in dn.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) 
-                                && !(System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                && !(System.String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", state);
@@ -302,7 +302,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback uses the dn read so far, so it applies only when dn
                             // comes before rn in the element.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                             
                         case "state":

@@ -149,7 +149,7 @@ namespace Calranex.Aci
                 // With no rn but a dn, the rn is taken as the text after the last slash. For
                 // example, "uni/x/rsattEntP" gives "rsattEntP". With neither set, the attribute
                 // value is null.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -227,7 +227,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // This depends on attribute order: dn can fill rn only if dn was read
                             // earlier in the same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                             break;
                         case "state" :
                             state = r.Value;

@@ -212,7 +212,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is known, the last path segment of dn is written instead;
             // for dn "uni/a/rscdpIfPol" this gives "rscdpIfPol".
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
             }
@@ -290,7 +290,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute is replaced by the last segment of dn, but only if
                         // dn was read earlier in the attribute order; if rn comes first, it stays
                         // empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                       case "state":
                         state = r.Value;

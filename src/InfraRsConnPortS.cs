@@ -132,7 +132,7 @@ namespace Calranex.Aci {
             // example "a/b/rsconnPortS-[x]" gives "rsconnPortS-[x]".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (0x1u << 1)) != 0)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? 
-                    System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -195,7 +195,7 @@ namespace Calranex.Aci {
                         // Only derives rn from dn if dn appeared earlier in the attribute order;
                         // otherwise an empty rn stays empty.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                            System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -93,7 +93,7 @@ namespace Calranex.Aci {
             // When rn is missing, it falls back to the text after the last slash of dn.
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? 
-                    System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Derives rn from dn only if dn was read earlier in the attribute order.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                            System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -166,7 +166,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)(2)) != 0u) {
 				// Same fallback as when loading. An empty rn is written as the last path segment
 				// of dn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -242,7 +242,7 @@ namespace Calranex.Aci
 						// If rn is empty but dn was already read, rn becomes the text after the
 						// last slash, so "a/b/c" gives "c". This only works when dn comes before
 						// rn in the attribute order.
-						this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (this.dn) ? System.Text.RegularExpressions.Regex.Replace (this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (this.dn) ? System.Text.RegularExpressions.Regex.Replace (this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						this.state = r.Value;

@@ -304,7 +304,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// Same rn fallback as on load. When rn is empty but dn is set, write the part of
 				// dn after its last slash, so the output always has a usable rn if dn is known.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			
 			if (option == WriteXmlOption.All) {
@@ -411,7 +411,7 @@ namespace Calranex.Aci
 						break;
 					
 					case "rn" :
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "runId" :

@@ -118,10 +118,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", this.RType);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is unset, it is taken from the last dn segment. The greedy pattern
-                // strips everything through the final slash, so "uni/a/rsdomVxlanNsDef" gives
+                // When rn is unset, it is taken from the last dn segment. The pattern strips
+                // everything through the final slash, so "uni/a/rsdomVxlanNsDef" gives
                 // "rsdomVxlanNsDef".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.State);
@@ -178,7 +178,7 @@ namespace Calranex.Aci {
                         // Falling back to dn only works if dn came earlier in the attribute order.
                         // If rn arrives first and is empty, it stays empty.
                         if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) 
-                            this.rn = Regex.Replace(dn, "^.*/", "");
+                            this.rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         else 
                             this.rn = r.Value;
                         break;

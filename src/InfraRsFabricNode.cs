@@ -148,9 +148,8 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 2))) {
                 // When rn is unset, it is taken from the last dn segment:
-                // "uni/infra/rsfabricNode-[x]" gives "rsfabricNode-[x]". A dn whose tDn itself
-                // contains slashes is cut at the last slash inside the brackets.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "uni/infra/rsfabricNode-[x]" gives "rsfabricNode-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.State);
@@ -221,7 +220,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Falling back to dn only works if dn came earlier in the attribute order.
                         if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) 
-                            this.rn = Regex.Replace(dn, "^.*/", "");
+                            this.rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         else 
                             this.rn = r.Value;
                         break;

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// When rn is missing it falls back to the text after the last slash of dn, so
 				// "a/b/c" gives "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", state);
@@ -194,7 +194,7 @@ namespace Calranex.Aci {
 				case "rType" : rType = r.Value; break;
 				// An empty rn is rebuilt from dn, which only works if dn has already been read, so
 				// the attribute order in the input matters here.
-				case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+				case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "state" : state = r.Value; break;
 				case "stateQual" : stateQual = r.Value; break;
 				case "status" : status = r.Value; break;

@@ -190,9 +190,8 @@ namespace Calranex.Aci
 				if( option == WriteXmlOption.All)
 				{
 					// When rn is null or empty but dn is set, the last path segment of dn is used.
-					// For example, "a/b/rsfexp-[x]" becomes "rsfexp-[x]". The regex is greedy, so
-					// a "/" inside the bracketed part also cuts the text there.
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					// For example, "a/b/rsfexp-[x]" becomes "rsfexp-[x]".
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x80)==0) 
@@ -297,7 +296,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This uses whatever dn holds when rn is read. If "dn" comes later in
 							// the element, an empty rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;

@@ -241,7 +241,7 @@ namespace Calranex.Aci
 				{
 					// Same fallback as on load: a null or empty rn is replaced by the text after
 					// the last "/" in dn.
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x200)==0) 
@@ -367,7 +367,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Falls back to dn only when dn appeared earlier among the attributes;
 							// otherwise an empty rn is kept as is.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;

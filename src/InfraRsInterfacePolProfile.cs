@@ -217,7 +217,7 @@ namespace Calranex.Aci {
             }
             if ( option == WriteXmlOption.All )
             {
-            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):rn);
+            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if ( option == WriteXmlOption.All )
             {
@@ -285,7 +285,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is filled from dn only if the dn attribute came earlier
                             // in the element. Otherwise dn is still unset here.
-                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

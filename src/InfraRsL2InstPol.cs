@@ -198,7 +198,7 @@ namespace Calranex.Aci {
             {
             	// If rn is empty, rn comes from the text after the last '/' in dn. Example: dn
             	// "uni/infra/attentp-a/rsl2InstPol" gives rn "rsl2InstPol".
-            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):rn);
+            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
             if ( option == WriteXmlOption.All )
             {
@@ -280,7 +280,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is filled from dn only if the dn attribute came earlier
                             // in the element.
-                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

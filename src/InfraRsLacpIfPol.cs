@@ -150,7 +150,7 @@ public class InfraRsLacpIfPol : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
             // If rn is empty but dn is set, the last dn segment is written. For dn
             // "a/b/rslacpIfPol" that is "rslacpIfPol"; a dn with no '/' is written whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -233,7 +233,7 @@ public class InfraRsLacpIfPol : ManagedObject {
                 case "rn":
                     // Same fallback as in writing, but it only works when dn came earlier in the
                     // attribute order. If rn comes first and is empty, it stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     state = r.Value;

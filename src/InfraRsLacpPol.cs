@@ -147,7 +147,7 @@ public class InfraRsLacpPol : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
             // If rn is empty but dn is set, the last dn segment is written. For dn "a/b/rslacpPol"
             // that is "rslacpPol"; a dn with no '/' is written whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -229,7 +229,7 @@ public class InfraRsLacpPol : ManagedObject {
                 case "rn":
                     // The fallback only works when dn came earlier in the attribute order. If rn
                     // comes first and is empty, it stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     state = r.Value;

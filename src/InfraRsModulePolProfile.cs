@@ -209,9 +209,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is unset it is taken from the last dn segment, so
-                // "a/b/rsmodulePolProfile-[x]" gives "rsmodulePolProfile-[x]". Note that a slash
-                // inside the brackets would also be cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "a/b/rsmodulePolProfile-[x]" gives "rsmodulePolProfile-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -298,7 +297,7 @@ namespace Calranex.Aci
                             {
                                 // The dn fallback needs dn to appear earlier in the attribute
                                 // order. Otherwise an empty rn stays empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "state":

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)) {
                 // When rn is empty but dn is set, rn is taken as the last dn segment; "uni/a/rsx"
                 // gives "rsx".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All )) {
                 w.WriteAttributeString("state", this.state);
@@ -232,7 +232,7 @@ namespace Calranex.Aci {
                     case "rn":
                     // This relies on dn coming earlier in the attribute order; if rn is read
                     // first, an empty rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                     state = r.Value;

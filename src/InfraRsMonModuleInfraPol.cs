@@ -291,7 +291,7 @@ public class InfraRsMonModuleInfraPol : ManagedObject
         {
             // If rn is empty, it is taken from the part of dn after the last '/'. For example, dn
             // "a/b/c" gives rn "c". If dn has no '/', the whole dn is used.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All)
         {
@@ -383,7 +383,7 @@ public class InfraRsMonModuleInfraPol : ManagedObject
                 case "rn":
                     // Uses dn only if the dn attribute came earlier in the element. If rn is empty
                     // and dn has not been read yet, rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

@@ -284,7 +284,7 @@ public class InfraRsMonNodeInfraPol : ManagedObject
         {
             // An empty rn is rebuilt from dn by removing everything up to the last '/'. For
             // example, "x/y/rsmon" gives "rsmon".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All)
         {
@@ -374,7 +374,7 @@ public class InfraRsMonNodeInfraPol : ManagedObject
                 case "rn":
                     // The fallback to dn works only if the dn attribute came before rn in the
                     // input.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

@@ -136,7 +136,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) { w.WriteAttributeString("rType", RType);  }
             // With no rn, it is taken from dn after the last slash. For example,
             // "a/b/rsoverrideCdpIfPol" gives "rsoverrideCdpIfPol".
-            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x02u) != 0)) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);  }
+            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x02u) != 0)) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);  }
             if (WriteXmlOption.All == option) { w.WriteAttributeString("state", State);  }
             if (WriteXmlOption.All == option) { w.WriteAttributeString("stateQual", StateQual);  }
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x04u) != 0)) {  w.WriteAttributeString("status", status);  }
@@ -196,7 +196,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Attributes arrive in document order, so this fallback to dn works
                             // only when dn came before rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -124,7 +124,7 @@ namespace Calranex.Aci
 			// "uni/infra/rsresDatetimeFormat" gives rn "rsresDatetimeFormat"; an empty dn leaves
 			// rn as is.
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("state", this.state);
 			if(option == WriteXmlOption.All)
@@ -163,7 +163,7 @@ namespace Calranex.Aci
 						case "rType" : this.rType = r.Value; break;
 						// The dn fallback works only when dn comes before rn among the attributes;
 						// if rn is read first, dn is still unset and the empty value is kept.
-						case "rn" : this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+						case "rn" : this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "state" : this.state = r.Value; break;
 						case "stateQual" : this.stateQual = r.Value; break;
 						case "status" : this.status = r.Value; break;

@@ -149,7 +149,7 @@ namespace Calranex.Aci
 			// An empty rn is derived from dn by dropping everything up to the last slash, e.g.
 			// "uni/infra/rsresHIfPol" gives "rsresHIfPol".
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("state", this.state);
 			if(option == WriteXmlOption.All)
@@ -195,7 +195,7 @@ namespace Calranex.Aci
 						case "rType" : this.rType = r.Value; break;
 						// The dn fallback needs dn to have come earlier in the attribute order;
 						// otherwise an empty rn stays empty.
-						case "rn" : this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+						case "rn" : this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "state" : this.state = r.Value; break;
 						case "stateQual" : this.stateQual = r.Value; break;
 						case "status" : this.status = r.Value; break;

@@ -93,7 +93,7 @@ public class InfraRsResLacpIfPol : ManagedObject {
 			w.WriteAttributeString ("rType", this.rType);
 		}
 		if (option == WriteXmlOption.All) {
-			w.WriteAttributeString ("rn", string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString ("rn", string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString ("state", this.state);
@@ -157,7 +157,7 @@ public class InfraRsResLacpIfPol : ManagedObject {
 				case "rn":
 					// Derivation only works if dn appeared earlier in the attribute list. If rn
 					// comes first with an empty value, dn is still unset and rn stays empty.
-					this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					this.state = r.Value;

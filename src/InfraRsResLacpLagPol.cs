@@ -91,7 +91,7 @@ public class InfraRsResLacpLagPol : ManagedObject {
 			// An empty rn falls back to the last DN segment. For example,
 			// "uni/infra/y/rsresLacpLagPol" gives "rsresLacpLagPol". If dn is also empty, the
 			// empty value is written as-is.
-			w.WriteAttributeString ("rn", string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString ("rn", string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString ("state", this.state);
@@ -155,7 +155,7 @@ public class InfraRsResLacpLagPol : ManagedObject {
 				case "rn":
 					// Depends on dn having been read already. An empty rn seen before dn is left
 					// empty.
-					this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					this.state = r.Value;

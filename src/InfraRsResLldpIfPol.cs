@@ -143,7 +143,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // When rn is empty but dn is set, the last dn segment is used, e.g. dn
                 // "uni/infra/rsresLldpIfPol" gives rn "rsresLldpIfPol".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", this.state);
@@ -213,7 +213,7 @@ namespace Calranex.Aci {
                             // The dn fallback only works if dn was read earlier in the attribute
                             // order; if rn comes first, dn is still unset and the empty value is
                             // kept.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // An empty rn falls back to the text after the last slash of dn, e.g.
                 // "uni/infra/rsresMonInfraPol" gives "rsresMonInfraPol".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", this.state);
@@ -210,7 +210,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Derives rn from dn only when dn appeared earlier in the attribute
                             // order; otherwise the empty value stays.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             this.state = r.Value;

@@ -160,7 +160,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty, it is taken from the last dn segment. For example, a dn of
 				// "uni/x/rsspanVDestGrp-g1" gives "rsspanVDestGrp-g1".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -260,7 +260,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This fallback only works if dn came before rn in the attribute list.
 						// Otherwise dn is still unset at this point.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "state":

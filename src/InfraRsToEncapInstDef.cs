@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is taken as the last segment of dn. For
                 // example, dn "x/rstoEncapInstDef-[y]" gives "rstoEncapInstDef-[y]", so a tDn that
                 // contains a slash gets cut at that slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "")  : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -272,7 +272,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback depends on dn having been read earlier in this same
                             // loop.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "")  : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
                         case "state":
                             state = r.Value;

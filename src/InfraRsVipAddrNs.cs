@@ -151,10 +151,10 @@ public class InfraRsVipAddrNs : ManagedObject {
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", this.rType);
         // When rn is unset but dn is known, rn is taken as the text after the last slash of dn.
-        // For example, dn "a/b/rsvipAddrNs" gives rn "rsvipAddrNs". The greedy pattern strips
+        // For example, dn "a/b/rsvipAddrNs" gives rn "rsvipAddrNs". The pattern strips
         // everything up to the final slash.
         if (option != WriteXmlOption.Dirty || ((dirtyMask0 & ( 1u << 1 )) != 0))
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", this.state);
         if (option == WriteXmlOption.All)
@@ -215,7 +215,7 @@ public class InfraRsVipAddrNs : ManagedObject {
                     case "rn":
                         // The dn fallback only works if the dn attribute appeared before rn in the
                         // element. Otherwise rn stays empty here.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

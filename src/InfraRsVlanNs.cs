@@ -147,7 +147,7 @@ public class InfraRsVlanNs : ManagedObject {
         // When rn is empty but dn is set, rn is derived from dn by cutting through the last slash.
         // For example, "x/y/rsvlanNs" becomes "rsvlanNs".
         if (option != WriteXmlOption.Dirty || ((dirtyMask0 & ( 1u << 1 )) != 0))
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", this.state);
         if (option == WriteXmlOption.All)
@@ -208,7 +208,7 @@ public class InfraRsVlanNs : ManagedObject {
                     case "rn":
                         // This relies on dn having been read earlier in the attribute order. If rn
                         // comes first, the fallback has no dn to work from.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -214,7 +214,7 @@ using System.Text.RegularExpressions;
             if (option == WriteXmlOption.All) {
                 // When rn is empty, the last segment of dn is used instead. For example,
                 // "uni/infra/rtaccBaseGrp-[x]" gives "rtaccBaseGrp-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -252,7 +252,7 @@ using System.Text.RegularExpressions;
                         case "rn":
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element, since dn is filled as the attributes are met.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -143,9 +143,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)                w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("modTs", modTs);
             // When rn is empty but dn is known, the relative name is the text after the last slash
-            // of dn; for example "uni/infra/x/rtaccNodePGrp-[a]" gives "rtaccNodePGrp-[a]". A
-            // slash inside the brackets would cut the name short.
-            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // of dn; for example "uni/infra/x/rtaccNodePGrp-[a]" gives "rtaccNodePGrp-[a]".
+            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tDn", tDn);
@@ -182,7 +181,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Derives from dn only if the dn attribute came earlier in the reply; if
                         // rn comes first, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -136,7 +136,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)                w.WriteAttributeString("modTs", modTs);
             // An empty rn falls back to the last slash-separated segment of dn, as in
             // "uni/p/rtaccPortP-[t]" giving "rtaccPortP-[t]".
-            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tDn", tDn);
@@ -172,7 +172,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback works only when dn appeared before rn in the attribute
                         // list.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

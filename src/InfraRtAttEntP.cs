@@ -133,7 +133,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)                w.WriteAttributeString("modTs", modTs);
             // An empty rn is rebuilt from the text after the last slash of dn, as in
             // "uni/e/rtattEntP-[z]" giving "rtattEntP-[z]".
-            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All)                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tCl", tCl);
             if (option == WriteXmlOption.All)                w.WriteAttributeString("tDn", tDn);
@@ -168,7 +168,7 @@ namespace Calranex.Aci
                     case "rn":
                         // Falls back to dn only if dn was read first; attribute order in the reply
                         // decides.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

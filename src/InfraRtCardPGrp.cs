@@ -149,7 +149,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is known, rn is rebuilt from dn by greedily stripping
             // everything up to the last slash. For example, "a/b/c" gives "c". A set rn is written
             // unchanged.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn)));
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", String.Format("{0}", status));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tCl", String.Format("{0}", tCl));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tDn", String.Format("{0}", tDn));
@@ -187,7 +187,7 @@ namespace Calranex.Aci
                             // This derivation only works if the dn attribute came earlier on the
                             // same element. If rn is read first, dn is still unset and an empty rn
                             // stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

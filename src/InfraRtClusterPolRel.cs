@@ -147,7 +147,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is known, rn is rebuilt from dn by greedily removing
             // everything up to the last slash. For example, "x/y/z" gives "z". A non-empty rn is
             // written as is.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn)));
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", String.Format("{0}", status));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tCl", String.Format("{0}", tCl));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tDn", String.Format("{0}", tDn));
@@ -184,7 +184,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This depends on dn having been read earlier on the same element. If
                             // rn comes before dn, dn is still unset and an empty rn is kept empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

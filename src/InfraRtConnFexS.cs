@@ -143,7 +143,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is known, rn is rebuilt from dn by greedily cutting
             // everything up to the last slash. For example, "p/q/r" gives "r". Otherwise rn is
             // written unchanged.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn)));
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", String.Format("{0}", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", String.Format("{0}", status));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tCl", String.Format("{0}", tCl));
             if (WriteXmlOption.All == option) w.WriteAttributeString("tDn", String.Format("{0}", tDn));
@@ -180,7 +180,7 @@ namespace Calranex.Aci
                         case "rn":
                             // rn can be derived only if dn was read earlier on this element. With
                             // rn ahead of dn, dn is still unset and an empty rn remains empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

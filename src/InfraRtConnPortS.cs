@@ -177,7 +177,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn was, the last dn segment is written as rn. For
                 // example, a dn of "uni/infra/rtconnPortS-[x]" gives "rtconnPortS-[x]". A dn with
                 // no slash is written whole.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -227,7 +227,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This falls back to the dn only if the dn attribute came earlier in
                             // the element; if rn comes first, an empty rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

@@ -178,7 +178,7 @@ namespace Calranex.Aci
                 // If rn is empty and dn is set, everything up to the last slash is dropped. For
                 // example, "uni/infra/x/rtconnectivityProfile-[t]" becomes
                 // "rtconnectivityProfile-[t]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -227,7 +227,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only when the dn attribute appears before rn
                             // in the element; otherwise an empty rn is kept.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

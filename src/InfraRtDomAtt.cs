@@ -173,7 +173,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty and dn is set, the text after the last slash becomes rn. For
                 // example, "uni/phys-d/rtfvDomAtt-[t]" gives "rtfvDomAtt-[t]".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -222,7 +222,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on attribute order: dn must already have been read for the
                             // fallback to apply; otherwise an empty rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

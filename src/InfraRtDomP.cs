@@ -152,7 +152,7 @@ namespace Calranex.Aci
                 // "uni/infra/rtdomP-[x]" gives rn "rtdomP-[x]".
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                        ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("status", this.status);
                 if (option == WriteXmlOption.All)
@@ -199,7 +199,7 @@ namespace Calranex.Aci
                             // This rn fallback relies on dn having been read first, so it only
                             // works when the dn attribute comes before rn in the element.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                            ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

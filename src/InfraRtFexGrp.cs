@@ -142,7 +142,7 @@ namespace Calranex.Aci
                 // "a/b/rtfexGrp-[t]" gives "rtfexGrp-[t]".
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                        ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                        ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("status", this.status);
                 if (option == WriteXmlOption.All)
@@ -189,7 +189,7 @@ namespace Calranex.Aci
                             // This fallback only sees dn if the dn attribute was read earlier in
                             // the same element.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                            ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

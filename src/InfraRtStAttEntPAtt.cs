@@ -107,9 +107,8 @@ namespace Calranex.Aci {
             }
             if ((WriteXmlOption.All == option)) {
                 // An empty rn is rebuilt from the text after the last "/" in dn. For
-                // "x/y/rtfvStAttEntPAtt-[z]" that gives "rtfvStAttEntPAtt-[z]". A "/" inside the
-                // bracketed tDn also cuts the result there.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // "x/y/rtfvStAttEntPAtt-[z]" that gives "rtfvStAttEntPAtt-[z]".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("status", this.status);
@@ -145,7 +144,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // The fallback works only if "dn" was read earlier in attribute order.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

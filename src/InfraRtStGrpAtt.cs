@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All == option)) {
                 // An empty rn falls back to the dn's last "/" segment. "p/q/rtfvStGrpAtt-[r]"
                 // gives "rtfvStGrpAtt-[r]". A tDn containing "/" is cut there.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("status", this.status);
@@ -144,7 +144,7 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // Uses the dn only if the dn attribute came first.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                 // When rn is unset, this writes the last "/" segment of dn; for example, "uni/a/b"
                 // gives "b". If both rn and dn are empty, the empty or null value of rn is written
                 // unchanged.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == Calranex.Aci.WriteXmlOption.All) {
@@ -346,7 +346,7 @@ namespace Calranex.Aci {
                             // "uni/x/rtvpcBndlGrp-[a]" gives "rtvpcBndlGrp-[a]". This only works
                             // if the dn attribute was read before rn. When dn comes later in the
                             // element, or is absent, an empty rn stays empty.
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -448,7 +448,7 @@ namespace Calranex.Aci {
                 // When rn is empty, the last "/" segment of dn is written; for example,
                 // "uni/a/selectorissues" gives "selectorissues". With both empty, rn's own empty
                 // or null value is written.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == Calranex.Aci.WriteXmlOption.All) {
@@ -510,7 +510,7 @@ namespace Calranex.Aci {
                             // "uni/x/selectorissues" gives "selectorissues". It applies only when
                             // dn appeared before rn among the attributes; otherwise an empty rn
                             // stays empty.
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -451,7 +451,7 @@ namespace Calranex.Aci {
                 // When rn is empty, the last "/" segment of dn is written; for example,
                 // "uni/a/svc-ifc_ae" gives "svc-ifc_ae". If both are empty, rn's own empty or null
                 // value is written.
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == Calranex.Aci.WriteXmlOption.All) {
@@ -509,7 +509,7 @@ namespace Calranex.Aci {
                             // The rn fallback takes the last "/" segment of dn, so
                             // "uni/x/svc-ifc_ae" gives "svc-ifc_ae". It works only if dn was read
                             // before rn, and an empty rn stays empty otherwise.
-                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = !string.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -126,12 +126,10 @@ using System.Text.RegularExpressions;
                 ;
             else
                 w.WriteAttributeString("modTs", modTs);
-            // An empty rn is rebuilt from the text after the last slash of dn; with brackets in
-            // the rn, a dn such as "x/eppusage-[uni/a]" yields "a]".
             if (((uint)option) != 0)
                 ;
             else
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (((uint)option) != 0)
                 ;
             else
@@ -170,7 +168,7 @@ using System.Text.RegularExpressions;
                         // Uses dn only if the dn attribute came earlier in the element; otherwise
                         // an empty rn stays empty.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

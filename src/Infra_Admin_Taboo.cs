@@ -133,7 +133,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is taken as the last path segment of dn; for
             // example dn "uni/infra" gives rn "infra". The same rule is applied on load, so an
             // object read without rn still writes one.
-            if (option != WriteXmlOption.Dirty || ((1U << 1) &dirtyMask0) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || ((1U << 1) &dirtyMask0) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || ((1U << 2) &dirtyMask0) != 0) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // All extra properties are written together under one bit, and their names are turned
@@ -184,7 +184,7 @@ namespace Calranex.Aci
                     // The rn fallback depends on dn having been read first; if the rn attribute
                     // comes before dn in the element, dn is still empty here and the raw empty
                     // value is kept.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break; 
                 case "status":
                     status = r.Value; 
@@ -362,7 +362,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("ownerKey", ownerKey);
             if (option == WriteXmlOption.All) w.WriteAttributeString("ownerTag", ownerTag);
             // Derives rn from the last segment of dn when rn is empty, the same rule used on load.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -411,7 +411,7 @@ namespace Calranex.Aci
                 case "rn":
                     // Relies on dn having been read earlier in the element; if it was not, an
                     // empty rn stays empty.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break; 
                 case "status":
                     status = r.Value; 

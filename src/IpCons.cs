@@ -136,9 +136,8 @@ namespace Calranex.Aci
         	if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
         	if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
         	// Falls back to the last path segment of dn when rn is empty, so
-        	// "uni/x/cons-[a]-sub-[b]" writes rn "cons-[a]-sub-[b]". The greedy pattern strips
-        	// through the final slash, so a slash inside a bracketed name would cut it short.
-        	if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+        	// "uni/x/cons-[a]-sub-[b]" writes rn "cons-[a]-sub-[b]".
+        	if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
         	if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
         	if (option == WriteXmlOption.All) w.WriteAttributeString("subConsDn", this.subConsDn);
         	childWriteXml(w, option);
@@ -186,7 +185,7 @@ namespace Calranex.Aci
                 			// Same fallback as on write, but it only sees dn if the dn attribute
                 			// came earlier in the element; if rn precedes dn, an empty rn stays
                 			// empty.
-                			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 		break;
                 		
                 	    case "status":

@@ -142,10 +142,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", this.rType);
             }
             // When rn is empty, it is taken from the part of dn after the last slash. For example,
-            // a dn of "a/b/rsaddrToIpDef-[x]" gives "rsaddrToIpDef-[x]". If dn holds "/" inside
-            // the brackets, the cut lands inside the tDn value.
+            // a dn of "a/b/rsaddrToIpDef-[x]" gives "rsaddrToIpDef-[x]".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0U)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
             }
@@ -212,7 +211,7 @@ namespace Calranex.Aci {
                         // Falls back to dn only if the dn attribute has already been read.
                         // Attribute order therefore matters, and an rn that comes first with an
                         // empty value stays empty.
-                        rn  = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value);
+                        rn  = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                         break;
                     case "state":
                         this.state = r.Value;

@@ -192,9 +192,8 @@ public class IpRsRouteToIfConn :  ManagedObject
             }
             if(option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, the rn is taken as the text after the last
-                // slash of dn, e.g. dn "a/b/rsrouteToIfConn-[x]" gives "rsrouteToIfConn-[x]". A
-                // tDn containing a slash inside the brackets would be cut at that slash.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn );
+                // slash of dn, e.g. dn "a/b/rsrouteToIfConn-[x]" gives "rsrouteToIfConn-[x]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn );
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -261,7 +260,7 @@ public class IpRsRouteToIfConn :  ManagedObject
                   case "rn":
                         // Depends on attribute order: the dn fallback only works if "dn" appeared
                         // earlier in the same element, otherwise an empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
 
                   case "state":

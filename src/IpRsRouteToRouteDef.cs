@@ -183,9 +183,8 @@ public class IpRsRouteToRouteDef :  ManagedObject
             }
             if(option == WriteXmlOption.All) {
                 // An unset rn is rebuilt from the text after the last slash of dn, e.g.
-                // "p/rsrouteToRouteDef-[z]" gives "rsrouteToRouteDef-[z]". A slash inside the
-                // bracketed target cuts it short.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn );
+                // "p/rsrouteToRouteDef-[z]" gives "rsrouteToRouteDef-[z]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn );
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -246,7 +245,7 @@ public class IpRsRouteToRouteDef :  ManagedObject
                   case "rn":
                         // Works only if "dn" came earlier among the attributes; otherwise an empty
                         // rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
 
                   case "state":

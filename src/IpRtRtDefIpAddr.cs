@@ -103,7 +103,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the written rn is the text after the last slash
                 // of dn, e.g. "uni/x/rtrtDefIpAddr-[p]" gives "rtrtDefIpAddr-[p]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -153,7 +153,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is replaced by the last path segment of dn,
                             // e.g. dn "a/b/c" gives rn "c"; this only works if dn was read before
                             // rn in the attribute order, otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

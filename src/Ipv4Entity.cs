@@ -127,7 +127,7 @@ namespace Calranex.Aci
             // Same rule as on load: with no rn but a dn, write the last path segment of dn as rn.
             // A non-empty rn is written as it stands.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", this.status);
             // Children get the same option, so in Dirty mode they are filtered by their own dirty
@@ -175,7 +175,7 @@ namespace Calranex.Aci
                           // An empty rn is filled from dn by dropping everything up to the last
                           // slash, e.g. "sys/ipv4/inst" gives "inst". This only works when dn was
                           // read first, since attributes are handled in document order.
-                          case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                          case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                           case "status":  this.status = r.Value;
                             break;

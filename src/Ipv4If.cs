@@ -177,10 +177,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All || false)
             {
-                // When rn was never set but dn is, the last path segment of dn is used, e.g. dn
-                // "sys/ipv4/inst/dom-x/if-[eth1/1]" gives "1]" because the regex strips everything
-                // up to the final slash, including slashes inside the brackets.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All || false)
             {
@@ -249,7 +246,7 @@ namespace Calranex.Aci
                         case "rn":
                     // An empty rn is rebuilt from dn only if dn was read earlier in attribute
                     // order; if rn precedes dn it stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                         case "status":
                     status = r.Value;

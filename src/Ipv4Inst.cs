@@ -136,7 +136,7 @@ namespace Calranex.Aci
             {
                 // Falls back to the last slash-separated segment of dn when rn is empty, e.g. dn
                 // "sys/ipv4/inst" gives "inst".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All || false)
             {
@@ -194,7 +194,7 @@ namespace Calranex.Aci
                         case "rn":
                     // dn has to appear before rn in the reply for an empty rn to be derived;
                     // otherwise the empty value is kept.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                         case "status":
                     status = r.Value;

@@ -598,7 +598,7 @@ using System.Text.RegularExpressions;
 
                 // When rn is empty but dn is set, rn is taken from the last segment of dn, for
                 // example dn "sys/ipv6/inst/if-[x]" gives "if-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
 
@@ -690,7 +690,7 @@ using System.Text.RegularExpressions;
 
 				          // Same rn fallback as in WriteXml; it only works if dn has already been
 				          // read, so it depends on dn appearing before rn in the attribute order.
-				          case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+				          case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
 
 

@@ -450,7 +450,7 @@ using System.Text.RegularExpressions;
 
                 // When rn is empty, it falls back to the last segment of dn, for example dn
                 // "sys/ipv6/inst" gives "inst".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
 
@@ -526,7 +526,7 @@ using System.Text.RegularExpressions;
 
 				          // The rn fallback only works if dn has already been read, so it depends
 				          // on dn appearing before rn in the attribute order.
-				          case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+				          case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 
 
 

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
               // everything up to and including the final '/' is removed, so
               // "topology/pod-1/adj-l1-adj-0a:0b:0c:0d:0e:0f" yields
               // "adj-l1-adj-0a:0b:0c:0d:0e:0f". A dn without '/' is written unchanged.
-              if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+              if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
               if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
               if (option == WriteXmlOption.All) w.WriteAttributeString("sysId", this.sysId);
               if (option == WriteXmlOption.All) w.WriteAttributeString("type", this.type);
@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                   // An empty rn attribute is rebuilt from dn only if dn was read before it.
                   // Attributes are handled in document order, so when rn comes ahead of dn the
                   // empty value stays empty.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                 case "status":
                   this.status = r.Value;

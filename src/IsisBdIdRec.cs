@@ -205,7 +205,7 @@ namespace Calranex.Aci
          {
             // On output the same rule applies: an empty rn is filled from the last segment of dn,
             // so the written element always carries its naming part when dn is known.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); // Naming properties are forced in
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // Naming properties are forced in
          }
          if ( option == WriteXmlOption.All )
          {
@@ -248,7 +248,7 @@ namespace Calranex.Aci
                            // segment of dn, e.g. dn "x/y/bd-[vlan-10]" gives "bd-[vlan-10]". This
                            // works only when dn came before rn in the attribute order; otherwise
                            // the empty value is kept.
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; // Naming properties are forced in
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; // Naming properties are forced in
                         break;
                   case "status":
                            status = r.Value;

@@ -212,7 +212,7 @@ namespace Calranex.Aci
          if ( option == WriteXmlOption.All )
          {
             // On write an empty rn is filled from the last segment of dn in the same way.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); // Naming properties are forced in
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); // Naming properties are forced in
          }
          if ( option == WriteXmlOption.All )
          {
@@ -258,7 +258,7 @@ namespace Calranex.Aci
                            // An empty rn is rebuilt from the last path segment of dn, e.g. dn
                            // "x/y/db-rt" gives "db-rt". This needs dn to have been read first;
                            // otherwise the empty value stays.
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; // Naming properties are forced in
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; // Naming properties are forced in
                         break;
                   case "status":
                            status = r.Value;

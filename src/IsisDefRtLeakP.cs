@@ -120,7 +120,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as on load: with no rn but a dn, the segment after the last slash
                 // of dn is written, so "x/y/z" gives "z".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -176,7 +176,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last path segment of dn, e.g. dn
                             // "a/b/defrtleak" gives "defrtleak"; this only works if dn was read
                             // earlier in the attribute order, otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rtMap":
                             rtMap = r.Value;

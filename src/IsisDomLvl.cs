@@ -242,7 +242,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == default(WriteXmlOption)) {
 		// An empty rn is derived from the last segment of dn, so
 		// "topology/pod-1/node-101/sys/isis/inst-default/dom-overlay-1/lvl-l1" gives "lvl-l1".
-		w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == default(WriteXmlOption)) {
 		w.WriteAttributeString("spfResynced", XmlConvert.ToString(spfResynced));
@@ -311,7 +311,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		case "rn":
 			// Deriving rn from dn works only if dn appeared earlier in the attribute list;
 			// otherwise the empty value is kept.
-			rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+			rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		case "spfResynced":
 			spfResynced = XmlConvert.ToUInt32(r.Value);

@@ -209,7 +209,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) {
 		// Same derivation as on load: dn "uni/fabric/isisDomP-default" gives rn
 		// "isisDomP-default".
-		w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0) {
 		w.WriteAttributeString("status", status);
@@ -267,7 +267,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 			break;
 		case "rn":
 			// Deriving rn from dn works only if dn appeared earlier in the attribute list.
-			rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+			rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		case "status":
 			status = r.Value;

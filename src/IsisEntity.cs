@@ -159,9 +159,8 @@ namespace Calranex.Aci
 				w.WriteAttributeString("operSt", operSt);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is empty and dn is known, rn falls back to the last dn segment. The
-				// pattern is greedy, so "topology/pod-1/node-101/sys/isis" yields "isis".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				// When rn is empty and dn is known, rn falls back to the last dn segment.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -222,7 +221,7 @@ namespace Calranex.Aci
 					case "rn":{
 						// This only works when dn came before rn in the attribute order. If rn
 						// comes first, dn is still unset and an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					}
 					case "status":{

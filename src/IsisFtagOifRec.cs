@@ -76,7 +76,7 @@ public class IsisFtagOifRec: ManagedObject {
 		if(option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
 		// When rn is unset but dn is known, rn is taken as the text after the last slash of dn,
 		// e.g. "a/b/ftagoif-3" gives "ftagoif-3".
-		if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 		childWriteXml(w, option);
 		w.WriteEndElement();
@@ -108,7 +108,7 @@ public class IsisFtagOifRec: ManagedObject {
 				case "rn":
 					// An empty rn attribute falls back to the tail of dn, but only if dn was read
 					// earlier in the attribute order; otherwise rn stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

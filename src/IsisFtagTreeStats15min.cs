@@ -1857,7 +1857,7 @@ namespace Calranex.Aci
       }
       if (option == WriteXmlOption.All)
       {
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -2068,7 +2068,7 @@ namespace Calranex.Aci
                     // last path segment of dn, so "a/b/c" gives "c". This only works if dn comes
                     // before rn among the element's attributes, because attributes are read in
                     // document order.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                   case "status":
                     this.status = r.Value;

@@ -789,7 +789,7 @@ using System.ComponentModel.DataAnnotations;
                 // Same fallback as on load: an empty rn is written as the text after the last
                 // slash of dn, so "a/b/c" yields "c". A null dn with a null rn passes rn through
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -999,7 +999,7 @@ using System.ComponentModel.DataAnnotations;
                         // the last dn segment; e.g. dn "a/b/c" gives rn "c". This depends on dn
                         // appearing before rn in the attribute order, otherwise dn is still unset
                         // here and the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = (r.Value);

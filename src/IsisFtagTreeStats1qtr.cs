@@ -466,7 +466,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All){w.WriteAttributeString("repIntvStart",repIntvStart);}
             // When rn is unset but dn is known, the written rn is the text after the last slash of
             // dn; for example "a/b/c" gives "c". The field itself is not changed.
-            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);}
+            if(option == WriteXmlOption.All){w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if(option == WriteXmlOption.All){w.WriteAttributeString("status",status);}
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -655,7 +655,7 @@ namespace Calranex.Aci {
                     // An empty rn is rebuilt from the last path segment of dn. This only works if
                     // dn was read earlier in the same element, because attributes are handled in
                     // document order; if rn comes before dn the empty value is kept.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = (r.Value);

@@ -720,7 +720,7 @@ namespace Calranex.Aci
             // including the last slash, so a dn of "topology/pod-1/x" writes rn "x". A set rn is
             // written unchanged.
             if (option == WriteXmlOption.All)  
-               w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)  
                w.WriteAttributeString("status", status);
             // Children are written after every attribute, because once child content begins the
@@ -918,7 +918,7 @@ namespace Calranex.Aci
                                // but only if dn was read earlier; attributes arrive in document
                                // order, so an rn placed before dn stays blank. Example: dn "a/b/c"
                                // with rn "" gives rn "c".
-                               rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                               rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "status":
                                status = r.Value;

@@ -605,7 +605,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All == option)) {
                 // The rn written here uses the same fallback as LoadFromXml. An object whose rn
                 // was never set still emits the last segment of its dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if ((WriteXmlOption.All == option)) {
@@ -832,7 +832,7 @@ namespace Calranex.Aci {
                             // dn "x/y/HDisisFtagTreeStats15min-3" gives rn
                             // "HDisisFtagTreeStats15min-3". If dn has no slash, the whole dn is
                             // used.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status": {

@@ -599,11 +599,10 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
     }
     if (option == WriteXmlOption.All)
     { 
-        // If rn is unset but dn is present, rn is derived from dn. The greedy pattern removes
-        // everything up to and including the last slash. For example, dn
-        // "a/b/HDisisFtagTreeStats1d-3" gives rn "HDisisFtagTreeStats1d-3". If both are empty, rn
-        // is written as it stands.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        // If rn is unset but dn is present, rn is derived from dn. The pattern removes everything
+        // up to and including the last slash. For example, dn "a/b/HDisisFtagTreeStats1d-3" gives
+        // rn "HDisisFtagTreeStats1d-3". If both are empty, rn is written as it stands.
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if (option == WriteXmlOption.All)
     { 
@@ -864,7 +863,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 // read earlier on this element. If the rn attribute comes before dn, dn is still
                 // unset and an empty rn stays empty. Keep this in mind before reordering
                 // attributes in any writer that feeds this reader.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             }
             case "status":

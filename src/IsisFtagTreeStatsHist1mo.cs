@@ -380,10 +380,9 @@ namespace Calranex.Aci {
                 if (option == WriteXmlOption.All)
                 {
                     // When rn was never set but dn is known, the relative name is taken from dn by
-                    // removing everything up to and including the last slash. The ".*" match is
-                    // greedy, so "a/b/HDisisFtagTreeStats1mo-3" gives "HDisisFtagTreeStats1mo-3".
-                    // A dn with no slash is written unchanged.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    // removing everything up to and including the last slash. A dn with no slash
+                    // is written unchanged.
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -554,7 +553,7 @@ namespace Calranex.Aci {
                         // arrives empty before dn, rn stays empty here and is derived from dn only
                         // when the object is written.
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -327,7 +327,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, everything up to the last slash of dn is removed, so
             // the written rn is the final path segment, for example "HDisisFtagTreeStats1w-3" from
             // ".../HDisisFtagTreeStats1w-3".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element after the attributes, because attributes
             // must come before any child content.
@@ -480,7 +480,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is rebuilt from the last segment of dn, but
                             // only if dn was read before it; attributes are taken in document
                             // order, so a dn that comes after rn is not used.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

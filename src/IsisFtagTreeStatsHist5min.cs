@@ -1110,7 +1110,7 @@ public class IsisFtagTreeStatsHist5min : ManagedObject
                 // When rn was never set but dn is, the written rn is derived from dn by dropping
                 // everything up to and including the last slash, so the output still carries a
                 // relative name. For dn "x/y/z" this writes "z".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn); 
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
             if (WriteXmlOption.All == option)
             {
@@ -1274,7 +1274,7 @@ public class IsisFtagTreeStatsHist5min : ManagedObject
                             // attribute order in the input decides this. With dn
                             // "a/b/HDisisFtagTreeStats5min-3" and rn "", rn becomes
                             // "HDisisFtagTreeStats5min-3".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

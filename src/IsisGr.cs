@@ -127,7 +127,7 @@ namespace Calranex.Aci
 			{
 				// The same rule applies on write: if rn was never set but dn is known, the last
 				// segment of dn is written as rn.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -184,7 +184,7 @@ namespace Calranex.Aci
 				   // An empty rn is rebuilt from the dn already read, keeping only the text after
 				   // the last slash, so "a/b/gr" gives "gr". This only works if dn comes before rn
 				   // in the attribute order.
-				   rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace (dn, @"^.*/", "") : r.Value;
+				   rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				   break;
 				}
 				   case "status": {

@@ -349,10 +349,7 @@ public class IsisIf : ManagedObject
 			}
 			if (option == WriteXmlOption.All)
 			{	
-				// Falls back to the last dn segment when rn is unset, e.g. dn
-				// "topology/pod-1/if-[eth1/1]" gives "1]" because the pattern removes everything
-				// up to the final slash, including a slash inside brackets.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{	
@@ -447,7 +444,7 @@ public class IsisIf : ManagedObject
                    	case "rn":
 						// An empty rn is replaced from dn only if dn came earlier in the attribute
 						// order; if dn follows rn, rn stays empty.
-						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
                    	case "status":
 						status = r.Value;

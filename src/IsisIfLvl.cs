@@ -219,7 +219,7 @@ public class IsisIfLvl : ManagedObject
 			{	
 				// An unset rn is derived from the text after the last slash in dn, e.g. dn
 				// ".../if-[eth1/1]/lvl-l1" gives "lvl-l1".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{	
@@ -286,7 +286,7 @@ public class IsisIfLvl : ManagedObject
 						break;
                    	case "rn":
 						// This fallback only works when dn came before rn among the attributes.
-						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
                    	case "status":
 						status = r.Value;

@@ -264,7 +264,7 @@ namespace Calranex.Aci
             }
             if ((option == WriteXmlOption.All))
             {
-                w.WriteAttributeString("rn", (((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)));
+                w.WriteAttributeString("rn", (((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -342,7 +342,7 @@ namespace Calranex.Aci
                             this.pssErr = r.Value;
                             break;
                         case "rn":
-                            this.rn = (((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value));
+                            this.rn = (((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                             break;
                         case "status":
                             this.status = r.Value;

@@ -172,7 +172,7 @@ namespace Calranex.Aci
             }
             if ((option == WriteXmlOption.All))
             {
-                w.WriteAttributeString("rn", (((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)));
+                w.WriteAttributeString("rn", (((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -231,7 +231,7 @@ namespace Calranex.Aci
                             this.proto = r.Value;
                             break;
                         case "rn":
-                            this.rn = (((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value));
+                            this.rn = (((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
                             break;
                         case "rtMap":
                             this.rtMap = r.Value;

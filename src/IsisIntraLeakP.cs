@@ -113,7 +113,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn was, the last path segment of dn is written
                 // instead. For example, dn "a/b/intraleak" gives rn "intraleak"; with no slash the
                 // whole dn is kept.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if ((option == WriteXmlOption.All))
@@ -175,7 +175,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the last segment of dn, but only if dn
                             // came earlier among the attributes. If rn comes first, dn is still
                             // empty at this point and the empty value is stored.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rtMap":
                             this.rtMap = r.Value;

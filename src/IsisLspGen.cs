@@ -162,7 +162,7 @@ namespace Calranex.Aci
                 {
                     // The same rn fallback as on load, so an object that holds only a dn still
                     // writes an rn taken from the last path segment.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
                 }
                 if (option == WriteXmlOption.All)
@@ -215,7 +215,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the text after the last slash of dn,
                             // e.g. "a/b/lspgen" gives "lspgen". This only works if dn came earlier
                             // in the attribute order; otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "secIntvl":
                             this.secIntvl = r.Value;

@@ -308,7 +308,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_NAME) > 0) { w.WriteAttributeString("name", name); }
             // If no rn is stored, it is derived from the last segment of dn. For example, dn
             // "a/b/lvl-l1" gives rn "lvl-l1".
-            if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2) > 0) { string rnVal = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""): rn; w.WriteAttributeString("rn", rnVal); }
+            if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2) > 0) { string rnVal = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn; w.WriteAttributeString("rn", rnVal); }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_SPFCOMPINITINTVL) > 0) { w.WriteAttributeString("spfCompInitIntvl", spfCompInitIntvl); }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_SPFCOMPMAXINTVL) > 0) { w.WriteAttributeString("spfCompMaxIntvl", spfCompMaxIntvl); }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_SPFCOMPSECINTVL) > 0) { w.WriteAttributeString("spfCompSecIntvl", spfCompSecIntvl); }
@@ -381,7 +381,7 @@ namespace Calranex.Aci
                         // If rn is empty, it falls back to the last segment of dn. This works only
                         // when dn appeared earlier in attribute order; otherwise dn is still unset
                         // at this point.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""): r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                         break;
                     case "spfCompInitIntvl" : 
                         this.spfCompInitIntvl = r.Value;

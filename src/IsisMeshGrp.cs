@@ -135,7 +135,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All){ w.WriteAttributeString("lcOwn", this.lcOwn); }
             if(option == WriteXmlOption.All){ w.WriteAttributeString("modTs", this.modTs); }
             if(option == WriteXmlOption.All){ w.WriteAttributeString("name", this.name); }
-            if(option == WriteXmlOption.All){ string rnVal = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""): rn; w.WriteAttributeString("rn", rnVal); }
+            if(option == WriteXmlOption.All){ string rnVal = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn; w.WriteAttributeString("rn", rnVal); }
             if(option == WriteXmlOption.All){ w.WriteAttributeString("status", this.status); }
 
             childWriteXml(w, option);
@@ -181,7 +181,7 @@ namespace Calranex.Aci
                         this.name = r.Value;
                         break;
                     case "rn" : 
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""): r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                         break;
                     case "status" : 
                         this.status = r.Value;

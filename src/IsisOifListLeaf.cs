@@ -220,7 +220,7 @@ namespace Calranex.Aci
             // When rn is empty, it is taken from dn by greedily removing everything up to the last
             // slash. For example, "topology/pod-1/oifleaf-3" gives "oifleaf-3". When both rn and
             // dn are empty, the empty rn is written as it is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element, before it is closed, so the nesting in the
             // output follows the object tree.
@@ -260,7 +260,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This fallback uses whatever dn has been read so far. If the rn attribute
                         // comes before dn in the element, an empty rn stays empty.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -260,7 +260,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             // An empty rn falls back to the part of dn after the last slash. For example,
             // "topology/pod-1/node-101/overload" gives "overload".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("startupTime", startupTime);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             // Children are written inside this element before it is closed.
@@ -303,7 +303,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This only falls back if dn was read earlier in the attribute order.
                         // Otherwise an empty rn is kept as it is.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "startupTime":
                         // This is stored as read, with no check against the pattern in

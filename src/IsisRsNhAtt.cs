@@ -200,7 +200,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the rn written is the last path segment of dn. For
             // example, dn "a/b/rsnhAtt-[x]" gives "rsnhAtt-[x]". A dn with no slash is written
             // unchanged.
-            if (option != WriteXmlOption.Dirty  || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);}
+            if (option != WriteXmlOption.Dirty  || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);}
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state);}
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual);}
             if (option != WriteXmlOption.Dirty  || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status", status);}
@@ -255,7 +255,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Attributes arrive in document order, so this fallback to dn's last
                             // segment only takes effect if dn was read before an empty rn.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -207,7 +207,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // Rebuilds a missing rn from dn in the same way as the loader, so the element written
             // out always carries an rn whenever it has a dn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -241,7 +241,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from the last segment of dn, so "a/b/rtnhAtt-[x]"
                     // gives "rtnhAtt-[x]"; this depends on dn having been read earlier among the
                     // attributes.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "status":

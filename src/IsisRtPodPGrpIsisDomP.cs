@@ -234,7 +234,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // Fills in rn from dn when it is blank, the same rule the loader uses, so rn is
             // written whenever dn is known.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -272,7 +272,7 @@ namespace Calranex.Aci
                     // Takes an empty rn from the text after the last slash in dn, for example
                     // "p/rtfabricPodPGrpIsisDomP-[t]" gives "rtfabricPodPGrpIsisDomP-[t]"; dn must
                     // already be set.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "status":

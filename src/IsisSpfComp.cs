@@ -192,7 +192,7 @@ public class IsisSpfComp : ManagedObject
         {
             // When rn is empty but dn is set, rn is the text after the last slash, e.g. dn
             // "a/b/spfcomp" gives rn "spfcomp".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (WriteXmlOption.All == option)
         {
@@ -253,7 +253,7 @@ public class IsisSpfComp : ManagedObject
                             // An rn attribute present but empty is rebuilt from dn, but only if dn
                             // has already been read, so the attribute order in the reply matters
                             // here.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "secIntvl":

@@ -174,7 +174,7 @@ public class IsisTlvRec : ManagedObject
         {
             // A missing rn is taken from the last segment of dn, e.g. "x/tlvRec-22" gives
             // "tlvRec-22".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (WriteXmlOption.All == option)
         {
@@ -233,7 +233,7 @@ public class IsisTlvRec : ManagedObject
                     case "rn":
                         {
                             // Relies on dn having been read earlier in the same attribute pass.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                     case "status":

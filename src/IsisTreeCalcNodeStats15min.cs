@@ -231,7 +231,7 @@ namespace Calranex.Aci
             // This uses the same rn fallback as the load path. An empty rn with a dn such as "x/y"
             // is written as "y", so output carries rn even when only dn was set.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("spineCountAvg", System.Xml.XmlConvert.ToString(spineCountAvg));
             if (option == WriteXmlOption.All)
@@ -345,10 +345,10 @@ namespace Calranex.Aci
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            // An empty rn is rebuilt from the last segment of dn. The greedy
-                            // pattern removes everything up to the final slash, so dn "a/b/c"
-                            // yields rn "c". A dn with no slash is kept whole.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            // An empty rn is rebuilt from the last segment of dn. The pattern
+                            // removes everything up to the final slash, so dn "a/b/c" yields
+                            // rn "c". A dn with no slash is kept whole.
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "spineCountAvg":
                             this.spineCountAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -327,7 +327,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("repIntvStart", repIntvStart);
 
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(spineCountAvg));
@@ -455,7 +455,7 @@ namespace Calranex.Aci
 							// read first for this to work; the case order follows the attribute
 							// order in the XML, not this switch. For example, dn "sys/isis/stats"
 							// with an empty rn gives "stats".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "spineCountAvg":
 							spineCountAvg = XmlConvert.ToUInt32(r.Value);

@@ -402,7 +402,7 @@ namespace Calranex.Aci {
 					// This mirrors the load rule: an empty rn is written as the last dn segment,
 					// so "a/b/c" gives rn="c". When both are empty, the empty rn is written
 					// unchanged.
-					w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+					w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 
 				if (option==WriteXmlOption.All)
@@ -593,7 +593,7 @@ namespace Calranex.Aci {
 							// slash, so "a/b/c" gives "c". This only works if dn came earlier in
 							// the attribute order. When rn comes first, dn is still unset and the
 							// empty value is kept.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "spineCountAvg":

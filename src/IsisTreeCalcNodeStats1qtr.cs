@@ -464,7 +464,7 @@ public class IsisTreeCalcNodeStats1qtr : ManagedObject
 			// When rn is unset but dn is known, the last path segment of dn is written as rn,
 			// matching what LoadFromXml derives. A dn of "a/b/c" writes rn="c".
 			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-			? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if(option == WriteXmlOption.All)
 		{
@@ -627,7 +627,7 @@ public class IsisTreeCalcNodeStats1qtr : ManagedObject
 						// "a/b/c" gives "c". It only works if the dn attribute came before rn on
 						// the element, because attributes are applied in document order.
 						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-						? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+						? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "spineCountAvg":

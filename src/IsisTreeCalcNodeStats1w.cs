@@ -183,7 +183,7 @@ namespace Calranex.Aci
             // The same rule is applied on output. An empty rn with a non-empty dn is written as
             // the last slash-separated segment of dn, so "a/b/c" writes rn="c". A non-empty rn is
             // written unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&& !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)&& !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(this.spineCountAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("spineCountBase", XmlConvert.ToString(this.spineCountBase));
             if (option == WriteXmlOption.All) w.WriteAttributeString("spineCountCum", XmlConvert.ToString(this.spineCountCum));
@@ -291,7 +291,7 @@ namespace Calranex.Aci
                             // gives "c". This uses whatever dn holds at this moment. If the dn
                             // attribute comes after rn in the element, dn is still unset here and
                             // the empty value is kept as is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "spineCountAvg":
                             this.spineCountAvg = XmlConvert.ToUInt32(r.Value);

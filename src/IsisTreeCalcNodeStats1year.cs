@@ -302,7 +302,7 @@ public class IsisTreeCalcNodeStats1year : ManagedObject
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("repIntvStart", repIntvStart);
         if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("spineCountAvg", System.Xml.XmlConvert.ToString(spineCountAvg));
         if (WriteXmlOption.All == option)
@@ -422,7 +422,7 @@ public class IsisTreeCalcNodeStats1year : ManagedObject
                         // element, since dn is filled from this same attribute loop. When rn is
                         // empty and dn is "a/b/c", rn becomes "c" because everything up to the
                         // last slash is stripped. If rn arrives before dn, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;                    
                     case "spineCountAvg":
                         this.spineCountAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -245,7 +245,7 @@ namespace Calranex.Aci {
     		if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart); 
     		// Same fallback as on load. When rn is empty and dn is set, the last dn segment is
     		// written, so the output always carries an rn if it has a dn.
-    		if(option == WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn)); 
+    		if(option == WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); 
 
             if(option == WriteXmlOption.All) w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(spineCountAvg));
 
@@ -352,7 +352,7 @@ namespace Calranex.Aci {
                             // An empty rn falls back to the text after the last slash of dn, so dn
                             // "a/b/c" gives rn "c". This only works when dn was read earlier in
                             // this loop, so attribute order matters here.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "spineCountAvg":
                             this.spineCountAvg = XmlConvert.ToUInt32(r.Value);

@@ -438,7 +438,7 @@ namespace Calranex.Aci
                         w.WriteAttributeString("repIntvStart", repIntvStart);
                     
                     if (option ==WriteXmlOption.All)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     
                     if (option ==WriteXmlOption.All)
                     w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(spineCountAvg));
@@ -549,7 +549,7 @@ namespace Calranex.Aci
                                     // This fallback only works if the dn attribute comes before rn
                                     // in the element. If rn comes first, dn is still unset and an
                                     // empty rn stays empty.
-                                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                 case "spineCountAvg":
                                     spineCountAvg = XmlConvert.ToUInt32(r.Value);

@@ -473,7 +473,7 @@ namespace Calranex.Aci {
             // the rule used when loading, so a record loaded with only dn still writes a usable
             // rn.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("spineCountAvg", XmlConvert.ToString(this.spineCountAvg));
@@ -619,7 +619,7 @@ namespace Calranex.Aci {
                             // set, so "a/b/HDisisTreeCalcNodeStats1d-3" gives
                             // "HDisisTreeCalcNodeStats1d-3". This depends on attribute order: if
                             // rn comes before dn, dn is still unset and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "spineCountAvg":

@@ -338,7 +338,7 @@ namespace Calranex.Aci {
                 // of dn. For example, a dn of "a/b/HDisisTreeCalcNodeStats1h-3" gives
                 // "HDisisTreeCalcNodeStats1h-3". When dn is also empty, rn is written as it
                 // stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
                 
@@ -501,7 +501,7 @@ namespace Calranex.Aci {
                             // This uses dn as read so far. It only falls back to the last segment
                             // of dn when the dn attribute came earlier in the element, as WriteXml
                             // emits it.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "spineCountAvg":

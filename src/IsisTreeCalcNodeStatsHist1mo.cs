@@ -378,7 +378,7 @@ namespace Calranex.Aci {
                 // When rn was never set, it is rebuilt from the text after the last '/' in dn, as
                 // in LoadFromXml. If both are empty, rn itself is written out.
                 if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) {
-                    val = Regex.Replace(this.dn, @"^.*/", "");
+                    val = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 else {
                     val = this.rn;
@@ -535,7 +535,7 @@ namespace Calranex.Aci {
                             // "HDisisTreeCalcNodeStats1mo-3". This only works if the dn attribute
                             // came before rn in the element, since attributes are handled in
                             // document order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "spineCountAvg":

@@ -184,9 +184,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
             // This uses the same rule as loading: a stored rn wins, and otherwise the text after
-            // the last slash of dn is written. The regex is greedy, so only the final path segment
-            // survives. When both rn and dn are empty, rn is written as it stands.
-            w.WriteAttributeString("rn", (string)((!String.IsNullOrEmpty(this.rn) || String.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, "^.*/", ""))); 
+            // the last slash of dn is written. When both rn and dn are empty, rn is written as it
+            // stands.
+            w.WriteAttributeString("rn", (string)((!String.IsNullOrEmpty(this.rn) || String.IsNullOrEmpty(this.dn)) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""))); 
             }
             if (option == WriteXmlOption.All)
             {
@@ -342,7 +342,7 @@ namespace Calranex.Aci
 							// "HDisisTreeCalcNodeStats1qtr-3". The fallback only works if dn was
 							// read earlier in the attribute list; if rn comes first, dn is still
 							// unset and the empty rn is kept.
-							rn = (!String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, "^.*/", ""); 
+							rn = (!String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); 
 													
 									break;
 					case "spineCountAvg":

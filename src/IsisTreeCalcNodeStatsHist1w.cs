@@ -275,7 +275,7 @@ namespace Calranex.Aci
 			// The same fallback as on load: an empty rn is derived from the last segment of dn, so
 			// output stays addressable even when only dn was set.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("spineCountAvg", System.Xml.XmlConvert.ToString(this.spineCountAvg));
 			if (option == WriteXmlOption.All)
@@ -364,10 +364,10 @@ namespace Calranex.Aci
 						case "rn":
 						// Order matters here: this fallback sees dn only if the dn attribute came
 						// earlier on the element. If rn is empty, the text after the last slash of
-						// dn is used, since the greedy pattern strips everything up to that slash.
-						// For example, dn "topology/x/HDisisTreeCalcNodeStats1w-3" gives rn
+						// dn is used, since the pattern strips everything up to that slash. For
+						// example, dn "topology/x/HDisisTreeCalcNodeStats1w-3" gives rn
 						// "HDisisTreeCalcNodeStats1w-3".
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "spineCountAvg":
 						this.spineCountAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

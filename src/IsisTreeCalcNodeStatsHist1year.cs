@@ -260,7 +260,7 @@ public class IsisTreeCalcNodeStatsHist1year : ManagedObject
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-                ? Regex.Replace(this.dn, "^.*/", "")
+                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                 : this.rn);
         if (WriteXmlOption.All == option)
             w.WriteAttributeString("spineCountAvg", System.Xml.XmlConvert.ToString((uint)this.spineCountAvg));
@@ -369,7 +369,7 @@ public class IsisTreeCalcNodeStatsHist1year : ManagedObject
                         // "topology/a/HDisisTreeCalcNodeStats1year-3" gives rn
                         // "HDisisTreeCalcNodeStats1year-3".
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                            ? Regex.Replace(this.dn, "^.*/", "")
+                            ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : r.Value;
                         break;
                     case "spineCountAvg":

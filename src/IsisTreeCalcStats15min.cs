@@ -904,7 +904,7 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
     // The same fallback is used on output, so a record that only has a dn still writes an rn, here
     // the text after the last '/'; a dn with no '/' is written unchanged.
     if (WriteXmlOption.All == option )
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (WriteXmlOption.All == option )
         w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
     if (WriteXmlOption.All == option )
@@ -1282,7 +1282,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 // "a/b/c" gives rn "c". This only works if dn was read earlier in the same
                 // attribute walk; when rn comes before dn, dn is still unset here and the empty
                 // value is kept.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             }
             catch
             {

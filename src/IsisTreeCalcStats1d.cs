@@ -876,7 +876,7 @@ public class IsisTreeCalcStats1d : ManagedObject
         // This applies the same rule on output. A blank rn with a known dn is written as the last
         // dn segment, so dn "x/y" writes rn "y". A non-empty rn is written unchanged, even if it
         // disagrees with dn.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("runsAvg", XmlConvert.ToString(this.runsAvg));
         if (option == WriteXmlOption.All) w.WriteAttributeString("runsBase", XmlConvert.ToString(this.runsBase));
         if (option == WriteXmlOption.All) w.WriteAttributeString("runsCum", XmlConvert.ToString(this.runsCum));
@@ -1012,7 +1012,7 @@ public class IsisTreeCalcStats1d : ManagedObject
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runsAvg":
                             // The run counters accept the full ulong range here, even though the

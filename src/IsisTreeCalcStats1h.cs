@@ -412,7 +412,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
             if(option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("runsAvg", System.Xml.XmlConvert.ToString(runsAvg));
@@ -575,7 +575,7 @@ namespace Calranex.Aci {
                             // attribute came earlier in the element, because attributes are
                             // handled in document order. WriteXml emits dn before rn, so XML
                             // written by this class reads back the same way.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runsAvg":
                             this.runsAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

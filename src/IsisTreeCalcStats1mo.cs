@@ -343,7 +343,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All){w.WriteAttributeString("modTs", this.modTs);}
             if (option == WriteXmlOption.All){w.WriteAttributeString("repIntvEnd", this.repIntvEnd);}
             if (option == WriteXmlOption.All){w.WriteAttributeString("repIntvStart", this.repIntvStart);}
-            if (option == WriteXmlOption.All){w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^.*/", ""));}
+            if (option == WriteXmlOption.All){w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));}
             if (option == WriteXmlOption.All){w.WriteAttributeString("runsAvg", XmlConvert.ToString(this.runsAvg));}
             if (option == WriteXmlOption.All){w.WriteAttributeString("runsBase", XmlConvert.ToString(this.runsBase));}
             if (option == WriteXmlOption.All){w.WriteAttributeString("runsCum", XmlConvert.ToString(this.runsCum));}
@@ -483,7 +483,7 @@ namespace Calranex.Aci
                         // before rn in the attribute order; WriteXml emits attributes
                         // alphabetically, so dn precedes rn in output from this class. If rn comes
                         // first, it stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/",  "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",  "") : r.Value;
                         break;
                     case "runsAvg":
                         this.runsAvg = XmlConvert.ToUInt64(r.Value);

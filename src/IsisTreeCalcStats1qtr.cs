@@ -268,7 +268,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     // This is the same fallback as in LoadFromXml. An empty rn is written as the last segment of
     // dn, so dn "a/b/leaf" gives rn="leaf". When both are empty, the stored rn is written as it
     // is.
-    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
     if (option == WriteXmlOption.All) w.WriteAttributeString("runsBase", XmlConvert.ToString(runsBase));
     if (option == WriteXmlOption.All) w.WriteAttributeString("runsCum", XmlConvert.ToString(runsCum));
@@ -401,9 +401,9 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 case "rn":
                     // This depends on dn having been read already. The reader gives attributes in
                     // document order, so if "rn" comes before "dn", dn is still unset and an empty
-                    // rn stays empty. When dn is set, the greedy pattern removes everything up to
-                    // the last slash, so dn "a/b/leaf" yields rn "leaf".
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    // rn stays empty. When dn is set, the pattern removes everything up to the
+                    // last slash, so dn "a/b/leaf" yields rn "leaf".
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "runsAvg":
                     this.runsAvg = XmlConvert.ToUInt64(r.Value);

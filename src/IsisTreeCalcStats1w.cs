@@ -763,7 +763,7 @@ namespace Calranex.Aci {
                 // yields rn "z", and a dn with no slash is written whole.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) 
                                 && (string.IsNullOrEmpty(dn) == false))
-                     ? Regex.Replace(dn, "^.*/", "") : rn));
+                     ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
@@ -922,7 +922,7 @@ namespace Calranex.Aci {
                         // earlier dn value.
                         this.rn = (string.IsNullOrEmpty(r.Value) 
                                     && (string.IsNullOrEmpty(dn) == false))
-                         ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                         ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runsAvg":
                         this.runsAvg = XmlConvert.ToUInt64(r.Value);

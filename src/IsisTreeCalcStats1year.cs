@@ -679,7 +679,7 @@ namespace Calranex.Aci {
           // everything up to and including the last slash. For example, a dn of
           // "topology/pod-1/node-101/sys/CDisisTreeCalcStats1year" yields
           // "CDisisTreeCalcStats1year". A dn with no slash is written whole.
-          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")); 
+          w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); 
        }
       
        w.WriteAttributeString("runsAvg", System.Xml.XmlConvert.ToString((ulong)runsAvg));
@@ -818,7 +818,7 @@ namespace Calranex.Aci {
           // already been read. XmlReader yields attributes in document order, so an rn that comes
           // before dn stays empty. Reordering this logic to run after the loop would change that
           // outcome.
-          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+          rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
           break;
         case "runsAvg":
           this.runsAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

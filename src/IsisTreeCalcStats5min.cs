@@ -356,10 +356,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             };
             if (((int)option) == 0) {
-                // When rn is empty but dn is set, rn is derived from dn. The greedy pattern drops
+                // When rn is empty but dn is set, rn is derived from dn. The pattern drops
                 // everything up to and including the last slash, so dn "topology/pod-1/node-101/x"
                 // becomes "x". A dn with no slash is written unchanged.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn))&&(!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn))&&(!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             };
             if (((int)option) == 0) {
                 w.WriteAttributeString("runsAvg", System.Xml.XmlConvert.ToString(this.runsAvg));
@@ -454,7 +454,7 @@ namespace Calranex.Aci {
                   case "repIntvStart": this.repIntvStart = r.Value; break;
                   // Same derivation as in WriteXml. An empty rn with a known dn takes the last
                   // path segment, for example dn "a/b/c" gives rn "c".
-                  case "rn": this.rn = ((string.IsNullOrEmpty(r.Value))&&(!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                  case "rn": this.rn = ((string.IsNullOrEmpty(r.Value))&&(!string.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                   case "runsAvg": this.runsAvg = System.Xml.XmlConvert.ToUInt64(r.Value); break;
                   case "runsBase": this.runsBase = System.Xml.XmlConvert.ToUInt64(r.Value); break;
                   case "runsCum": this.runsCum = System.Xml.XmlConvert.ToUInt64(r.Value); break;

@@ -364,7 +364,7 @@ using System.Linq;
             // to the last slash, so a dn ending in ".../HDisisTreeCalcStats15min-3" writes rn
             // "HDisisTreeCalcStats15min-3"; if both are empty the empty rn is written unchanged.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runsAvg", System.Xml.XmlConvert.ToString(this.runsAvg));
             if (option == WriteXmlOption.All)
@@ -545,7 +545,7 @@ using System.Linq;
                             // An empty "rn" attribute falls back to the last segment of dn, but
                             // only if dn was read first; attributes arrive in document order, so
                             // if "rn" comes before "dn" the empty value is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         }
                         case "runsAvg": 

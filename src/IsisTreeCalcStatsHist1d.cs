@@ -302,7 +302,7 @@ namespace Calranex.Aci {
             // written. For example, a dn of "a/b/HDisisTreeCalcStats1d-3" gives
             // "HDisisTreeCalcStats1d-3". When both rn and dn are empty, rn is written as it
             // stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("runsCum", XmlConvert.ToString(runsCum));
             if (option == WriteXmlOption.All) w.WriteAttributeString("runsMax", XmlConvert.ToString(runsMax));
@@ -358,7 +358,7 @@ namespace Calranex.Aci {
                         // The rn value is resolved only from a dn that has already been read. If
                         // the rn attribute comes before dn in the element, an empty rn stays
                         // empty. Resolving it depends on the attribute order in the input.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "runsAvg": runsAvg = XmlConvert.ToUInt64(r.Value); break;
                         case "runsCum": runsCum = XmlConvert.ToUInt64(r.Value); break;
                         case "runsMax": runsMax = XmlConvert.ToUInt64(r.Value); break;

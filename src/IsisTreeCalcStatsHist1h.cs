@@ -186,7 +186,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("runsAvg", System.Xml.XmlConvert.ToString((ulong)runsAvg));
@@ -365,7 +365,7 @@ namespace Calranex.Aci {
                             // The fallback to dn only works if the dn attribute has already been
                             // read, so it depends on dn coming before rn in the element. If rn
                             // comes first, or dn is absent, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         }
                         case "runsAvg":

@@ -348,7 +348,7 @@ StatusMeta,
             // last slash in dn. For example, dn "topology/x/HDisisTreeCalcStats1mo-3" gives
             // "HDisisTreeCalcStats1mo-3".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
             if (option == WriteXmlOption.All)
@@ -423,7 +423,7 @@ StatusMeta,
                     case "repIntvStart": repIntvStart = r.Value; break;
                     // An empty rn falls back to the last path segment of dn, the same way WriteXml
                     // does. If dn has not been read yet, the empty value is kept.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "runsAvg": runsAvg = XmlConvert.ToUInt64(r.Value); break;
                     case "runsCum": runsCum = XmlConvert.ToUInt64(r.Value); break;
                     case "runsMax": runsMax = XmlConvert.ToUInt64(r.Value); break;

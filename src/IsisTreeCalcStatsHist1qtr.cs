@@ -147,7 +147,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("runsAvg", XmlConvert.ToString((ulong)runsAvg));
             if (option == WriteXmlOption.All)
@@ -242,7 +242,7 @@ namespace Calranex.Aci {
                     case "repIntvStart":
                         repIntvStart = r.Value; break; 
                     case "rn":
-                        rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break; 
+                        rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; 
                     case "runsAvg":
                         runsAvg = XmlConvert.ToUInt64(r.Value); break; 
                     case "runsCum":

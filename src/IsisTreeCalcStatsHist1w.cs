@@ -583,7 +583,7 @@ namespace Calranex.Aci
                  // set, the last path segment of dn is written. For example, dn
                  // "a/b/HDisisTreeCalcStats1w-0" writes rn "HDisisTreeCalcStats1w-0". The stored
                  // rn is not changed.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -770,7 +770,7 @@ namespace Calranex.Aci
                              // last slash. For example, dn "x/y/HDisisTreeCalcStats1w-3" gives
                              // "HDisisTreeCalcStats1w-3". It only works if dn was already read in
                              // this loop. If an empty rn comes before dn, rn stays empty.
-                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "runsAvg":

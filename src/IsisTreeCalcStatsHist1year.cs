@@ -328,7 +328,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All==option)) w.WriteAttributeString("repIntvStart", repIntvStart);
             // This applies the same dn-to-rn derivation as LoadFromXml, so an object that only has
             // dn set still writes a usable rn. When both are empty, rn is written as it stands.
-            if ((WriteXmlOption.All==option)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if ((WriteXmlOption.All==option)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((WriteXmlOption.All==option)) w.WriteAttributeString("runsAvg", XmlConvert.ToString(runsAvg));
             if ((WriteXmlOption.All==option)) w.WriteAttributeString("runsCum", XmlConvert.ToString(runsCum));
             if ((WriteXmlOption.All==option)) w.WriteAttributeString("runsMax", XmlConvert.ToString(runsMax));
@@ -447,7 +447,7 @@ namespace Calranex.Aci {
                             // gives "HDisisTreeCalcStats1year-3". This works only if the dn
                             // attribute came earlier in the element. If rn is read first, dn is
                             // still unset and the empty value is kept as is.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
     			        case "runsAvg":
                             this.runsAvg = XmlConvert.ToUInt64(r.Value);

@@ -341,10 +341,10 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((WriteXmlOption.All == option)) {
-                // When rn is unset but dn is known, the greedy pattern strips everything up to the
-                // last slash. For example, dn "x/y/HDisisTreeCalcStats5min-3" gives rn
+                // When rn is unset but dn is known, the pattern strips everything up to the last
+                // slash. For example, dn "x/y/HDisisTreeCalcStats5min-3" gives rn
                 // "HDisisTreeCalcStats5min-3". When both are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("runsAvg", XmlConvert.ToString(this.runsAvg));
@@ -506,7 +506,7 @@ namespace Calranex.Aci {
                         // on attribute order: when rn comes before dn in the reply, dn is still
                         // unset here and the empty rn is kept.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                            ? Regex.Replace(dn, "^.*/","")
+                            ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                             : r.Value;
                     break;
 

@@ -230,7 +230,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
             // When rn is missing, it is taken as the last segment of dn. For example, dn
             // "a/b/complex-10-id-3" gives rn "complex-10-id-3".
-            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -270,7 +270,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This only falls back to dn if dn came earlier in attribute order.
                         // Otherwise rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -215,7 +215,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)w.WriteAttributeString("dn", dn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
             // When rn is empty, it is derived from the text after the last slash in dn.
-            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)w.WriteAttributeString("value", value);
             childWriteXml(w, option);
@@ -251,7 +251,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // This only falls back to dn if dn came earlier in attribute order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                         break;
                     case "status":
                         status = r.Value;

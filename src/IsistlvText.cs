@@ -218,7 +218,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)w.WriteAttributeString("dn", dn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
             // A missing rn is derived from dn by dropping everything up to the last slash.
-            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)w.WriteAttributeString("value", value);
             childWriteXml(w, option);
@@ -255,7 +255,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This fallback needs dn to have been read already, so it depends on the
                         // order of the attributes.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -118,7 +118,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
                 // When rn was never set but dn was, the text after the last slash of dn is used;
                 // for example "a/b/ubyte-5-val-7" gives "ubyte-5-val-7".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (WriteXmlOption.All == option) {
@@ -170,7 +170,7 @@ namespace Calranex.Aci
                             case "rn":
                                 // An empty rn attribute falls back to the tail of dn, but only if
                                 // dn came earlier in the attribute order.
-                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

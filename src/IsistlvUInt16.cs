@@ -116,7 +116,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
                 // An unset rn is derived from dn by stripping everything up to the last slash,
                 // e.g. "x/uint16-1-val-300" gives "uint16-1-val-300".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (WriteXmlOption.All == option) {
@@ -167,7 +167,7 @@ namespace Calranex.Aci
                             case "rn":
                                 // The dn fallback works only when the dn attribute was read
                                 // earlier on the same element.
-                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

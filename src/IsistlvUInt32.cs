@@ -115,7 +115,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
                 // A missing rn is taken from the last segment of dn, e.g. "p/uint32-2-val-9" gives
                 // "uint32-2-val-9".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (WriteXmlOption.All == option) {
@@ -166,7 +166,7 @@ namespace Calranex.Aci
                             case "rn":
                                 // Falls back to dn only if dn appeared before rn in the attribute
                                 // list.
-                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

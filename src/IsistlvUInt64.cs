@@ -116,7 +116,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) {
                 // An empty rn is filled from the final segment of dn, e.g. "q/uint64-3-val-10"
                 // gives "uint64-3-val-10".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (WriteXmlOption.All == option) {
@@ -165,7 +165,7 @@ namespace Calranex.Aci
 
                             case "rn":
                                 // Uses dn only if it was read earlier on this element.
-                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "status":

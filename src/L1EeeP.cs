@@ -54,7 +54,7 @@ public class L1EeeP : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
         // When rn was never set but dn is known, rn is written as the last path segment of dn,
         // e.g. dn "uni/infra/eeep" gives rn "eeep".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -103,7 +103,7 @@ public class L1EeeP : ManagedObject
                         // An empty rn attribute falls back to the last segment of dn, which only
                         // works if dn was read earlier in the attribute order; otherwise rn stays
                         // empty.
-                        rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                        rn=(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status=(r.Value);

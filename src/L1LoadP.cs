@@ -129,7 +129,7 @@ namespace Calranex.Aci
             {
                // When rn is unset but dn is known, rn is taken as the text after the last slash of
                // dn; for example dn "a/b/loadp" gives rn "loadp". A set rn is written unchanged.
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn); 
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
             if (option == WriteXmlOption.All)
             {
@@ -168,7 +168,7 @@ namespace Calranex.Aci
                         // An empty rn attribute is rebuilt from dn the same way, but only if dn
                         // was read first; attributes come in document order, so an rn placed
                         // before dn stays empty.
-                        case "rn" :  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        case "rn" :  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                            break;
                         case "status" :  this.status = r.Value;
                            break;

@@ -351,8 +351,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("portT", this.portT);
 			// When rn is unset but dn is set, the written rn is everything after the last slash of
-			// dn. As on load, a slash inside the bracketed id cuts the id in two.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			// dn.
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("routerMac", this.routerMac);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("snmpTrapSt", this.snmpTrapSt);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("spanMode", this.spanMode);
@@ -457,10 +457,8 @@ namespace Calranex.Aci
 				break;
 			case "rn":
 				// Attribute order matters here. The rn is taken from dn only when dn came earlier
-				// on the element; if rn comes first and is empty, it stays empty. For example, dn
-				// "topology/pod-1/node-101/sys/phys-[eth1/1]" gives "1]", because the greedy
-				// pattern strips up to the last slash, including the one inside the brackets.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+				// on the element; if rn comes first and is empty, it stays empty.
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "routerMac":
 				this.routerMac = r.Value;

@@ -381,11 +381,10 @@ public new static readonly AciMoMeta Meta = new AciMoMeta("L1PhysIfClearCounters
             if (option == WriteXmlOption.All) w.WriteAttributeString("rSz", rSz);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rTm", rTm);
             // When rn is null or empty but dn is set, the written rn is dn with everything up to
-            // and including its last slash removed. The greedy ".*" makes the match run to the
-            // last slash, not the first. Example: dn "p/q/r" is written as rn "r", and a dn with
-            // no slash is written unchanged. The rn field itself is not updated by this. In Dirty
-            // mode the attribute is written only when bit 0x2 is set.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // and including its last slash removed. Example: dn "p/q/r" is written as rn "r", and
+            // a dn with no slash is written unchanged. The rn field itself is not updated by
+            // this. In Dirty mode the attribute is written only when bit 0x2 is set.
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
             // status has no check in this class on write or on load. StatusMeta's pattern is the
             // only place its allowed form is given.
@@ -474,7 +473,7 @@ public new static readonly AciMoMeta Meta = new AciMoMeta("L1PhysIfClearCounters
                   // whatever dn held before the call; on a fresh object dn is null and the empty
                   // attribute value is kept as rn. Example: with dn "p/q/r" already read and
                   // rn="", the field becomes "r".
-                  this.rn = String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                  this.rn = String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                case "startTs":
                   this.startTs = r.Value;

@@ -259,7 +259,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)0x2U) != 0)) {
                 // When rn is empty but dn is set, rn is derived as the last dn segment. For
                 // example, dn "a/b/task-1" gives rn "task-1". A dn with no slash is used whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -343,7 +343,7 @@ namespace Calranex.Aci {
                             // The rn fallback reads this.dn, so it only works if dn came earlier
                             // in attribute order. If rn comes first and is empty, it stays empty
                             // and WriteXml derives it later instead.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "startTs":
                             this.startTs = r.Value;

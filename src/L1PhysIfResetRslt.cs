@@ -227,7 +227,7 @@ namespace Calranex.Aci
                 string rnValue = this.rn;
                 if (string.IsNullOrEmpty(rnValue) && !string.IsNullOrEmpty(this.dn))
                 {
-                    rnValue = Regex.Replace(this.dn, "^.*/", "");
+                    rnValue = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 // Every field is written whether or not it was loaded. XmlWriter writes a null
                 // value as an empty attribute, so an unloaded field comes out as name="" rather
@@ -311,7 +311,7 @@ namespace Calranex.Aci
                             // is still null when rn is handled, so rn stays empty. Later
                             // attributes never revisit rn.
                             if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                this.rn = Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 this.rn = r.Value;
                             break;

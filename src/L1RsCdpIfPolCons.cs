@@ -148,7 +148,7 @@ public class L1RsCdpIfPolCons : ManagedObject
 		// When rn is missing, the last dn segment is used, e.g. dn "uni/x/rscdpIfPolCons" gives rn
 		// "rscdpIfPolCons"; a dn with no slash is used whole.
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/",""): rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("state", state);
 		if (option == WriteXmlOption.All)
@@ -217,7 +217,7 @@ public class L1RsCdpIfPolCons : ManagedObject
 					case "rn":
 					// The fallback from dn works only if the dn attribute came earlier in the
 					// element, since attributes are handled in document order.
-					this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/",""): r.Value;
+					this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 					break;
 						
 

@@ -206,7 +206,7 @@ public class L1RsLacpIfPolCons : ManagedObject
 			if (option == WriteXmlOption.All) {
 				// Same rule as on load: an empty rn is rebuilt from the last segment of dn so the
 				// written element always has a relative name when dn is known.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 
 			if (option == WriteXmlOption.All) {
@@ -279,7 +279,7 @@ public class L1RsLacpIfPolCons : ManagedObject
 									// "rslacpIfPolCons". This only works if dn came earlier in the
 									// attribute order; otherwise dn is still unset and the empty
 									// value is kept.
-									this.rn=string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+									this.rn=string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 									break;
 								case "state":
 									this.state = r.Value;

@@ -206,7 +206,7 @@ public class L1RsLldpIfPolCons : ManagedObject
 			if (option == WriteXmlOption.All) {
 				// An empty rn is rebuilt from dn at write time as well, so output stays consistent
 				// with what the load would produce.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 
 			if (option == WriteXmlOption.All) {
@@ -275,7 +275,7 @@ public class L1RsLldpIfPolCons : ManagedObject
 									// An empty rn is taken from the part of dn after the last
 									// slash, e.g. "x/y/rslldpIfPolCons" gives "rslldpIfPolCons";
 									// this needs dn to come first in the attribute order.
-									this.rn=string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+									this.rn=string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 									break;
 								case "state":
 									this.state = r.Value;

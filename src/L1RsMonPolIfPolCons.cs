@@ -115,7 +115,7 @@ if(option == WriteXmlOption.All)            w.WriteAttributeString("parentSKey",
 if(option == WriteXmlOption.All)            w.WriteAttributeString("rType", rType);
 // When rn is empty but dn is set, rn is taken from the last path segment of dn. For example,
 // "uni/infra/x/rsmonPolIfPolCons" gives "rsmonPolIfPolCons".
-if(option == WriteXmlOption.All)            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+if(option == WriteXmlOption.All)            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("state", state);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("stateQual", stateQual);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("status", status);
@@ -166,7 +166,7 @@ public override void LoadFromXml(System.Xml.XmlReader r , AciHandle Acihandle = 
                         case "rn":
                             // The fallback uses dn only if the dn attribute came earlier in the
                             // element. If rn comes first, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -108,7 +108,7 @@ if(option == WriteXmlOption.All)            w.WriteAttributeString("parentSKey",
 if(option == WriteXmlOption.All)            w.WriteAttributeString("rType", rType);
 // An empty rn is derived from the text after the last "/" in dn. For example,
 // "a/b/rsstormctrlIfPolCons" gives "rsstormctrlIfPolCons".
-if(option == WriteXmlOption.All)            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+if(option == WriteXmlOption.All)            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("state", state);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("stateQual", stateQual);
 if(option == WriteXmlOption.All)            w.WriteAttributeString("status", status);
@@ -156,7 +156,7 @@ public override void LoadFromXml(System.Xml.XmlReader r , AciHandle Acihandle = 
                         case "rn":
                             // The dn fallback works only if dn was read before rn in the attribute
                             // order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -151,7 +151,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // When rn is empty but dn is set, rn is taken from the last dn segment. For
                 // example, dn "a/b/rsstpIfPolCons" gives "rsstpIfPolCons".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", this.state);
@@ -221,7 +221,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback only works if dn came before rn in the attribute order.
                             // Otherwise dn is still unset, and an empty rn is kept as it is.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
 
                         case "state":

@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // An empty rn is filled from the part of dn after the last slash. For example,
                 // "x/y/rtbrConf" gives "rtbrConf".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -163,7 +163,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Depends on dn having been read before rn. If it was not, an empty rn
                             // stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
 
                         case "status":

@@ -115,9 +115,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("parentSKey", this.parentSKey);
             }
             if ((option == WriteXmlOption.All)) {
-                // An empty rn is filled from the last dn segment. Because the rn wraps tDn in
-                // brackets, any slash inside the target dn would also be cut by this pattern.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):this.rn));
+                // An empty rn is filled from the last dn segment.
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -172,7 +171,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Only takes effect if dn was read before rn. Otherwise an empty rn is
                             // kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
 
                         case "status":

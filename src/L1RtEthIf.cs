@@ -132,7 +132,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { 
               // When rn is empty but dn is set, the text after the last '/' in dn is used. For
               // example, dn "a/b/rtl2EthIf-[x]" gives "rtl2EthIf-[x]".
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) { 
               w.WriteAttributeString("status", status);
@@ -180,7 +180,7 @@ namespace Calranex.Aci {
                        case "rn":
                  // The rn fallback from dn works only when dn appeared earlier in the element than
                  // rn.
-                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                        case "status":
                  status = r.Value;

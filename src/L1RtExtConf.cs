@@ -111,7 +111,7 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) { 
               // Falls back to the last dn segment. For example, "p/rtextConf" gives "rtextConf".
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) { 
               w.WriteAttributeString("status", status);
@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                             break;
                        case "rn":
                  // Works only if the dn attribute came before rn in the element.
-                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                        case "status":
                  status = r.Value;

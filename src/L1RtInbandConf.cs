@@ -111,7 +111,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { 
               // With rn empty and dn set, uses the text after the last '/'. For example,
               // "p/rtInbandConf" gives "rtInbandConf".
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) { 
               w.WriteAttributeString("status", status);
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
                             break;
                        case "rn":
                  // dn must come before rn in the element for this fallback to apply.
-                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                        case "status":
                  status = r.Value;

@@ -93,7 +93,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("parentSKey", this.parentSKey); // Not for Get method call
             // An empty rn is filled with the text after the last slash in dn, for example dn
             // "x/y/rtLsNodeToIf-1" gives "rtLsNodeToIf-1".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);// Not for Get method call
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);// Not for Get method call
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status); // Not for Get method call
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl); // Not for Get method call
             if (option == WriteXmlOption.All) w.WriteAttributeString("tDn", this.tDn); // Not for Get method call
@@ -122,7 +122,7 @@ namespace Calranex.Aci {
                     () => { lcOwn  = r.Value; },
                     () => { modTs  = r.Value; },
                     () => { parentSKey  = r.Value; },
-                    () => { rn  = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; },
+                    () => { rn  = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; },
                     () => { status  = r.Value; },
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },

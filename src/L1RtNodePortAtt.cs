@@ -156,7 +156,7 @@ namespace Calranex.Aci
 			if(WriteXmlOption.All == option)
 				if (string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)))
 				{ 					
-					w.WriteAttributeString("rn",Regex.Replace(dn, @"^.*/", ""));
+					w.WriteAttributeString("rn",Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				   w.WriteAttributeString("rn",rn);
@@ -227,7 +227,7 @@ namespace Calranex.Aci
 								// An empty rn falls back to the dn's last segment only if dn was
 								// already read, so this depends on dn coming before rn in the
 								// attribute order.
-								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "",RegexOptions.Compiled) : r.Value;
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.Compiled) : r.Value;
 								break;
 
 							case "status":

@@ -143,7 +143,7 @@ namespace Calranex.Aci
 			if(WriteXmlOption.All == option)
 				if (string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)))
 				{ 					
-					w.WriteAttributeString("rn",Regex.Replace(dn, @"^.*/", ""));
+					w.WriteAttributeString("rn",Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				   w.WriteAttributeString("rn",rn);
@@ -212,7 +212,7 @@ namespace Calranex.Aci
 							case "rn":
 								// Falls back to the dn only when dn was read earlier in the
 								// attribute order.
-								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "",RegexOptions.Compiled) : r.Value;
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.Compiled) : r.Value;
 								break;
 
 							case "status":

@@ -106,7 +106,7 @@ public class L1capProv : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("remaining", XmlConvert.ToString((uint) remaining)); }
         // When rn is empty but dn is set, the last dn segment stands in, e.g.
         // "sys/l1capprov-[ethport]-type-limit" gives "l1capprov-[ethport]-type-limit".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("subj", subj); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("total", XmlConvert.ToString((uint) total)); }
@@ -143,7 +143,7 @@ public class L1capProv : ManagedObject {
                 case  "rn":
                     // An rn attribute that comes before dn sees dn still unset, so the fallback
                     // applies only when dn was read first.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case  "status":
                     this.status = r.Value;

@@ -101,7 +101,7 @@ public class L1capRule : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // When rn is empty but dn is set, the last dn segment stands in, e.g.
         // "x/l1caprule-[ethport]-scope-node-type-limit" yields everything after the final slash.
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("scope", scope); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("subj", subj); }
@@ -140,7 +140,7 @@ public class L1capRule : ManagedObject {
                 case  "rn":
                     // An rn attribute that comes before dn sees dn still unset, so the fallback
                     // applies only when dn was read first.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case  "scope":
                     this.scope = r.Value;

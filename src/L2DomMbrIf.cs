@@ -292,7 +292,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the relative name is taken from the text after the
             // last slash of dn. For example, "sys/vlanmgr/inst/dommbr-[x]" gives "dommbr-[x]".
             if (option != WriteXmlOption.Dirty)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);   
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);   
             
             
             if (option != WriteXmlOption.Dirty)
@@ -370,7 +370,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only when dn was already read;
                             // otherwise the empty value is kept as it is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -175,7 +175,7 @@ namespace Calranex.Aci
             // When rn is empty, the part of dn after the last slash is used. For example,
             // "x/encapuni/encap-[vlan-10]" gives "encap-[vlan-10]".
             if (option != WriteXmlOption.Dirty)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);   
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);   
             
             
             if (option != WriteXmlOption.Dirty)
@@ -224,7 +224,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only when dn appeared earlier in the
                             // same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? global::System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -102,7 +102,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the attribute is the last path segment of dn,
                 // e.g. dn "sys/inb-[x]" gives rn "inb-[x]"; if both are empty the empty rn is
                 // written as is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn,"^.*/","")) : (rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")) : (rn));
             }
             if(option == default(WriteXmlOption))
             {
@@ -152,7 +152,7 @@ namespace Calranex.Aci
                             // Same fallback as on write: an empty rn takes the last segment of a
                             // dn already read, so it depends on dn coming earlier among the
                             // attributes; if dn comes later, rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn,"^.*/","")) : (r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")) : (r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -705,9 +705,8 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // When rn was never set but dn is known, rn is taken as everything after the last
-            // slash of dn. The pattern is greedy, so "a/b/c" yields "c". A dn with no slash is
-            // written unchanged as rn.
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // slash of dn. A dn with no slash is written unchanged as rn.
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", this.status);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg));
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("unicastBase", XmlConvert.ToString(this.unicastBase));
@@ -931,7 +930,7 @@ namespace Calranex.Aci {
                             // been read so far. If "rn" is empty and appears before "dn", it stays
                             // empty. With a non-empty rn, the attribute value is always kept as
                             // is.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

@@ -497,7 +497,7 @@ namespace Calranex.Aci {
 			if (writeAll) w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(multicastTrBase));
 			if (writeAll) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 			if (writeAll) w.WriteAttributeString("repIntvStart", repIntvStart);
-			if (writeAll) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "" ) : rn);
+			if (writeAll) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn);
 			if (writeAll) w.WriteAttributeString("status", status);
 			if (writeAll) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
 			if (writeAll) w.WriteAttributeString("unicastBase", XmlConvert.ToString(unicastBase));
@@ -668,7 +668,7 @@ namespace Calranex.Aci {
 							// The same fallback on read only works if the dn attribute came
 							// earlier on the element. If rn is read first, dn is still unset and
 							// the empty value is stored as is.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "" ) : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -316,7 +316,7 @@ public class L2IngrBytes1h:ManagedObject {
         w.WriteAttributeString ("repIntvStart", repIntvStart);
       }
       if (option == default (WriteXmlOption)) {
-        w.WriteAttributeString ("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace (dn, "^.*/", "") : rn));
+        w.WriteAttributeString ("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
       }
       if (option == default (WriteXmlOption)) {
         w.WriteAttributeString ("status", status);
@@ -505,7 +505,7 @@ public class L2IngrBytes1h:ManagedObject {
               // An empty rn attribute is replaced by the last segment of dn, but only if dn was
               // read earlier in the attribute order; if rn arrives before dn, rn stays empty here
               // and is derived again at write time instead.
-              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace  (dn, "^.*/", "") : r.Value);
+              rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace  (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
               break;
             case "status":
               status = r.Value;

@@ -646,9 +646,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // If rn is empty but dn is set, the last path segment of dn is written. For
-                // example dn "a/b/c" gives rn "c". The regex is greedy, so it strips everything up
-                // to the final slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // example dn "a/b/c" gives rn "c".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -862,7 +861,7 @@ namespace Calranex.Aci {
                             // Derives rn from dn only when dn came earlier in the attribute order.
                             // If rn comes before dn, an empty rn stays empty. For example dn "x/y"
                             // read first and rn "" gives rn "y".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -326,10 +326,9 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When no rn is set, it is derived from dn by removing everything up to and
-                // including the last '/'. The pattern is greedy, so "a/b/c" gives "c". A dn
-                // without any '/' is used unchanged as the rn. If both rn and dn are empty, rn is
-                // written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // including the last '/'. A dn without any '/' is used unchanged as the rn. If
+                // both rn and dn are empty, rn is written as is.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -590,7 +589,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last path segment of dn,
                             // but only if dn was read earlier in this loop or set before the call.
                             // A non-empty rn is always kept as given.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                             break;
                         case "status":

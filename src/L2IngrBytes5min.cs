@@ -863,7 +863,7 @@ namespace Calranex.Aci
                 // the last slash of dn is written, so "x/y/z" writes rn="z". When both are empty,
                 // rn is written unchanged.
                 xmlWriter.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) 
-                                    ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -1126,7 +1126,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             this.rn = (string.IsNullOrEmpty(reader.Value) && !(string.IsNullOrEmpty(this.dn))) 
-                                        ? Regex.Replace(this.dn, "^.*/", "") : reader.Value;
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
 
                         case "status":

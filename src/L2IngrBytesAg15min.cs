@@ -184,7 +184,7 @@ namespace Calranex.Aci {
                 // through the last slash, so "topology/pod-1/x" gives "x". An explicit rn always
                 // wins over the derived one.
                 string relativeName = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : rn;
                 w.WriteAttributeString("rn", relativeName);
                 w.WriteAttributeString("status", status);
@@ -253,7 +253,7 @@ namespace Calranex.Aci {
                             // This relies on dn having been read first. If rn comes before dn in
                             // the attribute order, dn is still unset and the empty value is kept.
                             rn = string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : value;
                             break;
                         case "status": status = value; break;

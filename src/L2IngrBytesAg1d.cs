@@ -820,7 +820,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, the last path segment of dn is written instead,
 				// so "a/b/c" gives rn "c". An rn that is set always wins over dn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			// status is the only read-write field, and it is written under the All option only.
@@ -1029,9 +1029,9 @@ namespace Calranex.Aci
 
 					// An empty rn is rebuilt from dn only if dn was already read. Attribute order
 					// matters here: when rn comes before dn in the input, dn is still unset and rn
-					// stays empty. The greedy pattern strips everything up to the last slash, so
-					// "a/b/c" gives "c".
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					// stays empty. The pattern strips everything up to the last slash, so "a/b/c"
+					// gives "c".
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 

@@ -594,7 +594,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is derived by stripping everything up to and
                 // including the last slash of dn. For example, dn "a/b/c" gives rn "c", and a dn
                 // with no slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -756,7 +756,7 @@ namespace Calranex.Aci
                             // Deriving rn from dn works only if the "dn" attribute came before
                             // "rn" in the input. Otherwise dn is still unset here and an empty rn
                             // stays empty. Example: dn "x/y" then rn "" gives rn "y".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

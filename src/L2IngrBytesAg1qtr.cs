@@ -130,10 +130,10 @@ if(option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", XmlConver
 if(option == WriteXmlOption.All) w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(multicastTrBase));
 if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-// When rn is empty but dn is set, the written rn is derived from dn. The greedy pattern removes
+// When rn is empty but dn is set, the written rn is derived from dn. The pattern removes
 // everything up to and including the last slash, so "a/b/c" is written as rn "c". A dn with no
 // slash passes through unchanged.
-if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : rn);
+if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : rn);
 if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 if(option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
 if(option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
@@ -248,7 +248,7 @@ break;
 case "rn":
  // This rebuilds rn from dn only if the dn attribute has already been read on this element.
  // Attributes are processed in document order, so an empty rn that comes before dn stays empty.
- rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", string.Empty) : r.Value;
+ rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
 break;
 case "status":
  status = r.Value;

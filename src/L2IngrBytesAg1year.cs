@@ -1045,7 +1045,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(multicastTrBase));
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
                 w.WriteAttributeString("repIntvStart", repIntvStart);
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
                 w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
@@ -1179,7 +1179,7 @@ namespace Calranex.Aci
                 // The fallback to dn works only when the dn attribute comes before rn in the
                 // element, because attributes are processed in document order. If rn comes first
                 // and is empty, dn is still unset and rn stays empty.
-                rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                   case "status"  :
                 status = r.Value;

@@ -467,7 +467,7 @@ namespace Calranex.Aci
         
         if (option == WriteXmlOption.All)
         {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         
         if (option == WriteXmlOption.All)
@@ -661,7 +661,7 @@ namespace Calranex.Aci
                         // This depends on dn having been read already, that is, on dn appearing
                         // before rn in the attributes. Otherwise the empty rn is kept as it is.
                         // The derivation works as in WriteXml: "a/b/c" gives "c".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         
                     case "status":

@@ -333,7 +333,7 @@ namespace Calranex.Aci
                     // Same fallback as in LoadFromXml: with rn empty and dn set, the attribute
                     // holds the text after the last slash of dn. The rn field itself is not
                     // changed.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -464,13 +464,10 @@ namespace Calranex.Aci
                             repIntvStart = r.Value;
                             break;
                         case "rn":
-                            // An empty rn falls back to the last segment of dn. The regex is
-                            // greedy, so it strips everything up to the final slash: dn
-                            // "x/y/HDl2IngrBytesAg15min-3" gives "HDl2IngrBytesAg15min-3". This
-                            // only works if the dn attribute was read earlier in the same element.
-                            // If rn comes first in the document, dn is still unset and rn stays
-                            // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            // An empty rn falls back to the last segment of dn. This only works if
+                            // the dn attribute was read earlier in the same element. If rn comes
+                            // first in the document, dn is still unset and rn stays empty.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

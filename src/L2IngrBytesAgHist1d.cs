@@ -233,11 +233,11 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == default(WriteXmlOption))
                 w.WriteAttributeString("repIntvStart", repIntvStart);
-            // When rn is empty but dn is set, the greedy pattern strips everything up to the last
-            // slash, so dn "x/y/HDl2IngrBytesAg1d-3" gives "HDl2IngrBytesAg1d-3"; a dn without a
-            // slash is written whole.
+            // When rn is empty but dn is set, the pattern strips everything up to the last slash,
+            // so dn "x/y/HDl2IngrBytesAg1d-3" gives "HDl2IngrBytesAg1d-3"; a dn without a slash
+            // is written whole.
             if (option == default(WriteXmlOption))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == default(WriteXmlOption))
                 w.WriteAttributeString("status", status);
             if (option == default(WriteXmlOption))
@@ -361,7 +361,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses whatever dn holds at this point, so it only draws
                             // on the incoming dn if that attribute came earlier in the element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

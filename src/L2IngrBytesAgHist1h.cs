@@ -415,7 +415,7 @@ namespace Calranex.Aci {
                 // The output rn gets the same fallback as in LoadFromXml: when rn is empty and dn
                 // is set, rn becomes the last path segment of dn. This way a record built only
                 // from a dn still writes a usable rn.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
 
             if ((option == WriteXmlOption.All))
@@ -612,12 +612,11 @@ namespace Calranex.Aci {
 
 
                         case "rn":
-                            // An empty rn falls back to the text after the last slash of dn. The
-                            // regex is greedy, so "a/b/HDl2IngrBytesAg1h-3" yields
-                            // "HDl2IngrBytesAg1h-3". This works only if the dn attribute came
-                            // earlier in the element; if rn is read first, dn is still unset and
-                            // the empty rn is kept as it is.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            // An empty rn falls back to the text after the last slash of dn.
+                            // This works only if the dn attribute came earlier in the element;
+                            // if rn is read first, dn is still unset and the empty rn is kept as
+                            // it is.
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
 

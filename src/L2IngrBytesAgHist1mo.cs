@@ -201,7 +201,7 @@ public class L2IngrBytesAgHist1mo : ManagedObject {
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
 		// The same fallback as in LoadFromXml: with no rn but a dn, the last path segment of dn is
 		// written as rn. The stored rn field is not changed.
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum)); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer)); }
@@ -309,7 +309,7 @@ public class L2IngrBytesAgHist1mo : ManagedObject {
 					// example, dn "x/y/HDl2IngrBytesAg1mo-3" yields rn "HDl2IngrBytesAg1mo-3".
 					// This only works if dn was already read, so it depends on dn coming before rn
 					// in the attribute order. Otherwise rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : (string)r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)r.Value;
 					break;
 				case "status":
 					this.status = (string)r.Value;

@@ -247,7 +247,7 @@ public class L2IngrBytesAgHist1qtr : ManagedObject {
         if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
         // The same rn fallback as in loading: when rn is empty and dn is not, the text after the
         // last slash of dn is written.
-        if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         if(option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
         if(option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
@@ -351,7 +351,7 @@ public class L2IngrBytesAgHist1qtr : ManagedObject {
                         // "a/b/HDl2IngrBytesAg1qtr-3" gives "HDl2IngrBytesAg1qtr-3"; this only
                         // works when dn was read earlier in the attribute order, otherwise the
                         // empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = (r.Value);

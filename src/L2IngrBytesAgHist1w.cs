@@ -476,7 +476,7 @@ namespace Calranex.Aci
                     // When rn is empty but dn is set, the written rn is everything after the last
                     // slash of dn; for a dn of "a/b/HDl2IngrBytesAg1w-3" this writes
                     // "HDl2IngrBytesAg1w-3".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", status);
@@ -599,7 +599,7 @@ namespace Calranex.Aci
                             // An empty rn is filled from the last segment of dn, but only if dn
                             // was read before rn; attributes are processed in document order, so
                             // if rn precedes dn the empty value is kept as is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

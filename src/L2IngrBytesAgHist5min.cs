@@ -312,7 +312,7 @@ public class L2IngrBytesAgHist5min : ManagedObject {
          if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
          // The same fallback is applied on output, so an object with only a dn still writes an rn
          // equal to the last path segment of that dn.
-         if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+         if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
          if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
          if (option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", XmlConvert.ToString(unicastPer));
@@ -419,7 +419,7 @@ public class L2IngrBytesAgHist5min : ManagedObject {
                repIntvStart = r.Value;
                break;
             case "rn":
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                break;
             case "status":
                status = r.Value;

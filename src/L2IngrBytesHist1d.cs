@@ -430,10 +430,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if(option == WriteXmlOption.All){
-                // An empty rn is derived from dn by dropping everything up to the last '/'. The .*
-                // is greedy, so "x/y/HDl2IngrBytes1d-3" gives "HDl2IngrBytes1d-3". A dn with no
-                // '/' is returned whole. If both rn and dn are empty, rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // An empty rn is derived from dn by dropping everything up to the last '/'. A dn
+                // with no '/' is returned whole. If both rn and dn are empty, rn is written as is.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All){
                 w.WriteAttributeString("status", this.status);
@@ -592,7 +591,7 @@ namespace Calranex.Aci {
                             // An empty rn is rebuilt from dn only if dn was already set. That
                             // means dn must appear before rn in the attribute order, or an earlier
                             // value must be present. Otherwise the empty rn is stored as is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             this.status = r.Value;

@@ -567,7 +567,7 @@ public  class L2IngrBytesHist1h : ManagedObject
         if (option == WriteXmlOption.All)
         	w.WriteAttributeString("repIntvStart", repIntvStart);
         if (option == WriteXmlOption.All)
-        	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
         	w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)
@@ -728,12 +728,11 @@ public  class L2IngrBytesHist1h : ManagedObject
                         break;
                     case "rn":
                         // The relative name falls back to the text after the last slash of dn when
-                        // the incoming rn is empty. The pattern is greedy, so
-                        // "topology/pod-1/node-101/HDl2IngrBytes1h-3" yields "HDl2IngrBytes1h-3".
-                        // A dn without any slash is returned whole. This only works if the dn
-                        // attribute was read before rn, because attributes are taken in document
-                        // order. WriteXml emits dn ahead of rn, so its own output satisfies this.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        // the incoming rn is empty. A dn without any slash is returned whole. This
+                        // only works if the dn attribute was read before rn, because attributes
+                        // are taken in document order. WriteXml emits dn ahead of rn, so its own
+                        // output satisfies this.
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -527,7 +527,7 @@ namespace Calranex.Aci
 			// last path segment of dn, so the reply always carries an rn when a dn is known. The
 			// rn field itself is left unchanged.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", 	String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", 	String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", 	status);
@@ -727,9 +727,9 @@ namespace Calranex.Aci
 					case "rn":
 						// Attributes are processed in document order. A blank rn is filled from dn
 						// only if dn came earlier in the same element; otherwise it stays blank.
-						// The greedy pattern drops everything up to the last slash, so
+						// The pattern drops everything up to the last slash, so
 						// "x/y/HDl2IngrBytes1mo-3" gives "HDl2IngrBytes1mo-3".
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					
 					case "status":

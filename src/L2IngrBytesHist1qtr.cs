@@ -637,10 +637,10 @@ namespace Calranex.Aci
 
 				if(option.Equals(WriteXmlOption.All))
                 {
-					// When rn is empty and dn is set, the greedy pattern strips everything up to
-					// the last slash. For example, dn "x/y/HDl2IngrBytes1qtr-3" gives rn
+					// When rn is empty and dn is set, the pattern strips everything up to the
+					// last slash. For example, dn "x/y/HDl2IngrBytes1qtr-3" gives rn
 					// "HDl2IngrBytes1qtr-3". A dn with no slash is written unchanged.
-					w.WriteAttributeString("rn" , string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+					w.WriteAttributeString("rn" , string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
 				if(option.Equals(WriteXmlOption.All))
@@ -833,7 +833,7 @@ namespace Calranex.Aci
 							// An empty rn is rebuilt from the last segment of dn. This works only
 							// if dn came earlier in the attribute list; if rn is read first, dn is
 							// still unset and rn stays empty.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status" :
 							status = r.Value;

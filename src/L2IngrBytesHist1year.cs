@@ -1013,9 +1013,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // The same rule applies on output: an empty rn is written as the last path segment
-                // of dn. The regex is greedy, so only the text after the final slash survives. A
-                // dn without a slash is written unchanged.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", @"") : this.rn);
+                // of dn. A dn without a slash is written unchanged.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -1190,7 +1189,7 @@ namespace Calranex.Aci
                             // "HDl2IngrBytes1year-3". This only works when dn has already been
                             // read, so it depends on dn appearing before rn in the attribute
                             // order. If dn comes later, rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", @"") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : r.Value;
                             continue;
                         case "status":
                             this.status = r.Value;

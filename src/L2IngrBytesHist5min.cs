@@ -396,7 +396,7 @@ public class L2IngrBytesHist5min : ManagedObject
         if (option == WriteXmlOption.All) {
             // This uses the same rule as the loader. An empty rn is rebuilt from dn by removing
             // everything up to and including the last '/'. A dn with no '/' is written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -567,7 +567,7 @@ public class L2IngrBytesHist5min : ManagedObject
                     // "HDl2IngrBytes5min-3". This works only if dn appeared earlier in the
                     // attribute list. If rn comes first, dn is still empty at that point and the
                     // empty value is kept.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     status = r.Value;

@@ -851,9 +851,9 @@ namespace Calranex.Aci
               if (option == WriteXmlOption.All) 
               { 
 					// When rn is empty but dn is set, rn is built from dn by cutting everything up
-					// to and including the last slash. The greedy pattern makes it the last slash,
-					// so "a/b/CDl2IngrBytesPart15min-101" gives "CDl2IngrBytesPart15min-101".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+					// to and including the last slash. The pattern makes it the last slash, so
+					// "a/b/CDl2IngrBytesPart15min-101" gives "CDl2IngrBytesPart15min-101".
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 			  }
 
               if (option == WriteXmlOption.All) 
@@ -1076,7 +1076,7 @@ namespace Calranex.Aci
 						// This uses the same dn fallback as WriteXml, but dn must already have
 						// been read. If the rn attribute comes before dn in the element, dn is
 						// still unset here, so an empty rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; 
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 				  break;
 				  case "status": 
 						this.status = r.Value; 

@@ -463,7 +463,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             	w.WriteAttributeString("repIntvStart", repIntvStart); // TIME-STAMP
             if (option == WriteXmlOption.All)
-            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn ); // NAMING-PROP
+            	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); // NAMING-PROP
             // status is inherited, not declared in this class, but it is written with the All
             // attributes in alphabetical position.
             if (option == WriteXmlOption.All)
@@ -669,9 +669,8 @@ namespace Calranex.Aci
                 case "rn": // NAMING-PROP
                     // This fallback reads dn as already loaded, so it depends on attribute order.
                     // If rn comes before dn in the element, dn is still unset here and an empty rn
-                    // stays empty. The greedy pattern keeps only the text after the last slash of
-                    // dn.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    // stays empty. The pattern keeps only the text after the last slash of dn.
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status": // META-VALUE
                     // status is stored with no check against its pattern.

@@ -656,7 +656,7 @@ namespace Calranex.Aci
             // dn, the same rule used on load. When rn is set, it is written as it stands, even if
             // it differs from the tail of dn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -908,12 +908,12 @@ namespace Calranex.Aci
 
                             // Only dn values read earlier in this loop are seen here. If rn is
                             // empty and dn is already set, rn becomes whatever follows the last
-                            // slash of dn, because the greedy pattern strips everything up to and
+                            // slash of dn, because the pattern strips everything up to and
                             // including the last '/'. For example, dn
                             // "x/y/CDl2IngrBytesPart1mo-101" gives rn "CDl2IngrBytesPart1mo-101".
                             // If rn comes before dn in the document, or dn is empty, the empty
                             // value is stored as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
 

@@ -528,7 +528,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is derived as the text after the last slash
                 // in dn. Example: dn "topology/pod-1/node-101/CDl2IngrBytesPart1qtr-101" gives rn
                 // "CDl2IngrBytesPart1qtr-101". The stored rn field is not changed.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -756,7 +756,7 @@ namespace Calranex.Aci {
                             // An empty rn falls back to the last segment of dn, as in WriteXml.
                             // This depends on attribute order: if rn comes before dn, dn is still
                             // unset and rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

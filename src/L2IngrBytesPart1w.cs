@@ -417,7 +417,7 @@ namespace Calranex.Aci
 																w.WriteAttributeString("repIntvStart", repIntvStart);
 												}
 												if(option == WriteXmlOption.All) {
-																w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):rn);
+																w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 												}
 												if(option == WriteXmlOption.All) {
 																w.WriteAttributeString("status", status);
@@ -703,7 +703,7 @@ namespace Calranex.Aci
 																									// already been read; attributes are handled in
 																									// document order, so dn must come before rn for this
 																									// to apply, otherwise rn stays empty.
-																									rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""):r.Value;
+																									rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 
 																									break;
 

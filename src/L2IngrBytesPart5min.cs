@@ -846,7 +846,7 @@ namespace Calranex.Aci
 			{
 				// On write the same fallback applies: an empty rn is rebuilt from the text after
 				// the last slash in dn, and a dn without any slash is written whole.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -1105,7 +1105,7 @@ namespace Calranex.Aci
 						// "CDl2IngrBytesPart5min-101". This only works when dn was read earlier in
 						// the attribute order; if rn comes before dn, dn is still unset and the
 						// empty value is kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "status":

@@ -619,7 +619,7 @@ namespace Calranex.Aci
             if(option==WriteXmlOption.All)w.WriteAttributeString("repIntvStart",repIntvStart);
             // This applies the same rule as LoadFromXml. An empty rn is written as the text after
             // the last '/' in dn. If dn is empty as well, rn is written as it stands.
-            if(option==WriteXmlOption.All)w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if(option==WriteXmlOption.All)w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option==WriteXmlOption.All)w.WriteAttributeString("status",status);
             if(option==WriteXmlOption.All)w.WriteAttributeString("unicastAvg",XmlConvert.ToString((unicastAvg)));
             if(option==WriteXmlOption.All)w.WriteAttributeString("unicastCum",XmlConvert.ToString((unicastCum)));
@@ -734,7 +734,7 @@ namespace Calranex.Aci
                     // "x/y/HDl2IngrBytesPart1d-3-node-101" gives "HDl2IngrBytesPart1d-3-node-101".
                     // This only works if dn appeared earlier in the same element. If rn comes
                     // first, dn is still empty and the empty value is kept.
-                    case "rn": rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    case "rn": rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status": status=r.Value;
                         break;

@@ -361,7 +361,7 @@ namespace Calranex.Aci {
 			// everything up to and including the final '/' is stripped, so
 			// "a/b/HDl2IngrBytesPart1h-3-node-101" gives "HDl2IngrBytesPart1h-3-node-101". A dn
 			// with no '/' is written unchanged.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("unicastAvg", System.Xml.XmlConvert.ToString(unicastAvg));
 			if (option == WriteXmlOption.All)  w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(unicastCum));
@@ -546,7 +546,7 @@ namespace Calranex.Aci {
 							// only if dn has already been read. Attributes are handled in document
 							// order, so this fallback only works when dn appears before rn in the
 							// element.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

@@ -788,7 +788,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             if(option == WriteXmlOption.All)
@@ -954,7 +954,7 @@ namespace Calranex.Aci {
                         // attribute coming before rn in the element; otherwise the empty value is
                         // kept. Example: dn "topology/x/HDl2IngrBytesPart1mo-3-node-101" gives rn
                         // "HDl2IngrBytesPart1mo-3-node-101".
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -532,7 +532,7 @@ public class L2IngrBytesPartHist1w : ManagedObject
         // Mirrors the load rule. With no stored rn but a known dn, the last path segment of dn is
         // written, so the element still names itself. If both are empty, rn is written as is.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -744,9 +744,8 @@ public class L2IngrBytesPartHist1w : ManagedObject
           case "rn":
             // The fallback uses whatever dn holds at this moment. dn is only filled from its own
             // attribute, so it must come earlier in the element for an empty rn to be derived from
-            // it. Otherwise the previous dn, or none, is used. The regex is greedy, so
-            // "a/b/HDl2IngrBytesPart1w-3-node-101" yields "HDl2IngrBytesPart1w-3-node-101".
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            // it. Otherwise the previous dn, or none, is used.
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
             
           case "status":

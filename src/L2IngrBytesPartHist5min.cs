@@ -1136,7 +1136,7 @@ namespace Calranex.Aci
             // "topology/pod-1/HDl2IngrBytesPart5min-3-node-101" gives rn
             // "HDl2IngrBytesPart5min-3-node-101". A dn with no "/" is used whole.
             if (option == WriteXmlOption.All)
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All)
                w.WriteAttributeString("status", this.status);
@@ -1304,7 +1304,7 @@ namespace Calranex.Aci
                     // attribute comes before dn in the element, dn is still empty, so an empty rn
                     // stays empty. See WriteXml for a worked example.
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

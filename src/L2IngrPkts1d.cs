@@ -408,7 +408,7 @@ public class L2IngrPkts1d : ManagedObject {
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -588,7 +588,7 @@ public class L2IngrPkts1d : ManagedObject {
                         // An empty rn attribute is replaced with the text after the last slash of
                         // dn. This works only if dn was read first, so it depends on the server
                         // listing dn before rn in the attribute order.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -1050,10 +1050,10 @@ namespace Calranex.Aci
             }
 
             if (option == WriteXmlOption.All) {
-                // When rn is empty but dn is set, rn is derived from dn. The greedy pattern
-                // removes everything up to and including the last slash, so "a/b/c" becomes "c". A
-                // dn without a slash is written unchanged.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // When rn is empty but dn is set, rn is derived from dn. The pattern removes
+                // everything up to and including the last slash, so "a/b/c" becomes "c". A dn
+                // without a slash is written unchanged.
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -1311,7 +1311,7 @@ namespace Calranex.Aci
                             // is reached. It only works if dn appeared earlier in the same
                             // element. If rn comes first, dn is still unset and an empty rn stays
                             // empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -702,7 +702,7 @@ public class L2IngrPkts1qtr : ManagedObject
       if (option == WriteXmlOption.All) {
          // The same fallback as in LoadFromXml: when rn is empty and dn is not, the segment of dn
          // after its last slash is written instead. The stored rn itself is left unchanged.
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
       if (option == WriteXmlOption.All) {
@@ -963,7 +963,7 @@ public class L2IngrPkts1qtr : ManagedObject
               // If rn is empty, it is taken from the last path segment of dn; for example, dn
               // "a/b/c" gives rn "c". This only works when dn appears before rn in the attribute
               // order, because otherwise dn is still unset at this point.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
 
             case "status":

@@ -780,7 +780,7 @@ namespace Calranex.Aci
             {
                 // A missing rn is written as the text after the last slash of dn, so "a/b/c" gives
                 // "c". If both are empty, rn is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -1071,7 +1071,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the text after the last slash of dn, so
                             // "a/b/c" gives "c". This only works if dn was read earlier in the
                             // same attribute pass; otherwise the empty value is stored as is.
-                            rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : reader.Value;
+                            rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
 
                             break;
                         case "status":

@@ -232,7 +232,7 @@ namespace Calranex.Aci
 			if (all) w.WriteAttributeString("multicastTrBase", XmlConvert.ToString(multicastTrBase));
 			if (all) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 			if (all) w.WriteAttributeString("repIntvStart", repIntvStart);
-			if (all) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (all) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (all) w.WriteAttributeString("status", status);
 			if (all) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
 			if (all) w.WriteAttributeString("unicastBase", XmlConvert.ToString(unicastBase));
@@ -326,7 +326,7 @@ namespace Calranex.Aci
 						// An empty rn falls back to the last segment of dn, as in WriteXml. This
 						// only works if the dn attribute came earlier in the element; otherwise dn
 						// still holds its previous value here.
-						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "unicastAvg": unicastAvg = XmlConvert.ToUInt64(r.Value); break;
 						case "unicastBase": unicastBase = XmlConvert.ToUInt64(r.Value); break;

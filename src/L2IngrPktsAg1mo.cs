@@ -508,9 +508,9 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is derived from dn by deleting everything up
-                // to and including the last slash. The greedy pattern matters here: dn "a/b/c"
-                // gives "c", not "b/c". A dn with no slash is returned whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // to and including the last slash. The pattern matters here: dn "a/b/c" gives
+                // "c", not "b/c". A dn with no slash is returned whole.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -653,7 +653,7 @@ namespace Calranex.Aci {
                     // Uses the same rn fallback as WriteXml, but it depends on attribute order. It
                     // only works if "dn" came earlier in the element. If "rn" is empty and comes
                     // first, rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                         case "status" :
                     // Status is stored as raw text. It is not checked against the pattern in

@@ -365,7 +365,7 @@ if ((int)option==0) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
 if ((int)option==0) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 // When rn is empty but dn is set, the written rn is the last dn segment, so "a/b/c" is written as
 // rn="c". The stored rn field is not changed.
-if ((int)option==0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+if ((int)option==0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 if ((int)option==0) w.WriteAttributeString("status", this.status);
 if ((int)option==0) w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(this.unicastCum));
 if ((int)option==0) w.WriteAttributeString("unicastPer", System.Xml.XmlConvert.ToString(this.unicastPer));
@@ -482,9 +482,9 @@ this.repIntvStart = r.Value;
 break;
 case "rn":
 // An empty rn is filled from the dn read so far, so this only works if dn came earlier among the
-// attributes. The greedy pattern strips everything up to the last slash, so dn "a/b/c" gives rn
-// "c". If dn is empty too, the empty value is stored unchanged.
-this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+// attributes. The pattern strips everything up to the last slash, so dn "a/b/c" gives rn "c". If
+// dn is empty too, the empty value is stored unchanged.
+this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 this.status = r.Value;

@@ -685,7 +685,7 @@ public class L2IngrPktsAg1w : ManagedObject
             // The same fallback applies on output. An empty rn is written as the last segment of
             // dn, so the element still carries a relative name when only dn was loaded. When both
             // are empty, rn is written as it is.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn
             );
         }
         if (option == WriteXmlOption.All)
@@ -838,7 +838,7 @@ public class L2IngrPktsAg1w : ManagedObject
                         // slash, so a dn of "x/y/z" gives "z". This works only when dn comes
                         // before rn among the attributes. If rn comes first, dn is still unset at
                         // that point and rn stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -447,7 +447,7 @@ public  class L2IngrPktsAg5min : ManagedObject
             // The same derivation as on load: with rn empty and dn set, the last dn segment is
             // written, so the output always carries an rn when a dn is known. With both empty, the
             // empty rn is written as is.
-            string rnVal = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn;
+            string rnVal = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn;
             w.WriteAttributeString("rn", rnVal);
         }
         if (option == WriteXmlOption.All){ w.WriteAttributeString("status", this.status); }
@@ -595,7 +595,7 @@ public  class L2IngrPktsAg5min : ManagedObject
             // An empty rn is filled from the text after the last '/' of dn; "a/b/c" gives "c".
             // This only works when dn was read before rn, which depends on attribute order in the
             // input. The writer emits dn first.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
          
          case "status":

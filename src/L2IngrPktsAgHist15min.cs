@@ -354,7 +354,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
                 w.WriteAttributeString("status", this.status);
                 w.WriteAttributeString("unicastCum", System.Xml.XmlConvert.ToString(this.unicastCum));
@@ -413,7 +413,7 @@ namespace Calranex.Aci
                             // if dn was read before rn in attribute order; if rn comes first,
                             // this.dn may still be empty and the empty value is kept.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "status": this.status = r.Value; break;

@@ -426,7 +426,7 @@ namespace Calranex.Aci
                 // loaded or built without rn still writes one, e.g. dn "x/HDl2IngrPktsAg1d-7"
                 // writes rn "HDl2IngrPktsAg1d-7". When both rn and dn are empty, rn is written as
                 // it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -568,7 +568,7 @@ namespace Calranex.Aci
                             // slash. For example, dn "a/b/HDl2IngrPktsAg1d-3" gives
                             // "HDl2IngrPktsAg1d-3". This only works if dn was already read, so it
                             // depends on the dn attribute coming before rn in the input.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                             status = r.Value;

@@ -415,7 +415,7 @@ namespace Calranex.Aci {
 				// When rn is unset, it is derived from dn by greedily stripping everything up to
 				// the last slash. For example, dn "x/y/HDl2IngrPktsAg1h-3" gives rn
 				// "HDl2IngrPktsAg1h-3". If dn is also empty, the stored rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -546,7 +546,7 @@ namespace Calranex.Aci {
 							// An empty rn is derived from dn only if dn has already been read.
 							// That depends on dn appearing earlier in the attribute list. If dn
 							// comes later, rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

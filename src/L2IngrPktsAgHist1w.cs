@@ -976,7 +976,7 @@ namespace Calranex.Aci
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", XmlConvert.ToString(this.multicastTr));}
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);}
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);}
-			{if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+			{if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);}
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum));}
 			{if (option == WriteXmlOption.All) w.WriteAttributeString("unicastPer", XmlConvert.ToString(this.unicastPer));}
@@ -1095,7 +1095,7 @@ namespace Calranex.Aci
 						// rn in the element's attributes; if rn comes first, the empty value is
 						// kept. For example, a dn of "topology/pod-1/HDl2IngrPktsAg1w-3" gives
 						// "HDl2IngrPktsAg1w-3".
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -696,7 +696,7 @@ namespace Calranex.Aci {
                     if ((option == WriteXmlOption.All)) {
                             // The same rn fallback as on load: with rn empty and dn set, the last
                             // path segment of dn is written.
-                            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn));
+                            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
                     }
                     if ((option == WriteXmlOption.All)) {
                             w.WriteAttributeString("status", this.status);
@@ -827,7 +827,7 @@ namespace Calranex.Aci {
                                 // An empty rn is filled with the last segment of dn, everything
                                 // after the final slash. For example, dn
                                 // "a/b/HDl2IngrPktsAg5min-3" gives rn "HDl2IngrPktsAg5min-3".
-                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): r.Value);
+                                this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                                 break;
                             case "status":
                                 this.status = r.Value;

@@ -455,7 +455,7 @@ public class L2IngrPktsHist15min : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// When rn is unset but dn is known, the written rn is the text after the last slash of
 			// dn, so a record loaded with only dn still emits a relative name.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -611,7 +611,7 @@ public class L2IngrPktsHist15min : ManagedObject {
 					// only works if dn was read earlier in the attribute list; if rn arrives
 					// before dn, rn stays empty. For example, dn "a/b/HDl2IngrPkts15min-3" with an
 					// empty rn gives "HDl2IngrPkts15min-3".
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

@@ -569,7 +569,7 @@ public class L2IngrPktsHist1d : ManagedObject{
 			// segment of dn. For example, dn "a/b/HDl2IngrPkts1d-7" gives "HDl2IngrPkts1d-7". The
 			// rn field itself is left unchanged.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All)
@@ -721,7 +721,7 @@ public class L2IngrPktsHist1d : ManagedObject{
 							// everything up to the last slash and rn becomes "HDl2IngrPkts1d-3".
 							// If rn comes before dn, or dn is empty, the empty value is kept as it
 							// is.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -640,7 +640,7 @@ public class L2IngrPktsHist1h:ManagedObject{
            // When rn is unset but dn is known, the rn written out comes from dn's last path part,
            // so a loaded dn alone is enough to produce an rn.
            if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-             w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", ""));
+             w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
            else
              w.WriteAttributeString("rn", rn);
         }
@@ -810,7 +810,7 @@ public class L2IngrPktsHist1h:ManagedObject{
                      // An empty rn is rebuilt from the text after the last '/' of dn; this only
                      // works if dn was read first, as attribute order decides that.
                      if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-                        rn = Regex.Replace(dn, @"^.*/", "");
+                        rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                      else
                         rn = r.Value;
                      break;

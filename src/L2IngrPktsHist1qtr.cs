@@ -524,7 +524,7 @@ public class L2IngrPktsHist1qtr : ManagedObject {
 		if(option == WriteXmlOption.All) {
 			// Same fallback as in LoadFromXml. When rn is empty and dn is set, the last dn segment
 			// is written instead, and the stored rn is left unchanged.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if(option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -686,7 +686,7 @@ public class L2IngrPktsHist1qtr : ManagedObject {
 					this.repIntvStart = r.Value;
 					break;
 				case "rn":
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -552,7 +552,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             }
             if ((option == WriteXmlOption.All)) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -720,7 +720,7 @@ namespace Calranex.Aci {
                         // if "dn" was read before "rn"; attribute order follows the document, so
                         // with "rn" first and empty, dn is still unset and rn stays empty. For dn
                         // "topology/pod-1/HDl2IngrPkts1w-3", the rebuilt rn is "HDl2IngrPkts1w-3".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", ""): r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -347,7 +347,7 @@ using System.Web;
             if (option == WriteXmlOption.All) w.WriteAttributeString("multicastTr", XmlConvert.ToString(multicastTr));
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastAvg", XmlConvert.ToString(unicastAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("unicastCum", XmlConvert.ToString(unicastCum));
@@ -500,7 +500,7 @@ using System.Web;
                             // of dn, so "a/b/HDl2IngrPkts1year-3" gives "HDl2IngrPkts1year-3".
                             // This only works if dn was read before rn; attributes are processed
                             // in document order, so an rn that comes before dn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = (string)r.Value;

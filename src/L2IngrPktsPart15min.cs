@@ -657,7 +657,7 @@ namespace Calranex.Aci
 			}
 
 			if(option==WriteXmlOption.All) {
-				w.WriteAttributeString("rn",  ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString("rn",  ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 
 			if(option==WriteXmlOption.All) {
@@ -877,7 +877,7 @@ namespace Calranex.Aci
 						// Mirrors WriteXml. An empty rn is rebuilt from the part of dn after the
 						// last slash, but only if dn was read earlier in this element. If rn comes
 						// first, it stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn,"^.*/","") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -1079,7 +1079,7 @@ namespace Calranex.Aci
 			{
 				// The same fallback as on load: an empty rn is derived from the text after the
 				// last "/" in dn. The stored rn field is not changed by writing.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -1357,7 +1357,7 @@ namespace Calranex.Aci
 																																																			// "CDl2IngrPktsPart1d-101". This only works if dn
 																																																			// was read before rn in this attribute pass. If dn
 																																																			// has no "/", the whole dn is used.
-																																																			this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+																																																			this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 																																																		}
 																																																	}
 																																																	else

@@ -489,10 +489,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When no rn was stored but a dn is known, rn is derived from the dn by dropping
-                // everything up to and including the last slash. For example, a dn of
-                // "x/y/CDl2IngrPktsPart1h-101" yields "CDl2IngrPktsPart1h-101", because the greedy
-                // ".*" runs to the final '/'.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // everything up to and including the last slash.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -713,7 +711,7 @@ namespace Calranex.Aci
                             // When rn is empty and comes first, dn is still unset and rn stays
                             // empty. The rn is then derived later by WriteXml, which takes the
                             // same last-slash approach.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
                         case "status":
                             this.status = r.Value;

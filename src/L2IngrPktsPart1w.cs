@@ -784,7 +784,7 @@ public class L2IngrPktsPart1w : ManagedObject
         {
             // Same fallback when writing: a missing rn is taken as everything after the last '/'
             // of dn. The stored rn field itself is not changed.
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
         }
         if ((option == WriteXmlOption.All))
         {
@@ -998,7 +998,7 @@ public class L2IngrPktsPart1w : ManagedObject
                     // dn was read earlier in the attribute order, because otherwise dn is still
                     // unset here. Example: dn "topology/pod-1/CDl2IngrPktsPart1w-101" gives
                     // "CDl2IngrPktsPart1w-101".
-                    this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                    this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 case "status":
                     this.status = r.Value;

@@ -798,11 +798,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("repIntvStart",  this.repIntvStart);
             
             // When rn is unset, it is taken from dn by deleting everything up to the last '/'. For
-            // example, dn "a/b/CDl2IngrPktsPart1year-101" gives "CDl2IngrPktsPart1year-101". The
-            // ".*" is greedy, so only the text after the final slash is kept. A dn without any '/'
-            // is returned as is.
+            // example, dn "a/b/CDl2IngrPktsPart1year-101" gives "CDl2IngrPktsPart1year-101". A dn
+            // without any '/' is returned as is.
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status",  this.status);
@@ -1014,7 +1013,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The fallback to dn works only if the dn attribute came earlier in this
                         // element. If rn is empty and comes first, it is stored as empty.
-                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -565,7 +565,7 @@ namespace Calranex.Aci
 				// The same rule applies on output: an empty rn is derived from dn by stripping the
 				// prefix through the last slash, so a record that holds only dn still writes a
 				// usable relative name. If both are empty, rn is written as it stands.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -926,7 +926,7 @@ namespace Calranex.Aci
 					// "CDl2IngrPktsPart5min-101". This works only when dn was read earlier, since
 					// attributes are handled in document order; if rn comes before dn, the empty
 					// value is kept.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				}
 

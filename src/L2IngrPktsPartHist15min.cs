@@ -1126,7 +1126,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId) ); }
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
-            if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("status", this.status); }
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("unicastAvg", XmlConvert.ToString(this.unicastAvg) ); }
             if ((WriteXmlOption.All) == option ) { w.WriteAttributeString("unicastCum", XmlConvert.ToString(this.unicastCum) ); }
@@ -1217,7 +1217,7 @@ namespace Calranex.Aci {
                         // "HDl2IngrPktsPart15min-3-node-101". This only works if dn was read
                         // earlier in the attribute order. If rn comes first, dn is still unset and
                         // rn stays empty.
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         // status is the only property declared ReadWrite in its meta. Its pattern
                         // allows up to three of "created", "modified" and "deleted", comma-joined.
                         case "status" : this.status = r.Value; break;

@@ -521,7 +521,7 @@ namespace Calranex.Aci {
                 // becomes "HDl2IngrPktsPart1d-0-node-1". When both are empty, the empty rn is
                 // written.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("status", this.status);
@@ -691,7 +691,7 @@ namespace Calranex.Aci {
                             // "HDl2IngrPktsPart1d-3-node-101". A missing dn leaves the empty value
                             // as it is.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

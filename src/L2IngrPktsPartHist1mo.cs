@@ -370,10 +370,10 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) {
                 // When rn is empty, the attribute is built from the part of dn after its last
-                // slash; the greedy pattern strips everything through the final "/". For example,
-                // a dn of "topology/pod-1/HDl2IngrPktsPart1mo-3-node-101" yields
+                // slash; the pattern strips everything through the final "/". For example, a dn
+                // of "topology/pod-1/HDl2IngrPktsPart1mo-3-node-101" yields
                 // "HDl2IngrPktsPart1mo-3-node-101". A dn without any slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -548,7 +548,7 @@ namespace Calranex.Aci {
 			case "rn":
 				// The fallback uses dn only if the dn attribute came earlier in the same element.
 				// If rn comes first, dn is still unset and the empty value is kept.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

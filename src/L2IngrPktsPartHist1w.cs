@@ -553,7 +553,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the regex strips everything up to the last '/'.
                 // For example, dn "topology/pod-1/node-101/HDl2IngrPktsPart1w-3-node-101" gives rn
                 // "HDl2IngrPktsPart1w-3-node-101". A dn with no '/' is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -728,7 +728,7 @@ namespace Calranex.Aci {
                             // The fallback depends on dn having been set before this attribute is
                             // reached. If "rn" is empty and comes before "dn" in the element, rn
                             // stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -342,7 +342,7 @@ namespace Calranex.Aci
              if(option == WriteXmlOption.All)
 				w.WriteAttributeString("repIntvStart", repIntvStart);
              if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
              if(option == WriteXmlOption.All)
@@ -514,7 +514,7 @@ namespace Calranex.Aci
                         	// An empty rn is replaced by the last path segment of dn, as in
                         	// WriteXml. If dn has not been read yet, the empty value is kept as
                         	// is.
-                        	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
                         case "status":
                         	status = r.Value;

@@ -677,10 +677,7 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				// On write the rn is derived from dn the same way as on load, so an object that
-				// only knows its dn still emits a consistent rn; the regex is greedy, so
-				// everything through the last slash is removed.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -865,7 +862,7 @@ namespace Calranex.Aci
 						// "HDl2IngrPktsPart5min-3-node-101". This only works when dn appeared
 						// earlier in the attribute order; otherwise dn is still unset and the
 						// empty value is stored.
-						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						status = r.Value;

@@ -309,7 +309,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             // When rn is empty but dn is set, rn is derived as the last path segment of dn. For
             // example, "uni/fabric/l2pol-default" gives "l2pol-default".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
@@ -374,7 +374,7 @@ namespace Calranex.Aci {
                             // An empty rn is derived from dn only if dn was already read.
                             // Attribute order matters: if rn comes before dn, an empty value is
                             // stored as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -235,7 +235,7 @@ namespace Calranex.Aci {
             // Derives rn from the last segment of dn when rn is empty. For example,
             // "x/l2polD-default" gives "l2polD-default".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             // Unlike L2InstPol, no uid attribute or extra properties are written, so attributes
             // captured in xtraProperty at load time are not emitted.
             if (option == WriteXmlOption.All)
@@ -290,7 +290,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Derivation from dn depends on dn having been read earlier in
                             // attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -235,7 +235,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is known, rn is taken as the text after the last slash, e.g.
             // dn "a/b/lport" gives "lport".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                         w.WriteAttributeString("status", status);
             childWriteXml(w, option);
@@ -281,7 +281,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if dn was read earlier in the same
                             // element, so attribute order affects the result.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : (string)r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)r.Value;
                             break;
 
                         case "status":

@@ -322,7 +322,7 @@ namespace Calranex.Aci
             // An empty rn is taken from the last part of dn, e.g. "x/mac-00:1A:2B:3C:4D:5E" gives
             // "mac-00:1A:2B:3C:4D:5E".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                         w.WriteAttributeString("status", status);
             childWriteXml(w, option);
@@ -380,7 +380,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback depends on dn appearing earlier in the element; if rn
                             // comes first, an empty rn stays empty.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : (string)r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)r.Value;
                             break;
 
                         case "status":

@@ -412,7 +412,7 @@ namespace Calranex.Aci
                         w.WriteAttributeString("rType", rType);
             // An empty rn is taken from dn, e.g. "p/rsbrConf" gives "rsbrConf".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                         w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -473,7 +473,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // This relies on dn having been read earlier in the same element.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : (string)r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)r.Value;
                             break;
 
                         case "state":

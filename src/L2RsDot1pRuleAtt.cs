@@ -259,7 +259,7 @@ public class L2RsDot1pRuleAtt : ManagedObject
     // Writes the same derived rn as LoadFromXml when rn is unset and dn is known: dn "a/b/c" is
     // written as rn "c".
     if (option == WriteXmlOption.All)
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
     if (option == WriteXmlOption.All)
     w.WriteAttributeString("state", this.state);
@@ -361,7 +361,7 @@ public class L2RsDot1pRuleAtt : ManagedObject
           // When rn is empty it is taken from dn by dropping everything up to the last slash, so
           // dn "a/b/c" gives "c". This only works if the dn attribute was read earlier in the same
           // element. Otherwise dn still holds whatever it held before.
-          this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+          this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
           break;
 
         case "state":

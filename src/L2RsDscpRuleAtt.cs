@@ -227,9 +227,8 @@ namespace Calranex.Aci {
       }
       if (option == WriteXmlOption.All) {
         // When rn is empty but dn is set, rn is derived as the text after the last slash of dn.
-        // For example, a dn of "a/b/rsdscpRuleAtt-[x]" gives "rsdscpRuleAtt-[x]". A dn whose
-        // target part itself contains a slash would be cut inside the brackets.
-        w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : this.rn));
+        // For example, a dn of "a/b/rsdscpRuleAtt-[x]" gives "rsdscpRuleAtt-[x]".
+        w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn));
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("state", this.state);
@@ -310,7 +309,7 @@ namespace Calranex.Aci {
             case "rn":
               // An empty rn is filled from dn only if dn came earlier in the attribute order.
               // Otherwise the empty value is stored as is.
-              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : r.Value;
+              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
               break;
             case "state":
               this.state = r.Value;

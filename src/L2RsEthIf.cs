@@ -166,7 +166,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // When rn is empty but dn is set, rn is taken from after the last slash of dn. For
         // example, "a/b/rsethIf" gives "rsethIf".
-        w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : this.rn));
+        w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn));
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("state", this.state);
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
               break;
             case "rn":
               // The fallback to dn works only if dn appeared earlier in the attribute order.
-              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", string.Empty) : r.Value;
+              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
               break;
             case "state":
               this.state = r.Value;

@@ -213,9 +213,8 @@ public class L2RsExtBD : ManagedObject {
 			w.WriteAttributeString("parentSKey", XmlConvert.ToString(parentSKey));
 			w.WriteAttributeString("rType", rType);
 			// When rn is empty but dn is set, the RN is taken as the last path segment of dn. For
-			// "a/b/rsextBD-[x]" this gives "rsextBD-[x]". If the target DN itself contains '/',
-			// this cut lands inside the brackets.
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// "a/b/rsextBD-[x]" this gives "rsextBD-[x]".
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			w.WriteAttributeString("state", state);
 			w.WriteAttributeString("stateQual", stateQual);
 			w.WriteAttributeString("status", status);
@@ -265,7 +264,7 @@ public class L2RsExtBD : ManagedObject {
 				case "rn":
 					// The rn fallback uses dn only if dn was read earlier in the attribute order.
 					// When rn comes first, an empty rn stays empty.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -214,7 +214,7 @@ public class L2RsExtConf : ManagedObject {
 			w.WriteAttributeString("rType", rType);
 			// Falls back to the last segment of dn when rn is empty, for example "a/rsextConf"
 			// gives "rsextConf".
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			w.WriteAttributeString("state", state);
 			w.WriteAttributeString("stateQual", stateQual);
 			w.WriteAttributeString("status", status);
@@ -263,7 +263,7 @@ public class L2RsExtConf : ManagedObject {
 				case "rn":
 					// The dn fallback only applies when dn came earlier in the attribute order
 					// than rn.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -236,9 +236,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                  // An empty rn is derived from dn's last segment. For example, dn
-                 // "x/rspathDomAtt-[p]" gives "rspathDomAtt-[p]". A dn whose tDn contains '/'
-                 // would be cut inside the brackets.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 // "x/rspathDomAtt-[p]" gives "rspathDomAtt-[p]".
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -333,7 +332,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This only fills an empty rn from dn if dn appeared earlier in the
                             // attribute list.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -126,9 +126,8 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option)
             {
                 // When rn is empty, it is taken from the last segment of dn: "a/b/rtfvX-[c]" gives
-                // "rtfvX-[c]". A dn that itself contains "/" inside its brackets would be cut at
-                // the last slash.
-                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn;
+                // "rtfvX-[c]".
+                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn;
                 w.WriteAttributeString("rn", _value);
             }
             if (WriteXmlOption.All == option)
@@ -183,7 +182,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Deriving rn from dn only works if dn is read first; if the rn
                             // attribute comes before dn, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option)
             {
                 // An empty rn falls back to the text after the last "/" in dn.
-                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn;
+                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn;
                 w.WriteAttributeString("rn", _value);
             }
             if (WriteXmlOption.All == option)
@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This works only when dn came before rn in the attribute order;
                             // otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

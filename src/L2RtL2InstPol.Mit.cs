@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option)
             {
                 // An empty rn falls back to the last segment of dn, the text after the final "/".
-                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn;
+                string _value = string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn;
                 w.WriteAttributeString("rn", _value);
             }
             if (WriteXmlOption.All == option)
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // This depends on dn being read before rn; otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

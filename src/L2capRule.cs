@@ -125,7 +125,7 @@ public class L2capRule : ManagedObject
        // "a/b/l2caprule-[x]-scope-node-type-limit" gives "l2caprule-[x]-scope-node-type-limit". If
        // dn has no slash, the whole dn is used.
        if (option == WriteXmlOption.All)
-          w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+          w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option == WriteXmlOption.All)
           w.WriteAttributeString("scope", scope);
        if (option == WriteXmlOption.All)
@@ -187,7 +187,7 @@ public class L2capRule : ManagedObject
                     // The fallback only works if dn was read earlier in the same element, because
                     // dn is consulted at the moment rn is parsed. If rn appears before dn, an
                     // empty rn stays empty.
-                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
     
                 case "scope":

@@ -115,7 +115,7 @@ public class L2extDomDef : ManagedObject
        // When rn is absent it is taken from the segment after the last slash in dn. For example,
        // "uni/l2dom-ext1" gives "l2dom-ext1".
        if (option == WriteXmlOption.All)
-          w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+          w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option == WriteXmlOption.All)
           w.WriteAttributeString("status", status);
        if (option == WriteXmlOption.All)
@@ -177,7 +177,7 @@ public class L2extDomDef : ManagedObject
                 case "rn":
                     // The fallback depends on dn having been parsed earlier in the same attribute
                     // list. An empty rn that comes before dn stays empty.
-                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
     
                 case "status":

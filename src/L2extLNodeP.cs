@@ -171,7 +171,7 @@ namespace Calranex.Aci {
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
 				w.WriteAttributeString("ownerTag", ownerTag);
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0))
 				w.WriteAttributeString("status", status);
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0))
@@ -228,7 +228,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// This fallback only works if the dn attribute came before rn in the
 						// element. Otherwise dn is still unset here, and an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -222,7 +222,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the rn is derived by stripping everything up to
                 // the last '/' in the dn. For example, "uni/tn-a/lnodep-n1" gives "lnodep-n1". If
                 // both are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status); 
@@ -292,7 +292,7 @@ namespace Calranex.Aci {
                         case "rn": {
                             // If rn is empty and dn was already read, the rn falls back to the
                             // last path segment of dn. If dn comes later, rn stays empty.
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value; ;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; ;
                             break;
                         }
                         case "status": {

@@ -280,7 +280,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2) != 0)) {
                 // An empty rn is derived from the text after the last '/' in dn. For example,
                 // "uni/tn-a/l2out-x" gives "l2out-x".
-                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn); 
+                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 4) != 0)) {
                 w.WriteAttributeString("status", this.status); 
@@ -356,7 +356,7 @@ namespace Calranex.Aci {
                         case "rn": {
                             // The rn is derived from dn only when the dn attribute came before rn
                             // in the element.
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
                         }
                         case "status": {

@@ -462,7 +462,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is derived from dn by dropping everything up
                 // to the last slash. For example, "uni/tn-a/l2out-b/rseBd" gives "rseBd". The
                 // stored rn field is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == default(WriteXmlOption))
             {
@@ -574,7 +574,7 @@ namespace Calranex.Aci
                             // If rn is empty, it is derived from dn, but only when dn was already
                             // read. Attributes are handled in document order, so an rn placed
                             // before dn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;  
+                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  
                             break;
                         case "state":
                             this.state = r.Value;  

@@ -345,7 +345,7 @@ namespace Calranex.Aci
                 // An empty rn is derived from dn by removing everything through the last slash.
                 // For example, "uni/tn-a/l2out-b/rsl2DomAtt" gives "rsl2DomAtt". The field itself
                 // is not updated.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == default(WriteXmlOption))
             {
@@ -431,7 +431,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derivation from dn works only if dn came earlier in the attribute
                             // order. Otherwise rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;  
+                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  
                             break;
                         case "state":
                             this.state = r.Value;  

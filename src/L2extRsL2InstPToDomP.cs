@@ -172,7 +172,7 @@ namespace Calranex.Aci
 				// so "uni/a/b" yields "b"; an rn that is already set is written unchanged.
 				w.WriteAttributeString("rn", ((((string.IsNullOrEmpty(rn)) 
 								&& (!string.IsNullOrEmpty(dn))) 
-							? Regex.Replace(dn, "^.*/", "") : rn)));
+							? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -238,7 +238,7 @@ namespace Calranex.Aci
 							// otherwise the empty value is kept as is.
 							rn = ((((string.IsNullOrEmpty(r.Value)) 
 										&& (!string.IsNullOrEmpty(dn))) 
-									? Regex.Replace(dn, "^.*/", "") : r.Value));
+									? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
 							break;
 						case "state":
 							state = r.Value;

@@ -189,7 +189,7 @@ namespace Calranex.Aci
 				// is kept.
 				w.WriteAttributeString("rn", ((((string.IsNullOrEmpty(rn)) 
 								&& (!string.IsNullOrEmpty(dn))) 
-							? Regex.Replace(dn, "^.*/", "") : rn)));
+							? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -258,7 +258,7 @@ namespace Calranex.Aci
 							// comes first it stays empty.
 							rn = ((((string.IsNullOrEmpty(r.Value)) 
 										&& (!string.IsNullOrEmpty(dn))) 
-									? Regex.Replace(dn, "^.*/", "") : r.Value));
+									? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
 							break;
 						case "state":
 							state = r.Value;

@@ -174,10 +174,7 @@ namespace Calranex.Aci {
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
-                // When rn is empty it is derived from dn by dropping everything up to the last
-                // slash, e.g. "a/b/rspathL2OutAtt-[x]" gives "rspathL2OutAtt-[x]"; a slash inside
-                // the bracketed tDn would cut there too.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")   : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")   : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -266,7 +263,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Depends on dn having been read earlier on the same element; if rn
                             // comes first and is empty it stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")    : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")    : r.Value;
                             break;
 
                         case "state":

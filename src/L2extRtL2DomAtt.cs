@@ -91,7 +91,7 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) {
                 // An empty rn is filled from the part of dn after its last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")   : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")   : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -138,7 +138,7 @@ namespace Calranex.Aci {
 
                         case "rn":
                             // Uses dn only if dn came earlier in the attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")    : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")    : r.Value;
                             break;
 
                         case "status":

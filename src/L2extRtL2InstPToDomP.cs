@@ -91,10 +91,7 @@ namespace Calranex.Aci {
             }
 
             if (option == WriteXmlOption.All) {
-                // Falls back to the last dn segment when rn is empty, e.g. dn
-                // "p/rtl2InstPToDomP-[q]" gives "rtl2InstPToDomP-[q]"; slashes inside the brackets
-                // would cut earlier.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")   : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")   : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -142,7 +139,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Derivation needs dn already read from the same element; otherwise an
                             // empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")    : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")    : r.Value;
                             break;
 
                         case "status":

@@ -558,7 +558,7 @@ namespace Calranex.Aci {
 			{
 				// The same fallback applies on output. When rn is empty and dn is set, the written
 				// rn is the part of dn after its last slash. Neither field is changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == WriteXmlOption.All)
 			{
@@ -742,10 +742,9 @@ namespace Calranex.Aci {
 					case "rn":
 						// An empty rn is rebuilt from the last segment of dn. This only works if
 						// dn was already read, so it depends on dn coming before rn in the
-						// attribute order. The pattern is greedy and strips everything up to the
-						// last slash. For example, "sys/ctx-[vxlan-2162688]" becomes
-						// "ctx-[vxlan-2162688]".
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						// attribute order. The pattern strips everything up to the last slash.
+						// For example, "sys/ctx-[vxlan-2162688]" becomes "ctx-[vxlan-2162688]".
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "scope":
 						this.scope = r.Value;

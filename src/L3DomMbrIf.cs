@@ -351,9 +351,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty, it is taken from dn by removing everything up to and including
-                // the last slash. For example, "sys/l3vm/inst/dommbr-[x]" gives "dommbr-[x]". The
-                // match is greedy, so a slash inside the bracketed id also ends up in the cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // the last slash. For example, "sys/l3vm/inst/dommbr-[x]" gives "dommbr-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -443,7 +442,7 @@ namespace Calranex.Aci
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element. If rn comes first, dn is still unset and the empty value is
                             // kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

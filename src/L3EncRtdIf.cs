@@ -508,9 +508,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty, it is taken from dn by removing everything up to and including
-                // the last slash. For example, ".../encrtd-[vlan-5]" gives "encrtd-[vlan-5]". The
-                // match is greedy, so a slash inside the id also ends up in the cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // the last slash. For example, ".../encrtd-[vlan-5]" gives "encrtd-[vlan-5]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -616,7 +615,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to dn only works when dn appeared earlier in the
                             // element than rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "routerMac":
                             this.routerMac = r.Value;

@@ -171,7 +171,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("resourceId", XmlConvert.ToString(this.resourceId));
             // When rn was never loaded but dn is known, the written rn is the last dn segment. For
             // example, dn "sys/inst-a/b" gives "b". If both are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("scope", this.scope);
             if (option == WriteXmlOption.All) w.WriteAttributeString("secLbl", XmlConvert.ToString(this.secLbl));
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -312,9 +312,9 @@ namespace Calranex.Aci
                             // This fallback uses whatever dn holds at the moment the rn attribute
                             // is reached. If dn comes later in the attribute order, dn is still
                             // unset or left from an earlier load, and the derived rn is empty or
-                            // stale. The greedy pattern strips everything up to the last slash, so
-                            // dn "sys/inst-default" with an empty rn gives "inst-default".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            // stale. The pattern strips everything up to the last slash, so dn
+                            // "sys/inst-default" with an empty rn gives "inst-default".
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
      
                          case "scope":

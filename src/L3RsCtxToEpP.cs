@@ -204,7 +204,7 @@ namespace Calranex.Aci
 
             if ((option == WriteXmlOption.All))
             {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if ((option == WriteXmlOption.All))
@@ -281,7 +281,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if the reply lists dn before rn. If rn
                             // comes first, dn is still empty and an empty rn stays empty.
-                            rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                            rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
                         case "state":
                             state = (r.Value);

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             {
                 // An empty rn falls back to the part of dn after its last slash. For example, dn
                 // "x/y/rsencPhysRtdConf" gives rn "rsencPhysRtdConf".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if ((option == WriteXmlOption.All))
@@ -283,7 +283,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This works only when dn was read earlier in the same element.
                             // Otherwise an empty rn stays empty.
-                            rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                            rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
                         case "state":
                             state = (r.Value);

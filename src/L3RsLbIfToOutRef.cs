@@ -172,7 +172,7 @@ namespace Calranex.Aci
             // When rn is null or empty but dn is not, the written rn is the text after the last
             // slash of dn, so "a/b/rslbIfToOutRef-[x]" gives "rslbIfToOutRef-[x]"; a dn with no
             // slash is written whole.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 2)) != 0) { w.WriteAttributeString("status", this.status);}
@@ -241,7 +241,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is taken from the end of dn, but only if dn
                             // was read earlier in the same element; if rn comes first, the empty
                             // value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

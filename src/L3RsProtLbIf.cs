@@ -164,7 +164,7 @@ public class L3RsProtLbIf : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is empty it is taken from the last dn segment. For example, dn
             // "topology/pod-1/node-101/rsprotLbIf" gives rn "rsprotLbIf".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -237,7 +237,7 @@ public class L3RsProtLbIf : ManagedObject {
               case "rn":
                 // This depends on attribute order. It falls back to dn only if dn was read earlier
                 // on the same element; otherwise an empty rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
               case "state":

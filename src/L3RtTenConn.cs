@@ -120,7 +120,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is known, rn becomes the text after the last '/' in dn. For
             // example, dn "a/b/rttenConn" gives "rttenConn".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -174,7 +174,7 @@ namespace Calranex.Aci {
                         	 // The fallback to dn works only if the dn attribute came earlier in
                         	 // the element; otherwise dn is still unset here and the empty value
                         	 // is kept.
-                        	 this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                        	 this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
                         case "status":
                         	 this.status = r.Value;

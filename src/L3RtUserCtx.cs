@@ -121,7 +121,7 @@ namespace Calranex.Aci {
             // When rn is empty, it is derived from dn by dropping everything up to and including
             // the last '/'.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -167,7 +167,7 @@ namespace Calranex.Aci {
                         case "rn":
                         	 // This depends on dn having been read from an earlier attribute; if
                         	 // rn comes first, the empty value stays.
-                        	 this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                        	 this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
                         case "status":
                         	 this.status = r.Value;

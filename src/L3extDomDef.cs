@@ -111,7 +111,7 @@ namespace Calranex.Aci {
 				if(option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, rn is taken from the last dn segment, e.g. dn
 				// "uni/l3dom-x" gives rn "l3dom-x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -165,7 +165,7 @@ namespace Calranex.Aci {
 							case "rn":
 								// Uses dn only if dn appeared earlier in the attribute order; if
 								// rn comes first and is empty, it stays empty.
-								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 							case "status":
 								this.status = r.Value;

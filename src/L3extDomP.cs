@@ -142,7 +142,7 @@ namespace Calranex.Aci {
 				}
 				// Bits 2 and 4 gate rn and status. Only MarkDirty sets them, as no setter does.
 				if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
 								this.ownerTag = r.Value;
 								break;
 							case "rn":
-								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+								this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 							case "status":
 								this.status = r.Value;

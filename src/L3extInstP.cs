@@ -328,7 +328,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is known, the rn written is the last dn segment,
                 // for example dn "uni/tn-a/out-b/instP-web" gives rn "instP-web"; a dn with no
                 // slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -447,7 +447,7 @@ namespace Calranex.Aci
                                 // An empty rn attribute falls back to the last dn segment, but
                                 // only if dn was already read earlier in the same element;
                                 // attribute order decides this.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "scope":

@@ -236,10 +236,10 @@ namespace Calranex.Aci
                 w.WriteAttributeString("ownerKey", ownerKey);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
                 w.WriteAttributeString("ownerTag", ownerTag);
-            // When rn is empty but dn is set, the greedy pattern strips everything up to the last
-            // slash. For example, dn "uni/tn-a/out-b/lnodep-n1" gives rn "lnodep-n1".
+            // When rn is empty but dn is set, the pattern strips everything up to the last slash.
+            // For example, dn "uni/tn-a/out-b/lnodep-n1" gives rn "lnodep-n1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
                 w.WriteAttributeString("status", status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)
@@ -302,7 +302,7 @@ namespace Calranex.Aci
                             // The same fallback as in WriteXml applies. It only works if dn has
                             // already been read, so it depends on dn coming before rn in the
                             // attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

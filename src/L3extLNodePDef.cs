@@ -209,7 +209,7 @@ public class L3extLNodePDef : ManagedObject {
       {
         // When rn is unset but dn is known, rn is derived as the last dn segment, the same way the
         // load path does it. If both are empty, rn is written as is.
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -265,7 +265,7 @@ public class L3extLNodePDef : ManagedObject {
                       ownerTag = r.Value;
                       break;
                   case "rn":
-                      rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                   case "status":
                       status = r.Value;

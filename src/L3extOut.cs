@@ -599,7 +599,7 @@ namespace Calranex.Aci {
             // The same rule as in loading applies: an empty rn with a known dn is written as the
             // part of dn after its last slash.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) 
-               w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+               w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) 
                w.WriteAttributeString("status", status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TARGETDSCP) != 0) 
@@ -672,7 +672,7 @@ namespace Calranex.Aci {
                   // When rn is empty but dn is already known, the rn is taken as everything after
                   // the last slash of dn, so "uni/tn-a/out-b" gives "out-b". This only works if dn
                   // came before rn in the attribute order; otherwise the empty value is kept.
-                  rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                case "status":
                   status = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is known, the rn is the part after the last slash of dn,
                 // e.g. dn "uni/x/out-[a]" gives rn "out-[a]".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -222,7 +222,7 @@ namespace Calranex.Aci {
                             // Relies on dn having been read earlier on the same element; if rn
                             // comes first, an empty rn stays empty.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -124,7 +124,7 @@ namespace Calranex.Aci {
                 // Empty rn with a known dn takes the tail after the last slash, e.g. "uni/tn/cont"
                 // gives "cont".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
-                                && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                             // An empty rn is derived from dn only if dn appeared earlier in the
                             // attribute order.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
-                                        && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -434,7 +434,7 @@ namespace Calranex.Aci {
             // When rn is null or empty but dn is set, the last path segment of dn is written in
             // its place, so a dn ending in "/rsectx" gives an rn of "rsectx". If both are empty,
             // the stored rn value is written as it is.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 
@@ -494,7 +494,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The rn fallback depends on dn having been read first; if the rn
                         // attribute comes before dn, an empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -250,7 +250,7 @@ TTypeMeta});
         if (option == WriteXmlOption.All) {
             // A missing rn is written as the text after the last slash of dn, matching the rule
             // used when loading, so a parsed object writes the same rn back out.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -320,7 +320,7 @@ TTypeMeta});
                         // "uni/tn-a/out-b/instP-c/rsl3InstPToDomP" gives "rsl3InstPToDomP". This
                         // only works if dn was read earlier among the attributes; otherwise the
                         // empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     }
                     case "state": {

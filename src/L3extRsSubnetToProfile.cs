@@ -112,7 +112,7 @@ namespace Calranex.Aci
                 // slash, so dn "a/b/c" gives rn "c".
                 if (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))
                 {
-				    w.WriteAttributeString("rn", Regex.Replace(this.dn ?? "", "^.*/", ""));
+				    w.WriteAttributeString("rn", Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 }
                 else {
 				    w.WriteAttributeString("rn", this.rn);
@@ -248,7 +248,7 @@ namespace Calranex.Aci
                                 // empty value is kept.
                                 if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))
                                 {
-                                    this.rn = Regex.Replace(this.dn ?? "", "^.*/", "");
+                                    this.rn = Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 }
                                 else {
                                     this.rn = r.Value;

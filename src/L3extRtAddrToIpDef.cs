@@ -93,7 +93,7 @@ namespace Calranex.Aci
                 // slash, so dn "a/b/c" gives rn "c".
                 if (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))
                 {
-				    w.WriteAttributeString("rn", Regex.Replace(this.dn ?? "", "^.*/", ""));
+				    w.WriteAttributeString("rn", Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 }
                 else {
 				    w.WriteAttributeString("rn", this.rn);
@@ -164,7 +164,7 @@ namespace Calranex.Aci
                                 // attribute list. Otherwise the empty value is kept.
                                 if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn))
                                 {
-								    this.rn = Regex.Replace(this.dn ?? "", "^.*/", "");
+								    this.rn = Regex.Replace(this.dn ?? "", @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 }
                                 else {
 								    this.rn = r.Value;

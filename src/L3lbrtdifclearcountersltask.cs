@@ -220,7 +220,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the written rn is everything after the last
                 // slash in dn. For example, "a/b/c" gives "c". A dn with no slash is written
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("startTs", this.startTs);
@@ -296,7 +296,7 @@ namespace Calranex.Aci
                             // The fallback reads this.dn, so it only works if the dn attribute
                             // came earlier in the element. If rn comes first, an empty rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "startTs":
                             this.startTs = r.Value;

@@ -149,7 +149,7 @@ public class L3vmEntity : ManagedObject {
             }
             {
                 if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             {
                 if (option == WriteXmlOption.All)
@@ -219,7 +219,7 @@ public class L3vmEntity : ManagedObject {
                     // so "sys/l3vm" gives "l3vm". This only works when dn was read earlier in the
                     // attribute list; if rn comes first, dn is still unset and the empty value is
                     // kept.
-                    rn =  (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value           ;
+                    rn =  (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value           ;
                     break;
             }
             case "status": 

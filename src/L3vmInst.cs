@@ -263,7 +263,7 @@ public class L3vmInst : ManagedObject
 			// When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
 			// For example, dn "sys/l3vm/inst" gives rn "inst".
 			if(WriteXmlOption.All==option)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/(.*)", "$1") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/(.*)", "$1") : rn);
 
 			if(WriteXmlOption.All==option)
 				w.WriteAttributeString("status", status);
@@ -340,7 +340,7 @@ public class L3vmInst : ManagedObject
 						break;
 						 case "rn":
 					{
-						 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/(.*)", "$1") : r.Value;
+						 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/(.*)", "$1") : r.Value;
 					}
 						break;
 						 case "status":

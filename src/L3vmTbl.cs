@@ -259,7 +259,7 @@ public class L3vmTbl : ManagedObject
 			// When rn is empty but dn is set, rn is taken from the last dn segment. For example,
 			// dn "sys/l3vm/inst/tbl-3" gives "tbl-3".
 			if(WriteXmlOption.All==option)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/(.*)", "$1") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/(.*)", "$1") : rn);
 
 			if(WriteXmlOption.All==option)
 				w.WriteAttributeString("rtLmtMax", XmlConvert.ToString((uint)rtLmtMax));
@@ -331,7 +331,7 @@ public class L3vmTbl : ManagedObject
 						break;
 						 case "rn":
 					{
-						 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/(.*)", "$1") : r.Value;
+						 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/(.*)", "$1") : r.Value;
 					}
 						break;
 						 case "rtLmtMax":

@@ -125,7 +125,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag", ownerTag); }
             // When rn is empty but dn is set, the rn is taken from the last dn segment. For
             // example, dn "uni/fabric/vxlanpol-a" gives rn "vxlanpol-a".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) { w.WriteAttributeString("status", status); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_UDPPORT) != 0) { w.WriteAttributeString("udpPort", udpPort); }
             if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid)); }
@@ -199,7 +199,7 @@ namespace Calranex.Aci
                             {
                                 // This only uses dn if dn came earlier in the same element. If rn
                                 // appears before dn, an empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

@@ -74,7 +74,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("ownerTag", ownerTag); }
             // When rn is empty but dn is set, the rn is taken from the last dn segment. For
             // example, dn "x/vxlanpolD-a" gives rn "vxlanpolD-a".
-            if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("status", status); }
             if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("udpPort", udpPort); }
             childWriteXml(w, option);
@@ -136,7 +136,7 @@ namespace Calranex.Aci
                             {
                                 // This only uses dn if dn came earlier in the same element.
                                 // Otherwise an empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

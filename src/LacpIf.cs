@@ -199,9 +199,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("prio", this.prio);
             }
             if (option == 0) {
-                // When rn is empty but dn is known, the rn is taken from dn. The greedy pattern
-                // removes everything up to the last slash, so "sys/lacp/inst/if-x" becomes "if-x".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // When rn is empty but dn is known, the rn is taken from dn. The pattern removes
+                // everything up to the last slash, so "sys/lacp/inst/if-x" becomes "if-x".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == 0) {
                 w.WriteAttributeString("status", this.status);
@@ -274,7 +274,7 @@ namespace Calranex.Aci {
                             // The rn fallback uses dn only if a dn attribute was already read.
                             // Attribute order in the input therefore decides whether an empty rn
                             // is filled in.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -482,7 +482,7 @@ namespace Calranex.Aci
 			{
 				// The same dn-to-rn rule as on load: when rn is empty but dn is set, the last path
 				// segment of dn is written as rn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0u))
 			{
@@ -561,7 +561,7 @@ namespace Calranex.Aci
 						// slash, so "uni/infra/lacplagp-fast" gives "lacplagp-fast". This only
 						// works if dn came earlier in the attribute order; otherwise the empty
 						// value is kept.
-						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

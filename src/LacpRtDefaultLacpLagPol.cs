@@ -133,9 +133,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // An empty rn falls back to the text after the last slash of dn. A slash inside
-                // the bracketed tDn part of the name also counts as the last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // An empty rn falls back to the text after the last slash of dn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -183,7 +182,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if dn was read earlier in the attribute list. WriteXml
                             // puts dn before rn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

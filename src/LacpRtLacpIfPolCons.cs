@@ -107,9 +107,8 @@ namespace Calranex.Aci
 				}
 				if(option == WriteXmlOption.All) {
 					// An empty rn falls back to the text after the last slash in dn. For example,
-					// dn "x/y/z" gives rn "z". Because tDn is itself a dn, a slash inside the
-					// brackets of a real rn would also be split here.
-					w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+					// dn "x/y/z" gives rn "z".
+					w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				}
 				if(option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", this.status);
@@ -151,7 +150,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The derivation depends on dn already having been read. When rn comes
 							// first in the XML, an empty rn is kept as is.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

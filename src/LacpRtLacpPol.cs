@@ -102,7 +102,7 @@ namespace Calranex.Aci
 				if(option == WriteXmlOption.All) {
 					// An empty rn is derived from dn by stripping everything up to the last slash,
 					// so "p/q" gives "q". If both rn and dn are empty, rn is written unchanged.
-					w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+					w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 				}
 				if(option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", this.status);
@@ -142,7 +142,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is derived only when dn has already been read in this
 							// element's attribute order.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

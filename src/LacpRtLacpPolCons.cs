@@ -82,9 +82,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs); }
             if (WriteXmlOption.All == option) {
                 // When rn is empty but dn is known, the last dn segment is used, e.g. dn
-                // "a/b/rtpcLacpPolCons-[x]" gives "rtpcLacpPolCons-[x]". A dn with slashes inside
-                // the brackets would be cut at the last slash instead.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+                // "a/b/rtpcLacpPolCons-[x]" gives "rtpcLacpPolCons-[x]".
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status); }
             if (WriteXmlOption.All == option) {
@@ -118,7 +117,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Depends on the attribute order: dn is only used here if it was read
                             // before rn.
-                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value; break;
                         case "tCl":

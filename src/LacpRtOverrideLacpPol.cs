@@ -75,7 +75,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // If rn is empty, the text after the last slash of dn stands in, e.g.
                 // "p/rtinfraOverrideLacpPol-[x]" gives "rtinfraOverrideLacpPol-[x]".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status); }
             if (WriteXmlOption.All == option) {
@@ -104,7 +104,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Only falls back to dn if the dn attribute came earlier in the
                             // element.
-                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value; break;
                         case "tCl":

@@ -65,7 +65,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // An empty rn is taken from the last dn segment, e.g. "p/rtresLacpIfPol" gives
                 // "rtresLacpIfPol".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status); }
             if (WriteXmlOption.All == option) {
@@ -93,7 +93,7 @@ namespace Calranex.Aci {
                             modTs = r.Value; break;
                         case "rn":
                             // Uses dn only if the dn attribute came earlier in the element.
-                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = ((String.IsNullOrEmpty(r.Value)) && (!(String.IsNullOrEmpty(dn)))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value; break;
                         case "tCl":

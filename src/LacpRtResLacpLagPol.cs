@@ -130,7 +130,7 @@ public class LacpRtResLacpLagPol : ManagedObject
         {
             // When rn is empty and dn is set, rn is taken as the text after the last slash of dn;
             // for example "a/b/rtres-x" gives "rtres-x".
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn ) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn) );
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn ) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn) );
         }
         if (option == WriteXmlOption.All)
         {
@@ -206,7 +206,7 @@ public class LacpRtResLacpLagPol : ManagedObject
 
                 case "rn":
                     try {
-                        rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value );
+                        rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value );
                     }
                     catch {
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);

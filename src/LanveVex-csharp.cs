@@ -391,7 +391,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", this.originMinority);
 			// Same fallback as on load: an empty rn is derived from the text after the last '/' in
 			// dn.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -483,7 +483,7 @@ namespace Calranex.Aci
 							// "uni/tn-a/fvEpTaskAggrTask-x" gives "fvEpTaskAggrTask-x". This only
 							// works if the dn attribute came earlier in the attribute order;
 							// otherwise dn is still unset here and the empty value is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "runId":
@@ -705,7 +705,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			// An empty rn falls back to the last dn segment: "topology/extlcont/node-5" gives
 			// "node-5".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -749,7 +749,7 @@ namespace Calranex.Aci
 						case "rn":
 							// When rn is empty it comes from the text after the last '/' in dn,
 							// which needs dn to appear earlier among the attributes.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

@@ -194,7 +194,7 @@ public class FabricRsProtGrp : ManagedObject
             // When rn is empty, it is derived from dn by stripping everything up to the last
             // slash. For example, dn "topology/pod-1/rsprotGrp-[x]" gives rn "rsprotGrp-[x]". A dn
             // with no slash is used whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -276,7 +276,7 @@ public class FabricRsProtGrp : ManagedObject
                     case "rn":
                         // The fallback only works if the dn attribute came earlier in the element.
                         // If rn comes first, dn is still unset and the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":
@@ -626,7 +626,7 @@ public class FabricRsPsuInstPol : ManagedObject
         }
 
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)0x2u)!=0) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -731,7 +731,7 @@ public class FabricRsPsuInstPol : ManagedObject
 
                     case "rn":
                         // The dn fallback only applies when dn appeared before rn in the element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "state":

@@ -210,7 +210,7 @@ public class FvRsTenantMonPol : ManagedObject {
             // If rn was never set, the last segment of dn is written instead. The regex removes
             // everything up to and including the final slash, so "uni/tn-a/ap-b/rsTenantMonPol"
             // gives "rsTenantMonPol".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option==WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -290,7 +290,7 @@ public class FvRsTenantMonPol : ManagedObject {
                     // An empty or missing rn value is filled from the last path segment of dn.
                     // This only works if "dn" came before "rn" in the attribute order, since dn is
                     // read in the same loop.
-                    rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     state = (string) r.Value;
@@ -719,7 +719,7 @@ public class FvRsTnDenyRule : ManagedObject {
             w.WriteAttributeString("rType", rType);
         }
         if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 2)>0)) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option==WriteXmlOption.All) {
             w.WriteAttributeString("state", state);
@@ -786,7 +786,7 @@ public class FvRsTnDenyRule : ManagedObject {
                 case "rn":
                     // Like the other class, this fallback depends on "dn" appearing before "rn"
                     // among the attributes.
-                    rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     state = (string) r.Value;

@@ -230,7 +230,7 @@ DnMeta
             }
             
             if (option == WriteXmlOption.All) {
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -299,7 +299,7 @@ DnMeta
                         try {
                         // Uses dn only if the dn attribute came earlier in the element. If rn is
                         // empty and dn has not been read yet, rn stays empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
  
                         }
                         catch(Exception) {
@@ -583,7 +583,7 @@ DnMeta
             
             if (option == WriteXmlOption.All) {
             // rn falls back to the text after the last slash in dn when rn is empty.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -644,7 +644,7 @@ DnMeta
                         try {
                         // This depends on dn having come earlier in the attribute order. Otherwise
                         // an empty rn stays empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
  
                         }
                         catch(Exception) {
@@ -920,7 +920,7 @@ DnMeta
             
             if (option == WriteXmlOption.All) {
             // rn falls back to the text after the last slash in dn when rn is empty.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -981,7 +981,7 @@ DnMeta
                         try {
                         // This depends on dn having come earlier in the attribute order. Otherwise
                         // an empty rn stays empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty( dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
  
                         }
                         catch(Exception) {

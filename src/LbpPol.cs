@@ -255,7 +255,7 @@ public class LbpPol : ManagedObject
         {
             // An empty rn is derived from dn by keeping the text after its last slash;
             // "uni/fabric/lbp-x" gives "lbp-x".
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn ) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn) );
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn ) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn) );
         }
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4u) != 0))
         {
@@ -402,7 +402,7 @@ public class LbpPol : ManagedObject
 
                 case "rn":
                     try {
-                        rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value );
+                        rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value );
                     }
                     catch {
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);

@@ -78,7 +78,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("modTs", this.ModTs);}
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
             // so "a/b/c" yields "c".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""):this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tCl", this.TCl);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("tDn", this.TDn);}
@@ -100,7 +100,7 @@ namespace Calranex.Aci {
                         case "dn" : this.dn = r.Value; break;
                         case "lcOwn" : this.lcOwn = r.Value; break;
                         case "modTs" : this.modTs = r.Value; break;
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""):r.Value; break;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break;
                         case "status" : this.status = r.Value; break;
                         case "tCl" : this.tCl = r.Value; break;
                         case "tDn" : this.tDn = r.Value; break;

@@ -114,7 +114,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("monPolDn", this.MonPolDn);}
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0u) {w.WriteAttributeString("name", this.Name);}
             // An empty rn is derived from dn's last segment, so "sys/lsnode-1" yields "lsnode-1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""):this.rn);}
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);}
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u) {w.WriteAttributeString("status", this.status);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("sysDesc", this.SysDesc);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("sysName", this.SysName);}
@@ -148,7 +148,7 @@ namespace Calranex.Aci {
                         case "name" : this.name = r.Value; break;
                         // The dn fallback only sees dn if that attribute came earlier in the
                         // element.
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""):r.Value; break;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break;
                         case "status" : this.status = r.Value; break;
                         case "sysDesc" : this.sysDesc = r.Value; break;
                         case "sysName" : this.sysName = r.Value; break;

@@ -358,7 +358,7 @@ namespace Calranex.Aci
                 // The same fallback as on load: with rn empty and dn set, everything through the
                 // final slash is stripped. When both are empty, the empty or null rn is written as
                 // is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -487,7 +487,7 @@ namespace Calranex.Aci
                                 // dn "a/b/leqptLooseNodeTask-x" gives "leqptLooseNodeTask-x". This
                                 // only works when dn appeared earlier among the attributes,
                                 // because attributes are read in document order.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "runId":

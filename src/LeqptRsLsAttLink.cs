@@ -128,7 +128,7 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x2UL) != 0))
             {
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -215,7 +215,7 @@ namespace Calranex.Aci
                         // The dn fallback works only if dn came earlier in the attribute order. If
                         // rn is read first, or dn is empty, an empty rn stays empty.
                         case "rn":
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                             state = r.Value;

@@ -125,7 +125,7 @@ namespace Calranex.Aci
             // When rn is empty, it is rebuilt from the last segment of dn, so dn
             // "x/y/rslsNodeToIf-[z]" gives "rslsNodeToIf-[z]". This relies on the naming value
             // itself containing no slash.
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -199,7 +199,7 @@ namespace Calranex.Aci
                         // The dn fallback works only if dn was read earlier in the attribute
                         // order. Otherwise an empty rn stays empty.
                         case "rn":
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "state":
                             state = r.Value;

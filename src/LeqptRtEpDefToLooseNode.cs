@@ -104,8 +104,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", modTs);
                 // When rn is empty but dn is known, the text after the last slash of dn is used,
                 // for example dn "a/b/rtfvEpDefToLooseNode-[x]" gives "rtfvEpDefToLooseNode-[x]".
-                // A slash inside the bracketed target DN would cut the name short.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("tCl", tCl);
                 w.WriteAttributeString("tDn", tDn);
@@ -142,7 +141,7 @@ namespace Calranex.Aci
                             // Deriving rn from dn works only when the dn attribute came before rn
                             // in the element; otherwise dn is still unset and the empty value is
                             // kept.
-                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status      = r.Value;

@@ -102,7 +102,7 @@ namespace Calranex.Aci
                 // An empty rn falls back to the last slash-separated segment of dn, for example
                 // "p/q/rtfvLsNodeAtt-[t]" gives "rtfvLsNodeAtt-[t]"; a target DN containing
                 // slashes would be truncated.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("tCl", tCl);
                 w.WriteAttributeString("tDn", tDn);
@@ -136,7 +136,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back to dn only if dn was read earlier in the attribute order;
                             // otherwise rn stays empty.
-                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status      = r.Value;

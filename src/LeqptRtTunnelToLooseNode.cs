@@ -106,10 +106,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("dn", dn);
                 w.WriteAttributeString("lcOwn", lcOwn);
                 w.WriteAttributeString("modTs", modTs);
-                // An empty rn becomes the part of dn after its last slash, for example
-                // "n/rttunnelTunnelToLooseNode-[t]" gives "rttunnelTunnelToLooseNode-[t]"; slashes
-                // inside the target DN cut the result short.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("tCl", tCl);
                 w.WriteAttributeString("tDn", tDn);
@@ -143,7 +140,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback applies only when dn preceded rn in the element's
                             // attributes.
-                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn          = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status      = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci
             {
 				// When rn is empty but dn is set, the last dn segment is written instead, so a dn
 				// of "x/y/adjstats" writes rn="adjstats".
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):this.rn);
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -186,7 +186,7 @@ namespace Calranex.Aci
                         // An empty rn attribute is rebuilt from dn by dropping everything up to
                         // the last slash, so "a/b/adjstats" gives "adjstats"; this only works if
                         // dn was read earlier among the attributes.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

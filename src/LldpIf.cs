@@ -158,10 +158,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("portVlan", this.portVlan);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is empty but dn is set, the written rn is the last dn segment, e.g. dn
-                // "sys/lldp/inst/if-[eth1/1]" yields "1]" because the greedy pattern strips
-                // through the last slash, including one inside the brackets.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -244,7 +241,7 @@ namespace Calranex.Aci {
                         // Same fallback as on write, but it only takes effect if dn was read
                         // before rn; attributes arrive in document order, so a dn that comes later
                         // leaves rn empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

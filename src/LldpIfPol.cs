@@ -194,7 +194,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("ownerTag", ownerTag);
 
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
 				w.WriteAttributeString("status", status);
@@ -256,7 +256,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is filled from dn only if dn was read first, so it
 							// relies on attribute order.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -134,7 +134,7 @@ namespace Calranex.Aci
 			// When rn is missing it is taken from the last segment of dn, for example
 			// "a/b/lldpIfPD-x" gives "lldpIfPD-x".
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
@@ -188,7 +188,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is filled from dn only if dn came earlier in the
 							// attribute list.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

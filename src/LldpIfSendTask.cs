@@ -108,7 +108,7 @@ public class LldpIfSendTask : ManagedObject
             // An empty rn is filled with the last path segment of dn. For example, a dn of
             // "a/b/ifsendtask-3" gives "ifsendtask-3". If both are empty, rn is written as it
             // stands.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -157,7 +157,7 @@ public class LldpIfSendTask : ManagedObject
                     case "rn":
                         // This depends on attribute order: it only takes effect when dn came
                         // before rn in the XML. Otherwise the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") :r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
                         break;
                     case "shard":
                         this.shard = XmlConvert.ToByte(r.Value);

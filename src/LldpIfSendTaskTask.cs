@@ -203,7 +203,7 @@ public class LldpIfSendTaskTask : ManagedObject
         {
             // An empty rn falls back to the text after the last slash of dn. For example,
             // "x/lldpIfSendTaskTask-send" gives "lldpIfSendTaskTask-send".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -298,7 +298,7 @@ public class LldpIfSendTaskTask : ManagedObject
                     case "rn":
                         // The fallback to dn only applies if dn appeared earlier among the
                         // attributes. Otherwise an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") :r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

@@ -211,7 +211,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, the last dn segment is written instead, e.g.
                 // dn "topology/pod-1/node-101/ifstats" gives rn "ifstats". Both empty writes rn as
                 // is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -270,7 +270,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the text after the last "/" in dn, e.g. dn
                             // "a/b/ifstats" gives "ifstats". If dn has no "/", the whole dn is
                             // used.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

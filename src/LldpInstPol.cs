@@ -387,7 +387,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
             {
                 // If rn is empty, it is taken from the last part of dn; for dn
                 // "uni/fabric/lldpInstP-x", rn becomes "lldpInstP-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
 
@@ -482,7 +482,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
                         case "rn":
                             // This depends on attribute order: rn can be taken from dn only if dn
                             // was read earlier in the same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status=r.Value;

@@ -240,7 +240,7 @@ namespace Calranex.Aci
             // "topology/pod-1/lldpInstSendTaskTask-none" yields "lldpInstSendTaskTask-none"; a dn
             // with no slash is written unchanged.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint)runId));
             if (WriteXmlOption.All == option)
@@ -343,7 +343,7 @@ namespace Calranex.Aci
                          // The same fallback as on write applies here, but it only works if dn was
                          // read before rn in the attribute order, since dn is otherwise still
                          // unset at this point.
-                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                         rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         

@@ -135,7 +135,7 @@ namespace Calranex.Aci
             // Writes the same fallback as LoadFromXml: with no Rn, the last segment of Dn is
             // written, so the element still carries an rn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", Status);
             if (option == WriteXmlOption.All)
@@ -201,7 +201,7 @@ namespace Calranex.Aci
                             // Dn. For example, "sys/lldp/inst/inststats" gives "inststats". This
                             // only works if the dn attribute came before rn in the reply;
                             // otherwise Dn is still unset and the empty value is kept.
-                            Rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,"^.*/","") : r.Value;
+                            Rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(Dn) ? System.Text.RegularExpressions.Regex.Replace(Dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status": 
                             Status = r.Value;

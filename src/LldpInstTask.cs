@@ -230,7 +230,7 @@ public class LldpInstTask : ManagedObject {
         if (option == WriteXmlOption.All) {
             // Mirrors the rn fallback in LoadFromXml. When rn is empty but dn is set, the last dn
             // segment is written, so "x/y/lldpInstTask-7" yields rn "lldpInstTask-7".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -313,7 +313,7 @@ public class LldpInstTask : ManagedObject {
                     // Uses whatever dn was already read, so the fallback works only when dn comes
                     // before rn in the element. With dn "a/b/lldpInstTask-x" and an empty rn,
                     // everything up to the last slash is stripped, giving "lldpInstTask-x".
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                 case "runId":
                     runId = XmlConvert.ToUInt32(r.Value);

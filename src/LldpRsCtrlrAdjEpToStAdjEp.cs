@@ -113,7 +113,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the rn written is the last segment of dn. For
             // example, dn "a/b/c" gives "c".
             if(WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? (Regex.Replace(this.dn, @"^.*/", "")) : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : this.rn);
             if(WriteXmlOption.All == option)
                 w.WriteAttributeString("state", this.state);
             if(WriteXmlOption.All == option)
@@ -167,7 +167,7 @@ namespace Calranex.Aci
                         case ("rn"):
                             // The rn value depends on dn being read first. If "rn" comes before
                             // "dn" and its value is empty, rn stays empty.
-                            this.rn =String.IsNullOrEmpty(r.Value)&& !String.IsNullOrEmpty(dn) ? (Regex.Replace(this.dn, @"^.*/", "")): r.Value ;
+                            this.rn =String.IsNullOrEmpty(r.Value)&& !String.IsNullOrEmpty(dn) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): r.Value ;
                             break;
                         case ("state"):
                             this.state = r.Value;

@@ -87,10 +87,9 @@ namespace Calranex.Aci
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             if(WriteXmlOption.All == option)
                 w.WriteAttributeString("modTs", this.modTs);
-            // When rn is empty, the rn written is the part of dn after the last "/". If tDn itself
-            // contains "/", that part is only the tail of the bracketed target, not the full rn.
+            // When rn is empty, the rn written is the part of dn after the last "/".
             if(WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? (Regex.Replace(this.dn, @"^.*/", "")) : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : this.rn);
             if(WriteXmlOption.All == option)
                 w.WriteAttributeString("status", this.status);
             if(WriteXmlOption.All == option)
@@ -127,7 +126,7 @@ namespace Calranex.Aci
                         case ("rn"):
                             // The rn value depends on dn being read first. If "rn" comes before
                             // "dn" and its value is empty, rn stays empty.
-                            this.rn =String.IsNullOrEmpty(r.Value)&& !String.IsNullOrEmpty(dn) ? (Regex.Replace(this.dn, @"^.*/", "")): r.Value ;
+                            this.rn =String.IsNullOrEmpty(r.Value)&& !String.IsNullOrEmpty(dn) ? (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): r.Value ;
                             break;
                         case ("status"):
                             this.status = r.Value;

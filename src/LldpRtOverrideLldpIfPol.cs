@@ -127,7 +127,7 @@ namespace Calranex.Aci {
                 // When rn was never set but dn is known, the last path segment of dn is used. For
                 // example, a dn of "a/b/rtx-[c]" gives the rn "rtx-[c]". A dn with no slash is
                 // returned unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("status", status);
@@ -171,7 +171,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This depends on dn having been read first. If rn comes before dn in the
                         // XML, or dn is absent, an empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

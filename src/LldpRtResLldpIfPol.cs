@@ -108,7 +108,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty) {
                 // When rn is missing, the text after the last '/' in dn is used. For example,
                 // "x/y/rtresLldpIfPol" gives "rtresLldpIfPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("status", status);
@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This uses dn only if dn came earlier among the attributes; otherwise an
                         // empty rn is stored as given.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -106,7 +106,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty) {
                 // When rn is empty, the last '/'-separated segment of dn is used. For example,
                 // "p/q/rtresLldpInstPol" gives "rtresLldpInstPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("status", status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This fallback works only if the dn attribute was read before rn;
                         // attribute order in the XML decides it.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -120,7 +120,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             // When rn is empty but dn is set, rn is the part of dn after the last slash. For
             // example, "a/b/complex-3-id-7" gives "complex-3-id-7".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             childWriteXml(w, option); //Note: traffic is back downhill, coming terminal node, the Mo class, we're writing to children, nodes' XML in recursively until reach end of tree, then unwind
             w.WriteEndElement();
@@ -163,7 +163,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses dn only if the dn attribute came earlier in the
                             // element. If rn comes first, an empty rn is kept as empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = (r.Value);

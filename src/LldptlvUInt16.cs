@@ -96,7 +96,7 @@ namespace Calranex.Aci {
       if (WriteXmlOption.All == option) {
         // When rn is unset but dn is known, rn is taken as the text after the last slash. For
         // example, dn "x/y/uint16-1-val-300" gives "uint16-1-val-300".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
       }
       if (WriteXmlOption.All == option) {
         w.WriteAttributeString("status", status);
@@ -136,7 +136,7 @@ namespace Calranex.Aci {
             case "rn":
               // The fallback works only if dn came earlier in the attribute order. If rn arrives
               // first and is empty, it stays empty.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               status = r.Value;

@@ -133,7 +133,7 @@ public class LldptlvpolText : ManagedObject {
         if (option == WriteXmlOption.All) {
             // With no rn but a dn, the rn is the text after the last slash of the dn, e.g.
             // "a/b/poltext-5" gives "poltext-5".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (option == WriteXmlOption.All) {
                w.WriteAttributeString("status", status);
@@ -180,7 +180,7 @@ public class LldptlvpolText : ManagedObject {
                        case "rn":
                            // When rn is empty this works from dn only if the dn attribute came
                            // first in the element; if it came later, rn stays empty.
-                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                            break;
    	               case "status":
    	                  status = r.Value;

@@ -133,7 +133,7 @@ public class LldptlvpolUByte : ManagedObject {
         if (option == WriteXmlOption.All) {
             // Takes the rn from the last dn segment when rn is missing, e.g. "x/polubyte-3-val-7"
             // gives "polubyte-3-val-7".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (option == WriteXmlOption.All) {
                w.WriteAttributeString("status", status);
@@ -177,7 +177,7 @@ public class LldptlvpolUByte : ManagedObject {
                        case "rn":
                            // Filling in an empty rn depends on dn having been read earlier in the
                            // same element.
-                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                            break;
    	               case "status":
    	                  status = r.Value;

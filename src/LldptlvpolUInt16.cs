@@ -132,7 +132,7 @@ public class LldptlvpolUInt16 : ManagedObject {
         if (option == WriteXmlOption.All) {
             // A missing rn is rebuilt from the last dn segment, e.g. "p/poluint16-2-val-300" gives
             // "poluint16-2-val-300".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (option == WriteXmlOption.All) {
                w.WriteAttributeString("status", status);
@@ -176,7 +176,7 @@ public class LldptlvpolUInt16 : ManagedObject {
                        case "rn":
                            // If rn comes empty, dn must already have been read from this element
                            // for the name to be filled in.
-                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                           rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                            break;
    	               case "status":
    	                  status = r.Value;

@@ -59,7 +59,7 @@ public class LldptlvpolUInt64 : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
         // With no stored rn, the last segment of dn is used. For example, "a/b/poluint64-7-val-9"
         // gives "poluint64-7-val-9".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("value", XmlConvert.ToString(value));
         childWriteXml(w,option);
@@ -87,7 +87,7 @@ public class LldptlvpolUInt64 : ManagedObject
                     case "modTs": this.modTs = r.Value; break;
                     // The dn fallback only works if dn came earlier in the attribute list.
                     // Otherwise dn is still unset here, and an empty rn stays empty.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "value": this.value = XmlConvert.ToUInt64(r.Value); break;
 

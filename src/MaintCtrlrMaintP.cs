@@ -452,7 +452,7 @@ public class MaintCtrlrMaintP : ManagedObject
             // When rn was never set but dn is known, everything up to and including the last slash
             // is cut from dn. For example, dn "uni/controller/ctrlrmaintpol" gives rn
             // "ctrlrmaintpol".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
 
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_RUNMODE) != 0))
@@ -539,7 +539,7 @@ public class MaintCtrlrMaintP : ManagedObject
                         break;
                     // The dn fallback only works if the dn attribute comes before rn in the input;
                     // otherwise an empty rn is kept empty.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runMode": this.runMode = r.Value;
                         break;

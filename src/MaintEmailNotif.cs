@@ -213,7 +213,7 @@ public class MaintEmailNotif : ManagedObject
         {
             // An empty rn is taken from the part of dn after its last slash; for example, dn
             // "uni/fabric/email-ops" gives "email-ops".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
 
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))
@@ -272,7 +272,7 @@ public class MaintEmailNotif : ManagedObject
                         break;
                     // Falls back to dn only when dn has already been read, which depends on the
                     // order of the attributes.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status": this.status = r.Value;
                         break;

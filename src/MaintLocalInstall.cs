@@ -142,7 +142,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)) {
                 // When rn is empty but dn is set, the last path segment of dn is written. For
                 // example, dn "uni/controller/localinstall" gives rn "localinstall".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & MaintLocalInstall.FLD_MASK0_STATE) != 0)) {
                 w.WriteAttributeString("state", this.state);
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback depends on dn already being read. If rn comes before
                             // dn in the element, an empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -188,7 +188,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0)) {
                 // When rn is empty, it is derived from the last segment of dn. For example,
                 // "uni/fabric/maintgrp-g1" gives "maintgrp-g1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -246,7 +246,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived only if dn was already read earlier in the
                             // attribute order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -267,7 +267,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is written as the part of dn after its last slash, so the element
                 // still carries a relative name when only dn was set.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RUNMODE) != 0)
             {
@@ -355,7 +355,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the dn after its last slash, for example
                             // "uni/fabric/maintpol-x" gives "maintpol-x". This only works if dn
                             // came before rn in the attribute order.
-                            rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runMode":
                             runMode = r.Value;

@@ -229,7 +229,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NOTIFCOND) != 0) w.WriteAttributeString("notifCond", this.notifCond);
             // When rn is empty, it is derived from the text after the last slash of dn. For
             // example, dn "uni/fabric/maintpolond-p1" gives rn "maintpolond-p1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RUNMODE) != 0) w.WriteAttributeString("runMode", this.runMode);
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNum", this.seqNum);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", this.status);
@@ -293,7 +293,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only works if the dn attribute was read earlier in the
                             // same element. Otherwise dn is still unset and rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runMode":
                             this.runMode = r.Value;

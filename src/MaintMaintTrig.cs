@@ -158,7 +158,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("policyName", this.policyName);
             // When rn is empty, it is derived from the text after the last slash of dn. For
             // example, dn "trigcont/state/mainttrig-x" gives rn "mainttrig-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("scheduler", this.scheduler);
             if (option == WriteXmlOption.All) w.WriteAttributeString("seqNum", this.seqNum);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -215,7 +215,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback only works if the dn attribute was read earlier in the
                             // same element.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "scheduler":
                             this.scheduler = r.Value;

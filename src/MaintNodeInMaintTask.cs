@@ -240,9 +240,8 @@ namespace Calranex.Aci {
             }
             if(option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is derived as the dn text after the last
-                // slash. The match is greedy, so "a/b/maintNodeInMaintTask-none" gives
-                // "maintNodeInMaintTask-none". A dn with no slash is written whole.
-                w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // slash. A dn with no slash is written whole.
+                w.WriteAttributeString( "rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString( "runId", System.Xml.XmlConvert.ToString( this.runId ) );
@@ -327,7 +326,7 @@ namespace Calranex.Aci {
                             // The rn fallback uses whatever dn holds at this moment. If rn comes
                             // before dn in the attribute list, an empty rn is derived from an
                             // older dn, or left empty when dn is still unset.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId" : 
                             // Same parse rule as fail: bad text goes to xtraProperty, and runId

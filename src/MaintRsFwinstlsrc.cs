@@ -274,7 +274,7 @@ namespace Calranex.Aci
             // instead. For example, dn "uni/fabric/x" gives rn "x".
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             switch (option)
             {
@@ -391,7 +391,7 @@ namespace Calranex.Aci
                             // Falls back to the last dn segment only if "dn" came earlier in the
                             // attribute order; otherwise dn is still unset at this point and the
                             // empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -305,7 +305,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the text after the last slash in dn is sent. For
                 // example, dn "uni/fabric/maintpol/rsmgrpp" gives "rsmgrpp".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             switch (option)
             {
@@ -440,7 +440,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback works only if "dn" came earlier in the attribute
                             // order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

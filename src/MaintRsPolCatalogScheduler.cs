@@ -264,7 +264,7 @@ public override void WriteXml(XmlWriter w ,string localName, WriteXmlOption opti
     if(option == WriteXmlOption.All)
         w.WriteAttributeString("rType", rType);
     if(option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if(option == WriteXmlOption.All)
         w.WriteAttributeString("state", state);
     if(option == WriteXmlOption.All)
@@ -317,7 +317,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 case "rn":
                     // This uses dn only if dn came earlier in the attribute order; if rn comes
                     // first, an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

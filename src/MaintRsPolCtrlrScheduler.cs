@@ -365,7 +365,7 @@ public override void WriteXml(XmlWriter w ,string localName, WriteXmlOption opti
     // If rn is empty, it is taken from dn after the last slash, e.g. ".../rspolCtrlrScheduler"
     // gives "rspolCtrlrScheduler".
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if(option == WriteXmlOption.All)
         w.WriteAttributeString("state", state);
     if(option == WriteXmlOption.All)
@@ -435,7 +435,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                     break;
                 case "rn":
                     // The dn fallback works only if dn was read before rn in the attribute order.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

@@ -255,11 +255,11 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rType", this.rType);
             }
             // When rn is empty but dn is set, rn is derived as the text after the last slash of
-            // dn; for "uni/a/rspolNotif-x" that gives "rspolNotif-x". The greedy pattern strips
+            // dn; for "uni/a/rspolNotif-x" that gives "rspolNotif-x". The pattern strips
             // everything up to the final slash.
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2U) != 0))
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -351,7 +351,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Only dn values already read can be used here, so deriving rn from dn
                             // works only when dn comes before rn in the element's attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

@@ -310,11 +310,11 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", modTs);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rType", rType);
-            // An empty rn falls back to the last dn segment. The greedy pattern strips up to the
-            // final slash, so "a/b/rsreltomaintp" gives "rsreltomaintp". A dn with no slash is
-            // written whole.
+            // An empty rn falls back to the last dn segment. The pattern strips up to the final
+            // slash, so "a/b/rsreltomaintp" gives "rsreltomaintp". A dn with no slash is written
+            // whole.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -385,7 +385,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on dn having been read first. If rn comes before dn in the
                             // XML, dn is still empty and an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

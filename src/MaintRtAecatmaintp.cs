@@ -140,7 +140,7 @@ namespace Calranex.Aci
                     // When rn is empty but dn is known, the rn written is whatever follows the
                     // last slash in dn; for example "a/b/c" gives "c".
                     if (WriteXmlOption.All == option)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     if (WriteXmlOption.All == option)
                         w.WriteAttributeString("status", status);
                     if (WriteXmlOption.All == option)
@@ -198,7 +198,7 @@ namespace Calranex.Aci
                         // comes before rn in the element.
                         case "rn":
                         {
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status":

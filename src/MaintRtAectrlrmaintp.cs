@@ -122,7 +122,7 @@ namespace Calranex.Aci
                     // An empty rn is derived from the part of dn after the last slash; for example
                     // "a/b/c" gives "c".
                     if (WriteXmlOption.All == option)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     if (WriteXmlOption.All == option)
                         w.WriteAttributeString("status", status);
                     if (WriteXmlOption.All == option)
@@ -175,7 +175,7 @@ namespace Calranex.Aci
                         // Falls back to dn only when the dn attribute has already been read.
                         case "rn":
                         {
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status":

@@ -145,7 +145,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is the text after the last slash of dn, e.g.
             // "uni/x/rtpolNotif-[a]" gives "rtpolNotif-[a]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -189,7 +189,7 @@ namespace Calranex.Aci
 	                     case "rn":
 	                         // Depends on dn already read; if rn comes before dn in the element,
 	                         // an empty rn stays empty.
-	                         rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+	                         rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                          break;
 
 	                     case "status":

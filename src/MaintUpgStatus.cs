@@ -160,7 +160,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<1) !=0){
                 // If rn is missing, it is taken from the last path segment of dn. Example: dn
                 // "a/b/maintupgstatus-p1" gives rn "maintupgstatus-p1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RUNSTATUS) !=0){
                 w.WriteAttributeString("runStatus", runStatus);
@@ -229,7 +229,7 @@ protected internal string ChildAction { get { return childAction; } }
                         case "rn":
                             // An empty rn attribute is derived from dn only if dn came earlier in
                             // the attribute order. Otherwise rn is left empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "runStatus":
                             runStatus = r.Value;

@@ -82,7 +82,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<1) !=0){
                 // An empty rn falls back to the text after the last '/' in dn. Example: dn
                 // "x/maintupgstatuscont" gives rn "maintupgstatuscont".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<2) !=0){
                 w.WriteAttributeString("status", status);
@@ -124,7 +124,7 @@ protected internal string ChildAction { get { return childAction; } }
                             modTs = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

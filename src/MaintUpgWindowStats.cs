@@ -94,7 +94,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option == WriteXmlOption.All){
                 // An rn missing from input is rebuilt from dn's last segment. Example: dn
                 // "p/upgwindowstats-2020-01-01T00:00:00" keeps that last part.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("startTime", startTime);
@@ -135,7 +135,7 @@ protected internal string ChildAction { get { return childAction; } }
                             modTs = r.Value;
                             break;
                         case "rn":
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "startTime":
                             startTime = r.Value;

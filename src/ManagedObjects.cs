@@ -100,9 +100,8 @@ public class VzRsInTermGraphAtt : ManagedObject {
         if(option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", monPolDn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // When rn is empty, it is rebuilt from the last segment of dn. For example, dn "a/b/c"
-        // writes rn as "c". The greedy pattern removes everything up to and including the last
-        // slash.
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); }
+        // writes rn as "c". The pattern removes everything up to and including the last slash.
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", status); }
@@ -139,7 +138,7 @@ public class VzRsInTermGraphAtt : ManagedObject {
                     case "modTs" : modTs = r.Value; break; 
                     case "monPolDn" : monPolDn = r.Value; break; 
                     case "rType" : rType = r.Value; break; 
-                    case "rn" : rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break; 
+                    case "rn" : rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; 
                     case "state" : state = r.Value; break; 
                     case "stateQual" : stateQual = r.Value; break; 
                     case "status" : status = r.Value; break; 
@@ -291,7 +290,7 @@ public class VzRsOutTermGraphAtt : ManagedObject {
         if(option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // When rn is empty, it is rebuilt from the text after the last slash in dn. For example,
         // dn "x/y" writes rn as "y".
-        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); }
+        if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", status); }
@@ -327,7 +326,7 @@ public class VzRsOutTermGraphAtt : ManagedObject {
                     case "modTs" : modTs = r.Value; break; 
                     case "monPolDn" : monPolDn = r.Value; break; 
                     case "rType" : rType = r.Value; break; 
-                    case "rn" : rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break; 
+                    case "rn" : rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; 
                     case "state" : state = r.Value; break; 
                     case "stateQual" : stateQual = r.Value; break; 
                     case "status" : status = r.Value; break; 

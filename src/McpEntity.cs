@@ -207,7 +207,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is taken as the last dn segment, e.g. dn
                 // "topology/pod-1/node-101/sys/mcp" gives rn "mcp".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                    Regex.Replace(dn,"^.*/","") : rn);
+                    Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 w.WriteAttributeString("status", this.status);
             }
             childWriteXml(w, option);
@@ -262,7 +262,7 @@ namespace Calranex.Aci
                             // A dn attribute that comes after rn in the element is not yet set
                             // here, so the fallback only applies when dn is read first.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                                Regex.Replace(dn,"^.*/","") : r.Value;  
+                                Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;  
                             break;
                         case "status":
                             this.status = r.Value;

@@ -306,11 +306,8 @@ namespace Calranex.Aci
                 w.WriteAttributeString("mode", this.mode);
                 w.WriteAttributeString("name", this.name);
                 w.WriteAttributeString("operSt", this.operSt);
-                // The rn written is derived from dn when rn is empty, e.g. dn
-                // "sys/mcp/inst/if-[eth1/1]" gives "1]", because the pattern strips through the
-                // last slash, including one inside the brackets.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                    Regex.Replace(dn,"^.*/","") : rn);
+                    Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 w.WriteAttributeString("status", this.status);
             }
             childWriteXml(w, option);
@@ -387,7 +384,7 @@ namespace Calranex.Aci
                             // An empty rn with a known dn takes the text after the last slash of
                             // dn; a non-empty rn is kept as given.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? 
-                                Regex.Replace(dn,"^.*/","") : r.Value;  
+                                Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;  
                             break;
                         case "status":
                             this.status = r.Value;

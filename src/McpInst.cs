@@ -157,7 +157,7 @@ namespace Calranex.Aci
                 {
                     // The same rule as on loading applies here: an empty rn with a known dn is
                     // written as the last dn segment, for example "sys/mcp/inst" becomes "inst".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if (option == WriteXmlOption.All)
@@ -218,7 +218,7 @@ namespace Calranex.Aci
                             // already been read, keeping only the text after the last slash, so
                             // "sys/mcp/inst" gives "inst". This only works when dn appears before
                             // rn in the element.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

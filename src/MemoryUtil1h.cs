@@ -236,7 +236,7 @@ namespace Calranex.Aci {
             if ((0 == option)) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // Same fallback when writing: a missing rn is taken from the last segment of dn, and a
             // null rn with no dn is passed through unchanged.
-            if ((0 == option)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if ((0 == option)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((0 == option)) w.WriteAttributeString("status", this.status);
             if ((0 == option)) w.WriteAttributeString("usedAvg", XmlConvert.ToString(this.usedAvg));
             if ((0 == option)) w.WriteAttributeString("usedLast", XmlConvert.ToString(this.usedLast));
@@ -336,7 +336,7 @@ namespace Calranex.Aci {
                         // "topology/pod-1/node-101/memoryUtil1h" gives "memoryUtil1h". This only
                         // works when dn came earlier among the attributes, because the attributes
                         // are read in document order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

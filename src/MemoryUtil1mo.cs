@@ -377,7 +377,7 @@ public class MemoryUtil1mo : ManagedObject
 				// "a/b/c" writes rn="c". This matches what LoadFromXml derives.
 				if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
                 {
-					w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", ""));
+					w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				{
@@ -506,7 +506,7 @@ public class MemoryUtil1mo : ManagedObject
 							// attributes; otherwise the empty value is kept as it is.
 							if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
                             {
-								rn = Regex.Replace(dn, @"^.*/", "");
+								rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 							}
 							else rn = r.Value;
 							break;

@@ -372,7 +372,7 @@ namespace Calranex.Aci
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart);}
 		// When rn was never set but dn was, the written rn is derived the same way as on load (the
 		// last path segment of dn), so the output always pairs a dn with a matching rn.
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", ""): this.rn);}
+		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);}
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status);}
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("usedAvg", XmlConvert.ToString(this.usedAvg));}
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("usedLast", XmlConvert.ToString(this.usedLast));}
@@ -451,7 +451,7 @@ namespace Calranex.Aci
 						// so it depends on dn having been read first; for example, dn
 						// "a/b/memoryUtil1qtr-x" gives rn "memoryUtil1qtr-x". If rn comes before
 						// dn in the input, it stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) &&  !(string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -93,7 +93,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
             // The same rule as on load: with rn empty and dn "a/b/c", the written rn is "c"; if
             // both are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("usedAvg", System.Xml.XmlConvert.ToString((UInt32) usedAvg)); }
             // In the Dirty path nothing is skipped because of dirtiness until this point: every
@@ -145,7 +145,7 @@ namespace Calranex.Aci {
                         // An empty rn is rebuilt from the text after the last slash of dn, which
                         // only works if dn was read first; if rn comes before dn in the attribute
                         // order, dn is still unset here and the empty value is kept.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "usedAvg": usedAvg = System.Xml.XmlConvert.ToUInt32(r.Value); break;
                         case "usedLast": usedLast = System.Xml.XmlConvert.ToUInt32(r.Value); break;

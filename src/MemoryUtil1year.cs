@@ -324,7 +324,7 @@ namespace Calranex.Aci
                 // This uses the same derivation as loading. When rn is empty and dn is set, the
                 // text after the last slash of dn is written, so a dn of "x/y/z" is sent with rn
                 // "z". The stored rn is left unchanged.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.All == option))
             {
@@ -445,7 +445,7 @@ namespace Calranex.Aci
                             // including the last slash. For example, dn "a/b/memoryUtil1year"
                             // gives rn "memoryUtil1year". This only works if dn came before rn in
                             // the attribute order. Otherwise the empty value is kept as it is.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -291,7 +291,7 @@ private long usedTtl;
                     w.WriteAttributeString("repIntvStart", this.repIntvStart); 
 }
         if (option == WriteXmlOption.All) {
-                    w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+                    w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 }
         if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", this.status); 
@@ -401,7 +401,7 @@ case "repIntvStart":
 case "rn":
     // This depends on dn having been read already. If rn comes before dn in the element, an empty
     // rn stays empty, because this.dn is still unset at that moment.
-    this.rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ) ?  Regex.Replace(this.dn, "^.*/", "") : r.Value;
+    this.rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
     break;
 case "status":
     this.status = r.Value;

@@ -120,7 +120,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// An empty rn is derived from dn the same way LoadFromXml does it, so a written
 			// element always carries an rn when dn is known. A non-empty rn is written unchanged.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usedAvg", XmlConvert.ToString(this.usedAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usedMax", XmlConvert.ToString(this.usedMax));
@@ -203,7 +203,7 @@ namespace Calranex.Aci
 							// only works when dn was read earlier in the same attribute list. If
 							// rn comes before dn, the fallback sees no dn, and the empty value is
 							// kept.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

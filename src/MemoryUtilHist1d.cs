@@ -231,7 +231,7 @@ using System.Text.RegularExpressions;
             // When rn is empty and dn is not, the written rn is everything after the last slash of
             // dn, e.g. dn "a/b/HDmemoryUtil1d-3" writes rn "HDmemoryUtil1d-3". The field rn itself
             // is not changed.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         
         if(option == WriteXmlOption.All) {
@@ -322,7 +322,7 @@ using System.Text.RegularExpressions;
                         // An empty rn is replaced by the last path segment of dn, but only if dn
                         // was already read; attributes are read in document order, so rn placed
                         // before dn stays empty here.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

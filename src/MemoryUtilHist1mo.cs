@@ -337,7 +337,7 @@ public class MemoryUtilHist1mo : ManagedObject  {
                 // When rn was never set, it is derived from dn by dropping everything up to the
                 // last slash, so a dn ending in "/HDmemoryUtil1mo-3" writes rn as
                 // "HDmemoryUtil1mo-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -418,7 +418,7 @@ public class MemoryUtilHist1mo : ManagedObject  {
                         // An empty rn is rebuilt from the part of dn after its last slash; this
                         // only works when dn appeared earlier in the attribute order, otherwise dn
                         // is still unset and the empty value is stored.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

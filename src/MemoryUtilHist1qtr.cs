@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) w.WriteAttributeString("percentageTr", XmlConvert.ToString(percentageTr));
             if (option==WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
             if (option==WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-            if (option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""):rn);
+            if (option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             if (option==WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option==WriteXmlOption.All) w.WriteAttributeString("usedAvg", XmlConvert.ToString(usedAvg));
             if (option==WriteXmlOption.All) w.WriteAttributeString("usedMax", XmlConvert.ToString(usedMax));
@@ -232,7 +232,7 @@ namespace Calranex.Aci {
 							// slash, so dn "a/b/HDmemoryUtil1qtr-3" gives "HDmemoryUtil1qtr-3".
 							// This works only if dn was read earlier in this same attribute pass.
 							// When rn comes first, or dn is absent, the empty value is kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

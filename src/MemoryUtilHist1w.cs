@@ -222,7 +222,7 @@ namespace Calranex.Aci
                 // When no rn was stored, the name is derived from dn by removing everything up to
                 // the last slash, matching the load rule; with both empty or null the attribute is
                 // written with the stored rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -322,7 +322,7 @@ namespace Calranex.Aci
                             // was read earlier in the attribute order; if rn comes before dn, dn
                             // is still unset and the empty value is stored as is. For example, dn
                             // "topology/pod-1/HDmemoryUtil1w-3" yields rn "HDmemoryUtil1w-3".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

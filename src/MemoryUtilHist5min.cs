@@ -399,7 +399,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// With no rn, the value comes from dn by stripping everything up to the last '/'. For
 			// example "topology/pod-1/HDmemoryUtil5min-3" gives "HDmemoryUtil5min-3".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usedAvg", System.Xml.XmlConvert.ToString(this.usedAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("usedMax", System.Xml.XmlConvert.ToString(this.usedMax));
@@ -472,7 +472,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Takes dn into account only if dn came earlier in the attribute
 							// order. A later dn does not refill an empty rn.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

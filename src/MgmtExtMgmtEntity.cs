@@ -485,7 +485,7 @@ namespace Calranex.Aci
       if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_OWNERTAG))
         w.WriteAttributeString("ownerTag", ownerTag);
       if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x2u))
-        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x4u))
         w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All)
@@ -535,7 +535,7 @@ namespace Calranex.Aci
               this.ownerTag = r.Value;
               break;
               case "rn":
-              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
               case "status":
               this.status = r.Value;

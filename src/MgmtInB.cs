@@ -140,7 +140,7 @@ namespace Calranex.Aci
 			// When rn was never set but dn was, rn is taken as the part of dn after the last
 			// slash, so "uni/tn-mgmt/mgmtp-default/inb-epg1" gives "inb-epg1". A null dn with a
 			// null rn writes rn as empty.
-			if((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0 )) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn ); }
+			if((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2) != 0 )) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn ); }
 			if (option == WriteXmlOption.All)
 			{
 				w.WriteAttributeString("scope", this.scope);
@@ -224,7 +224,7 @@ namespace Calranex.Aci
 							// tail of dn. This only works if dn came earlier in the attribute
 							// list; attributes are read in document order, so an rn before dn
 							// stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "scope":
 							this.scope = r.Value;

@@ -363,7 +363,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002u) != 0) {
                 // The same rule as in LoadFromXml: an empty rn is taken from the last path segment
                 // of dn. For example, "a/b/c" gives "c". The stored rn field is left as it is.
-                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", System.String.IsNullOrEmpty(rn) && !System.String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004u) != 0) {
                 w.WriteAttributeString("status", status);
@@ -425,7 +425,7 @@ namespace Calranex.Aci {
                             // but only if "dn" came earlier in the same element. Attribute order
                             // matters here, since dn is still unset when rn comes first. For
                             // example, dn "uni/tn-x/inbzone" gives rn "inbzone".
-                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = System.String.IsNullOrEmpty(r.Value) && !System.String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

@@ -371,7 +371,7 @@ namespace Calranex.Aci
                 // An empty rn is written as the last segment of dn, so "a/b/mgmtInBZoneTask-7"
                 // writes rn="mgmtInBZoneTask-7". When both are empty, the empty rn is written as
                 // it stands.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn))?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -485,7 +485,7 @@ namespace Calranex.Aci
                     // "uni/tn-a/mgmtInBZoneTask-x" gives "mgmtInBZoneTask-x". This only works if
                     // the dn attribute comes before rn in the element; if rn comes first, dn is
                     // still unset and the empty value is kept.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "runId":

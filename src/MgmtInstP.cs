@@ -690,9 +690,8 @@ namespace Calranex.Aci {
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
                 // When rn is empty, it is taken from dn by dropping everything up to the last "/".
-                // For example, dn "a/b/instp-x" gives rn "instp-x". The regex is greedy, so only
-                // the final segment remains.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // For example, dn "a/b/instp-x" gives rn "instp-x".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             // Only for ReadOnly Access
@@ -772,7 +771,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Same last-segment rule as in WriteXml. It only helps if dn was read
                             // earlier among the attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "scope":
                             this.scope = r.Value;

@@ -205,7 +205,7 @@ public class MgmtInstPTask : ManagedObject
         if (writeAll) w.WriteAttributeString("originMinority", originMinority);
         // Uses the same fallback as loading: an empty rn is derived from the part of dn after the
         // last slash. The field itself is not changed.
-        if (writeAll) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (writeAll) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (writeAll) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
         if (writeAll) w.WriteAttributeString("startTs", startTs);
         if (writeAll) w.WriteAttributeString("status", status);
@@ -254,7 +254,7 @@ public class MgmtInstPTask : ManagedObject
                     // everything after the last slash of dn, e.g. "a/b/mgmtInstPTask-7" gives
                     // "mgmtInstPTask-7". This only works if "dn" appears before "rn" among the
                     // attributes.
-                    case "rn":             rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn":             rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "runId":          runId = XmlConvert.ToUInt32(r.Value); break;
                     case "startTs":        startTs = r.Value; break;
                     case "status":         status = r.Value; break;

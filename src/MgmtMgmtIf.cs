@@ -336,7 +336,7 @@ public static string[] AccessPrivilege = new string[]{"access-connectivity-l1"
 			if (option == WriteXmlOption.All) {
 				// The rn attribute falls back to the last dn segment when rn is empty, in the same
 				// way as when loading. A dn of "a/b/c" writes rn "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn ,"^.*/",""): this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn ,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("snmpTrapSt", this.snmpTrapSt  );
@@ -403,7 +403,7 @@ public static string[] AccessPrivilege = new string[]{"access-connectivity-l1"
 							// everything up to the last slash. For example, dn "sys/mgmt-[x]"
 							// gives rn "mgmt-[x]". This only works if dn came earlier among the
 							// attributes, because otherwise dn is still unset here.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn ,"^.*/",""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn ,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 							break;
 						case "snmpTrapSt":
 							this.snmpTrapSt = r.Value;

@@ -277,11 +277,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
             // rn falls back to the last segment of dn when rn itself is null or empty; LoadFromXml
-            // applies the same rule. dn "x/y/z" is written as rn "z". The pattern is greedy, so
-            // the cut falls at the last slash in dn, wherever that slash sits. The derived value
-            // is only written out and is not stored back into rn. If rn and dn are both empty,
-            // rn's own value is written, which gives an empty attribute.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // applies the same rule. dn "x/y/z" is written as rn "z". The derived value is only
+            // written out and is not stored back into rn. If rn and dn are both empty, rn's own
+            // value is written, which gives an empty attribute.
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -380,7 +379,7 @@ namespace Calranex.Aci
 	                        // order. If dn is empty as well, rn becomes the empty attribute value.
 	                        // If the rn attribute is absent altogether, this case never runs and
 	                        // rn keeps whatever it held before the load.
-	                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+	                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
 
 	                    case "startTs":

@@ -252,9 +252,8 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) > 0)
             {
                 // When rn is unset, it is derived from dn by removing everything up to and
-                // including the last '/'. The pattern is greedy. For example, "a/b/mgmtp-x" gives
-                // "mgmtp-x".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // including the last '/'. For example, "a/b/mgmtp-x" gives "mgmtp-x".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) > 0)
@@ -335,7 +334,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is replaced by the last segment of dn, but
                             // only if dn has already been read. This depends on dn appearing
                             // before rn among the attributes.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

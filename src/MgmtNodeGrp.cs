@@ -252,7 +252,7 @@ namespace Calranex.Aci
                 string m = rn;
                 if (String.IsNullOrEmpty(m) && !String.IsNullOrEmpty(dn))
                 {
-                    m = Regex.Replace(dn, "^.*/", "");
+                    m = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
 
                 w.WriteAttributeString("rn", m);
@@ -339,7 +339,7 @@ namespace Calranex.Aci
                         // comes before rn in the attributes.
                         if (String.IsNullOrEmpty(m) && !String.IsNullOrEmpty(dn))
                         {
-                            m = Regex.Replace(dn, "^.*/", "");
+                            m = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         }
 
                         this.rn = m;

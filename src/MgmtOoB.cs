@@ -257,7 +257,7 @@ namespace Calranex.Aci
                 string m = rn;
                 if (String.IsNullOrEmpty(m) && !String.IsNullOrEmpty(dn))
                 {
-                    m = Regex.Replace(dn, "^.*/", "");
+                    m = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
 
                 w.WriteAttributeString("rn", m);
@@ -347,7 +347,7 @@ namespace Calranex.Aci
                         // The dn fallback works only if dn appeared earlier in the attribute list.
                         if (String.IsNullOrEmpty(m) && !String.IsNullOrEmpty(dn))
                         {
-                            m = Regex.Replace(dn, "^.*/", "");
+                            m = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                         }
 
                         this.rn = m;

@@ -370,7 +370,7 @@ public static string[] AccessPrivilege = new string[] {"admin"};
 			w.WriteAttributeString("originMinority", originMinority);
 
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -458,7 +458,7 @@ public static string[] AccessPrivilege = new string[] {"admin"};
                         // "uni/tn-a/mgmtOoBTask-7" gives "mgmtOoBTask-7". This only works if the
                         // dn attribute comes before rn in the element; otherwise dn is still unset
                         // here and the empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

@@ -174,7 +174,7 @@ namespace Calranex.Aci {
             // When rn is unset but dn is set, the relative name is taken as everything after the
             // last slash of dn, so a dn of "uni/a/mgmtOoBZoneTask-x" writes rn
             // "mgmtOoBZoneTask-x"; a set rn is written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn );
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
         }
         if (option == WriteXmlOption.All) {
               w.WriteAttributeString("runId", XmlConvert.ToString((UInt32) ((UInt32) this.runId)));
@@ -272,7 +272,7 @@ namespace Calranex.Aci {
                // An empty rn attribute is replaced by the tail of dn after its last slash, but
                // only if dn was read earlier in the attribute order; if rn comes before dn, the
                // empty value is kept.
-               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
 
            case "runId":

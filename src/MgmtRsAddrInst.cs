@@ -288,7 +288,7 @@ UidMeta
                 w.WriteAttributeString("rType", rType);
                 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2)!=0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 
             if(option ==    WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -364,7 +364,7 @@ UidMeta
                             // When rn is empty it is taken from dn, but only if dn has already
                             // been read. If rn comes before dn in the attribute list, the empty
                             // value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -302,7 +302,7 @@ UidMeta
                 w.WriteAttributeString("rType", rType);
                 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2)!=0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 
             if(option ==    WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -375,7 +375,7 @@ UidMeta
                         case "rn":
                             // The fallback to dn works only if dn came earlier among the
                             // attributes.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -158,7 +158,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the last path segment of dn is used; for
                 // example, dn "uni/a/rsinbEpg" yields rn "rsinbEpg". If both are empty, rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,  "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,  @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute falls back to the last segment of dn, but only
                             // if dn was read before rn in the attribute order.
-                            this.rn  = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,  "^.*/", "") : r.Value;
+                            this.rn  = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,  @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state  = r.Value;

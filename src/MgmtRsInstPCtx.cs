@@ -191,7 +191,7 @@ namespace Calranex.Aci {
             // "uni/tn-a/rsinstPCtx" gives rn "rsinstPCtx", because the regex strips everything up
             // to the final slash.
             if (option == WriteXmlOption.All) 
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 
             if (option == WriteXmlOption.All) 
             w.WriteAttributeString("state", state);
@@ -266,7 +266,7 @@ namespace Calranex.Aci {
                     // attribute comes before rn in the element; otherwise dn is still unset at
                     // this point.
                     case "rn":
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "state":
                         this.state = r.Value;

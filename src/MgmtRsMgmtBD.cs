@@ -208,7 +208,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the last dn segment is used. For example, dn
             // "uni/tn-a/rsmgmtBD" gives rn "rsmgmtBD".
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2u) != 0u)) 
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 
             if (option == WriteXmlOption.All) 
             w.WriteAttributeString("state", state);
@@ -290,7 +290,7 @@ namespace Calranex.Aci {
                     // The fallback relies on the dn attribute coming before rn; otherwise dn is
                     // still unset here.
                     case "rn":
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "state":
                         this.state = r.Value;

@@ -142,7 +142,7 @@ namespace Calranex.Aci{
 			// When rn is unset but dn is known, the rn is the text after the last slash, so
 			// "uni/x/rsooBCons-a" gives "rsooBCons-a".
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("state", state);
 			if(option == WriteXmlOption.All)
@@ -216,7 +216,7 @@ namespace Calranex.Aci{
 							// An empty rn is rebuilt from the last dn segment, so this only works
 							// when dn was read earlier in the attribute order; if rn comes first,
 							// dn is still empty and the empty value is kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;

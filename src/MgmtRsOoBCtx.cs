@@ -180,7 +180,7 @@ public class MgmtRsOoBCtx : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
         // When rn is empty but dn is known, the rn is the last path segment of dn; for example
         // "uni/tn-a/x/rsooBCtx" gives "rsooBCtx".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -231,7 +231,7 @@ public class MgmtRsOoBCtx : ManagedObject {
                               rType = r.Value;
                               break;
                     case "rn" :
-                              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                               break;
                     case "state" :
                               state = r.Value;

@@ -226,7 +226,7 @@ public class MgmtRsOoBProv : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
         // When rn is empty but dn is known, the rn falls back to dn's last segment; for example
         // "uni/x/rsooBProv-c1" gives "rsooBProv-c1".
-        if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
         if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
@@ -289,7 +289,7 @@ public class MgmtRsOoBProv : ManagedObject {
                               rType = r.Value;
                               break;
                     case "rn" :
-                              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                               break;
                     case "state" :
                               state = r.Value;

@@ -158,7 +158,7 @@ namespace Calranex.Aci
 			// When rn is empty but dn is set, rn is taken from the last path segment of dn. For
 			// example, "uni/tn-mgmt/rsoobEpg" gives "rsoobEpg". A dn without a slash is used
 			// whole.
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", this.status);
@@ -220,7 +220,7 @@ namespace Calranex.Aci
 							// This depends on dn having been read earlier on the same element. If
 							// rn comes before dn or is empty with no dn, the empty value is stored
 							// as is.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -134,7 +134,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// With no rn, the last dn segment is used, e.g. dn "a/b/rsrtdMgmtConf" gives rn
 			// "rsrtdMgmtConf". A dn with no slash is written as is.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""):rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -189,7 +189,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback reads dn, so it works only if dn came earlier among
 							// the attributes. Otherwise an empty rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state = r.Value;

@@ -116,9 +116,8 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-			// If rn is empty and dn is not, rn is taken from the last path segment of dn. If dn
-			// holds a bracketed tDn that contains slashes, only its tail is returned.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""):rn);
+			// If rn is empty and dn is not, rn is taken from the last path segment of dn.
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -155,7 +154,7 @@ namespace Calranex.Aci
 							break;
 						case "rn":
 							// Uses dn only if dn was read before rn.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

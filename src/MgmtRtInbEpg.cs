@@ -82,7 +82,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// An empty rn falls back to the text after the last slash of dn.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""):rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -118,7 +118,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback works only if dn was read earlier in the attribute
 							// order.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -101,7 +101,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the last dn segment is written instead, e.g. dn
                 // "uni/x/sndcont" gives rn "sndcont"; a dn with no slash is written whole.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? (Regex.Replace(dn, "^.*/", "")) : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
             }
 
             if(option == WriteXmlOption.All) {
@@ -143,7 +143,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to dn only works if the dn attribute was read before
                             // rn; if rn comes first and is empty, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -186,7 +186,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                     w.WriteAttributeString("rType", rType);
             if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                     w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                         // An empty rn is filled from the last path segment of dn, but only if dn
                         // was already read; attribute order matters, so dn must come before rn in
                         // the element for this to apply. For example, dn "a/b/rsx" gives rn "rsx".
-                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;
@@ -463,7 +463,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                     w.WriteAttributeString("rType", rType);
             if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                     w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All)
@@ -509,7 +509,7 @@ namespace Calranex.Aci {
                         // An empty rn is filled from the last path segment of dn, but only if dn
                         // was already read; attribute order matters, so dn must come before rn in
                         // the element for this to apply. For example, dn "a/b/rsx" gives rn "rsx".
-                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

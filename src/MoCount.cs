@@ -101,7 +101,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is null or empty but dn is set, the written rn is everything after the
                 // last '/' in dn, for example "a/b/cnt" gives "cnt".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -125,7 +125,7 @@ namespace Calranex.Aci {
                     case "modTs": this.modTs = r.Value; break;
                     // An empty rn attribute is replaced by the tail of dn after the last '/', but
                     // only if dn was already read; attribute order decides whether this happens.
-                    case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     default: {
                         // Unknown attributes are stored under their name with the first letter

@@ -142,7 +142,7 @@ public class MoUpdateInfo : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PRIKEY) != 0) w.WriteAttributeString("priKey", priKey);
         // If rn is empty but dn is set, the last path segment of dn is written, e.g. dn
         // "a/b/updateinfo-3" gives rn "updateinfo-3".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {
@@ -195,7 +195,7 @@ public class MoUpdateInfo : ManagedObject {
                     case "rn":
                         // This only falls back to dn if dn has already been read, and that depends
                         // on attribute order in the reply.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

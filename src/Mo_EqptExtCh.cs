@@ -398,7 +398,7 @@ public class EqptExtCh : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("rev", rev);
         // An empty rn is derived from the last dn segment, matching the rule used when loading.
         // For example, "p/q/extch-150" gives "extch-150".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("ser", ser);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("vendor", vendor);
@@ -471,7 +471,7 @@ public class EqptExtCh : ManagedObject
                         // "a/b/extch-101" gives "extch-101". This only works if the dn attribute
                         // came earlier in the element. Otherwise dn is still unset here and the
                         // empty value is kept.
-                        rn =  String.IsNullOrEmpty( r.Value ) && !String.IsNullOrEmpty( dn ) ? Regex.Replace( dn, @"^.*/", "" ) : r.Value;
+                        rn =  String.IsNullOrEmpty( r.Value ) && !String.IsNullOrEmpty( dn ) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
                         break;
                     case "ser":
                         ser =  r.Value;
@@ -892,7 +892,7 @@ public class EqptExtChCPU : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("model", model);
         if (option == WriteXmlOption.All) w.WriteAttributeString("rev", rev);
         // An empty rn is taken from the last dn segment, as when loading.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("ser", ser);
         if (option == WriteXmlOption.All) w.WriteAttributeString("sock", sock);
         if (option == WriteXmlOption.All) w.WriteAttributeString("speed", speed);
@@ -955,7 +955,7 @@ public class EqptExtChCPU : ManagedObject
                         // This is the same dn fallback as in EqptExtCh. For example, dn
                         // "x/y/extchcpu-1" gives "extchcpu-1". It depends on dn having been read
                         // earlier.
-                        rn =  String.IsNullOrEmpty( r.Value ) && !String.IsNullOrEmpty( dn ) ? Regex.Replace( dn, @"^.*/", "" ) : r.Value;
+                        rn =  String.IsNullOrEmpty( r.Value ) && !String.IsNullOrEmpty( dn ) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value;
                         break;
                     case "ser":
                         ser =  r.Value;

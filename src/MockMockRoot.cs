@@ -197,7 +197,7 @@ public class MockMockRoot : ManagedObject {
 		// When rn is empty but dn is known, the last path segment of dn is written instead. For
 		// example, a dn of "sys/mockroot" gives "mockroot".
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
 			w.WriteAttributeString("status", this.status);
 		// Bit 0x8 gates every extra property at once, and their names are written back with the
@@ -244,7 +244,7 @@ public class MockMockRoot : ManagedObject {
                 ownerTag = r.Value;
                 break;
 			case "rn":
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 			case "status":
                 status = r.Value;

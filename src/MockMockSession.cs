@@ -226,7 +226,7 @@ public class MockMockSession : ManagedObject {
 		// When rn is empty but dn is set, the segment after the last slash is used. For example,
 		// "sys/mockroot/session-a" gives "session-a".
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
 			w.WriteAttributeString("status", this.status);
 		// Bit 0x8 gates all extra properties together, and their first letter is lowercased on
@@ -277,7 +277,7 @@ public class MockMockSession : ManagedObject {
                 ownerTag = r.Value;
                 break;
 			case "rn":
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 			case "status":
                 status = r.Value;

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 2u) != 0)) {
                 // When rn is empty but dn is present, the last path segment of dn is used; for
                 // example "a/b/stat-ns-x-stat-y" gives "stat-ns-x-stat-y".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0_STATNAME) != 0)) {
@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The rn fallback depends on dn, so it only works when dn appears before
                         // rn in the element's attributes.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "statName":

@@ -180,7 +180,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
 				// With no rn, it is taken from the text after the last slash of dn. For example,
 				// dn "uni/x/rshIfPol" gives "rshIfPol". A dn with no slash is used whole.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", state);
@@ -255,7 +255,7 @@ namespace Calranex.Aci {
 					case "rn" :
 						// dn is used here only if the dn attribute came earlier in the element.
 						// Otherwise an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state" :
 						state = r.Value;

@@ -213,7 +213,7 @@ namespace Calranex.Aci
             // When rn was never set but dn is, the last path segment of dn is sent, so
             // "a/b/monepg-x" yields "monepg-x".
             if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 2))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 4))
                 w.WriteAttributeString("status", status);
@@ -288,7 +288,7 @@ namespace Calranex.Aci
                                 // An empty rn attribute falls back to the tail of dn, but only if
                                 // dn was read earlier in the same element; the attribute order
                                 // therefore decides the result.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                         case "status":

@@ -240,7 +240,7 @@ namespace Calranex.Aci {
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last '/' in
                 // dn. For example, "uni/a/tarepg-vzAny" gives "tarepg-vzAny".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & FLD_MASK0_SCOPE))
@@ -326,7 +326,7 @@ namespace Calranex.Aci {
                             // handled in document order, so an empty rn that appears before dn
                             // stays empty. For example, dn "uni/x/tarepg-fvBD" gives rn
                             // "tarepg-fvBD".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "scope":

@@ -176,7 +176,7 @@ public ushort Uid { get {return uid;}}
                 // When rn is empty but dn is known, rn becomes everything after the last slash.
                 // For example, dn "uni/infra/moninfra-default" gives rn "moninfra-default".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?
-                        System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                        System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u)!=0)
             {
@@ -243,7 +243,7 @@ public ushort Uid { get {return uid;}}
                         // This uses the same derivation as the writer, but it only works if dn was
                         // read before rn on this element.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?
-                            System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -167,7 +167,7 @@ namespace Calranex.Aci{
             // When rn is empty but dn is set, the text after the last slash of dn is used, for
             // example a dn ending in "/tarinfra-x" gives "tarinfra-x".
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 2)))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & FLD_MASK0_SCOPE)))
                 w.WriteAttributeString("scope", scope);
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 4)))
@@ -223,7 +223,7 @@ namespace Calranex.Aci{
                         case "rn":
                         // An empty rn is filled from dn only if dn was already read, so this
                         // depends on dn coming before rn in the attribute order.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
                         case "scope":
                         scope = (r.Value);

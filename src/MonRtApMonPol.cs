@@ -133,7 +133,7 @@ namespace Calranex.Aci {
         // When rn is empty but dn is set, rn is taken as the text after the last slash of dn, so a
         // dn of "uni/x/rtfvApMonPol-[a]" gives "rtfvApMonPol-[a]".
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All)
@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                         break;
                     // This fallback uses dn only if dn came earlier in the attribute order; if rn
                     // comes first, an empty rn stays empty.
-                    case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(dn, @"^.*/", ""):r.Value; 
+                    case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; 
                         break;
                     case "status": this.status = r.Value; 
                         break;

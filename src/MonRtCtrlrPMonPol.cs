@@ -105,9 +105,8 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			
 			// When rn is empty but dn is set, the RN written is the last DN segment, e.g. dn
-			// "a/b/rtx-[c]" gives "rtx-[c]". A '/' inside the bracketed tDn also counts as a
-			// separator.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			// "a/b/rtx-[c]" gives "rtx-[c]".
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			
@@ -149,7 +148,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // A blank rn falls back to the last segment of dn, but only if dn came
                             // earlier in the attribute order; otherwise rn stays blank.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

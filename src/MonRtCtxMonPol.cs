@@ -102,7 +102,7 @@ namespace Calranex.Aci {
 			
 			// With an empty rn and a set dn, the part after the last '/' is written, e.g.
 			// "x/y/rtfvCtxMonPol-[z]" gives "rtfvCtxMonPol-[z]".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			
@@ -144,7 +144,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback only works if dn was read before rn in this
                             // element's attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

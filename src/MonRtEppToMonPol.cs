@@ -100,9 +100,7 @@ namespace Calranex.Aci {
 			
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			
-			// If rn is empty and dn set, the RN written is dn after its last '/', e.g. "p/q/r"
-			// gives "r"; a slash inside tDn cuts it shorter.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			
@@ -143,7 +141,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Falls back to dn only when dn was read earlier; attribute order
                             // matters here.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

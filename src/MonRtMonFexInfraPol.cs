@@ -97,7 +97,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// If rn is empty, it falls back to the text after the last slash of dn, e.g. dn
 				// "a/b/c" gives rn "c".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -136,7 +136,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// This depends on the order of attributes: an empty rn is rebuilt from dn
 						// only if dn was read earlier. If rn comes first, it stays empty.
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -94,9 +94,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("modTs", modTs);
 			}
 			if (option == WriteXmlOption.All) {
-				// The regex is greedy, so everything up to the last slash is dropped, e.g. dn
-				// "p/q/r" gives "r".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -135,7 +133,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// This falls back to dn only when dn appeared earlier in the attribute
 						// list. Otherwise an empty rn is kept as it is.
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

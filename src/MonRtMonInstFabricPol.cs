@@ -76,7 +76,7 @@ namespace Calranex.Aci
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn, e.g. "a/b/rtfabricMonInstFabricPol-[x]" gives
 				// "rtfabricMonInstFabricPol-[x]".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn));
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -114,7 +114,7 @@ namespace Calranex.Aci
 							// This fallback to dn only works if the dn attribute came earlier in
 							// the element; otherwise dn is still unset and the empty rn stays
 							// empty.
-							this.rn=(String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value);
+							this.rn=(String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 							break;
 						case "status":
 							this.status=r.Value;

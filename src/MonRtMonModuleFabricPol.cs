@@ -72,7 +72,7 @@ namespace Calranex.Aci
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn, e.g. "a/b/rtfabricMonModuleFabricPol-[x]" gives
 				// "rtfabricMonModuleFabricPol-[x]".
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn));
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
 			}
 			if (option==WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -109,7 +109,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The fallback to dn depends on the dn attribute coming first; if it
 							// follows rn, an empty rn stays empty.
-							this.rn=(String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value);
+							this.rn=(String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 							break;
 						case "status":
 							this.status=r.Value;

@@ -141,9 +141,8 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
             {
                 // When rn is empty but dn is set, rn becomes the last dn segment. For example, dn
-                // "a/b/rtinfraMonNodeInfraPol-[x]" gives rn "rtinfraMonNodeInfraPol-[x]". A slash
-                // inside the brackets would cut the value at that slash.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+                // "a/b/rtinfraMonNodeInfraPol-[x]" gives rn "rtinfraMonNodeInfraPol-[x]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -193,7 +192,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This only falls back to dn if dn was already read. It depends on dn
                             // coming before rn in the attribute order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -142,9 +142,8 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
             {
                 // When rn is empty, the last dn segment is used instead. For example, dn
-                // "a/rtl1MonPolIfPolCons-[x]" gives "rtl1MonPolIfPolCons-[x]". A slash inside the
-                // brackets would cut the value at that slash.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+                // "a/rtl1MonPolIfPolCons-[x]" gives "rtl1MonPolIfPolCons-[x]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -198,7 +197,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if the dn attribute came earlier in the
                             // element.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

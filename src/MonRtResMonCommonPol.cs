@@ -123,7 +123,7 @@ public class MonRtResMonCommonPol : ManagedObject {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
                 // dn. For example, dn "uni/fabric/moncommon/rtresMonCommonPol" gives rn
                 // "rtresMonCommonPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option) {
@@ -177,7 +177,7 @@ public class MonRtResMonCommonPol : ManagedObject {
                     case "rn":
                         // The fallback only works if dn appeared earlier in the attribute list. An
                         // empty rn read before dn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

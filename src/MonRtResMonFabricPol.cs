@@ -115,7 +115,7 @@ public class MonRtResMonFabricPol : ManagedObject {
             if (WriteXmlOption.All == option) {
                 // An empty rn is taken from dn, using the text after the last slash. For example,
                 // "a/b/rtresMonFabricPol" gives "rtresMonFabricPol".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option) {
@@ -168,7 +168,7 @@ public class MonRtResMonFabricPol : ManagedObject {
                     case "rn":
                         // The dn fallback depends on dn having come before rn in the attribute
                         // order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -117,7 +117,7 @@ public class MonRtResMonInfraPol : ManagedObject {
             if (WriteXmlOption.All == option) {
                 // Empty rn falls back to the last dn segment. For example, "x/y/rtresMonInfraPol"
                 // gives "rtresMonInfraPol". If both are empty, rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option) {
@@ -170,7 +170,7 @@ public class MonRtResMonInfraPol : ManagedObject {
                     case "rn":
                         // Works only when dn precedes rn in the reply. Otherwise an empty rn is
                         // kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

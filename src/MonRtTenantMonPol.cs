@@ -88,7 +88,7 @@ namespace Calranex.Aci {
     	    if ((option == WriteXmlOption.All)) {
                 // A missing rn is derived from dn by dropping everything up to the last slash,
                 // e.g. dn "a/b/rtfvTenantMonPol-[x]" gives "rtfvTenantMonPol-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
     	    if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -117,7 +117,7 @@ namespace Calranex.Aci {
                      case "modTs":  this.modTs = r.Value;  break;
                      // An empty rn attribute is replaced by the last segment of dn, but only if dn
                      // was read first; attribute order in the reply decides which value is used.
-                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;  break;
+                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                      case "status":  this.status = r.Value;  break;
                      case "tCl":  this.tCl = r.Value;  break;
                      case "tDn":  this.tDn = r.Value;  break;

@@ -84,7 +84,7 @@ namespace Calranex.Aci {
     	    if ((option == WriteXmlOption.All)) {
                 // Without a stored rn the tail of dn after its last slash is written, e.g.
                 // "x/rtfvToRemoteMonPol-[y]" gives "rtfvToRemoteMonPol-[y]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
     	    if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -113,7 +113,7 @@ namespace Calranex.Aci {
                      case "modTs":  this.modTs = r.Value;  break;
                      // An empty rn is filled from the last segment of dn only when dn appeared
                      // earlier among the attributes.
-                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;  break;
+                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                      case "status":  this.status = r.Value;  break;
                      case "tCl":  this.tCl = r.Value;  break;
                      case "tDn":  this.tDn = r.Value;  break;

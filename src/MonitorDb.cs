@@ -71,7 +71,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("name", name);
             }
     	    if ((option == WriteXmlOption.All)) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
     	    if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -96,7 +96,7 @@ namespace Calranex.Aci {
                      case "name":  this.name = r.Value;  break;
                      // An empty rn falls back to the tail of dn, but only when dn was read before
                      // rn.
-                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;  break;
+                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                      case "status":  this.status = r.Value;  break;
                      case "type":  this.type = r.Value;  break;
                      default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;

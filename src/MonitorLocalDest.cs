@@ -130,7 +130,7 @@ public class MonitorLocalDest : ManagedObject {
         if(option == WriteXmlOption.All){ 
             // When rn is empty but dn is set, rn is the last path segment of dn; for example
             // "a/b/ldst" gives "ldst". A dn without a slash is written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All){ 
             w.WriteAttributeString("spanCfgFailedBmp", spanCfgFailedBmp);
@@ -188,7 +188,7 @@ public class MonitorLocalDest : ManagedObject {
                 case "rn":
                     // This fallback only sees dn if the dn attribute came earlier in the element;
                     // attribute order in the XML decides whether an empty rn is rebuilt.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "spanCfgFailedBmp":
                     spanCfgFailedBmp = r.Value;

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 			{
                           // Writes the same rn that LoadFromXml would derive: when rn is empty and
                           // dn is set, the last path segment of dn is used.
-                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""): rn);
+                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 		}
 			if (option == WriteXmlOption.All)
 			{
@@ -186,7 +186,7 @@ namespace Calranex.Aci {
 					// An empty rn attribute is rebuilt from dn by stripping everything up to the
 					// last slash, so "sys/nd/inst/dom-x" gives "dom-x". This only works if dn
 					// arrived in an earlier attribute; otherwise rn stays empty.
-					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", ""): r.Value; break;
+					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
 					case "status": this.status = r.Value; break;
 					// Unknown attributes are kept in xtraProperty under a first-letter-uppercased
 					// key, so an attribute this class does not model survives a load.
@@ -426,7 +426,7 @@ namespace Calranex.Aci {
 			}
 			if (option == WriteXmlOption.All)
 			{
-                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""): rn);
+                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 		}
 			if (option == WriteXmlOption.All)
 			{
@@ -461,7 +461,7 @@ namespace Calranex.Aci {
 					case "operSt": this.operSt = r.Value; break;
 					// An empty rn is derived from the last segment of dn, which only works if dn
 					// was read first.
-					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", ""): r.Value; break;
+					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
 					case "status": this.status = r.Value; break;
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;					}
 				}
@@ -730,7 +730,7 @@ namespace Calranex.Aci {
 			{
                           // Writes a derived rn, the last segment of dn, when rn is empty and dn
                           // is set.
-                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""): rn);
+                          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 		}
 			if (option == WriteXmlOption.All)
 			{
@@ -772,7 +772,7 @@ namespace Calranex.Aci {
 					case "modTs": this.modTs = r.Value; break;
 					case "name": this.name = r.Value; break;
 					// The rn fallback depends on dn having been read before the rn attribute.
-					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", ""): r.Value; break;
+					case "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
 					case "solIntvl": this.solIntvl = r.Value; break;
 					case "solRetries": this.solRetries = r.Value; break;
 					case "status": this.status = r.Value; break;

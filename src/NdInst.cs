@@ -179,8 +179,8 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", operErr);
 			// When rn is empty but dn is set, rn is taken from the last dn segment: "sys/nd/inst"
-			// gives "inst". The greedy regex removes everything up to the last slash.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// gives "inst". The regex removes everything up to the last slash.
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -219,7 +219,7 @@ namespace Calranex.Aci {
        			    // Derives rn from dn only if "dn" appeared earlier in the attribute order. If
        			    // "rn" comes first and is empty, dn is still unset and rn stays empty.
        			    case "rn":
-       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break; }
+       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
        			    case "status":
        			          { this.status = r.Value; break; }
 					    // An unknown attribute is kept under its name with the first letter in

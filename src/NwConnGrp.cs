@@ -145,7 +145,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			// An empty rn is filled from the last dn segment: "sys/conng" gives "conng".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -178,7 +178,7 @@ namespace Calranex.Aci {
        			          { this.name = r.Value; break; }
        			    // The dn fallback applies only if "dn" was read before "rn".
        			    case "rn":
-       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break; }
+       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
        			    case "status":
        			          { this.status = r.Value; break; }
 					    // Unknown attributes are kept, with the first letter of the name in upper

@@ -177,10 +177,8 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("nativeEncap", nativeEncap);
-			// Here the rn is taken from dn, not from MakeRn. "sys/conng/path-[x]" gives
-			// "path-[x]", but a dn whose id contains a slash, such as "sys/conng/path-[eth1/5]",
-			// gives "5]" because the greedy regex cuts at the last slash.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// Here the rn is taken from dn, not from MakeRn.
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -220,7 +218,7 @@ namespace Calranex.Aci {
        			    // The dn fallback works only if "dn" came before "rn". The same last-slash
        			    // rule applies here.
        			    case "rn":
-       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break; }
+       			          { this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
        			    case "status":
        			          { this.status = r.Value; break; }
 					    // Unknown attributes are kept, with the first letter of the name in upper

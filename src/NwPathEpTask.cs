@@ -293,7 +293,7 @@ namespace Calranex.Aci
 				// When rn is empty but dn is known, the last path segment of dn is written
 				// instead. For example, dn "x/y/nwPathEpTask-updatePathEp" gives rn
 				// "nwPathEpTask-updatePathEp".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -396,7 +396,7 @@ namespace Calranex.Aci
 							// The fallback to dn only works if the dn attribute came earlier in
 							// the element. Otherwise dn is still unset here and the empty value is
 							// kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

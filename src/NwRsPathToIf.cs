@@ -128,7 +128,7 @@ namespace Calranex.Aci {
 			// When rn is unset but dn is known, the last dn segment is written instead. For
 			// example, dn "a/b/c" gives rn "c".
 			if ( option == WriteXmlOption.All ) 
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if ( option == WriteXmlOption.All ) 
 			   w.WriteAttributeString("state",  state);
 			if ( option == WriteXmlOption.All ) 
@@ -169,7 +169,7 @@ namespace Calranex.Aci {
 					  case "rType"   :  rType  = r.Value;  break;
 					  // The dn fallback works only if the dn attribute was read before rn. If dn
 					  // comes later, an empty rn stays empty.
-					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : r.Value; break;
+					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					  case "state"   :  state  = r.Value;  break;
 					  case "stateQual"   :  stateQual  = r.Value;  break;
 					  case "status"   :  status  = r.Value;  break;

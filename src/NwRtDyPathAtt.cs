@@ -100,7 +100,7 @@ namespace Calranex.Aci {
 			   w.WriteAttributeString("parentSKey",  parentSKey);
 			// Falls back to the text after the last '/' of dn. For example, dn "x/y/z" gives "z".
 			if ( option == WriteXmlOption.All ) 
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if ( option == WriteXmlOption.All ) 
 			   w.WriteAttributeString("status",  status);
 			if ( option == WriteXmlOption.All ) 
@@ -127,7 +127,7 @@ namespace Calranex.Aci {
 					  case "modTs"   :  modTs  = r.Value;  break;
 					  case "parentSKey"   :  parentSKey  = r.Value;  break;
 					  // The fallback uses dn only if the dn attribute preceded rn in the element.
-					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : r.Value; break;
+					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					  case "status"   :  status  = r.Value;  break;
 					  case "tCl"   :  tCl  = r.Value;  break;
 					  case "tDn"   :  tDn  = r.Value;  break;

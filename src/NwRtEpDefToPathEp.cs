@@ -99,7 +99,7 @@ namespace Calranex.Aci {
 			   w.WriteAttributeString("parentSKey",  parentSKey);
 			// An unset rn is replaced by the last dn segment. For example, dn "m/n" gives "n".
 			if ( option == WriteXmlOption.All ) 
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if ( option == WriteXmlOption.All ) 
 			   w.WriteAttributeString("status",  status);
 			if ( option == WriteXmlOption.All ) 
@@ -127,7 +127,7 @@ namespace Calranex.Aci {
 					  case "parentSKey"   :  parentSKey  = r.Value;  break;
 					  // The dn fallback applies only when dn appeared earlier in the attribute
 					  // order than rn.
-					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^.*/","") : r.Value; break;
+					  case "rn"   :   rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					  case "status"   :  status  = r.Value;  break;
 					  case "tCl"   :  tCl  = r.Value;  break;
 					  case "tDn"   :  tDn  = r.Value;  break;

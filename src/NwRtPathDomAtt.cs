@@ -163,7 +163,7 @@ namespace Calranex.Aci {
             // When rn is empty, the last dn segment stands in for it, for example
             // "uni/x/rtl2PathDomAtt-[a]" gives "rtl2PathDomAtt-[a]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString ("status", this.status);
@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn falls back to the tail of dn only if dn was read
                             // earlier, so attribute order decides the result.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

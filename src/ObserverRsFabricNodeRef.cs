@@ -195,9 +195,9 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {w.WriteAttributeString("rType", rType);
                           }
             // When rn is empty but dn is set, rn is taken from dn after its last slash, because
-            // the greedy pattern removes everything up to that slash. For example, "a/b/c" gives
-            // "c". When both are empty, the empty rn is written as it is.
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+            // the pattern removes everything up to that slash. For example, "a/b/c" gives "c".
+            // When both are empty, the empty rn is written as it is.
+            if(option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                           }
             if(option == WriteXmlOption.All) {w.WriteAttributeString("state", state);
                           }
@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The fallback works only if dn appeared earlier among the attributes. If
                         // rn comes first and is empty, rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

@@ -183,7 +183,7 @@ namespace Calranex.Aci {
                           }
             // When rn is empty and dn is set, the text after the last slash of dn is written. For
             // example, "a/otopo" gives "otopo".
-            if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+            if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                           }
             // The float is written in invariant form, for example 0.5 as "0.5", never with a
             // locale decimal comma.
@@ -244,7 +244,7 @@ namespace Calranex.Aci {
                     
                     case "rn":
                         // The fallback to dn works only when dn was read before rn.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "spineCoeff":

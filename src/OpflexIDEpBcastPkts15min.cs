@@ -245,10 +245,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            // An empty rn is rebuilt from the last dn segment. The greedy pattern strips
-            // everything up to the last slash, so dn "a/b/c" gives rn "c". If dn is also empty,
-            // the empty or null rn is written as it is.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // An empty rn is rebuilt from the last dn segment. The pattern strips everything up
+            // to the last slash, so dn "a/b/c" gives rn "c". If dn is also empty, the empty or
+            // null rn is written as it is.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxAvg", XmlConvert.ToString(this.rxAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxBase", XmlConvert.ToString(this.rxBase));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxCum", XmlConvert.ToString(this.rxCum));
@@ -339,7 +339,7 @@ namespace Calranex.Aci
                             // This fallback can only use dn if the dn attribute has already been
                             // read. If rn comes first in the element, dn may still be unset and
                             // the empty rn is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "rxAvg":

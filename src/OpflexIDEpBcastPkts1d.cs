@@ -293,7 +293,7 @@ namespace Calranex.Aci
 
             // This mirrors the rn fallback in LoadFromXml. When rn is empty but dn is set, the
             // last dn segment is written, so "a/b/c" writes "c".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString((ulong)this.rxAvg));
 
@@ -395,9 +395,8 @@ namespace Calranex.Aci
                      case "rn":
                         // The dn fallback only works if the dn attribute came earlier in the
                         // element. If rn is empty and dn is not yet read, rn stays empty. The
-                        // greedy pattern strips everything up to the last slash, so "a/b/c" gives
-                        // "c".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        // pattern strips everything up to the last slash, so "a/b/c" gives "c".
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                      case "rxAvg":

@@ -354,7 +354,7 @@ public class OpflexIDEpBcastPkts1h : ManagedObject {
         // The same fallback as in LoadFromXml: an empty rn is written as the text after the last
         // slash of dn, so dn "x/y/z" writes rn "z". The stored rn field itself is not changed.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rxAvg", XmlConvert.ToString(rxAvg));
         if (option == WriteXmlOption.All)
@@ -448,7 +448,7 @@ public class OpflexIDEpBcastPkts1h : ManagedObject {
                         // When rn is empty but dn was already read, the last path segment of dn is
                         // used, so dn "x/y/z" gives rn "z". This depends on attribute order: if rn
                         // comes before dn in the element, dn is still unset and rn stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxAvg":
                         rxAvg = (ulong)XmlConvert.ToUInt64(r.Value);

@@ -488,7 +488,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && string.IsNullOrEmpty(this.dn))==false) 
                                     ? (string.IsNullOrEmpty(this.rn) 
-                                        ? Regex.Replace(this.dn, "^.*/", "") : this.rn) : this.rn);
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn) : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -647,7 +647,7 @@ namespace Calranex.Aci {
                             // from dn if the dn attribute came earlier in the same element;
                             // otherwise this.dn still holds whatever it had before this call.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(this.dn))==false) ? 
-                                (string.IsNullOrEmpty(r.Value) ? Regex.Replace(this.dn, "^.*/", "") : r.Value) : r.Value;
+                                (string.IsNullOrEmpty(r.Value) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value) : r.Value;
                             break;
                         
                         case "rxAvg":

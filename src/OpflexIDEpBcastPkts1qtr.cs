@@ -366,9 +366,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // When rn is empty but dn is set, rn is derived from dn by deleting everything up to
-            // and including the last slash. The pattern is greedy, so "a/b/c" becomes "c". A dn
-            // with no slash is written unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // and including the last slash. A dn with no slash is written unchanged.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString(this.rxAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxBase", System.Xml.XmlConvert.ToString(this.rxBase));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxCum", System.Xml.XmlConvert.ToString(this.rxCum));
@@ -453,7 +452,7 @@ namespace Calranex.Aci
                     // The same derivation as in WriteXml. It depends on dn already being read, so
                     // it only applies when the dn attribute comes before rn in the element. If rn
                     // arrives first, an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
     case "rxAvg":

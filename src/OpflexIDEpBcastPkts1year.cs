@@ -178,7 +178,7 @@ namespace Calranex.Aci {
             // When rn is unset but dn is known, rn is written as everything after the last slash
             // of dn, e.g. dn "a/b/c" gives rn "c"; an explicit rn always wins over the derived
             // one.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") :rn);
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("rxAvg", XmlConvert.ToString( rxAvg));
             if (WriteXmlOption.All == option) w.WriteAttributeString("rxBase", XmlConvert.ToString( rxBase));
             if (WriteXmlOption.All == option) w.WriteAttributeString("rxCum", XmlConvert.ToString( rxCum));
@@ -231,7 +231,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute falls back to the tail of dn after its last slash,
                         // but only if dn was read earlier in the attribute list; if rn comes
                         // before dn, the empty value is kept.
-                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") :r.Value; break;
+                        case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :r.Value; break;
                         case "rxAvg" : this.rxAvg = XmlConvert.ToUInt64( r.Value); break;
                         case "rxBase" : this.rxBase = XmlConvert.ToUInt64( r.Value); break;
                         case "rxCum" : this.rxCum = XmlConvert.ToUInt64( r.Value); break;

@@ -282,7 +282,7 @@ namespace Calranex.Aci {
             // slash. For example, a dn of "a/b/c" gives "c". A dn with no slash is used whole. If
             // both are empty, rn is written as it stands.
             if (option == WriteXmlOption.All) 
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             
             if (option == WriteXmlOption.All) 
                 w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString(this.rxAvg));
@@ -411,7 +411,7 @@ namespace Calranex.Aci {
                             // Uses the dn only if the dn attribute came before rn in the document.
                             // If rn comes first and is empty, it stays empty, because dn has not
                             // been read yet.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "rxAvg":
                             this.rxAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

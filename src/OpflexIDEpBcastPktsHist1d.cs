@@ -273,7 +273,7 @@ namespace Calranex.Aci
             // text after the last slash of dn is written. If dn has no slash, the whole dn is
             // written as rn.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("rxAvg",
@@ -417,7 +417,7 @@ namespace Calranex.Aci
                             // "HDopflexIDEpBcastPkts1d-3". This only works when the dn attribute
                             // comes before rn in the element, because attributes are visited in
                             // document order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxAvg":
                             this.rxAvg = System.Xml.XmlConvert.ToUInt64(r.Value);

@@ -233,7 +233,7 @@ namespace Calranex.Aci
 				// everything up to and including the final slash is removed, so
 				// "a/b/HDopflexIDEpBcastPkts1h-3" gives "HDopflexIDEpBcastPkts1h-3". A dn with no
 				// slash is emitted whole.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn.ToString(), @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn.ToString(), @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option ==  WriteXmlOption.All)
 			{
@@ -357,7 +357,7 @@ namespace Calranex.Aci
 						// An empty rn attribute falls back to the tail of dn, but only if dn was
 						// already read; attributes are handled in document order, so an rn that
 						// comes before dn keeps its empty value.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn.ToString(), @"^.*/", "") : r.Value; 
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn.ToString(), @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 						break;
 					case "rxAvg":
 						rxAvg = XmlConvert.ToUInt64(r.Value); 

@@ -585,7 +585,7 @@ namespace Calranex.Aci
                 // An empty rn is written as the text after the last slash in dn, so a loaded
                 // object that held only dn still writes both. When dn is also empty, the stored rn
                 // is written as it is.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == Calranex.Aci.WriteXmlOption.All))
             {
@@ -722,7 +722,7 @@ namespace Calranex.Aci
                             // "a/b/HDopflexIDEpBcastPkts1mo-3" gives "HDopflexIDEpBcastPkts1mo-3".
                             // This works only when the dn attribute comes earlier in the element
                             // than rn.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "rxAvg":
                             this.rxAvg = XmlConvert.ToUInt64(r.Value);

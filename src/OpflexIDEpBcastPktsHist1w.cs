@@ -357,10 +357,10 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // If rn is empty but dn is set, rn is rebuilt from dn. The greedy pattern strips
+                // If rn is empty but dn is set, rn is rebuilt from dn. The pattern strips
                 // everything up to the last slash. For example, dn "x/y/HDopflexIDEpBcastPkts1w-3"
                 // gives rn "HDopflexIDEpBcastPkts1w-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -511,7 +511,7 @@ namespace Calranex.Aci
                                 // An empty rn falls back to the part of dn after the last slash.
                                 // This works only if dn came earlier in the attribute list or was
                                 // already set. Otherwise the empty value is stored as it is.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "rxAvg":

@@ -201,7 +201,7 @@ public class OpflexIDEpBcastPktsHist1year : ManagedObject {
         if (WriteXmlOption.All == option) { w.WriteAttributeString("modTs", modTs); }
         if (WriteXmlOption.All == option) { w.WriteAttributeString("repIntvEnd", repIntvEnd); }
         if (WriteXmlOption.All == option) { w.WriteAttributeString("repIntvStart", repIntvStart); }
-        if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (WriteXmlOption.All == option) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (WriteXmlOption.All == option) { w.WriteAttributeString("rxAvg", XmlConvert.ToString(rxAvg)); }
         if (WriteXmlOption.All == option) { w.WriteAttributeString("rxCum", XmlConvert.ToString(rxCum)); }
         if (WriteXmlOption.All == option) { w.WriteAttributeString("rxMax", XmlConvert.ToString(rxMax)); }
@@ -269,7 +269,7 @@ public class OpflexIDEpBcastPktsHist1year : ManagedObject {
                         // This uses the same dn fallback as WriteXml, but it only works when dn
                         // was read before rn in the attribute order. If rn arrives first with an
                         // empty value and dn comes later, rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "rxAvg":
                         rxAvg = XmlConvert.ToUInt64(r.Value);

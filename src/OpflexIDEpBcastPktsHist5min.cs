@@ -480,7 +480,7 @@ namespace Calranex.Aci{
 				// When rn is empty but dn is set, rn is taken from dn by stripping everything up
 				// to the last slash. For example, dn "x/y/HDopflexIDEpBcastPkts5min-3" yields
 				// "HDopflexIDEpBcastPkts5min-3". The stored rn field is not changed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -609,7 +609,7 @@ namespace Calranex.Aci{
 							// The fallback to dn works only if the dn attribute came earlier in
 							// the element. If rn is empty and appears before dn, rn stays empty
 							// because dn has not been read yet.
-							this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "rxAvg":
 							this.rxAvg = XmlConvert.ToUInt64(r.Value);

@@ -497,7 +497,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the rn is taken from dn as everything after the
                 // last slash; for example, a dn of "a/b/idepcntr-x" gives "idepcntr-x".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & Calranex.Aci.ManagedObject.FLD_MASK0_STATUS) != 0)
             {
@@ -612,7 +612,7 @@ namespace Calranex.Aci
                             // still gets a usable rn. This only works if the dn attribute came
                             // earlier in the element, because attributes are read in document
                             // order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

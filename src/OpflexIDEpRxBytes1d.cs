@@ -521,7 +521,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 // The same fallback is applied on output: an empty rn is written as the last
                 // segment of dn, so the emitted rn is not empty when dn is set. The stored field
                 // itself is not changed.
-                w.WriteAttributeString("rn", ( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", ( String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
            
 
@@ -639,7 +639,7 @@ SetHandle(Acihandle);
                    // last slash. For example, a dn of "a/b/c" gives "c". This only works when the
                    // dn attribute came earlier in the element, because attributes are handled in
                    // document order.
-                   rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                   rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
                 case "status":

@@ -489,7 +489,7 @@ namespace Calranex.Aci {
             // rn is derived at write time in the same way as in LoadFromXml. If rn is null or
             // empty and dn is set, the text after the last slash of dn is written. For example, dn
             // "a/b/c" writes rn "c". If both are empty, rn is written as it stands.
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         }
             if ((WriteXmlOption.All == option)) {
             w.WriteAttributeString("status", status);
@@ -559,7 +559,7 @@ namespace Calranex.Aci {
                     // "uni/x/y" with an empty rn gives "y", because the pattern strips everything
                     // up to the final slash. If rn comes before dn in the reply, dn is still null
                     // at that point, so rn stays empty.
-                    case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value); break;
+                    case "rn": rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); break;
                     case "status": status = r.Value; break;
                     // Attributes this class does not know about are kept rather than dropped. They
                     // use the same first-letter-raised key as conversion failures.

@@ -181,10 +181,10 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // This uses the same fallback as loading. If rn is empty and dn is set, the greedy
+                // This uses the same fallback as loading. If rn is empty and dn is set, the
                 // pattern strips dn back to its last segment, so "x/y/z" is written as "z". If
                 // both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -294,7 +294,7 @@ namespace Calranex.Aci
                             // and including the last slash, so dn "a/b/c" gives "c". This works
                             // only if the dn attribute came earlier in this element. Otherwise dn
                             // is still unset at this point and rn keeps the empty value.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value;
                             break;

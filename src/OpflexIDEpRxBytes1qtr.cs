@@ -224,7 +224,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, the written rn is the last path segment of dn;
                 // for dn "a/b/c" it is "c". A dn with no slash is written whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -301,7 +301,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last segment of dn, but
                             // only if dn was read earlier in the attribute order; if rn comes
                             // before dn, rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -256,7 +256,7 @@ namespace Calranex.Aci
                 // for example "a/b/c" gives "c"; otherwise rn is written as it stands, even if
                 // null or empty.
                 if(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                    w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", "")); 
+                    w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); 
                 } else {
                         w.WriteAttributeString("rn", rn);
                 }
@@ -340,7 +340,7 @@ namespace Calranex.Aci
                         // An empty rn attribute falls back to the last segment of dn, but only if
                         // dn was read earlier in the attribute order; if rn comes before dn, rn
                         // stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -240,10 +240,9 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", repIntvStart);
             
             // When rn is unset but dn is known, the written rn is taken from dn by removing
-            // everything up to and including the last slash. The pattern is greedy, so "a/b/c"
-            // gives "c", and a dn with no slash is written unchanged.
+            // everything up to and including the last slash.
             if (option==WriteXmlOption.All)
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             // Children are written after all attributes and before the end tag. The XmlWriter does
@@ -338,7 +337,7 @@ namespace Calranex.Aci {
                         // attribute was read earlier in this loop. If rn comes before dn in the
                         // element, dn is still unset at this point and the empty value is kept as
                         // it is.
-                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value);
+                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
                         break;
                     case "status":
                         status = r.Value;

@@ -297,7 +297,7 @@ namespace Calranex.Aci
 				// When rn is null or empty but dn is set, the written rn is the last dn segment:
 				// the regex drops everything up to the final slash, so "a/b/c" gives "c". An
 				// explicit rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);            
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);            
 			}
 			if (option == WriteXmlOption.All)           
 			{                
@@ -422,7 +422,7 @@ namespace Calranex.Aci
 							// only if dn was read earlier in the same element; when rn comes first
 							// and is empty, it stays empty. A non-empty rn value is always kept as
 							// given.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : (r.Value);
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
 							break;
 						}
 						case "status":

@@ -86,10 +86,8 @@ public class OpflexIDEpRxBytesHist15min : ManagedObject {
 		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-		// When rn is empty, it is derived from the last path segment of dn. Because the pattern is
-		// greedy, it strips everything up to the final slash: dn "x/y/HDopflexIDEpRxBytes15min-3"
-		// gives "HDopflexIDEpRxBytes15min-3".
-		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		// When rn is empty, it is derived from the last path segment of dn.
+		if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
 		childWriteXml(w, option);
@@ -124,7 +122,7 @@ public class OpflexIDEpRxBytesHist15min : ManagedObject {
 					case "repIntvStart": repIntvStart = r.Value; break;
 					// This fallback only works if dn has already been read. If rn comes before dn
 					// among the attributes, dn is still empty and an empty rn stays empty.
-					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+					case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "status": status = r.Value; break;
 					// Unknown attributes are not dropped. They are kept under their name with the
 					// first letter raised, so "fooBar" is stored as "FooBar".

@@ -284,7 +284,7 @@ public  string RepIntvStart
             // When rn was never set but dn is, the written rn is the text after the last slash of
             // dn; for example a dn ending in "/HDopflexIDEpRxBytes1d-3" writes rn
             // "HDopflexIDEpRxBytes1d-3".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -364,7 +364,7 @@ public  string RepIntvStart
                     // An empty rn attribute is replaced by the last path segment of dn, so dn must
                     // already be set; if rn arrives before dn in the attribute order, the empty
                     // value is kept as is.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

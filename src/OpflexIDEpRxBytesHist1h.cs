@@ -336,7 +336,7 @@ namespace Calranex.Aci
 				// When rn is unset, the text after the last slash of dn is written instead. For
 				// example, a dn of "a/b/HDopflexIDEpRxBytes1h-3" gives "HDopflexIDEpRxBytes1h-3".
 				// If dn is also empty, rn is written unchanged.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -416,7 +416,7 @@ namespace Calranex.Aci
 					// An empty rn attribute is replaced by the last segment of dn, but only when
 					// dn was already read. Attributes are read in document order, so dn must come
 					// before rn in the element for this to apply.
-					rn = (((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+					rn = (((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 					break;
 				case "status":
 					status = r.Value;

@@ -174,7 +174,7 @@ namespace Calranex.Aci
 	if (option == WriteXmlOption.All) {
 		// The same fallback is used on output: an empty rn is written as the text after the last
 		// slash of dn, so a record that only ever received dn still emits an rn.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", status);
@@ -247,7 +247,7 @@ namespace Calranex.Aci
 				// only works if dn was already read, so it depends on dn coming before rn in the
 				// attribute order. For example, dn "topo/x/HDopflexIDEpRxBytes1mo-3" gives rn
 				// "HDopflexIDEpRxBytes1mo-3".
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status":
 				this.status = r.Value;

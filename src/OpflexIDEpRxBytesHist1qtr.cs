@@ -221,7 +221,7 @@ namespace Calranex.Aci
             // "a/b/HDopflexIDEpRxBytes1qtr-3" yields "HDopflexIDEpRxBytes1qtr-3". An rn of null
             // with no dn is passed straight to the writer.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", this.status);
             // Children are written after the attributes, since XmlWriter rejects attributes once
@@ -261,7 +261,7 @@ namespace Calranex.Aci
                         // The same fallback applies on load, but it reads this.dn as already set,
                         // so it only takes effect when the dn attribute comes before rn in the
                         // element; if rn comes first, an empty value stays empty.
-                        case  "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;  break;
+                        case  "rn": this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                         case  "status": this.status = (r.Value);  break;
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }

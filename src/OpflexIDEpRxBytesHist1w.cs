@@ -400,7 +400,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // The same rn fallback applies on write, taking the text after the last slash of
                 // dn. If both rn and dn are empty, rn is written as is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -473,7 +473,7 @@ namespace Calranex.Aci {
                             // slash, so a dn ending in "/HDopflexIDEpRxBytes1w-3" gives
                             // "HDopflexIDEpRxBytes1w-3". This only works if dn was read first,
                             // that is, if dn appears before rn in the element.
-                            rn = String.IsNullOrEmpty(r.Value)  && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value)  && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -431,8 +431,8 @@ namespace Calranex.Aci {
                 }
                 if (option == WriteXmlOption.All) {
                     // When rn is empty but dn is set, the last dn segment is written instead. The
-                    // same greedy strip up to the final slash is used when loading.
-                    w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+                    // same strip up to the final slash is used when loading.
+                    w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("status", status);
@@ -521,10 +521,10 @@ namespace Calranex.Aci {
                                  break;
                             case "rn":
                                  // An empty rn is rebuilt from dn only if dn was read earlier in
-                                 // the attribute order. The greedy pattern strips everything
-                                 // through the last slash, so dn "a/b/HDopflexIDEpRxBytes1year-3"
-                                 // gives "HDopflexIDEpRxBytes1year-3".
-                                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;  
+                                 // the attribute order. The pattern strips everything through the
+                                 // last slash, so dn "a/b/HDopflexIDEpRxBytes1year-3" gives
+                                 // "HDopflexIDEpRxBytes1year-3".
+                                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  
                                  break;
                             case "status":
                                  status = r.Value;

@@ -477,7 +477,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // The same rule applies on output: when rn is empty and dn is set, the written rn
                 // is the last path segment of dn. The stored rn field itself is not changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",string.Empty) : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",string.Empty) : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -668,7 +668,7 @@ namespace Calranex.Aci {
                         this.repIntvStart = r.Value;
                         break;
                         case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",string.Empty) : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",string.Empty) : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

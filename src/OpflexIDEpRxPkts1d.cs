@@ -233,7 +233,7 @@ namespace Calranex.Aci
             // This applies the same rule as reading. An empty or null rn with a non-empty dn is
             // written as the text after dn's last slash. For example, dn "x/y/z" writes rn "z",
             // and a dn with no slash is written whole. The rn field itself is not changed here.
-            if (option == WriteXmlOption.All)  w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All)  w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)  w.WriteAttributeString("status",status);
             if (option == WriteXmlOption.All)  w.WriteAttributeString("ucastAvg", XmlConvert.ToString(ucastAvg));
             if (option == WriteXmlOption.All)  w.WriteAttributeString("ucastBase", XmlConvert.ToString(ucastBase));
@@ -412,7 +412,7 @@ namespace Calranex.Aci
 	                      // segment of dn, so dn "uni/a/b" gives rn "b". This only works if dn was
 	                      // read earlier in the attribute order. If rn comes first, dn is still
 	                      // unset or holds an older value, and the empty rn is kept as it is.
-	                      rn= (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                      rn= (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                      break;
 	                  case "status":
 	                      status= r.Value;

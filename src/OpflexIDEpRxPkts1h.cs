@@ -1592,9 +1592,9 @@ namespace Calranex.Aci {
             }
             if( WriteXmlOption.All == option ) {
                 // When rn is empty it is derived from dn by removing everything up to and
-                // including the last '/'. The match is greedy, so "a/b/c" gives "c". A dn with no
-                // '/' is written back unchanged. If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // including the last '/'. A dn with no '/' is written back unchanged. If both are
+                // empty, rn is written as it stands.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if( WriteXmlOption.All == option ) {
                 // Status is the only property whose meta is ReadWrite. It is still written only in
@@ -1855,7 +1855,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute is replaced by the last segment of dn, as in
                             // WriteXml: "x/y/z" gives "z". This only works if dn was set before
                             // this attribute was reached. Otherwise the empty value is stored.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -281,7 +281,7 @@ namespace Calranex.Aci {
                     if ((option == WriteXmlOption.All))
                w.WriteAttributeString("repIntvStart", this.RepIntvStart);
                     if ((option == WriteXmlOption.All))
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     if ((option == WriteXmlOption.All))
                w.WriteAttributeString("status", this.status);
                     if ((option == WriteXmlOption.All))
@@ -463,7 +463,7 @@ namespace Calranex.Aci {
                                     // gives rn "c". This only works if the dn attribute came
                                     // earlier in the same element, because attributes are handled
                                     // in document order.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                             case "status":
                                     this.status = r.Value;

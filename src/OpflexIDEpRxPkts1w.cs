@@ -729,7 +729,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("pktsTrBase", XmlConvert.ToString(this.pktsTrBase));
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("ucastAvg", XmlConvert.ToString(this.ucastAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("ucastBase", XmlConvert.ToString(this.ucastBase));
@@ -822,7 +822,7 @@ namespace Calranex.Aci
                   case "repIntvStart": this.repIntvStart = r.Value; continue;
                   // The fallback to dn works only if the dn attribute came earlier in the element.
                   // If rn comes first, dn is still unset and the empty rn is kept.
-                  case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; continue;
+                  case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; continue;
                   case "status": this.status = r.Value; continue;
                   case "ucastAvg": this.ucastAvg = XmlConvert.ToUInt64(r.Value); continue;
                   case "ucastBase": this.ucastBase = XmlConvert.ToUInt64(r.Value); continue;

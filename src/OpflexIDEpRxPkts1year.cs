@@ -923,10 +923,9 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // The same fallback is applied on output, so an object whose rn was never filled
-                // still writes one. For example, a dn of "a/b/c" writes rn="c". The regex is
-                // greedy, so everything up to the last slash is removed. A dn with no slash is
-                // written unchanged as the rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // still writes one. For example, a dn of "a/b/c" writes rn="c". A dn with no
+                // slash is written unchanged as the rn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 // status is the one property marked read-write in the metadata. Here it is written
@@ -1132,7 +1131,7 @@ namespace Calranex.Aci {
                             // only if the dn attribute comes before rn in the element. If rn is
                             // read first, dn is still unset and rn keeps the empty value it was
                             // given.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

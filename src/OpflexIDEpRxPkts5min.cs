@@ -220,7 +220,7 @@ namespace Calranex.Aci
             // An empty rn is derived from dn by greedily stripping everything up to the last
             // slash. For example, "a/b/c" becomes "c". If dn is also empty, rn is written as it
             // stands.
-            if(WriteXmlOption.All==option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if(WriteXmlOption.All==option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(WriteXmlOption.All==option) w.WriteAttributeString("status", status);
             if(WriteXmlOption.All==option) w.WriteAttributeString("ucastAvg", XmlConvert.ToString(ucastAvg));
             if(WriteXmlOption.All==option) w.WriteAttributeString("ucastBase", XmlConvert.ToString(ucastBase));
@@ -395,7 +395,7 @@ namespace Calranex.Aci
                             // This fallback only works if the dn attribute came before rn in the
                             // element. If an empty rn arrives first, dn is still null here and rn
                             // stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

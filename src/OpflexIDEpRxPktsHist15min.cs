@@ -498,10 +498,10 @@ namespace Calranex.Aci {
         w.WriteAttributeString("repIntvStart", this.repIntvStart);
       }
       if (option == WriteXmlOption.All) {
-        // When rn is empty but dn is set, the greedy pattern strips everything up to the last '/'.
-        // For example, a dn of "a/b/HDopflexIDEpRxPkts15min-3" gives an rn of
+        // When rn is empty but dn is set, the pattern strips everything up to the last '/'. For
+        // example, a dn of "a/b/HDopflexIDEpRxPkts15min-3" gives an rn of
         // "HDopflexIDEpRxPkts15min-3".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", this.status);
@@ -658,7 +658,7 @@ namespace Calranex.Aci {
           case "rn":
             // This fallback sees dn only if the dn attribute came earlier on the element. If rn
             // arrives empty before dn, rn stays empty.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; 
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
             break;
           case "status":
             this.status = r.Value; 

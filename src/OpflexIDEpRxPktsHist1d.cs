@@ -566,7 +566,7 @@ namespace Calranex.Aci {
 			// An empty rn is written as the last path segment of dn, using the same rule as the
 			// reader. When both rn and dn are empty, the empty rn is written unchanged.
 			if ( option == WriteXmlOption.All )   
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 			if ( option == WriteXmlOption.All )   
 			    w.WriteAttributeString("status", this.status);
@@ -740,7 +740,7 @@ namespace Calranex.Aci {
 						// dn. For example, a dn of "a/b/HDopflexIDEpRxPkts1d-3" gives
 						// "HDopflexIDEpRxPkts1d-3". This works only if dn was read earlier in the
 						// attribute order, so an empty rn that comes before dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;						
+						rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;						
 						break;						
 						case "status":
 						status = r.Value;						

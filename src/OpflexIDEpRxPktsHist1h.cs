@@ -474,7 +474,7 @@ namespace Calranex.Aci
                 // An empty rn is written as the last segment of dn, so the output carries a
                 // relative name even when only dn was loaded. If both are empty, the empty rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -653,7 +653,7 @@ namespace Calranex.Aci
                     // "a/b/HDopflexIDEpRxPkts1h-3" that is "HDopflexIDEpRxPkts1h-3". This only
                     // works if dn was read earlier in the attribute order, otherwise rn stays
                     // empty.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case  "status":
                     this.status = r.Value;

@@ -605,9 +605,8 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 					// When rn is missing, it is derived from the part of dn after the last '/'.
 					// For example, dn "a/b/HDopflexIDEpRxPkts1w-3" gives rn
-					// "HDopflexIDEpRxPkts1w-3". The pattern is greedy, so only the final segment
-					// remains. A dn with no '/' is written unchanged.
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					// "HDopflexIDEpRxPkts1w-3". A dn with no '/' is written unchanged.
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", status);
@@ -781,7 +780,7 @@ namespace Calranex.Aci {
 				// The fallback uses whatever dn holds at this moment. It derives from the newly
 				// read dn only when the dn attribute comes before rn in the element. Otherwise it
 				// uses the dn from before the load, or keeps the empty value.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				status = r.Value;

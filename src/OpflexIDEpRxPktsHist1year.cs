@@ -862,7 +862,7 @@ namespace Calranex.Aci
 			{
 				// Same fallback as on load. An empty rn is written as the last segment of dn, so
 				// the output carries a usable rn even when only dn was set.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -1091,7 +1091,7 @@ namespace Calranex.Aci
 						// "a/b/HDopflexIDEpRxPkts1year-3" gives "HDopflexIDEpRxPkts1year-3". This
 						// only works if dn was read before rn, which depends on attribute order.
 						// WriteXml emits dn before rn, so its own output loads back correctly.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 						case "status":

@@ -328,9 +328,8 @@ public class OpflexIDEpRxPktsHist5min : ManagedObject {
             }
             if(option == WriteXmlOption.All) {
                 // On write the same fallback applies: if rn is null or empty but dn is not, the
-                // text after the last "/" of dn is written as rn. The Regex is greedy, so only the
-                // final segment survives even when dn has several slashes.
-                w.WriteAttributeString("rn", ((null == this.rn || "".Equals(rn)) && !(null == this.dn || "".Equals(dn)))? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // text after the last "/" of dn is written as rn.
+                w.WriteAttributeString("rn", ((null == this.rn || "".Equals(rn)) && !(null == this.dn || "".Equals(dn)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -490,7 +489,7 @@ public class OpflexIDEpRxPktsHist5min : ManagedObject {
                         // "HDopflexIDEpRxPkts5min-3". This relies on dn being read before rn;
                         // attributes are taken in document order, so if rn comes first the
                         // fallback sees no dn and the empty value is stored as is.
-                        this.rn = ((null == r.Value || "".Equals(r.Value)) && !(null == this.dn || "".Equals(dn)))? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = ((null == r.Value || "".Equals(r.Value)) && !(null == this.dn || "".Equals(dn)))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -303,7 +303,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// An empty rn is filled from dn the same way on output, by removing everything up to
 			// the last slash, so a record loaded without rn still writes one.
-			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			if (WriteXmlOption.All == option) w.WriteAttributeString("status", this.status);
 			// Children are written inside this element, after the attributes, because no attribute
 			// can be added once child content has started.
@@ -405,7 +405,7 @@ namespace Calranex.Aci
 							// path segment of dn, for example a dn of "a/b/CDx" gives "CDx". This
 							// depends on dn appearing before rn among the attributes; if rn comes
 							// first, the empty value is stored as is.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 
 						case "status":

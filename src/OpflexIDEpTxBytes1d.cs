@@ -353,7 +353,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	   // When rn was never set but dn was, the relative name is derived from dn by dropping
 	   // everything up to the last slash, e.g. dn "uni/tn-a/ep-1" writes rn "ep-1"; an explicit rn
 	   // always wins.
-	   w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+	   w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
    if (option == WriteXmlOption.All) {
 	   w.WriteAttributeString("status", this.status); }
    // Children are written after all attributes, because an XmlWriter cannot add attributes once
@@ -431,7 +431,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 				// An empty rn attribute falls back to the last dn segment, but only if dn was read
 				// earlier in the attribute order; if rn comes before dn, dn is still unset here
 				// and the empty value is kept.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		break;
 		 case "status":
 				this.status = r.Value;

@@ -204,7 +204,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option ) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if (WriteXmlOption.All == option ) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // Same derivation as on load: with no rn but a dn of "x/y", rn is written as "y".
-            if (WriteXmlOption.All == option ) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if (WriteXmlOption.All == option ) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (WriteXmlOption.All == option ) { w.WriteAttributeString("status", this.status); }
 
             // Children go inside this element, so this call must stay between the start and end
@@ -297,7 +297,7 @@ namespace Calranex.Aci
                         // "c". This only works if dn appeared earlier in the attribute order. If
                         // rn comes first, dn is still unset and the empty value is stored as is.
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
 			    this.status = r.Value;

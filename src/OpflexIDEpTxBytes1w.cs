@@ -378,7 +378,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// When rn is null or empty and dn is set, the written rn is the last path segment
 				// of dn, so "a/b/c" gives "c"; an rn that was loaded or set is written unchanged.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option == WriteXmlOption.All) {
@@ -480,7 +480,7 @@ namespace Calranex.Aci
 		        		// The rn fallback here uses dn as already read, so it only takes effect
 		        		// when the dn attribute comes before rn in the element; if rn comes first,
 		        		// an empty rn is stored as is.
-		        		this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+		        		this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	        			break;
 	
 	        			case "status":

@@ -273,7 +273,7 @@ public void AddChild(ManagedObject mo)
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("repIntvStart", (string)repIntvStart);
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (string)rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", (string)status);
         // Children are written inside this element, so they must come after every attribute and
@@ -361,7 +361,7 @@ public void AddChild(ManagedObject mo)
 						repIntvStart = (string)(r.Value);
 						break;
 					case "rn":
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (string)(r.Value);
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)(r.Value);
 						break;
 					case "status":
 						status = (string)(r.Value);

@@ -413,7 +413,7 @@ namespace Calranex.Aci
             {
                 // The same rn rule applies on write. An empty rn with a dn of "p/q/r" is written
                 // as "r", and the field itself is left unchanged.
-                w . WriteAttributeString ( "rn" , string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w . WriteAttributeString ( "rn" , string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if( option == WriteXmlOption.All )
             {
@@ -506,7 +506,7 @@ namespace Calranex.Aci
                             // already been read. For a dn of "p/q/r" that gives "r". This only
                             // works when dn came before rn in the attribute order; otherwise the
                             // empty value is stored as is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; // LoadFromXml
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; // LoadFromXml
                             break;
                         case "status":
                             this.status = r.Value; // LoadFromXml

@@ -392,7 +392,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 {	/*string is String, but not a primitive */
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(@rn) && !string.IsNullOrEmpty(@dn) ? Regex.Replace(@dn, "^.*/", "") : @rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(@rn) && !string.IsNullOrEmpty(@dn) ? Regex.Replace(@dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : @rn);
                 }
             }
             if (option == WriteXmlOption.All)
@@ -527,7 +527,7 @@ namespace Calranex.Aci
                         case "rn":
                             {
                                 /*string is String, but not a primitive */
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                                 break;
                             }
                         case "status":

@@ -267,10 +267,10 @@ namespace Calranex.Aci {
             
             if(option == WriteXmlOption.All) {
                 // When rn is empty, it is taken from dn by removing everything up to the last
-                // slash. The greedy pattern makes "a/b/HDopflexIDEpTxBytes1h-3" become
+                // slash. The pattern makes "a/b/HDopflexIDEpTxBytes1h-3" become
                 // "HDopflexIDEpTxBytes1h-3". If both rn and dn are empty, the stored rn is written
                 // unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if(option == WriteXmlOption.All) {
@@ -349,7 +349,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback only works if the dn attribute came before rn in the
                             // element. Otherwise dn is still whatever it held before this call.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

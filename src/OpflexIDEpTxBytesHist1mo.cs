@@ -205,7 +205,7 @@ namespace Calranex.Aci {
             if (option == 0) {
                 // Same derivation as on load: when rn is empty but dn is set, the written rn is
                 // the part of dn after its last slash, so the element still carries a name.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == 0) {
                 w.WriteAttributeString("status", status);
@@ -307,7 +307,7 @@ namespace Calranex.Aci {
                         // "HDopflexIDEpTxBytes1mo-3". This uses whatever dn holds at this moment,
                         // so it only sees the incoming dn when that attribute comes before rn in
                         // the element.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

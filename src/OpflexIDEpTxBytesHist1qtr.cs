@@ -431,7 +431,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the written rn is the last dn segment: a dn of
                 // "a/b/HDopflexIDEpTxBytes1qtr-3" writes rn "HDopflexIDEpTxBytes1qtr-3". A dn with
                 // no slash is written whole, and a null dn leaves rn as it is.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn)))?Regex.Replace(this.dn, @"^.*/", ""):this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && (!String.IsNullOrEmpty(this.dn)))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn));
             }
             if (WriteXmlOption.All == option) 
             {
@@ -544,7 +544,7 @@ namespace Calranex.Aci
                             // only takes effect when the dn attribute came before rn in the
                             // element; if rn is read first, dn is still whatever it was before and
                             // an empty rn stays empty.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn)))?Regex.Replace(this.dn, @"^.*/", ""):r.Value);
+                            this.rn = ((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(this.dn)))?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
                             break;
                         }
                         case "status":

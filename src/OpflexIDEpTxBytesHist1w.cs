@@ -338,7 +338,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                                 // everything up to the last slash, so
                                 // "a/b/HDopflexIDEpTxBytes1w-3" writes
                                 // rn="HDopflexIDEpTxBytes1w-3".
-                                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                             }
             if (option == WriteXmlOption.All)
                             {
@@ -421,7 +421,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                            // An empty rn is rebuilt from the last path segment of dn, so this
                            // works only if dn was read earlier in the attribute order; if rn comes
                            // first, an empty value is stored as is.
-                           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                        case "status":
                            this.status = r.Value;

@@ -503,7 +503,7 @@ namespace Calranex.Aci
               if ((option == WriteXmlOption.All && String.IsNullOrEmpty(rn)) &&
                   String.IsNullOrEmpty(dn) == false)
               {
-                  w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", ""));
+                  w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
               }
               else if (option == WriteXmlOption.All)
               {
@@ -593,7 +593,7 @@ namespace Calranex.Aci
                             // dn was already read. Attributes are taken in document order, so if
                             // rn comes before dn the fallback sees an empty dn and rn stays empty.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                Regex.Replace(dn, @"^.*/", "") :
+                                Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                 r.Value;
                             break;
                         case "status":

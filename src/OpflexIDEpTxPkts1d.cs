@@ -901,7 +901,7 @@ public class OpflexIDEpTxPkts1d : ManagedObject
       if (option == WriteXmlOption.All)  w.WriteAttributeString("repIntvStart", repIntvStart);
       // This applies the same fallback as loading. When rn is empty and dn is set, the last dn
       // segment is written, so "a/b/c" writes rn="c". The rn field itself is not changed.
-      if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+      if (option == WriteXmlOption.All)  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)  w.WriteAttributeString("status", status);
       if (option == WriteXmlOption.All)  w.WriteAttributeString("ucastAvg", System.Xml.XmlConvert.ToString(ucastAvg));
       if (option == WriteXmlOption.All)  w.WriteAttributeString("ucastBase", System.Xml.XmlConvert.ToString(ucastBase));
@@ -1071,7 +1071,7 @@ public class OpflexIDEpTxPkts1d : ManagedObject
             // An empty rn is filled from the last path segment of dn, so "a/b/c" gives "c". This
             // only works if the dn attribute came before rn in the element. If rn comes first, dn
             // is still unset and the empty value is kept.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break; 
         case "status":
             status = (r.Value); 

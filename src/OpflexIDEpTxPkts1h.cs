@@ -438,10 +438,10 @@ public class OpflexIDEpTxPkts1h : ManagedObject {
             w.WriteAttributeString("pktsTrBase", XmlConvert.ToString(this.pktsTrBase));
             w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            // When rn is empty but dn is set, the last dn segment stands in for it. The greedy
-            // pattern removes everything up to the last slash, so a dn of "a/b/c" writes an rn of
-            // "c". When both are empty, the empty rn is written as is.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // When rn is empty but dn is set, the last dn segment stands in for it. The pattern
+            // removes everything up to the last slash, so a dn of "a/b/c" writes an rn of "c".
+            // When both are empty, the empty rn is written as is.
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             w.WriteAttributeString("status", this.status);
             w.WriteAttributeString("ucastAvg", XmlConvert.ToString(this.ucastAvg));
             w.WriteAttributeString("ucastBase", XmlConvert.ToString(this.ucastBase));
@@ -526,7 +526,7 @@ public class OpflexIDEpTxPkts1h : ManagedObject {
                     // This uses dn as it stands when rn is reached. If rn comes before dn among
                     // the attributes, this.dn still holds whatever it had before, and the derived
                     // rn follows from that. With dn "x/y" already read and rn="", rn becomes "y".
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": this.status = r.Value; break;
                     case "ucastAvg": this.ucastAvg = XmlConvert.ToUInt64(r.Value); break;
                     case "ucastBase": this.ucastBase = XmlConvert.ToUInt64(r.Value); break;

@@ -603,7 +603,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All)
 		w.WriteAttributeString("repIntvStart", repIntvStart);
 	if (option == WriteXmlOption.All)
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)   ? Regex.Replace(dn, "^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)   ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	if (option == WriteXmlOption.All)
 		w.WriteAttributeString("status", status);
 	if (option == WriteXmlOption.All)
@@ -788,7 +788,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
 					// up to the last slash. For example, a dn of "x/y/z" gives an rn of "z". This
 					// works only if the dn attribute came earlier on the element; otherwise dn is
 					// still whatever it held before, and rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -466,7 +466,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                  w.WriteAttributeString("repIntvStart", repIntvStart);
             if (option == WriteXmlOption.All)
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "")  : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : rn);
             if (option == WriteXmlOption.All)
                  w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -647,7 +647,7 @@ namespace Calranex.Aci {
             // An empty "rn" is rebuilt from the last path segment of dn. This only works if "dn"
             // came earlier in the attribute order; if "rn" comes first, dn is still unset here and
             // the empty value is stored as it is.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
             case "status":
             this.status = r.Value;

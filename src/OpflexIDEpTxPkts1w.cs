@@ -726,7 +726,7 @@ namespace Calranex.Aci
 			// Same rule as when loading: an empty rn is written as the last segment of dn, and an
 			// empty dn leaves rn unchanged.
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
@@ -926,7 +926,7 @@ namespace Calranex.Aci
 							// slash, so "a/b/c" gives "c". This only works if the dn attribute
 							// came earlier in the element. If rn is read first, dn is still unset,
 							// and the empty value is stored as is.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 						case "status":
 							this.status = r.Value;

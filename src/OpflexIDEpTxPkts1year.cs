@@ -455,10 +455,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("pktsTrBase", XmlConvert.ToString(this.pktsTrBase)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", this.repIntvEnd); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
-            // When rn is empty but dn is set, rn is derived as the last segment of dn. The greedy
-            // pattern removes everything up to the final slash, so a dn of "a/b/c" gives "c". A dn
-            // with no slash is written unchanged.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            // When rn is empty but dn is set, rn is derived as the last segment of dn. The pattern
+            // removes everything up to the final slash, so a dn of "a/b/c" gives "c". A dn with no
+            // slash is written unchanged.
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("ucastAvg", XmlConvert.ToString(this.ucastAvg)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("ucastBase", XmlConvert.ToString(this.ucastBase)); }
@@ -645,7 +645,7 @@ namespace Calranex.Aci
                             // moment. It only works when the dn attribute comes before rn in the
                             // element. If rn comes first, dn has not been read yet, and the empty
                             // value is kept unless an earlier load set dn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

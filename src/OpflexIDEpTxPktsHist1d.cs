@@ -682,7 +682,7 @@ namespace Calranex.Aci
                 // When rn is null or empty but dn is set, the relative name is written as the part
                 // of dn after the last '/', e.g. "a/b/HDopflexIDEpTxPkts1d-0" writes rn
                 // "HDopflexIDEpTxPkts1d-0". Otherwise rn is written as stored, even when empty.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -865,7 +865,7 @@ namespace Calranex.Aci
                             // "HDopflexIDEpTxPkts1d-3". This only works when "dn" was read before
                             // "rn", so it depends on the attribute order in the document; if rn
                             // comes first, dn is still unset and the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : (r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                             break;
                         case "status":
                             this.status = (r.Value);

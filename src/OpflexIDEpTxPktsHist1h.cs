@@ -373,7 +373,7 @@ public static string[] AccessPrivilege = new string[] {"admin",};
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("repIntvStart", repIntvStart);
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)
@@ -527,7 +527,7 @@ public static string[] AccessPrivilege = new string[] {"admin",};
                             // An empty rn is rebuilt from dn only if dn has already been read in
                             // this loop. If rn comes before dn, rn stays empty here, although
                             // WriteXml later rebuilds it from dn.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

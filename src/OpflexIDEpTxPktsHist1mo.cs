@@ -796,7 +796,7 @@ namespace Calranex.Aci {
                 // '/'-separated segment of dn, and a dn with no '/' is written whole. When both rn
                 // and dn are empty, the stored rn is written unchanged.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-               ? Regex.Replace(this.dn, "^.*/", "")
+               ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                : this.rn);
             }
                                     
@@ -1013,13 +1013,11 @@ namespace Calranex.Aci {
  
 						                        case "rn":
                         // When the incoming rn is null or empty, it is rebuilt from dn by removing
-                        // everything up to and including the last '/'. The pattern is greedy, so
-                        // only the final segment is kept: "x/y/HDopflexIDEpTxPkts1mo-3" becomes
-                        // "HDopflexIDEpTxPkts1mo-3". This only works if the dn attribute has
-                        // already been read. If rn comes before dn in the element, dn is still
-                        // unset and the empty value is kept as is.
+                        // everything up to and including the last '/'. This only works if the dn
+                        // attribute has already been read. If rn comes before dn in the element,
+                        // dn is still unset and the empty value is kept as is.
                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-             ? Regex.Replace(this.dn, "^.*/", "")
+             ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
              : r.Value;
                         break;
  

@@ -618,7 +618,7 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             { 
-                w.WriteAttributeString("rn", ((rn == null || rn == "") && (dn != null && dn != "")) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((rn == null || rn == "") && (dn != null && dn != "")) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -793,7 +793,7 @@ namespace Calranex.Aci
                             repIntvStart = r.Value;
                         break;
                         case ("rn"): 
-                            rn = ((r.Value == null || r.Value == "") && (dn != null && dn != "")) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = ((r.Value == null || r.Value == "") && (dn != null && dn != "")) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case ("status"): 
                             status = r.Value;

@@ -692,7 +692,7 @@ public class OpflexIDEpTxPktsHist1year : ManagedObject
 		// With no stored rn, the value written is whatever follows the last '/' in dn. If both are
 		// empty, the stored rn is written unchanged.
 		if (option == WriteXmlOption.All)
-        	 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        	 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (option == WriteXmlOption.All)
         	 w.WriteAttributeString("status", this.status);
 		if (option == WriteXmlOption.All)
@@ -913,7 +913,7 @@ public class OpflexIDEpTxPktsHist1year : ManagedObject
                         // "a/b/HDopflexIDEpTxPkts1year-3" gives "HDopflexIDEpTxPkts1year-3". This
                         // only works if dn was read first, so it depends on attribute order. If rn
                         // comes before dn, the empty value is kept.
-                        rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					}
 					case "status":

@@ -623,7 +623,7 @@ namespace Calranex.Aci {
 				// dn was set.
 				if ((string.IsNullOrEmpty(this.rn) 
 							&& !string.IsNullOrEmpty(this.dn))) {
-					w.WriteAttributeString("rn", (Regex.Replace(this.dn, "^.*[/]", "")));
+					w.WriteAttributeString("rn", (Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")));
 				}
 				else {
 					w.WriteAttributeString("rn", this.rn);
@@ -794,13 +794,13 @@ namespace Calranex.Aci {
 							this.repIntvStart = r.Value;
 							break;
 						// When rn arrives empty, it is rebuilt from dn, which works only if dn was
-						// read earlier in the same element. The greedy pattern removes everything
-						// up to and including the last slash, so "a/b/HDopflexIDEpTxPkts5min-3"
-						// becomes "HDopflexIDEpTxPkts5min-3". A dn with no slash is used whole.
+						// read earlier in the same element. The pattern removes everything up to
+						// and including the last slash, so "a/b/HDopflexIDEpTxPkts5min-3" becomes
+						// "HDopflexIDEpTxPkts5min-3". A dn with no slash is used whole.
 						case "rn":
 							this.rn = (((string.IsNullOrEmpty(r.Value) 
 										&& !string.IsNullOrEmpty(this.dn)) 
-										? Regex.Replace(this.dn, "^.*[/]", "") : r.Value));
+										? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value));
 							break;
 						case "status":
 							this.status = r.Value;

@@ -182,7 +182,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is taken as the text after the last slash of
 				// dn; for example "a/b/odevcap" gives "odevcap".
-				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn));
+				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -240,7 +240,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback only works if dn has already been read, so it
 							// depends on dn appearing before rn in the element.
-							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", ""): r.Value);
+							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

@@ -120,7 +120,7 @@ namespace Calranex.Aci
 			{
 				// If rn is empty but dn is set, the text after the last slash of dn is written;
 				// for example "x/opflexODevCap" gives "opflexODevCap".
-				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn));
+				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -160,7 +160,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn-based fallback needs dn to have been read earlier in the same
 							// element.
-							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", ""): r.Value);
+							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

@@ -196,7 +196,7 @@ namespace Calranex.Aci
 			{
 				// With rn empty and dn set, the last segment of dn is written instead;
 				// "sys/odcreq-1-sess-2-cmd-3" gives "odcreq-1-sess-2-cmd-3".
-				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn));
+				w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn));
 			}
 			if ((option == WriteXmlOption.All))
 			{
@@ -255,7 +255,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Depends on dn coming before rn in the attribute list for the
 							// fallback to apply.
-							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", ""): r.Value);
+							this.rn = ((System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
 							break;
 						case "sessId":
 							this.sessId = System.Xml.XmlConvert.ToUInt32(r.Value);

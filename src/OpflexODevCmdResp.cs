@@ -155,7 +155,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, the last path step of dn is sent as rn. For a
                 // dn of "sys/odcresp-3-sess-7-cmd-12" that is "odcresp-3-sess-7-cmd-12".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)
-                                  && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                  && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -247,7 +247,7 @@ namespace Calranex.Aci
                                                             // leaves rn empty.
                                                             rn = ((string.IsNullOrEmpty(r.Value)
                                                                       && !string.IsNullOrEmpty(dn))
-                                                                      ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                                                      ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                                         }
                                                         else
                                                         {

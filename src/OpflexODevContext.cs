@@ -101,7 +101,7 @@ namespace Calranex.Aci
                 // An empty rn falls back to the last path step of dn. For a dn of "a/b/opflexODev"
                 // that is "opflexODev".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn)
-                                  && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                  && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All))
             {
@@ -157,7 +157,7 @@ namespace Calranex.Aci
                                             // among the attributes.
                                             rn = ((string.IsNullOrEmpty(r.Value)
                                                       && !string.IsNullOrEmpty(dn))
-                                                      ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                                      ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                         }
                                         else
                                         {

@@ -142,7 +142,7 @@ namespace Calranex.Aci {
             // "x/agent" gives "agent".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // Bit 0x04 controls status, the only writable field here.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // Uses dn only if the dn attribute came before rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -190,7 +190,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
             // With no rn set but a dn present, rn is derived by stripping everything up to the
             // last slash, so "uni/vm-1/os" writes rn="os".
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
             // uid is a ushort, so it is always written as a number from 0 to 65535.
@@ -245,7 +245,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn attribute falls back to the tail of dn, but only if dn was
                         // read earlier; attribute order decides whether dn is already set here.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status = r.Value;

@@ -145,7 +145,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// The same fallback as on load: an empty rn is written as the last path segment of
 				// dn, so the output always carries a relative name when dn is set.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("stChgCnt", XmlConvert.ToString(stChgCnt));
@@ -181,7 +181,7 @@ namespace Calranex.Aci {
 						// text after the last slash of dn, so "a/b/adjstats" gives "adjstats".
 						// This only works if dn came before rn in the attribute order; otherwise
 						// rn stays empty.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "stChgCnt": stChgCnt = XmlConvert.ToUInt32(r.Value); break;
 						case "status": status = r.Value; break;
 						default:

@@ -266,7 +266,7 @@ namespace Calranex.Aci
                     // When rn is empty but dn is set, rn is derived as the text after the last '/'
                     // of dn. For example, "topology/pod-1/areastats" gives "areastats". If neither
                     // is set, the empty or null rn is written as it stands.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -337,7 +337,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses dn only if dn came earlier in the attribute order.
                             // If rn precedes dn, dn is still unset and the empty value is kept.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "spfRuns":
                             spfRuns = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -197,7 +197,7 @@ namespace Calranex.Aci
                 { 
                     // An empty rn falls back to the last segment of dn. For example,
                     // "uni/tn-a/auth" gives "auth".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 }
                 if (option == WriteXmlOption.All)
                 {
@@ -253,7 +253,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // Derives rn from dn only if dn appeared earlier among the attributes.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -605,9 +605,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // Same rule as on load: with no rn but a dn present, the text after the last slash
-                // of dn is written, so "a/b/c" becomes "c". The regex is greedy, so only the final
-                // segment survives.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // of dn is written, so "a/b/c" becomes "c".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -714,7 +713,7 @@ namespace Calranex.Aci
                             // "uni/tn-a/ctx-b/ospfCtxDef" gives "ospfCtxDef". This only works when
                             // dn came earlier among the attributes; if rn comes first, dn is still
                             // unset and the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "spfHoldIntvl":
                             this.spfHoldIntvl = r.Value;

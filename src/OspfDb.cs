@@ -78,7 +78,7 @@ public class OspfDb : ManagedObject {
       if(option == WriteXmlOption.All) {
          // When rn is empty but dn is set, the last dn segment stands in for it, e.g. dn
          // "a/b/db-ls" gives rn "db-ls".
-         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if(option == WriteXmlOption.All) {
          w.WriteAttributeString("status", status);
@@ -113,7 +113,7 @@ public class OspfDb : ManagedObject {
             case "rn":
                // An empty rn attribute falls back to the last dn segment only if dn was read
                // earlier in the attribute order; otherwise the empty value is kept.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                break;
             case "status":
                this.status = r.Value;

@@ -103,7 +103,7 @@ public class OspfDefRtLeakP : ManagedObject {
       if(option == WriteXmlOption.All) {
          // An empty rn is rebuilt from the text after the last slash of dn, e.g. "x/y/defrtleak"
          // gives "defrtleak".
-         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if(option == WriteXmlOption.All) {
          w.WriteAttributeString("rtMap", rtMap);
@@ -147,7 +147,7 @@ public class OspfDefRtLeakP : ManagedObject {
             case "rn":
                // The dn fallback works only if the dn attribute came before rn; a later dn leaves
                // rn empty.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                break;
             case "rtMap":
                this.rtMap = r.Value;

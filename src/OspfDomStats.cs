@@ -407,7 +407,7 @@ namespace Calranex.Aci
 				{
 					// When rn is empty but dn is set, rn is taken as the text after the last slash
 					// of dn, e.g. dn "sys/ospf/domstats" gives "domstats".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -494,7 +494,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Falls back to the last segment of dn only if dn arrived earlier in the
 						// attribute order. If dn comes later, an empty rn stays empty.
-						rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, "^.*/", ""));
+						rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 						break;
 					case "status":
 						status = r.Value;

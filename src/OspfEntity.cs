@@ -208,7 +208,7 @@ namespace Calranex.Aci
 				{
 					// Derives rn from the part of dn after the last slash when rn is empty, e.g.
 					// "sys/ospf" gives "ospf".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -259,7 +259,7 @@ namespace Calranex.Aci
 						break;
 					case "rn":
 						// The dn fallback only works if dn was read earlier in the same element.
-						rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, "^.*/", ""));
+						rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 						break;
 					case "status":
 						status = r.Value;

@@ -147,7 +147,7 @@ namespace Calranex.Aci {
             {
                 // The same fallback on output: a blank rn is written as the text after the final
                 // slash of dn, and when both are blank the blank rn is written as is.
-                w.WriteAttributeString("rn", (!String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn)) ? (rn) : (Regex.Replace(dn, @"^.*/", "")));
+                w.WriteAttributeString("rn", (!String.IsNullOrEmpty(rn) || String.IsNullOrEmpty(dn)) ? (rn) : (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")));
             }
             if (option == WriteXmlOption.All)
             {
@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                         // this works only if dn came earlier in the attribute order; if rn arrives
                         // first, dn is still unset and rn stays empty. For dn "topology/pod-1/gr",
                         // rn becomes "gr".
-                        this.rn = (!String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)) ? (r.Value) : (Regex.Replace(dn, @"^.*/", ""));
+                        this.rn = (!String.IsNullOrEmpty(r.Value) || String.IsNullOrEmpty(dn)) ? (r.Value) : (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                         break;
                         case "status":
                         this.status = r.Value;

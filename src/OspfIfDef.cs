@@ -190,7 +190,7 @@ public class OspfIfDef : ManagedObject {
       if (option == WriteXmlOption.All) {
          // When rn is empty it is taken from the last path segment of dn, for example a dn of
          // "uni/tn-a/out-b/ifp-c" gives "ifp-c".
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
       if (option == WriteXmlOption.All) {
@@ -327,7 +327,7 @@ public class OspfIfDef : ManagedObject {
 									// rn falls back to dn's last segment only if dn was already
 									// read, so this works only when dn precedes rn in the
 									// attribute order.
-									rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+									rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 									break;
 		
 				

@@ -204,7 +204,7 @@ public class OspfIfP : ManagedObject {
       }
 
       if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x02) != 0) {
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
       if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x04) != 0) {
@@ -309,7 +309,7 @@ public class OspfIfP : ManagedObject {
             case "rn":
 									// As in OspfIfDef, deriving rn from dn only works when dn was
 									// read first.
-									rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+									rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 									break;
 		
 				

@@ -776,7 +776,7 @@ namespace Calranex.Aci
                 // With no rn, the rn is taken from the text after the last "/" in dn. For example,
                 // dn "uni/tn-t1/ospfIfPol-p1" gives "ospfIfPol-p1". If both are empty, rn is
                 // written unchanged.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) {
                 // Bit 4 is the shared status bit.
@@ -839,7 +839,7 @@ namespace Calranex.Aci
                     // The dn fallback works only if dn appeared earlier in the attribute list. If
                     // rn comes first and is empty, rn stays empty and WriteXml derives it from dn
                     // later.
-                    case "rn" : rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value); break;
+                    case "rn" : rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); break;
                     case "status" : status = r.Value; break;
                     // The only conversion that can fail here. A value outside 0-65535 or a
                     // non-number throws, and the catch below stores the raw text as an extra

@@ -326,7 +326,7 @@ namespace Calranex.Aci
 				// An empty rn falls back to the last dn segment. For example, dn
 				// "x/y/interleak-ospf-default-100" gives "interleak-ospf-default-100". With both
 				// empty, rn is written as it stands.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -402,7 +402,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The same fallback as in WriteXml, but it only sees a dn read before
 							// this attribute. If rn comes first, an empty rn stays empty.
-							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):r.Value);
+							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 							break;	
 						case "rtMap":
 							rtMap = r.Value;

@@ -326,7 +326,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the last dn segment. For example, dn "x/y/leakctrl"
 				// gives "leakctrl". With both empty, rn is written as it stands.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):rn));
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -399,7 +399,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The same fallback as in WriteXml, but it only sees a dn read before
 							// this attribute. If rn comes first, an empty rn stays empty.
-							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):r.Value);
+							rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value);
 							break;	
 						case "status":
 							status = r.Value;

@@ -157,7 +157,7 @@ public class OspfLsaCtrl : ManagedObject {
     if ((option == WriteXmlOption.All)) {
       // Same fallback as on load: with no rn but a dn, the text after the final slash of dn is
       // written as rn.
-      w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+      w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
     }
     if ((option == WriteXmlOption.All)) {
       w.WriteAttributeString("startIntvl", startIntvl);
@@ -213,7 +213,7 @@ public class OspfLsaCtrl : ManagedObject {
           // An empty rn is rebuilt from the last segment of dn, e.g. dn "a/b/lsactrl" gives rn
           // "lsactrl"; this works only if dn was read earlier in the attribute order, otherwise rn
           // stays empty.
-          this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+          this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
           break;
         case "startIntvl":
           this.startIntvl = r.Value;

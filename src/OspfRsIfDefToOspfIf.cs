@@ -303,7 +303,7 @@ namespace Calranex.Aci
                 // A missing rn is taken from the text after the last slash of dn. For example, dn
                 // "uni/tn-a/rsIfDefToOspfIf" gives "rsIfDefToOspfIf". If both are empty, the empty
                 // rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);  // Logic of RN - get last part of the DN
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);  // Logic of RN - get last part of the DN
             }
             if (option == WriteXmlOption.All)
             {	
@@ -375,7 +375,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Only works when the dn attribute came earlier in the element. If rn
                             // comes first, dn is still unset and the empty value stays.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -366,7 +366,7 @@ namespace Calranex.Aci
             // does when reading.
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 2)))
             {		    
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);  // Logic of RN - get last part of the DN
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);  // Logic of RN - get last part of the DN
             }
             if (option == WriteXmlOption.All)
             {	
@@ -463,7 +463,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Only works when the dn attribute came earlier in the element. If rn
                             // comes first, dn is still unset and the empty value stays.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -163,9 +163,9 @@ public partial class OspfRtIfPol : ManagedObject
         }
         if (option == WriteXmlOption.All)
         {
-            // If rn is empty, it is taken from the last segment of dn. The greedy pattern strips
+            // If rn is empty, it is taken from the last segment of dn. The pattern strips
             // everything up to the last slash, so "a/b/rtifPol-[x]" gives "rtifPol-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -220,7 +220,7 @@ public partial class OspfRtIfPol : ManagedObject
                     case "rn":
                         // The rn fallback only works if dn has already been read; when rn comes
                         // before dn in the reply, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

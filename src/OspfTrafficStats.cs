@@ -695,7 +695,7 @@ namespace Calranex.Aci {
 			// This uses the same fallback as loading: an empty rn is replaced by the text after
 			// the last slash in dn. For example, dn "x/y/trstats" gives "trstats". When dn is
 			// empty too, rn is written as it stands.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalPktsRcvd", System.Xml.XmlConvert.ToString(this.totalPktsRcvd));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalPktsSent", System.Xml.XmlConvert.ToString(this.totalPktsSent));
@@ -858,7 +858,7 @@ namespace Calranex.Aci {
 					// An empty rn is rebuilt from the last path segment of dn. For example, dn
 					// "a/b/trstats" yields rn "trstats". This works only when dn came earlier in
 					// the same element. Otherwise the empty value is kept as it is.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -1380,7 +1380,7 @@ namespace Calranex.Aci{
 	        if (option == WriteXmlOption.All){
                                 // When rn is empty and dn is set, the written rn is the last path
                                 // segment of dn, the same derivation used when loading.
-                                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	        }
 	        if (option == WriteXmlOption.All){
                                 w.WriteAttributeString("routerMac", routerMac);
@@ -1595,7 +1595,7 @@ namespace Calranex.Aci{
                             // so "sys/aggr-[po1]" gives "aggr-[po1]". This only works when dn
                             // appeared earlier in the attribute order; if rn comes first, dn is
                             // still unset and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "routerMac":
                             routerMac = r.Value;

@@ -223,7 +223,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, rn is taken from the last dn segment. Example:
                 // dn "a/b/c" gives rn "c"; a dn with no slash is used whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
 
@@ -309,7 +309,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback depends on dn already having been read. If rn comes
                             // before dn in the attribute order, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value) ;
+                            rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value) ;
                             break;
 
                         case "status":

@@ -170,7 +170,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // If rn is empty, it is derived from the text after the last slash in dn. Example:
                 // dn "x/sys/pc" gives rn "pc".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
 
@@ -231,7 +231,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This fallback only works when dn was read earlier in the attribute
                             // order.
-                            rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value) ;
+                            rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value) ;
                             break;
 
                         case "status":

@@ -198,7 +198,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
             if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", operErr);
             if (option == WriteXmlOption.All) w.WriteAttributeString("pcntChannels", System.Xml.XmlConvert.ToString(pcntChannels));
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("usedChannels", System.Xml.XmlConvert.ToString(usedChannels));
             // Children are written inside this element, after all of its attributes, so the writer
@@ -269,7 +269,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn attribute is replaced by the last segment of dn, in the same
                         // way as on write.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

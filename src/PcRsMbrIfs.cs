@@ -209,7 +209,7 @@ namespace Calranex.Aci
 			if ((option == WriteXmlOption.All)) {
 				// The written rn falls back to the last segment of dn when rn is empty and dn is
 				// set. When both are empty, the attribute is written from rn as it stands.
-				w.WriteAttributeString ("rn", ((string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString ("rn", ((string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString ("state", this.state);
@@ -294,7 +294,7 @@ namespace Calranex.Aci
 							// so "a/b/rsmbrIfs-[x]" gives "rsmbrIfs-[x]". This only works if dn
 							// was read earlier in the same element, because attributes are handled
 							// in document order.
-							this.rn = ((string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, "^.*/", "") : r.Value);
+							this.rn = ((string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						
 						case "state":

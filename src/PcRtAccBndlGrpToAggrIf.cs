@@ -104,7 +104,7 @@ namespace Calranex.Aci
 			if ((option == WriteXmlOption.All)) {
 				// If rn is unset, the last path segment of dn is written in its place. Outside the
 				// All option no attributes are written at all.
-				w.WriteAttributeString ("rn", ((string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString ("rn", ((string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString ("status", this.status);
@@ -152,7 +152,7 @@ namespace Calranex.Aci
 							// When rn is empty it is taken from the tail of dn after the last
 							// slash. This depends on the dn attribute coming before rn in the
 							// element.
-							this.rn = ((string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, "^.*/", "") : r.Value);
+							this.rn = ((string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn)) ? Regex.Replace (this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						
 						case "status":

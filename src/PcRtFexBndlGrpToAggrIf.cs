@@ -293,7 +293,7 @@ public class PcRtFexBndlGrpToAggrIf : ManagedObject
         {
             // When rn is empty but dn is set, the last path segment of dn is used; for example dn
             // "a/b/c" gives rn "c".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All)
@@ -365,7 +365,7 @@ public class PcRtFexBndlGrpToAggrIf : ManagedObject
                         {
                             // Falls back to the last segment of dn only if dn came earlier in the
                             // attribute order; if rn comes first, rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
 

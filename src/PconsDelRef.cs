@@ -91,7 +91,7 @@ public class PconsDelRef:ManagedObject
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("modTs", string.Format("{0}", this.modTs));
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.Format("{0}", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn));
+				w.WriteAttributeString("rn", string.Format("{0}", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn));
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", string.Format("{0}", this.status));
 			childWriteXml(w, option);
@@ -126,7 +126,7 @@ public class PconsDelRef:ManagedObject
 				case "rn":
 					// An empty rn attribute falls back to the last segment of dn. This only works
 					// if dn was read earlier in the attribute order; otherwise rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/",""): r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -78,7 +78,7 @@ public class PconsDepRegistry : ManagedObject {
     }
     if (option == WriteXmlOption.All) {
       // On output an empty rn is rebuilt the same way as on load, from the last segment of dn.
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -115,7 +115,7 @@ public class PconsDepRegistry : ManagedObject {
            // An empty rn is filled from the part of dn after its last slash, e.g. dn
            // "a/b/depRegistry" gives "depRegistry"; this only works when dn came earlier in the
            // attribute order, otherwise the empty value is kept.
-           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
       break;
       case "status":
            this.status = r.Value;

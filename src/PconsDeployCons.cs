@@ -96,7 +96,7 @@ public class PconsDeployCons : ManagedObject {
       w.WriteAttributeString("modTs", modTs);
     }
     if (option == WriteXmlOption.All) {
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if (option == WriteXmlOption.All) {
       w.WriteAttributeString("status", status);
@@ -137,7 +137,7 @@ public class PconsDeployCons : ManagedObject {
       case "rn":
            // Falls back to the last dn segment only if dn was already read; the attributes are
            // handled in document order, so an rn placed before dn stays empty.
-           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+           this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
       break;
       case "status":
            this.status = r.Value;

@@ -5666,7 +5666,7 @@ namespace Calranex.Aci {
                 // "a/b/dctx-[x]" writes rn "dctx-[x]". The derived text is not stored back into
                 // rn, and MakeRn is not used here. With both rn and dn empty, rn is written as an
                 // empty attribute.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", this.status);
@@ -5743,9 +5743,8 @@ namespace Calranex.Aci {
                         // dn "a/b/dctx-[x]" gives rn "dctx-[x]". Attributes are handled in
                         // document order, so this works only when dn comes before rn in the
                         // element. If rn comes first, dn still holds its earlier value (null on a
-                        // fresh object) and rn stays empty. The match is greedy, so a '/' inside
-                        // the brackets counts too: dn "a/dctx-[x/y]" gives "y]".
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        // fresh object) and rn stays empty.
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         // status is stored without checking it against the StatusMeta pattern.

@@ -260,7 +260,7 @@ namespace Calranex.Aci
 		// When rn is empty but dn is set, rn is taken as the text after the last slash of dn; for
 		// example, dn "uni/x/pdep-[y]" gives "pdep-[y]".
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", this.status);
 	// Children are written after all attributes, because XmlWriter accepts attributes only before
@@ -333,7 +333,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The dn fallback only works if dn came earlier in the element; if rn
 						// comes first, an empty rn stays empty.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

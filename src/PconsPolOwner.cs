@@ -260,7 +260,7 @@ namespace Calranex.Aci
 		// When rn is empty but dn is set, rn comes from the text after the last slash of dn; for
 		// example, dn "uni/pown-[z]" gives "pown-[z]".
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", this.status);
 	// Children follow the attributes, because XmlWriter allows attributes only before any child
@@ -332,7 +332,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This fallback depends on dn appearing before rn in the element;
 						// otherwise an empty rn stays empty.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -256,7 +256,7 @@ namespace Calranex.Aci
 		// When rn is empty but dn is set, rn is the part of dn after the last slash; for example,
 		// dn "uni/dpol-[k]" gives "dpol-[k]".
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", this.status);
 	// Children must come after the attributes, because XmlWriter rejects attributes once content
@@ -328,7 +328,7 @@ namespace Calranex.Aci
 					case "rn":
 						// An empty rn is filled from dn only if dn was read first; the order of
 						// attributes decides this.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

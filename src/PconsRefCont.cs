@@ -106,7 +106,7 @@ public class PconsRefCont : ManagedObject
                // "refcont-[x]". A dn with no slash is used whole. If both are empty, the empty rn
                // is written as is.
                if (WriteXmlOption.All == option)
-               { w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn)?rn:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn );
+               { w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn)?rn:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn );
                }
                if (WriteXmlOption.All == option)
                { w.WriteAttributeString("status", status);
@@ -148,7 +148,7 @@ public class PconsRefCont : ManagedObject
                      case "rn":
                         // The dn fallback works only if the dn attribute came earlier in the
                         // element; otherwise dn still holds its earlier value.
-                        rn = !String.IsNullOrEmpty(r.Value)?r.Value:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):r.Value;
+                        rn = !String.IsNullOrEmpty(r.Value)?r.Value:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                         break;
                      case "status":
                         status = r.Value;

@@ -99,7 +99,7 @@ public class PconsRefDn : ManagedObject
                // An empty rn falls back to the text after the last slash of dn, e.g.
                // "a/b/trdn-[c]" gives "trdn-[c]". If both are empty, the empty rn is written.
                if (WriteXmlOption.All == option)
-               { w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn)?rn:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn );
+               { w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn)?rn:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn );
                }
                if (WriteXmlOption.All == option)
                { w.WriteAttributeString("status", status);
@@ -135,7 +135,7 @@ public class PconsRefDn : ManagedObject
                         break;
                      case "rn":
                         // This fallback uses dn only if dn was read before rn in attribute order.
-                        rn = !String.IsNullOrEmpty(r.Value)?r.Value:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):r.Value;
+                        rn = !String.IsNullOrEmpty(r.Value)?r.Value:!String.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                         break;
                      case "status":
                         status = r.Value;

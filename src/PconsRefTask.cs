@@ -196,7 +196,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, the rn is taken as the last path segment of dn.
 				// For example, "uni/x/pconsRefTask-PolUpdate" gives "pconsRefTask-PolUpdate".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -280,7 +280,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback works only if dn was read before rn, so it depends
 							// on attribute order in the reply.
-							rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

@@ -80,7 +80,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// An empty rn is rebuilt from the segment after the last '/' in dn. For example,
 				// "topology/registry" gives "registry".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -111,7 +111,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback applies only if dn appeared earlier among the
 							// attributes.
-							rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? System.Text.RegularExpressions.Regex.Replace (dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -265,7 +265,7 @@ public class PconsResolveCompleteRefTask : ManagedObject {
         if (option == WriteXmlOption.All) {
             // An empty rn is taken from the last segment of dn. With dn
             // "x/pconsResolveCompleteRefTask-none", rn becomes "pconsResolveCompleteRefTask-none".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -346,7 +346,7 @@ public class PconsResolveCompleteRefTask : ManagedObject {
                         break;
                     case "rn":
                         // The dn fallback only works if dn was read before rn.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

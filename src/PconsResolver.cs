@@ -94,7 +94,7 @@ namespace Calranex.Aci {
               // When rn is empty but dn is set, the last path segment of dn stands in; for example
               // "sys/rescont/res-3" gives "res-3".
               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) 
-              ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") 
+              ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
               : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("shardId", shardId); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -116,7 +116,7 @@ namespace Calranex.Aci {
                     case "lcOwn": { lcOwn = r.Value; break; }
                     case "modTs": { modTs = r.Value; break; }
                     case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) 
-                            ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                            ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : r.Value; break; }
                     case "shardId": { shardId = r.Value; break; }
                     case "status": { status = r.Value; break; }

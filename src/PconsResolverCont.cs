@@ -79,7 +79,7 @@ namespace Calranex.Aci {
               // An empty rn is rebuilt from the last segment of dn, e.g. "topology/rescont" gives
               // "rescont".
               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) 
-              ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") 
+              ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") 
               : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             childWriteXml(w, option);
@@ -99,7 +99,7 @@ namespace Calranex.Aci {
                     case "modTs": { modTs = r.Value; break; }
                     case "numRegisteredShards": { numRegisteredShards = r.Value; break; }
                     case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) 
-                            ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+                            ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : r.Value; break; }
                     case "status": { status = r.Value; break; }
                     // Unrecognised attributes are saved with an uppercased first letter instead of

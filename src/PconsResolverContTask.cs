@@ -197,7 +197,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // Same fallback as on load: with no rn but a known dn, the text after the last
                 // slash of dn is written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty (rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
@@ -279,7 +279,7 @@ namespace Calranex.Aci {
                    // "a/b/pconsResolverContTask-x" gives rn "pconsResolverContTask-x". This only
                    // works when dn was read before rn in the attribute order; otherwise dn is
                    // still unset and the empty value is kept.
-                   rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                   rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                    break;
                 case "runId": 
                    this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -232,10 +232,10 @@ namespace Calranex.Aci
             if((option) == WriteXmlOption.All) w.WriteAttributeString("oDn", oDn);
             if((option) == WriteXmlOption.All) w.WriteAttributeString("operSt", operSt);
             if((option) == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
-            // When rn is empty but dn is set, rn is taken from dn. The greedy pattern strips
-            // everything up to the last slash, so "a/b/c" is written as "c". If both are empty, rn
-            // is written as it is.
-            if((option) == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // When rn is empty but dn is set, rn is taken from dn. The pattern strips everything
+            // up to the last slash, so "a/b/c" is written as "c". If both are empty, rn is written
+            // as it is.
+            if((option) == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn)&&!String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if((option) == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if((option) == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
             if((option) == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -310,7 +310,7 @@ namespace Calranex.Aci
                             // If rn comes first in the element, an empty rn stays empty. For
                             // example, dn "topRoot/pconsResolverTask-Resolve" gives rn
                             // "pconsResolverTask-Resolve".
-                            rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;;
+                            rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
                         case "runId":
                             runId = XmlConvert.ToUInt32(r.Value);

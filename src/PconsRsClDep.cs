@@ -261,9 +261,8 @@ public class PconsRsClDep : ManagedObject{
 		}
     if (option == WriteXmlOption.All) {
 		    // If rn was never set, it is taken as the last dn segment: dn "uni/tn-a/rsclDep-[x]"
-		    // gives rn "rsclDep-[x]". This is greedy up to the final slash, so a slash inside the
-		    // bracketed target also cuts the result.
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		    // gives rn "rsclDep-[x]".
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
     if (option == WriteXmlOption.All) {
 		    w.WriteAttributeString("state", state);
@@ -317,7 +316,7 @@ public class PconsRsClDep : ManagedObject{
 				case "rn":
 				    // The fallback works only if dn came earlier in the same element; if rn
 				    // arrives first with an empty value, it stays empty.
-				    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				    break;
 				case "state":
 				    state = r.Value;

@@ -246,8 +246,8 @@ public class PconsRsOwner : ManagedObject{
 		}
     if (option == WriteXmlOption.All) {
 		    // Empty rn falls back to the text after the last slash in dn: "uni/x/rsowner-[y]"
-		    // gives "rsowner-[y]". A slash inside the brackets shortens the result.
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		    // gives "rsowner-[y]".
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
     if (option == WriteXmlOption.All) {
 		    w.WriteAttributeString("state", state);
@@ -300,7 +300,7 @@ public class PconsRsOwner : ManagedObject{
 				case "rn":
 				    // The dn fallback needs dn to have been read before rn in the attribute order;
 				    // otherwise an empty rn stays empty.
-				    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				    break;
 				case "state":
 				    state = r.Value;

@@ -146,9 +146,8 @@ public class PconsRsSubtreeClDep :ManagedObject
         if (option == WriteXmlOption.All)
         {
             // When rn is unset but dn is known, rn is taken as the last path segment of dn;
-            // "uni/a/rssubtreeClDep-[x]" gives "rssubtreeClDep-[x]". A dn that holds '/' inside
-            // its brackets is cut at that inner slash too.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+            // "uni/a/rssubtreeClDep-[x]" gives "rssubtreeClDep-[x]".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -260,7 +259,7 @@ childWriteXml(w, option);
                     {
                         // Depends on attribute order: this falls back to dn only if "dn" came
                         // before "rn" in the element.
-                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                     }
                     catch
                     {

@@ -146,7 +146,7 @@ public class PconsRsSubtreeDep :ManagedObject
         {
             // When rn is unset but dn is known, rn is taken as the text after the last '/' in dn;
             // "uni/a/rssubtreeDep-[x]" gives "rssubtreeDep-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -254,7 +254,7 @@ childWriteXml(w, option);
                     {
                         // This falls back to dn only when "dn" was read earlier among the
                         // attributes.
-                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                     }
                     catch
                     {

@@ -106,7 +106,7 @@ public class PconsRtClDep :ManagedObject
         if (option == WriteXmlOption.All)
         {
             // Rn falls back to the last path segment of dn when rn itself is empty.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty( this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -179,7 +179,7 @@ childWriteXml(w, option);
                     {
                         // This uses the dn fallback only when "dn" came before "rn" among the
                         // attributes.
-                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty( r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                     }
                     catch
                     {

@@ -276,7 +276,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the rn is taken as the last path segment of dn.
                 // For example, "uni/userext/pkiext/csyncpolicy/csyncelem-x" gives "csyncelem-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
             {
@@ -356,7 +356,7 @@ namespace Calranex.Aci
                             // Applies the same rn rule as WriteXml, but only if dn was already
                             // read. Attribute order matters here, because an empty rn that comes
                             // before dn is kept empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

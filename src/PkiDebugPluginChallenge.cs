@@ -230,7 +230,7 @@ private ushort uid;
 			w.WriteAttributeString("ownerTag", ownerTag);
 			
 			if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 2)!=0))
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 4)!=0))
 			w.WriteAttributeString("status", status);
@@ -295,7 +295,7 @@ private ushort uid;
 					case "rn":
 						// Uses whatever dn has been loaded so far. If dn comes after rn in the
 						// element, an empty rn stays empty.
-						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -180,7 +180,7 @@ private ushort uid;
 			w.WriteAttributeString("ownerTag", ownerTag);
 			
 			if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 2)!=0))
-			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			
 			if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 4)!=0))
 			w.WriteAttributeString("status", status);
@@ -232,7 +232,7 @@ private ushort uid;
 					case "rn":
 						// This depends on dn having appeared earlier in the attribute order.
 						// Otherwise an empty rn is kept as is.
-						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

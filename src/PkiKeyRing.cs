@@ -534,7 +534,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_REGEN) != 0) w.WriteAttributeString("regen", this.regen);
             // When rn is empty but dn is known, the last path segment of dn is written instead.
             // For example, a dn of "uni/userext/pkiext/keyring-a" gives an rn of "keyring-a".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             // Bit 4 stands for status and bit 8 for the extra attributes collected by LoadFromXml.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TP) != 0) w.WriteAttributeString("tp", this.tp);
@@ -623,7 +623,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is filled from dn only if dn came earlier in the
                             // attribute order. If rn comes first, the empty value is kept.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

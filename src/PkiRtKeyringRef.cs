@@ -140,7 +140,7 @@ namespace Calranex.Aci
             {
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn.
             // For example, "uni/x/rtaaaKeyringRef-[a]" gives "rtaaaKeyringRef-[a]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -199,7 +199,7 @@ namespace Calranex.Aci
                   case "rn":
                   // The dn fallback only works if the dn attribute came earlier in the same
                   // element, because dn is still unset when rn is read first.
-                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                   break;
 
                   case "status":

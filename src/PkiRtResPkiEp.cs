@@ -130,7 +130,7 @@ namespace Calranex.Aci
             {
             // When rn is empty, it falls back to the last segment of dn. For example,
             // "a/b/rtfabricResPkiEp-[x]" gives "rtfabricResPkiEp-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -189,7 +189,7 @@ namespace Calranex.Aci
                   case "rn":
                   // The dn fallback depends on the order of attributes: it only works if dn was
                   // read earlier in the element.
-                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                   break;
 
                   case "status":

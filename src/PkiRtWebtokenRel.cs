@@ -133,7 +133,7 @@ namespace Calranex.Aci
             {
             // An empty rn is derived from the last segment of dn. For example,
             // "p/rtpolWebtokenRel-[t]" gives "rtpolWebtokenRel-[t]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -191,7 +191,7 @@ namespace Calranex.Aci
                   case "rn":
                   // This uses dn only if the dn attribute appeared earlier in the element.
                   // Otherwise the empty value is kept.
-                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value;
+                  this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                   break;
 
                   case "status":

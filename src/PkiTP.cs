@@ -248,7 +248,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is derived from the text after the last slash
                 // of dn, e.g. dn "uni/userext/pkiext/tp-a" gives "tp-a".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) )? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) )? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & 0x04)))
             {
@@ -339,7 +339,7 @@ namespace Calranex.Aci
                             // Derives rn from the text after the last slash of dn only if dn was
                             // read before rn; if rn comes first among the attributes, an empty rn
                             // stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) )? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) )? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -314,7 +314,7 @@ namespace Calranex.Aci {
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SESSIONRECORDFLAGS) != 0)
             {
@@ -402,7 +402,7 @@ namespace Calranex.Aci {
                             // Same derivation as on write, but it only works if "dn" was read
                             // earlier in the attribute list; if rn comes first and is empty, dn is
                             // still whatever it was before this load.
-                            rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     case "sessionRecordFlags":
                             sessionRecordFlags = r.Value;

@@ -182,7 +182,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1U <<  1)) != 0) {
 				// When rn is empty but dn is set, rn is taken from the text after the last slash
 				// of dn. For example "uni/relnholder" gives "relnholder".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1U <<  2)) != 0) {
 				w.WriteAttributeString("status", status);
@@ -240,7 +240,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An rn that is read before dn is still empty keeps its empty value.
 							// Only an rn that comes after dn can be taken from it.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -85,9 +85,9 @@ namespace Calranex.Aci {
 			if( option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x10)!=0 ) w.WriteAttributeString("name", name);
-			// If rn is empty but dn is set, rn is taken from dn's last segment. The greedy pattern
-			// strips everything up to the final '/', so "uni/a/resPolCont" gives "resPolCont".
-			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0 ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn);
+			// If rn is empty but dn is set, rn is taken from dn's last segment. The pattern strips
+			// everything up to the final '/', so "uni/a/resPolCont" gives "resPolCont".
+			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0 ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x4)!=0 ) w.WriteAttributeString("status", status);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x8)!=0 ) foreach(string s in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(s), xtraProperty[s]);
@@ -120,7 +120,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// Deriving rn from dn works only if the dn attribute comes before rn in the
 					// element. Otherwise dn is still unset and the empty value is kept.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""):r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 					break;
 				case "status":
 					status = r.Value;

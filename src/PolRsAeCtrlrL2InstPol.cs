@@ -87,7 +87,7 @@ namespace Calranex.Aci {
 			if( option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// If rn is unset, it is derived from dn's last segment, so "uni/x/rsaeCtrlrL2InstPol"
 			// writes "rsaeCtrlrL2InstPol". If both are empty, rn is written as given.
-			if( option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn);
+			if( option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -130,7 +130,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// Works only when dn precedes rn in attribute order. Otherwise an empty rn
 					// stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""):r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 					break;
 				case "state":
 					state = r.Value;

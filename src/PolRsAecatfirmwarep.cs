@@ -87,7 +87,7 @@ namespace Calranex.Aci {
 			if( option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// Falls back to dn's last segment when rn is empty: "a/b/rsaecatfirmwarep" gives
 			// "rsaecatfirmwarep". If dn is empty too, rn is written unchanged.
-			if( option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):rn);
+			if( option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if( option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -128,7 +128,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// dn must come earlier in the element for this fallback to apply. Otherwise dn
 					// is still null and rn stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""):r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 					break;
 				case "state":
 					state = r.Value;

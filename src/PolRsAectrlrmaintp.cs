@@ -169,11 +169,11 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // A missing rn is rebuilt from the last dn segment. The greedy pattern strips
+                // A missing rn is rebuilt from the last dn segment. The pattern strips
                 // everything through the final slash, so "uni/x/rsaectrlrmaintp" gives
                 // "rsaectrlrmaintp". A dn without a slash is used whole.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn)))
-                                 ? Regex.Replace(this.dn,"^.*/","")
+                                 ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                                  : this.rn));
             }
 
@@ -251,7 +251,7 @@ namespace Calranex.Aci
                             // element. Otherwise this.dn is still unset and the empty value is
                             // stored as is.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn)))
-                                             ? Regex.Replace(this.dn,"^.*/","")
+                                             ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                                              : r.Value);
                             break;
                         case "state":

@@ -172,7 +172,7 @@ namespace Calranex.Aci
                 // "uni/y/rsbootmgrcatfirmwarep" gives "rsbootmgrcatfirmwarep". A dn with no slash
                 // is kept unchanged.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn)))
-                                 ? Regex.Replace(this.dn,"^.*/","")
+                                 ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                                  : this.rn));
             }
 
@@ -249,7 +249,7 @@ namespace Calranex.Aci
                             // This depends on attribute order. If dn has not been read yet, the
                             // empty rn value is stored unchanged.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn)))
-                                             ? Regex.Replace(this.dn,"^.*/","")
+                                             ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                                              : r.Value);
                             break;
                         case "state":

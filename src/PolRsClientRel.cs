@@ -223,7 +223,7 @@ namespace Calranex.Aci
 			// When rn is unset, it is taken as the last path segment of dn. For example, a dn of
 			// uni/a/rsclientRel gives rsclientRel.
 			if (option == WriteXmlOption.All)
-        		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
         		w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All)
@@ -275,7 +275,7 @@ namespace Calranex.Aci
                         		// An empty rn falls back to the tail of dn. This only works if dn
                         		// came earlier among the attributes; otherwise the empty value is
                         		// kept.
-                        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         	break;
                         case "state":
                         		this.state = r.Value;

@@ -248,7 +248,7 @@ namespace Calranex.Aci
 			// Fills in rn from the part of dn after the last slash when rn is empty. For example,
 			// a/b/rsClusterPolRel gives rsClusterPolRel.
 			if (option == WriteXmlOption.All)
-        		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
         		w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All)
@@ -304,7 +304,7 @@ namespace Calranex.Aci
                         case "rn":
                         		// This depends on dn being read first. If rn comes before dn, an
                         		// empty rn stays empty.
-                        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         	break;
                         case "state":
                         		this.state = r.Value;

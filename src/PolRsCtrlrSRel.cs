@@ -133,7 +133,7 @@ namespace Calranex.Aci
 				{
 					string val5 = rn;
 					if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
-							val5 = Regex.Replace(dn, @"^.*/", "");
+							val5 = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					w.WriteAttributeString("rn", val5);
 				}
                 if (option == 0)
@@ -209,7 +209,7 @@ namespace Calranex.Aci
 								// An empty rn is replaced by the last segment of dn, using the
 								// same rule as WriteXml. This only works if dn was already set.
 								this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ?
-                                              Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                              Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "state":

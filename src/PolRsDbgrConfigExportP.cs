@@ -142,7 +142,7 @@ namespace Calranex.Aci
 				{
 					string val6 = rn;
 					if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
-							val6 = Regex.Replace(dn, @"^.*/", "");
+							val6 = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					w.WriteAttributeString("rn", val6);
 				}
                 if (option == 0)
@@ -234,7 +234,7 @@ namespace Calranex.Aci
 								// An empty rn is replaced by the last segment of dn, using the
 								// same rule as WriteXml. This only works if dn was already set.
 								this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ?
-                                              Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                              Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "state":

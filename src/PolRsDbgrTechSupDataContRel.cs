@@ -175,9 +175,9 @@ public class PolRsDbgrTechSupDataContRel : ManagedObject {
 		    w.WriteAttributeString("rType", rType);
 		}
 		if (option==WriteXmlOption.All ) {
-		    // When rn is empty but dn is set, the rn value is taken from dn. The greedy pattern
-		    // strips everything up to the last slash, so "a/b/rsX" becomes "rsX".
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    // When rn is empty but dn is set, the rn value is taken from dn. The pattern strips
+		    // everything up to the last slash, so "a/b/rsX" becomes "rsX".
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option==WriteXmlOption.All ) {
 		    w.WriteAttributeString("state", state);
@@ -235,7 +235,7 @@ public class PolRsDbgrTechSupDataContRel : ManagedObject {
 					case "rn":
 						// The dn fallback only works if the dn attribute came before rn. Otherwise
 						// dn is still unset here and an empty rn stays empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						this.state = r.Value;

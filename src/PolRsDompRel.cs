@@ -176,7 +176,7 @@ public class PolRsDompRel : ManagedObject {
 		if (option==WriteXmlOption.All ) {
 		    // An empty rn is rebuilt from the last dn segment. For example, "x/y/rsdompRel" gives
 		    // "rsdompRel". A non-empty rn is written unchanged.
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option==WriteXmlOption.All ) {
 		    w.WriteAttributeString("state", state);
@@ -234,7 +234,7 @@ public class PolRsDompRel : ManagedObject {
 					case "rn":
 						// Depends on attribute order: dn must already have been read for the
 						// fallback to apply. Otherwise the empty value is kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						this.state = r.Value;

@@ -92,9 +92,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn is unset but dn is known, rn is the text after the last slash of dn. The
-            // greedy pattern strips everything up to the final '/', so "a/b/c" gives "c". If both
-            // are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // pattern strips everything up to the final '/', so "a/b/c" gives "c". If both are
+            // empty, rn is written as it stands.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
                         case "rn": {
                                 // The dn fallback only works if the reply puts dn before rn. If rn
                                 // comes first, an empty rn stays empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "state": {

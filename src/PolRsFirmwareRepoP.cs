@@ -166,7 +166,7 @@ namespace Calranex.Aci
                 if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
                 {
                     trn = dn;
-                    rns = Regex.Replace(trn, "^.*/", "");
+                    rns = Regex.Replace(trn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 w.WriteAttributeString("rn", rns);
             }
@@ -261,7 +261,7 @@ namespace Calranex.Aci
                             // still empty here and rn stays empty.
                             if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
                             {
-                                rn = Regex.Replace(dn, "^.*/", "");
+                                rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             else
                             {

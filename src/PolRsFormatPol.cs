@@ -149,7 +149,7 @@ namespace Calranex.Aci
                 if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
                 {
                     trn = dn;
-                    rns = Regex.Replace(trn, "^.*/", "");
+                    rns = Regex.Replace(trn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 w.WriteAttributeString("rn", rns);
             }
@@ -226,7 +226,7 @@ namespace Calranex.Aci
                             // the element.
                             if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
                             {
-                                rn = Regex.Replace(dn, "^.*/", "");
+                                rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             else
                             {

@@ -98,7 +98,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is derived from the last dn segment; for example dn "a/b/rsfwGrp"
 				// gives rn "rsfwGrp". If dn has no slash, the whole dn is used.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -176,7 +176,7 @@ namespace Calranex.Aci
 						{
 							// The dn fallback only works if the dn attribute came earlier in the
 							// element; otherwise rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						}
 						case "state":

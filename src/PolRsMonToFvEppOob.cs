@@ -126,7 +126,7 @@ namespace Calranex.Aci {
                 // Same fallback as on load. When rn is empty and dn is set, everything up to and
                 // including the last slash is stripped, so dn "a/b/c" writes rn "c". When both are
                 // empty, rn is written as is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("state", state);
@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                             // the last path segment of dn only if the dn attribute came earlier in
                             // the element. For example, dn "uni/x/rsmonToFvEppOob" yields rn
                             // "rsmonToFvEppOob"; if rn precedes dn, an empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -125,7 +125,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option) {
                 // When rn is empty and dn is set, rn is derived as the part of dn after the last
                 // slash, so "x/y" gives "y". Otherwise rn is written unchanged.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("state", state);
@@ -186,7 +186,7 @@ namespace Calranex.Aci {
                             // An empty rn is rebuilt from dn only if dn was already read in this
                             // same element. For example, dn "p/q/rsnodeident" gives "rsnodeident";
                             // if rn appears before dn, the empty value is kept.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -214,7 +214,7 @@ public class PolRsObsCtrlrSRel : ManagedObject {
       if ((option == WriteXmlOption.All) ) {
             // When rn is empty it is taken from dn after the last slash. For example,
             // "uni/x/rsObsCtrlrSRel" gives "rsObsCtrlrSRel". The field itself is not changed.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn
 );
       }
       if ((option == WriteXmlOption.All) ) {
@@ -271,7 +271,7 @@ public class PolRsObsCtrlrSRel : ManagedObject {
             // This fills rn from dn only if dn has already been read, so the result depends on
             // attribute order. If rn comes first, an empty value stays empty.
             case "rn":
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value
 ;
               break;
             case "state":

@@ -187,10 +187,10 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty but dn is set, rn is taken as the last dn segment. The greedy
+                // When rn is empty but dn is set, rn is taken as the last dn segment. The
                 // pattern strips everything up to the final slash, so "a/b/rssynpolicy" gives
                 // "rssynpolicy". A dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -270,7 +270,7 @@ namespace Calranex.Aci
                             // The fallback uses whatever dn holds at this point. If rn comes
                             // before dn in the reply, dn is still unset and an empty rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

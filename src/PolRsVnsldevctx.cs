@@ -40,7 +40,7 @@ namespace Calranex.Aci
             // list. Keep a new attribute in that order so output stays comparable with the Meta
             // list.
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             // status is the only attribute here, besides tDn, that the metadata marks ReadWrite.
@@ -96,7 +96,7 @@ namespace Calranex.Aci
                         // Same derivation as on write. An empty rn attribute with a dn already
                         // read becomes the last path segment of the dn. For example,
                         // "uni/x/rsvnsldevctx" gives "rsvnsldevctx".
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

@@ -37,7 +37,7 @@ namespace Calranex.Aci
             // An empty rn with a set dn is replaced by the dn's last segment after the final
             // slash. For example, "uni/tn-a/ap-b/epg-c/rsvnsmdev" gives "rsvnsmdev". A dn without
             // a slash is used whole.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             // status has a metadata pattern of up to three comma-separated words from created,
@@ -93,7 +93,7 @@ namespace Calranex.Aci
                         case "rType": this.rType = r.Value; break;
                         // An empty rn with a dn already read becomes the dn's last path segment.
                         // For example, "uni/x/rsvnsmdev" gives "rsvnsmdev".
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("ownerTag", ownerTag);
             // An empty rn is rebuilt from the text after the last slash of dn; for example "uni"
             // stays "uni", and "a/b/uni" also gives "uni".
-            if (option != WriteXmlOption.Dirty|| (dirtyMask0 & 0x2 ) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty|| (dirtyMask0 & 0x2 ) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty|| (dirtyMask0 & 0x4 ) != 0) w.WriteAttributeString("status", status);
             // XmlConvert keeps the number culture-invariant; for example 15374 is written as
             // "15374".
@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Only dn read before rn can fill an empty rn; attribute order
                             // decides.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

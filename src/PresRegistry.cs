@@ -128,7 +128,7 @@ public class PresRegistry: ManagedObject {
        if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
        // When rn is empty but dn is set, the last path segment of dn is used. For example, dn
        // "a/b/resregistry-3" gives rn "resregistry-3".
-       if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+       if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
        childWriteXml(w, option);
        w.WriteEndElement();
@@ -172,7 +172,7 @@ public class PresRegistry: ManagedObject {
                     case "rn":
                         // This uses dn only if the dn attribute was read earlier. Attribute order
                         // therefore decides the fallback.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -88,7 +88,7 @@ public class PresRegistryCont: ManagedObject {
        if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
        // Falls back to the last dn segment when rn is empty. For example, "x/resregistry" gives
        // "resregistry".
-       if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+       if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
        childWriteXml(w, option);
        w.WriteEndElement();
@@ -125,7 +125,7 @@ public class PresRegistryCont: ManagedObject {
 
                     case "rn":
                         // The dn fallback only works if dn appeared as an earlier attribute.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -132,7 +132,7 @@ public class PresRelnHolder: ManagedObject {
        if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
        if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
        if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
-       if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+       if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
        // uid is read-only, so it is written only in All mode and never sent as a change.
        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -179,7 +179,7 @@ public class PresRelnHolder: ManagedObject {
                         break;
 
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -108,7 +108,7 @@ public class PresResolver : ManagedObject
 		// '/'. For example, dn "a/b/resl-3" gives rn "resl-3".
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && 
-				!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn );
+				!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 		
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
@@ -169,7 +169,7 @@ public class PresResolver : ManagedObject
         			// element. For example, dn "topology/resl-7" gives rn "resl-7". If rn comes
         			// before dn in the attribute order, it stays empty.
         			rn = string.IsNullOrEmpty(r.Value) && 
-        					!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        					!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 		
         		case "status":

@@ -96,7 +96,7 @@ public class PresResolverDef : ManagedObject
 		
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && 
-				!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn );
+				!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 		
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", status);
@@ -152,7 +152,7 @@ public class PresResolverDef : ManagedObject
         			// For example, "x/resldef-4" gives "resldef-4". It stays empty if dn comes
         			// later in the attribute order.
         			rn = string.IsNullOrEmpty(r.Value) && 
-        					!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        					!string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 		
         		case "status":

@@ -112,9 +112,8 @@ public class PresRsPresClass: ManagedObject {
 		}
 		if (option == WriteXmlOption.All) {
 			// When rn is unset but dn is known, rn is taken as everything after the last slash of
-			// dn. For example, "uni/x/rspresClass-[a]" gives "rspresClass-[a]". A DN with a slash
-			// inside its brackets would be cut at that inner slash.
-			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+			// dn. For example, "uni/x/rspresClass-[a]" gives "rspresClass-[a]".
+			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString ("state", this.state);
@@ -173,7 +172,7 @@ public class PresRsPresClass: ManagedObject {
 					case "rn":
 						// The fallback uses the dn already read, so it only works when the dn
 						// attribute comes before rn in the input.
-						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						this.state = r.Value;

@@ -83,7 +83,7 @@ public class PresRtPresClass: ManagedObject {
 		}
 		if (option == WriteXmlOption.All) {
 			// When rn is empty, it falls back to the part of dn after the last slash.
-			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString ("rn", (string.IsNullOrEmpty (this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString ("status", this.status);
@@ -125,7 +125,7 @@ public class PresRtPresClass: ManagedObject {
 					case "rn":
 						// This fallback depends on dn having been read earlier in the same
 						// attribute list.
-						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty(this.dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -349,7 +349,7 @@ namespace Calranex.Aci {
                 // last slash. This uses the same rule as loading, so a round trip gives the same
                 // rn. When rn is set, it is written as it stands, even if it differs from the tail
                 // of dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -441,9 +441,9 @@ namespace Calranex.Aci {
                                 // This only fills rn from dn when dn was already read, so it
                                 // depends on attribute order. If "rn" comes before "dn" in the
                                 // element, dn is still unset here and rn keeps the empty value.
-                                // The greedy pattern strips everything up to the last slash, so a
-                                // dn of "a/b/c" gives an rn of "c".
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                // The pattern strips everything up to the last slash, so a dn of
+                                // "a/b/c" gives an rn of "c".
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status": {

@@ -98,7 +98,7 @@ namespace Calranex.Aci {
             // Writes rn even when it was never set: if rn is null or empty and dn is set, the name
             // is taken from dn by removing everything up to and including the last '/', so "a/b/c"
             // gives "c". If both are empty, rn is written as it stands.
-            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("status", status);
             // Children are written inside this element, so they must come after the attributes and
             // before WriteEndElement.
@@ -166,7 +166,7 @@ namespace Calranex.Aci {
                         // The same fallback as in WriteXml. It only works when the dn attribute
                         // came before rn in the reply, because dn is still unset if rn is read
                         // first.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

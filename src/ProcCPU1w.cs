@@ -250,7 +250,7 @@ if (WriteXmlOption.All == option) {
 if (WriteXmlOption.All == option) {
  // This uses the same fallback as loading: a missing rn is taken from the last segment of dn, so
  // the written rn is never empty while dn is set.
- w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):this.rn); 
+ w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn); 
 }
 
 if (WriteXmlOption.All == option) {
@@ -299,7 +299,7 @@ case "repIntvStart": this.repIntvStart = r.Value; break;
 // An empty rn is rebuilt from dn by dropping everything up to and including the last slash, so dn
 // "a/b/c" gives "c". This only works if dn was already read, which means the dn attribute has to
 // come before rn.
-case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""):r.Value; break;
+case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break;
 case "status": this.status = r.Value; break;
 default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
  

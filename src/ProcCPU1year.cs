@@ -561,7 +561,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 // When rn is empty and dn is set, the written rn is the last segment of dn, for example a dn of
 // "a/b/procCPU1year" gives "procCPU1year"; when both are empty, rn is written as it stands.
-w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -647,7 +647,7 @@ w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEm
 							// An empty rn is rebuilt from the text after the last slash in dn, but
 							// only if dn was already read; the attribute order in the XML decides
 							// this, so an rn that comes before dn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -253,10 +253,10 @@ namespace Calranex.Aci
 	    if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 	    if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd);
 	    if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
-	    // When rn is empty but dn is set, the written rn is the last dn segment. The greedy
+	    // When rn is empty but dn is set, the written rn is the last dn segment. The
 	    // pattern drops everything up to the final slash, so dn "a/b/HDprocCPU1d-3" gives
 	    // "HDprocCPU1d-3".
-	    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : rn);
+	    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 	    if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -325,7 +325,7 @@ namespace Calranex.Aci
 	            	// Same fallback as in WriteXml, but here it only sees dn if the dn attribute
 	            	// came earlier in the element. If rn comes first, dn still holds whatever it
 	            	// was before this load.
-	            	rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn))) ?  Regex.Replace(dn, "^.*/", "") : r.Value;
+	            	rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn))) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	            	break;
 	            case "status":
 	            	status = r.Value;

@@ -398,7 +398,7 @@ using System.Xml.Serialization;
             {
                 // The same rule as on load applies here, so a record loaded without rn still
                 // writes one derived from dn; an rn that is already set is written unchanged.
-                w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")) : rn );
+                w.WriteAttributeString("rn",  (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn );
             }
             if ( WriteXmlOption.All == option)
             {
@@ -475,7 +475,7 @@ using System.Xml.Serialization;
                             // "a/b/HDprocCPU1h-3" gives "HDprocCPU1h-3". This depends on attribute
                             // order: if rn arrives before dn, dn is still empty and the empty
                             // value is kept.
-                            rn =  (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                            rn =  (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                             break;
                         case "status":
                             status =  r.Value;

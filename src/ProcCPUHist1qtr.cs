@@ -99,7 +99,7 @@ namespace Calranex.Aci
       if(option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
       // The same rule applies on write. A missing rn is taken from the last segment of dn, and
       // when both are empty the empty rn is written as it is.
-      if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, "^.*/", "")); }
+      if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
       if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
       // Children are written inside this element, after all of its attributes and before the end
       // tag.
@@ -137,7 +137,7 @@ namespace Calranex.Aci
             // An empty rn is rebuilt from dn by stripping everything up to the last slash, so
             // "a/b/HDprocCPU1qtr-3" gives "HDprocCPU1qtr-3". This only works if dn came earlier in
             // the attribute order. Otherwise dn is still unset and the empty value is kept.
-            case "rn": rn = !string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, "^.*/", ""); break;
+            case "rn": rn = !string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); break;
             case "status": status = r.Value; break;
             // Attributes this class does not know are kept rather than dropped, so newer server
             // attributes still reach the caller.

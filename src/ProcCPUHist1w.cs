@@ -441,7 +441,7 @@ namespace Calranex.Aci
 			// Same derivation as in LoadFromXml. When rn is empty but dn is set, the text after
 			// the last slash of dn is written. Otherwise rn is written as it stands.
 			if((option==WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-				Regex.Replace(dn, "^.*/", "") : rn);
+				Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if((option==WriteXmlOption.All)) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -508,12 +508,12 @@ namespace Calranex.Aci
 						repIntvStart = r.Value;
 						break;
 					case "rn":
-						// Only the part of dn after its last slash is used, because the regex is
-						// greedy. For example, dn "a/b/HDprocCPU1w-3" gives "HDprocCPU1w-3". This
-						// depends on dn having been read earlier among the attributes. If rn comes
-						// first, dn still holds whatever it held before.
+						// Only the part of dn after its last slash is used. For example, dn
+						// "a/b/HDprocCPU1w-3" gives "HDprocCPU1w-3". This depends on dn having
+						// been read earlier among the attributes. If rn comes first, dn still
+						// holds whatever it held before.
 						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-							Regex.Replace(dn, "^.*/", "") : r.Value;
+							Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

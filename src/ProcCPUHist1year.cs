@@ -185,7 +185,7 @@ public class ProcCPUHist1year : ManagedObject {
             // An empty rn is filled from the text after the last '/' in dn, so a record loaded
             // with only dn still writes a usable rn; if both are empty, rn is written as it
             // stands.
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/", ""):rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
         }
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -250,7 +250,7 @@ public class ProcCPUHist1year : ManagedObject {
                         // An empty rn with a known dn takes the last path segment of dn, so the
                         // result depends on dn having been read earlier in the attribute order; if
                         // rn comes before dn, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

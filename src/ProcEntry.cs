@@ -320,7 +320,7 @@ namespace Calranex.Aci {
             // write attribute name and value of property 'pc'
             if (option == WriteXmlOption.All) w.WriteAttributeString("pc", System.Xml.XmlConvert.ToString(pc));
             // write attribute name and value of property 'rn'
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // write attribute name and value of property 'stackBase'
             if (option == WriteXmlOption.All) w.WriteAttributeString("stackBase", System.Xml.XmlConvert.ToString(stackBase));
             // write attribute name and value of property 'startCnt'
@@ -388,7 +388,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute is filled from the text after the last slash
                             // in the dn read so far. A non-empty rn is kept as given.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "stackBase":
                             stackBase = System.Xml.XmlConvert.ToUInt64(r.Value);

@@ -144,7 +144,7 @@ namespace Calranex.Aci
 			// The same rebuild happens on output, so an empty rn is still written from dn even
 			// when loading could not derive it; with both empty the attribute is written from the
 			// empty or null value.
-			if ((WriteXmlOption.All == option)) { string RnStr=rn; if (string.IsNullOrEmpty(RnStr) && !string.IsNullOrEmpty(dn)) {RnStr = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/",""); }; w.WriteAttributeString("rn", RnStr); }
+			if ((WriteXmlOption.All == option)) { string RnStr=rn; if (string.IsNullOrEmpty(RnStr) && !string.IsNullOrEmpty(dn)) {RnStr = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""); }; w.WriteAttributeString("rn", RnStr); }
 
 			if ((WriteXmlOption.All == option)) {w.WriteAttributeString("status", status);
 }
@@ -214,7 +214,7 @@ namespace Calranex.Aci
                             // order, rn is rebuilt from the text after the last slash of dn, so
                             // "a/b/procMem1h" gives "procMem1h". If dn comes after rn, no rebuild
                             // happens at load time.
-                            this.rn = r.Value; if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) { rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""); }
+                            this.rn = r.Value; if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) { rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""); }
 							break;
 						case "status":
 							this.status = r.Value;

@@ -311,7 +311,7 @@ _VersionMeta.Version102j,
           if (option == WriteXmlOption.All) {
             // The same rn fallback as on load is applied when writing, without storing the derived
             // value back into rn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
           }
           if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -386,7 +386,7 @@ _VersionMeta.Version102j,
                 // When rn is empty it is rebuilt from dn by cutting everything up to the last
                 // slash, so "a/b/procMem1mo" gives "procMem1mo". This depends on attribute order:
                 // if rn arrives before dn, dn is still unset and the empty value is kept.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "")
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                  : r.Value;
                 break;
               case "status":

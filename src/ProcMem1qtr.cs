@@ -192,7 +192,7 @@ namespace Calranex.Aci
             {
                 // The same rule as in LoadFromXml: with rn empty and dn "a/b/procMem1qtr",
                 // "procMem1qtr" is written. A dn with no slash is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -263,11 +263,10 @@ namespace Calranex.Aci
 							break;
 						case "rn": 
 							// An empty rn is rebuilt from dn by stripping everything up to and
-							// including the last slash. The pattern is greedy, so dn
-							// "a/b/procMem1qtr" gives "procMem1qtr". This only works if the dn
-							// attribute came before rn in the element; otherwise dn is still unset
-							// here and the empty value is kept.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							// including the last slash. This only works if the dn attribute came
+							// before rn in the element; otherwise dn is still unset here and the
+							// empty value is kept.
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status": 
 							this.status = r.Value;

@@ -116,7 +116,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("repIntvStart", repIntvStart);
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", status);
       childWriteXml(w, option);
@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                     // An empty rn is rebuilt from the last segment of dn, so this only works when
                     // dn was read earlier in the attribute order; if rn comes first, dn is still
                     // unset and the empty value is kept as is.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;break;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;break;
 
                  case "status":
 

@@ -255,7 +255,7 @@ namespace Calranex.Aci{
             if(option == WriteXmlOption.All)w.WriteAttributeString("repIntvStart", repIntvStart);
             // Mirrors the load rule: an empty rn is written as everything after the last "/" in
             // dn, so a loaded and a built object write the same rn.
-            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if(option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All)w.WriteAttributeString("status", status);
            // Enclosing instructions for Child and Container MOs
             childWriteXml(w, option);
@@ -331,7 +331,7 @@ namespace Calranex.Aci{
                             // "topology/pod-1/procMem1year" gives rn "procMem1year". This only
                             // works if dn was read earlier, since attributes are handled in
                             // document order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -145,7 +145,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart);
             // The same rule applies on write: an empty rn is rebuilt from the last segment of dn,
             // so an object loaded with only dn still writes a usable rn.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
 
             // Children are written inside this element, so they must come after the attributes and
@@ -220,7 +220,7 @@ namespace Calranex.Aci
                             // slash, e.g. dn "a/b/c" gives rn "c". This only works when dn came
                             // earlier in the same element, because attributes are handled in
                             // document order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

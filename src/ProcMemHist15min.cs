@@ -624,7 +624,7 @@ namespace Calranex.Aci
             {
                 // This mirrors the load rule: an empty rn is derived from dn by dropping
                 // everything through the last slash, and a non-empty rn is written as stored.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -715,7 +715,7 @@ namespace Calranex.Aci
                             // This works only if dn has already been read, that is, if dn comes
                             // before rn in the attribute list. Otherwise dn is still empty here
                             // and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

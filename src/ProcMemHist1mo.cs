@@ -264,7 +264,7 @@ namespace Calranex.Aci {
 			if (WriteXmlOption.All == option) {
 				// Same fallback as on load: with rn empty and dn set, the last path segment of dn
 				// is written; for example, dn "a/b/HDprocMem1mo-3" gives rn "HDprocMem1mo-3".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			// status
 			if (WriteXmlOption.All == option) {
@@ -329,7 +329,7 @@ namespace Calranex.Aci {
 							 // An empty rn is rebuilt from the text after the last '/' of dn, so
 							 // dn must already have been read; if rn comes before dn in the
 							 // attribute order, an empty rn stays empty.
-							 this.rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							 this.rn = (string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							 break;
 						case "status":
 							 this.status = r.Value;

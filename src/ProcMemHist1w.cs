@@ -219,7 +219,7 @@ namespace Calranex.Aci
 			{
 				// When rn was never set but dn is known, the last path segment of dn is written
 				// instead, e.g. dn "a/b/HDprocMem1w-3" gives rn "HDprocMem1w-3".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -320,7 +320,7 @@ namespace Calranex.Aci
 								// An empty rn is rebuilt from the last segment of dn, so dn must
 								// already be read; this only works when dn comes before rn in the
 								// attribute order, as it does in the order WriteXml uses.
-								this.rn = (string.IsNullOrEmpty(r.Value.ToString()) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value.ToString();
+								this.rn = (string.IsNullOrEmpty(r.Value.ToString()) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value.ToString();
 								continue;
 							}
 						case "status":

@@ -208,7 +208,7 @@ namespace Calranex.Aci
    // A missing rn is rebuilt from dn here too, so the output carries an rn even when the reply
    // gave only dn. Example: a dn ending in "/HDprocMem1year-3" gives rn "HDprocMem1year-3".
    if (option == WriteXmlOption.All)
-    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
    if (option == WriteXmlOption.All)
     w.WriteAttributeString("status", status);
    childWriteXml(w, option);
@@ -276,7 +276,7 @@ namespace Calranex.Aci
        // A blank rn is rebuilt from the last path segment of dn, but only if dn was already read.
        // This depends on the controller sending dn before rn; if rn comes first, the blank value
        // is kept as it is.
-       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
        break;
       case "status":
        this.status = r.Value;

@@ -200,7 +200,7 @@ namespace Calranex.Aci{
             {
                 // When rn is empty but dn is known, the last path segment of dn is written. For
                 // example, dn "a/b/HDprocMem5min-3" gives "HDprocMem5min-3".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option==WriteXmlOption.All)
             {
@@ -271,7 +271,7 @@ namespace Calranex.Aci{
                         case "rn":
                             // This uses dn only if the dn attribute came earlier in the document.
                             // When rn precedes dn and is empty, rn stays empty.
-                            rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "status":
                             status= r.Value;

@@ -173,7 +173,7 @@ namespace Calranex.Aci{
             {
                 // When rn is empty but dn is known, the last segment of dn is written. For
                 // example, "sys/procsys/proc-42" gives "proc-42".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option==WriteXmlOption.All)
             {
@@ -242,7 +242,7 @@ namespace Calranex.Aci{
                         case "rn":
                             // This uses dn only if the dn attribute appeared earlier in the
                             // document.
-                            rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^.*/", ""):r.Value;
+                            rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "stackBase":
                             stackBase= XmlConvert.ToUInt64(r.Value);

@@ -1135,7 +1135,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 // The same dn fallback applies on output, but only the written attribute changes;
                 // the stored rn field stays untouched.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.@rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): this.@rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.@rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.@rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.@status);
@@ -1320,7 +1320,7 @@ namespace Calranex.Aci {
                             this.@repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.@rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""): r.Value);
+                            this.@rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                             break;
                         case "status":
                             this.@status = r.Value;

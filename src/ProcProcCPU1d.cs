@@ -884,7 +884,7 @@ namespace Calranex.Aci
 				{
 					// The same rule is applied on write: if rn was never set, it is taken from the
 					// last segment of dn, so "a/b/c" writes rn="c".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if(option == WriteXmlOption.All)
 				{
@@ -1094,7 +1094,7 @@ namespace Calranex.Aci
 							// '/', so "a/b/c" gives "c". This only works when dn came earlier
 							// among the attributes; if rn comes first, dn is still unset and rn
 							// stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value; 

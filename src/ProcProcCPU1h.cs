@@ -620,7 +620,7 @@ namespace Calranex.Aci
       {
         // This is the same fallback as on load. When rn is empty and dn is set, the name after the
         // last slash of dn is written. When both are empty, rn is written as it stands.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
       if (option == WriteXmlOption.All)
       {
@@ -838,7 +838,7 @@ namespace Calranex.Aci
               // An empty rn is rebuilt from dn by dropping everything up to and including the last
               // slash, so dn "a/b/c" gives "c". This only works if dn came earlier in the
               // attribute order. If rn is read first, dn is still unset and rn stays empty.
-              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+              rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               status = r.Value;

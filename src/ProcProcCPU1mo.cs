@@ -594,7 +594,7 @@ public class ProcProcCPU1mo : ManagedObject
             // This uses the same rule as loading. A missing rn is rebuilt from the text after the
             // last slash of dn, for example "x/y/rn-1" gives "rn-1". An rn that is already set is
             // written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
     
         if (option == WriteXmlOption.All)
@@ -824,12 +824,10 @@ public class ProcProcCPU1mo : ManagedObject
                         this.repIntvStart = r.Value;
                         break;
                     case "rn":
-                        // This derives rn from the last segment of dn when rn is empty. The regex
-                        // is greedy, so it strips everything up to the final slash: "a/b/c" gives
-                        // "c". It only sees a dn read earlier in this same loop, or one already
-                        // held. If the rn attribute comes before dn in the document, an empty rn
-                        // stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        // This derives rn from the last segment of dn when rn is empty. It only
+                        // sees a dn read earlier in this same loop, or one already held. If the
+                        // rn attribute comes before dn in the document, an empty rn stays empty.
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -573,10 +573,10 @@ namespace Calranex.Aci {
             if (WriteXmlOption.All == option)
             {
                 // When rn is null or empty but dn is set, the relative name is taken from the last
-                // dn segment. The greedy pattern removes everything up to the final slash, so dn
-                // "a/b/c" gives rn "c". A dn with no slash is used whole. When both are empty, the
-                // empty rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // dn segment. The pattern removes everything up to the final slash, so dn "a/b/c"
+                // gives rn "c". A dn with no slash is used whole. When both are empty, the empty
+                // rn is written as it stands.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -782,7 +782,7 @@ namespace Calranex.Aci {
                             // holds its earlier value, which is null on a fresh object, so an
                             // empty rn stays empty. The fallback works only when dn has already
                             // been read.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -1037,10 +1037,10 @@ public class ProcProcCPU1w : ManagedObject {
         }
         if (option == WriteXmlOption.All)
         {
-            // An empty rn is written as the last path segment of dn. The greedy pattern removes up
-            // to the final slash, so "x/y/z" is written as "z". With both rn and dn empty, rn is
-            // written unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+            // An empty rn is written as the last path segment of dn. The pattern removes up to the
+            // final slash, so "x/y/z" is written as "z". With both rn and dn empty, rn is written
+            // unchanged.
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -1331,7 +1331,7 @@ public class ProcProcCPU1w : ManagedObject {
                     // For example, dn "a/b/c" gives rn "c". This only works if dn was read earlier
                     // in the same attribute loop; when rn comes first, the empty value is kept as
                     // read.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 
 
                     break;

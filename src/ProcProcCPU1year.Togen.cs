@@ -266,9 +266,8 @@ namespace Calranex.Aci {
             if( option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", repIntvEnd); }
             if( option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
             // An empty rn is derived from dn by removing everything up to and including the last
-            // "/". The pattern is greedy, so dn "a/b/c" gives "c". A dn with no "/" is written out
-            // unchanged as rn.
-            if( option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn); }
+            // "/". A dn with no "/" is written out unchanged as rn.
+            if( option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); }
             if( option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if( option == WriteXmlOption.All) { w.WriteAttributeString("totalExecAvg", XmlConvert.ToString(totalExecAvg)); }
             if( option == WriteXmlOption.All) { w.WriteAttributeString("totalExecLast", XmlConvert.ToString(totalExecLast)); }
@@ -478,7 +477,7 @@ namespace Calranex.Aci {
         	                // same element, because attributes are handled in document order. An
         	                // empty "rn" that comes before "dn" stays empty. A trailing "/" in dn
         	                // also yields an empty rn.
-        	                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value; break;
+        	                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
         	            case "status":
         	                status = r.Value; break;
         	            case "totalExecAvg":

@@ -770,7 +770,7 @@ namespace Calranex.Aci {
       }
 
       if (WriteXmlOption.All == option) {
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
       if (WriteXmlOption.All == option) {
@@ -975,7 +975,7 @@ namespace Calranex.Aci {
               // example, "a/b/procProcCPU5min" gives "procProcCPU5min". This only works if the dn
               // attribute came earlier in the element, because dn is read from this object as
               // loaded so far. If dn has not been seen yet, the empty string is stored as is.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

@@ -336,7 +336,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
             // The same fallback applies when writing. If rn is empty, the last path segment of dn
             // is sent instead. If both are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !string.IsNullOrEmpty(rn) ? rn : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("totalExecAvg", XmlConvert.ToString(totalExecAvg)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("totalExecMax", XmlConvert.ToString(totalExecMax)); }
@@ -445,11 +445,11 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // An empty rn attribute is filled from the last segment of dn, because
-                            // the greedy pattern removes everything up to the final slash. For
-                            // example, "a/b/HDprocProcCPU15min-3" gives "HDprocProcCPU15min-3".
-                            // Attributes are read in document order, so this only works if dn
-                            // appears before rn. A dn with no slash is used whole.
-                            rn = !String.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            // the pattern removes everything up to the final slash. For example,
+                            // "a/b/HDprocProcCPU15min-3" gives "HDprocProcCPU15min-3". Attributes
+                            // are read in document order, so this only works if dn appears before
+                            // rn. A dn with no slash is used whole.
+                            rn = !String.IsNullOrEmpty(r.Value) ? r.Value : !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -195,7 +195,7 @@ namespace Calranex.Aci {
             // The rn written out falls back to the last path segment of dn when rn is null or
             // empty. For example, "a/b/HDprocProcCPU1d-3" is written as "HDprocProcCPU1d-3". If
             // both are empty, rn is written as it stands.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)&& !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalExecAvg", System.Xml.XmlConvert.ToString(totalExecAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalExecMax", System.Xml.XmlConvert.ToString(totalExecMax));
@@ -316,7 +316,7 @@ namespace Calranex.Aci {
                         // slash. For example, "a/b/HDprocProcCPU1d-3" gives "HDprocProcCPU1d-3".
                         // This only works if the dn attribute came before rn in the input.
                         // Otherwise dn is still unset and the empty value is kept.
-                        rn = (string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                    case "status":
                         status = r.Value;

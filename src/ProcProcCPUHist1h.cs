@@ -624,9 +624,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) 
             {
                 // When rn is empty but dn is set, rn is taken from dn by dropping everything up to
-                // and including the last slash. The match is greedy, so "a/b/HDprocProcCPU1h-3"
-                // gives "HDprocProcCPU1h-3". A dn with no slash is returned whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn            );
+                // and including the last slash. A dn with no slash is returned whole.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn            );
             }
 
             if (option == WriteXmlOption.All) 
@@ -888,7 +887,7 @@ namespace Calranex.Aci
                             // The dn fallback works only if dn has already been read. If "rn"
                             // comes before "dn" in the element, an empty rn stays empty. Example:
                             // dn "x/HDprocProcCPU1h-7" with rn "" gives rn "HDprocProcCPU1h-7".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         }
 

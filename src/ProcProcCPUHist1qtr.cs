@@ -333,7 +333,7 @@ namespace Calranex.Aci {
 			// dn, so the output always carries a usable name when dn is set. If both are empty, rn
 			// is written as it stands.
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("status", this.status);
 			if(option == WriteXmlOption.All)
@@ -466,11 +466,11 @@ namespace Calranex.Aci {
 							break;
 						case "rn":	
 							// An empty rn is rebuilt from dn by dropping everything up to and
-							// including the last slash. The greedy pattern turns
+							// including the last slash. The pattern turns
 							// "a/b/HDprocProcCPU1qtr-3" into "HDprocProcCPU1qtr-3". This works
 							// only if the dn attribute came earlier on the same element. If dn has
 							// not been read yet, the empty value is stored as is.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":	
 							status = r.Value;

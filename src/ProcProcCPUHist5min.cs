@@ -454,7 +454,7 @@ namespace Calranex.Aci
             // is set, the text after the last slash of dn is written instead. For example,
             // "x/y/HDprocProcCPU5min-7" yields "HDprocProcCPU5min-7". Otherwise rn is written
             // exactly as stored.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalExecAvg", System.Xml.XmlConvert.ToString(this.totalExecAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("totalExecMax", System.Xml.XmlConvert.ToString(this.totalExecMax));
@@ -609,7 +609,7 @@ namespace Calranex.Aci
                             // "x/y/HDprocProcCPU5min-3" gives "HDprocProcCPU5min-3". This only
                             // works if dn appeared earlier among the element's attributes. If rn
                             // comes first, dn still holds whatever it held before this call.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

@@ -464,7 +464,7 @@ namespace Calranex.Aci {
 			// Same rule on output: with rn empty and dn set, the written rn is the last path
 			// segment of dn, so the element always carries a usable relative name when dn is
 			// known.
-			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", System.String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("usedAvg", XmlConvert.ToString(this.usedAvg)); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("usedLast", XmlConvert.ToString(this.usedLast)); }
@@ -545,7 +545,7 @@ namespace Calranex.Aci {
 						// "topology/pod-1/x" gives "x". This only works if dn was read earlier
 						// among the attributes; if rn comes first, dn is still unset and the empty
 						// value is kept.
-						this.rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = System.String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

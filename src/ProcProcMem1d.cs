@@ -395,7 +395,7 @@ namespace Calranex.Aci
                 // When rn is null or empty but dn is set, the written rn is the text after the
                 // last '/' in dn. For example, dn "x/y/z" is written as rn "z". The field itself
                 // is left unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -580,7 +580,7 @@ namespace Calranex.Aci
                 // gives rn "c". This works only if the dn attribute came earlier in the element,
                 // since dn is still unset otherwise. The writer emits dn before rn, so its own
                 // output round-trips.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             }
 

@@ -280,7 +280,7 @@ namespace Calranex.Aci {
            if (option == WriteXmlOption.All) {
               // When rn is unset but dn is known, the written rn is the last segment of dn, for
               // example "c" from "a/b/c". The stored rn field itself is not changed here.
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
            }
            if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -391,9 +391,9 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback depends on dn having been read already. It works only
                             // when the dn attribute comes before rn in the element; if rn comes
-                            // first, an empty rn stays empty. The greedy pattern strips everything
-                            // up to the last slash, so a dn of "a/b/c" gives "c".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            // first, an empty rn stays empty. The pattern strips everything up to
+                            // the last slash, so a dn of "a/b/c" gives "c".
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

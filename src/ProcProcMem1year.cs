@@ -619,7 +619,7 @@ namespace Calranex.Aci {
             // The same fallback runs on output: an empty rn is written as the text after the last
             // slash in dn. An object loaded with only dn still emits an rn. When both are empty,
             // rn is written as it stands.
-            if (WriteXmlOption.All == option) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (WriteXmlOption.All == option) {w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (WriteXmlOption.All == option) {w.WriteAttributeString("status", this.status);}
             if (WriteXmlOption.All == option) {w.WriteAttributeString("usedAvg", System.Xml.XmlConvert.ToString(this.usedAvg));}
             if (WriteXmlOption.All == option) {w.WriteAttributeString("usedLast", System.Xml.XmlConvert.ToString(this.usedLast));}
@@ -671,7 +671,7 @@ namespace Calranex.Aci {
                         // "a/b/c" yields "c". This only works when dn came earlier in the
                         // attribute list. If rn comes first, dn is still unset and the empty value
                         // is kept.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "usedAvg": this.usedAvg = System.Xml.XmlConvert.ToUInt64(r.Value); break;
                         case "usedLast": this.usedLast = System.Xml.XmlConvert.ToUInt64(r.Value); break;

@@ -145,7 +145,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart) ;
             // An empty rn is derived the same way on output, so dn "a/b/c" writes rn="c". The rn
             // field itself is not changed.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn) ;
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn) ;
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status) ;
             if (option == WriteXmlOption.All) w.WriteAttributeString("usedAvg", System.Xml.XmlConvert.ToString(usedAvg)) ;
             if (option == WriteXmlOption.All) w.WriteAttributeString("usedLast", System.Xml.XmlConvert.ToString(usedLast)) ;
@@ -191,7 +191,7 @@ namespace Calranex.Aci
                         // When rn is empty and dn is already set, rn becomes the last dn segment:
                         // dn "a/b/c" gives rn "c". This relies on dn being read before rn; if rn
                         // comes first, dn is still empty and rn stays empty.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "usedAvg": usedAvg = System.Xml.XmlConvert.ToUInt64(r.Value); break;
                         case "usedLast": usedLast = System.Xml.XmlConvert.ToUInt64(r.Value); break;

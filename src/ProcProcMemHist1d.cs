@@ -143,7 +143,7 @@ w.WriteAttributeString("repIntvEnd", repIntvEnd);
 if (option == WriteXmlOption.All)
 w.WriteAttributeString("repIntvStart", repIntvStart);
 if (option == WriteXmlOption.All)
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 if (option == WriteXmlOption.All)
 w.WriteAttributeString("status", status);
 if (option == WriteXmlOption.All)
@@ -221,9 +221,9 @@ repIntvStart = r.Value;
 break;
 case "rn":
 // An empty rn is rebuilt from dn, but only if the dn attribute came earlier in the element. If rn
-// comes first, dn is still null and rn stays empty. The greedy pattern strips everything up to the
-// last slash, so "topology/pod-1/HDprocProcMem1d-5" gives "HDprocProcMem1d-5".
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+// comes first, dn is still null and rn stays empty. The pattern strips everything up to the last
+// slash, so "topology/pod-1/HDprocProcMem1d-5" gives "HDprocProcMem1d-5".
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 break;
 case "status":
 status = r.Value;

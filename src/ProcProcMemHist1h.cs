@@ -1051,10 +1051,10 @@ namespace Calranex.Aci
 			}
 			if (option == WriteXmlOption.All)
 			{
-				// The greedy pattern strips everything up to and including the last "/". For
-				// example, dn "a/b/HDprocProcMem1h-2" writes rn "HDprocProcMem1h-2". An explicitly
-				// set rn is written as is, and if both are empty the empty rn is written.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				// The pattern strips everything up to and including the last "/". For example, dn
+				// "a/b/HDprocProcMem1h-2" writes rn "HDprocProcMem1h-2". An explicitly set rn is
+				// written as is, and if both are empty the empty rn is written.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -1195,7 +1195,7 @@ namespace Calranex.Aci
 							// set yet and an empty rn stays empty. For example, dn
 							// "x/y/HDprocProcMem1h-3" with an empty rn gives rn
 							// "HDprocProcMem1h-3".
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?Regex.Replace(dn,@"^.*/","") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 					
 						// status is kept as plain text. The pattern in StatusMeta allows up to

@@ -137,7 +137,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the rn attribute is derived from dn by stripping
                 // everything up to the last slash, so "a/b/HDprocProcMem1mo-3" writes
                 // "HDprocProcMem1mo-3". If both are empty, rn is written as is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -222,7 +222,7 @@ namespace Calranex.Aci {
                             // Same derivation as on write, but it only sees dn if the dn attribute
                             // came earlier in the element, because attributes are read in document
                             // order. If rn precedes dn, an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

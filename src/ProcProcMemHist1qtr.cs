@@ -346,9 +346,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // An empty rn is derived from dn by removing everything up to and including the
-                // last slash. The match is greedy, so "topology/a/HDprocProcMem1qtr-3" gives
-                // "HDprocProcMem1qtr-3". When both rn and dn are empty, rn is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // last slash. When both rn and dn are empty, rn is written as it is.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -431,7 +430,7 @@ namespace Calranex.Aci {
                             // This falls back to the last segment of dn only if dn has already
                             // been read. Attributes are taken in document order, so when rn comes
                             // before dn an empty rn stays empty here.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -635,10 +635,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // The same fallback as on load: with rn empty and dn
-                // "topology/pod-1/HDprocProcMem1w-3" the written rn is "HDprocProcMem1w-3". The
-                // greedy pattern strips through the last slash, so a slash inside the name itself
-                // would also be cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // "topology/pod-1/HDprocProcMem1w-3" the written rn is "HDprocProcMem1w-3".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -736,7 +734,7 @@ namespace Calranex.Aci {
                         // only if dn was read earlier; the attribute order in the XML decides
                         // whether that fallback can fire, so with rn before dn the empty value is
                         // stored as is.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; 
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                         break;
 
                     case "status":

@@ -595,7 +595,7 @@ kvu.Add("userTtl", 35);
                 }
                 if (WriteXmlOption.All == option)
                 {
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (WriteXmlOption.All == option)
                 {
@@ -748,7 +748,7 @@ kvu.Add("userTtl", 35);
                             // after the last slash ("a/b/c" gives "c"). This only works when dn
                             // comes before rn in the attribute order. If rn arrives first, dn is
                             // still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = (string) r.Value;

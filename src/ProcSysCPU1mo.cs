@@ -262,7 +262,7 @@ namespace Calranex.Aci    {
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs); }
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd); }
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart); }
-			{ if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+			{ if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("status", status); }
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("userAvg", XmlConvert.ToString(userAvg)); }
 			{ if (option == WriteXmlOption.All) w.WriteAttributeString("userLast", XmlConvert.ToString(userLast)); }
@@ -331,7 +331,7 @@ namespace Calranex.Aci    {
 				// An empty rn is rebuilt from dn by dropping everything up to the last slash, e.g.
 				// dn "sys/procsys/CDprocSysCPU1mo" gives "CDprocSysCPU1mo"; this works only if dn
 				// came earlier in the attribute order.
-				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "status": status = r.Value; break;
 				case "userAvg": userAvg = XmlConvert.ToDouble(r.Value); break;
 				case "userLast": userLast = XmlConvert.ToDouble(r.Value); break;

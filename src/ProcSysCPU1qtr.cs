@@ -226,7 +226,7 @@ if(option == WriteXmlOption.All) w.WriteAttributeString ( "lastCollOffset",Syste
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "modTs",modTs );
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "repIntvEnd",repIntvEnd );
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "repIntvStart",repIntvStart );
-if(option == WriteXmlOption.All) w.WriteAttributeString ( "rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn );
+if(option == WriteXmlOption.All) w.WriteAttributeString ( "rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "status",status );
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "userAvg",System.Xml.XmlConvert.ToString ( userAvg ));
 if(option == WriteXmlOption.All) w.WriteAttributeString ( "userLast",System.Xml.XmlConvert.ToString ( userLast ));
@@ -324,7 +324,7 @@ case "repIntvStart":
     repIntvStart = r.Value;
 break;
 case "rn":
-    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
     status = r.Value;

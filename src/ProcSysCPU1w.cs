@@ -398,7 +398,7 @@ public class ProcSysCPU1w : ManagedObject {
 		// An empty rn is written as the last segment of dn, so the output carries a relative name
 		// even when only dn was loaded. If rn is set, it is written unchanged.
 		if (option == WriteXmlOption.All)
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 
 		if (option == WriteXmlOption.All)
 			w.WriteAttributeString("status", this.status);
@@ -563,7 +563,7 @@ public class ProcSysCPU1w : ManagedObject {
 						// dn was read before rn, which holds when the dn attribute comes earlier
 						// in the element.
 						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? 
-						          System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						          System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 
 					case "status":

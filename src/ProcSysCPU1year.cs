@@ -847,7 +847,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // This is the same rn fallback as on load: when rn is unset, the text after the
                 // last slash of dn is written.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -995,7 +995,7 @@ namespace Calranex.Aci {
                     // dn was read first, which depends on attribute order in the input, since dn
                     // is parsed in its own case. For example, dn="sys/procsys/CDprocSysCPU1year"
                     // with rn="" gives rn="CDprocSysCPU1year".
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                     status = r.Value;

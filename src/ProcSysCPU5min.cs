@@ -566,7 +566,7 @@ namespace Calranex.Aci
 				// The same fallback applies when writing: an empty rn is replaced by the text
 				// after the last slash of dn, so the output carries an rn even when only dn was
 				// loaded, while the stored field is left unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -707,7 +707,7 @@ namespace Calranex.Aci
 							// "sys/procsys/CDprocSysCPU5min" gives "CDprocSysCPU5min"; this only
 							// works when dn comes before rn among the attributes, otherwise dn is
 							// still unset and the empty value is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break; 
 						case "status":
 							this.status = r.Value;

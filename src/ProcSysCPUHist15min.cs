@@ -330,7 +330,7 @@ public class ProcSysCPUHist15min : ManagedObject{
             {
                 // This applies the same fallback as on load. An empty rn is written as the last
                 // segment of dn, so the element still names itself when only dn is known.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -497,7 +497,7 @@ public class ProcSysCPUHist15min : ManagedObject{
                                 // "sys/procsys/HDprocSysCPU15min-3" gives "HDprocSysCPU15min-3".
                                 // This depends on dn having come earlier in the attribute list. If
                                 // rn comes first, dn is still unset and rn keeps the empty value.
-                                this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                 break;
                             }
                         case "status":

@@ -285,7 +285,7 @@ namespace Calranex.Aci
 			if (option==WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// The same derivation applies on output, so a record loaded with only dn still writes
 			// a usable rn.
-			if (option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option==WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option==WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option==WriteXmlOption.All) w.WriteAttributeString("userAvg", XmlConvert.ToString(userAvg));
 			if (option==WriteXmlOption.All) w.WriteAttributeString("userMax", XmlConvert.ToString(userMax));
@@ -374,7 +374,7 @@ namespace Calranex.Aci
 					// so "sys/procsys/HDprocSysCPU1h-3" gives "HDprocSysCPU1h-3". This only works
 					// if dn was already read from an earlier attribute; otherwise the empty value
 					// is stored as is.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					case "status":
 					status = r.Value;

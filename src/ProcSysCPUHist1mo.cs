@@ -332,10 +332,10 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is blank but dn is set, the greedy pattern strips everything up to and
+				// When rn is blank but dn is set, the pattern strips everything up to and
 				// including the last slash, so dn "sys/procsys/HDprocSysCPU1mo-3" gives rn
 				// "HDprocSysCPU1mo-3". A non-empty rn is written as it stands.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -465,7 +465,7 @@ namespace Calranex.Aci {
 							// The same fallback on load only works if the dn attribute came before
 							// rn in the element. If rn is read first, dn is still unset and the
 							// blank rn is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

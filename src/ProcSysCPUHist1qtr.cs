@@ -266,7 +266,7 @@ public class ProcSysCPUHist1qtr : ManagedObject {
             // Uses the same fallback as loading. With no rn but a dn present, the last path
             // segment of dn is written as rn, so the output always carries a name when dn is
             // known.
-            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         }
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -367,13 +367,13 @@ public class ProcSysCPUHist1qtr : ManagedObject {
                         this.repIntvStart = r.Value;
                         break;
                         case "rn":
-                        // An empty rn falls back to the last dn segment, because the greedy
-                        // pattern strips everything up to the final slash. For example, dn
+                        // An empty rn falls back to the last dn segment, because the pattern
+                        // strips everything up to the final slash. For example, dn
                         // "sys/procsys/HDprocSysCPU1qtr-3" gives "HDprocSysCPU1qtr-3". This only
                         // works if dn was read earlier on the same element, since attributes are
                         // handled in document order. If rn comes first, the fallback sees whatever
                         // dn held before.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

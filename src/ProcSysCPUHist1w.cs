@@ -305,7 +305,7 @@ namespace Calranex.Aci
                 if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", modTs); 
                 if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvEnd", repIntvEnd); 
                 if (WriteXmlOption.All == option) w.WriteAttributeString("repIntvStart", repIntvStart); 
-                if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):rn); 
+                if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn); 
                 if (WriteXmlOption.All == option) w.WriteAttributeString("status", status); 
                 if (WriteXmlOption.All == option) w.WriteAttributeString("userAvg", XmlConvert.ToString(userAvg)); 
                 if (WriteXmlOption.All == option) w.WriteAttributeString("userMax", XmlConvert.ToString(userMax)); 
@@ -433,7 +433,7 @@ namespace Calranex.Aci
                          
 						 
                         case "rn": 
-                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):r.Value; 
+                            this.rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; 
                         break; 
                          
 						 

@@ -233,7 +233,7 @@ namespace Calranex.Aci
             // Uses the same fallback as the loader: when rn is empty and dn is set, the text after
             // the last '/' in dn is written as rn. A dn with no '/' is written unchanged.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn)));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)));
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -338,7 +338,7 @@ namespace Calranex.Aci
                             // "sys/procsys/HDprocSysCPU1year-3" gives "HDprocSysCPU1year-3". This
                             // only works when dn was read first. Attributes arrive in document
                             // order, so if rn comes before dn the empty value is kept as is.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -305,7 +305,7 @@ namespace Calranex.Aci
 			// When rn is empty but dn is set, rn is derived as the text after the last slash in
 			// dn, e.g. "sys/procsys/HDprocSysCPU5min-3" gives "HDprocSysCPU5min-3". A non-empty rn
 			// is written unchanged.
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("userAvg", XmlConvert.ToString(this.userAvg)); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("userMax", XmlConvert.ToString(this.userMax)); }
@@ -378,7 +378,7 @@ namespace Calranex.Aci
 					// "sys/procsys/HDprocSysCPU5min-3" gives "HDprocSysCPU5min-3". This only works
 					// if dn was read earlier in the same element, so attribute order matters here;
 					// with no dn yet, the empty value is kept.
-					case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status" : this.status =r.Value;
 						break;

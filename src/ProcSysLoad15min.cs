@@ -1510,7 +1510,7 @@ public class ProcSysLoad15min : ManagedObject
         // The same fallback on output: with rn empty and dn "a/b/c" the regex drops everything up
         // to the last slash and writes "c"; with both empty, rn is written as it stands.
         if(option == WriteXmlOption.All)
-             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+             w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if(option == WriteXmlOption.All)
              w.WriteAttributeString("runProcAvg", XmlConvert.ToString((uint)this.runProcAvg));
         if(option == WriteXmlOption.All)
@@ -1676,7 +1676,7 @@ public class ProcSysLoad15min : ManagedObject
                         // dn was read earlier in the attribute order; with dn
                         // "sys/procsys/CDprocSysLoad15min" an empty rn becomes
                         // "CDprocSysLoad15min".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runProcAvg":
                         this.runProcAvg = XmlConvert.ToUInt32(r.Value);

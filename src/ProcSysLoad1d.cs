@@ -882,7 +882,7 @@ namespace Calranex.Aci {
             // part of dn after the last slash, so "x/y" is written as "y". A stored rn is never
             // changed by this.
             if ((option == WriteXmlOption.All)) {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("runProcAvg", XmlConvert.ToString(this.runProcAvg));
@@ -1068,7 +1068,7 @@ namespace Calranex.Aci {
                     // the last slash, so "a/b/c" gives "c". This only works if dn was read earlier
                     // in the same element. If rn comes before dn, the empty value is stored as is.
                     case "rn":
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runProcAvg":
                         this.runProcAvg =  XmlConvert.ToUInt32(r.Value);

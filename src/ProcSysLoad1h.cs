@@ -406,7 +406,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", repIntvEnd); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart); 
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runProcAvg", XmlConvert.ToString(runProcAvg)); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("runProcLast", XmlConvert.ToString(runProcLast)); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("runProcMax", XmlConvert.ToString(runProcMax)); 
@@ -557,7 +557,7 @@ namespace Calranex.Aci
                         // "sys/procsys/X" yields "X". This only works when dn was read earlier in
                         // the attribute loop; if rn comes before dn, dn is still unset and the
                         // empty value is kept.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runProcAvg":
                         runProcAvg = XmlConvert.ToUInt32(r.Value);

@@ -798,7 +798,7 @@ TotalProcTtlMeta
 				// The same rn fallback as in loading: when rn is empty but dn is set, the segment
 				// after the last slash of dn is written. So a dn of "sys/procsys/CDprocSysLoad1mo"
 				// yields rn="CDprocSysLoad1mo".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("runProcAvg", XmlConvert.ToString(this.runProcAvg));
@@ -918,7 +918,7 @@ TotalProcTtlMeta
 					// attribute order: with dn="sys/procsys/CDprocSysLoad1mo" read first, an empty
 					// rn becomes "CDprocSysLoad1mo", the text after the last slash. If rn comes
 					// before dn, the empty value is kept.
-					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;  break;
+					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
 					case "runProcAvg": this.runProcAvg = XmlConvert.ToUInt32(r.Value);  break;
 					case "runProcLast": this.runProcLast = XmlConvert.ToUInt32(r.Value);  break;
 					case "runProcMax": this.runProcMax = XmlConvert.ToUInt32(r.Value);  break;

@@ -564,7 +564,7 @@ public class ProcSysLoad1qtr :ManagedObject {
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("runProcAvg", XmlConvert.ToString(this.runProcAvg));
@@ -823,7 +823,7 @@ public class ProcSysLoad1qtr :ManagedObject {
 						// This depends on attribute order. The fallback to dn works only if "dn"
 						// came earlier in the same element. If rn is empty and comes before dn, rn
 						// stays empty. With dn "x/y/z" read first and an empty rn, rn becomes "z".
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					}
 					break;
 					

@@ -321,7 +321,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
                 w.WriteAttributeString("runProcAvg", System.Xml.XmlConvert.ToString(this.runProcAvg));
@@ -469,7 +469,7 @@ namespace Calranex.Aci {
                             // An empty rn is replaced by the last path segment of dn, but only if
                             // dn was already read from this element. If rn precedes dn, rn stays
                             // empty.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runProcAvg":
                             this.runProcAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -302,7 +302,7 @@ child.Add((AciBase)mo);
                 // When rn is unset, the written rn is the text after the last slash of dn, so a dn
                 // of "sys/procsys/HDprocSysLoad1d-3" gives "HDprocSysLoad1d-3"; a dn without a
                 // slash is written whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runProcAvg", XmlConvert.ToString((UInt32)this.runProcAvg));
@@ -387,7 +387,7 @@ child.Add((AciBase)mo);
                     // An empty rn attribute falls back to the last segment of dn, which only works
                     // if dn was read earlier in the attribute order; if rn comes before dn, an
                     // empty rn stays empty.
-                    case "rn": this.rn = String.IsNullOrEmpty(node.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : node.Value; break;
+                    case "rn": this.rn = String.IsNullOrEmpty(node.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : node.Value; break;
                     case "runProcAvg": this.runProcAvg = XmlConvert.ToUInt32(node.Value); break;
                     case "runProcMax": this.runProcMax = XmlConvert.ToUInt32(node.Value); break;
                     case "runProcMin": this.runProcMin = XmlConvert.ToUInt32(node.Value); break;

@@ -494,11 +494,10 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is known, the rn is taken as the text after the last '/'
-                // in dn. The regex is greedy, so "sys/procsys/HDprocSysLoad1h-7" gives
-                // "HDprocSysLoad1h-7". A dn with no '/' is written whole.
+                // in dn. A dn with no '/' is written whole.
                 w.WriteAttributeString("rn", 
                 string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)
-                ? Regex.Replace(dn,"^.*/","")
+                ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                 :this.rn
                 );
             }
@@ -696,7 +695,7 @@ namespace Calranex.Aci
                     case "rn":
                         rn =
                         string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                        ? Regex.Replace(dn,"^.*/","")
+                        ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","")
                         :(string)(r.Value);
                         break;
 

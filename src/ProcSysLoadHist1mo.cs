@@ -424,7 +424,7 @@ return this.childAction;
             }
             if (option == WriteXmlOption.All)
             {
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -521,7 +521,7 @@ return this.childAction;
                         case "modTs" :	modTs = r.Value;	break;
                         case "repIntvEnd" :	repIntvEnd = r.Value;	break;
                         case "repIntvStart" :	repIntvStart = r.Value;	break;
-                        case "rn" :	rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;	break;
+                        case "rn" :	rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;	break;
                         case "runProcAvg" :	runProcAvg = XmlConvert.ToUInt32(r.Value);	break;
                         case "runProcMax" :	runProcMax = XmlConvert.ToUInt32(r.Value);	break;
                         case "runProcMin" :	runProcMin = XmlConvert.ToUInt32(r.Value);	break;

@@ -663,7 +663,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("repIntvStart",repIntvStart);
 			if(option == WriteXmlOption.All)
-				w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+				w.WriteAttributeString("rn",(String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("runProcAvg",XmlConvert.ToString(runProcAvg));
 			if(option == WriteXmlOption.All)
@@ -796,7 +796,7 @@ namespace Calranex.Aci
 							// An empty rn attribute falls back to the last path segment of dn, but
 							// only if dn was already read; attributes are taken in document order,
 							// so an rn that comes before dn stays empty.
-							this.rn = ((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+							this.rn = ((String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							 break;
 						case "runProcAvg": 
 							this.runProcAvg = XmlConvert.ToUInt32(r.Value);

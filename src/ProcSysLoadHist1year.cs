@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             }
             if (option == WriteXmlOption.All) {
@@ -412,7 +412,7 @@ namespace Calranex.Aci {
                         case "modTs": this.modTs = inner.Value; break;
                         case "repIntvEnd": this.repIntvEnd = inner.Value; break;
                         case "repIntvStart": this.repIntvStart = inner.Value; break;
-                        case "rn": this.rn = (string.IsNullOrEmpty(inner.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : inner.Value; break;
+                        case "rn": this.rn = (string.IsNullOrEmpty(inner.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : inner.Value; break;
                         case "runProcAvg": this.runProcAvg = XmlConvert.ToUInt32(inner.Value); break;
                         case "runProcMax": this.runProcMax = XmlConvert.ToUInt32(inner.Value); break;
                         case "runProcMin": this.runProcMin = XmlConvert.ToUInt32(inner.Value); break;

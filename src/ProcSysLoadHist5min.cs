@@ -413,7 +413,7 @@ namespace Calranex.Aci {
                 // An empty rn is filled from dn before writing, by stripping everything up to the
                 // last slash. The written rn is therefore never empty while dn has text, even if
                 // the object was never named directly.
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) == true) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) == true) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("runProcAvg", System.Xml.XmlConvert.ToString(this.runProcAvg));
@@ -568,7 +568,7 @@ namespace Calranex.Aci {
                             // "sys/procsys/HDprocSysLoad5min-3" becomes "HDprocSysLoad5min-3".
                             // This fallback depends on attribute order: if rn comes before dn in
                             // the reply, dn is still unset here and the empty rn is kept as given.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = ((string.IsNullOrEmpty(r.Value) == true) && (string.IsNullOrEmpty(this.dn) == false)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runProcAvg":
                             this.runProcAvg = System.Xml.XmlConvert.ToUInt32(r.Value);

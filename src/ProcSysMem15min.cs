@@ -282,7 +282,7 @@ namespace Calranex.Aci
 				// When rn is null or empty but dn is set, rn is derived from the last path segment
 				// of dn; for example a dn of "sys/procsys/CDprocSysMem15min" writes rn
 				// "CDprocSysMem15min". A non-empty rn is written as it stands.
-				w.WriteAttributeString("rn", ((rn == null || rn.Length == 0) && dn != null && dn.Length > 0) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", ((rn == null || rn.Length == 0) && dn != null && dn.Length > 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("status", status);
@@ -417,7 +417,7 @@ namespace Calranex.Aci
 	                        // An empty rn attribute falls back to the last segment of dn, but only
 	                        // if dn has already been read; attributes arrive in document order, so
 	                        // if rn comes before dn the empty value is kept.
-	                        rn = ((r.Value == null || r.Value.Length == 0) && dn != null && dn.Length > 0) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                        rn = ((r.Value == null || r.Value.Length == 0) && dn != null && dn.Length > 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                        break;
 	                    case "status":
 	                        status = r.Value;

@@ -884,7 +884,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // The same rn fallback as on load: if rn is empty and dn is set, the text after
                 // the last '/' of dn is written. For example, "sys/procsys/X" is written as "X".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -1019,7 +1019,7 @@ namespace Calranex.Aci {
                                 // "CDprocSysMem1d". This only works if dn came earlier in the
                                 // attribute order; otherwise dn is still unset and the empty value
                                 // is kept.
-                                this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                                this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                                 break; 
                             case "status":
                                 this.status = (string)(r.Value);

@@ -612,7 +612,7 @@ public class ProcSysMem1h: ManagedObject
         }
         if (option == WriteXmlOption.All)
         {
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -773,7 +773,7 @@ public class ProcSysMem1h: ManagedObject
                         // dn is still whatever it was before this call. For example, rn="" after
                         // dn="a/b/c" gives "c", but rn="" before dn leaves rn empty when dn was
                         // null.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : (string)(r.Value);
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string)(r.Value);
                         break;
                     case "status":
                         status = (string)(r.Value);

@@ -400,7 +400,7 @@ namespace Calranex.Aci {
         		w.WriteAttributeString("repIntvStart", this.repIntvStart);
         	}	
         	if (option == WriteXmlOption.All) {
-        		w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        		w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         	}	
         	if (option == WriteXmlOption.All) {
         		w.WriteAttributeString("status", this.status);
@@ -534,7 +534,7 @@ namespace Calranex.Aci {
                             break;
         
                         case "rn": 
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
         
                         case "status": 

@@ -463,7 +463,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // The same fallback as on load: an empty rn is rebuilt from the text after the last
             // slash of dn, so a record loaded with only dn still writes a usable rn.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("totalAvg", System.Xml.XmlConvert.ToString((ulong) this.totalAvg)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("totalLast", System.Xml.XmlConvert.ToString((ulong) this.totalLast)); }
@@ -524,7 +524,7 @@ namespace Calranex.Aci {
                     // relative name is taken as everything after the last slash of dn, e.g.
                     // "sys/procsys/CDprocSysMem1w" gives "CDprocSysMem1w"; this only works if "dn"
                     // was read earlier in the attribute order.
-                    case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break; 
+                    case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; 
                     case "status" : this.status = r.Value; break; 
                     case "totalAvg" : this.totalAvg = XmlConvert.ToUInt64(r.Value); break; 
                     case "totalLast" : this.totalLast = XmlConvert.ToUInt64(r.Value); break; 

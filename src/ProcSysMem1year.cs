@@ -452,11 +452,11 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty but dn is set, the greedy pattern strips everything up to the
-                // last slash, so dn "a/b/c" writes rn "c". A non-empty rn is written unchanged,
-                // and when both are empty the empty rn is written as is.
+                // When rn is empty but dn is set, the pattern strips everything up to the last
+                // slash, so dn "a/b/c" writes rn "c". A non-empty rn is written unchanged, and
+                // when both are empty the empty rn is written as is.
                 w.WriteAttributeString("rn", (((String.IsNullOrEmpty(this.rn)) 
-                                && (!String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                && (!String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -613,7 +613,7 @@ namespace Calranex.Aci
                             // attribute comes before rn in the element. Otherwise dn is still
                             // unset, and an empty rn stays empty.
                             this.rn = ((String.IsNullOrEmpty(r.Value) 
-                                        && (!String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        && (!String.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

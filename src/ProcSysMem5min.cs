@@ -240,7 +240,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if ((option == WriteXmlOption.All)) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((option == WriteXmlOption.All)) {
 				w.WriteAttributeString("status", this.status);
@@ -379,7 +379,7 @@ namespace Calranex.Aci {
 				            // The fallback to dn works only if dn appeared earlier in the
 				            // attribute list. If rn comes first and is empty, dn is still unset
 				            // and rn stays empty.
-				            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				            break;
 				        case "status":
 				            this.status = r.Value;

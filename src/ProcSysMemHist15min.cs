@@ -691,7 +691,7 @@ namespace Calranex.Aci {
                 // An empty rn is derived from dn by removing everything up to the last "/". For
                 // example, dn "sys/procsys/HDprocSysMem15min-3" gives rn "HDprocSysMem15min-3". If
                 // both are empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "",RegexOptions.None) : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "",RegexOptions.None) : this.rn);
             }
             if (option == 0)
             {
@@ -810,7 +810,7 @@ namespace Calranex.Aci {
                         // This applies the same dn-to-rn rule as WriteXml. It only works if dn was
                         // read earlier in the attribute order. Otherwise this.dn is still empty
                         // and the empty value is kept.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/","",RegexOptions.None) : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","",RegexOptions.None) : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

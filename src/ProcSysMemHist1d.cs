@@ -153,7 +153,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", XmlConvert.ToString(this.totalAvg));
             if(option == WriteXmlOption.All) w.WriteAttributeString("totalMax", XmlConvert.ToString(this.totalMax));
@@ -220,7 +220,7 @@ namespace Calranex.Aci {
                             this.repIntvStart = r.Value;
                             break;
                         case "rn":
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

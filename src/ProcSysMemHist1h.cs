@@ -175,7 +175,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// The same fallback as on load applies here: an empty rn is written as the last path
 			// segment of dn. The field itself is not changed.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", System.Xml.XmlConvert.ToString(totalAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalMax", System.Xml.XmlConvert.ToString(totalMax));
@@ -254,7 +254,7 @@ namespace Calranex.Aci {
 							// example, "sys/procsys/HDprocSysMem1h-5" gives "HDprocSysMem1h-5".
 							// This uses the dn read so far, so the fallback only works when dn
 							// comes before rn in the attribute list.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case  "status":
 							this.status = r.Value;

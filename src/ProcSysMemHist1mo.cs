@@ -409,7 +409,7 @@ namespace Calranex.Aci {
 			// The same rule as when loading: with no rn but a dn, the last path segment of dn is
 			// written. For example, dn "sys/procsys/HDprocSysMem1mo-3" gives rn
 			// "HDprocSysMem1mo-3"; a dn with no slash is written whole.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", XmlConvert.ToString(totalAvg));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("totalMax", XmlConvert.ToString(totalMax));
@@ -486,7 +486,7 @@ namespace Calranex.Aci {
 						// An empty rn is rebuilt from whatever dn has been read so far. This only
 						// works when dn comes before rn in the attribute order; if rn arrives
 						// first, dn is still empty and rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -286,7 +286,7 @@ namespace Calranex.Aci {
             // When rn is unset but dn is known, rn is taken from dn by removing everything up to
             // and including the last slash, so "sys/procsys/HDprocSysMem1year-3" writes rn as
             // "HDprocSysMem1year-3". An rn that is already set is written unchanged.
-            if (option == WriteXmlOption.All)        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All)        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)        w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)        w.WriteAttributeString("totalAvg", System.Xml.XmlConvert.ToString(this.totalAvg));
             if (option == WriteXmlOption.All)        w.WriteAttributeString("totalMax", System.Xml.XmlConvert.ToString(this.totalMax));
@@ -362,7 +362,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute falls back to the tail of dn, but only if dn was
                         // read earlier in this same loop. Attributes are handled in document
                         // order, so if rn comes before dn, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

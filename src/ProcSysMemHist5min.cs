@@ -463,7 +463,7 @@ namespace Calranex.Aci {
                 // The same fallback applies on output: an empty rn is derived from dn, so the
                 // written rn and dn stay consistent even when only dn was loaded. When both are
                 // empty, rn is written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && string.IsNullOrEmpty(this.dn)==false)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && string.IsNullOrEmpty(this.dn)==false)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -580,9 +580,9 @@ namespace Calranex.Aci {
                                 // This works only when the dn attribute came earlier in the
                                 // element. If rn comes first, dn is still unset and the empty
                                 // value is kept. For example, dn "sys/procsys/HDprocSysMem5min-3"
-                                // yields rn "HDprocSysMem5min-3", because the greedy pattern
-                                // strips everything up to the final slash.
-                                this.rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(this.dn)==false)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                // yields rn "HDprocSysMem5min-3", because the pattern strips
+                                // everything up to the final slash.
+                                this.rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(this.dn)==false)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":  {

@@ -177,7 +177,7 @@ public class ProcSystem : ManagedObject
 
         if (option == WriteXmlOption.All) {        
             // Same rule as in loading: an empty rn falls back to the last path segment of dn.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {        
@@ -233,7 +233,7 @@ public class ProcSystem : ManagedObject
                 case "rn":
                      // An empty rn is rebuilt from the last path segment of dn, e.g. dn
                      // "topology/pod-1/node-101/sys/procsys" gives rn "procsys".
-                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                      status = r.Value;

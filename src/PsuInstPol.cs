@@ -216,7 +216,7 @@ public class PsuInstPol : ManagedObject
 
         // Bits 2, 4 and 8 gate rn, status and the extra properties in a Dirty write.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {        
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {        
@@ -278,7 +278,7 @@ public class PsuInstPol : ManagedObject
                      // An empty rn is rebuilt from the text after the last slash in dn, e.g.
                      // "uni/fabric/psuInstP-default" gives "psuInstP-default"; this works only if
                      // dn came earlier in the attribute list.
-                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                      status = r.Value;

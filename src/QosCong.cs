@@ -143,7 +143,7 @@ public partial class QosCong : ManagedObject {
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", this.name);
         // When rn is empty and dn is present, rn is the last segment of dn; for example "x/y/cong"
         // gives "cong".
-        if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0u) w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x8u) != 0u)
@@ -187,7 +187,7 @@ public partial class QosCong : ManagedObject {
                     case "rn":
                         // This fallback depends on dn having been read earlier in the same
                         // element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

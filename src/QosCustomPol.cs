@@ -160,7 +160,7 @@ public partial class QosCustomPol : ManagedObject {
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", this.ownerTag);
         // When rn is empty but dn is set, rn is taken as the text after the last slash of dn; for
         // example a dn of "a/b/qoscustom-x" gives "qoscustom-x".
-        if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+        if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0u) w.WriteAttributeString("status", this.status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
         // Extra properties go out with the first letter lowered, which reverses the raising done
@@ -206,7 +206,7 @@ public partial class QosCustomPol : ManagedObject {
                     case "rn":
                         // Depends on dn having been read first; if rn comes before dn in the
                         // element, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -237,7 +237,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 // An empty rn is rebuilt from the last dn segment, e.g. dn "uni/tn-a/qoscustom-x"
                 // gives "qoscustom-x"; a null or empty dn leaves rn as stored.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -284,7 +284,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the last dn segment only if dn
                             // was read earlier in attribute order; a dn appearing later leaves rn
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

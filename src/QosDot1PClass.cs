@@ -376,7 +376,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2U) != 0) {
                 // An empty rn is rebuilt from the last dn segment, e.g. dn "uni/x/dot1P-2-5" gives
                 // "dot1P-2-5".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4U) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -433,7 +433,7 @@ namespace Calranex.Aci {
                             this.prio = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

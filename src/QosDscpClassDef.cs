@@ -190,7 +190,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, rn is taken as the last segment of dn; for example,
             // "uni/x/dcsp-a" gives "dcsp-a". A dn without a slash is used whole.
             if (WriteXmlOption.All == option)
-            {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -258,7 +258,7 @@ namespace Calranex.Aci
                 case "rn":
                     // Relies on dn having been read before rn; if rn comes first and is empty, it
                     // stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                     break;
                 

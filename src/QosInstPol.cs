@@ -209,7 +209,7 @@ namespace Calranex.Aci
             }
 
             if (WriteXmlOption.Dirty != option || (this.dirtyMask0 & 2) != 0)
-            {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (WriteXmlOption.Dirty != option || (this.dirtyMask0 & 4) != 0)
@@ -277,7 +277,7 @@ namespace Calranex.Aci
                 case "rn":
                     // As in the writer, an empty rn falls back to the last segment of a dn already
                     // read.
-                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                     break;
                 

@@ -220,7 +220,7 @@ public class QosQueue : ManagedObject {
 
         // When rn is empty, it is rebuilt from the last segment of dn. For example, dn "a/b/queue"
         // gives rn "queue".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02)!= 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02)!= 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04)!= 0) { w.WriteAttributeString("status", this.status); }
 
@@ -259,7 +259,7 @@ public class QosQueue : ManagedObject {
                     case "name":  name = r.Value;  break;
                     // The fallback from dn works only if the dn attribute comes before rn in the
                     // input.
-                    case "rn":  rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;  break;
+                    case "rn":  rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                     case "status":  status = r.Value;  break;
                     // If uid is not a valid UInt16, XmlConvert throws. The catch below then stores
                     // the raw text as an extra property instead.

@@ -187,7 +187,7 @@ public class QosRsDefToCustomPol : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", this.rType); }
 
         // An empty rn is rebuilt from the last part of dn after the final '/'.
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 
         if (option == WriteXmlOption.All) { w.WriteAttributeString("state", this.state); }
 
@@ -224,7 +224,7 @@ public class QosRsDefToCustomPol : ManagedObject {
                     case "rType":  rType = r.Value;  break;
                     // Depends on dn having been read before rn. If rn comes first, an empty rn
                     // stays empty.
-                    case "rn":  rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;  break;
+                    case "rn":  rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;  break;
                     case "state":  state = r.Value;  break;
                     case "stateQual":  stateQual = r.Value;  break;
                     case "status":  status = r.Value;  break;

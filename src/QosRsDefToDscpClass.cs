@@ -185,9 +185,9 @@ namespace Calranex.Aci
             if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, rn is taken from the last dn segment. The
-                // greedy pattern strips everything up to the final slash, so "uni/tn-a/qos/x"
-                // gives "x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // pattern strips everything up to the final slash, so "uni/tn-a/qos/x" gives
+                // "x".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((UInt32)option == (UInt32)WriteXmlOption.All)
             {
@@ -255,7 +255,7 @@ namespace Calranex.Aci
                         case  "rn":
                             // This depends on dn having been read already. If the rn attribute
                             // comes before dn, the fallback sees no dn and keeps the empty value.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case  "state":
                             this.state = r.Value;

@@ -153,7 +153,7 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All)
             {
                 // Write Rn
-                w.WriteAttributeString(@"rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString(@"rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All)
             {
@@ -207,7 +207,7 @@ namespace Calranex.Aci
 		                case @"rn":
 		                    // The fallback only sees dn if the dn attribute came earlier in the
 		                    // element; otherwise the empty value is kept.
-		                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+		                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		                    break;
 		                case @"status":
 		                    status = r.Value;

@@ -143,7 +143,7 @@ namespace Calranex.Aci {
         // If rn is null or empty and dn is set, rn is taken as the text after the last slash. For
         // example, dn "a/b/rtresQoSPol" gives "rtresQoSPol". If dn has no slash, the whole dn is
         // used.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", status);
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             case "rn": {
               // Uses dn only if the dn attribute came earlier in the same element. With rn empty
               // and dn not yet read, rn stays empty.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             }
             case "status": {

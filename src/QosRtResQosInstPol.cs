@@ -139,7 +139,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         // Falls back to the dn segment after the last slash when rn is empty. For example,
         // "x/y/rtresQosInstPol" gives "rtresQosInstPol".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status", status);
@@ -186,7 +186,7 @@ namespace Calranex.Aci {
             }
             case "rn": {
               // Depends on attribute order: a dn that appears after rn is not used to fill rn.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             }
             case "status": {

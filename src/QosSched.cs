@@ -231,7 +231,7 @@ namespace Calranex.Aci {
         w.WriteAttributeString("name", name);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0u) {
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0u) {
         w.WriteAttributeString("status", status);
@@ -300,7 +300,7 @@ namespace Calranex.Aci {
               break;
             }
             case "rn": {
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             }
             case "status": {

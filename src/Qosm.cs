@@ -94,10 +94,7 @@ namespace Calranex.Aci {
 			w.WriteAttributeString("monPolDn", this.monPolDn);
 		}
 		if (option == WriteXmlOption.All) {
-			// When rn is unset but dn is known, rn is derived as the last dn segment: dn
-			// "sys/qosm/if-[eth1/1]" gives "1]" because the greedy pattern strips up to the final
-			// slash, so a bracketed id holding a slash is cut.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -134,7 +131,7 @@ namespace Calranex.Aci {
 						// An empty rn attribute falls back to the tail of dn, but only if dn was
 						// read earlier in the attribute order; if rn comes first, dn is still
 						// empty and rn stays empty.
-						this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : reader.Value;
+						this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
 						break;
 					case "status":
 						this.status = reader.Value;
@@ -296,7 +293,7 @@ namespace Calranex.Aci {
 		}
 		if (option == WriteXmlOption.All) {
 			// Same dn-tail fallback as in QosmIf when rn is unset.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -327,7 +324,7 @@ namespace Calranex.Aci {
 						break;
 					case "rn":
 						// Relies on dn having been read before rn, as in QosmIf.
-						this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : reader.Value;
+						this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
 						break;
 					case "status":
 						this.status = reader.Value;

@@ -102,7 +102,7 @@ public class QosmClass : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is unset but dn is set, the last dn segment is written. For example, dn
             // "sys/qosm/class-level1" gives rn "class-level1".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("stateId", this.stateId);
@@ -148,7 +148,7 @@ public class QosmClass : ManagedObject {
                     case "rn":
                         // Depends on dn having been read earlier in the attribute order. If rn
                         // comes first, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "stateId":
                         this.stateId = r.Value;

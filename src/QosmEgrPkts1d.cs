@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                 // The same fallback as on load: when rn was never set but dn is, the written rn is
                 // everything after the last slash of dn, so the element always carries a name when
                 // dn is known.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             }
 
             if (option == WriteXmlOption.All)
@@ -316,7 +316,7 @@ namespace Calranex.Aci {
                             // already be read; with attributes in the order childAction, cnt, dn,
                             // ..., rn this holds, but if rn came before dn it would stay empty.
                             // Example: dn "a/b/CDqosmEgrPkts1d" gives rn "CDqosmEgrPkts1d".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break; 
 
                         case "status":

@@ -198,7 +198,7 @@ using Microsoft.CSharp.RuntimeBinder;
 			if(option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
 			// When rn is empty but dn is set, the written rn is derived from dn by stripping
 			// everything up to the last slash, so "a/b/qosmEgrPkts1qtr" yields "qosmEgrPkts1qtr".
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -293,7 +293,7 @@ using Microsoft.CSharp.RuntimeBinder;
 							// Same derivation as on write, but it only works if dn was read before
 							// rn; the attribute order in the input decides whether an empty rn
 							// gets filled in.
-							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 	
 						case "status":

@@ -139,7 +139,7 @@ public class QosmEgrPkts1w: ManagedObject {
         // The same rule as in loading: with no rn but a dn, the last path segment of dn is written
         // as rn, for example "uni/x/y" gives "y". When both are empty, the empty or null rn is
         // written as it stands.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
         childWriteXml(w, option);
@@ -220,7 +220,7 @@ public class QosmEgrPkts1w: ManagedObject {
             // An empty rn is rebuilt from whatever dn has been read so far, as the text after its
             // last slash, so "a/b/c" gives "c". This only works when dn comes before rn in the
             // attribute order; otherwise dn is still unset and the empty value is kept.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "status":
             this.status = r.Value;

@@ -316,7 +316,7 @@ namespace Calranex.Aci
 				// after the last slash, so a round trip keeps the two consistent.
 				if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
 				{
-					w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""));
+					w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				{
@@ -432,7 +432,7 @@ namespace Calranex.Aci
 				case "rn":
 					if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
 					{
-						rn = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+						rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					}
 					else
 					{

@@ -219,12 +219,12 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if ((option == WriteXmlOption.All)) {
-                // If rn is empty but dn is set, rn is derived from the last dn segment. The greedy
+                // If rn is empty but dn is set, rn is derived from the last dn segment. The
                 // pattern removes everything up to the final slash, so a dn of "a/b/c" gives "c".
                 // If both are empty, the empty rn is written as is.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && (string.IsNullOrEmpty(this.dn) == false)) 
-                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -314,7 +314,7 @@ namespace Calranex.Aci {
                             // attribute list; otherwise the empty value is kept.
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && (string.IsNullOrEmpty(this.dn) == false)) 
-                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

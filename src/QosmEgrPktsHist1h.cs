@@ -242,7 +242,7 @@ namespace Calranex.Aci {
                 // "a/b/HDqosmEgrPkts1h-3" writes rn "HDqosmEgrPkts1h-3". An empty dn with an empty
                 // rn writes the empty or null rn unchanged.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) 
-                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("status", this.status);
@@ -317,7 +317,7 @@ namespace Calranex.Aci {
                             // when the dn attribute came earlier on the element than rn; otherwise
                             // an empty rn stays empty.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) 
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

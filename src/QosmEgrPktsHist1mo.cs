@@ -203,11 +203,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is empty but dn is set, rn is taken from dn. The greedy pattern strips
+                // When rn is empty but dn is set, rn is taken from dn. The pattern strips
                 // everything up to the last slash, so a dn of "topology/pod-1/HDqosmEgrPkts1mo-3"
                 // gives "HDqosmEgrPkts1mo-3".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                         : this.rn);
             }
             if (option == WriteXmlOption.All) {
@@ -305,7 +305,7 @@ namespace Calranex.Aci {
                   // dn in the element, dn is still empty, so an empty rn stays empty. Attribute
                   // order therefore decides whether rn gets filled in.
                   this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                      ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                       : r.Value;
                   break;
                 

@@ -164,7 +164,7 @@ namespace Calranex.Aci
                 // Same rule as in loading. When rn is empty but dn is set, the written rn is the
                 // text after dn's last slash, so the element never goes out with an empty rn while
                 // a dn is known.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 			if (option == WriteXmlOption.All)
             {
@@ -264,7 +264,7 @@ namespace Calranex.Aci
                             // slash, so "x/y/HDqosmEgrPkts1qtr-3" gives "HDqosmEgrPkts1qtr-3".
                             // This uses the dn read so far, so it only works when dn comes before
                             // rn in the attribute order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "status": 

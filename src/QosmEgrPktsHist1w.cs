@@ -287,7 +287,7 @@ namespace Calranex.Aci
                 // Falls back to the last segment of dn when rn is empty. For example, dn
                 // "x/y/HDqosmEgrPkts1w-3" gives rn "HDqosmEgrPkts1w-3". If both rn and dn are
                 // empty, the empty rn is written as is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -391,7 +391,7 @@ namespace Calranex.Aci
                             // This fallback sees only a dn that was already loaded, either from an
                             // earlier attribute or from a previous load. If rn comes before dn in
                             // the element, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -504,7 +504,7 @@ namespace Calranex.Aci {
                 // The same fallback as in LoadFromXml: when rn is empty and dn is set, the written
                 // rn is the last path segment of dn. When both are empty, the empty rn is written
                 // unchanged.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             // status is written for All, and in the Dirty form only when it was changed.
@@ -591,7 +591,7 @@ namespace Calranex.Aci {
                             // last slash, e.g. "a/b/HDqosmEgrPkts1year-3" gives
                             // "HDqosmEgrPkts1year-3". This only works if dn has already been read,
                             // so it depends on dn coming before rn in the attribute order.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -212,7 +212,7 @@ namespace Calranex.Aci
             {
                 // If rn was never set, it is taken from the last path segment of dn. For example,
                 // dn "a/b/HDqosmEgrPkts5min-3" gives "HDqosmEgrPkts5min-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -293,7 +293,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back to the tail of dn only if dn came earlier in the
                             // attribute order. When rn appears before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

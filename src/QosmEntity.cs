@@ -137,7 +137,7 @@ namespace Calranex.Aci
             {
                 // An unset rn is derived from dn by removing everything up to the last "/". For
                 // example, "sys/qosm" gives "qosm".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All)
@@ -193,7 +193,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn must have been read before rn for the fallback to apply. If rn
                             // comes first, an empty rn is kept as-is.
-                            this.rn = string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value)  &&  !string.IsNullOrEmpty(this.dn)  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

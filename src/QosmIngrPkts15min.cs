@@ -287,7 +287,7 @@ namespace Calranex.Aci {
 				// The same fallback as on load applies here. An empty rn is written as the last dn
 				// segment, so dn "x/y" writes rn "y", while a stored non-empty rn is written
 				// unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -445,7 +445,7 @@ namespace Calranex.Aci {
 					    // slash, so "a/b/c" gives "c". This only works if dn was read first. When
 					    // rn appears before dn in the element, dn is still unset and rn stays
 					    // empty.
-					    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    break;
 					}
 					case "status": {

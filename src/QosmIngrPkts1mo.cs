@@ -346,7 +346,7 @@ namespace Calranex.Aci {
 			 if (option == WriteXmlOption.All) {
 				// When rn is unset but dn is known, rn is written as the text after the last slash
 				// of dn, so "a/b/c" yields "c"; an empty dn leaves rn as it is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			 if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", status);
@@ -463,7 +463,7 @@ namespace Calranex.Aci {
 							// An empty rn attribute is replaced by the tail of dn after its last
 							// slash, but only if dn was already read, so the result depends on dn
 							// appearing before rn in the attribute order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

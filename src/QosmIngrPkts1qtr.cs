@@ -869,7 +869,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		{
 			// When rn is empty and dn is set, the written rn is everything after the last slash of
 			// dn, so "a/b/c" gives "c". Nothing is written back into the rn field.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 	}
 	if (option == WriteXmlOption.All) {
@@ -1023,7 +1023,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 				// An empty rn attribute is filled from the last path segment of dn, but only when
 				// dn was read earlier in the attribute order; if rn comes first, dn is still unset
 				// and the empty value is kept.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			}
 			case "status": {

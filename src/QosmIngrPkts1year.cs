@@ -169,7 +169,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", this.repIntvStart); }
             // rn is written from dn the same way it is rebuilt on load. The text after the last
             // slash is used when rn is empty and dn is not. For dn "x/y" this writes rn "y".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             // Children are written inside this element, after all attributes, with the same
             // option. Attributes cannot follow child content in XmlWriter.
@@ -295,9 +295,8 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // An empty rn is rebuilt from dn by deleting everything up to and
-                            // including the last slash. The match is greedy, so a dn of "a/b/c"
-                            // gives rn "c". With no slash the whole dn becomes rn.
-                            this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            // including the last slash. With no slash the whole dn becomes rn.
+                            this.rn = ((string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -337,9 +337,9 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                  // When rn is empty but dn is set, the last dn segment stands in for it: the
-                 // greedy pattern strips everything up to the final slash. For example, "a/b/c"
-                 // gives "c". A dn with no slash is written unchanged.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                 // pattern strips everything up to the final slash. For example, "a/b/c" gives
+                 // "c". A dn with no slash is written unchanged.
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("status", this.status);
@@ -495,7 +495,7 @@ namespace Calranex.Aci {
                             // The fallback reads dn as it stands at this point, so it only works
                             // when the dn attribute comes before rn in the element. Otherwise it
                             // uses whatever dn held before this load began.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                     }
                     case "status" : {

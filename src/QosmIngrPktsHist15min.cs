@@ -504,7 +504,7 @@ namespace Calranex.Aci
                 
                 // The same last-segment rule applies when writing, so a record that holds only a
                 // dn still emits an rn that matches it.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
                         if ( option == (WriteXmlOption.All) ) {
@@ -697,7 +697,7 @@ namespace Calranex.Aci
                         // slash, so a dn of "a/b/HDqosmIngrPkts15min-3" gives
                         // "HDqosmIngrPkts15min-3". This only works when dn came before rn in the
                         // attribute order; otherwise rn stays empty.
-                        rn =   string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn =   string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                          } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
                     break;
 

@@ -368,9 +368,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // When rn is null or empty but dn is set, the written rn is everything after the
-                // last slash of dn, so output always carries a relative name if a dn exists. The
-                // regex is greedy, so "x/y/z" yields "z".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                // last slash of dn, so output always carries a relative name if a dn exists.
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -476,7 +475,7 @@ namespace Calranex.Aci {
                             // but only when dn was already read; this relies on "dn" preceding
                             // "rn" in the attribute order, otherwise rn stays empty. For example,
                             // dn "a/b/HDqosmIngrPkts1d-3" gives rn "HDqosmIngrPkts1d-3".
-                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = (r.Value);

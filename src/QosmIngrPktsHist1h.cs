@@ -414,9 +414,9 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) {
 			    // An empty rn is rebuilt from dn by stripping everything through the last slash.
-			    // The greedy pattern makes "a/b/HDqosmIngrPkts1h-3" become "HDqosmIngrPkts1h-3".
-			    // When both rn and dn are empty, rn is written as it stands.
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			    // The pattern makes "a/b/HDqosmIngrPkts1h-3" become "HDqosmIngrPkts1h-3". When
+			    // both rn and dn are empty, rn is written as it stands.
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		    }
 
             if (option == WriteXmlOption.All) {
@@ -532,7 +532,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The rn fallback uses dn, so it works only when dn appeared earlier
 							// among the attributes. If rn arrives empty before dn, it stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci {
             // When rn is null or empty but dn is set, the written rn is derived from dn by
             // removing everything up to and including the last slash, so "a/b/HDqosmIngrPkts1mo-3"
             // yields "HDqosmIngrPkts1mo-3". A set rn is written unchanged.
-            if(option == WriteXmlOption.All) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): rn); }
+            if(option == WriteXmlOption.All) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString( "status", this.status); }
             // Children are written inside this element, after all of its attributes, because
             // attributes cannot be written once child content has started.
@@ -349,7 +349,7 @@ namespace Calranex.Aci {
                         // Same derivation as on write, but it reads dn as already loaded. It only
                         // takes effect if the dn attribute came before rn in the element, because
                         // attributes are handled in document order.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""): r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         break;
                         case "status":
                         this.status = r.Value;

@@ -600,7 +600,7 @@ namespace Calranex.Aci {
                 // The same fallback as on load: when rn is empty but dn is set, the written rn is
                 // the text after the last slash of dn. When both are empty, the empty rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -734,7 +734,7 @@ namespace Calranex.Aci {
                             // already be read; attributes are handled in document order, and if rn
                             // comes before dn the stored rn stays empty. Example: dn
                             // "a/b/HDqosmIngrPkts1qtr-3" gives "HDqosmIngrPkts1qtr-3".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status" :

@@ -868,7 +868,7 @@ namespace Calranex.Aci
                 // This uses the same rule as loading: if rn is empty but dn is set, the last path
                 // segment of dn is written as rn, so the output always carries a relative name
                 // whenever dn is known.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -1010,7 +1010,7 @@ namespace Calranex.Aci
                             // "a/b/HDqosmIngrPkts1year-3" gives rn "HDqosmIngrPkts1year-3". This
                             // depends on dn having been read first, so it only works when the dn
                             // attribute appears before rn in the element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -459,7 +459,7 @@ namespace Calranex.Aci
              // dn: everything up to and including the final slash is removed, so
              // "a/b/HDqosmIngrPkts5min-3" gives "HDqosmIngrPkts5min-3". A non-empty rn is written
              // unchanged.
-             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
  
 
@@ -595,7 +595,7 @@ namespace Calranex.Aci
                          // segment of dn, but only if dn was already read. Attributes arrive in
                          // document order, so if rn comes before dn, dn is still unset here and
                          // the empty value is kept.
-                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                         this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                          break;		               
                                   			
                          

@@ -540,7 +540,7 @@ namespace Calranex.Aci
                 // When rn is empty, it is derived from dn by dropping everything up to the last
                 // slash. For example, "topology/pod-1/node-101/qosmIngrPkts1w" yields
                 // "qosmIngrPkts1w". A non-empty rn is written as stored.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -712,7 +712,7 @@ namespace Calranex.Aci
                             // The fallback needs dn to be set already. If the rn attribute comes
                             // before dn in the element, an empty rn stays empty. For example, with
                             // dn "a/b/c" read first, an empty rn becomes "c".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

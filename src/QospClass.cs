@@ -192,7 +192,7 @@ namespace Calranex.Aci
 			// An empty rn is derived from the last dn segment, so dn "sys/qosm/classp-level1"
 			// writes rn "classp-level1".
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
@@ -262,7 +262,7 @@ namespace Calranex.Aci
 					    case "rn":
 							// Uses dn only if the dn attribute preceded rn, so attribute order
 							// decides whether an empty rn is filled.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 					    case "status":
 							status = r.Value;

@@ -124,7 +124,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("name", name);
 			// Rn falls back to the text after the last slash in dn when no rn is stored.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
@@ -169,7 +169,7 @@ namespace Calranex.Aci
 							break;
 					    case "rn":
 							// Dn is used only if it appeared before rn in the attribute list.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 					    case "status":
 							status = r.Value;

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                     if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
                     // The same rn fallback as in LoadFromXml is applied when writing, so a queue
                     // loaded with only a dn still writes an rn.
-                    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 childWriteXml(w, option);
                 w.WriteEndElement();
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
                         // An empty rn with a known dn is rebuilt from the dn's last segment, so
                         // "a/b/queue" gives "queue". This only works if the dn attribute came
                         // before rn in the element; otherwise dn is still unset here.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case @"status":
                         status = r.Value;

@@ -176,10 +176,8 @@ namespace Calranex.Aci
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
             {
-                // An empty rn falls back to the part of dn after the last '/'. For example,
-                // "uni/p/rsdisplaysQuery-[uni/q-x]" gives "q-x]", because the target dn inside the
-                // brackets contains '/' itself.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // An empty rn falls back to the part of dn after the last '/'.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -267,7 +265,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // Relies on "dn" having been read before "rn".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -223,9 +223,9 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("rType", this.rType);
 			// When rn is unset it is taken from the last dn segment: dn "uni/a/rsinitial" gives rn
-			// "rsinitial". The greedy pattern strips up to the final slash.
+			// "rsinitial". The pattern strips up to the final slash.
 			if( option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02 ) != 0)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("state", this.state);
 			if(option == WriteXmlOption.All )
@@ -296,7 +296,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback works only if dn came earlier in the attribute list;
 							// otherwise an empty rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

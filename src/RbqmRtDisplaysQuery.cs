@@ -126,7 +126,7 @@ namespace Calranex.Aci
 			// An unset rn falls back to the last dn segment: dn "a/b/rtdisplaysQuery" gives
 			// "rtdisplaysQuery".
 			if(option == WriteXmlOption.All )
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("status", this.status);
 			if(option == WriteXmlOption.All )
@@ -162,7 +162,7 @@ namespace Calranex.Aci
 							break;
 						case "rn":
 							// The fallback needs dn to appear before rn among the attributes.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

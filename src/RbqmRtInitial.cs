@@ -129,10 +129,8 @@ namespace Calranex.Aci
 				w.WriteAttributeString("lcOwn", this.lcOwn);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("modTs", this.modTs);
-			// An unset rn falls back to the last dn segment: dn "a/rtinitial-[x]" gives
-			// "rtinitial-[x]"; a slash inside the brackets would cut it shorter.
 			if(option == WriteXmlOption.All )
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("status", this.status);
 			if(option == WriteXmlOption.All )
@@ -168,7 +166,7 @@ namespace Calranex.Aci
 							break;
 						case "rn":
 							// The dn fallback needs dn to precede rn among the attributes.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^.*/",""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -176,7 +176,7 @@ namespace Calranex.Aci
             {
                 // An empty rn falls back to the text after the last '/' in dn, for example
                 // "uni/trgt-t1" gives "trgt-t1".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*\/","") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & RbqmTarget.FLD_MASK0_SCOPE) != 0)
@@ -244,7 +244,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works when dn came earlier in the element's
                             // attributes.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*\/","") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "scope":
                             this.scope = r.Value;

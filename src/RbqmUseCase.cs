@@ -399,7 +399,7 @@ namespace Calranex.Aci
 			// When rn is empty but dn is set, the text after the last slash is used. For example,
 			// dn "uni/x/uc-a" gives rn "uc-a".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
 					w.WriteAttributeString("status", status);
@@ -467,7 +467,7 @@ namespace Calranex.Aci
 						// The dn fallback only works if dn came earlier in the attribute order.
 						// Otherwise an empty rn stays empty.
 						case "rn":
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -355,7 +355,7 @@ namespace Calranex.Aci
 			// An empty rn falls back to the last dn segment. For example, "uni/ucg-g1" gives
 			// "ucg-g1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
 					w.WriteAttributeString("status", status);
@@ -419,7 +419,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This relies on dn having been read earlier in the same attribute
 							// list.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -113,7 +113,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.name, name); } 
             // When rn is unset, it is taken from the last segment of dn. For example, dn
             // "a/b/regr-[x]" gives rn "regr-[x]". A dn with no '/' is used whole.
-            if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.rn, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn); } 
+            if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.rn, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); } 
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.status, status); } 
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.strProp, strProp); } 
  
@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                             // Only falls back to dn if the dn attribute came earlier in the
                             // attribute order. If dn comes after rn, the empty rn is kept as it
                             // is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value; 
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
                             break;
                         case ConstStrings.status:
                             status = r.Value; 

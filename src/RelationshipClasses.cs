@@ -136,7 +136,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
 			// An empty rn is written using the same last-slash rule on dn, so output can carry an
 			// rn even when none was loaded.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -182,7 +182,7 @@ namespace Calranex.Aci
 							// its last slash. For example, dn "p/q/rsgraphDef-[x]" gives
 							// "rsgraphDef-[x]". This works only if dn came earlier in the
 							// attribute order; otherwise the empty value is kept.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;
@@ -441,7 +441,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -483,7 +483,7 @@ namespace Calranex.Aci
 							// If the rn attribute is empty, rn is taken from dn by cutting through
 							// its last slash. For example, dn "p/q/rshyper-[x]" gives
 							// "rshyper-[x]". This needs dn to have been read first.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -105,7 +105,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.resolverDn, resolverDn); } 
             // An unset rn falls back to the text after the last '/' in dn. For example,
             // "x/polrl-[y]" gives "polrl-[y]".
-            if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.rn, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : rn); } 
+            if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.rn, string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn); } 
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.status, status); } 
             if (WriteXmlOption.Dirty != option) { w.WriteAttributeString(ConstStrings.targetRn, targetRn); } 
  
@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                         case ConstStrings.rn:
                             // The dn fallback works only if dn was read before rn in the attribute
                             // order.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : r.Value; 
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; 
                             break;
                         case ConstStrings.status:
                             status = r.Value; 

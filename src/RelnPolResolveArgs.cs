@@ -95,7 +95,7 @@ namespace Calranex.Aci{
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("resolverDn",this.resolverDn);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status",this.status);
             if(option == WriteXmlOption.All)
@@ -151,7 +151,7 @@ namespace Calranex.Aci{
                         case "rn" :
                             // This fallback depends on dn having been read already, so it only
                             // works when the dn attribute comes before rn in the reply.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

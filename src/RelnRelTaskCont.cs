@@ -61,7 +61,7 @@ namespace Calranex.Aci{
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("name",this.name);
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status",this.status);
             if(option == WriteXmlOption.All)
@@ -95,7 +95,7 @@ namespace Calranex.Aci{
                             break;
                         case "rn" :
                             // The dn fallback needs dn to come earlier in the attribute list.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

@@ -126,7 +126,7 @@ public static string[] AccessPrivilege = new string[] {"admin"};
 
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ?
-                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -165,7 +165,7 @@ public static string[] AccessPrivilege = new string[] {"admin"};
                             break;
                         case "rn":
                             this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ?
-                                System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -649,10 +649,10 @@ namespace Calranex.Aci {
             }
             if (WriteXmlOption.All == option) {
                 // When rn was never set but dn is known, the relative name is taken from dn. The
-                // greedy pattern strips everything through the last slash, so
+                // pattern strips everything through the last slash, so
                 // "uni/tn-a/relnReleaseRefTask-7" becomes "relnReleaseRefTask-7". If both are
                 // empty, rn is written as it is.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -744,7 +744,7 @@ namespace Calranex.Aci {
                             // The fallback to dn only works if dn appeared before rn in the
                             // element's attributes. If rn comes first, dn is still unset here, so
                             // an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

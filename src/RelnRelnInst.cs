@@ -251,9 +251,8 @@ namespace Calranex.Aci {
             }
             if (WriteXmlOption.All == option) {
                 // An empty rn is rebuilt from the text after the last slash in dn. For example,
-                // "a/b/rinst-[x]" gives "rinst-[x]". Because the pattern is greedy, a resolverDn
-                // containing a slash is also cut at its own last slash.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "a/b/rinst-[x]" gives "rinst-[x]".
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option) {
                 w.WriteAttributeString("status", status);
@@ -293,7 +292,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This only falls back to dn if dn appeared earlier among the
                             // attributes. If rn comes first, an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -75,7 +75,7 @@ namespace Calranex.Aci
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("relTargetDn", relTargetDn);
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("resolverDn", resolverDn);
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("resolverType", resolverType);
-            if (option ==  WriteXmlOption.All)w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option ==  WriteXmlOption.All)w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("status", status);
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("targetClass", XmlConvert.ToString(targetClass));
             if (option ==  WriteXmlOption.All)w.WriteAttributeString("targetDn", targetDn);
@@ -124,7 +124,7 @@ namespace Calranex.Aci
                             this.resolverType = r.Value;
                             break;
                         case "rn":
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -134,7 +134,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken from dn by removing everything up to
                 // and including the last slash. For example, "a/b/c-1" becomes "c-1".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -181,7 +181,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback only works if dn came earlier in the attribute order. If
                         // an empty rn comes before dn, rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                     case "status":

@@ -119,7 +119,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // An empty rn is rebuilt from the last segment of dn. For example, "p/svccont-5-2"
                 // gives "svccont-5-2".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -168,7 +168,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This relies on dn having been read before rn. Otherwise an empty rn is
                         // left empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                     case "shard":

@@ -135,7 +135,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || (0U != (this.dirtyMask0 & 2U))) {
                 // An empty rn falls back to the text after the last slash in dn. For example,
                 // "u/tcl-unspecified" gives "tcl-unspecified".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
 
             if ((option != WriteXmlOption.Dirty) || (0U != (this.dirtyMask0 & 4U))) {
@@ -192,7 +192,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The fallback depends on dn appearing before rn in the element's
                         // attributes.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
 
                     case "status":

@@ -253,7 +253,7 @@ namespace Calranex.Aci {
 			{
 			// With no rn but a dn, the last path segment of dn stands in, e.g. "sys/tcr-[r1]"
 			// gives "tcr-[r1]".
-			var temp = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn;
+			var temp = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", temp);
 			}
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -300,7 +300,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// This fallback needs dn already loaded, so it only applies when the dn
 					// attribute comes before rn.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

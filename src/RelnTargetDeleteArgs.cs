@@ -214,7 +214,7 @@ namespace Calranex.Aci {
 			{
 			// An empty rn falls back to the text after the last slash of dn, e.g. "sys/tdel-[r1]"
 			// gives "tdel-[r1]".
-			var temp = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn;
+			var temp = String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn;
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", temp);
 			}
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -254,7 +254,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// The dn must already be read for this fallback, so it depends on dn preceding
 					// rn.
-					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					status = r.Value;

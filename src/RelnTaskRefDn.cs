@@ -159,7 +159,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the written rn is the dn's last path segment:
                 // the regex strips everything up to and including the final slash, so
                 // "uni/x/tdn-[r1]" yields "tdn-[r1]". A dn with no slash is written unchanged.
-                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("targetDn", this.targetDn);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("targetRn", this.targetRn);
@@ -223,7 +223,7 @@ namespace Calranex.Aci
                             // Uses dn only if the dn attribute was read before rn. Attributes
                             // arrive in document order, so an empty rn that comes before dn stays
                             // empty instead of being derived.
-                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -143,7 +143,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("relMetaId", relMetaId);
             // An empty rn is replaced by the text after the last "/" in dn, e.g. dn
             // "x/tccont/tcpol-5-p" gives "tcpol-5-p".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("targetRn", targetRn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("validateCons", validateCons);
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Falls back to the last dn segment only if dn was seen earlier in this
                         // same attribute walk.
-                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status = r.Value;

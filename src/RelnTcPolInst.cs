@@ -153,7 +153,7 @@ namespace Calranex.Aci
 			// When rn is unset it is taken from the text after the last slash of dn. For
 			// "a/b/tcinst-3-x" that gives "tcinst-3-x". A dn with no slash is written whole.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", this.status);
@@ -222,7 +222,7 @@ namespace Calranex.Aci
 						// This only falls back to dn if dn was read earlier, since attributes are
 						// handled in document order. If rn comes before dn, an empty rn stays
 						// empty.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 				   case "status":

@@ -131,7 +131,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is known, rn is the text after dn's last slash, e.g. dn
                 // "topology/rcont/ss-3-1" gives "ss-3-1".
-                w.WriteAttributeString("rn",((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn",((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -187,7 +187,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn only if dn came earlier among the
                             // attributes; otherwise the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                             break;
 
                         case "shardId":

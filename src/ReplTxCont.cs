@@ -109,7 +109,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // An unset rn falls back to dn's last segment, e.g. "x/rcont/tx-42" gives "tx-42".
-                w.WriteAttributeString("rn",((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn",((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -153,7 +153,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn must precede rn in the attribute order for an empty rn to be
                             // rebuilt.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                             break;
 
                         case "status":

@@ -115,11 +115,10 @@ public class ResConsumerContext : ManagedObject
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", modTs);
 
-            // When rn is empty but dn is set, rn is the text after the last '/' of dn, because the
-            // pattern is greedy. For example "a/b/c" becomes "c"; a dn with no '/' is written
-            // unchanged.
+            // When rn is empty but dn is set, rn is the text after the last '/' of dn. For example
+            // "a/b/c" becomes "c"; a dn with no '/' is written unchanged.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -165,7 +164,7 @@ public class ResConsumerContext : ManagedObject
                     case "rn":
                         // This fallback only works if dn came earlier in the attribute order; if
                         // rn comes first, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

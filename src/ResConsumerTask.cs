@@ -222,10 +222,10 @@ public class ResConsumerTask : ManagedObject
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("originMinority", originMinority);
 
-            // When rn is empty but dn is set, rn is the text after the last '/' of dn, because the
-            // pattern is greedy. For example "a/b/resConsumerTask-5" becomes "resConsumerTask-5".
+            // When rn is empty but dn is set, rn is the text after the last '/' of dn. For example
+            // "a/b/resConsumerTask-5" becomes "resConsumerTask-5".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString((uint)runId));
@@ -315,7 +315,7 @@ public class ResConsumerTask : ManagedObject
                     case "rn":
                         // This fallback only works if dn came earlier in the attribute order; if
                         // rn comes first, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -89,9 +89,9 @@ namespace Calranex.Aci
              if (option == WriteXmlOption.All) {
              w.WriteAttributeString("modTs", modTs); }
              if (option == WriteXmlOption.All) {
-             // When rn is empty, it is rebuilt from dn. The greedy pattern strips everything up to
-             // the last slash, so "a/b/res" gives "res".
-             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")): rn); }
+             // When rn is empty, it is rebuilt from dn. The pattern strips everything up to the
+             // last slash, so "a/b/res" gives "res".
+             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): rn); }
              if (option == WriteXmlOption.All) {
              w.WriteAttributeString("status", status); }
              childWriteXml(w, option);
@@ -129,7 +129,7 @@ namespace Calranex.Aci
                  {
                     // The dn fallback only works if dn came earlier in the attribute order.
                     // Otherwise dn is still empty and the empty rn is kept.
-                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^.*/", "")): r.Value;
+                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): r.Value;
                 }
                 break;
                 case "status":

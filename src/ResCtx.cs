@@ -91,7 +91,7 @@ namespace Calranex.Aci
              w.WriteAttributeString("oDn", oDn); }
              if (option == WriteXmlOption.All) {
              // Falls back to the last dn segment, so "x/ctx-[y]" gives "ctx-[y]".
-             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")): rn); }
+             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): rn); }
              if (option == WriteXmlOption.All) {
              w.WriteAttributeString("status", status); }
              childWriteXml(w, option);
@@ -134,7 +134,7 @@ namespace Calranex.Aci
                  {
                     // Depends on dn having already appeared among the attributes. If rn comes
                     // first, an empty rn stays empty.
-                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^.*/", "")): r.Value;
+                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): r.Value;
                 }
                 break;
                 case "status":

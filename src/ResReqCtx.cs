@@ -124,7 +124,7 @@ namespace Calranex.Aci
              if (option == WriteXmlOption.All) {
              // An empty rn is rebuilt as the text after the last slash of dn, so "p/reqctx-t-c"
              // gives "reqctx-t-c".
-             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^.*/", "")): rn); }
+             w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn)) && (!String.IsNullOrEmpty(dn)) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): rn); }
              if (option == WriteXmlOption.All) {
              w.WriteAttributeString("status", status); }
              childWriteXml(w, option);
@@ -182,7 +182,7 @@ namespace Calranex.Aci
                  {
                     // Only recovers rn from dn when dn appeared earlier among the attributes.
                     // Otherwise the empty value is kept.
-                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^.*/", "")): r.Value;
+                    rn = ((String.IsNullOrEmpty(r.Value))) && (!String.IsNullOrEmpty(dn)) ?(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")): r.Value;
                 }
                 break;
                 case "status":

@@ -1311,7 +1311,7 @@ namespace Calranex.Aci
             // rn field itself is not changed by writing. A dn with no '/' is written whole. When
             // both are empty, the empty or null rn is written.
             if (WriteXmlOption.All == option)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
                 w.WriteAttributeString("status", status);
             // Children must be written after every attribute of this element. XmlWriter rejects an
@@ -1354,7 +1354,7 @@ namespace Calranex.Aci
                         // "subj-x". With rn="" dn="res/subj-x" the rn stays "", because dn has not
                         // been read yet. A dn with no '/' does not match the pattern and is used
                         // whole.
-                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         default:
                             // Any attribute not listed above goes into xtraProperty under the name

@@ -341,7 +341,7 @@ public class RmonDot3Stats : ManagedObject
             // If rn is empty but dn is set, rn is taken from the last path segment of dn. For
             // example, a dn of "a/b/dbgDot3Stats" is written as rn "dbgDot3Stats". If dn holds no
             // "/", the whole dn is used.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -442,7 +442,7 @@ public class RmonDot3Stats : ManagedObject
                 // Attributes are read in document order, so an empty rn is only derived from dn if
                 // the dn attribute came earlier. Otherwise this.dn is still unset and rn stays
                 // empty.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                     break;
                 case "sQETTestErrors":
                 this.sQETTestErrors = XmlConvert.ToUInt64(r.Value);

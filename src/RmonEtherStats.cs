@@ -249,7 +249,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
     // The same fallback as on load: when rn is empty but dn is set, the last path segment of dn is
     // written instead, so the rn attribute is never blank while dn is known.
-    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if(option == WriteXmlOption.All) {
     w.WriteAttributeString("rxOversizePkts", XmlConvert.ToString( rxOversizePkts));
@@ -367,7 +367,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
                 // "a/b/c" gives "c". This relies on dn having been read first, i.e. appearing
                 // earlier among the attributes; if rn comes first, dn is still unset and the empty
                 // value is kept.
-                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "rxOversizePkts" :
                 rxOversizePkts = XmlConvert.ToUInt64(r.Value);

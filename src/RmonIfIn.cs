@@ -223,7 +223,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("nUcastPkts", XmlConvert.ToString(nUcastPkts));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("octets", XmlConvert.ToString(octets));
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("unknownProtos", XmlConvert.ToString(unknownProtos));
@@ -293,7 +293,7 @@ namespace Calranex.Aci {
 							// The dn fallback works only if the dn attribute came earlier in the
 							// element. If an empty rn precedes dn, rn becomes "" and stays that
 							// way.
-							rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -221,7 +221,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("qLen", XmlConvert.ToString(qLen));
 			// When rn is empty, the segment after the last slash of dn is used instead. For
 			// example, "sys/phys-1/dbgIfOut" yields "dbgIfOut", and an empty dn yields "".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
 			// Add xtra properties
@@ -291,7 +291,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback depends on attribute order. If an empty rn comes
 							// before dn, dn is still unset and rn becomes "".
-							rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, "^.*/", "")) : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 							break;
 						case "status":
 							status = r.Value;

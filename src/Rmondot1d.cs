@@ -177,7 +177,7 @@ namespace Calranex.Aci{
             {
                 // When rn is empty but dn is set, the last segment of dn is written instead, so
                 // "a/b/c" produces rn "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x04) != 0))
             {
@@ -241,7 +241,7 @@ namespace Calranex.Aci{
                             // An empty rn is rebuilt from the last path segment of dn, which only
                             // works if dn came earlier in the attribute order; for example dn
                             // "a/b/c" gives rn "c".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -175,9 +175,8 @@ public RtctrlCtxP(ManagedObject pMo)
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0)
             {
-                // If rn is empty but dn is set, rn is taken as the text after the last '/' in dn,
-                // because ".*" is greedy. Example: "uni/tn-a/ctx-c1" gives "ctx-c1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // Example: "uni/tn-a/ctx-c1" gives "ctx-c1".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
             {
@@ -242,7 +241,7 @@ public RtctrlCtxP(ManagedObject pMo)
 			      case "rn":
                                 // Same derivation as in WriteXml. An empty rn falls back to the
                                 // last segment of dn, but only if dn was read before rn.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			             break;
 			      case "status":
 				this.status = r.Value;

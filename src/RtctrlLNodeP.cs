@@ -206,7 +206,7 @@ public RtctrlLNodeP(ManagedObject pMo)
             {
                 // If rn is empty but dn is set, rn is filled from the last path segment of dn.
                 // Example: "uni/tn-a/lnodep-n1" gives "lnodep-n1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
             {
@@ -274,7 +274,7 @@ public RtctrlLNodeP(ManagedObject pMo)
 			      case "rn":
                                 // The dn fallback works only if the dn attribute comes before rn
                                 // in the input. Otherwise dn is still unset at this point.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			             break;
 			      case "status":
 				this.status = r.Value;

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
                 // An empty rn is derived from the text after the last slash of dn. For example,
                 // "uni/tn-a/type-ospf-type1" gives "type-ospf-type1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ROUTET) != 0) {
                 w.WriteAttributeString("routeT", routeT);
@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                             // This falls back to the dn's last segment only if "dn" came before
                             // "rn" among the attributes. Otherwise dn is still unset here and the
                             // empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "routeT":
                             routeT = r.Value;

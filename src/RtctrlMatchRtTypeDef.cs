@@ -145,7 +145,7 @@ namespace Calranex.Aci
             // writes rn "type-local". With both empty, rn is written as it stands.
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                            System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("routeT", routeT);
@@ -193,7 +193,7 @@ namespace Calranex.Aci
                         // comes first, dn is still unset and an empty rn stays empty.
                         case "rn": 
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                      System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                                      System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                       r.Value; 
                             break;
                         case "routeT": 

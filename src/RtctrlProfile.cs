@@ -245,7 +245,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("ownerTag", ownerTag);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02) != 0)) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                            System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x04) != 0))
                 w.WriteAttributeString("status", status);
@@ -311,7 +311,7 @@ namespace Calranex.Aci
                             break;
                         case "rn": 
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                      System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") :
+                                      System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                       r.Value; 
                             break;
                         case "status": 

@@ -267,7 +267,7 @@ namespace Calranex.Aci
 			{            	
 				// When rn is empty but dn is set, the written rn is the last segment of dn, so a
 				// parent-built object still sends a usable rn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 			if (option == WriteXmlOption.All) 
 			{
@@ -357,7 +357,7 @@ namespace Calranex.Aci
 					// "uni/tn-a/x/rsctxPToSubjP-s1" gives rn "rsctxPToSubjP-s1". This only works
 					// if the dn attribute was read before rn, so it relies on attribute order in
 					// the XML.
-					case "rn":		{ rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;}
+					case "rn":		{ rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;}
 					case "state":		{ state = r.Value; break;}
 					case "stateQual":		{ stateQual = r.Value; break;}
 					case "status":		{ status = r.Value; break;}

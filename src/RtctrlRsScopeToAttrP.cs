@@ -120,7 +120,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("monPolDn", monPolDn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("rType", rType);
             // An empty rn is derived from the last dn segment, e.g. dn "uni/tn-a/x" gives rn "x".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("state", state);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("stateQual", stateQual);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) w.WriteAttributeString("status", status);
@@ -188,7 +188,7 @@ namespace Calranex.Aci
                             // rn can be derived from dn only if the dn attribute came earlier in
                             // the element; otherwise dn is still unset and the empty value is
                             // kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -81,7 +81,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("lcOwn", lcOwn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", modTs);
 			// An empty rn falls back to the last dn segment, e.g. "uni/tn-a/x" gives "x".
-			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("status", status);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("tCl", tCl);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("tDn", tDn);
@@ -121,7 +121,7 @@ namespace Calranex.Aci
                         case "rn":
                             // rn is derived from dn only when dn was read earlier in the same
                             // element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is taken as everything after the last '/' of
                 // dn, so "a/b/c" gives "c".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)
-                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -149,7 +149,7 @@ namespace Calranex.Aci {
                             // The dn fallback works only if "dn" came earlier in the attribute
                             // order. Otherwise dn is still unset here and the empty value is kept.
                             rn = (string.IsNullOrEmpty(r.Value) 
-                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                 // An empty rn falls back to the text after the last '/' in dn, so "p/q/r" gives
                 // "r". Otherwise rn is written as stored.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)
-                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                             // This fallback needs dn to have been read already. If rn precedes dn
                             // in the XML, an empty rn stays empty.
                             rn = (string.IsNullOrEmpty(r.Value) 
-                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

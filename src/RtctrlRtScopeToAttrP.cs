@@ -105,7 +105,7 @@ namespace Calranex.Aci {
                 // If rn is empty and dn is set, the value written is dn with everything up to the
                 // last '/' removed, so "u/v/w" gives "w".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn)
-                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+                                    && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", status);
@@ -145,7 +145,7 @@ namespace Calranex.Aci {
                             // Derivation from dn works only if dn appeared earlier among the
                             // attributes.
                             rn = (string.IsNullOrEmpty(r.Value) 
-                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                                  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             status = r.Value;

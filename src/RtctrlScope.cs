@@ -159,7 +159,7 @@ namespace Calranex.Aci {
             // Bit 1 marks rn and uses the same dn-tail fallback as loading when rn is empty.
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 2) != 0))) {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 4) != 0))) {
@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                             this.name = r.Value;
                             break;
                         case "rn":
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

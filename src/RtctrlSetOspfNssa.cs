@@ -341,7 +341,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is derived from the last segment of dn. For example, dn
                 // "a/b/snssa" gives rn "snssa".
-                w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString(@"rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00004u) != 0))
@@ -406,7 +406,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn falls back to the last segment of dn. This works only if
                             // dn appeared earlier among the attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -112,7 +112,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_NAME) != 0)
 				w.WriteAttributeString("name", name);
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&2) != 0)
-				w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) ? rn : (!String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn));
+				w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) ? rn : (!String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&4) != 0)
 				w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_TYPE) != 0)
@@ -170,7 +170,7 @@ namespace Calranex.Aci
 					case "rn":
 						// rn depends on dn having been read earlier; if rn comes before dn in the
 						// attribute order, an empty rn stays empty.
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

@@ -92,7 +92,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty it is taken from the last segment of dn, e.g. "uni/x/spref"
 				// gives "spref".
-				w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) ? rn : (!String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn));
+				w.WriteAttributeString("rn", !String.IsNullOrEmpty(rn) ? rn : (!String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -143,7 +143,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Derived only if dn was already read; attribute order decides whether
 						// this fallback takes effect.
-						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value);
+						rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						status = r.Value;

@@ -154,7 +154,7 @@ namespace Calranex.Aci
             if (((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 2u) != 0))
             {
                 // An empty rn is derived from the last dn segment, e.g. dn "uni/a/b" gives rn "b".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 4u) != 0))
@@ -221,7 +221,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Relies on dn having been read earlier in the same element; if rn
                             // comes before dn and is empty, it stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":
                             status = r.Value; break;
                         case "tag":

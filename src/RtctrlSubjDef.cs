@@ -166,7 +166,7 @@ public class RtctrlSubjDef : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn was never set but dn is, the last path segment of dn is used: a dn of
             // "uni/x/subj-a" gives "subj-a".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -218,7 +218,7 @@ public class RtctrlSubjDef : ManagedObject {
         case "rn":
             // An empty rn falls back to the tail of dn, but only if the dn attribute came earlier
             // in the element; otherwise dn is still unset here.
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "status":
             status = r.Value;

@@ -149,7 +149,7 @@ public class RtctrlSubjP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) {
             // When rn is empty and dn is set, the last segment of dn is written: "uni/tn-a/subj-b"
             // becomes "subj-b".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) {
             w.WriteAttributeString("status", status);
@@ -193,7 +193,7 @@ public class RtctrlSubjP : ManagedObject {
             name = r.Value;
             break;
         case "rn":
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "status":
             status = r.Value;

@@ -147,7 +147,7 @@ public class RtextcomEntry : ManagedObject {
         if (option == WriteXmlOption.All) {
             // The namespace is written out in full because this class has its own Regex property,
             // which would otherwise hide the Regex type.
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -193,7 +193,7 @@ public class RtextcomEntry : ManagedObject {
             break;
         case "rn":
             // Falls back to the tail of dn only when dn was read before this attribute.
-            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?  System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "status":
             status = r.Value;

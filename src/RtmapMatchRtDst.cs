@@ -126,7 +126,7 @@ public class RtmapMatchRtDst : ManagedObject
         if (WriteXmlOption.All == option) {
             // When rn is empty but dn is set, rn is taken as the part of dn after its last slash,
             // e.g. dn "a/b/mrtdst-x" gives rn "mrtdst-x".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", status);
@@ -176,7 +176,7 @@ public class RtmapMatchRtDst : ManagedObject
                 case "rn":
                         // The rn fallback uses dn only when dn was read earlier in the same
                         // element; if rn comes before dn, an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                 case "status":
                     this.status = r.Value;

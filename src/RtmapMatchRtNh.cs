@@ -103,7 +103,7 @@ public class RtmapMatchRtNh : ManagedObject
         if (WriteXmlOption.All == option) {
             // Falls back to the text after dn's last slash when rn is empty, e.g. "x/y/mrtnh-1"
             // gives "mrtnh-1".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", status);
@@ -148,7 +148,7 @@ public class RtmapMatchRtNh : ManagedObject
                     break;
                 case "rn":
                         // This fallback works only if dn came earlier among the attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                 case "status":
                     this.status = r.Value;

@@ -116,7 +116,7 @@ public class RtmapMatchRtPervasive : ManagedObject
         if (WriteXmlOption.All == option) {
             // An empty rn falls back to dn's last segment, e.g. "p/q/mrtpervasive" gives
             // "mrtpervasive".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
         }
         if (WriteXmlOption.All == option) {
             w.WriteAttributeString("status", status);
@@ -165,7 +165,7 @@ public class RtmapMatchRtPervasive : ManagedObject
                 case "rn":
                         // Needs dn to come before rn among the attributes for the fallback to
                         // apply.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                 case "status":
                     this.status = r.Value;

@@ -100,7 +100,7 @@ namespace Calranex.Aci {
                 // When rn is empty, it is taken from the dn by removing everything up to the last
                 // slash. For example, "uni/x/mrtsrc" gives "mrtsrc". An empty dn leaves rn as it
                 // is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -148,7 +148,7 @@ namespace Calranex.Aci {
                             case "rn": {
                                 // The dn fallback only works if dn came before rn in the attribute
                                 // list. Otherwise dn is still unset here and the empty rn is kept.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                             case "status": {

@@ -79,7 +79,7 @@ namespace Calranex.Aci
             // When rn is null or empty but dn is set, rn is taken as the text after the last slash
             // of dn. For example, dn "a/b/rsrtDstAtt-[x]" gives "rsrtDstAtt-[x]". If the target
             // name itself holds a slash, only the part after that slash is kept.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -118,7 +118,7 @@ namespace Calranex.Aci
                         break;
                     // The fallback from dn only works when dn is read before rn. XML attribute
                     // order is not fixed, so if rn comes first and is empty, it stays empty.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state": state = r.Value;
                         break;

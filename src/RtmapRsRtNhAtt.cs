@@ -73,7 +73,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
             // When rn is null or empty but dn is set, rn is taken as the text after the last slash
             // of dn. For example, dn "a/b/rsrtNhAtt-[x]" gives "rsrtNhAtt-[x]".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -112,7 +112,7 @@ namespace Calranex.Aci
                         break;
                     // The fallback from dn only works when dn is read before rn. If an empty rn
                     // comes first, it stays empty.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state": state = r.Value;
                         break;

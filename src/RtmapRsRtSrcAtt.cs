@@ -164,9 +164,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, everything up to the last slash is dropped;
-                // for example dn "a/b/rsrtSrcAtt-[x]" gives rn "rsrtSrcAtt-[x]". A tDn containing
-                // slashes inside the brackets would also be cut at its last slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // for example dn "a/b/rsrtSrcAtt-[x]" gives rn "rsrtSrcAtt-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -234,7 +233,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This rn fallback only works if the dn attribute came before rn in
                             // the element; otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

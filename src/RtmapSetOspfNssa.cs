@@ -399,10 +399,10 @@ namespace Calranex.Aci
 
             if (option == default(WriteXmlOption))
             {
-                // When rn is empty and dn is set, rn comes from dn. The greedy pattern strips
-                // everything up to the last slash, so dn "a/b/c" gives rn "c". A dn with no slash
-                // is used whole as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // When rn is empty and dn is set, rn comes from dn. The pattern strips everything
+                // up to the last slash, so dn "a/b/c" gives rn "c". A dn with no slash is used
+                // whole as rn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == default(WriteXmlOption))
@@ -462,7 +462,7 @@ namespace Calranex.Aci
                         // The fallback from dn only works if the dn attribute came earlier in the
                         // same element. If rn is empty and comes first, rn stays empty here, and
                         // WriteXml later rebuilds it from dn.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -93,7 +93,7 @@ namespace Calranex.Aci
                     // When rn is empty but dn is known, rn is taken from the last dn segment, e.g.
                     // dn "a/b/sregcomm" gives rn "sregcomm". If both are empty, rn is written as
                     // it stands.
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : base.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : base.rn);
                 }
                 if (option == Calranex.Aci.WriteXmlOption.All)
                 {
@@ -147,7 +147,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback depends on dn having been read first. If the rn
                             // attribute comes before dn, an empty rn stays empty.
-                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : r.Value;
+                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "setCriteria":
                             this.setCriteria = r.Value;

@@ -90,7 +90,7 @@ namespace Calranex.Aci
                 {
                     // Empty rn is derived from the text after the last '/' in dn, e.g.
                     // "x/y/srttag" becomes "srttag".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : base.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : base.rn);
                 }
                 if (option == Calranex.Aci.WriteXmlOption.All)
                 {
@@ -144,7 +144,7 @@ namespace Calranex.Aci
                         case "rn":
                             // dn must have been read earlier in attribute order for this fallback
                             // to apply.
-                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : r.Value;
+                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             base.status = r.Value;

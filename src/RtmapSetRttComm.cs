@@ -90,7 +90,7 @@ namespace Calranex.Aci
                 {
                     // Falls back to the last dn segment when rn is empty, e.g. "p/q/srtt" gives
                     // "srtt".
-                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : base.rn);
+                    w.WriteAttributeString("rn", (string.IsNullOrEmpty(base.rn) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : base.rn);
                 }
                 if (option == Calranex.Aci.WriteXmlOption.All)
                 {
@@ -141,7 +141,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // Uses dn only if dn appeared before rn among the attributes.
-                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, "^.*/", "") : r.Value;
+                            base.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(base.dn)) ? Regex.Replace(base.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "setCriteria":
                             this.setCriteria = r.Value;

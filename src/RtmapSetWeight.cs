@@ -120,7 +120,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) 
 			{
 				if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-					w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", ""));
+					w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				else w.WriteAttributeString("rn", rn);
 			}
 			if (option == WriteXmlOption.All) 
@@ -192,7 +192,7 @@ namespace Calranex.Aci
 					{
 						// The fallback works only if dn was already read, so it depends on dn
 						// appearing before rn in the attribute order.
-						rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					}
 

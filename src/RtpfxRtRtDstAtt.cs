@@ -115,7 +115,7 @@ namespace Calranex.Aci
 				// An empty rn is rebuilt from the text after the last '/' in dn, so
 				// "x/y/rtRtDstAtt" gives "rtRtDstAtt".
 				if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-					w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", ""));
+					w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				else w.WriteAttributeString("rn", rn);
 			}
 			if (option == WriteXmlOption.All) 
@@ -179,7 +179,7 @@ namespace Calranex.Aci
 					{
 						// The rn fallback uses dn only if dn came earlier among the attributes.
 						// Otherwise an empty rn stays empty.
-						rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					}
 

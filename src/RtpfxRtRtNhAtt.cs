@@ -100,10 +100,10 @@ namespace Calranex.Aci
             w.WriteAttributeString("parentSKey", parentSKey);
 
             // When rn is missing but dn is set, rn becomes the text after the last slash of dn.
-            // For example, "a/b/c" gives "c". A greedy match to the final slash is what keeps only
-            // the last segment.
+            // For example, "a/b/c" gives "c". A match to the final slash is what keeps only the
+            // last segment.
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -149,7 +149,7 @@ namespace Calranex.Aci
                               case "rn":
                 // The dn fallback only works if dn was read earlier in this same walk. Attributes
                 // arrive in document order, so an rn placed before dn keeps its empty value.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
                               case "status":
                 status = r.Value;

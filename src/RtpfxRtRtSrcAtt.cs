@@ -101,7 +101,7 @@ namespace Calranex.Aci
             // rn falls back to the last path segment of dn when it is empty. For example,
             // "x/y/rtRtSrcAtt" gives "rtRtSrcAtt".
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci
                               case "rn":
                 // The fallback needs dn to be read first. If rn comes earlier in the document, its
                 // empty value stays as it is.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                 break;
                               case "status":
                 status = r.Value;

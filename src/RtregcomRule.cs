@@ -94,7 +94,7 @@ namespace Calranex.Aci
                  // When rn is unset but dn is known, rn is taken as the text after the last slash
                  // of dn, e.g. dn "sys/rpm/rtregcom-x" gives rn "rtregcom-x". A null or empty dn
                  // leaves rn as it is.
-                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
              }
 
 		    if (option == WriteXmlOption.All) {
@@ -129,7 +129,7 @@ namespace Calranex.Aci
 		            // An empty rn attribute falls back to the last segment of dn, but only if dn
 		            // was read first; attribute order in the XML decides this, so an rn that comes
 		            // before dn keeps its empty value.
-		            case "rn": this.rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+		            case "rn": this.rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 		            case "status": this.status = r.Value; break;
 		            case "type": this.type = r.Value; break;
 		            default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
@@ -381,7 +381,7 @@ namespace Calranex.Aci {
              }
 
 		    if (option == WriteXmlOption.All) {
-                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                 w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
              }
 
 		    if (option == WriteXmlOption.All) {
@@ -440,7 +440,7 @@ namespace Calranex.Aci {
 		            case "rev": this.rev = r.Value; break;
 		            // As in the rule class, an empty rn comes from the last segment of dn only
 		            // when dn was read earlier.
-		            case "rn": this.rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+		            case "rn": this.rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 		            case "ser": this.ser = r.Value; break;
 		            case "status": this.status = r.Value; break;
 		            // A value above 65535 overflows UInt16 and throws, so it ends up in

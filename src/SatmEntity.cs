@@ -102,7 +102,7 @@ namespace Calranex.Aci {
             if ((int) option == (int) WriteXmlOption.All) {
                 // Same fallback as on load: with no rn but a dn, the last path segment of dn is
                 // written, e.g. "sys/satm" becomes "satm".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((int) option == (int) WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                         // segment, e.g. dn "sys/satm" gives rn "satm". This only works if the dn
                         // attribute precedes rn in the element, since attributes are read in
                         // document order.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

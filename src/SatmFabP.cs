@@ -125,7 +125,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("remoteLinkId", XmlConvert.ToString(this.remoteLinkId));
             }
             if ((int) option == (int) WriteXmlOption.All) {
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((int) option == (int) WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -179,7 +179,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback depends on dn having been read before rn in attribute
                         // order; otherwise an empty rn stays empty.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

@@ -85,7 +85,7 @@ namespace Calranex.Aci {
             if ((int) option == (int) WriteXmlOption.All) {
                 // With no rn but a dn, the last dn segment is written, e.g. "a/hostp-[x]" gives
                 // "hostp-[x]".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((int) option == (int) WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -121,7 +121,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // As elsewhere, an empty rn is derived from the last dn segment only when
                         // dn was read earlier in the same element.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         this.status = r.Value;

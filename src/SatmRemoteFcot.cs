@@ -583,10 +583,10 @@ public class SatmRemoteFcot : ManagedObject
             w.WriteAttributeString("partNumber", partNumber);
         }
         if (option == WriteXmlOption.All) {
-            // When rn is unset, it is rebuilt from dn. The greedy pattern strips everything up to
-            // the last slash, so "a/b/remotefcot" gives "remotefcot". A dn with no slash is
-            // returned unchanged. If both are empty, rn is written as it stands.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            // When rn is unset, it is rebuilt from dn. The pattern strips everything up to the
+            // last slash, so "a/b/remotefcot" gives "remotefcot". A dn with no slash is returned
+            // unchanged. If both are empty, rn is written as it stands.
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("sff8472Compl", XmlConvert.ToString(sff8472Compl));
@@ -787,7 +787,7 @@ public class SatmRemoteFcot : ManagedObject
                     case "rn":
         // This fallback sees dn only if the dn attribute came earlier in the element. If rn is
         // empty and appears first, it stays empty.
-        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, "^.*/", "") : r.Value;
+        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "sff8472Compl":
     sff8472Compl = XmlConvert.ToByte(r.Value);

@@ -94,7 +94,7 @@ namespace Calranex.Aci
               {
                   // When rn is empty but dn is known, rn is derived from the last dn segment, e.g.
                   // dn "topology/pod-1/extlnkcnt-101" gives "extlnkcnt-101".
-                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
               }
               if (option == WriteXmlOption.All)
               {
@@ -134,7 +134,7 @@ namespace Calranex.Aci
                       case "rn":
                           // This fallback depends on attribute order: it only works if "dn" came
                           // earlier in the element, otherwise dn is still unset here.
-                          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : (r.Value);
+                          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                           break;
                       case "status":
                           status = (r.Value);

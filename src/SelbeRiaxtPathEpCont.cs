@@ -95,7 +95,7 @@ namespace Calranex.Aci
               {
                   // An empty rn is rebuilt from the text after the last '/' in dn, e.g.
                   // "…/extpaths-5" gives "extpaths-5".
-                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
               }
               if (option == WriteXmlOption.All)
               {
@@ -140,7 +140,7 @@ namespace Calranex.Aci
                       case "rn":
                           // Deriving rn from dn only works when "dn" appears before "rn" in the
                           // element.
-                          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : (r.Value);
+                          rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                           break;
                       case "status":
                           status = (r.Value);

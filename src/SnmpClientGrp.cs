@@ -88,7 +88,7 @@ namespace Calranex.Aci
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("operStQual", this.operStQual); }
             // When rn is empty but dn is set, the relative name is taken as everything after the
             // last slash of dn, so "sys/snmp/inst/clgrp-a" gives "clgrp-a".
-            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : this.rn); }
+            if ((option == WriteXmlOption.All)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("status", this.status); }
             if ((option == WriteXmlOption.All)) { w.WriteAttributeString("vrf", this.vrf); }
             childWriteXml(w, option);
@@ -151,7 +151,7 @@ namespace Calranex.Aci
                     		// Attributes are read in document order, so this fallback to the tail
                     		// of dn only works if dn appeared before rn; if rn comes first, an
                     		// empty rn stays empty.
-                    		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^.*/","") : r.Value;
+                    		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     		break;
                     
 	                     case "status":

@@ -190,7 +190,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
                 w.WriteAttributeString("name", name);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0002) != 0)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn,"^.*/",""): rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0004) != 0)
                 w.WriteAttributeString("status", status);
             // uid is written in XmlConvert's invariant form so that ToUInt16 in LoadFromXml parses
@@ -250,7 +250,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same fallback as in WriteXml, but it uses dn only if the dn
                             // attribute came earlier in this element.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn,"^.*/",""):r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                             break;
                         case "status":
                             status = r.Value;

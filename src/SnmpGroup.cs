@@ -213,7 +213,7 @@ public class SnmpGroup : ManagedObject
         {
             // When rn is unset, it is derived from the last path segment of dn. For example, dn
             // "uni/fabric/snmpgroup-g1" gives rn "snmpgroup-g1". A dn with no '/' is used whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
         {
@@ -275,7 +275,7 @@ public class SnmpGroup : ManagedObject
                     case "rn":
                         // This only sees dn if the dn attribute came earlier in the element.
                         // Otherwise an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

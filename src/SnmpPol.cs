@@ -354,7 +354,7 @@ namespace Calranex.Aci
 			{
 				// With no rn set, it is taken from the dn after the last slash, so a dn of
 				// "uni/fabric/snmppol-x" gives "snmppol-x".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0)
 			{
@@ -442,7 +442,7 @@ namespace Calranex.Aci
 						case "rn":
 							// When rn comes before dn in the element, dn is still empty at this
 							// point, so no value is derived from it.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                  w.WriteAttributeString(@"rType", rType);
             }
             if(option == WriteXmlOption.All) {
-     	         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+     	         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {    
                  w.WriteAttributeString("state", state);
@@ -243,7 +243,7 @@ namespace Calranex.Aci {
 			            case "rn":
 				            // This rn fallback only works if dn came earlier in the attribute
 				            // order. If rn arrives first and is empty, it stays empty.
-				            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				            break;
 			            case "state":
 			                 state = r.Value;

@@ -209,7 +209,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
      	         // If rn is empty and dn is known, the rn becomes the text after the last slash of
      	         // dn. For example, a dn of "uni/a/rsCommToCtxAtt" gives "rsCommToCtxAtt".
-     	         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+     	         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option == WriteXmlOption.All) {    
                  w.WriteAttributeString("state", state);
@@ -299,7 +299,7 @@ namespace Calranex.Aci {
 			            case "rn":
 				            // The fallback from dn depends on dn coming before rn in the attribute
 				            // order. Otherwise an empty rn stays empty.
-				            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				            break;
 			            case "state":
 			                 state = r.Value;

@@ -204,7 +204,7 @@ namespace Calranex.Aci
             // If rn is empty, it is taken as the last dn segment. For example, dn
             // "uni/fabric/snmppol-a/rsdestGroup" gives rn "rsdestGroup".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2U) != 0U)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", this.state);
@@ -283,7 +283,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This derivation only uses dn when dn came earlier in the attribute
 							// order. Otherwise an empty rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -141,7 +141,7 @@ public class SnmpRtSnmpPol:ManagedObject
         if(option == WriteXmlOption.All) {
             // When rn is empty but dn is known, rn is derived as the text after the last slash,
             // e.g. dn "a/b/rtfabricSnmpPol-[x]" gives "rtfabricSnmpPol-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -207,7 +207,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     try {
                         // Uses whatever dn has been read so far, so the fallback only works when
                         // dn appears before rn in the attribute order.
-                        this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     }
 					catch 
 					{

@@ -202,7 +202,7 @@ public class SnmpSrc:ManagedObject
             w.WriteAttributeString("name", name);
         }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
             w.WriteAttributeString("status", status);
@@ -321,7 +321,7 @@ public class SnmpSrc:ManagedObject
                     try {
                         // Falls back to the tail of dn only if dn was read earlier in the
                         // attribute order.
-                        this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn = (string)(string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     }
 					catch 
 					{

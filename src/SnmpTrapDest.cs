@@ -311,7 +311,7 @@ namespace Calranex.Aci {
     writer.WriteAttributeString("port", this.port);
    }
    if (writeOption != WriteXmlOption.Dirty || (this.dirtyMask0 & (1<<1)) != 0) {
-    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
    }
    if (writeOption != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_SECNAME) != 0) {
     writer.WriteAttributeString("secName", this.secName);
@@ -401,7 +401,7 @@ namespace Calranex.Aci {
      case "rn":
       // The dn fallback only works if the dn attribute came before rn in the element. Otherwise dn
       // is still unset here and the empty rn is kept.
-      this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : reader.Value;
+      this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
       break;
 
      case "secName":

@@ -555,7 +555,7 @@ namespace Calranex.Aci
             {
             // When rn is empty but dn is known, rn is taken as the last dn segment: dn
             // "uni/x/user-ops" gives rn "user-ops".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4u) != 0))
@@ -649,7 +649,7 @@ namespace Calranex.Aci
                     case "rn":
                         // An empty rn falls back to the last segment of dn, but only if dn
                         // appeared earlier among the attributes.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
     
                     case "status":

@@ -77,7 +77,7 @@ namespace Calranex.Aci
 			// The same rule as on load: when rn is unset but dn is known, rn is written as the
 			// last path segment of dn, so "sys/acct" gives "acct".
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("sessionId", XmlConvert.ToString(sessionId));
 			if (option == WriteXmlOption.All)
@@ -136,7 +136,7 @@ namespace Calranex.Aci
 							// An empty rn with a known dn is rebuilt from the text after the last
 							// '/', so "sys/acct" yields "acct". This depends on dn having been
 							// read first; if rn comes before dn in the element, it stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "sessionId":
 							sessionId = XmlConvert.ToUInt32(r.Value);

@@ -65,7 +65,7 @@ public class SpanCEpDefCont : ManagedObject {
             w.WriteAttributeString("modTs", modTs);
         }
         if (option==WriteXmlOption.All) {
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option==WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -87,7 +87,7 @@ public class SpanCEpDefCont : ManagedObject {
                     case "modTs": modTs = r.Value; break;
                     // This relies on dn having already been read in attribute order. If rn comes
                     // first and is empty, dn is still unset and rn stays empty.
-                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }

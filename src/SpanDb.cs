@@ -68,7 +68,7 @@ public class SpanDb : ManagedObject {
         if (option==WriteXmlOption.All) {
             // Falls back to the last DN segment, e.g. dn "sys/span/db-ipep-resolve" gives rn
             // "db-ipep-resolve".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option==WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -93,7 +93,7 @@ public class SpanDb : ManagedObject {
                     case "name": name = r.Value; break;
                     // The fallback works only if dn came earlier among the attributes. Otherwise
                     // an empty rn stays empty.
-                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     case "type": type = r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

@@ -316,7 +316,7 @@ MemberName = "OwnerTag"
 				// When rn is empty it is taken from the last path segment of dn, so
 				// "uni/tn-a/dest-x" writes rn="dest-x".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn)
-                    ? Regex.Replace(this.dn, @"^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
 			}
 			}
@@ -518,7 +518,7 @@ MemberName = "OwnerTag"
 							// This depends on dn having been read first; if rn comes before dn in
 							// the element, an empty rn stays empty.
 							this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn)
-							    ? Regex.Replace(this.dn, @"^.*/", "")
+							    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							    : r.Value;
 						}
 						break;

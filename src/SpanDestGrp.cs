@@ -274,7 +274,7 @@ MemberName = "OwnerTag"
 				// When rn is empty it is derived from the text after the last slash in dn, for
 				// example "uni/x/destgrp-g" gives "destgrp-g".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn)
-                    ? Regex.Replace(this.dn, @"^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
 			}
 			}
@@ -447,7 +447,7 @@ MemberName = "OwnerTag"
 						{ //"rn"
 							// Relies on dn having been read before rn.
 							this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn)
-							    ? Regex.Replace(this.dn, @"^.*/", "")
+							    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 							    : r.Value;
 						}
 						break;

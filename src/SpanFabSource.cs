@@ -275,7 +275,7 @@ namespace Calranex.Aci
                 // When rn is empty, it is derived from dn by removing everything up to the last
                 // slash. For example, dn "uni/tn-a/fabsrc-s1" gives "fabsrc-s1". If dn has no
                 // slash, dn is used unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option==WriteXmlOption.All)
             {
@@ -365,7 +365,7 @@ namespace Calranex.Aci
                             // The fallback from dn only works if the dn attribute came before rn
                             // in the XML. Otherwise dn is still unset and the empty rn value is
                             // kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

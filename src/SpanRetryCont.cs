@@ -262,7 +262,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, rn is derived by removing everything up to the
 				// last slash. For example, dn "sys/retry" gives rn "retry".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -334,7 +334,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The fallback to dn works only if the dn attribute came earlier in
 							// the element. When rn comes first, an empty rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						
 						case "status":

@@ -283,7 +283,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty but dn is set, everything up to the last slash of dn is
 				// removed. For example, dn "sys/retry/src-[a]" gives "src-[a]".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -356,7 +356,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback applies only if the dn attribute was read before rn
 							// in the same element.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						
 						case "srcDn":

@@ -278,7 +278,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is derived from dn by removing up to the last slash. For example,
 				// "x/tgt-[t]" gives "tgt-[t]".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			
 			if (option == WriteXmlOption.All)
@@ -351,7 +351,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn fallback works only if the dn attribute precedes rn in the
 							// input.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						
 						case "status":

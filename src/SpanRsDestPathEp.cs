@@ -138,10 +138,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("noLocalPort", this.noLocalPort);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
-            // When rn is empty but dn is known, rn is taken as the text after dn's last slash,
-            // e.g. "uni/x/rsdestPathEp-[p]" gives "rsdestPathEp-[p]"; the pattern is greedy, so a
-            // slash inside the bracketed target also splits it.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", this.status);
@@ -182,7 +179,7 @@ namespace Calranex.Aci {
                         case "rType": rType = r.Value; break;
                         // rn's fallback uses dn only if the dn attribute came earlier in attribute
                         // order; otherwise dn is still unset and the empty value is kept.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; break;
                         case "state": state = r.Value; break;
                         case "stateQual": stateQual = r.Value; break;
                         case "status": status = r.Value; break;

@@ -260,10 +260,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
             {
                 // If no rn was stored but a dn was, rn is taken from the dn by dropping everything
-                // up to the last '/'. The pattern is greedy. For example, dn
-                // "uni/a/b/rsprovToVDestGrp" gives rn "rsprovToVDestGrp". A dn with no '/' is
-                // written unchanged as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // up to the last '/'. For example, dn "uni/a/b/rsprovToVDestGrp" gives rn
+                // "rsprovToVDestGrp". A dn with no '/' is written unchanged as rn.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -359,7 +358,7 @@ namespace Calranex.Aci {
                         // The dn fallback only works if "dn" was read before "rn". Attributes are
                         // visited in document order, so an empty rn that comes before dn stays
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

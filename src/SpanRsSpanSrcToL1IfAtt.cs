@@ -232,7 +232,7 @@ public class SpanRsSpanSrcToL1IfAtt : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
         // Uses the same fallback as loading: without an explicit rn, the last segment of dn is
         // written. If both are empty, rn is written as is.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("spanCfgFailedBmp", spanCfgFailedBmp);
         if (option == WriteXmlOption.All) w.WriteAttributeString("spanCfgFailedTs", spanCfgFailedTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("spanCfgState", XmlConvert.ToString((uint)spanCfgState));
@@ -279,7 +279,7 @@ public class SpanRsSpanSrcToL1IfAtt : ManagedObject
                     // slash. For example, dn "uni/a/rsspanSrcToL1IfAtt-[x]" gives
                     // "rsspanSrcToL1IfAtt-[x]". This only works if the dn attribute came earlier
                     // in the element; otherwise dn is still unset and the empty value is kept.
-                    case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "spanCfgFailedBmp" : spanCfgFailedBmp = r.Value; break;
                     case "spanCfgFailedTs" : spanCfgFailedTs = r.Value; break;
                     case "spanCfgState" : spanCfgState = XmlConvert.ToByte(r.Value); break;

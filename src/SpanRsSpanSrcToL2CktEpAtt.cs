@@ -712,7 +712,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, rn is taken from the text after the last '/'.
                 // For example, "uni/a/rsspanSrcToL2CktEpAtt" gives "rsspanSrcToL2CktEpAtt".
                 if ((option == WriteXmlOption.All))
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 
                 if ((option == WriteXmlOption.All))
                     w.WriteAttributeString("spanCfgFailedBmp", spanCfgFailedBmp);
@@ -811,7 +811,7 @@ namespace Calranex.Aci
                     case "rn":
                         // The dn fallback only works if dn was read earlier in attribute order. If
                         // rn comes first and is empty, rn stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "spanCfgFailedBmp":

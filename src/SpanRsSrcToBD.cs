@@ -506,7 +506,7 @@ namespace Calranex.Aci
                 // Same last-segment fallback: an empty rn with dn "x/rssrcToBD" is written as
                 // "rssrcToBD".
                 if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0))
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 
                 if ((option == WriteXmlOption.All))
                     w.WriteAttributeString("state", state);
@@ -593,7 +593,7 @@ namespace Calranex.Aci
                     
                     case "rn":
                         // The fallback only uses dn if the dn attribute appeared before rn.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

@@ -136,9 +136,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash of
-                // dn. The greedy pattern strips everything up to that slash, so
-                // "uni/tn-a/rssrcToBDDef" gives "rssrcToBDDef". A dn with no slash is used whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                // dn. The pattern strips everything up to that slash, so "uni/tn-a/rssrcToBDDef"
+                // gives "rssrcToBDDef". A dn with no slash is used whole.
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                             // The dn fallback only works when the dn attribute comes before rn in
                             // the element, since attributes are visited in document order. An
                             // empty rn that comes before dn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

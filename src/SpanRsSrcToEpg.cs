@@ -148,7 +148,7 @@ namespace Calranex.Aci {
 		 // When rn is empty but dn is set, the last dn segment is sent, e.g. "uni/tn-a/rssrcToEpg"
 		 // gives "rssrcToEpg".
 		 if ((option!= WriteXmlOption.Dirty) ||((dirtyMask0 & 0x02u) != 0 ))
-			 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("state", this.state);
 		if (option == WriteXmlOption.All)
@@ -212,7 +212,7 @@ namespace Calranex.Aci {
 		case "rn":
 			 // This fallback only works if dn came earlier in the attribute list; otherwise dn is
 			 // still unset here.
-			 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+			 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 		case "state":
 			state = r.Value; break;

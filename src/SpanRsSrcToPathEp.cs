@@ -170,7 +170,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 		 // An empty rn falls back to the text after the last slash in dn; a tDn that itself
 		 // contains slashes would leave only its tail.
 		 if ((option!= WriteXmlOption.Dirty) ||((dirtyMask0 & 0x02u) != 0 ))
-			 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("state", this.state);
 		if (option == WriteXmlOption.All)
@@ -240,7 +240,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 		case "rn":
 			 // Relies on dn having been read already; if rn precedes dn in the element, an empty
 			 // rn stays empty.
-			 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+			 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 		case "state":
 			state = r.Value; break;

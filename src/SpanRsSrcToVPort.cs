@@ -193,7 +193,7 @@ namespace Calranex.Aci
 			{
 				// When rn is unset but dn is known, the text after the last slash of dn is used;
 				// for example "a/b/rssrcToVPort-[x]" gives "rssrcToVPort-[x]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
             if (option == WriteXmlOption.All)
 			{
@@ -275,7 +275,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn falls back to the last dn segment, but only when dn came
 							// earlier in the attribute order.
-							rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state=r.Value;

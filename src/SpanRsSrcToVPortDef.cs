@@ -177,7 +177,7 @@ namespace Calranex.Aci
 			{
 				// Falls back to the last dn segment when rn is empty, for example
 				// "a/rssrcToVPortDef-[x]" gives "rssrcToVPortDef-[x]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
             if (option == WriteXmlOption.All)
 			{
@@ -252,7 +252,7 @@ namespace Calranex.Aci
 							break;
 						case "rn":
 							// The fallback needs dn to appear before rn in the attributes.
-							rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							state=r.Value;

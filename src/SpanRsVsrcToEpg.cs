@@ -254,7 +254,7 @@ namespace Calranex.Aci
 			{
 				// When rn is empty it is derived from the last dn segment, e.g. dn
 				// "uni/tn-a/x/rsvsrcToEpg" gives rn "rsvsrcToEpg".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty)
 			{
@@ -337,7 +337,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is replaced by the last dn segment, matching the
 							// fallback in WriteXml.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -151,7 +151,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the last dn segment, so a dn ending in
 				// "rtdestToVPortDef-[x]" gives that segment.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty)
 			{
@@ -197,7 +197,7 @@ namespace Calranex.Aci
 						case "rn":
 							// This works only when dn precedes rn among the attributes, since dn
 							// has to be loaded first.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

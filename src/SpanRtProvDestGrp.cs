@@ -149,7 +149,7 @@ namespace Calranex.Aci
 			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty)
 			{
 				// An empty rn is derived from the text after the last "/" in dn.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty)
 			{
@@ -194,7 +194,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback relies on dn having been read earlier in attribute
 							// order.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -123,7 +123,7 @@ namespace Calranex.Aci
             {
                 // When rn is missing but dn is known, the last path segment of dn is used, e.g. dn
                 // "a/b/rtsrcToVPortDef-[x]" gives "rtsrcToVPortDef-[x]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option == WriteXmlOption.All)
             {
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on "dn" appearing earlier among the attributes; if rn comes
                             // first and is empty, dn is still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -244,9 +244,8 @@ namespace Calranex.Aci
               }
             if (writeXmlOption == WriteXmlOption.All) {
                     // When rn is empty but dn is known, the last dn segment is written instead.
-                    // For example, dn "uni/x/src-a" gives rn "src-a". The regex is greedy, so it
-                    // strips everything up to the final slash.
-                    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    // For example, dn "uni/x/src-a" gives rn "src-a".
+                    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
               }
             if (writeXmlOption == WriteXmlOption.All) {
                     writer.WriteAttributeString("status", this.status);
@@ -321,7 +320,7 @@ namespace Calranex.Aci
                             // The rn fallback works only if dn has already been read, so it
                             // depends on dn appearing before rn in the attribute order. When rn
                             // comes first, an empty rn stays empty.
-                            rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : reader.Value;
+                            rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
                         case "status":
                             status = reader.Value;

@@ -175,7 +175,7 @@ namespace Calranex.Aci
             if (writeXmlOption != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)1 << 1 /* rn */) != 0) {
                     // When rn is empty, the last segment of dn stands in for it. For example, dn
                     // "a/b/span" is written as rn "span".
-                    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    writer.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
               }
             if (writeXmlOption != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)1 << 2 /* status */) != 0) {
                     writer.WriteAttributeString("status", this.status);
@@ -234,7 +234,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback to the dn's last segment needs dn to come before rn
                             // among the attributes. Otherwise an empty rn is kept as it is.
-                            rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : reader.Value;
+                            rn = (string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
                         case "status":
                             status = reader.Value;

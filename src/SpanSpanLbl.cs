@@ -254,9 +254,8 @@ namespace Calranex.Aci {
 			}
 			if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))) {
 				// When rn is unset but dn is known, the last path segment of dn is written
-				// instead, so "uni/tn-a/spanlbl-x" yields "spanlbl-x". The pattern is greedy, so
-				// everything up to the final slash is removed.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : rn);
+				// instead, so "uni/tn-a/spanlbl-x" yields "spanlbl-x".
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))) {
 				w.WriteAttributeString("status", this.status);
@@ -325,7 +324,7 @@ namespace Calranex.Aci {
 					 		// An empty rn attribute is replaced by the last segment of dn, but
 					 		// only when dn was already read; dn must appear before rn in the
 					 		// element for this to apply, otherwise rn stays empty.
-					 		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					 		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					 		break;
 					 	case "status":
 					 		this.status = r.Value;

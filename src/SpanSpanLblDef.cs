@@ -447,11 +447,10 @@ namespace Calranex.Aci
 				w.WriteAttributeString("ownerTag", ownerTag);
 			}
 			// When rn is empty, it is derived from the last segment of dn. For example, dn
-			// "uni/x/spanlbldef-a" gives "spanlbldef-a". The regex is greedy, so only the text
-			// after the final slash remains.
+			// "uni/x/spanlbldef-a" gives "spanlbldef-a".
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2) != 0)) {
 				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ?
-					Regex.Replace(dn, @"^.*/", "") : rn);
+					Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4) != 0)) {
 				w.WriteAttributeString("status", status);
@@ -517,7 +516,7 @@ namespace Calranex.Aci
 							// An empty rn falls back to the last dn segment, but only if dn came
 							// earlier among the attributes. If rn appears first, it stays empty.
 							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?
-								Regex.Replace(dn, @"^.*/", "") : r.Value;
+								Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -342,7 +342,7 @@ namespace Calranex.Aci
 				// When rn is empty, it is taken from the last dn segment. For example, dn
 				// "uni/p/spanprov-s1" gives "spanprov-s1".
 				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ?
-					Regex.Replace(dn, @"^.*/", "") : rn);
+					Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -393,7 +393,7 @@ namespace Calranex.Aci
 							// The dn fallback works only if the dn attribute was read before rn in
 							// the attribute order.
 							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ?
-								Regex.Replace(dn, @"^.*/", "") : r.Value;
+								Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -218,7 +218,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
             // Same rule as on load: when rn is unset, the text after the final '/' of dn is
             // written, so a loaded-by-dn object still emits an rn.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
             if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) foreach (var key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); }
@@ -299,7 +299,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from the last dn segment, but only if dn was read
                         // earlier in the same element. For example, dn "uni/tn-a/srcdef-x" gives
                         // rn "srcdef-x".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -330,7 +330,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the last dn segment, for example dn "a/b/srcgrpdef-g1"
 				// gives rn "srcgrpdef-g1".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04u) != 0)
 			{
@@ -414,7 +414,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The rn fallback uses whatever dn has been read so far, so it only
 						// applies when the dn attribute precedes rn.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -191,7 +191,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn falls back to the last dn segment, for example dn "a/b/shadow" gives
 				// rn "shadow".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -247,7 +247,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The rn fallback depends on dn having been read earlier in the attribute
 						// order.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

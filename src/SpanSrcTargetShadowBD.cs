@@ -148,7 +148,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             { 
                 // An empty rn is taken from the last segment of dn. For example,
                 // "uni/tn-a/shadowbd" gives "shadowbd".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((WriteXmlOption.All == option))
             { 
@@ -203,7 +203,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                         break;
                         case "rn":
                         // Empty rn falls back to the last path segment of dn, as on write.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

@@ -145,7 +145,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
             { 
                 // An empty rn is derived from the text after the last slash of dn. For example,
                 // "uni/tn-a/ctx-b/shadowctx" gives "shadowctx".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((WriteXmlOption.All == option))
             { 
@@ -200,7 +200,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                         break;
                         case "rn":
                         // Takes the last dn segment when rn is empty, matching the write side.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

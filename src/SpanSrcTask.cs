@@ -319,7 +319,7 @@ private const uint FLD_MASK0 = 15;
             // slash of dn, so an object read without rn still round-trips with one. The field rn
             // itself is not changed here.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if (option == WriteXmlOption.All)
@@ -400,7 +400,7 @@ private const uint FLD_MASK0 = 15;
                         // the last path segment of dn, e.g. dn "a/b/spanSrcTask-7" gives rn
                         // "spanSrcTask-7". This only works if dn comes before rn in the attribute
                         // order; if rn comes first, dn is still empty and rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         runId = XmlConvert.ToUInt32(r.Value);

@@ -395,7 +395,7 @@ private const uint FLD_MASK0 = 0xfu;
         {
 	// The same fallback applies on write. An empty rn is replaced with the text after the last '/'
 	// in dn, so a record loaded with only a dn still writes out an rn.
-	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+	w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -520,7 +520,7 @@ private const uint FLD_MASK0 = 0xfu;
                     // is used. For example, dn "a/b/spanTaskParamTask-x" gives rn
                     // "spanTaskParamTask-x". This only works when the dn attribute comes before rn
                     // in the element.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
 
 

@@ -281,7 +281,7 @@ namespace Calranex.Aci
                 // When rn is empty, it is taken as the last path segment of dn. For example, dn
                 // "uni/tn-a/ap-b/ldev-c/lIf-d/vdest-x" gives rn "vdest-x". If both are empty, rn
                 // is written as it is.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0)
             {
@@ -359,7 +359,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if the dn attribute came before rn in the
                             // reply. Otherwise dn is still unset here and the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                              status = r.Value; 

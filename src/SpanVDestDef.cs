@@ -208,7 +208,7 @@ namespace Calranex.Aci
             // If rn is empty it is taken from the last path segment of dn. For example, a dn of
             // "uni/x/vdestdef-a" gives "vdestdef-a".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0)
                 w.WriteAttributeString("status", status);
@@ -278,7 +278,7 @@ namespace Calranex.Aci
                             // The fallback only works if the dn attribute came earlier in the
                             // element. If rn appears first, or dn is missing, an empty rn stays
                             // empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -172,7 +172,7 @@ namespace Calranex.Aci
             // A missing rn is derived from the text after the last '/' in dn. For example,
             // "uni/g/vdestgrp-b" gives "vdestgrp-b".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0)
                 w.WriteAttributeString("status", status);
@@ -234,7 +234,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This uses dn only if dn was already read from an earlier attribute
                             // of the same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -163,7 +163,7 @@ namespace Calranex.Aci {
                 // are empty, the stored rn is written as it is.
                 w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) 
                                 && (System.String.IsNullOrEmpty(this.dn) == false))
-                                ? Regex.Replace(this.dn, "^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : this.rn));
 			}
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                             // derived from an older dn.
                             this.rn = ((System.String.IsNullOrEmpty(r.Value) 
                                         && (System.String.IsNullOrEmpty(this.dn) == false))
-                                        ? Regex.Replace(this.dn, "^.*/", "")
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                         : r.Value);
                             break;
                         case "status":

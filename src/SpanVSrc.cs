@@ -280,7 +280,7 @@ namespace Calranex.Aci {
                 // slash. For example, "uni/a/vsrc-s1" gives "vsrc-s1".
                 w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(this.rn) 
                                 && (System.String.IsNullOrEmpty(this.dn) == false))
-                                ? Regex.Replace(this.dn, "^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : this.rn));
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 
@@ -358,7 +358,7 @@ namespace Calranex.Aci {
                             // element.
                             this.rn = ((System.String.IsNullOrEmpty(r.Value) 
                                         && (System.String.IsNullOrEmpty(this.dn) == false))
-                                        ? Regex.Replace(this.dn, "^.*/", "")
+                                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                         : r.Value);
                             break;
                         case "status":

@@ -258,7 +258,7 @@ namespace Calranex.Aci {
 			{
 				// An empty rn is rebuilt from the text after the last slash of dn. For example, dn
 				// "uni/a/vsrcdef-s1" gives "vsrcdef-s1".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn); 
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
 			}
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (uint)1UL << 2) != 0)) 
 			{
@@ -335,7 +335,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// This uses dn only if the dn attribute was read earlier in the same
 							// element. If rn comes first, an empty rn stays empty.
-							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

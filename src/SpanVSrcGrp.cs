@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                     w.WriteAttributeString("ownerTag", this.ownerTag);
 
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
                     w.WriteAttributeString("status", this.status);
@@ -397,7 +397,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This fallback works only if dn was read earlier in the same element.
                             // If rn comes before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

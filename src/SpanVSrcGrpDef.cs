@@ -300,7 +300,7 @@ public class SpanVSrcGrpDef : ManagedObject
         {
             // When rn is empty it is taken from dn by dropping everything up to the last slash, so
             // "a/b/vsrcgrpdef-x" gives "vsrcgrpdef-x".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         // Bit 4 is the status bit of the base mask.
         if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0 )
@@ -373,7 +373,7 @@ public class SpanVSrcGrpDef : ManagedObject
                     case "rn":
                         // An rn that comes before dn in the attribute order cannot be derived this
                         // way, since dn is still unset at that point.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

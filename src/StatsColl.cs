@@ -174,9 +174,8 @@ namespace Calranex.Aci {
             }
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_RN) != 0)) {
                 // If rn is empty but dn is known, the text after the last '/' of dn is written
-                // instead. For example, dn "uni/x/coll-5min" gives rn "coll-5min". The regex is
-                // greedy, so every leading segment is stripped.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn);
+                // instead. For example, dn "uni/x/coll-5min" gives rn "coll-5min".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -238,7 +237,7 @@ namespace Calranex.Aci {
                         // The dn fallback only works if the dn attribute came before rn in the
                         // input. Otherwise this.dn is still unset and the empty value is kept.
                         case "rn":
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -119,7 +119,7 @@ namespace Calranex.Aci {
             // "a/b/c" gives "c".
             if (option == 0)
               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-             ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+             ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == 0) 
               w.WriteAttributeString("status", this.status);
             
@@ -165,7 +165,7 @@ namespace Calranex.Aci {
                        // before dn in the document, the fallback finds dn empty and keeps the
                        // empty value.
                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                       ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                       ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status":
                         this.status = r.Value; break;
 

@@ -201,7 +201,7 @@ namespace Calranex.Aci {
             // segment of dn.
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0)
               w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-             ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+             ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0) 
               w.WriteAttributeString("status", this.status);
             if (option == 0) 
@@ -246,7 +246,7 @@ namespace Calranex.Aci {
                         this.name = r.Value; break;
                     case "rn":
                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                       ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                       ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status":
                         this.status = r.Value; break;
                     case "uid":

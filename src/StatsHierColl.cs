@@ -199,7 +199,7 @@ namespace Calranex.Aci {
 			// If rn is empty and dn is set, the text after the last slash in dn is written. For
 			// example, dn "uni/x/coll-5min" gives rn "coll-5min".
 			if ((WriteXmlOption.Dirty != option) || (option == WriteXmlOption.Dirty && 0 != (dirtyMask0 & 0x2)))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if ((WriteXmlOption.Dirty != option) || (option == WriteXmlOption.Dirty && 0 != (dirtyMask0 & 0x4)))
 				w.WriteAttributeString("status", status);
 			if (WriteXmlOption.All == option)
@@ -228,7 +228,7 @@ namespace Calranex.Aci {
 						// bypass the setters' patterns and leave the dirty mask unchanged. A uid
 						// that is not a number from 0 to 65535 makes XmlConvert.ToUInt16 throw,
 						// and the raw text then goes to xtraProperty.
-						case "adminState": this.adminState = r.Value; break;						case "childAction": this.childAction = r.Value; break;						case "descr": this.descr = r.Value; break;						case "dn": this.dn = r.Value; break;						case "granularity": this.granularity = r.Value; break;						case "histRet": this.histRet = r.Value; break;						case "lcOwn": this.lcOwn = r.Value; break;						case "modTs": this.modTs = r.Value; break;						case "name": this.name = r.Value; break;						case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;						case "status": this.status = r.Value; break;						case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
+						case "adminState": this.adminState = r.Value; break;						case "childAction": this.childAction = r.Value; break;						case "descr": this.descr = r.Value; break;						case "dn": this.dn = r.Value; break;						case "granularity": this.granularity = r.Value; break;						case "histRet": this.histRet = r.Value; break;						case "lcOwn": this.lcOwn = r.Value; break;						case "modTs": this.modTs = r.Value; break;						case "name": this.name = r.Value; break;						case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;						case "status": this.status = r.Value; break;						case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }

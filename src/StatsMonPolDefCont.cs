@@ -106,7 +106,7 @@ namespace Calranex.Aci {
 			if (WriteXmlOption.All == option)
 				w.WriteAttributeString("name", name);
 			if (WriteXmlOption.All == option)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (WriteXmlOption.All == option)
 				w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
@@ -125,7 +125,7 @@ namespace Calranex.Aci {
 			while (r.MoveToNextAttribute()) {
 				try {
 					switch (r.Name) {
-						case "childAction": this.childAction = r.Value; break;						case "dn": this.dn = r.Value; break;						case "lcOwn": this.lcOwn = r.Value; break;						case "modTs": this.modTs = r.Value; break;						case "name": this.name = r.Value; break;						case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;						case "status": this.status = r.Value; break;
+						case "childAction": this.childAction = r.Value; break;						case "dn": this.dn = r.Value; break;						case "lcOwn": this.lcOwn = r.Value; break;						case "modTs": this.modTs = r.Value; break;						case "name": this.name = r.Value; break;						case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;						case "status": this.status = r.Value; break;
 						// An unknown attribute is kept in xtraProperty under its name with the
 						// first letter upper-cased. This class never writes those entries back
 						// out.

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || (WriteXmlOption.Dirty == option && (this.dirtyMask0 & 2u) != 0)) {
                 // When rn is empty but dn is set, rn becomes the last segment of dn. For example,
                 // dn "uni/a/stat-procCPU" gives rn "stat-procCPU".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (WriteXmlOption.Dirty == option && (this.dirtyMask0 & FLD_MASK0_SCOPE) != 0)) {
                 w.WriteAttributeString("scope", this.scope);
@@ -220,7 +220,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback works only if dn has already been read, so it
                             // depends on the order of the attributes in the XML.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "scope":

@@ -128,7 +128,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
             // When rn is missing but dn is known, the last path segment of dn is written instead,
             // so "a/b/sh-x" gives "sh-x".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("shardId", shardId); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
             // Children go after every attribute, because attributes must come before child content
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same fallback as in the writer; it only works if the dn attribute
                             // came before rn in the input, since dn is read in document order.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shardId":
                             shardId = r.Value;

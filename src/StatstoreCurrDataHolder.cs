@@ -136,7 +136,7 @@ namespace Calranex.Aci
          if (option == WriteXmlOption.All)
             w.WriteAttributeString("modTs", modTs);
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
             w.WriteAttributeString("status", status);
          if (option == WriteXmlOption.All)
@@ -187,7 +187,7 @@ namespace Calranex.Aci
                   case "rn":
                      // The rn derivation depends on dn already being set, which happens only if dn
                      // comes before rn in attribute order; otherwise an empty rn stays empty here.
-                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   case "status":
                      status = r.Value;

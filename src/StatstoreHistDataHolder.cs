@@ -195,7 +195,7 @@ namespace Calranex.Aci
          if (option == WriteXmlOption.All)
             w.WriteAttributeString("modTs", modTs);
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          // statClass is written in Dirty mode when bit 16 is set, so a renamed buffer carries its
          // naming key in the update.
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATCLASS) != 0u)
@@ -256,7 +256,7 @@ namespace Calranex.Aci
                   case "rn":
                      // An empty rn is derived from dn only if dn was read earlier in the same
                      // element.
-                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                   case "statClass":
                      // Loading assigns the field directly, so it bypasses the setter's pattern

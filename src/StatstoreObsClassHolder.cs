@@ -118,7 +118,7 @@ namespace Calranex.Aci {
                                 // example a dn ending in "/obsclass-fvTenant" gives an rn of
                                 // "obsclass-fvTenant". If both rn and dn are empty, the empty rn
                                 // is written unchanged.
-                                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) ? !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn : rn);
+                                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) ? !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0 ) {
                                 w.WriteAttributeString("status", status);
@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                         // the last slash of dn. This only works if the dn attribute came earlier
                         // in the element, because attributes are handled in document order; if rn
                         // comes first, dn is still unset and the empty value is kept.
-                        rn = String.IsNullOrEmpty(r.Value) ? !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) ? !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value : r.Value;
                             break;
                         case "status":
                         status = r.Value;

@@ -143,7 +143,7 @@ namespace Calranex.Aci {
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&1<<1)!=0) {
                 // An empty rn is filled from the last path segment of dn. For example,
                 // "a/b/obs-[x]" gives "obs-[x]".
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""): rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
             }
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&1<<2)!=0) {
                 w.WriteAttributeString("status",status);
@@ -190,7 +190,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback works only if dn came earlier in the attribute
                             // order. Otherwise rn stays empty here.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

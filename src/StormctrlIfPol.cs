@@ -230,7 +230,7 @@ namespace Calranex.Aci {
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&1<<1)!=0) {
                 // An empty rn is derived from dn. For example, "uni/infra/stormctrlifp-p1" gives
                 // "stormctrlifp-p1".
-                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""): rn);
+                w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
             }
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&1<<2)!=0) {
                 w.WriteAttributeString("status",status);
@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This works only when dn was read before rn. If rn comes first and is
                             // empty, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""): r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -99,7 +99,7 @@ if(WriteXmlOption.All == option) {
 w.WriteAttributeString("modTs", modTs);
 }
 if(WriteXmlOption.All == option) {
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if(WriteXmlOption.All == option) {
 w.WriteAttributeString("status", status);
@@ -140,7 +140,7 @@ w.WriteAttributeString("tDn", tDn);
 				case "rn":
 				// The dn fallback only works if the dn attribute came before rn in the element.
 				// Otherwise dn is still unset here and an empty rn stays empty.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status":
 				status = r.Value;

@@ -103,7 +103,7 @@ w.WriteAttributeString("modTs", modTs);
 }
 if(WriteXmlOption.All == option) {
 // An empty rn falls back to the last segment of dn. For example, dn "p/q" gives "q".
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if(WriteXmlOption.All == option) {
 w.WriteAttributeString("status", status);
@@ -147,7 +147,7 @@ w.WriteAttributeString("tSKey", tSKey);
 				case "rn":
 				// Depends on dn being read earlier in the same element. If rn comes first, an
 				// empty rn is kept as it is.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status":
 				status = r.Value;

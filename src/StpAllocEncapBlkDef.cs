@@ -161,7 +161,7 @@ w.WriteAttributeString("ownerTag", ownerTag);
 }
 if(WriteXmlOption.All == option) {
 // An empty rn falls back to the part of dn after the last slash. For example, dn "a/b" gives "b".
-w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 }
 if(WriteXmlOption.All == option) {
 w.WriteAttributeString("status", status);
@@ -224,7 +224,7 @@ w.WriteAttributeString("to", to);
 				break;
 				case "rn":
 				// Uses dn only if dn was read before rn in the same element.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 				case "status":
 				status = r.Value;

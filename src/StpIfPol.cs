@@ -183,7 +183,7 @@ namespace Calranex.Aci {
 			if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0_OWNERTAG) == 0))
 				w.WriteAttributeString("ownerTag", ownerTag);
 			if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 2u) == 0))
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 4u) == 0))
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -237,7 +237,7 @@ namespace Calranex.Aci {
 							case "rn":
 								  // An empty rn attribute is derived from dn only if dn came
 								  // before it in attribute order. If it did not, rn stays empty.
-								  rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+								  rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								   break;
 							case "status":
 								  status = r.Value;

@@ -122,7 +122,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("ownerTag", ownerTag);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			childWriteXml(w, option);
@@ -166,7 +166,7 @@ namespace Calranex.Aci {
 							case "rn":
 								  // The rn value is derived from dn only if dn appeared earlier
 								  // among the attributes.
-								  rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+								  rn = (String.IsNullOrEmpty(r.Value) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								   break;
 							case "status":
 								  status = r.Value;

@@ -156,7 +156,7 @@ public class StpInst : ManagedObject {
 		if (option == WriteXmlOption.All) 
 			w.WriteAttributeString("operErr", operErr);
 		if (option == WriteXmlOption.All) 
-			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 		if (option == WriteXmlOption.All) 
 			w.WriteAttributeString("status", status);
 		childWriteXml(w,option);
@@ -204,7 +204,7 @@ public class StpInst : ManagedObject {
 					case "rn":
 						// The fallback uses dn as loaded so far, so it only works when the dn
 						// attribute comes before rn in the element.
-						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

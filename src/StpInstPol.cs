@@ -204,7 +204,7 @@ public class StpInstPol : ManagedObject {
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<8)) != 0) 
 			w.WriteAttributeString("ownerTag", ownerTag);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) 
-			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn));
+			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) 
 			w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All) 
@@ -260,7 +260,7 @@ public class StpInstPol : ManagedObject {
 					case "rn":
 						// Depends on dn having been read earlier in the attribute list, otherwise
 						// the empty value is kept.
-						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

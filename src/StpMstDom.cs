@@ -144,7 +144,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, rn is taken as everything after the last slash. For
             // example, dn "a/b/mst-5" gives "mst-5". If dn has no slash, it is used whole.
             if ((WriteXmlOption)WriteXmlOption.All  == option)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^.*/", "") : rn); 
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
             if ((WriteXmlOption)WriteXmlOption.All  == option)
                 w.WriteAttributeString("status", this.status); 
             childWriteXml(w, option);
@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // This relies on dn having been read before rn. If rn comes first in the
                         // XML and is empty, it stays empty, because dn is still unset.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;    
                     case "status":
                         this.status = r.Value;

@@ -195,7 +195,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption)WriteXmlOption.Dirty != option || ((this.dirtyMask0 & FLD_MASK0_NAME) != 0u))
                 w.WriteAttributeString("name", this.name); 
             if ((WriteXmlOption)WriteXmlOption.Dirty != option || ((this.dirtyMask0 & 0x2u) != 0u))
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^.*/", "") : rn); 
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
             if ((WriteXmlOption)WriteXmlOption.Dirty != option || ((this.dirtyMask0 & 0x4u) != 0u))
                 w.WriteAttributeString("status", this.status); 
             // uid is written only in All mode, through XmlConvert, so the XML form of a ushort is
@@ -244,7 +244,7 @@ namespace Calranex.Aci {
                         this.name = r.Value;
                         break;    
                     case "rn":
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;    
                     case "status":
                         this.status = r.Value;

@@ -188,7 +188,7 @@ public class StpMstRegionPol : ManagedObject {
         
         // Falls back to the last path segment of dn when rn is empty, for example dn
         // "a/b/mstpRegionPol-r1" gives "mstpRegionPol-r1".
-        if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2u) != 0u)) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)); }
+        if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2u) != 0u)) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)); }
         
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4u) != 0u)) { w.WriteAttributeString("status", this.status); }
         
@@ -253,7 +253,7 @@ public class StpMstRegionPol : ManagedObject {
                 case "rn":
                     // An empty rn is replaced from dn only if dn was read earlier in the attribute
                     // order; otherwise it stays empty.
-                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 
                 case "status":

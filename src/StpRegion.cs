@@ -127,7 +127,7 @@ public class StpRegion : ManagedObject {
         
         // Uses rn if set, else the text after the last slash of dn, for example
         // "sys/stp/inst/mst-r1" gives "mst-r1".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)); }
         
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
         
@@ -174,7 +174,7 @@ public class StpRegion : ManagedObject {
                 case "rn":
                     // If rn arrives before dn, the fallback cannot use dn and an empty rn stays
                     // empty.
-                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 
                 case "status":

@@ -118,9 +118,8 @@ public class StpRtDefaultStpIfPol : ManagedObject {
         
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
         
-        // Uses rn when set; otherwise takes the part after the last slash of dn. A dn whose tDn
-        // holds slashes inside the brackets is cut at the last slash.
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn)); }
+        // Uses rn when set; otherwise takes the part after the last slash of dn.
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", !String.IsNullOrEmpty(this.rn) ? this.rn : (!String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn)); }
         
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
         
@@ -158,7 +157,7 @@ public class StpRtDefaultStpIfPol : ManagedObject {
                 
                 case "rn":
                     // Depends on attribute order: dn must come first for the fallback to work.
-                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+                    this.rn = !String.IsNullOrEmpty(r.Value) ? r.Value : ((!String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                 
                 case "status":

@@ -91,7 +91,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) {
 				// With no rn but a dn present, rn is the text after the last slash, so "a/b/c"
 				// gives "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -127,7 +127,7 @@ namespace Calranex.Aci {
 					modTs = r.Value;
 					break;
 				case "rn":
-					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 					break;
 				case "status":
 					status = r.Value;

@@ -112,7 +112,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) {
 				// Falls back to the last dn segment when rn is empty, e.g.
 				// "x/unallocencapblkdef-5-9" gives "unallocencapblkdef-5-9".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -160,7 +160,7 @@ namespace Calranex.Aci {
 					ownerTag = r.Value;
 					break;
 				case "rn":
-					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+					rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 					break;
 				case "status":
 					status = r.Value;

@@ -222,7 +222,7 @@ namespace Calranex.Aci {
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("ownerTag", this.ownerTag);
 			// When rn is empty but dn is set, rn is taken as everything after the last slash of
 			// dn, e.g. dn "a/b/unallocencap-[k]" gives "unallocencap-[k]".
-			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn);
+			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("size", System.Xml.XmlConvert.ToString( this.size));
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("status", this.status);
 			// Children are written inside this element, before it is closed.
@@ -277,7 +277,7 @@ namespace Calranex.Aci {
 					this.ownerTag = reader.Value;
 					break;
 				case "rn":
-					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): reader.Value;
+					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): reader.Value;
 					break;
 				case "size":
 					this.size = System.Xml.XmlConvert.ToUInt32(reader.Value);

@@ -131,7 +131,7 @@ namespace Calranex.Aci {
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("lcOwn", this.lcOwn);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("modTs", this.modTs);
 			// With rn empty and dn set, the rn written is the last dn segment after "/".
-			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn);
+			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("start", this.start);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("status", this.status);
 			childWriteXml(xw,option);
@@ -163,7 +163,7 @@ namespace Calranex.Aci {
 				case "rn":
 					// The dn fallback only applies when dn appeared earlier in the attribute list
 					// than rn.
-					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): reader.Value;
+					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): reader.Value;
 					break;
 				case "start":
 					this.start = reader.Value;

@@ -119,7 +119,7 @@ namespace Calranex.Aci {
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("id", System.Xml.XmlConvert.ToString( this.id));
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("lcOwn", this.lcOwn);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("modTs", this.modTs);
-			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn);
+			if((option== WriteXmlOption.All))xw.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
 			if((option== WriteXmlOption.All))xw.WriteAttributeString("status", this.status);
 			childWriteXml(xw,option);
 			xw.WriteEndElement(); 
@@ -151,7 +151,7 @@ namespace Calranex.Aci {
 					break;
 				case "rn":
 					// Falls back to the last dn segment only when dn was already read.
-					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): reader.Value;
+					this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(this.dn) ?  System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): reader.Value;
 					break;
 				case "status":
 					this.status = reader.Value;

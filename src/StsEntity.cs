@@ -119,7 +119,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All){
                 // When rn is unset but dn is known, rn is taken as the text after the last slash
                 // of dn, e.g. dn "topology/sys/x" gives rn "x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("status", this.status);
@@ -171,7 +171,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Relies on dn having been read earlier; if the rn attribute comes
                             // before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

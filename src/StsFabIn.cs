@@ -156,7 +156,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// A missing rn is taken from the last path segment of dn. For example, dn
 				// "a/b/fabin-[vlan-10]" gives "fabin-[vlan-10]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,"^.*/",""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			}
 
 			if (option == WriteXmlOption.All) {
@@ -206,7 +206,7 @@ namespace Calranex.Aci
 					case "rn":
 						// This uses the dn seen so far, so it only falls back to dn when the "dn"
 						// attribute came earlier in the element.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, "^.*/", "")) : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 						break;
 					case "status":
 						status = r.Value;

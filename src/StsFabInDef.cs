@@ -146,7 +146,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// A missing rn is taken from dn after its last '/'. For example, "x/fabindef-d1"
 				// gives "fabindef-d1".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,"^.*/",""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			}
 
 			if (option == WriteXmlOption.All) {
@@ -195,7 +195,7 @@ namespace Calranex.Aci
 					case "rn":
 						// The dn fallback only works if "dn" appeared earlier among the
 						// attributes.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, "^.*/", "")) : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? (Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 						break;
 					case "status":
 						status = r.Value;

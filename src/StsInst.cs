@@ -96,7 +96,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All)
                w.WriteAttributeString("operErr", this.operErr);
             if (option == WriteXmlOption.All)
-               w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) )? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+               w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) )? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             if (option == WriteXmlOption.All)
                w.WriteAttributeString("status", this.status);
 
@@ -140,7 +140,7 @@ namespace Calranex.Aci {
                      // An empty rn is rebuilt from the text after the last slash of dn, so dn must
                      // already be set; if rn comes before dn in the attribute order, the empty
                      // value is kept as it is.
-                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                      break;
                   case "status":
                      this.status = r.Value;

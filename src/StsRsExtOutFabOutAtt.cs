@@ -150,10 +150,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("lcOwn", lcOwn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("modTs", modTs);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("rType", rType);
-            // When rn is empty it is taken from the text after the last slash of dn, so a
-            // bracketed tDn containing slashes yields only its tail (for "p/rsx-[a/b]" this is
-            // "b]") rather than the full RN from MakeRn.
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("state", state);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("stateQual", stateQual);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
@@ -213,7 +210,7 @@ namespace Calranex.Aci {
                                  }
                                 case "rn": {
                                     // Loads rn during 'Load' operation.
-                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                  }
                                 case "state": {

@@ -135,7 +135,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("rType", rType);
             // When rn is empty it is taken from the text after the last slash of dn; with a fixed
             // RN, "p/rsfabInExtInAtt" gives "rsfabInExtInAtt".
-            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("state", state);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("stateQual", stateQual);
             if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
@@ -195,7 +195,7 @@ namespace Calranex.Aci {
                                  }
                                 case "rn": {
                                     // Loads rn during 'Load' operation.
-                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                  }
                                 case "state": {

@@ -306,7 +306,7 @@ namespace Calranex.Aci
 		    if(WriteXmlOption.All == option)
 		    w.WriteAttributeString("rType", this.rType);
 		    if(WriteXmlOption.All == option)
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		    if(WriteXmlOption.All == option)
 		    w.WriteAttributeString("state", this.state);
 		    if(WriteXmlOption.All == option)
@@ -364,7 +364,7 @@ namespace Calranex.Aci
 		  	                // The rn fallback depends on attribute order. It works only if dn has
 		  	                // already been read. If rn comes before dn and is empty, it stays
 		  	                // empty.
-		  	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+		  	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		  	                break;
                         case "state":
 		  	                this.state = r.Value;

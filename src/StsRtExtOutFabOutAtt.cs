@@ -138,9 +138,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", this.modTs);
             }
             if (((option) & WriteXmlOption.Dirty) == 0) {
-                // If rn is empty but dn is set, rn is taken from dn after the last slash. The
-                // regex is greedy, so "a/b/c" gives "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // If rn is empty but dn is set, rn is taken from dn after the last slash.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (((option) & WriteXmlOption.Dirty) == 0) {
                 w.WriteAttributeString("status", this.status);
@@ -191,7 +190,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // The dn fallback works only if dn was read earlier in this loop. If rn comes
                     // before dn in the XML, an empty rn stays empty.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

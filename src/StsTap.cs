@@ -91,9 +91,8 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("port", this.port);
             }
             if (option == WriteXmlOption.All) {
-                // When rn is empty, it is the dn after its last slash. A port holding a slash
-                // inside its brackets would cut the rn inside the brackets.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // When rn is empty, it is the dn after its last slash.
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -131,7 +130,7 @@ namespace Calranex.Aci {
                         case "rn" :
                             // Whether an empty rn falls back to the dn depends on dn coming
                             // earlier in the element.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             this.status = r.Value;

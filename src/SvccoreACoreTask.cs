@@ -345,7 +345,7 @@ namespace Calranex.Aci
                 // The same fallback applies on output. An empty rn is written as the text after
                 // the last '/' in dn, so a loaded object round-trips with a usable rn even when
                 // the source omitted it.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -491,7 +491,7 @@ namespace Calranex.Aci
                                 // "svccoreACoreTask-sendCoreInfo". This works only if the dn
                                 // attribute was read earlier in the same element; otherwise rn
                                 // keeps the empty value.
-                                this.rn = ((r.Value == null || r.Value.Length == 0) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = ((r.Value == null || r.Value.Length == 0) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

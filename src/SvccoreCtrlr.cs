@@ -413,7 +413,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, rn is taken from the last segment of dn. For
                 // dn "a/b/ctrlr-1-svc-s-ts-T" the regex strips "a/b/" and gives
                 // "ctrlr-1-svc-s-ts-T". If dn has no slash, the whole dn is used.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)             {
@@ -523,7 +523,7 @@ namespace Calranex.Aci
                         // Uses the same rule as WriteXml, but it depends on dn having been read
                         // first. If the rn attribute comes before dn in the element, dn is still
                         // unset here and an empty rn stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "stackMem":
                         stackMem = XmlConvert.ToUInt32(r.Value);

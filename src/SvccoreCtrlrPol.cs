@@ -318,7 +318,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is known, the relative name is everything after the last
                 // slash of dn, so "uni/controller/CtrlrCore-x" writes "x" prefixed as
                 // "CtrlrCore-x".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if((option != WriteXmlOption.Dirty) || ((((uint)this.dirtyMask0 & 0x00000004)) != 0))
             {
@@ -421,7 +421,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the tail of dn, but only if dn
                             // was read first; attribute order decides, so a dn appearing after rn
                             // leaves rn empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

@@ -651,7 +651,7 @@ public class SvccoreNode : ManagedObject {
         // When rn is empty but dn is set, rn is taken as the last path segment of dn. For example,
         // a dn of "topology/cores/node-101-card-1-svc-x-ts-T" gives "node-101-card-1-svc-x-ts-T".
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 1u << 1))
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("stackMem", System.Xml.XmlConvert.ToString(this.stackMem));
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 1u << 2))
@@ -757,7 +757,7 @@ public class SvccoreNode : ManagedObject {
                     // An empty rn attribute falls back to the last segment of dn. This only works
                     // if dn was read earlier in the attribute order, otherwise the empty value is
                     // kept.
-                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "stackMem":
                     this.stackMem = System.Xml.XmlConvert.ToUInt32(r.Value);

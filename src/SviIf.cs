@@ -208,7 +208,7 @@ namespace Calranex.Aci{
             if (option == WriteXmlOption.All) w.WriteAttributeString("operStQual", _operStQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("osSum", _osSum);
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("vlanId", _vlanId);
             if (option == WriteXmlOption.All) w.WriteAttributeString("vlanT", _vlanT);
@@ -257,7 +257,7 @@ namespace Calranex.Aci{
                             // A blank rn attribute falls back to the last segment of dn, but only
                             // if dn was read earlier in the attribute order; if rn comes before
                             // dn, a blank rn stays blank.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status": status = r.Value; break;
                         case "vlanId": _vlanId = r.Value; break;

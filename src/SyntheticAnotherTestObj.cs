@@ -232,7 +232,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) w.WriteAttributeString("name", name);
             // When rn is unset but dn is known, rn becomes the text after the last slash; dn
             // "a/b/anothertestobj-7" gives "anothertestobj-7".
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -294,7 +294,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Depends on attribute order: if dn comes after rn in the element, an
                             // empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

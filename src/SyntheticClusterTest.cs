@@ -151,7 +151,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             // An unset rn falls back to the last segment of dn, so "synthuni/clustertest" gives
             // "clustertest".
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -196,7 +196,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Relies on dn being read before rn; otherwise an empty rn stays
                             // empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -252,7 +252,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if(option == WriteXmlOption.All) w.WriteAttributeString("replica", replica);
             // An unset rn is taken from the last segment of dn.
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x10)) w.WriteAttributeString("shard", shard);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
@@ -307,7 +307,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // Uses dn only when dn was read earlier in the same element.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shard":
                             shard = r.Value;

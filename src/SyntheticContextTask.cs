@@ -519,9 +519,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty but dn is known, rn is taken as the text after the last "/" of
-                // dn. The ".*" is greedy, so "a/b/syntheticContextTask-7" gives
-                // "syntheticContextTask-7". A dn with no "/" is returned whole.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // dn. A dn with no "/" is returned whole.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -595,7 +594,7 @@ namespace Calranex.Aci
                         // This relies on dn having been read earlier in the same element, since
                         // attributes are handled in document order. If rn comes first and is
                         // empty, it stays empty.
-                        case "rn":  rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn":  rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "runId":  runId = XmlConvert.ToUInt32(r.Value);  break;
                         case "startTs":  startTs = r.Value;  break;
                         case "status":  status = r.Value;  break;

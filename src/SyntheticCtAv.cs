@@ -224,7 +224,7 @@ namespace Calranex.Aci
             // for example "x/ctav" gives "ctav".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
             {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // Bit 2 (value 4) guards status, which carries created, modified or deleted to the
             // controller.
@@ -279,7 +279,7 @@ namespace Calranex.Aci
                         case "name":  name = r.Value;  break;
                         // This depends on dn appearing before rn in the element. Otherwise an
                         // empty rn stays empty.
-                        case "rn":  rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                        case "rn":  rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status":  status = r.Value;  break;
                         // uid is a ushort, so values above 65535 throw and are then kept as raw
                         // text under "Uid".

@@ -188,7 +188,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, the last path segment of dn is used, e.g. dn
             // "x/ctwinode-local" gives rn "ctwinode-local".
             if ( option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
-                w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(rn)) && (!System.String.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(rn)) && (!System.String.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
            
             if ( option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STCLEAN) != 0) {
@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                        case "rn":
                         // Depends on attribute order: this fallback uses dn only if the dn
                         // attribute came before rn.
-                        rn = ((System.String.IsNullOrEmpty(r.Value)) && (!System.String.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = ((System.String.IsNullOrEmpty(r.Value)) && (!System.String.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                        case "stClean":

@@ -251,7 +251,7 @@ namespace Calranex.Aci
               w.WriteAttributeString("name", this.name);
 
             if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & 0x2))
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
             if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & 0x4))
               w.WriteAttributeString("status", this.status);
@@ -313,7 +313,7 @@ namespace Calranex.Aci
                             // a dn of "a/b/ep-5" yields "ep-5"; this only works if the dn
                             // attribute came earlier in the same element, otherwise dn is still
                             // null here and rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

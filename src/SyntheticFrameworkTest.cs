@@ -398,7 +398,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 2) != 0) {
             // When rn is empty but dn is set, the rn is taken as the text after the last '/' of
             // dn. For example, "synthuni/frameworktest" gives "frameworktest".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", status);
@@ -465,7 +465,7 @@ namespace Calranex.Aci
                         // An empty rn is worked out from dn only if dn was read first. Attributes
                         // are handled in document order, so an rn that comes before dn stays
                         // empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

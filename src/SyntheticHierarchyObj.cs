@@ -307,7 +307,7 @@ namespace Calranex.Aci
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 2) != 0) {
             // Takes the text after the last '/' in dn. For example, ".../hier-7" gives "hier-7".
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", status);
@@ -360,7 +360,7 @@ namespace Calranex.Aci
                         break;
                         case "rn":
                         // This works only if dn came earlier among the attributes.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

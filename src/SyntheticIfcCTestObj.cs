@@ -559,7 +559,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is derived from dn by stripping everything
                 // through the last slash, e.g. "uni/iecc-t1" is written as "iecc-t1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4))
             {
@@ -660,7 +660,7 @@ break;
 case "rn":
 // An empty rn attribute is rebuilt from dn by dropping everything up to the last slash, so
 // "uni/tn-a/iecc-x" gives "iecc-x"; this only works if dn was read earlier in the attribute order.
-rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 break;
 case "status":
 status = r.Value;

@@ -366,7 +366,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the written rn is derived from dn by dropping
                 // everything up to the last slash. For example, dn "a/b/iectl-x" gives "iectl-x".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))
-                            ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                            ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", status);
@@ -457,7 +457,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn": 
                             rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-                                    ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                                    ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status": 
                             status = r.Value;

@@ -330,7 +330,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { 
                 // This uses the same dn-to-rn fallback as LoadFromXml, so an object with only dn
                 // set still writes an rn. For example, dn "x/pft-3" is written as rn "pft-3".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) { 
                 w.WriteAttributeString("status", this.status);
@@ -412,9 +412,9 @@ namespace Calranex.Aci {
                         break;
                     case "rn":
                         // An empty rn is rebuilt from dn only if the dn attribute came earlier in
-                        // the element; otherwise this.dn is still unset here. The greedy pattern
-                        // strips up to the last slash, so dn "a/b/pft-7" gives "pft-7".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        // the element; otherwise this.dn is still unset here. The pattern strips
+                        // up to the last slash, so dn "a/b/pft-7" gives "pft-7".
+                        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -164,7 +164,7 @@ public class SyntheticRelNTest : ManagedObject
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0)
             w.WriteAttributeString("name", name);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
             w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)
@@ -216,7 +216,7 @@ public class SyntheticRelNTest : ManagedObject
 						name =  r.Value;
 						break;
 					case "rn":
-						rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status =  r.Value;

@@ -237,7 +237,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is taken as the last dn segment. For example, dn
                 // "synthuni/relunenf-a1" gives rn "relunenf-a1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 0x4) != 0)
             {
@@ -302,7 +302,7 @@ namespace Calranex.Aci
                     case "rn" :
                         // Uses dn only if dn appeared earlier in the attribute order; otherwise an
                         // empty rn stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status" :
                         status = r.Value;

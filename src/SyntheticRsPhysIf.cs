@@ -272,7 +272,7 @@ namespace Calranex.Aci
             {
                 // If rn is empty it is rebuilt from the text after the last '/' in dn. For
                 // example, "uni/x/rsPhysIf" gives "rsPhysIf".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -358,7 +358,7 @@ namespace Calranex.Aci
                     case "rn" :
                         // Fills rn from dn only when dn came earlier in the attribute list; the
                         // order of attributes decides the result.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state" :
                         state = r.Value;

@@ -270,7 +270,7 @@ using System.Collections.Generic;
             // When rn is empty but dn is set, the last dn segment is sent. For example, dn
             // "uni/a/rsPolicy" gives rn "rsPolicy".
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 1U << 1) != 0))
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : Regex.Replace(this.dn, "^.*/", ""));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", this.state);
             if (option == WriteXmlOption.All)
@@ -333,7 +333,7 @@ using System.Collections.Generic;
                             // An empty rn is filled from the last segment of dn. This works only
                             // if dn came earlier in the attribute order, because the next lines
                             // read this.dn as it stands.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

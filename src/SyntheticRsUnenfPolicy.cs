@@ -266,8 +266,8 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 			}
 			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2) != 0)) {
 				// When rn is empty but dn is set, this sends the last dn segment instead. The
-				// greedy pattern removes everything up to the final '/', so "a/b/c" becomes "c".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				// pattern removes everything up to the final '/', so "a/b/c" becomes "c".
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -337,7 +337,7 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 				case "rn":
 					// The dn fallback only works if "dn" came earlier in the attribute order.
 					// Otherwise the empty rn is kept as is.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					this.state = r.Value;

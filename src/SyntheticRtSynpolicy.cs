@@ -105,7 +105,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs);};
 			// When rn is empty but dn is known, the last dn segment is written instead. For
 			// example, dn "a/b/rtpolSynpolicy-[x]" gives "rtpolSynpolicy-[x]".
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):rn);};
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn);};
@@ -138,7 +138,7 @@ namespace Calranex.Aci
 				        case "rn":
 					// The fallback only works if dn was read earlier. When rn comes before dn in
 					// the element, an empty rn stays empty.
-					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):r.Value);
+					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
 				break;
 				        case "status":
 					status = r.Value;

@@ -92,7 +92,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs);};
 			// An empty rn falls back to the last dn segment. For example, dn "a/b/rttoObj" gives
 			// "rttoObj".
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):rn);};
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn);};
@@ -123,7 +123,7 @@ namespace Calranex.Aci
 				break;
 				        case "rn":
 					// The fallback only works if the dn attribute was read before rn.
-					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):r.Value);
+					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
 				break;
 				        case "status":
 					status = r.Value;

@@ -101,7 +101,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs);};
 			// An empty rn is replaced by the last dn segment. For example, dn
 			// "a/rtunenfPolicy-[x]" gives "rtunenfPolicy-[x]".
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):rn);};
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl);};
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn);};
@@ -134,7 +134,7 @@ namespace Calranex.Aci
 				        case "rn":
 					// The fallback needs dn to have been read earlier. If rn comes before dn, an
 					// empty rn stays empty.
-					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^.*/",""):r.Value);
+					rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value);
 				break;
 				        case "status":
 					status = r.Value;

@@ -497,7 +497,7 @@ namespace Calranex.Aci {
                 // what LoadFromXml stores.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                 && !string.IsNullOrEmpty(this.dn)) 
-                                    ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 4) != 0))) {
@@ -599,7 +599,7 @@ namespace Calranex.Aci {
                         case "rn":
                             this.rn = ((string.IsNullOrEmpty(r.Value) 
                                         && !string.IsNullOrEmpty(this.dn)) 
-                                            ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                            ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

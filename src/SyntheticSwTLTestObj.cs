@@ -346,7 +346,7 @@ namespace Calranex.Aci {
                 // When rn was never set but dn is known, the rn written is the last dn segment,
                 // e.g. dn "topology/pod-1/node-101/sys/sectl-a" gives "sectl-a"; a dn with no
                 // slash is written whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
@@ -439,7 +439,7 @@ namespace Calranex.Aci {
                         // Attributes are read in document order, so this fallback to the last dn
                         // segment only works if the dn attribute came before rn; an empty rn seen
                         // before dn stays empty.
-                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -403,7 +403,7 @@ namespace Calranex.Aci
                 var tmp = this.rn;
                 // With no rn but a dn, the rn is taken as the dn after its last '/', so
                 // "a/b/testbigobj" yields "testbigobj".
-                w.WriteAttributeString("rn",String.IsNullOrEmpty(tmp) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : tmp);
+                w.WriteAttributeString("rn",String.IsNullOrEmpty(tmp) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : tmp);
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0 ) {
                 w.WriteAttributeString("status",status);
@@ -473,7 +473,7 @@ namespace Calranex.Aci
                 // The dn fallback only works when dn appears before rn among the attributes;
                 // otherwise an empty rn is kept as it is.
                 case"rn":
-                                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break;
                 case"status":
                                         this.status = r.Value; 

@@ -580,7 +580,7 @@ namespace Calranex.Aci
                 var tmp = this.rn;
                 // An empty rn falls back to the dn's last segment, so
                 // ".../testobj-5-bdn-[x]-sdn-[y]" gives "testobj-5-bdn-[x]-sdn-[y]".
-                w.WriteAttributeString("rn",String.IsNullOrEmpty(tmp) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : tmp);
+                w.WriteAttributeString("rn",String.IsNullOrEmpty(tmp) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : tmp);
             }
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SECKEY) != 0 ) {
                 w.WriteAttributeString("secKey",XmlConvert.ToString(secKey));
@@ -656,7 +656,7 @@ namespace Calranex.Aci
                     break;
                 // Derives rn from dn only when dn was read earlier in the attribute order.
                 case"rn":
-                                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value; 
+                                        this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                     break;
                 case"secKey":
                                         this.secKey = XmlConvert.ToUInt32( r.Value);

@@ -227,7 +227,7 @@ public class SysdebugCore : ManagedObject  {
                 if (option == WriteXmlOption.All)
         	w.WriteAttributeString("operState", this.operState);
                 if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All)
         	w.WriteAttributeString("size", XmlConvert.ToString(this.size));
                 if (option == WriteXmlOption.All)
@@ -283,7 +283,7 @@ public class SysdebugCore : ManagedObject  {
 				operState = r.Value;
 				break;
                 case "rn": 
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
                 case "size": 
 				size = XmlConvert.ToUInt32(r.Value);

@@ -131,7 +131,7 @@ public class SysdebugCoreFileRepository : ManagedObject  {
                 if (option == WriteXmlOption.All)
         	w.WriteAttributeString("monPolDn", this.monPolDn);
                 if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All)
         	w.WriteAttributeString("status", this.status);
 			childWriteXml(w,option);
@@ -167,7 +167,7 @@ public class SysdebugCoreFileRepository : ManagedObject  {
 				monPolDn = r.Value;
 				break;
                 case "rn": 
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
                 case "status": 
 				status = r.Value;

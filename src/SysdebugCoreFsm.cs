@@ -420,7 +420,7 @@ namespace Calranex.Aci
             // dn "a/b/sysdebugCoreFsm-Download" gives rn "sysdebugCoreFsm-Download". "\x002F" is
             // '/', the same pattern that LoadFromXml uses.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*\x002F", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", XmlConvert.ToString((uint)this.runId));
             if (option == WriteXmlOption.All)
@@ -518,7 +518,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the text after the last '/' in dn.
                             // Example: "x/y/sysdebugCoreFsm-Download" gives
                             // "sysdebugCoreFsm-Download".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             {

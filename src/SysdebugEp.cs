@@ -143,7 +143,7 @@ namespace Calranex.Aci {
             if(default(WriteXmlOption) == option) {
                 // When rn is missing it is taken as the last DN segment, so
                 // "topology/pod-1/node-101/sys/sysdebug" gives "sysdebug".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if(default(WriteXmlOption) == option) {
                 w.WriteAttributeString("status", status);
@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                         {
                             // The rn attribute is rebuilt from dn only if dn was read earlier;
                             // attribute order decides whether this fallback works.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         }
                         catch
                         {

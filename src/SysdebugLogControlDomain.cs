@@ -135,7 +135,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("reset", this.reset);}
             // When rn is empty but dn is known, rn is taken from the last segment of dn, for
             // example "sys/sysdebug/logcontrol/domain-sysmgmt" gives "domain-sysmgmt".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             this.childWriteXml(w, option);
             w.WriteEndElement();
@@ -185,7 +185,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // This relies on dn coming before rn among the attributes; if rn comes
                             // first and is empty, dn is still unset and rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

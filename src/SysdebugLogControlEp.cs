@@ -133,7 +133,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("reset", this.reset);}
             // An empty rn is filled from the part of dn after its last slash, for example
             // "sys/sysdebug/logcontrol" gives "logcontrol".
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);}
+            if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("status", this.status);}
             this.childWriteXml(w, option);
             w.WriteEndElement();
@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The value comes from dn only if dn was read earlier among this
                             // element's attributes.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -198,7 +198,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.All == option))
             w.WriteAttributeString("progr", progr);
             if ((WriteXmlOption.All == option))
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((WriteXmlOption.All == option))
             w.WriteAttributeString("runId", XmlConvert.ToString((uint)runId));
             if ((WriteXmlOption.All == option))
@@ -277,7 +277,7 @@ namespace Calranex.Aci
                         // before dn in the XML, the empty value is kept. For example, a dn of
                         // "sys/x/sysdebugLogControlEpFsm-LogControlPersist" gives
                         // "sysdebugLogControlEpFsm-LogControlPersist".
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId": runId = XmlConvert.ToUInt32(r.Value);
                             break;

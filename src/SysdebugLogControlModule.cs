@@ -145,7 +145,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		w.WriteAttributeString("reset", this.reset);
 	}
 	if (option == WriteXmlOption.All) {
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", this.status);
@@ -188,7 +188,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 			case "rn":
 				// The dn fallback only applies if dn was already read. If rn comes before dn in
 				// the element, an empty rn stays empty.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				this.status = r.Value;

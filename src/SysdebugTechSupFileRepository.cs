@@ -100,7 +100,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All) {
 		// The rn falls back to the last dn segment: "sys/techsupportfiles" gives
 		// "techsupportfiles".
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("status", this.status);
@@ -134,7 +134,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 			case "rn":
 				// The fallback depends on dn having been read earlier in this loop. Attribute
 				// order therefore decides whether an empty rn is filled.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "status":
 				this.status = r.Value;

@@ -196,7 +196,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All) {
 		// The rn falls back to the last dn segment: "sys/techsupportfiles/techsupport-1700" gives
 		// "techsupport-1700".
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("size", System.Xml.XmlConvert.ToString(this.size));
@@ -259,7 +259,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 				break;
 			case "rn":
 				// The fallback only takes effect if dn appeared before rn in the element.
-				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+				this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
 			case "size":
 				// Values above 4294967295, or text that is not a number, throw here. The raw text

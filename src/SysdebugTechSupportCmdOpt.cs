@@ -184,7 +184,7 @@ namespace Calranex.Aci {
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
             // so "a/b/techsupportcmdopt" yields "techsupportcmdopt"; a dn with no slash is written
             // whole.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", status);
@@ -243,7 +243,7 @@ namespace Calranex.Aci {
                             // Same derivation as on write, but it only sees dn if the dn attribute
                             // came earlier in the element; if rn comes first, dn is still unset
                             // and the empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
                             status = r.Value; 

@@ -375,7 +375,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("progr", this.progr);
 			// The written rn falls back to the last dn segment when rn is empty and dn is set,
 			// matching the fallback in LoadFromXml.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("seqId", System.Xml.XmlConvert.ToString(this.seqId));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stageDescr", this.stageDescr);
@@ -461,7 +461,7 @@ namespace Calranex.Aci
 					// "x/y/sysdebugTechSupportFsm-Download" gives
 					// "sysdebugTechSupportFsm-Download". This works only if dn came earlier in the
 					// attribute list. If rn comes first, dn is still unset and rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "runId":
 					this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

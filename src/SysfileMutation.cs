@@ -206,7 +206,7 @@ namespace Calranex.Aci
                 // example, a dn of "a/b/mutation" gives an rn of "mutation".
                 if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
                 {
-                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""));
+                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 }
                 else
                 {
@@ -272,7 +272,7 @@ namespace Calranex.Aci
                             // in the element; otherwise an empty rn stays empty.
                             if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
                             {
-                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "");
+                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             else
                             {

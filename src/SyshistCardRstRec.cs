@@ -183,7 +183,7 @@ namespace Calranex.Aci
                 // "sys/x/rstrec-T1" gives "rstrec-T1".
                 if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
                 {
-                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""));
+                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 }
                 else
                 {
@@ -239,7 +239,7 @@ namespace Calranex.Aci
                             // in the element; otherwise an empty rn stays empty.
                             if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
                             {
-                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "");
+                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             else
                             {

@@ -87,7 +87,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 					// When rn is empty but dn is set, the last path segment of dn is used. For
 					// example, "a/b/remrstrec-X" gives "remrstrec-X".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn);
 			}
 			if (option == WriteXmlOption.All) {
 					w.WriteAttributeString("status", status);
@@ -128,7 +128,7 @@ namespace Calranex.Aci
 							// This derives rn from dn only if dn has already been read. Since
 							// attributes arrive in document order, an empty rn that comes before
 							// dn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") :r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2U)) {
                 // When rn is empty but dn is known, rn is taken as the last dn segment, so a dn of
                 // "x/console" writes rn as "console".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_SEVERITY)) {
@@ -339,7 +339,7 @@ namespace Calranex.Aci {
                         case "rn" : 
                             // The dn fallback here works only if the dn attribute comes before rn
                             // in the document.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "severity" : 
                             this.severity = r.Value;

@@ -220,7 +220,7 @@ public class SyslogFacilityFilter : ManagedObject
 			// When rn is unset but dn is known, rn is taken as the last path segment of dn, e.g.
 			// dn "uni/fabric/moncommon/sysmsgp/ff-local7" gives rn "ff-local7". Regex.Replace
 			// strips everything up to and including the last slash.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0 )		// 1 << 2 = FLD_MASK0_STATUS
 		{
@@ -268,7 +268,7 @@ public class SyslogFacilityFilter : ManagedObject
 					case "name" : name = r.Value; break;
 					// Since dn may be read after rn, the fallback only applies when dn appeared
 					// earlier in the attribute order.
-					case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;; break;
+					case "rn" : rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;; break;
 					case "status" : status = r.Value; break;
 					// XmlConvert.ToUInt16 throws on text outside 0 to 65535; the catch then stores
 					// the raw text as an extra property and leaves uid unchanged.

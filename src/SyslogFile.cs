@@ -199,7 +199,7 @@ public class SyslogFile : ManagedObject
       {
         // When rn is empty, it is taken from the last path segment of dn; for example, dn
         // "a/b/file" gives rn "file".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SEVERITY) != 0u)
       {
@@ -266,7 +266,7 @@ public class SyslogFile : ManagedObject
       case "rn":
         // The rn attribute is derived from dn only if dn came earlier among the attributes;
         // otherwise the empty value is kept.
-        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         break;
       case "severity":
         this.severity = r.Value;

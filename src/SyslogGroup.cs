@@ -155,7 +155,7 @@ public class SyslogGroup : ManagedObject
       {
         // When rn is empty, it is taken from the last segment of dn; for example,
         // "uni/fabric/slgroup-g1" gives "slgroup-g1".
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004u) != 0u)
       {
@@ -210,7 +210,7 @@ public class SyslogGroup : ManagedObject
         break;
       case "rn":
         // dn is used only if it was read before rn.
-        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         break;
       case "status":
         this.status = r.Value;

@@ -297,14 +297,14 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("rType", this.rType);
             }
-            // rn falls back to the last path segment of dn when rn is null or empty. The greedy
+            // rn falls back to the last path segment of dn when rn is null or empty. The
             // pattern strips everything up to the final slash, so dn "a/b/rsdestGroup" gives
             // "rsdestGroup". If both are empty, the empty rn is written as is.
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 2) != 0))) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                     && !string.IsNullOrEmpty(this.dn)) 
-                                    ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("state", this.state);
@@ -381,7 +381,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback uses dn only if dn appeared earlier among the
                             // attributes. If rn comes first and is empty, it stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;
@@ -598,7 +598,7 @@ namespace Calranex.Aci {
                 // "rtdestGroup-[x]" from "a/rtdestGroup-[x]", is used when rn is empty.
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) 
                                     && !string.IsNullOrEmpty(this.dn)) 
-                                    ? Regex.Replace(this.dn, @"^.*/", "") : this.rn));
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -633,7 +633,7 @@ namespace Calranex.Aci {
                             this.modTs = r.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

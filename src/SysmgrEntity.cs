@@ -193,7 +193,7 @@ StatusMeta});
       // When rn is empty it is derived from the last dn segment, for example dn
       // "topology/pod-1/node-101/sys/sysmgr" gives "sysmgr".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", this.status);
       childWriteXml(w, option);
@@ -232,7 +232,7 @@ StatusMeta});
             case "rn":
               // The fallback depends on dn already being set, so it works only when the dn
               // attribute comes before rn in the XML.
-              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

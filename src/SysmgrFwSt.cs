@@ -177,7 +177,7 @@ VerMeta});
       // An empty rn is taken from the last dn segment, for example ".../sys/image-kickstart" gives
       // "image-kickstart".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", this.status);
       if (option == WriteXmlOption.All)
@@ -213,7 +213,7 @@ VerMeta});
               break;
             case "rn":
               // The fallback only works when dn appears before rn among the attributes.
-              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

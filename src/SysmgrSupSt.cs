@@ -179,7 +179,7 @@ TypeMeta});
       // An empty rn falls back to the last dn segment, for example ".../sys/sup-local" gives
       // "sup-local".
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("status", this.status);
       if (option == WriteXmlOption.All)
@@ -216,7 +216,7 @@ TypeMeta});
               break;
             case "rn":
               // The fallback uses dn only when dn was read earlier among the attributes.
-              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+              this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "status":
               this.status = r.Value;

@@ -100,7 +100,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name); 
             // When rn is unset but dn is known, the last dn segment stands in for it. For example,
             // dn "a/b/aliasdel-x" gives "aliasdel-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status); 
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -136,7 +136,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback applies only if dn came earlier in the attribute
                             // order. Otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;  
                         case "status":
                             this.status = r.Value;

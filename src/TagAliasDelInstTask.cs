@@ -188,7 +188,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", this.originMinority); 
             // When rn is unset but dn is known, the last dn segment is written. For example, dn
             // "x/y/tagAliasDelInstTask-DelAliasDef" gives "tagAliasDelInstTask-DelAliasDef".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId)); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs); 
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status); 
@@ -259,7 +259,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The dn fallback applies only if dn came earlier in the attribute
                             // order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;  
                         case "runId":
                             // runId follows the same rule: a non-UInt32 value goes to xtraProperty

@@ -118,7 +118,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2u) != 0)) {
 				// Empty rn falls back to the last dn segment, e.g. dn "uni/tag-x" gives rn
 				// "tag-x".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4u) != 0)) {
 				w.WriteAttributeString("status", this.status);
@@ -165,7 +165,7 @@ namespace Calranex.Aci {
 							this.name = r.Value;
 							break;
 						case "rn":
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

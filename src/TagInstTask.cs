@@ -373,7 +373,7 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^.*/", ""): this.rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -481,7 +481,7 @@ namespace Calranex.Aci
                             // came earlier in the same element. If "rn" is empty and comes first,
                             // dn is still unset and rn stays empty. Example: dn
                             // "uni/a/tagInstTask-7" with an empty rn gives rn "tagInstTask-7".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             // The same parse rule as "fail" applies here. The value must fit an

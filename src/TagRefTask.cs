@@ -339,7 +339,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is set, the text after the last slash of dn is written
                 // instead. For example, dn "a/b/tagRefTask-3" writes rn "tagRefTask-3". If both
                 // are empty, the empty rn is written.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -437,7 +437,7 @@ namespace Calranex.Aci
                             // depends on the attribute order in the reply. For example, dn
                             // "uni/x/tagRefTask-7" with an empty rn gives "tagRefTask-7". If rn
                             // arrives before dn, the empty value is kept as is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("name", name);
             // When rn is empty but dn is known, rn becomes everything after the last '/' in dn.
             // For example, dn "uni/snackp-a1" gives rn "snackp-a1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
@@ -260,7 +260,7 @@ namespace Calranex.Aci
                             // dn is only used for this fallback if the dn attribute came earlier
                             // in the same element, because attributes are handled in document
                             // order.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

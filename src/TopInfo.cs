@@ -113,7 +113,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("modTs", modTs);
             // When rn is empty and dn is set, the text after the last '/' in dn is used. For
             // example, dn "topology/pod-1/node-1/sys/info" gives "info".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("role", role);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -160,7 +160,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only works if dn was already read. A dn listed after
                             // rn leaves rn empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "role":
                             this.role = r.Value;

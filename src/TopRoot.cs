@@ -55,7 +55,7 @@ namespace Calranex.Aci {
                 // When rn is null or empty but dn is set, rn is taken as the text after the last
                 // '/'. For example, dn "topology/pod-1/node-101" gives rn "node-101". A dn with no
                 // '/' is used unchanged.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option!=WriteXmlOption.Dirty||((dirtyMask0 & 0x4U)!=0)) {
                 w.WriteAttributeString("status", status);
@@ -91,7 +91,7 @@ namespace Calranex.Aci {
                             break;
                         
                         case "rn": 
-                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         
                         case "status": 

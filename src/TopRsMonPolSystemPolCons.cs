@@ -115,7 +115,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 // An empty rn falls back to the last dn segment, for example
                 // "sys/rsmonPolSystemPolCons" gives "rsmonPolSystemPolCons".
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option==WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -173,7 +173,7 @@ namespace Calranex.Aci {
                         case "rn": 
                             // This only derives rn if "dn" was an earlier attribute, so an empty
                             // rn listed before dn stays empty.
-                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         
                         case "state": 

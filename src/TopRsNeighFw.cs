@@ -127,7 +127,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 // An empty rn is derived from dn, for example "sys/rsneighFw-[x]" gives
                 // "rsneighFw-[x]". The bracketed value is not reparsed.
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !String.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option==WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -186,7 +186,7 @@ namespace Calranex.Aci {
                         case "rn": 
                             // The dn fallback only works if "dn" was read earlier in attribute
                             // order.
-                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn=String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                             break;
                         
                         case "state": 

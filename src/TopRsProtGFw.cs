@@ -154,7 +154,7 @@ namespace Calranex.Aci
 			// An empty rn is filled from the last path segment of dn, e.g. dn "sys/rsprotGFw-[x]"
 			// gives "rsprotGFw-[x]"; a dn holding no slash passes through whole.
 			if(option == WriteXmlOption.All)
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option == WriteXmlOption.All)
 			    w.WriteAttributeString("state", state);
 			if(option == WriteXmlOption.All)
@@ -204,7 +204,7 @@ namespace Calranex.Aci
 				case "rn":
 				    // dn is used here only if its attribute came earlier in the element; if rn
 				    // comes first the fallback sees the old dn.
-				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value;
+				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				    break;
 				case "state":
 				    state = r.Value;

@@ -146,7 +146,7 @@ namespace Calranex.Aci
 			// Empty rn falls back to the text after the last slash in dn, e.g.
 			// "sys/rssystemRack-[r1]" gives "rssystemRack-[r1]".
 			if(option == WriteXmlOption.All)
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option == WriteXmlOption.All)
 			    w.WriteAttributeString("state", state);
 			if(option == WriteXmlOption.All)
@@ -195,7 +195,7 @@ namespace Calranex.Aci
 				case "rn":
 				    // The dn fallback only works when the dn attribute comes before rn in the
 				    // element.
-				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value;
+				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				    break;
 				case "state":
 				    state = r.Value;

@@ -102,7 +102,7 @@ namespace Calranex.Aci
 			// Missing rn is taken from dn after its last slash, e.g. "sys/rtmaintFwinstlsrc-[p]"
 			// gives "rtmaintFwinstlsrc-[p]".
 			if(option == WriteXmlOption.All)
-			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/",""):rn);
+			    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option == WriteXmlOption.All)
 			    w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All)
@@ -137,7 +137,7 @@ namespace Calranex.Aci
 				    modTs = r.Value;
 				    break;
 				case "rn":
-				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", "") : r.Value;
+				    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				    break;
 				case "status":
 				    status = r.Value;

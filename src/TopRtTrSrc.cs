@@ -244,7 +244,7 @@ maximum size is 256
                 // When rn is empty but dn is set, rn is derived as the text after the last slash,
                 // e.g. dn "sys/rttraceroutepTrSrc-[x]" gives "rttraceroutepTrSrc-[x]". A dn
                 // without a slash is written whole.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -294,7 +294,7 @@ maximum size is 256
                     case "rn":
                         // The fallback only works if "dn" came earlier in the attribute order;
                         // otherwise an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -126,7 +126,7 @@ namespace Calranex.Aci
 			{
 				// An empty rn is derived from the last dn segment, so "a/b/sysdefaults" gives
 				// "sysdefaults". A null dn writes the null rn unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "")
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 				 : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) > 0)
@@ -195,7 +195,7 @@ namespace Calranex.Aci
 
 
 					case "rn":
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "")
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 						 : r.Value;
 						break;
 

@@ -219,10 +219,10 @@ namespace Calranex.Aci {
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("oDn", oDn); }
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("operSt", operSt); }
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("originMinority", originMinority); }
-        	// If rn is empty but dn is set, derive rn from dn. The greedy pattern strips
-        	// everything up to the last slash, so "a/b/topSystemTask-x" becomes "topSystemTask-x".
-        	// If both are empty, rn is written as it stands.
-        	if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")); }
+        	// If rn is empty but dn is set, derive rn from dn. The pattern strips everything up to
+        	// the last slash, so "a/b/topSystemTask-x" becomes "topSystemTask-x". If both are
+        	// empty, rn is written as it stands.
+        	if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")); }
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("runId", XmlConvert.ToString(runId)); }
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("startTs", startTs); }
         	if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -328,7 +328,7 @@ namespace Calranex.Aci {
 					// The rn fallback reads the dn field, so it depends on attribute order. If
 					// "rn" comes before "dn" in the reply, dn still holds null or an earlier
 					// value. An empty rn then stays empty, or is taken from that stale dn.
-					rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "");
+					rn = (!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(dn)) ? r.Value : System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 					break;
 
 

@@ -236,7 +236,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) {
 				// When rn is empty, it is derived from the last dn segment. For example, dn
 				// "sys/topoctrl/virtdom/x" gives rn "x".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn); 
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn); 
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -300,7 +300,7 @@ namespace Calranex.Aci {
 						case "rn": {
 							// The fallback to the last dn segment works only if dn was read
 							// earlier in the attribute order. Otherwise an empty rn stays empty.
-							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): r.Value; 
+							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; 
 							break;
 						}
 						case "status": {

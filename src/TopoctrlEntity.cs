@@ -134,7 +134,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// An empty rn is derived from the tail of dn. For example, dn "sys/topoctrl" gives
 				// "topoctrl".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): this.rn); 
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn); 
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -174,7 +174,7 @@ namespace Calranex.Aci {
 						case "rn": {
 							// Derivation from dn applies only if dn appeared among the earlier
 							// attributes.
-							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""): r.Value; 
+							this.rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value; 
 							break;
 						}
 						case "status": {

@@ -73,7 +73,7 @@ public class TopoctrlShardRdnP : ManagedObject {
         
         // An empty rn is written as the last segment of dn, so for a dn of "sys/topoctrl/shrdnp"
         // the written rn is "shrdnp".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         
         childWriteXml(w, option);
@@ -115,7 +115,7 @@ public class TopoctrlShardRdnP : ManagedObject {
         	    // When the incoming rn is empty but dn was already read, rn is rebuilt as the text
         	    // after the last slash of dn; this only works if dn precedes rn among the
         	    // attributes.
-        	    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+        	    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         	    break;
         	case "status": 
         	    status = r.Value;

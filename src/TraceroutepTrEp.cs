@@ -405,7 +405,7 @@ namespace Calranex.Aci{
                     {
                         // When rn is empty but dn is set, the written rn is the text after the
                         // last slash of dn. For example, "uni/tn-a/trEp-x" gives "trEp-x".
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn );
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
                     }
 
                     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
@@ -514,7 +514,7 @@ namespace Calranex.Aci{
                                  // empty. This only works if the dn attribute came earlier in the
                                  // same element, because attributes are handled in document order.
                                  // Example: dn "uni/tn-a/trEp-x" with an empty rn gives "trEp-x".
-                                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                 rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                              case "status":

@@ -417,7 +417,7 @@ public class TraceroutepTrNode : ManagedObject {
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
             {
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))
             {
@@ -498,7 +498,7 @@ public class TraceroutepTrNode : ManagedObject {
                             // The rn attribute is only derived from dn when dn was already read,
                             // so this depends on "dn" coming before "rn" in the element's
                             // attributes; if rn arrives first and is empty, it stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -215,7 +215,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty, it is taken as the last path segment of dn. For example, dn
                 // "uni/a/abs-w1" gives "abs-w1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_STATUS))
@@ -305,7 +305,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The same fallback as in WriteXml, but dn only helps if its attribute
                             // came earlier in the element. Otherwise dn is still unset here.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
                             break;
 
                         case "status":

@@ -260,7 +260,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1u << 1) != 0) {
 				// When rn is empty but dn is known, rn becomes the text after the last slash. For
 				// example, "uni/x/abswinp-w1" gives "abswinp-w1".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1u << 2) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -325,7 +325,7 @@ namespace Calranex.Aci
 						case "rn":
 							// If rn comes before dn in the element, dn is still empty and no
 							// fallback can apply. WriteXml repeats the fallback later.
-							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

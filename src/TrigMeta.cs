@@ -231,7 +231,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) {
                 // With no rn but a dn, rn is taken as the text after the last slash;
                 // "trigcont/pol/metatrig-s1" gives "metatrig-s1".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn );
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn );
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SCHEDNAME) != 0) {
                 w.WriteAttributeString("schedName", this.schedName);
@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn falls back to the dn tail, but only if dn came earlier in
                         // the attribute order; otherwise rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : (string)r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (string)r.Value);
                         break;
                     case "schedName":
                         this.schedName = (string)r.Value;

@@ -78,7 +78,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // With no rn but a dn, rn is the tail after the last slash; "trigcont/pol" gives
                 // "pol".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : this.rn );
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn );
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -111,7 +111,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback only works if dn was read before rn in the attribute
                         // order.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,"^.*/","") : (string)r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (string)r.Value);
                         break;
                     case "status":
                         this.status = (string)r.Value;

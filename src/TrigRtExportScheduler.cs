@@ -97,7 +97,7 @@ public class TrigRtExportScheduler : ManagedObject {
             // Empty rn is taken from the text after the last slash in dn, e.g.
             // "x/y/rtExportScheduler" gives "rtExportScheduler".
             if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""));
+                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             else {
                 w.WriteAttributeString("rn", rn);
@@ -141,7 +141,7 @@ public class TrigRtExportScheduler : ManagedObject {
             case "rn":
                 // Works only if dn was read before rn in the same element.
                 if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) {
-                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 else {
                     rn = r.Value;

@@ -97,7 +97,7 @@ public class TrigRtInvScheduler : ManagedObject {
             // Empty rn is derived from dn, e.g. "p/q/rtInvScheduler" gives "rtInvScheduler"; a dn
             // with no slash is used whole.
             if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""));
+                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             else {
                 w.WriteAttributeString("rn", rn);
@@ -140,7 +140,7 @@ public class TrigRtInvScheduler : ManagedObject {
             case "rn":
                 // Derivation uses dn as read so far, so dn must come before rn in the element.
                 if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) {
-                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 else {
                     rn = r.Value;

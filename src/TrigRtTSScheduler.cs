@@ -73,7 +73,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {w.WriteAttributeString("modTs", modTs);} 
             // When rn is empty but dn is set, rn is taken from the last path segment of dn. For
             // example, dn "a/b/c" gives rn "c". Otherwise rn is written as stored.
-            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);} 
+            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("status", status);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tCl", tCl);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tDn", tDn);} 
@@ -96,7 +96,7 @@ namespace Calranex.Aci {
             case "modTs":                                    modTs = r.Value; break;
             // An empty rn is rebuilt from dn only if dn was read first. This depends on dn coming
             // earlier in the attribute order.
-            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status":                                    status = r.Value; break;
             case "tCl":                                          tCl = r.Value; break;
             case "tDn":                                          tDn = r.Value; break;

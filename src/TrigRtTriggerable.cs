@@ -71,7 +71,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {w.WriteAttributeString("modTs", modTs);} 
             // An empty rn falls back to the text after the last '/' in dn. For example,
             // "x/y/rtTriggerable" gives "rtTriggerable".
-            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);} 
+            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("status", status);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tCl", tCl);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tDn", tDn);} 
@@ -94,7 +94,7 @@ namespace Calranex.Aci {
             case "modTs":                                    modTs = r.Value; break;
             // An empty rn is derived from dn only when dn appeared earlier among the attributes.
             // Otherwise rn stays empty.
-            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status":                                    status = r.Value; break;
             case "tCl":                                          tCl = r.Value; break;
             case "tDn":                                          tDn = r.Value; break;

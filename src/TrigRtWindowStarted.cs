@@ -79,7 +79,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {w.WriteAttributeString("modTs", modTs);} 
             // An empty rn is replaced by the final segment of dn, such as "q" from "p/q". The
             // stored rn is left unchanged.
-            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);} 
+            if (option==WriteXmlOption.All) {w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("status", status);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tCl", tCl);} 
             if (option==WriteXmlOption.All) {w.WriteAttributeString("tDn", tDn);} 
@@ -101,7 +101,7 @@ namespace Calranex.Aci {
             case "modTs":                                    modTs = r.Value; break;
             // Deriving rn from dn works only if dn was already read among this element's
             // attributes.
-            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value; break;
+            case "rn":                                          rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status":                                    status = r.Value; break;
             case "tCl":                                          tCl = r.Value; break;
             case "tDn":                                          tDn = r.Value; break;

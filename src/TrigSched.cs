@@ -293,7 +293,7 @@ public class TrigSched : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)  {
             // When rn is empty but dn is set, the rn becomes the part of dn after the last slash.
             // For example, "trigcont/pol/sched-a" gives "sched-a".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)  {
             w.WriteAttributeString("status", status);
@@ -372,7 +372,7 @@ public class TrigSched : ManagedObject {
 	            case "rn":
 	                // dn only helps here if its attribute came before rn. Otherwise dn is still
 	                // unset, and an empty rn stays empty.
-	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                break;
 	                
 	            case "status":

@@ -242,7 +242,7 @@ public class TrigSchedP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0)  {
             // When rn is empty but dn is set, the rn becomes the text after the last slash of dn.
             // For example, "a/b/schedp-x" gives "schedp-x".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)  {
             w.WriteAttributeString("status", status);
@@ -309,7 +309,7 @@ public class TrigSchedP : ManagedObject {
 	            case "rn":
 	                // This falls back to dn only if the dn attribute was read earlier on the same
 	                // element.
-	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+	                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                break;
 	                
 	            case "status":

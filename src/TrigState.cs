@@ -84,7 +84,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", this.modTs);
             // When rn is empty it is taken from the last segment of dn; for example dn
             // "a/b/trigcont" gives rn "trigcont".
-            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (WriteXmlOption.All == option) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("status", this.status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -118,7 +118,7 @@ namespace Calranex.Aci
                         case "rn": 
                             // An empty rn attribute falls back to the last dn segment, but only if
                             // dn was read earlier in the same element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

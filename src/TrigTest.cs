@@ -199,7 +199,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) w.WriteAttributeString("ownerTag", this.ownerTag);
             // An empty rn is written as the last dn segment; for example dn "x/test-a" gives
             // "test-a".
-            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & FLD_MASK0_SCHEDULER) != 0)) w.WriteAttributeString("scheduler", this.scheduler);
             if (WriteXmlOption.All == option) w.WriteAttributeString("seqNum", this.seqNum);
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", this.status);
@@ -267,7 +267,7 @@ namespace Calranex.Aci
                         case "rn": 
                             // The fallback to dn works only when dn comes before rn in the
                             // element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "scheduler": 
                             this.scheduler = r.Value;

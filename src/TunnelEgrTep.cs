@@ -113,7 +113,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 2) != 0))) {
                 // When rn is empty but dn is set, the relative name is everything after the last
                 // slash of dn, e.g. "a/b/c" gives "c".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0))) {
                 w.WriteAttributeString("status", this.status);
@@ -165,7 +165,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The rn fallback uses dn only if dn appeared earlier in the attribute
                             // order; if rn comes first, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

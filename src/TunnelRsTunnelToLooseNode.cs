@@ -199,9 +199,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("parentSKey", parentSKey); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
             // When rn was never set, the last path segment of dn is written instead; for dn
-            // "a/b/rstunnelToLooseNode-[x]" that gives "rstunnelToLooseNode-[x]". A dn with a
-            // slash inside the bracketed target would be cut at that inner slash.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn); }
+            // "a/b/rstunnelToLooseNode-[x]" that gives "rstunnelToLooseNode-[x]".
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -263,7 +262,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from dn, but only when the dn attribute came
                             // earlier in the attribute order; if it comes later, rn stays empty
                             // here.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "state":

@@ -122,7 +122,7 @@ namespace Calranex.Aci
       if (option == WriteXmlOption.All) w.WriteAttributeString("operSt", this.operSt);
       // Same fallback as when loading: an empty rn with a known dn is written as the text after
       // the last slash of dn.
-      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
       childWriteXml(w, option);
@@ -169,7 +169,7 @@ namespace Calranex.Aci
             // An rn attribute that is empty while dn is already set is rebuilt as the last path
             // segment of dn, e.g. "sys/uribv4" gives "uribv4". This only works when dn was read
             // before rn, because attributes are handled in document order.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
               case "status":
             this.status = r.Value;

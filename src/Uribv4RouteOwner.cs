@@ -188,7 +188,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("owner", this.owner);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", this.status);
 			childWriteXml(w, option);
@@ -220,7 +220,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// This fallback uses dn only if dn came earlier in the attribute
 							// order. If rn comes before dn, an empty rn stays empty.
-							this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -50,7 +50,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("modTs", modTs);
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn , @"^.*/", ""): rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All)
@@ -85,7 +85,7 @@ namespace Calranex.Aci
 						// An empty rn falls back to the last path segment of dn; e.g. dn "a/b/rtX"
 						// gives rn "rtX". This only works when dn was read before rn in the
 						// attribute order.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn , @"^.*/", ""): r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 						break;
 						case "status":
 						status = r.Value;

@@ -380,7 +380,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("qosmCfgState", XmlConvert.ToString((byte)qosmCfgState));
                 // When rn is unset, the last segment of dn is written instead; for example, a dn
                 // of "a/b/vlan-[vlan-10]" gives an rn of "vlan-[vlan-10]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("type", type);
                 w.WriteAttributeString("vlanmgrCfgFailedBmp", vlanmgrCfgFailedBmp);
@@ -431,7 +431,7 @@ namespace Calranex.Aci
                         // An empty rn is filled from the last path segment of dn, so dn must
                         // appear before rn in the attribute order for this to take effect; if rn
                         // comes first, dn is still unset and the empty value is stored.
-                        case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; } break;
+                        case "rn": { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; } break;
                         case "status": { status = r.Value; } break;
                         case "type": { type = r.Value; } break;
                         case "vlanmgrCfgFailedBmp": { vlanmgrCfgFailedBmp = r.Value; } break;

@@ -6034,7 +6034,7 @@ namespace Calranex.Aci
       {
         // When rn is empty and dn is set, everything up to the last slash is stripped from dn. For
         // example, dn "a/b/c" gives rn "c". When dn has no slash, the whole dn is used.
-        w.WriteAttributeString(@"rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", @"") : this.rn);
+        w.WriteAttributeString(@"rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : this.rn);
       }
 
       if (option == WriteXmlOption.All)
@@ -6136,7 +6136,7 @@ namespace Calranex.Aci
             // This derives rn from dn only if dn appeared earlier in the attribute list. Otherwise
             // the empty value is kept.
             case @"rn":
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", @"") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", @"") : r.Value;
               break;
             case @"startTs":
               this.startTs = r.Value;

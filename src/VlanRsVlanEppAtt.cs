@@ -140,7 +140,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // The rn written falls back to the last dn segment when rn is empty, with the same
                 // rule as on load.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^.*/", (String)"") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (String)"") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -198,7 +198,7 @@ namespace Calranex.Aci {
                         // and including the last slash. For example, "sys/vlanmgr/x" becomes "x".
                         // This only works if dn was read earlier in the same element. If rn comes
                         // first, dn is still unset and the empty value is kept.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^.*/", (String)"") : r.Value;
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (String)"") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

@@ -97,7 +97,7 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is empty, everything after the last slash of dn is written instead.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^.*/", (String)"") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (String)"") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -134,9 +134,8 @@ namespace Calranex.Aci {
                         parentSKey = XmlConvert.ToUInt32(r.Value);
                         break;
                     case "rn":
-                        // An empty rn is rebuilt from dn only if dn has already been read. For
-                        // this class the last-slash rule can cut a bracketed tDn short.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^.*/", (String)"") : r.Value;
+                        // An empty rn is rebuilt from dn only if dn has already been read.
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, (String)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (String)"") : r.Value;
                         break;
                     case "status":
                         status = r.Value;
@@ -171,8 +170,7 @@ namespace Calranex.Aci {
 
         public override string MakeRn() {
             // The rn wraps tDn in brackets. For example, a tDn of "a/b" gives
-            // "rtoamSrcEncap-[a/b]". The slashes inside the brackets mean the "last slash" rn
-            // fallback would not recover this rn from dn.
+            // "rtoamSrcEncap-[a/b]".
             string rn = String.Format("rtoamSrcEncap-[{0}]", tDn);
             return rn;
         }

@@ -142,7 +142,7 @@ public class VlanmgrInst : ManagedObject {
             if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", this.operErr);
             // When rn is empty but dn is set, rn is taken as the text after the last slash, so
             // "sys/vlanmgr/inst" gives "inst"; dn with no slash is written whole.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             // vdcId is a ushort and is written as plain decimal text, so an unset value goes out
             // as "0".
@@ -189,7 +189,7 @@ public class VlanmgrInst : ManagedObject {
                         case "rn":
                             // Only fills rn from dn when dn came earlier in the same element; if
                             // rn comes first, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -152,7 +152,7 @@ public class VmmAccGrpCont : ManagedObject {
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
             // When rn is empty but dn is set, rn is the text after the last slash, so
             // "a/b/accgrpcont-x" gives "accgrpcont-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             // Children come after all attributes, since attributes cannot follow child content.
             childWriteXml(w, option);
@@ -202,7 +202,7 @@ public class VmmAccGrpCont : ManagedObject {
                             break;
                         case "rn":
                             // Only fills rn from dn when dn came earlier in the same element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -144,7 +144,7 @@ public class VmmAttEntityPCont : ManagedObject {
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
             // When rn is empty but dn is set, rn is the text after the last slash, so
             // "a/attentpcont-x" gives "attentpcont-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -190,7 +190,7 @@ public class VmmAttEntityPCont : ManagedObject {
                             break;
                         case "rn":
                             // Only fills rn from dn when dn came earlier in the same element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -347,7 +347,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("port", this.port);
             
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ROOTCONTNAME) != 0)
                 w.WriteAttributeString("rootContName", this.rootContName);
@@ -449,7 +449,7 @@ namespace Calranex.Aci
                             // having been read, so it only works when the dn attribute comes
                             // before rn in the element. If rn comes first, an empty rn stays
                             // empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
                             break;
                             
                         case "rootContName":

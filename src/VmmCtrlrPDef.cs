@@ -163,7 +163,7 @@ namespace Calranex.Aci
 					// When rn is empty but dn is set, the last path segment of dn is written
 					// instead, e.g. dn "uni/vmmp-X/dom-Y/ctrlrD-a" gives rn "ctrlrD-a"; a dn with
 					// no slash is written whole.
-					w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/","") : this.rn));
+					w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn));
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -229,7 +229,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Same fallback as on write, but it only sees dn if the dn attribute
                             // came before rn in the element; otherwise rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/","") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && (!string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
 
                         case "rootContName":

@@ -333,10 +333,10 @@ namespace Calranex.Aci
             if (WriteXmlOption.All == option)
             {
                 // When no rn is stored but a dn is, the rn is taken from the dn by deleting
-                // everything up to and including the last slash; ".*" is greedy. For example
+                // everything up to and including the last slash; For example
                 // "a/b/vmmCtrlrPTask-5" is written as "vmmCtrlrPTask-5".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ?
-                    Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (WriteXmlOption.All == option)
@@ -459,7 +459,7 @@ namespace Calranex.Aci
                             // attribute came earlier in the element, because attributes are read
                             // in document order. If rn comes first, dn is still unset and the
                             // empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "runId":

@@ -238,7 +238,7 @@ namespace Calranex.Aci
             {
                 // This uses the same fallback as loading: with no rn but a known dn, the last dn
                 // segment is written. With neither, rn is written as whatever rn holds.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -324,7 +324,7 @@ namespace Calranex.Aci
                             // slash: a dn of "a/b/ctxt-x" gives "ctxt-x". This only works if the
                             // dn attribute came earlier in the element. Otherwise dn is still
                             // unset here and the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "runId":
                             this.runId = (uint)System.Xml.XmlConvert.ToUInt32(r.Value);

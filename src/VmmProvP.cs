@@ -308,7 +308,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002u) != 0) {
                 // When rn is empty, it is derived from the last segment of dn. For example, dn
                 // "uni/vmmp-VMware" gives rn "vmmp-VMware".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004u) != 0) {
@@ -386,7 +386,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An rn that is empty in the XML is rebuilt from dn. This works only if dn
                         // came earlier in the attribute order; otherwise rn stays empty.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -127,9 +127,8 @@ namespace Calranex.Aci {
 			}
 			if ((WriteXmlOption.All == option)) {
 				// When rn is empty but dn is set, rn is taken from the last dn segment. For
-				// example, dn "uni/vmmp-X/dom-Y/rsbaseDomP-[a]" gives "rsbaseDomP-[a]". A tDn that
-				// itself contains a slash would be cut inside the brackets.
-				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+				// example, dn "uni/vmmp-X/dom-Y/rsbaseDomP-[a]" gives "rsbaseDomP-[a]".
+				w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			}
 			if ((WriteXmlOption.All == option)) {
 				w.WriteAttributeString("state", this.state);
@@ -185,7 +184,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// An empty rn is derived from dn only if dn was read earlier in the
 							// attribute list. When rn comes first, the empty value is kept.
-							this.rn = ((string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+							this.rn = ((string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						case "state":
 							this.state = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci{
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) {
 				// When rn is empty, it is derived from the text after the last slash of dn. For
 				// example, dn "uni/vmmp-X/dom-Y/rsdefaultL2InstPol" gives rn "rsdefaultL2InstPol".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): this.rn == null? "": this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn == null? "": this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -221,7 +221,7 @@ namespace Calranex.Aci{
 						case "rn":
 							// Deriving rn from dn works only if dn appears earlier in the
 							// attribute order. Otherwise an empty rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

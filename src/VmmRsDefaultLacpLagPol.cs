@@ -138,7 +138,7 @@ namespace Calranex.Aci{
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) {
 				// An empty rn falls back to the last path segment of dn. For example,
 				// "uni/a/rsdefaultLacpLagPol" gives "rsdefaultLacpLagPol".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): this.rn == null? "": this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): this.rn == null? "": this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", this.state);
@@ -218,7 +218,7 @@ namespace Calranex.Aci{
 						case "rn":
 							// This fallback needs dn to have been read earlier. If rn comes first,
 							// an empty rn is stored as empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", ""): r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
 							break;
 						case "state":
 							this.state = r.Value;

@@ -253,7 +253,7 @@ namespace Calranex.Aci {
                 // If rn is unset it is taken from the text after the last '/' in dn. For example,
                 // dn "uni/vmmp-X/dom-d1/rsdefaultStpIfPol" gives "rsdefaultStpIfPol". A dn with no
                 // slash is used whole.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback to the tail of dn works only if the dn attribute came
                             // before rn. Otherwise the empty value is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             this.state = r.Value;

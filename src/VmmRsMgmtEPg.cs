@@ -135,7 +135,7 @@ namespace Calranex.Aci
 
 			// An empty rn falls back to the last path segment of dn, e.g. dn
 			// "uni/vmmp-X/dom-Y/rsmgmtEPg" gives rn "rsmgmtEPg".
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 
@@ -200,7 +200,7 @@ namespace Calranex.Aci
 					case "rn":
 						// When rn is empty it is derived from dn, but only if the dn attribute
 						// came earlier in the same element.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						this.state = r.Value;

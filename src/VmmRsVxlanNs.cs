@@ -89,7 +89,7 @@ public class VmmRsVxlanNs:ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // If rn is empty but dn is set, everything up to the last '/' is cut off dn. For example,
         // "uni/a/rsvxlanNs" gives "rsvxlanNs".
-        if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); }
+        if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4)) { w.WriteAttributeString("status", status); }
@@ -129,7 +129,7 @@ public class VmmRsVxlanNs:ManagedObject
                     case "rType": rType = r.Value; break;
                     // Here dn is used only if it came earlier in the attribute list. Otherwise an
                     // empty rn stays empty.
-                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "state": state = r.Value; break;
                     case "stateQual": stateQual = r.Value; break;
                     case "status": status = r.Value; break;

@@ -75,7 +75,7 @@ public class VmmRsVxlanNsDef:ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // When rn is empty and dn is set, the last segment of dn is used. For example,
         // "uni/x/rsvxlanNsDef" gives "rsvxlanNsDef".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -106,7 +106,7 @@ public class VmmRsVxlanNsDef:ManagedObject
                     case "rType": rType = r.Value; break;
                     // dn is used as a fallback only when the dn attribute came before rn in the
                     // input.
-                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                    case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "state": state = r.Value; break;
                     case "stateQual": stateQual = r.Value; break;
                     case "status": status = r.Value; break;

@@ -113,9 +113,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // With no stored rn, the last dn segment is used. For example, dn
-                // "a/b/rtvnsALDevToDomP-[x]" gives rn "rtvnsALDevToDomP-[x]". Note that a "/"
-                // inside the bracketed tDn would also be cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "a/b/rtvnsALDevToDomP-[x]" gives rn "rtvnsALDevToDomP-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -167,7 +166,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The fallback uses dn only if dn was read earlier in the attribute
                             // order. Otherwise an empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -52,7 +52,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// When rn is empty, it is taken as the text after the last slash in dn. For example,
 			// "a/b/rtbaseDomP-[x]" gives "rtbaseDomP-[x]".
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -75,7 +75,7 @@ namespace Calranex.Aci {
 						case "modTs": modTs = r.Value; break;
 						// The dn attribute must come before rn for this fallback to work; if rn
 						// comes first, an empty rn stays empty.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;

@@ -46,7 +46,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// An empty rn falls back to the last part of dn. For example, "p/rtcompCtrlrP-[t]"
 			// gives "rtcompCtrlrP-[t]".
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -69,7 +69,7 @@ namespace Calranex.Aci {
 						case "modTs": modTs = r.Value; break;
 						// This fallback depends on dn having been read already; attribute order
 						// decides the result.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;

@@ -46,7 +46,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			// When rn is unset, the last segment of dn is used. For example, "a/rtcompDomP-[x]"
 			// gives "rtcompDomP-[x]".
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -67,7 +67,7 @@ namespace Calranex.Aci {
 						case "lcOwn": lcOwn = r.Value; break;
 						case "modTs": modTs = r.Value; break;
 						// This only derives rn when dn appeared earlier among the attributes.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;

@@ -100,7 +100,7 @@ namespace Calranex.Aci
             // Falls back to the last DN segment when rn is empty. Example: dn "a/b/c" gives rn
             // "c".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/","") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -139,7 +139,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if the dn attribute was read earlier. If rn comes first
                             // and is empty, it stays empty.
-                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/","") : r.Value);
+                            this.rn = ((String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -264,7 +264,7 @@ namespace Calranex.Aci {
 
             {
                 string val = (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-                    ? Regex.Replace(this.dn, @"^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn;
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("rn", val);
@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                                 // Depends on dn having been read first, so the fallback only works
                                 // when dn precedes rn in the attribute order.
                                 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                                    ? Regex.Replace(this.dn, @"^.*/", "")
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value;
 							}
 							break;

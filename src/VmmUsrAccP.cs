@@ -316,7 +316,7 @@ namespace Calranex.Aci {
                 // Falls back to the last dn segment as in VmmSvcVM. For example, dn
                 // "uni/a/usracc-p1" with rn unset writes rn "usracc-p1".
                 string val = (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-                    ? Regex.Replace(this.dn, @"^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn;
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0b10) != 0) {
                     w.WriteAttributeString("rn", val);
@@ -547,7 +547,7 @@ namespace Calranex.Aci {
                                 // Works only if dn came earlier in the attribute order. Otherwise
                                 // an empty rn stays empty.
                                 this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                                    ? Regex.Replace(this.dn, @"^.*/", "")
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value;
 							}
 							break;

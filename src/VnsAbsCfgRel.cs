@@ -369,7 +369,7 @@ namespace Calranex.Aci
                 // When rn is unset, it is rebuilt from the text after the last slash of dn. For
                 // example, dn "uni/tn-a/absRel-x" gives rn "absRel-x". If dn is empty too, rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if(option==WriteXmlOption.All)
             {
@@ -469,7 +469,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is filled from the dn already read, so this
                             // only works when dn comes before rn in the attribute order. If rn
                             // arrives first while dn is still unset, the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "srcDn":
                             srcDn = r.Value;

@@ -321,7 +321,7 @@ namespace Calranex.Aci
 			}
 			if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2U) != 0))) {
 				// Same rn rule on output, so a loaded object with only a dn still writes an rn.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 			}
 			if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4U) != 0))) {
@@ -400,7 +400,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is rebuilt from the last dn segment when dn came earlier
 							// in the attributes; "uni/x/AbsConnection-a" gives "AbsConnection-a".
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -193,7 +193,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, rn is taken as the text after the last slash.
                 // For example, dn "uni/tn-a/absDevCfg" gives rn "absDevCfg".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 0x4)!=0))
             {
@@ -261,7 +261,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is rebuilt from dn, but only if dn appeared earlier
                             // among the attributes. Otherwise the empty value is kept.
-                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -375,7 +375,7 @@ namespace Calranex.Aci
             {
                 // With no rn but a dn, the text after the last slash is used. For example, dn
                 // "uni/tn-a/absFolder-f1" gives rn "absFolder-f1".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_SCOPEDBY) != 0)
             {
@@ -442,7 +442,7 @@ namespace Calranex.Aci
                         case "name": name = r.Value; break;
                         // The dn fallback works only if the dn attribute came before rn in the
                         // element. Otherwise an empty rn stays empty.
-                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "scopedBy": scopedBy = r.Value; break;
                         case "srcDn": srcDn = r.Value; break;
                         case "status": status = r.Value; break;

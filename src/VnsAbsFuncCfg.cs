@@ -217,7 +217,7 @@ namespace Calranex.Aci
            // When rn is empty but dn is set, rn is derived from the text after the last slash. For
            // example, dn "uni/tn-a/absFuncCfg" gives rn "absFuncCfg".
            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 2u) != 0)) 
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4u) != 0)) 
                  w.WriteAttributeString("status", this.status);
            if (option == WriteXmlOption.All)
@@ -282,7 +282,7 @@ namespace Calranex.Aci
              case "rn":
                   // Derives rn from dn only if dn has already been read, so this depends on dn
                   // appearing earlier in the element's attributes.
-                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
              case "status":
                   status = r.Value;

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
 					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_OWNERTAG)) w.WriteAttributeString("ownerTag", ownerTag);
 					// When rn is unset but dn is known, the rn written is the last path segment of
 					// dn; for example a dn ending in "/AbsFConn-in" writes rn "AbsFConn-in".
-					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2u)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2u)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4u)) w.WriteAttributeString("status", status);
 					if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                                 case ("rn"):
                                     // This rule only works when dn came earlier in the same
                                     // element, because attributes are handled in document order.
-                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                 case ("status"):
                                     status = r.Value;

@@ -255,7 +255,7 @@ namespace Calranex.Aci
 			{
 				// Same fallback as on load: an empty rn is rebuilt from the last path segment of
 				// dn, and if both are empty the empty rn is written as it stands.
-				w.WriteAttributeString("rn", (!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""));
+				w.WriteAttributeString("rn", (!string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn)) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0u)
 			{
@@ -335,7 +335,7 @@ namespace Calranex.Aci
 							// "uni/tn-a/absFuncProf-x" gives "absFuncProf-x". This only works if
 							// dn appears before rn in the element; XML attribute order is not
 							// guaranteed, so a dn that comes later leaves rn empty.
-							this.rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(this.dn)) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""));
+							this.rn = ((!string.IsNullOrEmpty(r.Value) || string.IsNullOrEmpty(this.dn)) ? r.Value : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 							continue;
 						case "status":
 							this.status = r.Value;

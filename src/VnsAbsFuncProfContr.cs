@@ -211,12 +211,12 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & VnsAbsFuncProfContr.FLD_MASK0_OWNERTAG)) {
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             }
-            // An empty rn is derived from dn by a greedy match up to the last slash. For example,
-            // dn "a/b/c" gives rn "c". When both are empty, rn is written as it is.
+            // An empty rn is derived from dn by a match up to the last slash. For example, dn
+            // "a/b/c" gives rn "c". When both are empty, rn is written as it is.
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 2u)) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)
                     && !string.IsNullOrEmpty(this.dn)
-                    ? Regex.Replace(this.dn, "^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
             }
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 4u)) {
@@ -278,7 +278,7 @@ namespace Calranex.Aci {
                         case "rn":
                             this.rn = string.IsNullOrEmpty(r.Value)
                                 && !string.IsNullOrEmpty(this.dn)
-                                ? Regex.Replace(this.dn, "^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "status":

@@ -203,7 +203,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 2u)) {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)
                     && !string.IsNullOrEmpty(this.dn)
-                    ? Regex.Replace(this.dn, "^.*/", "")
+                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : this.rn);
             }
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 4u)) {
@@ -262,7 +262,7 @@ namespace Calranex.Aci {
                             // Derives rn from dn only when dn came earlier among the attributes.
                             this.rn = string.IsNullOrEmpty(r.Value)
                                 && !string.IsNullOrEmpty(this.dn)
-                                ? Regex.Replace(this.dn, "^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "status":

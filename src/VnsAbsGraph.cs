@@ -246,7 +246,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) w.WriteAttributeString("ownerTag", ownerTag);
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
             // e.g. dn "uni/tn-a/AbsGraph-g1" gives rn "AbsGraph-g1".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)  w.WriteAttributeString("status", status); 
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_UITEMPLATETYPE) != 0)  w.WriteAttributeString("uiTemplateType", uiTemplateType); 
             // The ushort is written through XmlConvert so it is culture-invariant and can be read
@@ -305,7 +305,7 @@ namespace Calranex.Aci {
 		                // This falls back to dn only if dn has already been read; attributes are
 		                // handled in document order, so an empty rn that comes before dn stays
 		                // empty.
-		                rn=((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn,@"^.*/","") : r.Value;
+		                rn=((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn)))? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 		                break;
                     case "status":
 		                status=r.Value;

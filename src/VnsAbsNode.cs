@@ -351,7 +351,7 @@ namespace Calranex.Aci
 
             // An empty rn is derived from dn by dropping everything up to the last slash. For
             // example, dn "uni/tn-a/AbsGraph-g/AbsNode-N1" gives rn "AbsNode-N1".
-            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2u) != 0))) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2u) != 0))) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 
             if (option == WriteXmlOption.All) { w.WriteAttributeString("shareEncap", this.shareEncap); }
 
@@ -411,7 +411,7 @@ namespace Calranex.Aci
                     // works if the dn attribute came earlier in the element, because this.dn is
                     // read at this point. WriteXml emits dn before rn, so its own output satisfies
                     // that order.
-                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+                    case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "shareEncap": this.shareEncap = r.Value; break;
                     case "status": this.status = r.Value; break;
                     // XmlConvert.ToUInt16 throws on text that is not numeric or is outside

@@ -417,7 +417,7 @@ namespace Calranex.Aci
 			{
 				// As in loading, an empty rn is written as the text after the last '/' in dn. If
 				// both are empty, rn is written unchanged.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0u)
 			{
@@ -495,7 +495,7 @@ namespace Calranex.Aci
 						// "a/b/AbsTermNodeCon-x" gives "AbsTermNodeCon-x". This only works when
 						// "dn" is read before "rn", because attributes are handled in document
 						// order.
-						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+						this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 						break;
 					case "status":
 						this.status = r.Value;

@@ -170,10 +170,10 @@ dirtyMask0 |= FLD_MASK0_OWNERTAG;
 				w.WriteAttributeString("ownerTag", ownerTag);
 			}
             if (option != WriteXmlOption.Dirty || 0 != ((dirtyMask0) & 0x2)) {
-				// When rn is empty, it is taken from the last segment of dn. The greedy pattern
+				// When rn is empty, it is taken from the last segment of dn. The pattern
 				// removes everything up to the last '/', so "uni/x/AbsTermNodeProv-p1" gives
 				// "AbsTermNodeProv-p1".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || 0 != ((dirtyMask0) & 0x4)) {
 				w.WriteAttributeString("status", status);
@@ -241,7 +241,7 @@ dirtyMask0 |= FLD_MASK0_OWNERTAG;
 					    	// rn is derived from dn only if dn appears earlier in the attribute
 					    	// order. Otherwise dn is still empty at this point and the empty rn is
 					    	// kept.
-					    	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					    	rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    	break;
 						case "status":
 					    	status = r.Value;

@@ -165,7 +165,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as when loading: with no rn but a dn, the text after the last
                 // slash of dn is written as rn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == default(WriteXmlOption))
@@ -214,7 +214,7 @@ namespace Calranex.Aci
 						// An empty rn attribute is replaced by the last path segment of dn, e.g.
 						// dn "uni/tn-a/BDDef-x" gives "BDDef-x"; this only works when dn was read
 						// earlier in the attribute order, otherwise rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -141,7 +141,7 @@ namespace Calranex.Aci {
             // When rn is empty it is taken from the last path segment of dn; for example,
             // "a/b/cCred-x" gives "cCred-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) 
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) 
                w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) 
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                    case "rn" :
                       // This uses dn only if the dn attribute came earlier in the element, because
                       // attributes are handled in document order.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                    case "status" :
                       status = r.Value;

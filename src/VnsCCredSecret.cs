@@ -133,7 +133,7 @@ namespace Calranex.Aci {
             // An empty rn is rebuilt from the text after the last '/' in dn; "p/q/cCredSecret-k"
             // gives "cCredSecret-k".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) 
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) 
                w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) 
@@ -185,7 +185,7 @@ namespace Calranex.Aci {
                       break;
                    case "rn" :
                       // dn is used only if it appeared before rn in the element.
-                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                    case "status" :
                       status = r.Value;

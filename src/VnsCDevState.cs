@@ -283,7 +283,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0) {
                 // When rn is not set, it is derived from dn in the same way as on load. For
                 // example, dn "x/y/cDevState-[k]" is written as rn "cDevState-[k]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0) {
                 w.WriteAttributeString("status", status);
@@ -374,7 +374,7 @@ namespace Calranex.Aci {
                         // only when dn has already been read. This therefore depends on "dn"
                         // appearing before "rn" among the attributes. For example, dn
                         // "uni/a/cDevState-[k]" gives rn "cDevState-[k]".
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status":
                         status = r.Value;

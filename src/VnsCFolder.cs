@@ -237,8 +237,8 @@ namespace Calranex.Aci
 			{
 				// When rn was never set but dn is known, the last path segment of dn stands in for
 				// it. For example, a dn ending in "/Cont/cFolder-f1" gives "cFolder-f1". The
-				// greedy pattern removes everything up to the final slash.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+				// pattern removes everything up to the final slash.
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -344,7 +344,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn falls back to the last segment of dn, but only if dn
 							// came earlier in the attribute order. Otherwise rn stays empty.
-							this.rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+							this.rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "srcDn":
 							this.srcDn = r.Value; break;
 						case "status":

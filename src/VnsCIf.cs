@@ -233,7 +233,7 @@ namespace Calranex.Aci
 			// as in LoadFromXml, for example ".../cIf-[eth1]" gives "cIf-[eth1]".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
 			{
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			// Bit 2 (value 4) gates status, for example "created" or "modified,deleted".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
@@ -346,7 +346,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The fallback uses dn only if dn appeared earlier among the
 							// attributes.
-							this.rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+							this.rn = (string.IsNullOrEmpty(r.Value)) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status":
 							this.status = r.Value; break;
 						case "uid":

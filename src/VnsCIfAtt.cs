@@ -106,7 +106,7 @@ public class VnsCIfAtt : ManagedObject
 			if (option == WriteXmlOption.All) {
 				// When rn is unset but dn is known, the relative name is taken as everything after
 				// the last slash of dn, e.g. "uni/tn-a/cIfAtt-d1-i1" gives "cIfAtt-d1-i1".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -145,7 +145,7 @@ public class VnsCIfAtt : ManagedObject
 							// An empty rn attribute is rebuilt from dn in the same way, which
 							// works only if dn was read earlier in the attribute order; otherwise
 							// the empty value is stored as is.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -297,7 +297,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("operSt", this.operSt);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", this.originMinority);
 			// Falls back to the last dn segment when no rn is held, as in the proxy class.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -404,7 +404,7 @@ namespace Calranex.Aci
 					case "rn":
 					{ 
 						// The dn fallback needs dn to have been read earlier among the attributes.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 					}
 					case "runId":

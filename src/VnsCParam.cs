@@ -144,10 +144,9 @@ namespace Calranex.Aci
             if ((option==WriteXmlOption.All))
                 w.WriteAttributeString("name", this.name);
             // When rn is null or empty but dn is set, rn becomes the text after the last slash of
-            // dn, e.g. "uni/x/cParam-a" gives "cParam-a". The pattern is greedy, so it strips up
-            // to the last slash.
+            // dn, e.g. "uni/x/cParam-a" gives "cParam-a".
             if ((option==WriteXmlOption.All))
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "")  : this.rn); 
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn); 
             if ((option==WriteXmlOption.All))
                 w.WriteAttributeString("srcDn", this.srcDn);
             if ((option==WriteXmlOption.All))
@@ -221,7 +220,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on attribute order: dn is used only if it was already read.
                             // If rn comes before dn, an empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "")  : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
                         case "srcDn":
                             this.srcDn = r.Value;

@@ -156,7 +156,7 @@ namespace Calranex.Aci
             // When rn is null or empty but dn is set, rn becomes the text after the last slash of
             // dn, e.g. "uni/x/cRel-a" gives "cRel-a".
             if ((option==WriteXmlOption.All))
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "")  : this.rn); 
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn); 
             if ((option==WriteXmlOption.All))
                 w.WriteAttributeString("srcDn", this.srcDn);
             if ((option==WriteXmlOption.All))
@@ -235,7 +235,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on attribute order: dn is used only if it was already read.
                             // If rn comes before dn, an empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "")  : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
                         case "srcDn":
                             this.srcDn = r.Value;

@@ -227,7 +227,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
 			// Same derivation as on load: an empty rn falls back to the text after the last slash
 			// in dn.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("srcDn", srcDn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x4) != 0) w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_TARGETNAME) != 0) w.WriteAttributeString("targetName", targetName);
@@ -318,7 +318,7 @@ namespace Calranex.Aci
 							// An empty rn is derived from the last path segment of dn, e.g. dn
 							// "uni/x/CfgRelInst-a" gives "CfgRelInst-a". This only works if dn
 							// appeared earlier in the attribute order; otherwise rn stays empty.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "srcDn":

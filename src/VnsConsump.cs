@@ -279,7 +279,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset it is taken from the last dn segment, so "uni/tn-a/consump-x"
                 // gives "consump-x".
-                w.WriteAttributeString("rn" , (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn" , (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 &4u )> 0) 
@@ -345,7 +345,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is derived from dn only if dn was read earlier in the
                             // attribute order; otherwise it stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         case "status":
                             status = r.Value;

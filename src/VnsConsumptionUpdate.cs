@@ -294,9 +294,7 @@ namespace Calranex.Aci
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 &2u )> 0) 
             {
-                // When rn is unset it is taken from the last dn segment; a dn whose bracketed TDn
-                // contains "/" is cut inside the brackets.
-                w.WriteAttributeString("rn" , (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):rn);
+                w.WriteAttributeString("rn" , (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 &4u )> 0) 
@@ -366,7 +364,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is derived from dn only if dn was read earlier in the
                             // attribute order.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, "^.*/", ""):r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                         case "status":
                             status = r.Value;

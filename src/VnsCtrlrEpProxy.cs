@@ -284,7 +284,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     w.WriteAttributeString("priKey", priKey);
 
     if (option == WriteXmlOption.All) 
-    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+    w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
     if (option == WriteXmlOption.All) 
     w.WriteAttributeString("seg", XmlConvert.ToString(seg));
@@ -358,7 +358,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 				// An empty rn is rebuilt from the last path segment of dn, but only if dn was read
 				// earlier in this attribute loop; if rn comes before dn the empty value is kept.
 				// Example: dn "a/b/ctrlrEpProxy-[k1]" gives "ctrlrEpProxy-[k1]".
-				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+				rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				break;
  
 			case "seg":

@@ -214,7 +214,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("oDn", this.oDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("operSt", this.operSt);
             if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", this.originMinority);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -291,7 +291,7 @@ namespace Calranex.Aci {
                             // the dn attribute came before rn in the element, since attributes are
                             // read in document order; if rn comes first, dn is still unset and the
                             // empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

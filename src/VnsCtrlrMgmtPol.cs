@@ -261,7 +261,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) {
 				// When rn is empty but dn is set, the last path segment of dn is used, for example
 				// "uni/x/mgmtPolicy-[a]" gives "mgmtPolicy-[a]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -333,7 +333,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// A blank rn attribute is derived from dn only if dn came earlier in
 							// the attribute order; otherwise it stays blank.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

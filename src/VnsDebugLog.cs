@@ -274,7 +274,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0) {
 				// Falls back to the last segment of dn when rn is empty, for example
 				// "a/b/debuglog-v-m-1-t" gives "debuglog-v-m-1-t".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) &&  !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0) {
 				w.WriteAttributeString("status", this.status);
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
 							break;
 
 						case "rn":
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 
 						case "status":

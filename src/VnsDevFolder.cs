@@ -82,7 +82,7 @@ public class VnsDevFolder : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) w.WriteAttributeString("name", name);
         // When rn is empty, it is taken as the text after the last "/" in dn; for example, dn
         // "a/b/devFolder-x-key-y" gives "devFolder-x-key-y".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString ("status", status);
         if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Extra properties are written back with a lower-case first letter, undoing the
@@ -153,7 +153,7 @@ public class VnsDevFolder : ManagedObject {
                 case "rn":
                     // This takes dn's last segment only if dn was read first, so the outcome
                     // depends on attribute order in the input.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "status":

@@ -62,7 +62,7 @@ public VnsDevHealth(ManagedObject pMo, string priKey) { SetParentManagedObject (
         if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
         if (option == WriteXmlOption.All) w.WriteAttributeString("priKey", priKey);
         // When rn is empty, it is taken from the last "/" segment of dn.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString ("status", status);
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -119,7 +119,7 @@ public VnsDevHealth(ManagedObject pMo, string priKey) { SetParentManagedObject (
                 case "rn":
                     // This depends on dn appearing earlier in the attribute list; otherwise an
                     // empty rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
 
                 case "status":

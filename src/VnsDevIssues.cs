@@ -123,7 +123,7 @@ namespace Calranex.Aci {
             // If rn is empty, it falls back to the last segment of dn. For example,
             // "uni/a/devIssues" gives "devIssues".
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) == 2)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) == 4)
                 w.WriteAttributeString("status", this.status);
             // XmlConvert gives invariant-culture digits, matching the ToUInt16 used when reading.
@@ -174,7 +174,7 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // This depends on dn appearing before rn in the element.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         
                         case "status":

@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0) {
                 // When rn is empty but dn is set, the last dn segment stands in for it, so
                 // "uni/x/devParam-a-key-b" gives "devParam-a-key-b".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0) {
                 w.WriteAttributeString("status", status);
@@ -288,7 +288,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Only uses the dn fallback if dn appeared earlier in the attribute
                             // list; otherwise an empty rn stays empty.
-                            this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -72,7 +72,7 @@ public class VnsDevSlot : ManagedObject {
 		// When rn is blank but dn is set, rn is taken as the last dn segment, e.g. dn
 		// "a/b/devSlot-x" gives rn "devSlot-x".
 		if (option == WriteXmlOption.All)
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 		w.WriteAttributeString("status", status);
 		this.childWriteXml(w, option);
@@ -103,7 +103,7 @@ public class VnsDevSlot : ManagedObject {
 					this.name = r.Value;
 					break;
 				case "rn":
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 					break;
 				case "status":
 					this.status = r.Value;

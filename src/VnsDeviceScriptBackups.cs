@@ -99,7 +99,7 @@ public class VnsDeviceScriptBackups : ManagedObject {
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (FLD_MASK0_NAME)) != 0)
 		w.WriteAttributeString("name", name);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (0x2)) != 0)
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (0x4)) != 0)
 		w.WriteAttributeString("status", status);
 		// uid is server-assigned and goes out only with a full write.
@@ -140,7 +140,7 @@ public class VnsDeviceScriptBackups : ManagedObject {
 					this.name = r.Value;
 					break;
 				case "rn":
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -123,7 +123,7 @@ public class VnsEPgDef : ManagedObject {
 		w.WriteAttributeString("pcTag", pcTag);
 		// Fallback to the last dn segment, e.g. dn "x/y/EPgDef-web" gives rn "EPgDef-web".
 		if (option == WriteXmlOption.All)
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)
 		w.WriteAttributeString("status", status);
 		this.childWriteXml(w, option);
@@ -178,7 +178,7 @@ public class VnsEPgDef : ManagedObject {
 				case "rn":
 					// The fallback depends on dn already being read; if rn appears before dn, rn
 					// stays as given, even when blank.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;;
 					break;
 				case "status":
 					this.status = r.Value;

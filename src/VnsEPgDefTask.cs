@@ -278,7 +278,7 @@ namespace Calranex.Aci
 			{
 				// When no rn was loaded but a dn exists, the rn is taken as everything after the
 				// last slash of the dn, so "uni/x/vnsEPgDefTask-a" yields "vnsEPgDefTask-a".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn 
 );
 			}
 			if (option == WriteXmlOption.All )
@@ -380,7 +380,7 @@ namespace Calranex.Aci
 							originMinority = r.Value;
 							break;
 						case "rn":
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "runId":
 							runId = XmlConvert.ToUInt32(r.Value);

@@ -195,7 +195,7 @@ w.WriteAttributeString("prio", prio);
 			if (option == default(WriteXmlOption)) {
 			// When rn is empty and dn is set, the same fallback applies on output, so the written
 			// rn is the last path segment of dn.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == default(WriteXmlOption)) {
 w.WriteAttributeString("scope", scope);
@@ -284,7 +284,7 @@ w.WriteAttributeString("triggerSt", triggerSt);
 						// example, dn "uni/tn-a/G-g-N-n-C-c" gives "G-g-N-n-C-c". This works only
 						// if the dn attribute came earlier in the element, because otherwise dn
 						// has not been read yet.
-						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "scope":
 						scope = r.Value;

@@ -269,7 +269,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, rn is taken from dn's text after the last
                 // slash, for example dn "uni/x/vnsEPpInfoTask-EPpInfo" gives rn
                 // "vnsEPpInfoTask-EPpInfo".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option==WriteXmlOption.All)
             {
@@ -358,7 +358,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback uses dn only if the dn attribute came earlier in the
                             // reply; when rn comes first, an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

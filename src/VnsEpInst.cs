@@ -130,10 +130,8 @@ namespace Calranex.Aci
             }
             if (option==WriteXmlOption.All)
             {
-                // The rn fallback takes the text after the last slash in dn. Since epDn in
-                // brackets may itself contain slashes, the result can be only the tail of the
-                // bracketed dn.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // The rn fallback takes the text after the last slash in dn.
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option==WriteXmlOption.All)
             {
@@ -175,7 +173,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback applies only if dn was read before rn in the
                             // attribute order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -169,7 +169,7 @@ namespace Calranex.Aci {
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002U ) != 0) {
                 // When rn is empty, it falls back to the last segment of dn. For example,
                 // "uni/x/faultUpd-[t]" gives "faultUpd-[t]".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004U ) != 0) {
                 w.WriteAttributeString("status", status);
@@ -238,7 +238,7 @@ namespace Calranex.Aci {
                         {
                             // The rn fallback to dn only works if dn has already been read, so it
                             // depends on the order of attributes in the reply.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         }
                         break;
                     case "status":

@@ -148,7 +148,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 // When rn is empty it is derived from the last segment of dn after the final
                 // slash.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option==WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                         {
                             // The rn fallback needs dn, so it only applies when dn comes before rn
                             // in the reply.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         }
                         break;
                     case "status":

@@ -439,7 +439,7 @@ namespace Calranex.Aci
                  // When rn is empty but dn is set, the written rn is the last path segment of dn;
                  // a dn of "uni/tn-a/FI_C-x-G-y-F-z-N-f1" gives "FI_C-x-G-y-F-z-N-f1". If both are
                  // empty, rn is written as it stands.
-                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SCOPEDBY) !=0)
             {
@@ -551,7 +551,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is rebuilt from dn only if the dn attribute
                             // came earlier in the same element, because dn is read in attribute
                             // order; if dn follows rn, rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "scopedBy":
                             this.scopedBy = r.Value;

@@ -226,7 +226,7 @@ public class VnsGFolder : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
         // Same fallback as on load: with rn empty and dn set, the last dn segment is written, e.g.
         // dn "uni/tn-a/gFolder-f1" gives rn "gFolder-f1".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("scopedBy", scopedBy);
         if (option == WriteXmlOption.All) w.WriteAttributeString("srcDn", srcDn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -264,7 +264,7 @@ public class VnsGFolder : ManagedObject {
                     // An empty rn is rebuilt from the text after the last slash of dn, but only if
                     // dn was read before rn in attribute order; otherwise the empty value is
                     // stored as is.
-                    case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn":  rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "scopedBy":  scopedBy = r.Value; break;
                     case "srcDn":  srcDn = r.Value; break;
                     case "status":  status = r.Value; break;

@@ -426,7 +426,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // Serializes the value of the property to xml stream writer.
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -527,7 +527,7 @@ namespace Calranex.Aci
                             // last slash, so "uni/x/gParam-a" gives "gParam-a". This only works
                             // when the dn attribute came earlier in the element than rn, since dn
                             // is read in the same loop.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "srcDn":
                             this.srcDn = r.Value;

@@ -316,7 +316,7 @@ namespace Calranex.Aci
 				// When rn is unset, it is derived from dn by dropping everything up to the last
 				// '/'. For example, dn "uni/tn-a/GraphInst_C-[c]-G-[g]-S-[s]" gives
 				// "GraphInst_C-[c]-G-[g]-S-[s]". If both are empty, rn is written as it stands.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 			if (WriteXmlOption.All == option) {
 				w.WriteAttributeString("scopeDn",scopeDn);
@@ -426,10 +426,8 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn attribute is filled from the last dn segment when it comes
 							// empty. This only works if dn was read earlier, because attributes
-							// are taken in document order. The regex is greedy, so
-							// "a/b/GraphInst_C-[x]" gives "GraphInst_C-[x]". A '/' inside the
-							// bracketed naming values is cut there as well.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+							// are taken in document order.
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break; 
 						case "scopeDn":
 							this.scopeDn = r.Value;

@@ -158,7 +158,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				// An empty rn is rebuilt from the last dn segment, e.g. dn "uni/tn-a/grpCfgInst"
 				// gives rn "grpCfgInst"; with no dn the empty or null rn is written as is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -190,7 +190,7 @@ namespace Calranex.Aci {
 						case "ownerTag": ownerTag = r.Value; break;
 						// Depends on attribute order: the dn fallback only works when dn appeared
 						// earlier in the element, otherwise dn is still unset and rn stays empty.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						// Unknown attributes are kept in xtraProperty keyed with an upper-case
 						// first letter; a name seen twice makes Add throw, and the catch below

@@ -130,7 +130,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("modTs", modTs);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0) {
 				w.WriteAttributeString("status", status);
@@ -166,7 +166,7 @@ namespace Calranex.Aci {
 						case "dn": dn = r.Value; break;
 						case "lcOwn": lcOwn = r.Value; break;
 						case "modTs": modTs = r.Value; break;
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "tDn": tDn = r.Value; break;
 						// XmlConvert.ToUInt16 throws on text outside 0..65535 or non-numeric text;

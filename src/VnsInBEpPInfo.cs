@@ -131,9 +131,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("modTs", modTs);
 			}
 			if (option == WriteXmlOption.All) {
-				// Falls back to the last dn segment when rn is empty, e.g. dn "uni/x/epg-[e1]"
-				// gives "epg-[e1]"; this split also cuts at any '/' inside the brackets.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -158,7 +156,7 @@ namespace Calranex.Aci {
 						case "lcOwn": lcOwn = r.Value; break;
 						case "modTs": modTs = r.Value; break;
 						// The dn-based fallback needs dn to precede rn among the attributes.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}

@@ -240,7 +240,7 @@ namespace Calranex.Aci
             {
                 // When rn is unset but dn is known, the text after the last slash of dn is
                 // written, e.g. dn "uni/x/intmnl" gives "intmnl".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             }
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4U) > 0U))
             {
@@ -320,7 +320,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on dn having been read first; if rn comes before dn, an
                             // empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

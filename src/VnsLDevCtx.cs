@@ -222,7 +222,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NODENAMEORLBL) != 0) w.WriteAttributeString("nodeNameOrLbl", this.nodeNameOrLbl);
             // When rn is unset but dn is known, the text after the last slash of dn is written;
             // for "uni/tn-a/ldevCtx-c-x-g-y-n-z" that gives "ldevCtx-c-x-g-y-n-z".
-            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)4U) != 0) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
             // Extra properties share one dirty bit, so in Dirty mode either all of them are
@@ -288,7 +288,7 @@ namespace Calranex.Aci
                 	case "rn":
                 	    // An empty rn falls back to the last segment of dn; a non-empty one is
                 	    // kept as given.
-                	    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                	    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 	    break;
                 	case "status":
                 	    this.status = r.Value;

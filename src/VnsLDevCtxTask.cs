@@ -307,7 +307,7 @@ namespace Calranex.Aci
 
 				// When rn is empty but dn is set, the last path segment of dn is written. For
 				// example, dn "uni/a/vnsLDevCtxTask-7" gives rn "vnsLDevCtxTask-7".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 				w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
 
@@ -409,7 +409,7 @@ namespace Calranex.Aci
 						case "rn":
 							// An empty rn is derived from dn only if dn came earlier in the
 							// attribute order. If dn follows rn, rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						
 						case "runId":

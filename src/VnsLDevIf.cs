@@ -333,7 +333,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty and dn is set, rn is taken from the text after the last slash
                 // in dn. For example, dn "uni/tn-a/lDevIf-[x]" gives rn "lDevIf-[x]".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.Dirty) ? (dirtyMask0 & 0x4u) != 0 : true)
             {
@@ -424,7 +424,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This runs in attribute order. If rn comes before dn and is empty, dn
                             // is still unset, so rn stays empty instead of being derived.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -210,7 +210,7 @@ public class VnsLDevInst : ManagedObject {
         // When rn is empty, it is taken from dn by cutting everything up to the last slash. For
         // example, dn "uni/a/LDevInst-[k]-ctx-c" gives "LDevInst-[k]-ctx-c". A dn with no slash is
         // used whole.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         // Children are written inside this element, after its attributes, which XmlWriter
         // requires.
@@ -251,7 +251,7 @@ public class VnsLDevInst : ManagedObject {
                       // The dn fallback only works if the dn attribute came earlier in the
                       // element; if rn comes first and is empty, dn is still unset and rn stays
                       // empty.
-                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                   case "status":
                       this.status = r.Value;

@@ -465,7 +465,7 @@ public class VnsLDevInstTask : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
         // When rn is empty it is derived from dn by cutting everything up to the last slash. For
         // example, dn "x/y/vnsLDevInstTask-none" gives "vnsLDevInstTask-none".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
         if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -536,7 +536,7 @@ public class VnsLDevInstTask : ManagedObject {
                   case "rn":
                       // This fallback depends on dn having been read before rn in the same
                       // element.
-                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                   case "runId":
                       // Has the same failure path as fail: the raw text goes to the extra

@@ -298,7 +298,7 @@ public ushort Uid
 		{
 			// Same rn fallback as in loading: with rn empty and dn "a/b/LDevOpInf-x", the written
 			// rn is "LDevOpInf-x".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option != WriteXmlOption.Dirty ||0 != (dirtyMask0 & 0x4)) 
 		{
@@ -390,10 +390,10 @@ public ushort Uid
 					    break;
 					
 				    case "rn":
-					    // An empty rn is rebuilt from the last segment of dn. The greedy pattern
-					    // strips up to the final slash, so "a/b/LDevOpInf-x" gives "LDevOpInf-x".
-					    // This relies on dn appearing before rn in the attribute order.
-					    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					    // An empty rn is rebuilt from the last segment of dn. The pattern strips
+					    // up to the final slash, so "a/b/LDevOpInf-x" gives "LDevOpInf-x". This
+					    // relies on dn appearing before rn in the attribute order.
+					    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					    break;
 					
 				    case "status":

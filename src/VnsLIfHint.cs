@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 				// When rn is empty but dn is set, rn is taken as the last path segment of dn. For
 				// example, dn "uni/tn-a/lIfHint" gives rn "lIfHint". A dn with no slash is written
 				// unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.Dirty == option) {
 			} else {
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
 							// An empty rn attribute is rebuilt from dn. This only works if dn came
 							// earlier among the attributes, because attributes are read in
 							// document order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "")  : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -145,7 +145,7 @@ namespace Calranex.Aci {
 			} else {
 				// An empty rn is derived from dn by dropping everything up to the last slash. For
 				// example, "uni/x/lIfHintInst" becomes "lIfHintInst".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.Dirty == option) {
 			} else {
@@ -192,7 +192,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Deriving rn from dn depends on the dn attribute coming first in the
 							// document.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "")  : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
 							break;
 						case "status":
 							status = r.Value;

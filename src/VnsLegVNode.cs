@@ -156,7 +156,7 @@ namespace Calranex.Aci {
 			} else {
 				// An empty rn is filled from the part of dn after the last slash. For example,
 				// "a/b/LegVNode-n1" gives "LegVNode-n1".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.Dirty == option) {
 			} else {
@@ -206,7 +206,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// An empty rn is derived from dn only if dn was read earlier among the
 							// attributes.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "")  : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
 							break;
 						case "status":
 							status = r.Value;

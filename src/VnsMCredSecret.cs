@@ -80,7 +80,7 @@ public class VnsMCredSecret : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
         // When rn is empty but dn is known, this writes everything after the last slash of dn. For
         // example, dn "uni/infra/mDev-a-b-c/mCredSecret-x" gives rn "mCredSecret-x".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -117,7 +117,7 @@ public class VnsMCredSecret : ManagedObject {
             case "rn" :
                 // The dn attribute is only used here if it was read earlier in the same element.
                 // If rn comes first and is empty, rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                 break;
             case "status" :
                 status = (r.Value);

@@ -78,7 +78,7 @@ public class VnsMDevCfg : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("name", name); }
         // If rn is missing, it is taken from the text after the last slash in dn. For example,
         // "uni/infra/mDev-A-B-1.0/mDevCfg" gives "mDevCfg".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -115,7 +115,7 @@ public class VnsMDevCfg : ManagedObject {
             case "rn" :
                 // This relies on dn appearing before rn in the element. Otherwise an empty rn is
                 // kept as is.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : (r.Value);
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                 break;
             case "status" :
                 status = (r.Value);

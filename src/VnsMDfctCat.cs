@@ -79,7 +79,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // An rn left empty is derived from dn's last segment. For example,
                 // "p/dfctCats/dfctCat-net" gives "dfctCat-net".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("sev", sev);
@@ -125,7 +125,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is derived only from a dn already seen in this element,
                             // so the attribute order matters.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sev":
                             sev = r.Value;

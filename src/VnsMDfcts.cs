@@ -74,7 +74,7 @@ namespace Calranex.Aci
             if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
             // A missing rn is taken from the last dn segment, e.g. dn "a/b/dfcts" gives rn
             // "dfcts"; a dn with no slash is used whole.
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if( option == 0 ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -95,7 +95,7 @@ namespace Calranex.Aci
                     case "monPolDn": monPolDn = r.Value; continue;
                     // Only derives from dn if dn came earlier in the attribute order; otherwise
                     // the empty value is kept.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; continue;
                     case "status": status = r.Value; continue;
                     // Unknown attributes go to xtraProperty under a name with the first letter
                     // upper-cased; a repeated name that makes Add throw is caught, and the catch

@@ -78,7 +78,7 @@ namespace Calranex.Aci
             if( option == 0 ) { w.WriteAttributeString( "name", name ); }
             // An empty rn is rebuilt from the text after the last '/' in dn, e.g. "x/mFeature-fw"
             // gives "mFeature-fw".
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if( option == 0 ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
             w.WriteEndElement();
@@ -101,7 +101,7 @@ namespace Calranex.Aci
                     case "name": name = r.Value; continue;
                     // An empty rn is derived from dn only when dn appeared before it in the
                     // element.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; continue;
                     case "status": status = r.Value; continue;
                     // Unrecognised attributes are kept in xtraProperty with their first letter
                     // upper-cased.

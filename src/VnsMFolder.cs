@@ -104,7 +104,7 @@ namespace Calranex.Aci
             if( option == 0 ) { w.WriteAttributeString( "monPolDn", monPolDn ); }
             if( option == 0 ) { w.WriteAttributeString( "name", name ); }
             // Falls back to the last dn segment, e.g. dn "p/mFolder-cfg" gives rn "mFolder-cfg".
-            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : rn ); }
+            if( option == 0 ) { w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if( option == 0 ) { w.WriteAttributeString( "scopedBy", scopedBy ); }
             if( option == 0 ) { w.WriteAttributeString( "status", status ); }
             childWriteXml(w, option);
@@ -131,7 +131,7 @@ namespace Calranex.Aci
                     case "monPolDn": monPolDn = r.Value; continue;
                     case "name": name = r.Value; continue;
                     // Derivation from dn depends on dn having been read earlier in this same loop.
-                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^.*/", "") : r.Value; continue;
+                    case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; continue;
                     case "scopedBy": scopedBy = r.Value; continue;
                     case "status": status = r.Value; continue;
                     // Attributes not listed here are kept in xtraProperty rather than dropped.

@@ -207,7 +207,7 @@ using Calranex.Aci;
 			    // "uni/x/mRel-k1" gives "mRel-k1".
 			    if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
 				{
-					w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", ""));
+					w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				{
@@ -282,7 +282,7 @@ using Calranex.Aci;
 					    // element. If rn comes first, it stays empty.
 					    if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))
 						{
-							rn = Regex.Replace(dn, "^.*/", "");
+							rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 						}
 						else
 						{

@@ -186,7 +186,7 @@ using Calranex.Aci;
 			    // "a/b/mgmtLIf" gives "mgmtLIf".
 			    if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
 				{
-					w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", ""));
+					w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 				}
 				else
 				{
@@ -267,7 +267,7 @@ using Calranex.Aci;
 					case "rn":
 					    if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))
 						{
-							rn = Regex.Replace(dn, "^.*/", "");
+							rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
 						}
 						else
 						{

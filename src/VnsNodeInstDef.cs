@@ -239,8 +239,8 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, the rn is taken from the text after the last
-                // '/'. The regex is greedy, so "uni/tn-a/NodeInstDef-fw" gives "NodeInstDef-fw".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // '/'.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -316,7 +316,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn is derived from dn only if the dn attribute came earlier
                             // in the element. Otherwise the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shareEncap":
                             shareEncap = r.Value;

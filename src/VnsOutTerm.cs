@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is derived from dn by dropping everything up
                 // to the last slash, e.g. dn "a/b/outtmnl" gives rn "outtmnl"; with neither set an
                 // empty string is written.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : (string.IsNullOrEmpty(this.rn)?"":this.rn));
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (string.IsNullOrEmpty(this.rn)?"":this.rn));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", this.status);
@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                         // Same derivation as when writing: an empty rn falls back to the last
                         // segment of dn, but only if dn was already read, so it depends on dn
                         // appearing before rn among the attributes.
-                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
                         default:

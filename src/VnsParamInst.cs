@@ -546,9 +546,9 @@ public class VnsParamInst : ManagedObject
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02) != 0)
         {
             // When no rn is set but a dn is, the rn is everything after the last slash, because
-            // the greedy pattern strips up to the final '/'. For example, dn "uni/x/ParamInst-p1"
-            // yields rn "ParamInst-p1".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // the pattern strips up to the final '/'. For example, dn "uni/x/ParamInst-p1" yields
+            // rn "ParamInst-p1".
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -681,7 +681,7 @@ public class VnsParamInst : ManagedObject
                     case "rn":
                         // The dn fallback works only if the dn attribute came earlier in the
                         // element. Otherwise dn is still unset and the empty rn is kept as read.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "srcDn":

@@ -219,7 +219,7 @@ namespace Calranex.Aci
           }
           if (WriteXmlOption.All == option)
           {
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);	
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);	
           }
           if (WriteXmlOption.All == option) 
           { 
@@ -296,7 +296,7 @@ namespace Calranex.Aci
 		   	  			// rn can be taken from dn only when the dn attribute came earlier in the
 		   	  			// element. If rn comes first and is empty, rn stays empty, and the write
 		   	  			// path derives it from dn later.
-		   	  			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+		   	  			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		   	  			break;
 		     		}
 		   	 		case "status":
@@ -720,7 +720,7 @@ namespace Calranex.Aci
           {
 		    // When rn is empty but dn is set, rn is the part of dn after the last slash. For
 		    // example, "uni/x/rsALDevToDomP" gives "rsALDevToDomP".
-		    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);	
+		    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);	
           }
           if (WriteXmlOption.All == option) 
           { 
@@ -834,7 +834,7 @@ namespace Calranex.Aci
 		   	 		case "rn":
 		   	 		{
 		   	  			// rn is taken from dn only if the dn attribute was read before this one.
-		   	  			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+		   	  			this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		   	  			break;
 		     		}
 		   	 		case "state":

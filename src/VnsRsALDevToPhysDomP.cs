@@ -154,7 +154,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn is empty but dn is known, the text after the last '/' in dn is used. For
             // example, "a/b/rsALDevToPhysDomP" gives "rsALDevToPhysDomP".
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) w.WriteAttributeString("status", status);
@@ -195,7 +195,7 @@ namespace Calranex.Aci {
                         #region FilterProps_rn
                         // Deriving rn from dn only works if dn appears before rn among the
                         // attributes. Otherwise the empty value is kept.
-                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         #endregion
                         case "state": state = r.Value; break;
                         case "stateQual": stateQual = r.Value; break;

@@ -304,7 +304,7 @@ public class VnsRsBDDefToLIf : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// If rn is empty, it is taken from dn by dropping everything up to the last '/'.
 			// Example: "uni/tn-a/rsBDDefToLIf" gives "rsBDDefToLIf".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("state", this.state);
@@ -346,7 +346,7 @@ public class VnsRsBDDefToLIf : ManagedObject {
 					case "rType": this.rType = r.Value; break;
 					// The fallback to dn works only when the dn attribute comes before rn in the
 					// element; otherwise dn is still unset here and the empty value is kept.
-					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "state": this.state = r.Value; break;
 					case "stateQual": this.stateQual = r.Value; break;
 					case "status": this.status = r.Value; break;

@@ -308,7 +308,7 @@ public class VnsRsBdConn : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// A missing rn is rebuilt from the last segment of dn. Example: "uni/x/rsbdConn" gives
 			// "rsbdConn". If both are empty, the empty rn is written as it is.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("state", this.state);
@@ -347,7 +347,7 @@ public class VnsRsBdConn : ManagedObject {
 					case "rType": this.rType = r.Value; break;
 					// Depends on the order of attributes: dn must already have been read for the
 					// fallback to apply.
-					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+					case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 					case "state": this.state = r.Value; break;
 					case "stateQual": this.stateQual = r.Value; break;
 					case "status": this.status = r.Value; break;

@@ -326,7 +326,7 @@ namespace Calranex.Aci
                 	// rn is derived the same way as when loading: if rn is empty and dn is set,
                 	// "uni/tn-a/rsCDevAtt" writes as "rsCDevAtt". If both are empty, rn is written
                 	// as it stands.
-                	w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                	w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -407,7 +407,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn by removing everything up to the last
                         // slash, so "uni/tn-a/rsCDevAtt" gives "rsCDevAtt". This only works if dn
                         // was read first, so it depends on dn coming before rn in the reply.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

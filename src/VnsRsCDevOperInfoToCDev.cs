@@ -323,7 +323,7 @@ namespace Calranex.Aci
             {
                 	// If rn is empty but dn is set, rn is derived from dn when writing too:
                 	// "uni/x/rsCDevOperInfoToCDev" is written as "rsCDevOperInfoToCDev".
-                	w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                	w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                         // When rn is blank it is taken from the last path segment of dn:
                         // "uni/x/rsCDevOperInfoToCDev" gives "rsCDevOperInfoToCDev". This only
                         // happens if dn appeared earlier in the same element.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "state": this.state = r.Value; break;
                         case "stateQual": this.stateQual = r.Value; break;
                         case "status": this.status = r.Value; break;

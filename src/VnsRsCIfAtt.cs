@@ -245,7 +245,7 @@ namespace Calranex.Aci
             // When rn is empty, it is taken from dn as the text after the last slash. For example,
             // "uni/a/b" gives "b".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02u) != 0)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("state", state);
@@ -328,7 +328,7 @@ namespace Calranex.Aci
                         case "rn":
                             // If an empty rn arrives, it is derived from dn. This works only when
                             // dn came earlier in the attribute order; otherwise rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

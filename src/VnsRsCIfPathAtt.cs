@@ -230,7 +230,7 @@ namespace Calranex.Aci
             // An empty rn falls back to the last segment of dn. For example, "uni/p/rsCIfPathAtt"
             // gives "rsCIfPathAtt".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x02u) != 0)
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             if (option == WriteXmlOption.All)
             {
                 w.WriteAttributeString("state", state);
@@ -311,7 +311,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Derives rn from dn only if dn was seen earlier in the attribute
                             // list.
-                            rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

@@ -154,7 +154,7 @@ namespace Calranex.Aci {
             }
             if((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x2) != 0) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-                                   ? Regex.Replace(this.dn, "^.*/", "") :
+                                   ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                    this.rn));
             }
             if(option == WriteXmlOption.All) {
@@ -233,7 +233,7 @@ namespace Calranex.Aci {
                         // An empty rn is filled from dn only if dn has already been read, so this
                         // depends on dn coming before rn in the attribute order.
                         this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                  ? Regex.Replace(this.dn, "^.*/", "") :
+                                  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                   r.Value);
                         break;
                     case "state":

@@ -173,7 +173,7 @@ namespace Calranex.Aci {
             // dn, so "a/b/c" gives "c".
             if((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x2) != 0) {
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))
-                                   ? Regex.Replace(this.dn, "^.*/", "") :
+                                   ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                    this.rn));
             }
             if(option == WriteXmlOption.All) {
@@ -262,7 +262,7 @@ namespace Calranex.Aci {
                         // Filling an empty rn from dn works only if the dn attribute came earlier
                         // in the element.
                         this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))
-                                  ? Regex.Replace(this.dn, "^.*/", "") :
+                                  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                   r.Value);
                         break;
                     case "state":

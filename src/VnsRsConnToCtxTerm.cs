@@ -275,7 +275,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // When rn is empty, it is derived from the last path segment of dn. For example, dn
         // "uni/tn-a/rsConnToCtxTerm" gives rn "rsConnToCtxTerm".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn)); }
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", status); }
@@ -359,7 +359,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
                 {
                     // An empty rn attribute falls back to the last path segment of dn. This works
                     // only if dn was read earlier in the same element.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 }
                 break;
 

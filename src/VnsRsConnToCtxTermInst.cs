@@ -249,7 +249,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
         // When rn is empty, it is taken from the last path segment of dn. For example, dn
         // "a/b/rsConnToCtxTermInst" gives "rsConnToCtxTermInst".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn)); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -323,7 +323,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
                 case "rn" :
                 {
                     // This derives rn from dn only when dn appeared earlier among the attributes.
-                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 }
                 break;
 

@@ -157,8 +157,8 @@ using System.Text.RegularExpressions;
 			if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
 			// With no rn, the last path segment of dn stands in. For example, dn "a/b/c" gives rn
-			// "c" (the greedy pattern strips up to the last slash).
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			// "c" (the pattern strips up to the last slash).
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 2)) != 0) w.WriteAttributeString("status", this.status);
@@ -211,7 +211,7 @@ using System.Text.RegularExpressions;
 					break;
 				// An empty rn is derived from dn as in WriteXml. A missing rn attribute leaves rn
 				// unset.
-				case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+				case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state" : this.state = r.Value;
 					break;

@@ -139,7 +139,7 @@ using System.Text.RegularExpressions;
 			if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
 			// With no rn, the last dn segment is used: dn "a/b/c" gives "c".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", this.stateQual);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -177,7 +177,7 @@ using System.Text.RegularExpressions;
 				case "rType" : this.rType = r.Value;
 					break;
 				// The fallback works only when dn appeared before rn among the attributes.
-				case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+				case "rn" : this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state" : this.state = r.Value;
 					break;

@@ -152,7 +152,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 			// When rn is unset it is derived from the last dn segment, for example dn
 			// "a/b/rsConnToLIfInst" gives "rsConnToLIfInst".
-			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -196,7 +196,7 @@ namespace Calranex.Aci
 				case "rn":
 					// This fallback uses dn only when the dn attribute came earlier in the same
 					// element; otherwise rn stays empty.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					this.state = r.Value;

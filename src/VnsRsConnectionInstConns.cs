@@ -139,7 +139,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 			// When rn is unset it is taken from the text after the last slash of dn.
-			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -180,7 +180,7 @@ namespace Calranex.Aci
 				case "rn":
 					// Falls back to dn only if dn was read earlier in the same element; otherwise
 					// rn keeps the empty value.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					this.state = r.Value;

@@ -99,7 +99,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "rType", rType);
 			// When rn is empty but dn is known, rn is taken as the text after the last slash, e.g.
 			// dn "uni/tn-a/rsconnector" gives "rsconnector".
-			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 1 ) ) != 0 ) w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : rn);
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 1 ) ) != 0 ) w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn);
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "state", state);
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "stateQual", stateQual);
 			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 2 ) ) != 0 ) w.WriteAttributeString( "status", status);
@@ -135,7 +135,7 @@ namespace Calranex.Aci {
 						case "rType": rType = r.Value; break;
 						// The rn fallback only sees dn if the dn attribute came earlier in the
 						// element; otherwise the empty rn is kept.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value; break;
 						case "state": state = r.Value; break;
 						case "stateQual": stateQual = r.Value; break;
 						case "status": status = r.Value; break;

@@ -79,7 +79,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "rType", rType);
 			// Empty rn falls back to the last segment of dn, e.g. "uni/x/rsdefaultScopeToTerm"
 			// gives "rsdefaultScopeToTerm".
-			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 1 ) ) != 0 ) w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : rn);
+			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 1 ) ) != 0 ) w.WriteAttributeString( "rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : rn);
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "state", state);
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "stateQual", stateQual);
 			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 2 ) ) != 0 ) w.WriteAttributeString( "status", status);
@@ -110,7 +110,7 @@ namespace Calranex.Aci {
 						case "monPolDn": monPolDn = r.Value; break;
 						case "rType": rType = r.Value; break;
 						// The fallback depends on dn having been read already in this element.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^.*/", "" ) : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace( dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "" ) : r.Value; break;
 						case "state": state = r.Value; break;
 						case "stateQual": stateQual = r.Value; break;
 						case "status": status = r.Value; break;

@@ -564,7 +564,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
 			/* Rn */ 
 			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000002) != 0)
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			/* SEG */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("seg", XmlConvert.ToString(this.seg));
 			/* State */ 
@@ -656,7 +656,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// An empty rn is rebuilt from dn by dropping everything up to the last
 						// '/'. For example, dn "uni/a/b/rsdevEpg" gives "rsdevEpg".
-						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					/* SEG */ 
 					case "seg":

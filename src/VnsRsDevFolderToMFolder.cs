@@ -489,7 +489,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("rType", this.rType);
 			/* Rn */ 
 			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000002) != 0)
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			/* State */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			/* State Qual */ 
@@ -565,10 +565,8 @@ namespace Calranex.Aci {
 					/* Rn */ 
 					case "rn":
 						// An empty rn is derived from dn by stripping everything up to the last
-						// '/'. For example, "uni/x/rsdevFolderToMFolder-[uni/f]" gives
-						// "rsdevFolderToMFolder-[uni/f]", but only when the tDn inside the
-						// brackets has no '/'.
-						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						// '/'.
+						this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					/* State */ 
 					case "state":

@@ -154,9 +154,9 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", this.monPolDn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", this.rType); }
-			// When rn is empty it is taken from dn by the greedy regex, which drops everything up
-			// to the last slash. For example, "a/b/rsdfctToCat" gives "rsdfctToCat".
-			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/", "") : rn); }
+			// When rn is empty it is taken from dn by the regex, which drops everything up to the
+			// last slash. For example, "a/b/rsdfctToCat" gives "rsdfctToCat".
+			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x02) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("state", this.state); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", this.stateQual); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x04) != 0)) { w.WriteAttributeString("status", this.status); }
@@ -191,7 +191,7 @@ namespace Calranex.Aci
 						case "rType": rType = r.Value; break;
 						// The rn fallback only works if dn came earlier in the attribute order.
 						// Otherwise dn is still unset and the empty value is kept.
-						case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,"^.*/", "") : r.Value; break;
+						case "rn": rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "state": state = r.Value; break;
 						case "stateQual": stateQual = r.Value; break;
 						case "status": status = r.Value; break;

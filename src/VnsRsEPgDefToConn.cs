@@ -154,7 +154,7 @@ pMo.AddManagedObject(this);
         if (option == WriteXmlOption.All) {
           // When rn is unset, it is taken from dn by dropping everything up to and including the
           // last slash. For example, "a/b/c" becomes "c". A dn with no slash is used whole.
-          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
           w.WriteAttributeString("state", state);
@@ -214,7 +214,7 @@ pMo.AddManagedObject(this);
               case "rn":
                 // The fallback from dn works only if the dn attribute came earlier in the element.
                 // Otherwise dn is still unset and rn stays empty.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
               case "state":
                 state = r.Value;

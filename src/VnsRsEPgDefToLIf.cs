@@ -150,7 +150,7 @@ pMo.AddManagedObject(this);
         if (option == WriteXmlOption.All) {
           // An empty rn is rebuilt from the part of dn after its last slash. For example, "x/y"
           // gives "y". A dn without a slash is used unchanged.
-          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+          w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
           w.WriteAttributeString("state", state);
@@ -210,7 +210,7 @@ pMo.AddManagedObject(this);
               case "rn":
                 // Relies on dn having been read before rn within the same element. Otherwise
                 // nothing is derived.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
               case "state":
                 state = r.Value;

@@ -145,7 +145,7 @@ public override void WriteXml(XmlWriter w, String localName, WriteXmlOption opti
     if (WriteXmlOption.All == option)  {
       // When rn is blank but dn is set, rn is derived as the text after the last slash of dn; for
       // example dn "a/b/rseventConn" gives "rseventConn".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("state", state);
@@ -205,7 +205,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
         case  "rn":  
       // The dn fallback works only if dn was read before rn; attributes come in document order, so
       // an rn placed earlier than dn stays empty.
-      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^.*/", "") : r.Value; 
+      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
       break;
         case  "state":  
       this.state = r.Value; 

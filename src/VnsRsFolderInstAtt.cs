@@ -139,7 +139,7 @@ public override void WriteXml(XmlWriter w, String localName, WriteXmlOption opti
     if (WriteXmlOption.All == option)  {
       // When rn is blank but dn is set, rn becomes the last part of dn; for example dn
       // "x/y/rsfolderInstAtt" gives "rsfolderInstAtt".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^.*/", "") : rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
     if (WriteXmlOption.All == option)  {
       w.WriteAttributeString("state", state);
@@ -195,7 +195,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
         case  "rn":  
       // Depends on dn already having been read; if rn comes first in the document, an empty rn
       // stays empty.
-      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^.*/", "") : r.Value; 
+      this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?   Regex.Replace( dn , @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
       break;
         case  "state":  
       this.state = r.Value; 

@@ -148,8 +148,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// A missing rn is taken from dn by removing everything up to the last slash. The
-			// greedy match makes "a/b/rsGraphInstToLDevCtx" become "rsGraphInstToLDevCtx".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): rn);
+			// match makes "a/b/rsGraphInstToLDevCtx" become "rsGraphInstToLDevCtx".
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -190,7 +190,7 @@ namespace Calranex.Aci
 				case "rn" :
 					// The rn value is taken from dn only if the dn attribute has already been
 					// read. If rn comes before dn in the element, an empty rn stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 					break;
 				case "state" :
 					state = r.Value;

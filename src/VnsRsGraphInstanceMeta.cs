@@ -144,7 +144,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
 			// When rn is empty, it is built from the last segment of dn. For example,
 			// "x/y/rsGraphInstanceMeta" gives "rsGraphInstanceMeta".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): rn);
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -185,7 +185,7 @@ namespace Calranex.Aci
 				case "rn" :
 					// dn is used only if it was parsed from an earlier attribute. Otherwise an
 					// empty rn is stored as it is.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/",""): r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 					break;
 				case "state" :
 					state = r.Value;

@@ -242,7 +242,7 @@ public class VnsRsLDevCtxToLDev : ManagedObject
 			{
 				// When rn is empty it is taken from the last dn segment: dn "uni/tn-a/x" gives rn
 				// "x". A dn with no slash is used whole.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 		}
 		{
@@ -348,7 +348,7 @@ public class VnsRsLDevCtxToLDev : ManagedObject
 					case "rn":
 						// This fallback works only if dn came before rn among the attributes.
 						// Otherwise rn keeps the empty value.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "state":

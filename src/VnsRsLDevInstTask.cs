@@ -115,7 +115,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
             // Same rn fallback as on load: an empty rn is replaced by the part of dn after its
             // last slash, so the written element always carries a relative name when dn is known.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -217,7 +217,7 @@ namespace Calranex.Aci {
                                 // rn "vnsRsLDevInstTask-VDevUpd". This only works if dn was read
                                 // earlier in the attribute order; if rn comes first, dn is still
                                 // unset and the empty value is kept.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "runId":

@@ -225,7 +225,7 @@ namespace Calranex.Aci
       // ending in "x/rsLDevOperInfoToALDev" writes rn "rsLDevOperInfoToALDev". A dn with no slash
       // is written whole.
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("state", state);
       if (option == WriteXmlOption.All)
@@ -281,7 +281,7 @@ namespace Calranex.Aci
             case "rn":
               // The rn fallback uses dn only if dn came earlier in the attribute order; otherwise
               // the empty value is kept.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "state":
               this.state = r.Value;

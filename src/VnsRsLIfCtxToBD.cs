@@ -260,7 +260,7 @@ namespace Calranex.Aci
       // An empty rn falls back to the part of dn after its last slash; a dn without a slash is
       // written whole.
       if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("state", state);
       if (option == WriteXmlOption.All)
@@ -322,7 +322,7 @@ namespace Calranex.Aci
             case "rn":
               // The rn fallback only applies if dn has already been read from an earlier
               // attribute.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "state":
               this.state = r.Value;

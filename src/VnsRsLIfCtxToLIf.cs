@@ -325,7 +325,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn",this.monPolDn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("rType",this.rType); }
             if(!(option == WriteXmlOption.Dirty) || ((this.dirtyMask0 & 2u) != 0))
-            { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):this.rn); }
+            { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("state",this.state); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual",this.stateQual); }
             if(!(option == WriteXmlOption.Dirty) || ((this.dirtyMask0 & 4u) != 0))
@@ -386,7 +386,7 @@ namespace Calranex.Aci {
         case "rn":
             // The rn fallback uses dn only if dn was already read. This depends on the attribute
             // order in the XML, so an empty rn that comes before dn stays empty.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
             break;
         case "state":
             this.state = r.Value;

@@ -295,7 +295,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) { w.WriteAttributeString("rType",this.rType); }
             // If rn is empty, it is derived from the last dn segment. For example, a dn of
             // "x/rsldevIfToLDev" gives "rsldevIfToLDev".
-            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):this.rn); }
+            if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("state",this.state); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("stateQual",this.stateQual); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("status",this.status); }
@@ -338,7 +338,7 @@ namespace Calranex.Aci {
         case "rn":
             // The rn fallback uses dn only if dn came earlier among the attributes. Otherwise an
             // empty rn stays empty.
-            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):r.Value;
+            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
             break;
         case "state":
             this.state = r.Value;

@@ -413,7 +413,7 @@ namespace Calranex.Aci
             // When rn is empty it is taken from the last path segment of dn. For example, dn
             // "a/b/rsmDevAtt" gives rn "rsmDevAtt".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			
 			
             if (option == WriteXmlOption.All)
@@ -498,7 +498,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Deriving rn from dn works only if dn has already been read, which
 							// depends on the dn attribute coming before rn in the input.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/","") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						
 						case "state":

@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 2u) != 0))) {
                 // When rn is empty but dn is set, the last path segment of dn is used. For
                 // example, dn "a/b/rsmgmtAddr" writes rn "rsmgmtAddr".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("state", this.state);
@@ -254,7 +254,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback uses dn only if dn was read earlier in this loop. If rn
                             // comes before dn in the input, an empty rn stays empty.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "")  : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
 
                         case "state":

@@ -144,7 +144,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All == option)) {
                 // When rn is empty, the text after the last "/" in dn is used. For example,
                 // "x/y/rsNodeInstMeta" gives "rsNodeInstMeta".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("state", this.state);
@@ -203,7 +203,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // The fallback uses dn only if dn appeared earlier among the
                             // attributes, because they are handled in document order.
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "")  : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                             break;
 
                         case "state":

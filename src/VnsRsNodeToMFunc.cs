@@ -251,9 +251,8 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
    if (WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x00000002u) != 0)
    { 
       // When rn is empty but dn is set, the last path segment of dn is sent. For example, dn
-      // "uni/a/b" gives rn "b". The regex is greedy, so everything up to the final slash is
-      // removed.
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+      // "uni/a/b" gives rn "b".
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
    }
    if (WriteXmlOption.All == option)
    {	
@@ -337,7 +336,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
       	case "rn":
       	// An empty rn is rebuilt from dn only if dn was read earlier in the attribute order. If dn
       	// comes later, rn stays empty here, but WriteXml still derives it from dn.
-      	this.rn = string.IsNullOrEmpty(r.Value) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+      	this.rn = string.IsNullOrEmpty(r.Value) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
       	break;
       	case "state":
       	this.state = r.Value;

@@ -206,7 +206,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
    {	
       // When rn is empty but dn is set, the last path segment of dn is sent. For example, dn
       // "uni/x/y" gives rn "y".
-      w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+      w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
    }
    if (WriteXmlOption.All == option)
    {	
@@ -272,7 +272,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
       	break;
       	case "rn":
       	// An empty rn is rebuilt from dn only if dn was read before rn.
-      	this.rn = string.IsNullOrEmpty(r.Value) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+      	this.rn = string.IsNullOrEmpty(r.Value) == true && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
       	break;
       	case "state":
       	this.state = r.Value;

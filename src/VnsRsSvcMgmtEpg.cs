@@ -147,7 +147,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { 
     						// With no rn of its own, the last dn segment is used. For example, a
     						// dn of "uni/a/rsY" gives "rsY".
-    						if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) w.WriteAttributeString("rn", Regex.Replace(dn, @"^.*/", ""));
+    						if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
     		                else w.WriteAttributeString("rn", rn);
             }
             if (option == WriteXmlOption.All) {
@@ -207,7 +207,7 @@ namespace Calranex.Aci {
                         case "rn":
     						// An empty rn falls back to the last segment of dn, using the same
     						// rule as WriteXml.
-    						if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) rn = Regex.Replace(dn, @"^.*/", "");
+    						if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
     						else rn = r.Value;
     					break;
                         case "state":

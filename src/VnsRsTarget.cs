@@ -204,7 +204,7 @@ namespace Calranex.Aci
             // unchanged, so rn becomes the whole dn.
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (ulong)0x2u) != (ulong)0x0u)
             {
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
 
             if (option == WriteXmlOption.All)
@@ -319,7 +319,7 @@ namespace Calranex.Aci
                             {
                                 // This only fills rn from dn if dn appeared earlier in the
                                 // attribute list. When rn comes first, an empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

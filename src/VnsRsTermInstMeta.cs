@@ -163,7 +163,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is filled with the segment after the last '/' in dn. For example,
                 // "x/y/rsTermInstMeta" gives "rsTermInstMeta".
-                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", ""));
+                w.WriteAttributeString("rn", !string.IsNullOrEmpty(this.rn) || string.IsNullOrEmpty(this.dn) ? this.rn : System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
 
             if (option == WriteXmlOption.All)
@@ -257,7 +257,7 @@ namespace Calranex.Aci
                             {
                                 // dn must be read before rn for the fallback to apply. Otherwise
                                 // an empty rn is stored as it arrives.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

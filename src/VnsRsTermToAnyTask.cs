@@ -213,7 +213,7 @@ namespace Calranex.Aci
                 // When rn is empty it is derived from dn by deleting everything up to the last
                 // slash. For example, dn "uni/tn-a/vnsRsTermToAnyTask-x" gives rn
                 // "vnsRsTermToAnyTask-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
             }
             if (option == WriteXmlOption.All)
             {
@@ -309,7 +309,7 @@ namespace Calranex.Aci
         case "rn":
             // The derivation from dn works only if the dn attribute came before rn in the element.
             // Otherwise dn is still unset at this point and the empty value is kept.
-            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             break;
         case "runId":
             runId = XmlConvert.ToUInt32(r.Value);

@@ -305,7 +305,7 @@ namespace Calranex.Aci
 				// When rn is unset but dn is known, the rn written is the last path segment of dn;
 				// for example, dn "uni/tn-a/rstermToEPg-[x]" gives "rstermToEPg-[x]". If both are
 				// empty, rn is written as it is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 		if (option == WriteXmlOption.All)
 			{
@@ -395,7 +395,7 @@ namespace Calranex.Aci
 							// An empty rn attribute is rebuilt from dn. That only works if the dn
 							// attribute came earlier on the element, because attributes are
 							// handled in document order.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 					
 						case "state":

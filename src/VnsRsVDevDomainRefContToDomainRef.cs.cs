@@ -148,7 +148,7 @@ public class VnsRsVDevDomainRefContToDomainRef:ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
         // With no rn but a dn present, rn is taken as the text after the last slash, so a dn of
         // "a/b/rsX" gives "rsX".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -193,7 +193,7 @@ public class VnsRsVDevDomainRefContToDomainRef:ManagedObject
                 case "rn":
                     // Only uses dn if the dn attribute came earlier in the element; when rn comes
                     // first, dn is still empty and the empty value is kept.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

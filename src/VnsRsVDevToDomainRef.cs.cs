@@ -139,7 +139,7 @@ public class VnsRsVDevToDomainRef:ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
         // With no rn but a dn present, rn is the part after the last slash, so "a/b/rsX" gives
         // "rsX".
-        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -183,7 +183,7 @@ public class VnsRsVDevToDomainRef:ManagedObject
                     break;
                 case "rn":
                     // Uses dn only if the dn attribute was read earlier in this element.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "state":
                     this.state = r.Value;

@@ -145,7 +145,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, rn falls back to the last path segment. For
                 // example, dn "uni/tn-a/rtbdConn-[x]" gives "rtbdConn-[x]". A dn with no slash is
                 // written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -210,7 +210,7 @@ namespace Calranex.Aci
                                 // The fallback only works if dn came before rn in the attribute
                                 // order. Otherwise dn is still empty here and an empty rn stays
                                 // empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "status":

@@ -120,7 +120,7 @@ namespace Calranex.Aci {
             // When rn is empty it is taken from the last dn segment, for example dn "a/b/rtcIfAtt"
             // gives rn "rtcIfAtt".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -153,7 +153,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // The fallback from dn works only if the dn attribute came earlier in the
                     // element, since attributes are handled in document order.
-                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) :r.Value;
+                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) :r.Value;
                     break;
                 case "status":
                     status =r.Value;

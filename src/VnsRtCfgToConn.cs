@@ -117,7 +117,7 @@ namespace Calranex.Aci {
             // An empty rn falls back to the text after the last '/' in dn; a dn with no '/' is
             // used unchanged.
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // This depends on dn appearing before rn among the attributes; otherwise the
                     // fallback sees an empty dn and keeps the empty value.
-                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) :r.Value;
+                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) :r.Value;
                     break;
                 case "status":
                     status =r.Value;

@@ -113,7 +113,7 @@ namespace Calranex.Aci {
             // The rn fallback strips everything up to and including the last '/' in dn; for
             // example "p/rtcfgToVConn-[t]" gives "rtcfgToVConn-[t]".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) : rn);
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All)
@@ -146,7 +146,7 @@ namespace Calranex.Aci {
                 case "rn":
                     // The derivation uses whatever dn has been loaded so far, so a dn attribute
                     // that comes after rn is not considered.
-                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "", RegexOptions.None) :r.Value;
+                    rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "", RegexOptions.None) :r.Value;
                     break;
                 case "status":
                     status =r.Value;

@@ -162,10 +162,8 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("modTs", modTs);
 			}
 			if (option == WriteXmlOption.All) {
-				// An empty rn falls back to the part of dn after its last '/'. For example,
-				// "uni/x/rtdevPingToCDev-[uni/y]" gives "rtdevPingToCDev-[uni/y]", so a tDn
-				// containing '/' is cut inside the brackets.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				// An empty rn falls back to the part of dn after its last '/'.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -204,7 +202,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// dn must already have been read for this fallback to apply, so the
 							// result depends on the attribute order in the reply.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -133,7 +133,7 @@ namespace Calranex.Aci
                     {
                         // When rn is empty it is taken from the text after the last slash of dn.
                         // For example, "uni/x/rtEPgDefToConn" gives "rtEPgDefToConn".
-                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     }
                     if (option == WriteXmlOption.All)
                     {
@@ -181,7 +181,7 @@ namespace Calranex.Aci
                                 case "rn":
                                     // The empty-rn fallback only works if dn came earlier in
                                     // attribute order. Otherwise rn stays empty.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                                     break;
                                 case "status":
                                     this.status = r.Value;

@@ -133,9 +133,8 @@ namespace Calranex.Aci
                     if (option == WriteXmlOption.All)
                     {
                         // An empty rn falls back to the last dn segment. For example,
-                        // "a/b/rtEPgDefToLIf-[t]" gives "rtEPgDefToLIf-[t]". A dn that contains
-                        // slashes inside the brackets would be cut at the last of them.
-                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                        // "a/b/rtEPgDefToLIf-[t]" gives "rtEPgDefToLIf-[t]".
+                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     }
                     if (option == WriteXmlOption.All)
                     {
@@ -182,7 +181,7 @@ namespace Calranex.Aci
                                 case "rn":
                                     // Depends on dn having been read earlier in the same loop. If
                                     // rn comes first, an empty rn stays empty.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                                     break;
                                 case "status":
                                     this.status = r.Value;

@@ -134,9 +134,8 @@ namespace Calranex.Aci
                     if (option == WriteXmlOption.All)
                     {
                         // An empty rn is derived from dn. For example, "p/rtePpInfoAtt-[q]" gives
-                        // "rtePpInfoAtt-[q]". Slashes inside the bracketed target dn would shorten
-                        // the result.
-                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                        // "rtePpInfoAtt-[q]". Slashes inside the bracketed target dn are kept.
+                        w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
                     }
                     if (option == WriteXmlOption.All)
                     {
@@ -183,7 +182,7 @@ namespace Calranex.Aci
                                 case "rn":
                                     // The fallback to dn works only when dn appears before rn in
                                     // the attribute order.
-                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                                     break;
                                 case "status":
                                     this.status = r.Value;

@@ -77,7 +77,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                               // When rn is empty but dn is set, rn is taken from the part of dn
                               // after the last slash. For example, "uni/a/b" gives "b".
-                              w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^.*/","") : (this.rn));
+                              w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status",this.status);
@@ -112,7 +112,7 @@ namespace Calranex.Aci {
                         case "modTs": this.modTs = r.Value; break;
                         // An empty rn is filled from dn only if dn was read earlier. This depends
                         // on attribute order in the reply.
-                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^.*/","") : (r.Value); break;
+                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (r.Value); break;
                         case "status": this.status = r.Value; break;
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;

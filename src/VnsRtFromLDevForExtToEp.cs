@@ -78,7 +78,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                               // When rn is empty, it is derived from the text after the last slash
                               // in dn. For example, "x/y/z" gives "z".
-                              w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^.*/","") : (this.rn));
+                              w.WriteAttributeString("rn", ((String.IsNullOrEmpty(this.rn)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status",this.status);
@@ -113,7 +113,7 @@ namespace Calranex.Aci {
                         case "modTs": this.modTs = r.Value; break;
                         // Deriving rn from dn works only if dn came before rn among the
                         // attributes.
-                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^.*/","") : (r.Value); break;
+                        case "rn": this.rn = ((String.IsNullOrEmpty(r.Value)) && (!String.IsNullOrEmpty(this.dn))) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : (r.Value); break;
                         case "status": this.status = r.Value; break;
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;

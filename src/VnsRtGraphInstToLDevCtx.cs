@@ -82,7 +82,7 @@ public class VnsRtGraphInstToLDevCtx : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // When rn is empty but dn is set, the last dn segment is written instead, e.g. dn "a/b/c"
         // gives rn "c".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -113,7 +113,7 @@ public class VnsRtGraphInstToLDevCtx : ManagedObject {
                     case "rn":
                         // An empty rn falls back to the last dn segment, but only if dn came
                         // earlier in the attribute order; otherwise the empty value is kept.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

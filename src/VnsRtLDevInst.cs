@@ -155,7 +155,7 @@ namespace Calranex.Aci
          {
             // When rn is empty it is taken as the text after the last slash in dn; for dn
             // "a/b/rtLDevInst-[x]" it gives "rtLDevInst-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -204,7 +204,7 @@ namespace Calranex.Aci
                case "rn":
                // This fallback works only if dn came earlier in the attribute list; if rn comes
                // first, dn is still unset and the empty value stays.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                break;
                
                case "status":

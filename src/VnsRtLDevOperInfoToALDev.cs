@@ -139,7 +139,7 @@ namespace Calranex.Aci
          {
             // An empty rn falls back to the last dn segment; dn "p/rtLDevOperInfoToALDev" gives
             // "rtLDevOperInfoToALDev".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -186,7 +186,7 @@ namespace Calranex.Aci
                
                case "rn":
                // The dn fallback only works when dn was read before rn in the same element.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                break;
                
                case "status":

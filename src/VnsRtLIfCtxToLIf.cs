@@ -147,7 +147,7 @@ namespace Calranex.Aci
          {
             // Empty rn is replaced by the dn text after its last slash; dn "a/rtLIfCtxToLIf-[t]"
             // gives "rtLIfCtxToLIf-[t]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -195,7 +195,7 @@ namespace Calranex.Aci
                
                case "rn":
                // Relies on dn appearing before rn; otherwise an empty rn stays empty.
-               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+               rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                break;
                
                case "status":

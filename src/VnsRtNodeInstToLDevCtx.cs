@@ -105,11 +105,8 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
                 w.WriteAttributeString("lcOwn", lcOwn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", modTs);
-            // An empty rn falls back to the text after the last slash of dn, e.g.
-            // "x/rtnodeInstToLDevCtx-[t]" gives "rtnodeInstToLDevCtx-[t]"; a tDn that itself holds
-            // slashes is cut inside the brackets.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -147,7 +144,7 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
                             break;
                         case "rn":
                             // The dn fallback only applies if dn was read before rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

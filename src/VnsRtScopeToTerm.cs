@@ -175,7 +175,7 @@ namespace Calranex.Aci
             {
                     // With no stored rn, falls back to the last path segment of dn. Example: dn
                     // "uni/tn-a/rtscopeToTerm" gives rn "rtscopeToTerm".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -233,7 +233,7 @@ namespace Calranex.Aci
                     	{
                     		// dn is used here only if it was read earlier. If the "rn" attribute
                     		// precedes "dn" in the reply, an empty rn is kept as is.
-                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     		break;
                     	}
                     	case "status":

@@ -166,7 +166,7 @@ namespace Calranex.Aci
             {
                     // An explicit rn wins. Otherwise the text after the last "/" in dn is used:
                     // "uni/x/rtvzSubjGraphAtt-[t]" gives "rtvzSubjGraphAtt-[t]".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -221,7 +221,7 @@ namespace Calranex.Aci
                     	{
                     		// The fallback depends on "dn" appearing earlier in the attribute
                     		// order.
-                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     		break;
                     	}
                     	case "status":

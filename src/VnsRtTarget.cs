@@ -162,9 +162,8 @@ namespace Calranex.Aci
             }
             if ((option == WriteXmlOption.All))
             {
-                    // Derived rn example: dn "uni/a/rttarget-[b]" gives "rttarget-[b]". The regex
-                    // is greedy, so it cuts at the last "/".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    // Derived rn example: dn "uni/a/rttarget-[b]" gives "rttarget-[b]".
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -219,7 +218,7 @@ namespace Calranex.Aci
                     	{
                     		// An empty rn is derived from dn only if dn was already read from an
                     		// earlier attribute.
-                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    		rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     		break;
                     	}
                     	case "status":

@@ -174,7 +174,7 @@ public class VnsRtTermInstMeta : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// When rn is empty but dn is set, rn becomes the text after the last slash of dn, so
 			// "a/b/rttermInstMeta-[x]" gives "rttermInstMeta-[x]".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -212,7 +212,7 @@ public class VnsRtTermInstMeta : ManagedObject {
 					case "rn":
 						// The dn fallback applies only if dn came earlier in the attribute order
 						// than rn.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

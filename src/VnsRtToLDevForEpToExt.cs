@@ -169,7 +169,7 @@ public class VnsRtToLDevForEpToExt : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// With no rn but a dn, the text after the last slash of dn is written, so
 			// "p/rtdbgacToLDevForEpToExt-[t]" gives "rtdbgacToLDevForEpToExt-[t]".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -206,7 +206,7 @@ public class VnsRtToLDevForEpToExt : ManagedObject {
 						break;
 					case "rn":
 						// Falls back to dn only if dn was read before rn.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

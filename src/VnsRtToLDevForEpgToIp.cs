@@ -169,7 +169,7 @@ public class VnsRtToLDevForEpgToIp : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// Empty rn with a dn set gives the last slash segment of dn, so
 			// "p/rtdbgacToLDevForEpgToIp-[t]" gives "rtdbgacToLDevForEpgToIp-[t]".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", this.status);
@@ -205,7 +205,7 @@ public class VnsRtToLDevForEpgToIp : ManagedObject {
 						break;
 					case "rn":
 						// Uses dn only if dn appeared before rn.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

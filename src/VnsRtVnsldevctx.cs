@@ -111,9 +111,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 			{
 				// When rn is empty but dn is set, the last segment of dn is written, so
-				// "a/b/rtpolVnsldevctx-[x]" gives "rtpolVnsldevctx-[x]". A slash inside the
-				// brackets would also be cut.
-				w.WriteAttributeString("rn",!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ?rn:Regex.Replace(dn, @"^.*/", ""));
+				// "a/b/rtpolVnsldevctx-[x]" gives "rtpolVnsldevctx-[x]".
+				w.WriteAttributeString("rn",!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ?rn:Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -163,7 +162,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Derives rn from dn only if dn was read earlier in the attribute order,
 						// so an empty rn that comes before dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

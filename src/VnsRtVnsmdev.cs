@@ -107,9 +107,8 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 			{
 				// When rn is empty but dn is set, the last segment of dn is written, so
-				// "a/b/rtpolVnsmdev-[x]" gives "rtpolVnsmdev-[x]". A slash inside the brackets
-				// would also be cut.
-				w.WriteAttributeString("rn",!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ?rn:Regex.Replace(dn, @"^.*/", ""));
+				// "a/b/rtpolVnsmdev-[x]" gives "rtpolVnsmdev-[x]".
+				w.WriteAttributeString("rn",!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn) ?rn:Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -159,7 +158,7 @@ namespace Calranex.Aci
 					case "rn":
 						// Derives rn from dn only if dn was read earlier in the attribute order,
 						// so an empty rn that comes before dn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -433,7 +433,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("modTs", modTs); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("repIntvEnd", repIntvEnd); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("repIntvStart", repIntvStart); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString ("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("rxdropsAvg", System.Xml.XmlConvert.ToString (rxdropsAvg)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("rxdropsBase", System.Xml.XmlConvert.ToString (rxdropsBase)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString ("rxdropsCum", System.Xml.XmlConvert.ToString (rxdropsCum)); }
@@ -517,7 +517,7 @@ namespace Calranex.Aci
                             // element. If rn is empty and dn is still unset when rn is read, rn
                             // stays empty. With dn "a/b/c" already read and rn empty, rn becomes
                             // "c".
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxdropsAvg":
                             rxdropsAvg = System.Xml.XmlConvert.ToInt64 (r.Value);

@@ -490,7 +490,7 @@ namespace Calranex.Aci {
                 // When rn is unset but dn is known, the written rn is the last path segment of dn.
                 // For example, a dn of "a/b/rxPkts" gives an rn of "rxPkts". When dn is also
                 // empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
 
@@ -723,7 +723,7 @@ namespace Calranex.Aci {
                     // An empty rn attribute is rebuilt from the text after the last slash of dn,
                     // so this only takes effect when dn was already read; attribute order in the
                     // incoming XML decides whether dn is set yet.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "rxdropsAvg":
                     this.rxdropsAvg = XmlConvert.ToInt64(r.Value);

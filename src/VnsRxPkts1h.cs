@@ -468,7 +468,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("VnsRxPkts1h", "vnsRxPkts1
                     // Same rule as on load: an empty rn with a known dn is written as the last dn
                     // segment, so a dn of "x/y/z" is written with rn="z". A non-empty rn is
                     // written as it stands, even if it disagrees with dn.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All) {
                     w.WriteAttributeString("rxdropsAvg", XmlConvert.ToString(rxdropsAvg));
@@ -632,7 +632,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("VnsRxPkts1h", "vnsRxPkts1
                                         // works only if the dn attribute came earlier in the
                                         // element; otherwise dn is still unset here and rn stays
                                         // empty.
-                                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                         break;
                                     case "rxdropsAvg":
                                         this.rxdropsAvg = XmlConvert.ToInt64(r.Value);

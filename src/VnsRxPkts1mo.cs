@@ -206,7 +206,7 @@ namespace Calranex.Aci
             {
                 // Writes "rn" from the text after the last slash of "dn" when no rn is set, so an
                 // object loaded with only a dn still writes both; "uni/x/y" gives "y".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if (option == WriteXmlOption.All)
             {
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                         // An empty "rn" is rebuilt from whatever sits after the last slash of
                         // "dn", so "a/b/c" gives "c". This only works when "dn" was read first; if
                         // "rn" comes earlier, the empty value is stored as it is.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "rxdropsAvg":
                         this.rxdropsAvg = System.Xml.XmlConvert.ToInt64(r.Value);

@@ -548,7 +548,7 @@ namespace Calranex.Aci
       // An unset rn is written as the last dn segment, using the same rule as in loading, so
       // "a/b/c" is written as "c". The rn field itself is left unchanged.
       if (option == WriteXmlOption.All)
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option == WriteXmlOption.All)
         w.WriteAttributeString("rxdropsAvg", XmlConvert.ToString(rxdropsAvg));
       if (option == WriteXmlOption.All)
@@ -674,11 +674,11 @@ namespace Calranex.Aci
               this.repIntvStart = r.Value;
               break;
             case "rn":
-              // An empty rn is rebuilt from the last segment of dn. The greedy pattern strips
+              // An empty rn is rebuilt from the last segment of dn. The pattern strips
               // everything up to the final slash, so a dn of "a/b/c" gives "c". This only works
               // when dn was read first. If the rn attribute comes before dn, dn is still empty
               // here and rn stays empty.
-              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
             case "rxdropsAvg":
               // Counters parse as Int64. Text that is not an integer, or that is too large, throws

@@ -659,7 +659,7 @@ namespace Calranex.Aci {
                 // On write, a missing rn is rebuilt from dn by dropping everything up to the last
                 // slash. For example, "a/b/rxpkts" becomes "rxpkts". If dn is empty too, rn is
                 // written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if ((option == WriteXmlOption.All)) {
@@ -865,7 +865,7 @@ namespace Calranex.Aci {
                                 // An empty rn is rebuilt from the last dn segment. This only works
                                 // if dn came before rn in the attribute order; if rn comes first,
                                 // dn is still unset and the empty value is kept.
-                                this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

@@ -459,10 +459,10 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			}
 			if (option == WriteXmlOption.All) {
-				// When rn is null or empty and dn is set, rn is derived from dn. The greedy
-				// pattern strips everything up to and including the last slash, so a dn of "a/b/c"
-				// gives "c". A dn with no slash is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				// When rn is null or empty and dn is set, rn is derived from dn. The pattern
+				// strips everything up to and including the last slash, so a dn of "a/b/c" gives
+				// "c". A dn with no slash is written unchanged.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rxdropsAvg", System.Xml.XmlConvert.ToString(this.rxdropsAvg));
@@ -624,7 +624,7 @@ namespace Calranex.Aci {
 						// This uses whatever dn holds at this moment, so the result depends on
 						// attribute order. If rn comes before dn in the input, an empty rn stays
 						// empty instead of being derived.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "rxdropsAvg":
 						// The 64-bit counters are parsed as signed values, so negative inputs are

@@ -652,7 +652,7 @@ namespace Calranex.Aci
 			   // Uses the same rule as loading. An empty or null rn with a non-empty dn is written
 			   // as the last path segment of dn, so "a/b/c" is written as "c". Otherwise rn is
 			   // written as it stands.
-			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			if (option == WriteXmlOption.All ) {
@@ -861,7 +861,7 @@ namespace Calranex.Aci
                         // and including the last slash, so a dn of "a/b/c" gives "c". This uses dn
                         // as set so far, so it only applies when the dn attribute came before rn
                         // in the element.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
 					  case "rxdropsAvg" :
                         rxdropsAvg = System.Xml.XmlConvert.ToInt64(r.Value);

@@ -540,7 +540,7 @@ namespace Calranex.Aci
                     // but dn was, the written "rn" is the text after the last slash of dn; for
                     // example "a/b/HDvnsRxPkts15min-7" gives "HDvnsRxPkts15min-7". When both are
                     // empty, rn is written as it stands.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
 
                 if(WriteXmlOption.All == option)
@@ -743,7 +743,7 @@ namespace Calranex.Aci
                             this.repIntvStart = reader.Value;
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : reader.Value;
+                            this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : reader.Value;
                             break;
                         case "rxdropsAvg":
                             this.rxdropsAvg = System.Xml.XmlConvert.ToInt64(reader.Value);

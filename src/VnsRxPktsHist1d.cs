@@ -501,7 +501,7 @@ namespace Calranex.Aci
                 // This uses the same fallback as loading. An empty or null rn is written as the
                 // last segment of the dn, so the output carries an rn even when only the dn was
                 // set.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -701,7 +701,7 @@ namespace Calranex.Aci
                             // the dn attribute came earlier in the element. Attributes are handled
                             // in document order, so an empty rn that comes before the dn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "rxdropsAvg":
                             this.rxdropsAvg = XmlConvert.ToInt64(r.Value);

@@ -575,7 +575,7 @@ namespace Calranex.Aci
 				// rn is derived the same way as on load. An empty rn with dn "a/b/HDvnsRxPkts1h-3"
 				// is written as "HDvnsRxPkts1h-3", and an empty rn with an empty dn is written
 				// unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("rxdropsAvg", System.Xml.XmlConvert.ToString((long) rxdropsAvg));
@@ -706,7 +706,7 @@ namespace Calranex.Aci
 							// "a/b/HDvnsRxPkts1h-3" gives "HDvnsRxPkts1h-3". Attributes are read
 							// in document order, so this only works when dn comes before rn;
 							// otherwise dn is still unset here and rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "rxdropsAvg":
 							rxdropsAvg= System.Xml.XmlConvert.ToInt64(r.Value);

@@ -357,7 +357,7 @@ namespace Calranex.Aci {
 			// When rn was never set, it is taken from dn by dropping everything up to the last
 			// slash. For example, dn "x/y/HDvnsRxPkts1mo-3" gives rn "HDvnsRxPkts1mo-3".
 			if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rxdropsAvg", XmlConvert.ToString(rxdropsAvg));
 			if (option == WriteXmlOption.All)
@@ -466,7 +466,7 @@ namespace Calranex.Aci {
 							case "rn":
 							// An empty rn is derived from dn only if dn has already been read.
 							// This depends on the dn attribute coming before rn in the XML.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 							case "rxdropsAvg":
 							this.rxdropsAvg = XmlConvert.ToInt64(r.Value);

@@ -327,11 +327,10 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 			{
 				// When rn is empty and dn is set, rn is taken from dn by removing everything up to
-				// and including the last slash. The match is greedy. For example, dn
-				// "a/b/HDvnsRxPkts1qtr-3" gives rn "HDvnsRxPkts1qtr-3". A dn with no slash is
-				// written whole.
+				// and including the last slash. For example, dn "a/b/HDvnsRxPkts1qtr-3" gives rn
+				// "HDvnsRxPkts1qtr-3". A dn with no slash is written whole.
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)
-                        && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/",
+                        && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",
                         "") : this.rn);
 			}
 			if (option == WriteXmlOption.All)
@@ -507,7 +506,7 @@ namespace Calranex.Aci
 							// the element. If an empty rn comes first, rn stays empty and WriteXml
 							// derives it later.
 							this.rn=string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?
-                                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") :
+                                    System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                     r.Value;
 							break;
 						

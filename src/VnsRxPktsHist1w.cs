@@ -490,7 +490,7 @@ namespace Calranex.Aci
             {
                 // The same dn-based fallback as on load is used here, so the written rn stays
                 // non-empty whenever dn is known.
-                w.WriteAttributeString ("rn",string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString ("rn",string.IsNullOrEmpty(rn) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -724,7 +724,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn by stripping everything up to the last
                         // slash, so "a/b/HDvnsRxPkts1w-3" gives "HDvnsRxPkts1w-3". This works only
                         // if dn was read earlier among the attributes.
-                        this.rn = string.IsNullOrEmpty(rdr.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rdr.Value;
+                        this.rn = string.IsNullOrEmpty(rdr.Value) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rdr.Value;
                         break;
                     case "rxdropsAvg":
                         this.rxdropsAvg = System.Xml.XmlConvert.ToInt64(rdr.Value);

@@ -392,7 +392,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // The same rn derivation as in LoadFromXml. A missing rn is rebuilt from the last
             // segment of dn, so the written rn attribute is never empty while dn is set.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxdropsAvg", System.Xml.XmlConvert.ToString(this.rxdropsAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxdropsCum", System.Xml.XmlConvert.ToString(this.rxdropsCum));
             if (option == WriteXmlOption.All) w.WriteAttributeString("rxdropsMax", System.Xml.XmlConvert.ToString(this.rxdropsMax));
@@ -472,7 +472,7 @@ namespace Calranex.Aci {
                               this.repIntvStart = r.Value;
                                 break;
                          case "rn":
-                              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                              this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                          case "rxdropsAvg":
                               this.rxdropsAvg =  System.Xml.XmlConvert.ToInt64(r.Value);

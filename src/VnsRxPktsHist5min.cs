@@ -327,10 +327,10 @@ public static string[] AccessPrivilege = new string[] {
         }
         if (WriteXmlOption.All == option) {
             // When rn is empty and dn is set, the written rn is everything after the last slash in
-            // dn, because the greedy pattern strips through the final '/'. For example, a dn of
+            // dn, because the pattern strips through the final '/'. For example, a dn of
             // "a/b/HDvnsRxPkts5min-3" gives "HDvnsRxPkts5min-3". A dn with no slash is written
             // unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (WriteXmlOption.All == option) {
             w.WriteAttributeString("rxdropsAvg", XmlConvert.ToString(rxdropsAvg));
@@ -468,7 +468,7 @@ public static string[] AccessPrivilege = new string[] {
                     // An empty rn is rebuilt from the last dn segment, but only if dn was already
                     // read. Attributes arrive in document order, so when rn comes before dn the
                     // empty value is kept as it is.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "rxdropsAvg":
                     this.rxdropsAvg = XmlConvert.ToInt64(r.Value);

@@ -158,7 +158,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // If rn is empty it is taken from the last path segment of dn; for example, dn
                 // "uni/ten-[a]-scriptHandlerState" gives rn "ten-[a]-scriptHandlerState".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -197,7 +197,7 @@ namespace Calranex.Aci
                         case "rn":
                             // An empty rn attribute is filled from dn only if dn came earlier in
                             // the same element; if rn comes first, it stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("restartCnt", restartCnt);
             }
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -388,7 +388,7 @@ namespace Calranex.Aci {
                         // still unset and an empty rn stays empty. With dn
                         // "a/b/scriptRTInfo-d1-minorver-1-appln-3", an empty rn becomes
                         // "scriptRTInfo-d1-minorver-1-appln-3".
-                        rn = (String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (String.IsNullOrEmpty(r.Value) && !(String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                 
                     case "status":

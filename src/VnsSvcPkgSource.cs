@@ -409,7 +409,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("pollingInterval", System.Xml.XmlConvert.ToString(this.pollingInterval));
             if (option == WriteXmlOption.All) w.WriteAttributeString("proto", this.proto);
             // An empty rn is taken from dn's last segment. For dn "a/svc-x", rn becomes "svc-x".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("url", this.url);
             if (option == WriteXmlOption.All) w.WriteAttributeString("user", this.user);
@@ -473,7 +473,7 @@ namespace Calranex.Aci {
                     	case "rn":
                         // The dn fallback only works if dn appeared earlier in the attribute
                         // order.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     	case "status":
                         this.status = r.Value;

@@ -177,7 +177,7 @@ public class VnsTermConnInst : ManagedObject
 		}
 		if (option == WriteXmlOption.All)
 		{
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -220,7 +220,7 @@ public class VnsTermConnInst : ManagedObject
                 case "ownerTag": ownerTag = r.Value; break;
                 // An empty rn is rebuilt from the last segment of dn, as in WriteXml. If dn has
                 // not been read yet, the empty value is kept.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 // Attributes not listed here are kept under their name with the first letter
                 // upper-cased, so newer controller fields are not lost.

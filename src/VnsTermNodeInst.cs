@@ -167,7 +167,7 @@ public class VnsTermNodeInst : ManagedObject
 		}
 		if (option == WriteXmlOption.All)
 		{
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All)
 		{
@@ -209,7 +209,7 @@ public class VnsTermNodeInst : ManagedObject
                 case "ownerTag": ownerTag = r.Value; break;
                 // An empty rn is rebuilt from the last segment of dn. If dn has not been read yet,
                 // the empty value is kept.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 // Attributes not listed here are kept under their name with the first letter
                 // upper-cased, so newer controller fields are not lost.

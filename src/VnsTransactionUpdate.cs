@@ -171,7 +171,7 @@ namespace Calranex.Aci
             // "a/b/healthUpd-[x]" gives "healthUpd-[x]".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)2u) != 0)
             {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             // Bit 2 gates status.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4u) != 0)
@@ -235,7 +235,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn, which only works if dn came earlier in
                         // the attribute order.
                         case "rn":
-                            { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break; }
+                            { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
                         case "status":
                             { status = r.Value; break; }
                         case "tDn":

@@ -142,7 +142,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty it is taken from the last segment of dn, so "a/b/txId" gives
                 // "txId".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                         // An empty rn is rebuilt from dn, which only works if dn came earlier in
                         // the attribute order.
                         case "rn":
-                            { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break; }
+                            { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break; }
                         case "status":
                             { status = r.Value; break; }
                         default:

@@ -550,7 +550,7 @@ namespace Calranex.Aci
             // This writes the same rn value that LoadFromXml would derive. An empty rn is replaced
             // by the last segment of dn, so a dn of "x/y" writes rn="y".
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""):rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
             
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -727,7 +727,7 @@ namespace Calranex.Aci
                         // element. If rn arrives first and is empty, dn is still unset, and rn
                         // stays empty.
                         case "rn":
-                            rn= String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""):r.Value;
+                            rn= String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                             break;
 
                         case "status":

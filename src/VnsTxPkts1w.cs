@@ -418,11 +418,9 @@ namespace Calranex.Aci {
             }
             if ((option == WriteXmlOption.All)) {
                 // When rn is null or empty but dn is set, the written rn is the last segment of dn
-                // after its final slash; for dn "a/b/c" this writes "c". The regex is greedy, so
-                // only text after the last slash survives, and a dn with no slash is written
-                // whole.
+                // after its final slash; for dn "a/b/c" this writes "c".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) 
-                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                                    ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -594,7 +592,7 @@ namespace Calranex.Aci {
                             // point; if rn comes before dn in the element, an empty rn stays
                             // empty.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) 
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

@@ -425,7 +425,7 @@ namespace Calranex.Aci
             // "a/b/c" gives rn "c". If both are empty, rn is written as "".
             if (option == WriteXmlOption.All)
                  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" :
-                    System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")) : rn);
+                    System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -588,7 +588,7 @@ namespace Calranex.Aci
                         // the last slash of dn: "a/b/c" gives "c". If dn has no slash, rn is the
                         // whole dn. If dn has not been read yet, rn becomes "".
                         this.rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? "" :
-                            System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "")) : r.Value;
+                            System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

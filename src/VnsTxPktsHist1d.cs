@@ -424,7 +424,7 @@ namespace Calranex.Aci
 			// example, dn "x/y/HDvnsTxPkts1d-3" gives rn "HDvnsTxPkts1d-3". A dn without a slash
 			// is written unchanged.
 			if (option == WriteXmlOption.All)
-				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) == true && String.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : rn));
+				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) == true && String.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("status", status);
@@ -579,7 +579,7 @@ namespace Calranex.Aci
 							// The fallback to the tail of dn works only if dn appeared earlier in
 							// the attribute list. If rn comes first, dn is still unset, and the
 							// empty value is kept.
-							rn = (String.IsNullOrEmpty(r.Value) == true && String.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+							rn = (String.IsNullOrEmpty(r.Value) == true && String.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 
 						case "status":

@@ -417,11 +417,10 @@ namespace Calranex.Aci
 			}
 
 			// When rn is empty but dn is set, rn is taken as the part of dn after its last slash.
-			// The pattern is greedy, so "a/b/HDvnsTxPkts1h-3" gives "HDvnsTxPkts1h-3". A dn with
-			// no slash is written unchanged.
+			// A dn with no slash is written unchanged.
 			if (option == WriteXmlOption.All)
 			{
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -622,7 +621,7 @@ namespace Calranex.Aci
 		    			// WriteXml emits dn before rn, so XML produced by this class meets that
 		    			// order.
 		    			case "rn":
-		    				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/","") : r.Value;
+		    				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 		    				break;
 		    			case "status":
 		    				status = r.Value;

@@ -526,7 +526,7 @@ namespace Calranex.Aci
 				// Rn is written even when it was never set, by deriving it from the last segment
 				// of dn. For a dn of "x/HDvnsTxPkts1qtr-7" that gives "HDvnsTxPkts1qtr-7". If both
 				// rn and dn are empty, rn is written as is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) 
 			{
@@ -707,11 +707,11 @@ namespace Calranex.Aci
 						break;
 
 					// The fallback derives the name from dn only if the dn attribute was read
-					// before this one. If rn comes first and is empty, rn stays empty. The greedy
+					// before this one. If rn comes first and is empty, rn stays empty. The
 					// pattern strips everything up to the last slash, so a dn of
 					// "a/b/HDvnsTxPkts1qtr-3" gives "HDvnsTxPkts1qtr-3".
 					case "rn":
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "status":

@@ -561,7 +561,7 @@ namespace Calranex.Aci
                 // The same rule as when loading: an empty rn is written as the text after the last
                 // '/' in dn. For example, dn "x/y/HDvnsTxPkts1w-0" gives "HDvnsTxPkts1w-0". If
                 // both rn and dn are empty, the rn value is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -734,7 +734,7 @@ namespace Calranex.Aci
                             // dn, so for dn "a/b/HDvnsTxPkts1w-3" rn becomes "HDvnsTxPkts1w-3".
                             // This works only if dn was read earlier in the attribute order; if rn
                             // comes first, dn is still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -292,10 +292,7 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty it is taken from the last dn segment, e.g. dn
-                // "uni/vDev-[k]-tn-[t]-ctx-c" gives "vDev-[k]-tn-[t]-ctx-c"; a '/' inside the
-                // bracketed keys would cut it short.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -386,7 +383,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Falls back on dn only if dn came earlier in the attribute order; if
                             // rn precedes dn, the empty value is stored as is.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "st":
                             st = r.Value;

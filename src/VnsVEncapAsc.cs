@@ -98,7 +98,7 @@ public class VnsVEncapAsc : ManagedObject {
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("name", name);
         // When rn is empty, it is taken from dn after the last '/'; "uni/x/vEncapAsc-a" gives
         // "vEncapAsc-a".
-        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("vConnRefCnt", XmlConvert.ToString(vConnRefCnt));
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("vEncapDn", vEncapDn);
@@ -131,7 +131,7 @@ public class VnsVEncapAsc : ManagedObject {
             case "rn":
                 // An empty rn uses the text after the last '/' of dn, but only if dn appears
                 // earlier in the attribute list.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status":
                 this.status = r.Value;

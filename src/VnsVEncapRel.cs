@@ -71,7 +71,7 @@ public class VnsVEncapRel : ManagedObject {
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("modTs", modTs);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("name", name);
         // An empty rn is taken from dn after the last '/'; "a/b/vEncapRel-x" gives "vEncapRel-x".
-        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("vEncapAscRef", vEncapAscRef);
         childWriteXml(w, option);
@@ -101,7 +101,7 @@ public class VnsVEncapRel : ManagedObject {
                 break;
             case "rn":
                 // This fallback works only if dn came before rn in the element.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status":
                 this.status = r.Value;

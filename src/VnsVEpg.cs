@@ -59,7 +59,7 @@ public class VnsVEpg : ManagedObject {
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("lcOwn", lcOwn);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("modTs", modTs);
         // An empty rn comes from dn after the last '/', which here should be "vEpg".
-        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+        if ((option == WriteXmlOption.All)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if ((option == WriteXmlOption.All)) w.WriteAttributeString("status", status);
         childWriteXml(w, option);
         w.WriteEndElement();
@@ -86,7 +86,7 @@ public class VnsVEpg : ManagedObject {
                 break;
             case "rn":
                 // The dn fallback needs dn to come before rn in the element.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
             case "status":
                 this.status = r.Value;

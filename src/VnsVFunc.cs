@@ -121,9 +121,8 @@ namespace Calranex.Aci
 			}
 			if(option == WriteXmlOption.All) {
 				// When rn was never set, it is derived from dn by dropping everything up to the
-				// last slash. The match is greedy, so dn "uni/tn-a/vFunc-fw1" gives rn
-				// "vFunc-fw1".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				// last slash.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -173,7 +172,7 @@ namespace Calranex.Aci
 							// This relies on dn having been read already. If the rn attribute
 							// comes before dn in the element, an empty rn stays empty instead of
 							// being derived.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

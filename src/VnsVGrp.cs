@@ -143,7 +143,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All) {
 				// When rn is unset, it is derived as the part of dn after the last slash. For
 				// example, dn "uni/x/vGrp-[g1]" gives rn "vGrp-[g1]".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -201,7 +201,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn derivation uses dn only if the dn attribute has already been
 							// read in this element. Otherwise an empty rn stays empty.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -155,7 +155,7 @@ public class VnsVGrpUpdate : ManagedObject {
         if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2u) != 0)) {
             // When rn is empty but dn is known, rn is taken as the text after dn's last slash. For
             // example, "a/b/vGrpUpd-[x]" gives "vGrpUpd-[x]".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4u) != 0)) {
             w.WriteAttributeString("status", this.status);
@@ -202,7 +202,7 @@ public class VnsVGrpUpdate : ManagedObject {
                     case "rn": 
                         // The dn-based fallback works only if dn has already been read, so it
                         // depends on attribute order in the reply.
-                        this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = ((string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status": 
                         this.status = r.Value;

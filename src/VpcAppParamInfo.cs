@@ -148,7 +148,7 @@ namespace Calranex.Aci
            {
                 // When rn is empty but dn is known, the last dn segment is used instead, e.g. dn
                 // "a/b/param-x" gives rn "param-x". If both are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
            if (option == WriteXmlOption.All)
            {
@@ -199,7 +199,7 @@ namespace Calranex.Aci
                     case "rn":
                         // This takes its fallback from dn only if dn came earlier in the same tag,
                         // so it depends on the order of attributes.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

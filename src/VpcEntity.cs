@@ -172,7 +172,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, the last path segment of dn is written instead,
 				// so "sys/vpc" gives "vpc". With both empty the stored rn is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			// this option means we're writing out the filter
@@ -247,7 +247,7 @@ namespace Calranex.Aci
 						{
 							// Depends on dn having been read first; if rn comes before dn in the
 							// element, the fallback to the last dn segment cannot apply.
-							rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status":

@@ -238,7 +238,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				// Falls back to the last dn segment when rn is empty, so ".../vpc/if-5" gives
 				// "if-5".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 
 			// this option means we're writing out the filter
@@ -364,7 +364,7 @@ namespace Calranex.Aci
 						{
 							// Only uses the dn fallback when dn came earlier among the attributes;
 							// otherwise an empty rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						}
 						case "status":

@@ -212,7 +212,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0))
                 w.WriteAttributeString("ownerTag", this.ownerTag);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0))
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0))
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -276,7 +276,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Since attributes are read in document order, this fallback to dn
                             // works only when dn appears before rn in the element.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -106,9 +106,9 @@
 				 w.WriteAttributeString("precValue",this.precValue);
 			 }
 			 if (option!=WriteXmlOption.Dirty||(this.dirtyMask0&0x2)!=0) {
-				 // When rn is empty but dn is known, rn is rebuilt from dn. The greedy pattern
-				 // strips everything up to the last slash, so "a/b/kapol" gives "kapol".
-				 w.WriteAttributeString("rn",String.IsNullOrEmpty(this.rn)&&!String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^.*/",""):this.rn);
+				 // When rn is empty but dn is known, rn is rebuilt from dn. The pattern strips
+				 // everything up to the last slash, so "a/b/kapol" gives "kapol".
+				 w.WriteAttributeString("rn",String.IsNullOrEmpty(this.rn)&&!String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
 			 }
 			 if (option!=WriteXmlOption.Dirty||(this.dirtyMask0&0x4)!=0) {
 				 w.WriteAttributeString("status",this.status);
@@ -188,7 +188,7 @@
 						 case "rn":
 							 // If rn comes before dn in the attribute order, dn is still empty
 							 // here, so an empty rn stays empty.
-							 this.rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^.*/",""):r.Value;
+							 this.rn = String.IsNullOrEmpty(r.Value)&&!String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
 							 break;
 						 case "status":
 							 this.status = r.Value;

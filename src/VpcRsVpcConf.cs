@@ -105,7 +105,7 @@ public class VpcRsVpcConf : ManagedObject
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", monPolDn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("parentSKey", XmlConvert.ToString(parentSKey)); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) { w.WriteAttributeString("status", status); }
@@ -169,7 +169,7 @@ public class VpcRsVpcConf : ManagedObject
 			case "rn":
 				// This uses dn only if the dn attribute came earlier in the element. Otherwise an
 				// empty rn stays empty.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 				break;
 			case "state":
 				state = r.Value; 

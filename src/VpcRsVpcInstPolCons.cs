@@ -83,7 +83,7 @@ public class VpcRsVpcInstPolCons : ManagedObject
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 		// When rn is unset it is derived from dn. For example, dn "x/rsvpcInstPolCons" gives
 		// "rsvpcInstPolCons".
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+		if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("stateQual", stateQual); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
@@ -126,7 +126,7 @@ public class VpcRsVpcInstPolCons : ManagedObject
 			case "rn":
 				// This depends on dn having appeared earlier among the attributes. Otherwise an
 				// empty rn is kept as it is.
-				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; 
+				rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; 
 				break;
 			case "state":
 				state = r.Value; 

@@ -149,9 +149,9 @@ namespace Calranex.Aci
 
             if (option == WriteXmlOption.All)
             {
-                // When rn is empty, it is rebuilt from dn. The greedy pattern removes everything
-                // up to the last slash, so dn "p/q/rs" gives rn "rs".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, "^.*/", "") : this.rn);
+                // When rn is empty, it is rebuilt from dn. The pattern removes everything up to
+                // the last slash, so dn "p/q/rs" gives rn "rs".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -204,7 +204,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is filled from dn only if dn was read first.
                             // Attribute order in the input therefore decides whether rn stays
                             // empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -275,7 +275,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the rn is taken as the text after the last
                 // slash. For example, a dn of "uni/tn-a/cons-web-db" gives "cons-web-db".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
             {
@@ -334,7 +334,7 @@ namespace Calranex.Aci
                         case "ownerTag": this.ownerTag = r.Value; break;
                         // The rn can only be derived from dn if the dn attribute came before rn in
                         // the element. Otherwise dn is still unset here and rn stays empty.
-                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "tag": this.tag = r.Value; break;
                         case "type": this.type = r.Value; break;

@@ -188,7 +188,7 @@ public class VsvcProvLbl : ManagedObject
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)) w.WriteAttributeString("ownerTag", ownerTag);
         // When rn was never set but dn was, the rn attribute is taken from dn by dropping
         // everything up to the last slash, e.g. dn "uni/x/prov-a-b" writes rn "prov-a-b".
-        if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00000002) != 0)) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+        if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00000002) != 0)) w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00000004) != 0)) w.WriteAttributeString("status", status);
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TAG) != 0)) w.WriteAttributeString("tag", tag);
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TYPE) != 0)) w.WriteAttributeString("type", type);
@@ -241,7 +241,7 @@ public class VsvcProvLbl : ManagedObject
                         // The same dn-based fallback as in WriteXml, but it only sees a dn read
                         // earlier in this element, so it depends on the dn attribute coming before
                         // rn.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         status = r.Value;

@@ -73,7 +73,7 @@ namespace Calranex.Aci {
             if (option == (WriteXmlOption.All)) {
                 // When rn is unset, the segment of dn after the last slash is written instead,
                 // e.g. dn "uni/infra/natentrycont" gives rn "natentrycont".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == (WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the last segment of dn, so dn
                             // must already be read; this relies on the reply listing dn before rn,
                             // otherwise rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

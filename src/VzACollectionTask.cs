@@ -351,7 +351,7 @@ namespace Calranex.Aci
      if(option == WriteXmlOption.All) {
                 // When rn is empty, it is derived from the last dn segment, for example dn
                 // "a/b/vzACollectionTask-x" gives "vzACollectionTask-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
      if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("runId", XmlConvert.ToString(runId));
@@ -439,7 +439,7 @@ namespace Calranex.Aci
                 case "rn":
                 // The dn fallback only works if dn was read before rn, because the derivation
                 // depends on attribute order.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                 case "runId":
                 runId = XmlConvert.ToUInt32(r.Value);

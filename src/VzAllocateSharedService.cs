@@ -159,7 +159,7 @@ namespace Calranex.Aci
             }
      if(option == WriteXmlOption.All) {
                 // When rn is empty it is taken from the text after the last slash in dn.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
      if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -202,7 +202,7 @@ namespace Calranex.Aci
                 break;
                 case "rn":
                 // The dn fallback only applies if dn appeared earlier among the attributes.
-                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                 break;
                 case "status":
                 status = r.Value;

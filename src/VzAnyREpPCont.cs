@@ -110,7 +110,7 @@ public class VzAnyREpPCont : ManagedObject {
          if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, rn is taken as the text after the last slash of dn,
             // e.g. dn "uni/a/b" gives rn "b".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          }
          if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -149,7 +149,7 @@ public class VzAnyREpPCont : ManagedObject {
                case "rn":
                   // An empty rn falls back to the tail of dn, which only works if dn came earlier
                   // among the attributes; otherwise rn stays empty.
-                  this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                case "status":
                   this.status = r.Value;

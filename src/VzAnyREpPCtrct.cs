@@ -143,7 +143,7 @@ public class VzAnyREpPCtrct : ManagedObject {
          }
          if (option == WriteXmlOption.All) {
             // Example: dn "uni/x/anyCtrct-[k]" with empty rn writes rn "anyCtrct-[k]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          }
          if (option == WriteXmlOption.All) {
             w.WriteAttributeString("status", this.status);
@@ -190,7 +190,7 @@ public class VzAnyREpPCtrct : ManagedObject {
                case "rn":
                   // Depends on dn appearing before rn among the attributes; if dn comes later, an
                   // empty rn stays empty.
-                  this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                   break;
                case "status":
                   this.status = r.Value;

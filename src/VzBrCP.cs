@@ -300,7 +300,7 @@ namespace Calranex.Aci
                 // When rn was never set but dn is known, the rn is taken as the text after the
                 // last slash of dn, e.g. a dn of "uni/tn-a/brc-web" gives "brc-web"; a dn with no
                 // slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", string.Empty) : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : this.rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_SCOPE) != 0))
             {
@@ -378,7 +378,7 @@ namespace Calranex.Aci
                             // An empty rn attribute is rebuilt from dn only if the dn attribute
                             // came earlier in the same element, because attributes are read in
                             // document order; if rn precedes dn the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^.*/", string.Empty) : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", string.Empty) : r.Value;
                             break;
                         case "scope":
                             this.scope = r.Value;

@@ -387,7 +387,7 @@ namespace Calranex.Aci{
 			{
 				// Same fallback as on load: an empty rn is written as the last segment of dn, for
 				// example "vzBrCPTask-x" from "uni/tn-a/vzBrCPTask-x".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) &&  !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) &&  !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -486,7 +486,7 @@ namespace Calranex.Aci{
 							// "uni/tn-a/vzBrCPTask-x" gives "vzBrCPTask-x". This only works if the
 							// dn attribute came earlier in the element; otherwise dn is still
 							// unset here and the empty value is kept.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						   break;
 						case "runId":
 							this.runId = XmlConvert.ToUInt32(r.Value);

@@ -313,7 +313,7 @@ namespace Calranex.Aci
                 // When rn is empty but dn is known, the relative name is taken from dn by dropping
                 // everything up to the last slash; for example "uni/tn-a/vzCollectionContTask-x"
                 // gives "vzCollectionContTask-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -406,7 +406,7 @@ namespace Calranex.Aci
                             // This fallback works only if dn came earlier in the attribute order;
                             // if rn comes first, dn is still unset at this point and the empty
                             // value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			    break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -196,10 +196,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // Example: a dn of "uni/tn-a/cdef-[x]" gives rn "cdef-[x]" when no rn is set. The
-                // pattern is greedy, so any slash inside the bracketed part also cuts the value
-                // off there.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // Example: a dn of "uni/tn-a/cdef-[x]" gives rn "cdef-[x]" when no rn is set.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -252,7 +250,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The dn fallback only takes effect when the dn attribute was read
                             // before rn.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			    break;
                         case "status":
                             this.status = r.Value;

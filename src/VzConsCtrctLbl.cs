@@ -216,7 +216,7 @@ public class VzConsCtrctLbl : ManagedObject {
 
       if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2u) == 2u)
       {
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
       }
 
       if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) == 4u)
@@ -267,7 +267,7 @@ public class VzConsCtrctLbl : ManagedObject {
             case "name": this.name = r.Value; break;
             case "ownerKey": this.ownerKey = r.Value; break;
             case "ownerTag": this.ownerTag = r.Value; break;
-            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value; break;
+            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
             case "status": this.status = r.Value; break;
             case "tag": this.tag = r.Value; break;
             case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;

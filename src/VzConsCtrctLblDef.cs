@@ -172,7 +172,7 @@ public class VzConsCtrctLblDef : ManagedObject {
 
       if (option == WriteXmlOption.All)
       {
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
       }
 
       if (option == WriteXmlOption.All)
@@ -211,7 +211,7 @@ public class VzConsCtrctLblDef : ManagedObject {
             case "name": this.name = r.Value; break;
             case "ownerKey": this.ownerKey = r.Value; break;
             case "ownerTag": this.ownerTag = r.Value; break;
-            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value; break;
+            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
             case "status": this.status = r.Value; break;
             case "tag": this.tag = r.Value; break;
             default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

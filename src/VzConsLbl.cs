@@ -228,7 +228,7 @@
                 if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0 ) w.WriteAttributeString("ownerTag", this.ownerTag);
                 // When rn was never set but dn was, the last path segment of dn is sent. For
                 // example, dn "uni/tn-a/brc-c/subj-s/conslbl-x" gives rn "conslbl-x".
-                if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0 ) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+                if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0 ) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
                 if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0 ) w.WriteAttributeString("status", this.status);
                 if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TAG) != 0 ) w.WriteAttributeString("tag", this.tag);
                 // The cast is a no-op. uid is only sent with All, because the controller assigns
@@ -292,7 +292,7 @@
                       case "rn":
                         // This fallback only works if dn came earlier in the attribute order. If
                         // rn arrives first and is empty, it stays empty.
-                        this.rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                        this.rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                       case "status":
                         this.status = r.Value;

@@ -144,7 +144,7 @@
                 if ( option == WriteXmlOption.All ) w.WriteAttributeString("ownerTag", this.ownerTag);
                 // This derives rn from the last dn segment when rn is empty. For example,
                 // "uni/tn-a/cLblD-x" gives "cLblD-x".
-                if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+                if ( option == WriteXmlOption.All ) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
                 if ( option == WriteXmlOption.All ) w.WriteAttributeString("status", this.status);
                 if ( option == WriteXmlOption.All ) w.WriteAttributeString("tag", this.tag);
                 this.childWriteXml(w, option);
@@ -192,7 +192,7 @@
                         break;
                       case "rn":
                         // The fallback depends on dn having been read before rn in the element.
-                        this.rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                        this.rn =  String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                       case "status":
                         this.status = r.Value;

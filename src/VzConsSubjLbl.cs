@@ -298,7 +298,7 @@ namespace Calranex.Aci {
 			// Bit 0x2 stands for rn. When rn was never set but dn was, the last path segment of dn
 			// is sent instead, e.g. dn "uni/tn-a/conssubjlbl-x" yields rn "conssubjlbl-x".
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000002) != 0) {
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			// Bit 0x4 stands for status. Nothing in this class sets it, so under Dirty it goes out
 			// only after MarkDirty or when the base class marks it.
@@ -374,7 +374,7 @@ namespace Calranex.Aci {
 							// An empty rn falls back to the tail of dn. This only works when "dn"
 							// appeared earlier among the attributes, since the value is taken from
 							// whatever dn has been read so far.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

@@ -226,9 +226,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("ownerKey", ownerKey); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("ownerTag", ownerTag); }
             // When rn is unset but dn is known, the written rn is the last dn segment; for
-            // "uni/tn-a/epgCont-[x]" that gives "epgCont-[x]". A dn containing "/" inside the
-            // bracketed epgDn is also cut at its last "/", so the result can differ from MakeRn().
-            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+            // "uni/tn-a/epgCont-[x]" that gives "epgCont-[x]".
+            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("status", status); }
             // Children are written after all attributes, because attributes must come before any
             // child content inside the open element.
@@ -281,7 +280,7 @@ namespace Calranex.Aci {
                         // An empty rn attribute is replaced by the last dn segment, but only when
                         // dn was read earlier; if rn comes before dn in the element, rn stays
                         // empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                     break;
                     case "status":
                         this.status = r.Value;

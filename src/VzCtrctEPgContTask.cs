@@ -650,7 +650,7 @@ namespace Calranex.Aci
 			// dn; for example dn "uni/tn-a/vzCtrctEPgContTask-none" gives rn
 			// "vzCtrctEPgContTask-none".
 			w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn)&&!String.IsNullOrEmpty(dn))
-				? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+				? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 				: this.rn);
 		}
 
@@ -764,7 +764,7 @@ namespace Calranex.Aci
 							// are read in document order, so an rn that comes before dn stays
 							// empty.
 							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))
-								? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "")
+								? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 								: r.Value;
 							break;
 

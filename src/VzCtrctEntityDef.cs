@@ -423,7 +423,7 @@ public class VzCtrctEntityDef : ManagedObject
             if (WriteXmlOption.All == option)
             w.WriteAttributeString("prio", prio);
             if (WriteXmlOption.All == option)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (WriteXmlOption.All == option)
             w.WriteAttributeString("scopeId", scopeId);
             if (WriteXmlOption.All == option)
@@ -558,7 +558,7 @@ public class VzCtrctEntityDef : ManagedObject
                                 // slash of dn, so dn "uni/x/entity-[a]" gives "entity-[a]"; this
                                 // only works when dn arrived earlier in the attribute order,
                                 // otherwise rn stays empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
 
                             case "scopeId":

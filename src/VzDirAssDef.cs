@@ -179,9 +179,9 @@ namespace Calranex.Aci
 			{
 				if (option == WriteXmlOption.All)
 				{
-					// When rn is empty but dn is set, rn is taken from dn by a greedy match
+					// When rn is empty but dn is set, rn is taken from dn by a match
 					// through the last slash, so a dn of "uni/tn-a/dirass" gives "dirass".
-					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+					w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			}
 			{
@@ -238,7 +238,7 @@ namespace Calranex.Aci
 							// The fallback to dn only works if the dn attribute came earlier in
 							// the element; if rn comes first, dn is still unset and an empty rn
 							// stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 							status = r.Value;

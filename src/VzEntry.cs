@@ -460,7 +460,7 @@ namespace Calranex.Aci
             {
                 // If rn was never set but dn was, the relative name is taken from dn by dropping
                 // everything up to the last slash. For example, "a/b/e-x" gives "e-x".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_SFROMPORT) != 0))
@@ -556,7 +556,7 @@ namespace Calranex.Aci
                         case "rn":
                             // rn can be derived from dn here only if the dn attribute came earlier
                             // in the element. If rn appears first, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sFromPort":
                             this.sFromPort = r.Value;

@@ -438,7 +438,7 @@ w.WriteAttributeString("revId", this.revId);
 // Falls back to the last segment of dn when rn is empty. For example dn "uni/tn-t1/flt-web" gives
 // "web" rather than "flt-web" only if the segment had no prefix. Here the result is "flt-web",
 // everything after the final slash.
-w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0)
         {
@@ -558,7 +558,7 @@ w.WriteAttributeString("usesIds", this.usesIds);
                     case "rn":
                         // rn is taken from dn only when dn appeared earlier among the attributes.
                         // Otherwise the empty value is kept as it is.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

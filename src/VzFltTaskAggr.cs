@@ -95,7 +95,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("filterCount", XmlConvert.ToString(this.filterCount));
             if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", this.lcOwn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             // txId is 64-bit and round-trips through XmlConvert. The metadata range below is
             // listed only up to 4294967295.
@@ -135,7 +135,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback takes the last segment of dn, so it only works if dn
                             // appears before rn in the attributes.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;
@@ -172,8 +172,7 @@ namespace Calranex.Aci
         public override string MakeRn()
         {
             // Builds "flt-[aggrDn]-txId". For example, aggrDn "uni/x" and txId 7 give
-            // "flt-[uni/x]-7". The slash inside the brackets would also be cut by the regex
-            // fallback that derives rn from dn.
+            // "flt-[uni/x]-7".
             return string.Format("flt-[{0}]-{1}",this.aggrDn,this.txId.ToString());
 		}
 

@@ -160,12 +160,10 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("ownerTag", "" + this.ownerTag);
             
-            // An unset rn is derived from dn by dropping everything up to the last slash. The
-            // pattern is greedy, so "uni/x/fltAggrCont" gives "fltAggrCont", and a dn with no
-            // slash is kept whole. If both rn and dn are empty, rn is written as it stands, empty
-            // or null.
+            // An unset rn is derived from dn by dropping everything up to the last slash. If both
+            // rn and dn are empty, rn is written as it stands, empty or null.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", "" + this.status);
@@ -233,7 +231,7 @@ namespace Calranex.Aci
                             // This fallback depends on attribute order. It can only use dn if the
                             // dn attribute appeared earlier in the same element, otherwise an
                             // empty rn stays empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "status":

@@ -274,7 +274,7 @@ namespace Calranex.Aci
             // "uni/fltAggrCont/vzFltTaskAggrTask-none" gives "vzFltTaskAggrTask-none". An empty dn
             // leaves rn as it is.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", "" + (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("runId", System.Xml.XmlConvert.ToString(this.runId));
@@ -390,7 +390,7 @@ namespace Calranex.Aci
                         {
                             // dn is only known here if the dn attribute came before rn in the
                             // element. Otherwise an empty rn is kept empty.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         }
                         case "runId":

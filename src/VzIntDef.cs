@@ -333,7 +333,7 @@ namespace Calranex.Aci {
                 string tvalue;
                 if (string.IsNullOrEmpty(rn)) {
                     if (!string.IsNullOrEmpty(dn)) {
-                        tvalue = Regex.Replace(dn, "^.*/", "");
+                        tvalue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                     }
                     else {
                         // Neither rn nor dn is set, so the empty or null rn is written unchanged.
@@ -401,7 +401,7 @@ namespace Calranex.Aci {
                         case "rn":
                             if (string.IsNullOrEmpty(r.Value)) {
                                 if (!string.IsNullOrEmpty(dn)) {
-                                    rn = Regex.Replace(dn, "^.*/", "");
+                                    rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 }
                                 else {
                                     rn = r.Value;

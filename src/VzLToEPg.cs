@@ -192,7 +192,7 @@ namespace Calranex.Aci {
                 string tvalue;
                 if (string.IsNullOrEmpty(rn)) {
                     if (!string.IsNullOrEmpty(dn)) {
-                        tvalue = Regex.Replace(dn, "^.*/", "");
+                        tvalue = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                     }
                     else {
                         tvalue = rn;
@@ -239,7 +239,7 @@ namespace Calranex.Aci {
                         case "rn":
                             if (string.IsNullOrEmpty(r.Value)) {
                                 if (!string.IsNullOrEmpty(dn)) {
-                                    rn = Regex.Replace(dn, "^.*/", "");
+                                    rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                                 }
                                 else {
                                     rn = r.Value;

@@ -229,7 +229,7 @@ public class VzOOBBrCP : ManagedObject {
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_RN) != 0)) {
 			// If rn was never set, it is derived from the last dn segment. For example, dn
 			// "uni/tn-a/oobbrc-x" gives "oobbrc-x".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_SCOPE) != 0)) {
@@ -309,7 +309,7 @@ public class VzOOBBrCP : ManagedObject {
                 case "rn":
                     // An empty rn is replaced by the dn tail only when dn came earlier in
                     // attribute order, because dn is read from the same loop.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "scope":
                     this.scope = r.Value;

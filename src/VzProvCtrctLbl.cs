@@ -629,7 +629,7 @@ namespace Calranex.Aci
             // last '/'. For example, dn "uni/tn-a/pCtrctLbl-x" gives "pCtrctLbl-x".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
             {        
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
             {        
@@ -702,7 +702,7 @@ namespace Calranex.Aci
                         // The fallback to dn works only if the dn attribute came earlier in the
                         // element. Otherwise dn is still unset and the empty value is kept.
                         case "rn":             
-                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":             
                             this.status = r.Value;

@@ -392,7 +392,7 @@ using System;using System.Text.RegularExpressions;using System.Xml;using System.
             }
             
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):this.rn);
             }
             
             if (option == WriteXmlOption.All) {
@@ -512,7 +512,7 @@ using System;using System.Text.RegularExpressions;using System.Xml;using System.
                             // An empty rn falls back to the tail of dn, but only if dn was read
                             // earlier. Attribute order matters: when rn comes before dn in the
                             // reply, the empty value is kept as it is.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, "^.*/", ""):r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
                             break;
                         case "scopeId":
                             this.scopeId = r.Value;

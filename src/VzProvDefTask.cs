@@ -319,7 +319,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("originMinority", originMinority);
             // The same fallback applies on output. When rn is empty, the text after the last '/'
             // in dn is written instead; when both are empty, the empty rn is written as is.
-            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if(option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if(option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(runId));
             if(option == WriteXmlOption.All) w.WriteAttributeString("startTs", startTs);
             if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -394,7 +394,7 @@ namespace Calranex.Aci {
                             // set. For example, dn "a/b/vzProvDefTask-7" gives rn
                             // "vzProvDefTask-7". This depends on dn appearing earlier in the
                             // element's attribute order; otherwise the empty value is kept.
-                            rn =String.IsNullOrEmpty(r.Value) ? !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value: r.Value;
+                            rn =String.IsNullOrEmpty(r.Value) ? !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value: r.Value;
                             break;
 						case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -186,7 +186,7 @@ public class VzProvLbl : ManagedObject  {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_OWNERTAG) != 0)
             w.WriteAttributeString("ownerTag", this.ownerTag);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
             w.WriteAttributeString("status", this.status);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)
@@ -251,7 +251,7 @@ public class VzProvLbl : ManagedObject  {
                         // An empty rn is rebuilt from the dn already read. That only works when dn
                         // appears before rn among the attributes, which is the order WriteXml
                         // produces. For example, dn "uni/tn-a/provlbl-x" gives rn "provlbl-x".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -255,7 +255,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0))
             {
             if (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))
-                w.WriteAttributeString("rn", Regex.Replace(dn, "^.*/", ""));
+                w.WriteAttributeString("rn", Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             else
                 w.WriteAttributeString("rn", rn);
             }
@@ -355,7 +355,7 @@ namespace Calranex.Aci
                             // This only works when dn came earlier in the attribute order;
                             // otherwise rn stays empty.
                             if (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))
-                                rn = Regex.Replace(dn, "^.*/", "");
+                                rn = Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             else
                                 rn = r.Value;
                             break;

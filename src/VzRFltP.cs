@@ -112,7 +112,7 @@ public class VzRFltP : ManagedObject {
         if (option == WriteXmlOption.All) {
             // If rn is empty, it is derived from the last dn segment. For example, dn
             // "uni/tn-a/fp-7" gives "fp-7". If both are empty, "" is written.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^.*/", ""))):(rn));
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""))):(rn));
         }
         if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
         childWriteXml(w, option);
@@ -160,7 +160,7 @@ public class VzRFltP : ManagedObject {
                     case "rn":
                         // An empty rn attribute falls back to the tail of dn. This only works if
                         // dn came earlier in the attribute order; otherwise rn becomes "".
-                        rn = string.IsNullOrEmpty(r.Value)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^.*/", ""))):(r.Value);
+                        rn = string.IsNullOrEmpty(r.Value)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""))):(r.Value);
                         break;
                     case "status":
                         status = r.Value;

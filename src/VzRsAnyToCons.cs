@@ -182,7 +182,7 @@ public class VzRsAnyToCons : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
             // An empty rn is written as the part of dn after the last "/", and as "" if dn is
             // empty too.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^.*/", ""))):(rn));
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""))):(rn));
         }
         if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);
@@ -240,7 +240,7 @@ public class VzRsAnyToCons : ManagedObject {
                         rType = r.Value;
                         break;
                     case "rn":
-                        rn = string.IsNullOrEmpty(r.Value)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^.*/", ""))):(r.Value);
+                        rn = string.IsNullOrEmpty(r.Value)?((string.IsNullOrEmpty(dn))?"":(Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""))):(r.Value);
                         break;
                     case "state":
                         state = r.Value;

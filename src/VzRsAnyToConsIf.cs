@@ -443,7 +443,7 @@ public class VzRsAnyToConsIf : ManagedObject {
         }
         
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn != null ? this.rn : String.Empty);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn != null ? this.rn : String.Empty);
         }
         
         if (option == WriteXmlOption.All) {
@@ -550,7 +550,7 @@ public class VzRsAnyToConsIf : ManagedObject {
                         // An empty rn gets the same fallback from dn as in WriteXml. This only
                         // works if the dn attribute has already been read from the same element;
                         // otherwise rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

@@ -264,7 +264,7 @@ public class VzRsAnyToCtrct : ManagedObject {
             
             // Same fallback as in the other class: an empty rn is filled from the part of dn after
             // the last "/".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : this.rn != null ? this.rn : String.Empty);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn != null ? this.rn : String.Empty);
                 
             
             w.WriteAttributeString("state", state != null ? state :String.Empty);
@@ -326,7 +326,7 @@ public class VzRsAnyToCtrct : ManagedObject {
                     case "rn":
                         // The rn fallback works only if dn appears before rn among the element's
                         // attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value)  && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "state":

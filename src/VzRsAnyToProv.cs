@@ -185,7 +185,7 @@ public class VzRsAnyToProv : ManagedObject {
             // When rn is empty but dn is set, the last dn segment is written instead, e.g. dn
             // "uni/tn-a/rsanyToProv-c1" gives rn "rsanyToProv-c1"; a non-empty rn is written
             // unchanged.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", this.state);
@@ -278,7 +278,7 @@ public class VzRsAnyToProv : ManagedObject {
 	                // This fallback only sees dn if the dn attribute came earlier in the element,
 	                // because attributes are read in document order; if rn comes first, an empty
 	                // rn stays empty.
-	                this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+	                this.rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	                break;
 	            }
 	            case "state": {

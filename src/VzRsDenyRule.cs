@@ -184,7 +184,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, the RN is taken as everything after the last
                 // slash of dn, so "a/b/rsdenyRule-f1" gives "rsdenyRule-f1". The stored rn field
                 // is left unchanged.
-                string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn;
+                string rnVal = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn;
                 w.WriteAttributeString("rn", rnVal);
             }
             if( option == WriteXmlOption.All ) w.WriteAttributeString("state", state);
@@ -253,7 +253,7 @@ namespace Calranex.Aci {
                         // The dn fallback works only if the dn attribute comes before rn in the
                         // element; otherwise dn is still unset at this point and an empty rn stays
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

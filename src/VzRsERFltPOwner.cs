@@ -134,7 +134,7 @@ namespace Calranex.Aci {
             if( option == WriteXmlOption.All ) w.WriteAttributeString("rType", rType);
             // An empty rn is filled from the text after the last slash of dn, only for this
             // output; the stored rn field is not changed.
-            if( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : rn);
+            if( option == WriteXmlOption.All ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if( option == WriteXmlOption.All ) w.WriteAttributeString("state", state);
             if( option == WriteXmlOption.All ) w.WriteAttributeString("stateQual", stateQual);
             if( option == WriteXmlOption.All ) w.WriteAttributeString("status", status);
@@ -178,7 +178,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // The dn fallback sees dn only if the dn attribute comes before rn in the
                         // element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^.*/","") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

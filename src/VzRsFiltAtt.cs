@@ -179,7 +179,7 @@ public class VzRsFiltAtt : ManagedObject {
             {
                 // With no rn but a dn, the rn is the part after the last slash, e.g. dn
                 // "a/b/rsfiltAtt-f1" gives "rsfiltAtt-f1".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -255,7 +255,7 @@ public class VzRsFiltAtt : ManagedObject {
                         case "rn":
                             // An empty rn is derived from dn only if dn came earlier in the
                             // attribute order; otherwise the empty value is kept.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -175,7 +175,7 @@ public class VzRsFiltGraphAtt : ManagedObject {
             {
                 // With no rn but a dn, the rn is the text after the last slash, e.g.
                 // "a/b/rsFiltGraphAtt" gives "rsFiltGraphAtt".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("state", state);
@@ -247,7 +247,7 @@ public class VzRsFiltGraphAtt : ManagedObject {
                             break;
                         case "rn":
                             // An empty rn uses dn only if dn was read earlier in the same element.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "state":
                             state = r.Value;

@@ -201,7 +201,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty the last segment of dn is written instead; dn "uni/a/b" gives
                 // rn "b". A dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn != null ? rn : "");
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn != null ? rn : "");
             }
 
             if (option == WriteXmlOption.All)
@@ -295,7 +295,7 @@ namespace Calranex.Aci
                         // order; otherwise rn stays empty.
                         case "rn":
                             {
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             }
                             break;
 

@@ -256,7 +256,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is written as the last segment of dn; "uni/x/rsGraphAtt" gives
                 // "rsGraphAtt".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn != null ? rn : "");
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn != null ? rn : "");
             }
 
             if (option == WriteXmlOption.All)
@@ -381,7 +381,7 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             {
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             }
                             break;
 

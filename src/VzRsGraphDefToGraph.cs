@@ -274,7 +274,7 @@ public class VzRsGraphDefToGraph : ManagedObject {
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is known, rn is taken as the text after the last slash of
             // dn. For example, a dn of "uni/tn-a/rsgraphDefToGraph" gives "rsgraphDefToGraph".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -343,7 +343,7 @@ public class VzRsGraphDefToGraph : ManagedObject {
                         // The rn fallback uses whatever dn has been read so far. If dn comes after
                         // rn in the attribute order, dn is still null here and the empty value is
                         // kept.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

@@ -339,7 +339,7 @@ public class VzRsIf : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) {
             // When rn is empty but dn is known, rn is taken as the text after the last slash of
             // dn. For example, a dn of "uni/tn-a/rsif" gives "rsif".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
         if (option == WriteXmlOption.All) {
@@ -427,7 +427,7 @@ public class VzRsIf : ManagedObject {
                         // The rn fallback uses whatever dn has been read so far. If dn comes after
                         // rn in the attribute order, dn is still null here and the empty value is
                         // kept.
-                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

@@ -266,7 +266,7 @@ namespace Calranex.Aci
             // When rn is empty and dn is set, rn is taken from dn by dropping everything up to the
             // last slash. For example, "p/q/r" gives "r". Otherwise the stored rn is written as
             // is.
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^.*/",""): this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -348,7 +348,7 @@ namespace Calranex.Aci
                   // The fallback to dn only works if dn came before rn in the element. Otherwise
                   // dn is still unset here and an empty rn stays empty.
                   case "rn":
-                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^.*/",""): r.Value;
+                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                      break;
                   case "state":
                      this.state = r.Value;

@@ -197,7 +197,7 @@ namespace Calranex.Aci
          {
             // An empty rn is rebuilt from the part of dn after its last slash. For example,
             // "p/q/r" gives "r".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^.*/",""): this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): this.rn);
          }
          if (option == WriteXmlOption.All)
          {
@@ -260,7 +260,7 @@ namespace Calranex.Aci
                   // This relies on dn appearing earlier among the attributes. If rn comes first,
                   // the dn fallback cannot apply.
                   case "rn":
-                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^.*/",""): r.Value;
+                     this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
                      break;
                   case "state":
                      this.state = r.Value;

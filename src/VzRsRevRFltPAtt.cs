@@ -109,7 +109,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             {
                 // When rn is empty, it is derived from the last segment of dn. For example, dn
                 // "uni/tn-a/rsX" gives rn "rsX". A dn with no slash is written whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) 
@@ -225,7 +225,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             {
                 // An empty rn is filled from the text after the last slash in dn. If dn has not
                 // been read yet, the empty value is kept.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             }
             catch(System.Exception)
             {

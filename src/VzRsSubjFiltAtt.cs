@@ -142,7 +142,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             {
                 // When rn is empty, it is derived from the last segment of dn. For example, dn
                 // "uni/tn-a/rssubjFiltAtt-web" gives "rssubjFiltAtt-web".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All) 
@@ -296,7 +296,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             {
                 // An empty rn is filled from the text after the last slash in dn. If dn has not
                 // been read yet, the empty value is kept.
-                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
             }
             catch(System.Exception)
             {

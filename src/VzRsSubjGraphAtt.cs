@@ -276,7 +276,7 @@ namespace Calranex.Aci
             {
 				// When rn is unset it is derived from dn as the text after the last '/'. For
 				// example, dn "uni/tn-a/brc-b/subj-c/rsSubjGraphAtt" yields "rsSubjGraphAtt".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
             {
@@ -377,7 +377,7 @@ namespace Calranex.Aci
 					case "rn":
                         // The dn fallback only works if "dn" was read before "rn". If rn comes
                         // first, the empty value is stored as is.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						
 					case "state":

@@ -71,7 +71,7 @@ public class VzRtCons : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // When rn is empty but dn is set, rn is taken as everything after the last slash of dn, so
         // "a/b/c" gives "c".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -93,7 +93,7 @@ public class VzRtCons : ManagedObject {
                 case "modTs": modTs = r.Value; break;
                 // The dn fallback only works if the reply lists dn before rn, as attributes are
                 // read in document order.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 case "tCl": tCl = r.Value; break;
                 case "tDn": tDn = r.Value; break;

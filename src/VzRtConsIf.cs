@@ -69,7 +69,7 @@ public class VzRtConsIf : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", lcOwn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // An empty rn is rebuilt from the part of dn after its last slash, so "p/q/r" becomes "r".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -90,7 +90,7 @@ public class VzRtConsIf : ManagedObject {
                 case "lcOwn": lcOwn = r.Value; break;
                 case "modTs": modTs = r.Value; break;
                 // The rn fallback can only use dn if dn appeared earlier among the attributes.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 case "tCl": tCl = r.Value; break;
                 case "tDn": tDn = r.Value; break;

@@ -71,7 +71,7 @@ public class VzRtCtxMcastTo : ManagedObject {
         if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
         // If rn is missing, it falls back to the text after the final slash in dn, so "m/n" gives
         // "n".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); }
+        if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tDn", tDn); }
@@ -93,7 +93,7 @@ public class VzRtCtxMcastTo : ManagedObject {
                 case "modTs": modTs = r.Value; break;
                 // dn must precede rn in the reply for this fallback to apply. Otherwise the raw,
                 // possibly empty value is kept.
-                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status": status = r.Value; break;
                 case "tCl": tCl = r.Value; break;
                 case "tDn": tDn = r.Value; break;

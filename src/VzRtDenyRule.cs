@@ -308,9 +308,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // If rn is empty but dn is known, rn is taken from dn by cutting everything up to
-                // and including the last '/'. The match is greedy, so "uni/tn-a/rtdenyRule-[x]"
-                // gives "rtdenyRule-[x]". A '/' inside the brackets would also be cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // and including the last '/'.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -364,7 +363,7 @@ namespace Calranex.Aci
                             // This fallback only works if dn appeared earlier among the
                             // attributes. If rn comes first, dn is still unset and an empty rn is
                             // kept as it is. Example: dn "a/b/c" with rn "" gives "c".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -307,9 +307,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // An empty rn falls back to the text after the last '/' in dn. Example: dn
-                // "uni/x/rtERFltPOwner-[y]" gives "rtERFltPOwner-[y]". The match is greedy, so a
-                // '/' inside the brackets is cut as well.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // "uni/x/rtERFltPOwner-[y]" gives "rtERFltPOwner-[y]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -362,7 +361,7 @@ namespace Calranex.Aci
                             // This depends on attribute order: dn must already have been read for
                             // an empty rn to be filled from it. Example: dn "p/q" with rn "" gives
                             // "q". If dn comes later, rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

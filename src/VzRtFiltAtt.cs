@@ -311,9 +311,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // If rn is empty, the part of dn after the last '/' is used instead. Example: dn
-                // "uni/tn-a/rtfiltAtt-[z]" gives "rtfiltAtt-[z]". The match is greedy, so a '/'
-                // inside the brackets is cut as well.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                // "uni/tn-a/rtfiltAtt-[z]" gives "rtfiltAtt-[z]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -366,7 +365,7 @@ namespace Calranex.Aci
                             // This only fills rn from dn if dn was read earlier among the
                             // attributes. If rn comes first, an empty rn stays empty. Example: dn
                             // "a/b" with rn "" gives "b".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

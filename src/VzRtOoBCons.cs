@@ -102,7 +102,7 @@ public override void MarkDirty()
            if ( option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
            // When rn is unset but dn is known, the text after the last slash of dn is used, e.g.
            // dn "a/b/c" gives rn "c".
-           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("status", status);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -141,7 +141,7 @@ public override void MarkDirty()
                         case "rn":
                             // The dn fallback only works if the dn attribute came before rn in the
                             // reply; otherwise dn is still unset here.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

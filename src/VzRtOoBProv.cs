@@ -101,7 +101,7 @@ public override void MarkDirty()
            if ( option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
            // A missing rn is derived from dn by dropping everything up to the last slash, e.g. dn
            // "a/b/c" gives rn "c".
-           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("status", status);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -139,7 +139,7 @@ public override void MarkDirty()
                             break;
                         case "rn":
                             // Only falls back to dn if the dn attribute preceded rn in the reply.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -99,7 +99,7 @@ public override void MarkDirty()
            if ( option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
            // If rn is empty and dn is set, rn is the part of dn after the last slash, e.g. dn
            // "a/b/c" gives "c".
-           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+           if ( option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("status", status);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);
            if ( option == WriteXmlOption.All) w.WriteAttributeString("tDn", tDn);
@@ -138,7 +138,7 @@ public override void MarkDirty()
                         case "rn":
                             // The dn fallback applies only when the dn attribute appeared earlier
                             // than rn.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -166,7 +166,7 @@ namespace Calranex.Aci
 			{
 				// When rn is unset it is taken from the last dn segment, e.g. dn "uni/tn-a/x"
 				// gives rn "x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&  ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&  ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -211,7 +211,7 @@ namespace Calranex.Aci
 					case "rn":
 						// An empty rn is rebuilt from dn only if dn was read earlier in the
 						// attribute order; otherwise the empty value is kept.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

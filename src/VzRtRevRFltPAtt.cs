@@ -164,7 +164,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option)
 			{
 				// A missing rn falls back to the last dn segment, e.g. dn "uni/tn-a/y" gives "y".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&  ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) &&  ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -209,7 +209,7 @@ namespace Calranex.Aci
 					case "rn":
 						// An empty rn is rebuilt from dn only when the dn attribute came earlier;
 						// otherwise the empty value stays.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

@@ -157,7 +157,7 @@ public class VzRtToRemoteCtrct : ManagedObject
             // When rn is empty but dn is set, everything up to the last '/' of dn is dropped. For
             // example, dn "a/b/c" gives rn "c".
             if ((WriteXmlOption.All == option))
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*\/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((WriteXmlOption.All == option))
                 w.WriteAttributeString("status", this.status);
             if ((WriteXmlOption.All == option))
@@ -195,7 +195,7 @@ public class VzRtToRemoteCtrct : ManagedObject
                     case "rn":
                         // The dn fallback works only if the dn attribute came earlier in the
                         // element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*\/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

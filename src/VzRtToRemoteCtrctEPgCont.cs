@@ -176,7 +176,7 @@ namespace Calranex.Aci {
                     if (option == WriteXmlOption.All) {
                             // If rn is empty but dn is known, the text after the last slash of dn
                             // is written. For example, a/b/c gives c.
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                         }
                     if (option == WriteXmlOption.All) {
                             w.WriteAttributeString("status", this.status);
@@ -215,7 +215,7 @@ namespace Calranex.Aci {
                                             // The fallback uses dn only if the dn attribute came
                                             // earlier in the attribute order. Otherwise an empty
                                             // rn stays empty.
-                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                             break;
                                         case "status":
                                             this.status = r.Value;

@@ -173,7 +173,7 @@ namespace Calranex.Aci {
                     if (option == WriteXmlOption.All) {
                             // An empty rn is replaced by the last slash-separated segment of dn
                             // when dn is set. For example, p/q gives q.
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                         }
                     if (option == WriteXmlOption.All) {
                             w.WriteAttributeString("status", this.status);
@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                                         case "rn":
                                             // This can only use a dn that appeared before rn in
                                             // the attribute list.
-                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                             break;
                                         case "status":
                                             this.status = r.Value;

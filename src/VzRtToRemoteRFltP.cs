@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                     if (option == WriteXmlOption.All) {
                             // When rn is empty and dn is present, rn falls back to the part of dn
                             // after its last slash. For example, m/n gives n.
-                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                         }
                     if (option == WriteXmlOption.All) {
                             w.WriteAttributeString("status", this.status);
@@ -210,7 +210,7 @@ namespace Calranex.Aci {
                                         case "rn":
                                             // The dn fallback applies only if dn was read earlier
                                             // in the same attribute list.
-                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                             break;
                                         case "status":
                                             this.status = r.Value;

@@ -568,7 +568,7 @@ namespace Calranex.Aci
                  // When rn is missing, it is taken from dn by removing everything up to and
                  // including the last slash. For example, "uni/tn-t1/brc-c1/subj-web" gives
                  // "subj-web". When both rn and dn are empty, the empty rn is written as it is.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4u) != 0))
             {
@@ -669,7 +669,7 @@ namespace Calranex.Aci
                             // rn is taken from dn only if the dn attribute came earlier on the
                             // element. If rn comes first, dn is still null at that point and the
                             // empty rn is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

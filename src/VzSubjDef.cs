@@ -443,8 +443,7 @@ namespace Calranex.Aci
             {
                  // When rn is missing, it is taken from dn by removing everything up to the last
                  // slash. For example, "uni/tn-t1/ctrct-[a]-subj-[b]" gives "ctrct-[a]-subj-[b]".
-                 // Bracketed parts that contain slashes would be cut at their last inner slash.
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -522,7 +521,7 @@ namespace Calranex.Aci
                         case "rn":
                             // rn is taken from dn only when the dn attribute appeared earlier on
                             // the element. Otherwise an empty rn is kept as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

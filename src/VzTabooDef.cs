@@ -155,7 +155,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("ownerTag", this.ownerTag); }
             // When rn is empty but dn is set, the text after the last slash of dn is used. For
             // example dn "uni/tn-a/tdef-[x]" gives rn "tdef-[x]".
-            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") :this.rn); }
+            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :this.rn); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("status", this.status); }
             // Children are written after all attributes because an XmlWriter cannot add attributes
             // once child content has started.
@@ -207,7 +207,7 @@ namespace Calranex.Aci
                         case   "rn":
                             // Depends on dn already having been read; if the rn attribute comes
                             // before dn, an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") :r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :r.Value;
                             break;
                         case   "status":
                             this.status = r.Value;

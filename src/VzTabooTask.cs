@@ -232,7 +232,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("originMinority", this.originMinority); }
             // With no rn but a dn present, the last path segment of dn is written, e.g.
             // "a/b/vzTabooTask-x" gives "vzTabooTask-x".
-            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") :this.rn); }
+            if (option == WriteXmlOption.All) {  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :this.rn); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("runId", XmlConvert.ToString(this.runId)); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("startTs", this.startTs); }
             if (option == WriteXmlOption.All) {  w.WriteAttributeString("status", this.status); }
@@ -307,7 +307,7 @@ namespace Calranex.Aci
                         case   "rn":
                             // Works only when dn was parsed earlier in attribute order; otherwise
                             // an empty rn remains empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/","") :r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :r.Value;
                             break;
                         case   "runId":
                             // Same parsing rule as fail: a bad or too-large value falls through to

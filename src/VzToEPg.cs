@@ -342,9 +342,8 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) 
             {
                 // When rn was never set but dn was, the written rn is the last path segment of dn:
-                // a dn of "a/b/to-[x]" writes rn "to-[x]". The pattern is greedy, so everything up
-                // to the final slash is removed, including slashes inside brackets.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, (string)"^.*/", (string)"") : this.rn);
+                // a dn of "a/b/to-[x]" writes rn "to-[x]".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, (string)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (string)"") : this.rn);
             }
             if (option == WriteXmlOption.All) 
             {
@@ -444,7 +443,7 @@ namespace Calranex.Aci
                             // An empty rn attribute falls back to the tail of dn, but only if dn
                             // was read earlier in the same element; if rn comes before dn, the
                             // empty value is kept.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, (string)"^.*/", (string)"") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace((string)this.dn, (string)@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", (string)"") : r.Value;
                             break;
                         case "scopeId":
                             this.scopeId = r.Value;

@@ -241,10 +241,9 @@ namespace Calranex.Aci
                 w.WriteAttributeString("pcTag", pcTag);
 
             // When rn is empty but dn is set, the last path segment of dn is written instead. For
-            // example, dn "uni/a/to-[x]" gives rn "to-[x]". The greedy pattern cuts at the last
-            // slash, so a slash inside the brackets would cut there instead.
+            // example, dn "uni/a/to-[x]" gives rn "to-[x]".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("scopeId", scopeId);
@@ -353,7 +352,7 @@ namespace Calranex.Aci
                             // Attributes are read in document order, so the fallback to dn only
                             // works if dn appeared before rn. Otherwise the empty value is stored
                             // as it is.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "scopeId":

@@ -117,7 +117,7 @@ namespace Calranex.Aci
             // Falls back to the text after the last slash in dn when rn is empty. For example,
             // "uni/x/trigCollectionDn-[y]" gives "trigCollectionDn-[y]".
             if(option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if(option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
@@ -167,7 +167,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Deriving rn from dn needs dn to have been read earlier in the same
                             // attribute list.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -174,7 +174,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		// When rn is empty but dn is set, rn is taken as the last path segment of dn. For example,
 		// dn "uni/fabric/swhretp-x" gives rn "swhretp-x". When both are empty, the empty rn is
 		// written as it is.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
 		w.WriteAttributeString("status", this.status);
@@ -233,7 +233,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
 				case "rn":
 					// Attributes are read in document order, so rn can only be derived from dn
 					// when dn came before it. Otherwise the empty value is kept.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;
@@ -449,7 +449,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if (option == WriteXmlOption.All) {
 		// Because a bracketed rn can contain "/", taking the text after the last "/" of dn can
 		// return only the tail inside the brackets rather than the whole rn.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if (option == WriteXmlOption.All) {
 		w.WriteAttributeString("shardId", XmlConvert.ToString(this.shardId));
@@ -508,7 +508,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
 					this.podId = r.Value;
 					break;
 				case "rn":
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "shardId":
 					this.shardId = XmlConvert.ToByte(r.Value);

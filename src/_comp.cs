@@ -450,7 +450,7 @@ public class CompTrnsmtdPktsHist1h : ManagedObject {
     if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
     if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
     if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+    if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
     // Status is the only read-write property in the metadata. Even so, it is written only under
     // the All option, like the rest.
     if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -581,7 +581,7 @@ public class CompTrnsmtdPktsHist1h : ManagedObject {
         // The same fallback applies on load, but it only sees a dn that was read earlier on this
         // element. If the rn attribute comes before dn, or dn is absent, an empty rn stays empty.
         // Attribute order in the input therefore matters for this one field.
-        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         break;
     case "status":
         this.status = r.Value;

@@ -278,7 +278,7 @@ public class AaaRadiusEp : ManagedObject {
 		// When rn is unset but dn is known, the last dn segment is sent as rn; for example, a dn
 		// of "uni/userext/radiusext" yields "radiusext". Without this, a dn-only object would
 		// write an empty rn.
-		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 		}
 		if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1 << 2)) != 0)
 		{
@@ -349,7 +349,7 @@ public class AaaRadiusEp : ManagedObject {
 					// This mirrors the writer: an empty rn attribute falls back to the tail of dn.
 					// It only works if dn was read first, because attributes are handled in
 					// document order.
-					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+					this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

@@ -326,7 +326,7 @@ namespace Calranex.Aci
                 {
                     // With rn empty and dn set, rn is taken from the last part of dn; for example
                     // "a/b/dbgEgrHit" gives "dbgEgrHit".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) 
                 {
@@ -361,7 +361,7 @@ namespace Calranex.Aci
                     case "modTs": modTs = r.Value; break;
                     // This only uses dn if the "dn" attribute came earlier in the element than
                     // "rn".
-                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     // Unknown attributes are kept under an upper-cased name. A duplicate key makes
                     // Add throw, and the same Add in the catch throws again.

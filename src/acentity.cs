@@ -350,7 +350,7 @@ namespace Calranex.Aci
                 {
                     // With rn empty and dn set, rn is taken from the last part of dn; for example
                     // "x/sys/ac" gives "ac".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option == WriteXmlOption.All) 
                 {
@@ -381,7 +381,7 @@ namespace Calranex.Aci
                     case "operSt": operSt = r.Value; break;
                     // The dn fallback works only if the "dn" attribute came before "rn" in the
                     // input.
-                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     // Unknown attributes go into the extra properties under an upper-cased name; a
                     // repeated name throws from Add.

@@ -249,9 +249,8 @@ public class CompatVmmCtrlrVer : ManagedObject
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000002) != 0)
       {
          // When rn is empty but dn is set, rn is taken as everything after the last slash of dn.
-         // For example, dn "uni/x/vmmctrlrver-v1" gives "vmmctrlrver-v1". The regex is greedy, so
-         // only the final segment is kept.
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+         // For example, dn "uni/x/vmmctrlrver-v1" gives "vmmctrlrver-v1".
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
       {
@@ -324,7 +323,7 @@ public class CompatVmmCtrlrVer : ManagedObject
             case "rn":
                // Uses the same dn fallback as WriteXml. It only works if dn came earlier in the
                // attribute order, because otherwise dn is still unset at this point.
-               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                break;
 
             case "status":
@@ -710,7 +709,7 @@ public class ConditionNodePolGrp : ManagedObject
       {
          // Falls back to the last segment of dn. For example, dn "uni/fabric/cnpg-g1" gives
          // "cnpg-g1".
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : rn);
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
       }
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
       {
@@ -788,7 +787,7 @@ public class ConditionNodePolGrp : ManagedObject
             case "rn":
                // The dn fallback only applies if dn has already been read from an earlier
                // attribute.
-               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/","") : r.Value;
+               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                break;
 
             case "status":

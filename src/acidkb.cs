@@ -481,7 +481,7 @@ namespace Calranex.Aci {
                 // object built with only a dn still writes both attributes.
                 w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn)==true)
                             && (string.IsNullOrEmpty(this.dn)==false))
-                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : this.rn));
             }
             if ((((option!=WriteXmlOption.Dirty)
@@ -561,7 +561,7 @@ namespace Calranex.Aci {
                             // too, the empty value is kept.
                             this.rn = (((string.IsNullOrEmpty(r.Value)==true)
                                         && (string.IsNullOrEmpty(this.dn)==false))
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                         : r.Value);
                             break;
                         case "status":
@@ -959,7 +959,7 @@ namespace Calranex.Aci {
                 // Same rn fallback as on load: an unset rn is rebuilt from the last segment of dn.
                 w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn)==true)
                             && (string.IsNullOrEmpty(this.dn)==false))
-                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                            ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : this.rn));
             }
             if ((option==WriteXmlOption.All)) {
@@ -1018,7 +1018,7 @@ namespace Calranex.Aci {
                             // before rn in attribute order.
                             this.rn = (((string.IsNullOrEmpty(r.Value)==true)
                                         && (string.IsNullOrEmpty(this.dn)==false))
-                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "")
+                                        ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                         : r.Value);
                             break;
                         case "status":

@@ -321,7 +321,7 @@ namespace Calranex.Aci
                 {
                     // With rn empty and dn set, rn becomes the last part of dn; for example
                     // "p/q/dbgIngrHit" gives "dbgIngrHit".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 }
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) 
                 {
@@ -354,7 +354,7 @@ namespace Calranex.Aci
                     case "fwdPkts": fwdPkts = System.Xml.XmlConvert.ToUInt64(r.Value); break;
                     case "modTs": modTs = r.Value; break;
                     // Depends on "dn" appearing before "rn" in the element.
-                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+                    case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     // A repeated unknown name makes Add throw, both here and in the catch.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;

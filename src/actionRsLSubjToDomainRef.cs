@@ -249,7 +249,7 @@ namespace Calranex.Aci {
 
 			// When rn is empty but dn is set, the rn is taken as everything after the last slash
 			// of dn; for example "uni/tn-a/rsLSubjToDomainRef" gives "rsLSubjToDomainRef".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 				
 			}
 			if (option == WriteXmlOption.All) {
@@ -363,7 +363,7 @@ namespace Calranex.Aci {
 						// An empty rn attribute is derived from dn only if dn was read first,
 						// because attributes are handled in document order; if rn comes before dn
 						// it stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", ""):r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 						break;
 					case "state":
 						state = r.Value;

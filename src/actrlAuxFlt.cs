@@ -160,7 +160,7 @@ namespace Calranex.Aci
             {
                 // An empty rn is rebuilt from the final dn segment, e.g. dn "sys/actrl/aux/flt-5"
                 // gives "flt-5".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -226,7 +226,7 @@ namespace Calranex.Aci
                         case "rn":
                             // This fallback works only if dn has already been read; the attribute
                             // order decides that.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "ruleIndex":
                             // A value above 65535 or a non-number throws and goes to the catch,

@@ -117,7 +117,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All ) {
 				// When rn is null or empty but dn is set, the last dn segment stands in: "sys/abc"
 				// gives "abc".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All ) {
 				w.WriteAttributeString("status", status);
@@ -167,7 +167,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Depends on dn having come earlier among the attributes; if rn comes
 							// first, an empty rn stays empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break ;
 						case "status":
 							status = r.Value;

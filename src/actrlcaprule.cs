@@ -118,7 +118,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All ) {
 				// An empty rn falls back to the text after the last slash of dn, as in "a/b/c"
 				// giving "c".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All ) {
 				w.WriteAttributeString("scope", scope);
@@ -164,7 +164,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Uses whatever dn holds at this moment, so it only helps when dn
 							// appeared earlier in the attribute order.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break ;
 						case "scope":
 							scope = r.Value;

@@ -465,7 +465,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("repIntvEnd", repIntvEnd); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("repIntvStart", repIntvStart); }
-			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  &&  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn); }
+			if(option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)  &&  !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 			if(option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
 			childWriteXml(w, option);
 			w.WriteEndElement();
@@ -559,7 +559,7 @@ namespace Calranex.Aci {
 							repIntvStart = r.Value;
 						break;
 						case "rn":
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 							status = r.Value;

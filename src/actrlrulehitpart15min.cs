@@ -270,10 +270,10 @@ public class ActrlRuleHitPart15min: ManagedObject {
       if (option == WriteXmlOption.All) w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId));
       if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
       if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
-      // When rn is empty but dn is set, the greedy pattern removes everything up to the last
-      // slash. For example, a dn of "x/y/CDactrlRuleHitPart15min-101" gives the rn
+      // When rn is empty but dn is set, the pattern removes everything up to the last slash.
+      // For example, a dn of "x/y/CDactrlRuleHitPart15min-101" gives the rn
       // "CDactrlRuleHitPart15min-101". A non-empty rn is written unchanged.
-      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+      if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
       // Children are written inside this element before it is closed, so they nest under it in the
       // output.
@@ -396,7 +396,7 @@ public class ActrlRuleHitPart15min: ManagedObject {
                // An empty rn falls back to the tail of dn, but only if the dn attribute came
                // earlier in the element. If rn comes first, dn is still unset here and the empty
                // value is kept as it is.
-               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+               this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                break;
                case "status":
                this.status = r.Value;

@@ -293,7 +293,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", this.modTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", this.monPolDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             // XmlConvert writes the number in culture-invariant form, so the server parses it the
             // same way whatever the client locale is.
             if (option == WriteXmlOption.All) w.WriteAttributeString("secLbl", XmlConvert.ToString(this.secLbl));
@@ -344,7 +344,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute is rebuilt from dn, which only works if dn
                             // came earlier among the attributes. Otherwise rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "secLbl":
                             // A value outside 0 to 65535, or a non-number, throws. The catch below

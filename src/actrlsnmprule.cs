@@ -666,7 +666,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("operStQual", this.operStQual);
             if (option == WriteXmlOption.All) w.WriteAttributeString("prio", this.prio);
             if (option == WriteXmlOption.All) w.WriteAttributeString("qosGrp", this.qosGrp);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("sPcTag", this.sPcTag);
             if (option == WriteXmlOption.All) w.WriteAttributeString("scopeId", this.scopeId);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -759,7 +759,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn attribute is rebuilt from dn, which only works if dn
                             // came earlier among the attributes. Otherwise rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "sPcTag":
                             this.sPcTag = r.Value;

@@ -108,7 +108,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All ) {
 				// Falls back to the last dn segment when rn is null or empty; with both empty, the
 				// empty rn is written as it stands.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All ) {
 				w.WriteAttributeString("status", status);
@@ -152,7 +152,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// Relies on dn being read before rn; otherwise an empty rn is kept
 							// empty.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break ;
 						case "status":
 							status = r.Value;

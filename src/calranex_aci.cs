@@ -104,7 +104,7 @@ override void MarkDirty(){
 }
 			// When rn is empty it is taken from dn by dropping everything up to the last slash.
 			if(option == WriteXmlOption.All) {string tmpRn = String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)
-				? Regex.Replace(this.dn, "^.*/", "") : this.rn; 
+				? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn; 
 				w.WriteAttributeString("rn", tmpRn);
 
 }
@@ -145,7 +145,7 @@ override void MarkDirty(){
    		  		   // This falls back to dn only if dn was read first, so the order of the
    		  		   // attributes affects the result.
    		  		   case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) 
-								? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+								? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	   		     		break;
         		
    		  		   case "status": status = r.Value;
@@ -398,7 +398,7 @@ override void MarkDirty(){
 };if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_OWNERTAG) != 0) { w.WriteAttributeString("ownerTag", this.ownerTag);
 
 };if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0) {string tmpRn = String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)
-				? Regex.Replace(this.dn, "^.*/", "") : this.rn; 
+				? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn; 
 				w.WriteAttributeString("rn", tmpRn);
 
 };if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", this.status);
@@ -458,7 +458,7 @@ override void MarkDirty(){
    		  		   // The fallback to the tail of dn works only if dn came earlier in the attribute
    		  		   // list; if rn comes first, dn is still unset and an empty rn stays empty.
    		  		   case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) 
-								? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+								? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	   		     		break;
         		
    		  		   case "status": status = r.Value;
@@ -636,7 +636,7 @@ override void MarkDirty(){
 
 }
 			if(option == WriteXmlOption.All) {string tmpRn = String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)
-				? Regex.Replace(this.dn, "^.*/", "") : this.rn; 
+				? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn; 
 				w.WriteAttributeString("rn", tmpRn);
 
 }
@@ -674,7 +674,7 @@ override void MarkDirty(){
         		
    		  		   // The fallback to the tail of dn depends on dn being read before rn.
    		  		   case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) 
-								? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+								? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 	   		     		break;
         		
    		  		   case "status": status = r.Value;

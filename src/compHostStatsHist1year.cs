@@ -441,10 +441,10 @@ namespace Calranex.Aci
 			{
 
 				// When rn is unset but dn is known, the written rn is the last segment of dn,
-				// since the greedy pattern strips everything up to the final slash. For example, a
-				// dn of "x/y/HDcompHostStats1year-3" gives "HDcompHostStats1year-3". A dn with no
-				// slash is written unchanged.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+				// since the pattern strips everything up to the final slash. For example, a dn of
+				// "x/y/HDcompHostStats1year-3" gives "HDcompHostStats1year-3". A dn with no slash
+				// is written unchanged.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (WriteXmlOption.All == option)
 			{
@@ -537,7 +537,7 @@ namespace Calranex.Aci
 						// The same fallback as in WriteXml, but it only works if dn has already
 						// been read. Attributes are visited in document order, so if rn comes
 						// before dn, an empty rn stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

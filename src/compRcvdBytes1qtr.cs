@@ -173,9 +173,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
             {
                 // When rn is empty, it is rebuilt from the text after the last slash of dn. The
-                // greedy pattern strips everything up to that slash, so "a/b/CDcompRcvdBytes1qtr"
-                // gives "CDcompRcvdBytes1qtr".
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn );
+                // pattern strips everything up to that slash, so "a/b/CDcompRcvdBytes1qtr" gives
+                // "CDcompRcvdBytes1qtr".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn );
             }
             
             if (option == WriteXmlOption.All)
@@ -288,7 +288,7 @@ namespace Calranex.Aci
                         // A missing or empty rn is derived from dn. This works only if dn came
                         // earlier in the attribute order; if rn comes first, dn is still empty and
                         // rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
                     case "status":

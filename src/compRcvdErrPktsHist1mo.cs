@@ -260,7 +260,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
 			// When rn is empty, it is taken from dn by removing everything up to the last slash;
 			// for example, "a/b/HDcompRcvdErrPkts1mo-3" gives "HDcompRcvdErrPkts1mo-3".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn));
+			if (option == WriteXmlOption.All) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 			
 			// Children are written inside this element, before the end tag, so the nesting matches
@@ -361,7 +361,7 @@ namespace Calranex.Aci {
 		                    // An empty rn value is replaced by the last segment of dn, but only if
 		                    // dn was read earlier in the attribute order; if rn comes before dn,
 		                    // rn stays empty.
-		                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value);
+		                    this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 		                    break;
 		                case "status":
 		                    this.status = r.Value;

@@ -612,7 +612,7 @@ namespace Calranex.Aci
             // dn.
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                                      System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                                      System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             // Children are written inside this element after all attributes, since attributes
@@ -741,11 +741,10 @@ namespace Calranex.Aci
                             // The fallback uses dn only if dn was set earlier, either by an
                             // earlier attribute or a previous load. If rn is empty and comes
                             // before dn in the element, rn stays empty. With dn
-                            // "x/y/CDcompTrnsmtdErrPkts15min", the greedy pattern strips
-                            // everything through the last slash and leaves
-                            // "CDcompTrnsmtdErrPkts15min".
+                            // "x/y/CDcompTrnsmtdErrPkts15min", the pattern strips everything
+                            // through the last slash and leaves "CDcompTrnsmtdErrPkts15min".
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                      System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                      System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

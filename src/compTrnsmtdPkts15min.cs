@@ -550,9 +550,9 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
      if(option == 0)
      {
          // With no rn stored, the rn is derived from dn by deleting everything up to and including
-         // the last slash. The pattern is greedy, so "a/b/c" gives "c". A dn with no slash is
-         // returned unchanged, and if both rn and dn are empty the stored rn is written.
-         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         // the last slash. A dn with no slash is returned unchanged, and if both rn and dn are
+         // empty the stored rn is written.
+         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
      }
      if(option == 0)
      {
@@ -664,7 +664,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             // This fallback relies on dn having been read earlier in the same element. Attributes
             // are visited in document order, so an empty rn that appears before dn is stored as
             // empty. For example, dn "x/y/z" with rn "" gives "z" only if dn comes first.
-            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value; break;
+            case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
             case "status": this.status = r.Value; break;
             case "totalAvg": this.totalAvg = XmlConvert.ToUInt64(r.Value); break;
             case "totalBase": this.totalBase = XmlConvert.ToUInt64(r.Value); break;

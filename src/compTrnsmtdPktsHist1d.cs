@@ -153,7 +153,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
   if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
   // The same fallback as in LoadFromXml applies here: with no rn but a dn, the written rn is the
   // text after the last slash of dn. A stored rn that is not empty is written as it is.
-  if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+  if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
   if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
   if (option == WriteXmlOption.All) w.WriteAttributeString("totalAvg", XmlConvert.ToString(this.totalAvg));
   if (option == WriteXmlOption.All) w.WriteAttributeString("totalCum", XmlConvert.ToString(this.totalCum));
@@ -258,7 +258,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
       // An empty rn falls back to the last path segment of dn. This only works if the dn attribute
       // was read before rn in the same element; otherwise dn is still unset and rn stays empty.
       case "rn":
-        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+        this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
         break;
       case "status":
         this.status = r.Value;

@@ -138,7 +138,7 @@ namespace Calranex.Aci{
             w.WriteAttributeString("name", name);
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
             w.WriteAttributeString("status", status);
@@ -204,7 +204,7 @@ namespace Calranex.Aci{
                 case "rn":
                     // This depends on attribute order. It falls back to dn only if dn was already
                     // read earlier in the element.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 
                 case "status":

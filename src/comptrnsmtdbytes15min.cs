@@ -154,7 +154,7 @@ namespace Calranex.Aci{
             w.WriteAttributeString("repIntvStart", repIntvStart);
             
             if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
@@ -239,7 +239,7 @@ namespace Calranex.Aci{
                 case "rn":
                     // This depends on attribute order. It falls back to dn only if dn was already
                     // read earlier in the element.
-                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 
                 case "status":

@@ -292,7 +292,7 @@ namespace Calranex.Aci {
 				// With no rn but a dn, rn is everything after the last slash of dn. For example,
 				// dn "x/y/HDcompTrnsmtdErrPkts1mo-3" gives "HDcompTrnsmtdErrPkts1mo-3". A dn with
 				// no slash is used whole.
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -425,7 +425,7 @@ namespace Calranex.Aci {
 					case "rn":
 						// The dn fallback only works if the dn attribute was read before rn in the
 						// incoming element. WriteXml emits dn first.
-						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 
 					case "status":

@@ -130,7 +130,7 @@ public class CoopRtMrtr2Leaf : ManagedObject
         {
             // When rn is empty it is taken from dn by stripping everything up to the last slash,
             // e.g. "pod-1/node-101/abc" gives "abc".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^.*/",""):this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
         }
         if (option == WriteXmlOption.All)
         {
@@ -177,7 +177,7 @@ public class CoopRtMrtr2Leaf : ManagedObject
                 case "rn":
                     // Falls back to dn only if the dn attribute came earlier in the element.
                     // Otherwise rn keeps the empty value.
-                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^.*/",""):r.Value;
+                    this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)?Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                     break;
                 case "status":
                     this.status = r.Value;

@@ -1012,7 +1012,7 @@ using Calranex.Aci;
 			if (option == WriteXmlOption.All) {
 				// This uses the same fallback as loading: an empty rn is replaced by the last
 				// segment of dn, so the written element always carries a name when dn is set.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -1161,7 +1161,7 @@ using Calranex.Aci;
 							// the last slash. For example, a dn of "x/y/HDcoppAllow1mo-3" gives
 							// "HDcoppAllow1mo-3". This only works if dn has already been read, so
 							// it depends on the dn attribute coming before rn in the element.
-							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : r.Value;
+							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
 							break;
 						case "status":
 							this.status = r.Value;

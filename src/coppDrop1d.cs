@@ -365,7 +365,7 @@ namespace Calranex.Aci
                 // This uses the same derivation as the reader. An empty or null rn is written as
                 // the text after the last slash of dn, so "a/b/c" writes rn="c". When both rn and
                 // dn are empty, rn is written as it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -556,12 +556,11 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // The rn value is derived from dn only when rn arrives empty and dn is
-                            // already set. The greedy pattern removes everything up to and
-                            // including the last slash, so a dn of "a/b/c" gives an rn of "c".
-                            // This depends on attribute order: if rn comes before dn in the
-                            // element, the dn used here is whatever the object held before the
-                            // load began.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            // already set. The pattern removes everything up to and including the
+                            // last slash, so a dn of "a/b/c" gives an rn of "c". This depends on
+                            // attribute order: if rn comes before dn in the element, the dn used
+                            // here is whatever the object held before the load began.
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             // Status is taken as given, with no check against its created,

@@ -322,7 +322,7 @@ public override void WriteXml(System.Xml.XmlWriter w, string localName, WriteXml
   w.WriteAttributeString("repIntvStart",repIntvStart);
   }
   if (option==WriteXmlOption.All) {
-  w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^.*/",""):rn);
+  w.WriteAttributeString("rn",(string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
   }
   if (option==WriteXmlOption.All) {
   w.WriteAttributeString("status",status);
@@ -460,7 +460,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
        // "topology/pod-1/HDcoppAllow1h-3" gives "HDcoppAllow1h-3". This works only when dn appears
        // before rn among the attributes; if rn comes first, dn is still unset and the empty value
        // is kept.
-       rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^.*/","") : r.Value;
+       rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
       break;
     case "status":
        status = r.Value;

@@ -190,7 +190,7 @@ namespace Calranex.Aci
 				// An empty rn falls back to the last path segment of dn. For example, a dn of
 				// "ac/fsmSt/nSt-5" gives "nSt-5".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)
-					? Regex.Replace(dn, @"^.*/", "")
+					? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 					: this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SNDTM) != 0)
@@ -265,7 +265,7 @@ namespace Calranex.Aci
 							// This depends on dn already having been read, so it only helps when
 							// dn comes before rn in the element.
 							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-								? Regex.Replace(dn, @"^.*/", "")
+								? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 								: r.Value;
 							break;
 

@@ -191,7 +191,7 @@ namespace Calranex.Aci
 				// When rn is empty, the last segment of dn is used. For example, a dn of
 				// "ac/fsmSt" gives "fsmSt".
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)
-					? Regex.Replace(dn, @"^.*/", "")
+					? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 					: this.rn);
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_st) != 0)
@@ -264,7 +264,7 @@ namespace Calranex.Aci
 							// The fallback to dn only works if dn appeared earlier among the
 							// attributes.
 							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-								? Regex.Replace(dn, @"^.*/", "")
+								? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
 								: r.Value;
 							break;
 

@@ -372,7 +372,7 @@ namespace Calranex.Aci
             // last slash of dn. For example, "uni/x/acAnyToEp-r1" gives "acAnyToEp-r1".
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 2) != 0)
             {
-            		w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            		w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             // Bit 2 gates the status attribute, which the StatusMeta pattern allows to be a comma
@@ -492,7 +492,7 @@ namespace Calranex.Aci
                         // If rn is present but empty, it is derived from dn the same way as on
                         // write. This only works if dn was read earlier in the attribute order;
                         // otherwise the empty value is kept.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                         case "status":

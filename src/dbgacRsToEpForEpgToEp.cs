@@ -213,7 +213,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("rType", rType);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2u) != 0))
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) ) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) ) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("state", state);
 			if (option == WriteXmlOption.All)
@@ -281,7 +281,7 @@ namespace Calranex.Aci
                             // the element; otherwise dn is still unset and the empty value is
                             // kept.
                             rn = (string.IsNullOrEmpty(r.Value)) && (!string.IsNullOrEmpty(dn))
-                                     ? Regex.Replace(dn, "^.*/", "")
+                                     ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                      : r.Value;
                             break;
                         case "state":

@@ -608,7 +608,7 @@ public class DbgexpCoreP : ManagedObject {
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & ((1U << 1))) != 0)) {
             // When rn is empty but dn is known, the written rn is the last path segment of dn. For
             // example, a dn of "uni/fabric/coreexp-default" gives an rn of "coreexp-default".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("seqNum", seqNum);
@@ -688,7 +688,7 @@ public class DbgexpCoreP : ManagedObject {
                   case "rn":
                       // This takes its fallback from dn only if dn was read earlier in the same
                       // element. If the rn attribute comes before dn, an empty rn stays empty.
-                      rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                      rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                       break;
                   case "seqNum":
                       seqNum = r.Value;

@@ -185,7 +185,7 @@ namespace Calranex.Aci
 			{
 				// With no rn but a dn, rn is the last path segment of dn: dn "a/b/corenode-101"
 				// yields rn "corenode-101".
-				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x4U) != 0))
 			{
@@ -262,7 +262,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The rn fallback uses dn only if dn came earlier among the
 							// attributes; if rn comes first, an empty rn stays empty.
-							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -213,7 +213,7 @@ public class DbgexpRtResTechSupP : ManagedObject {
             {
             // When rn is empty but dn is set, the text after the last slash of dn is used; for
             // example "a/b/rtfabricResTechSupP-[x]" gives "rtfabricResTechSupP-[x]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
 
@@ -271,7 +271,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                 case "rn":
                     // This depends on dn having been read before rn; if rn comes first and is
                     // empty, dn is still unset and the empty value is kept.
-                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value); ;
+                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); ;
                     break;
                 case "status":
                     this.status = r.Value;

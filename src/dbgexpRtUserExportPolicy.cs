@@ -203,7 +203,7 @@ public class DbgexpRtUserExportPolicy : ManagedObject {
             {
             // An empty rn is derived from the last segment of dn, for example
             // "p/rtUserExportPolicy" gives "rtUserExportPolicy".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
 
@@ -260,7 +260,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                     break;
                 case "rn":
                     // The dn fallback only works if dn appeared earlier in the attribute order.
-                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value); ;
+                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); ;
                     break;
                 case "status":
                     this.status = r.Value;

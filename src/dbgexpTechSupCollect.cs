@@ -364,7 +364,7 @@ public class DbgexpTechSupCollect : ManagedObject {
             {
             // An empty rn falls back to the last dn segment, for example "x/tsc-[a]" gives
             // "tsc-[a]".
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
 
 
@@ -440,7 +440,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                     break;
                 case "rn":
                     // The dn fallback only applies when dn came earlier in the attribute order.
-                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value); ;
+                    this.rn= ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value); ;
                     break;
                 case "status":
                     this.status = r.Value;

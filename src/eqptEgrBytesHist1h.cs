@@ -927,7 +927,7 @@ namespace Calranex.Aci
 				// The same rn rule applies when writing. When rn is empty but dn is known, the
 				// written rn is the last path segment of dn, so the output always carries an rn
 				// when a dn exists.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn); 
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
 			}
 			if ( option == WriteXmlOption.All ) {
 				w.WriteAttributeString("status", status);
@@ -1133,7 +1133,7 @@ namespace Calranex.Aci
 							break;
 						}
 						case "rn": {
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, "^.*/", ""):r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						}
 						case "status": {

@@ -457,7 +457,7 @@ namespace Calranex.Aci
             // The same fallback as in loading: an empty rn is written as the last segment of dn,
             // so the output carries an rn even when only dn was set.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
@@ -614,7 +614,7 @@ namespace Calranex.Aci
                      // When rn is empty but dn was already read, rn is taken as the text after the
                      // last slash of dn, e.g. dn "a/b/c" gives rn "c". This only works if dn came
                      // earlier among the attributes; if rn comes first the empty value is kept.
-                     rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                     rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                      break;
                  case "status":
                      this.status = r.Value;

@@ -142,7 +142,7 @@ if (option == WriteXmlOption.All) w.WriteAttributeString("rdSt", rdSt);
 if (option == WriteXmlOption.All) w.WriteAttributeString("rev", rev);
 // The same rn derivation as on load, applied at write time, so a card read without an rn attribute
 // still writes one when dn is set.
-if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 if (option == WriteXmlOption.All) w.WriteAttributeString("ser", ser);
 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 if (option == WriteXmlOption.All) w.WriteAttributeString("swCId", XmlConvert.ToString(swCId));
@@ -185,7 +185,7 @@ case "rev": rev = r.Value; break;
 // An empty rn is derived from dn by dropping everything up to the last slash, for example
 // "a/b/extchc-1" gives "extchc-1"; this only works when dn was read earlier in the attribute
 // order, otherwise the empty value is kept.
-case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 case "ser": ser = r.Value; break;
 case "status": status = r.Value; break;
 case "swCId": swCId = XmlConvert.ToUInt32(r.Value); break;

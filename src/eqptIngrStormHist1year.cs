@@ -345,7 +345,7 @@ namespace Calranex.Aci
             if (option == Calranex.Aci.WriteXmlOption.All) {
                 // An empty rn is written as the last segment of dn, using the same rule as in
                 // LoadFromXml. When rn is set, or dn is empty, rn is written unchanged.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == Calranex.Aci.WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -451,12 +451,12 @@ namespace Calranex.Aci
                             break;
                         case "rn":
                             // If rn is empty but dn is already set, rn becomes the last path
-                            // segment of dn. The greedy pattern removes everything up to the final
-                            // slash, so a dn of "x/y/HDeqptIngrStorm1year-3" gives
+                            // segment of dn. The pattern removes everything up to the final slash,
+                            // so a dn of "x/y/HDeqptIngrStorm1year-3" gives
                             // "HDeqptIngrStorm1year-3". This only works when the dn attribute
                             // comes before rn in the element. Otherwise dn is still unset here and
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -263,7 +263,7 @@ namespace Calranex.Aci
             {
                 // Same fallback as on load: with rn empty and dn set, everything up to the last
                 // slash in dn is dropped.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All))
             {
@@ -340,7 +340,7 @@ namespace Calranex.Aci
                             // An empty rn is rebuilt from the last dn segment, for example dn
                             // "sys/eqptcapacity/CDx" gives "CDx". This works only if dn came
                             // before rn among the attributes; otherwise the empty value is stored.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -104,9 +104,8 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", repIntvStart);
             // When rn was never set but dn was, rn is derived from dn's last path segment, e.g. dn
             // "sys/eqptcapacity/HDeqptcapacityMcastEntry1h-3" gives rn
-            // "HDeqptcapacityMcastEntry1h-3"; the greedy pattern strips everything up to the final
-            // slash.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            // "HDeqptcapacityMcastEntry1h-3"; the pattern strips everything up to the final slash.
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 
             childWriteXml(w, option);
@@ -173,7 +172,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // An empty rn attribute falls back to the tail of dn, but only if dn was
                         // read earlier in the same element; if rn comes before dn, rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "status":
                         this.status = r.Value;

@@ -120,7 +120,7 @@ namespace Calranex.Aci
 	        if (option == WriteXmlOption.All) {w.WriteAttributeString("repIntvStart", repIntvStart);}
 	        // Same fallback as when reading: an empty rn is written as the text after the last
 	        // slash of dn, and stays empty when dn is empty too.
-	        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, "^.*/", "")) : rn);}
+	        if (option == WriteXmlOption.All) {w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);}
 	        if (option == WriteXmlOption.All) {w.WriteAttributeString("status", status);}
 	        // Children are written inside this element, before the end tag.
 	        childWriteXml(w, option);
@@ -186,7 +186,7 @@ namespace Calranex.Aci
 		                // was read earlier in the attribute order; for dn
 		                // "sys/eqptcapacity/HDeqptcapacityPolEntry1d-3" it becomes
 		                // "HDeqptcapacityPolEntry1d-3".
-		                rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, "^.*/", "")) : r.Value;
+		                rn = string.IsNullOrEmpty(r.Value) ? (string.IsNullOrEmpty(dn) ? r.Value : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : r.Value;
 		                break;
 	                case "status":
 		                status = r.Value;

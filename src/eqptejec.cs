@@ -299,7 +299,7 @@ namespace Calranex.Aci
                 String rnVal = this.rn;
                 if (String.IsNullOrEmpty(rnVal) && !String.IsNullOrEmpty(this.dn))
                 {
-                    rnVal = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+                    rnVal = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 w.WriteAttributeString("rn", rnVal);
             }
@@ -367,7 +367,7 @@ namespace Calranex.Aci
                             this.rn = r.Value;
                             if (!String.IsNullOrEmpty(this.dn) && String.IsNullOrEmpty(this.rn))
                             {
-                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             break;
                         case "ser":

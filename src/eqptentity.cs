@@ -207,7 +207,7 @@ namespace Calranex.Aci
                 String rnVal = this.rn;
                 if (String.IsNullOrEmpty(rnVal) && !String.IsNullOrEmpty(this.dn))
                 {
-                    rnVal = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+                    rnVal = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 w.WriteAttributeString("rn", rnVal);
             }
@@ -256,7 +256,7 @@ namespace Calranex.Aci
                             this.rn = r.Value;
                             if (!String.IsNullOrEmpty(this.dn) && String.IsNullOrEmpty(this.rn))
                             {
-                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "");
+                                this.rn = System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                             }
                             break;
                         case "status":

@@ -528,7 +528,7 @@ namespace Calranex.Aci {
                 // written instead, so the output carries an rn even when only dn was loaded. When
                 // both are empty, the empty rn is written as it is.
                 string xmlOut = string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)
-                    ? Regex.Replace(dn, @"^.*/", "")
+                    ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                     : rn;
 
                 w.WriteAttributeString("rn", xmlOut);
@@ -711,7 +711,7 @@ namespace Calranex.Aci {
                             // are handled in document order. If rn comes first, dn is still unset
                             // and rn stays empty.
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)
-                                ? Regex.Replace(dn, @"^.*/", "")
+                                ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                 : r.Value;
                             break;
                         case "status":

@@ -314,7 +314,7 @@ namespace Calranex.Aci {
 		  if (option == WriteXmlOption.All)
 		     w.WriteAttributeString("repIntvStart", repIntvStart);
 		  if (option == WriteXmlOption.All)
-		     w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+		     w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		  if (option == WriteXmlOption.All)
 		     w.WriteAttributeString("status", status);
 		  if (option == WriteXmlOption.All)
@@ -409,7 +409,7 @@ namespace Calranex.Aci {
 		            // When the incoming rn is empty, it is taken as the last path segment of dn,
 		            // so "a/b/c" gives "c". This only works if the dn attribute was read earlier
 		            // in the same element, since attributes are handled in document order.
-		            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+		            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 		            break;
 		        case "status":
 		            status = r.Value;

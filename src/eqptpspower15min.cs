@@ -295,7 +295,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is set, rn is taken from dn by greedily removing
                 // everything up to and including the last slash. For example, dn "a/b/c" gives rn
                 // "c". The rn field itself is not updated here.
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -486,7 +486,7 @@ namespace Calranex.Aci {
                             // The fallback from dn uses whatever dn holds at this moment. It only
                             // works if the dn attribute came before rn in the element. If rn comes
                             // first and is empty, rn stays empty.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""): r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         }
                         catch {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);

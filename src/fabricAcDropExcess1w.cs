@@ -355,7 +355,7 @@ namespace Calranex.Aci {
 			// When rn was never set, it is derived from dn by stripping everything up to the last
 			// '/', so dn "a/b/c" is written as rn="c". If dn is also null or empty, rn is written
 			// as it stands.
-			if (option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			if (option == 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == 0) w.WriteAttributeString("status", status);
 			// Children are written inside this element after all attributes, using the same
 			// option. The end tag follows them.
@@ -542,7 +542,7 @@ namespace Calranex.Aci {
 						// gives rn "c". This only works if dn was read earlier on the same
 						// element. The writer emits dn before rn, so its own output loads back
 						// correctly. If rn comes first and is empty, it stays empty.
-						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						status = r.Value;

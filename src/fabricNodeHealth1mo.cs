@@ -114,7 +114,7 @@ namespace Calranex.Aci {
                 // of dn, e.g. "topology/pod-1/node-101/HDfabricNodeHealth1mo" gives
                 // "HDfabricNodeHealth1mo". A dn with no slash is written whole.
                 if (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn)) {
-                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""));
+                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
                 } else {
                     w.WriteAttributeString("rn", this.rn);
                 }
@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                             // An empty rn attribute falls back to the tail of dn, but only if dn
                             // was read earlier in this attribute loop; if rn comes before dn in
                             // the element, rn stays empty.
-                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                         case "status": 
                             status = r.Value;

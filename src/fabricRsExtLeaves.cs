@@ -126,9 +126,8 @@ public class FabricRsExtLeaves : ManagedObject {
 		}
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) {
 			// With no rn but a dn, everything up to the last slash is stripped; a dn of
-			// "a/b/rsextLeaves-[x]" gives "rsextLeaves-[x]". A dn whose target itself holds a
-			// slash is cut inside the brackets.
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			// "a/b/rsextLeaves-[x]" gives "rsextLeaves-[x]".
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("state", state);
@@ -187,7 +186,7 @@ public class FabricRsExtLeaves : ManagedObject {
 				case "rType": rType = r.Value; break;
 				// The empty-rn fallback uses dn only if the dn attribute came earlier in the
 				// element, since attributes are read in document order.
-				case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "state": state = r.Value; break;
 				case "stateQual": stateQual = r.Value; break;
 				case "status": status = r.Value; break;

@@ -110,7 +110,7 @@ public class FabricRsFabFw : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// With no rn but a dn, the text after the last slash of dn becomes rn; a dn of
 			// "uni/fabric/rsfabFw-[x]" gives "rsfabFw-[x]".
-			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("state", state);
@@ -154,7 +154,7 @@ public class FabricRsFabFw : ManagedObject {
 				case "modTs": modTs = r.Value; break;
 				case "rType": rType = r.Value; break;
 				// The empty-rn fallback uses dn only if dn was read earlier in attribute order.
-				case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value; break;
+				case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 				case "state": state = r.Value; break;
 				case "stateQual": stateQual = r.Value; break;
 				case "status": status = r.Value; break;

@@ -156,7 +156,7 @@ namespace Calranex.Aci
           {
               // If rn is empty, it is rebuilt as the last dn segment. Example: dn
               // "a/b/rtlePortPGrp-[t]" gives rn "rtlePortPGrp-[t]".
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
           }
           if (option == WriteXmlOption.All)
           {
@@ -202,7 +202,7 @@ namespace Calranex.Aci
                     case "rn":
                        // rn falls back to the dn's last segment only if dn has already been read.
                        // That depends on dn coming earlier in the attribute order.
-                       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                     case "status":
                        this.status = r.Value;

@@ -152,7 +152,7 @@ namespace Calranex.Aci
           {
               // An empty rn is derived from dn's last segment. Example: dn
               // "p/q/rtleqptLsAttLink-[t]" gives "rtleqptLsAttLink-[t]".
-              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+              w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
           }
           if (option == WriteXmlOption.All)
           {
@@ -197,7 +197,7 @@ namespace Calranex.Aci
                        break;
                     case "rn":
                        // The dn fallback only works if the dn attribute was read before rn.
-                       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                       this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                     case "status":
                        this.status = r.Value;

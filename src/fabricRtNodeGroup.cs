@@ -121,7 +121,7 @@ namespace Calranex.Aci {
                 // When rn is null or empty, it is taken from dn by dropping everything up to the
                 // last slash. For example, dn "a/b/c" gives rn "c". If dn is also empty, rn is
                 // written as is.
-                w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", ( string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ( option == WriteXmlOption.All ) {
                 w.WriteAttributeString("status", this.status);
@@ -165,7 +165,7 @@ namespace Calranex.Aci {
                     case "rn":
                         // Same fallback as in WriteXml: an empty rn is taken from the text after
                         // the last slash of dn, if dn has already been read.
-                        this.rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -297,8 +297,8 @@ namespace Calranex.Aci {
 			}
 			if (WriteXmlOption.All == option) {
 				// The same dn-based fallback applies on write, so an object loaded without rn
-				// still emits one. The greedy pattern strips everything up to the last slash.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				// still emits one. The pattern strips everything up to the last slash.
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (WriteXmlOption.All == option) {
 				w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -378,7 +378,7 @@ namespace Calranex.Aci {
 				        		// "a/b/firmwareSourceTask-7" gives "firmwareSourceTask-7". This
 				        		// only works if the dn attribute was read earlier in the same
 				        		// element.
-				        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+				        		this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 				        		break;
 				        	case "runId":
 				        		this.runId = XmlConvert.ToUInt32(r.Value);

@@ -196,9 +196,9 @@ public class FrmwrkReliableDeliveryResp : ManagedObject {
             w.WriteAttributeString("name", name);
         }
         if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 1u << 1) != 0)) {
-            // When rn is empty but dn is set, rn is derived from dn. The greedy pattern drops
+            // When rn is empty but dn is set, rn is derived from dn. The pattern drops
             // everything through the last slash, so "uni/tn-A/resp-[x]" gives "resp-[x]".
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) == true && string.IsNullOrEmpty(dn) == false ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u << 2) != 0) {
             w.WriteAttributeString("status", status);
@@ -256,7 +256,7 @@ public class FrmwrkReliableDeliveryResp : ManagedObject {
                 case "rn":
                     // Uses dn only if the dn attribute came before rn. Otherwise dn is still unset
                     // and the empty value is kept.
-                    this.rn = (string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    this.rn = (string.IsNullOrEmpty(r.Value) == true && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 case "status":
                     this.status = r.Value; 

@@ -182,7 +182,7 @@ namespace Calranex.Aci
                         w.WriteAttributeString("name", name);
                     // When rn is empty, the text after the last '/' in dn is written instead.
                     if (option == WriteXmlOption.All)
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                     if (option == WriteXmlOption.All)
                         w.WriteAttributeString("status", status);
             childWriteXml(w,option);
@@ -226,7 +226,7 @@ namespace Calranex.Aci
                             // An empty rn falls back to the dn's last path segment, for example
                             // "uni/x/domcont" gives "domcont". This needs "dn" to have been read
                             // earlier in the attribute order.
-                            this.rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn= string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)  ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status=r.Value;

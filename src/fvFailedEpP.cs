@@ -128,7 +128,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
             // When rn is empty but dn is set, the rn written is the last dn segment. For example,
             // a dn of "uni/epp/failedepp/failed-[k1]" writes rn "failed-[k1]".
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+            if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("skipCount", XmlConvert.ToString(this.skipCount)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("status", this.status); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("try", XmlConvert.ToString(this.@try)); }
@@ -167,7 +167,7 @@ namespace Calranex.Aci
                             // The dn fallback only takes effect when dn comes before rn in the
                             // attribute order. Otherwise dn is still empty at this point and rn
                             // stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "skipCount":
                             // A skipCount outside 0 to 255, or one that is not a number, throws

@@ -138,7 +138,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPathEpDef", "fvPathEpDe
                 // When rn is empty but dn is set, the written rn is the dn's last segment. For
                 // example, "uni/a/b" writes "b". When both are empty, rn is written as it stands.
                 if (WriteXmlOption.All == option)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn);
                 if (WriteXmlOption.All == option)
                     w.WriteAttributeString("status", this.status);
                 // Children are written inside this element, after its attributes, using the same
@@ -198,7 +198,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPathEpDef", "fvPathEpDe
                         // An empty rn is rebuilt from the dn by removing everything up to and
                         // including the last slash. For example, "uni/tn-a/x-b" becomes "x-b". If
                         // dn is still empty at this point, the empty value is kept.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;
@@ -337,7 +337,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDef", "fvPndgAny
                 if (WriteXmlOption.All == option)
                     w.WriteAttributeString("requestorDn", this.requestorDn);
                 if (WriteXmlOption.All == option)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn);
                 if (WriteXmlOption.All == option)
                     w.WriteAttributeString("status", this.status);
                 if (WriteXmlOption.All == option)
@@ -376,7 +376,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDef", "fvPndgAny
                     case "rn":
                         // The rn fallback depends on "dn" having appeared before "rn" among the
                         // attributes.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;
@@ -494,7 +494,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDefCont", "fvPnd
                 // The same rn fallback applies: an empty rn is taken from the last segment of the
                 // dn.
                 if (WriteXmlOption.All == option)
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : this.rn);
                 if (WriteXmlOption.All == option)
                     w.WriteAttributeString("status", this.status);
                 childWriteXml(w,option);
@@ -531,7 +531,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDefCont", "fvPnd
                     case "rn":
                         // The rn fallback depends on "dn" having appeared before "rn" on the
                         // element.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^.*/", "")  : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

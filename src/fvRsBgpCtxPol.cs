@@ -171,7 +171,7 @@ using System.Xml;
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)0x2) != 0) {
 				// When rn is empty but dn is known, rn becomes the last dn segment; for
 				// "a/b/rsbgpCtxPol" that gives "rsbgpCtxPol".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", state);
@@ -248,7 +248,7 @@ using System.Xml;
 					case "rn":
 						// Relies on dn coming before rn in the attribute order; if rn comes first
 						// and is empty, it stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

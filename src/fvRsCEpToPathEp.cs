@@ -138,7 +138,7 @@ using System.Xml;
 			if (option == WriteXmlOption.All) {
 				// An empty rn falls back to the text after the last slash of dn, as in
 				// LoadFromXml.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("state", state);
@@ -195,7 +195,7 @@ using System.Xml;
 					case "rn":
 						// Works only when dn was read earlier in the same element; otherwise an
 						// empty rn stays empty.
-						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+						rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "state":
 						state = r.Value;

@@ -76,7 +76,7 @@ public class FvRtToRemoteBDHolder : ManagedObject
 		if (option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
 		// An empty rn is rebuilt from the last dn segment, e.g. dn "uni/tn-a/x-[b]" gives rn
 		// "x-[b]".
-		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tCl", tCl);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tDn", tDn);
@@ -102,7 +102,7 @@ public class FvRtToRemoteBDHolder : ManagedObject
 					case "modTs": { modTs = r.Value; break; } 
 					// Depends on dn having been read first; if rn comes before dn in the document,
 					// the fallback finds no dn and keeps the empty value.
-					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value; break; } 
+					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break; } 
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 

@@ -65,7 +65,7 @@ public class FvRtToRemoteConnInstrPol : ManagedObject
 		if (option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
 		// Falls back to the text after the last '/' of dn when rn is empty; if both are empty the
 		// empty rn is written.
-		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tCl", tCl);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tDn", tDn);
@@ -90,7 +90,7 @@ public class FvRtToRemoteConnInstrPol : ManagedObject
 					case "lcOwn": { lcOwn = r.Value; break; } 
 					case "modTs": { modTs = r.Value; break; } 
 					// Only dn values seen earlier in the attribute order can fill an empty rn.
-					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value; break; } 
+					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break; } 
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 

@@ -73,7 +73,7 @@ public class FvRtToRemoteCtxDef : ManagedObject
 		if (option == WriteXmlOption.All)w.WriteAttributeString("modTs", modTs);
 		// Empty rn is derived from dn, e.g. dn "uni/tn-a/ctx-b/rttoRemoteCtxDef-[x]" gives
 		// "rttoRemoteCtxDef-[x]".
-		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):rn);
+		if (option == WriteXmlOption.All)w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tCl", tCl);
 		if (option == WriteXmlOption.All)w.WriteAttributeString("tDn", tDn);
@@ -98,7 +98,7 @@ public class FvRtToRemoteCtxDef : ManagedObject
 					case "lcOwn": { lcOwn = r.Value; break; } 
 					case "modTs": { modTs = r.Value; break; } 
 					// The dn fallback only works when dn appears earlier among the attributes.
-					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""):r.Value; break; } 
+					case "rn": { rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value; break; } 
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 

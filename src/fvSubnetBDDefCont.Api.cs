@@ -289,9 +289,8 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the rn attribute falls back to everything after
                 // the last slash of dn; for example, a dn of "uni/tn-a/subnetBddefDn-[x]" gives
-                // "subnetBddefDn-[x]". A dn whose last segment itself holds a slash inside
-                // brackets would lose the part before that slash.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+                // "subnetBddefDn-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (WriteXmlOption.All == option)
             {
@@ -363,7 +362,7 @@ namespace Calranex.Aci
                                 // An empty rn attribute is derived from dn, but only from a dn
                                 // attribute that came earlier in the same element; if rn comes
                                 // before dn, rn stays empty.
-                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
 

@@ -169,7 +169,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
  // Same dn-to-rn derivation as on load, so output always carries an rn when dn is known.
  if (option == WriteXmlOption.All) w.WriteAttributeString("rn", 
      (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?
-       System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):rn);
+       System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
  if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
   childWriteXml(w, option);
  w.WriteEndElement();
@@ -205,7 +205,7 @@ while(r.MoveToNextAttribute()) {
       break;
     case "rn":
       rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? 
-      System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", ""):r.Value;
+      System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
       break;
     case "status":
       status = r.Value;

@@ -434,7 +434,7 @@ using System.Text.RegularExpressions;
                     // Writes the same rn that LoadFromXml would derive. When rn is empty and dn is
                     // set, the text after the last '/' in dn is used, for example
                     // "uni/x/fvEPgTask-EpP" gives "fvEPgTask-EpP".
-                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : rn);
+                    w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
                 }
             if (option == WriteXmlOption.All)
             {
@@ -535,7 +535,7 @@ using System.Text.RegularExpressions;
                             // "uni/tn-a/fvEPgTask-EpP" gives "fvEPgTask-EpP". This works only if
                             // dn came earlier in the attribute order, since dn is read from the
                             // field as it stands at this point.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/","") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "runId":
                             this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -273,7 +273,7 @@ namespace Calranex.Aci {
                    // for "uni/epp/instp-[x]" that gives "instp-[x]". Note that dn itself is
                    // written raw just above, and a null rn with a null dn is passed through
                    // unchanged.
-                   w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn)); }
+                   w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn)); }
             if (option==WriteXmlOption.All) {
                    w.WriteAttributeString("scopeId", scopeId); }
             if (option==WriteXmlOption.All) {
@@ -368,7 +368,7 @@ namespace Calranex.Aci {
                         // The rn fallback reads dn as already loaded, so it only applies when the
                         // dn attribute came earlier in the element; an empty rn read before dn
                         // stays empty.
-                        this.rn=((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                        this.rn=((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                   case "scopeId":
                         this.scopeId=r.Value;

@@ -474,7 +474,7 @@ namespace Calranex.Aci
                 // is written as rn, so an object loaded without rn still writes one. With both
                 // empty, the empty rn is written as is.
                 if(string.IsNullOrEmpty(this.rn ) && !string.IsNullOrEmpty(this.dn)){
-                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/",""));  
+                    w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""));  
                 }else{
                     w.WriteAttributeString("rn", this.rn);  
                 }
@@ -574,7 +574,7 @@ namespace Calranex.Aci
                             // dn was read first; attributes arrive in document order, so dn after
                             // rn leaves rn empty. Example: dn "uni/fv/fvnsVxlanInstDefTask-x"
                             // gives rn "fvnsVxlanInstDefTask-x".
-                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,"^.*/","") : r.Value;
+                            this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -323,9 +323,8 @@ namespace Calranex.Aci
                     {
                         // When rn is unset but dn is known, the relative name is the text after
                         // the last slash of dn. For example a dn of "uni/tn-a/fvRtDestEpgTask-x"
-                        // gives "fvRtDestEpgTask-x". The regex is greedy, so only the last segment
-                        // is kept.
-                        w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                        // gives "fvRtDestEpgTask-x".
+                        w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
                     }
                     if (option == WriteXmlOption.All)
@@ -424,7 +423,7 @@ namespace Calranex.Aci
                                 // The rn fallback only works if dn has already been read, which
                                 // holds only when the reply lists dn before rn. Otherwise an empty
                                 // rn stays empty.
-                                this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value.ToString();
+                                this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value.ToString();
                                 break;
                             case "runId":
                                 this.runId =  System.Xml.XmlConvert.ToUInt32(r.Value);

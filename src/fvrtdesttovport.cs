@@ -141,7 +141,7 @@ namespace Calranex.Aci
                     {
                         // An unset rn falls back to the last path segment of dn. For example
                         // "a/b/rtspanDestToVPort-[x]" gives "rtspanDestToVPort-[x]".
-                        w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+                        w.WriteAttributeString("rn",  string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 
                     }
                     if (option == WriteXmlOption.All)
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                                 break;
                             case "rn":
                                 // This fallback depends on dn appearing before rn in the reply.
-                                this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value.ToString();
+                                this.rn =  string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value.ToString();
                                 break;
                             case "status":
                                 this.status = r.Value.ToString();

@@ -157,7 +157,7 @@ namespace Calranex.Aci {
 				// When rn is empty it falls back to the dn text after the last '/'. For example,
 				// dn "uni/tn-a/ap-b" gives rn "ap-b". When dn is also empty, the empty rn is
 				// written as it is.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
   			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -200,7 +200,7 @@ namespace Calranex.Aci {
 					        // The fallback reads dn, so it only works when the dn attribute comes
 					        // before rn in the reply. If the order is reversed and rn is empty, rn
 					        // stays empty.
-					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					        break;
 			            case "status":
   	                        status = r.Value;
@@ -522,7 +522,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
 				// This uses the same rn fallback as in FvRtFromEp. For example, dn "uni/tn-a/x"
 				// gives "x".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
   			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -559,7 +559,7 @@ namespace Calranex.Aci {
 					        break;
 			            case "rn":
 					        // This fallback needs the dn attribute to come before rn in the reply.
-					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					        break;
 			            case "status":
   	                        status = r.Value;
@@ -853,7 +853,7 @@ namespace Calranex.Aci {
 			}
             if (option == WriteXmlOption.All) {
 				// When rn is empty, this falls back to the last '/'-separated segment of dn.
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
   			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", status);
@@ -890,7 +890,7 @@ namespace Calranex.Aci {
 					        break;
 			            case "rn":
 					        // This fallback needs the dn attribute to come before rn in the reply.
-					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+					        rn = string.IsNullOrEmpty(r.Value)&&!string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					        break;
 			            case "status":
   	                        status = r.Value;

@@ -188,7 +188,7 @@ namespace Calranex.Aci
             // When rn is unset but dn is known, rn is the last path segment of dn:
             // "topology/x/udwp-[a]" gives "udwp-[a]".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("shardId", System.Xml.XmlConvert.ToString(this.shardId));
             if (option == WriteXmlOption.All)
@@ -248,7 +248,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Deriving rn from dn works only if dn came earlier among the
                             // attributes; otherwise an empty rn stays empty.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "shardId":
                             this.shardId = System.Xml.XmlConvert.ToByte(r.Value);

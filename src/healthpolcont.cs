@@ -226,7 +226,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) 
                     && !string.IsNullOrEmpty(this.dn) 
-                        ? Regex.Replace(this.dn, @"^.*/", "")
+                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : this.rn);
             }
             
@@ -292,7 +292,7 @@ namespace Calranex.Aci
                             // If rn is empty, it comes from dn only when dn was read earlier in
                             // the attribute order; otherwise the empty value is kept.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) 
-                                ? Regex.Replace(this.dn, @"^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value;
                             break;
                         case "status":

@@ -322,7 +322,7 @@ namespace Calranex.Aci
                 // written.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) 
                     && !string.IsNullOrEmpty(this.dn) 
-                        ? Regex.Replace(this.dn, @"^.*/", "")
+                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                             : this.rn);
             }
             
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                             // Uses dn only if the dn attribute came earlier than rn in the
                             // element.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) 
-                                ? Regex.Replace(this.dn, @"^.*/", "")
+                                ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value;
                             break;
                         case "severity":

@@ -320,7 +320,7 @@ namespace Calranex.Aci
              if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
              // If rn is unset but dn is known, rn becomes the text after the last '/', for example
              // "sys/icmpv6/inst" gives "inst".
-             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
              if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
 
@@ -383,7 +383,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Only derives rn from dn if "dn" was already read on this element. If
                             // rn comes before dn in the XML, an empty rn stays empty.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -286,7 +286,7 @@ namespace Calranex.Aci
              if (option == WriteXmlOption.All) w.WriteAttributeString("operErr", this.operErr);
              // A missing rn is taken from the last dn segment, for example "sys/icmpv6/inst" gives
              // "inst".
-             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
              if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
 
@@ -342,7 +342,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on "dn" appearing before "rn" on the element. Otherwise
                             // this.dn is still empty and nothing is derived.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

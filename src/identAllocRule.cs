@@ -240,7 +240,7 @@ namespace Calranex.Aci
              if (option == WriteXmlOption.All) w.WriteAttributeString("name", this.name);
              // An empty rn is filled from the text after the last '/' of dn, for example
              // "uni/alloc" gives "alloc".
-             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
              if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
 
 
@@ -288,7 +288,7 @@ namespace Calranex.Aci
                         case "rn":
                             // The rn fallback works only if "dn" was already read from this
                             // element.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
 
                         case "status":

@@ -394,7 +394,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("originMinority", this.originMinority);
             // When rn is missing it is taken from the text after the last slash of dn; for dn
             // "a/identConsumerTask-7" this writes "identConsumerTask-7".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
             if (option == WriteXmlOption.All) w.WriteAttributeString("startTs", this.startTs);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
@@ -480,7 +480,7 @@ namespace Calranex.Aci
                         case "rn":
                             // If rn arrives empty it is rebuilt from dn, but only when dn came
                             // earlier in the attribute order.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                         case "runId":
                             this.runId = XmlConvert.ToUInt32(r.Value);

@@ -367,7 +367,7 @@ namespace Calranex.Aci
                // When rn is empty but dn is set, the written rn is the text after the last slash
                // of dn, for example "a/b/infraRsFuncToEpgTask-x" gives "infraRsFuncToEpgTask-x".
                // The field itself is not changed by this.
-               w.WriteAttributeString(InfraRsFuncToEpgTask.XmlConst.Rn, (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+               w.WriteAttributeString(InfraRsFuncToEpgTask.XmlConst.Rn, (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
 
             if ( option == WriteXmlOption.All ) {
@@ -460,7 +460,7 @@ namespace Calranex.Aci
                        // An empty rn attribute falls back to the last segment of dn, so rn is only
                        // derived when dn was read earlier in the attribute order; if rn comes
                        // first and dn is still null, the empty value is kept as is.
-                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                       this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                        break;
                     case InfraRsFuncToEpgTask.XmlConst.RunId:
                        this.runId = System.Xml.XmlConvert.ToUInt32(r.Value);

@@ -152,7 +152,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0))) {
                 // When rn is unset it is derived from dn in the same way as in LoadFromXml, so dn
                 // "x/y/z" is written as rn "z".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -226,7 +226,7 @@ namespace Calranex.Aci {
                             // including the last slash. For example, dn "a/b/c" gives rn "c". This
                             // relies on dn being read earlier in the same element; if rn comes
                             // first or dn is absent, the empty value is kept.
-                            rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;
@@ -570,7 +570,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rType", rType);
             }
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2) != 0))) {
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn));
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("state", state);
@@ -635,7 +635,7 @@ namespace Calranex.Aci {
                             rType = r.Value;
                             break;
                         case "rn":
-                            rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value);
+                            rn = (String.IsNullOrEmpty(r.Value) && (!String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "state":
                             state = r.Value;

@@ -210,7 +210,7 @@ namespace Calranex.Aci
         
         if (option == WriteXmlOption.All)
         {
-            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         
         if (option == WriteXmlOption.All)
@@ -294,7 +294,7 @@ namespace Calranex.Aci
                     this.rType = r.Value;
                     break;
                     case "rn":
-                    this.rn = String.IsNullOrEmpty (r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                    this.rn = String.IsNullOrEmpty (r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                     case "state":
                     this.state = r.Value;

@@ -289,7 +289,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // rn is derived from dn the same way on output. An object that holds only a dn
                 // still writes a usable rn, and the stored rn field is not changed.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,"^.*/",""):this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):this.rn);
             }
 
             if (option == WriteXmlOption.All) {
@@ -418,7 +418,7 @@ namespace Calranex.Aci
                             // "HDisisTreeCalcNodeStats5min-3". This works only if the dn attribute
                             // came before rn in the element. Otherwise dn is still unset here and
                             // the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,"^.*/",""):r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):r.Value;
                            break;
                         case "spineCountAvg": 
                             this.spineCountAvg = XmlConvert.ToUInt32(r.Value);

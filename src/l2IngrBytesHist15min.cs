@@ -1094,7 +1094,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All)
                    w.WriteAttributeString("repIntvStart", repIntvStart);
                 if (option == WriteXmlOption.All)
-                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                   w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 if (option == WriteXmlOption.All)
                    w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All)
@@ -1249,7 +1249,7 @@ namespace Calranex.Aci
                             // depends on dn already being read; attribute order decides this, and
                             // if rn comes before dn the empty value is kept. For example, dn
                             // "a/b/HDl2IngrBytes15min-3" gives rn "HDl2IngrBytes15min-3".
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status": 
                             this.status = r.Value;

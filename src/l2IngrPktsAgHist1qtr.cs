@@ -371,12 +371,10 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty)
             {
                 // When rn is empty but dn is set, rn is derived from dn by removing everything up
-                // to and including the last slash. The pattern ^.* is greedy, so for a dn of
-                // "a/b/HDl2IngrPktsAg1qtr-3" the written rn is "HDl2IngrPktsAg1qtr-3". A dn with
-                // no slash is written unchanged. When both are empty, the empty rn is written as
-                // is.
+                // to and including the last slash. A dn with no slash is written unchanged. When
+                // both are empty, the empty rn is written as is.
                 if (option == WriteXmlOption.All)
-                    w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                    w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option != WriteXmlOption.Dirty)
             {
@@ -550,7 +548,7 @@ namespace Calranex.Aci
                         // attribute was read earlier in this loop. Attributes are handled in
                         // document order, so if rn is empty and comes before dn, dn is still unset
                         // and the empty value is kept.
-                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : (r.Value);
+                        rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : (r.Value);
                         break;
 
                     case "status":

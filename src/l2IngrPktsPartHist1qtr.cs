@@ -1039,7 +1039,7 @@ namespace Calranex.Aci{
                 // set, the text after the final slash of dn is written. For example, the dn
                 // "a/b/HDl2IngrPktsPart1qtr-3-node-101" writes the rn
                 // "HDl2IngrPktsPart1qtr-3-node-101".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") :rn );
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :rn );
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -1246,7 +1246,7 @@ namespace Calranex.Aci{
                     // An empty or missing rn is rebuilt from whatever follows the last slash in
                     // dn. This only works if dn was read earlier in the attribute walk; XML does
                     // not fix attribute order, so an rn seen before dn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") :r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !(string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :r.Value;
                     break;
                 
                 case "status":

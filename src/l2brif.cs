@@ -215,7 +215,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty but dn is set, the RN is taken as the text after the last slash
                 // of dn, e.g. "sys/br-[5]" gives "br-[5]".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option == WriteXmlOption.All)
@@ -269,7 +269,7 @@ namespace Calranex.Aci
                             case "rn":
                             // Same fallback as in WriteXml. It only works if the dn attribute came
                             // earlier in the element, because dn is still unset otherwise.
-                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                             case "status":
                             status = r.Value;

@@ -792,7 +792,7 @@ namespace Calranex.Aci {
             if ((option != Calranex.Aci.WriteXmlOption.Dirty)) {
                 // Writing uses the same rule as loading: an empty rn with a non-empty dn is
                 // emitted as the last segment of dn, so "x/y/z" is written as rn="z".
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option != Calranex.Aci.WriteXmlOption.Dirty)) {
                 w.WriteAttributeString("status", this.status);
@@ -1035,7 +1035,7 @@ namespace Calranex.Aci {
                             // including the last slash, so "a/b/c" gives "c". This works only if
                             // the dn attribute came before rn in the element; otherwise dn is
                             // still unset here and the empty value is kept.
-                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
 
                         case "status":

@@ -114,10 +114,10 @@ namespace Calranex.Aci {
                  w.WriteAttributeString("modTs", modTs); 
             }
             if (option == WriteXmlOption.All) {
-                 // When rn is unset, it is derived from the last segment of dn. The greedy pattern
-                 // strips everything up to the final slash, so "a/b/rtresL2InstPol" gives
+                 // When rn is unset, it is derived from the last segment of dn. The pattern strips
+                 // everything up to the final slash, so "a/b/rtresL2InstPol" gives
                  // "rtresL2InstPol".
-                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn); 
+                 w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
             }
             if (option == WriteXmlOption.All) {
                  w.WriteAttributeString("status", status); 
@@ -155,7 +155,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // rn is derived from dn only if dn came earlier in the attribute
                             // order. Otherwise an empty rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                 // When rn is empty but dn is known, rn is taken as the text after the last slash
                 // of dn. For example, "uni/tn-a/out-b/rtfvBDToOut-[x]" gives "rtfvBDToOut-[x]". A
                 // dn with no slash is written unchanged.
-                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : this.rn));
+                w.WriteAttributeString("rn", (((string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("status", this.status);
@@ -147,7 +147,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // An empty rn is filled from dn only if dn has already been read. If
                             // the rn attribute comes before dn, it stays empty.
-                            this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, "^.*/", "") : r.Value);
+                            this.rn = (((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn))) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                             break;
                         case "status":
                             this.status = r.Value;

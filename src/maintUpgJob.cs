@@ -311,7 +311,7 @@ namespace Calranex.Aci {
 			if(option == WriteXmlOption.All) w.WriteAttributeString("polName", polName);
 			// An empty rn is rebuilt from the text after the final slash of dn, matching the rule
 			// used when loading, so the written element always carries an rn when dn is known.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("scheduler", scheduler);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("startDate", startDate);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
@@ -370,7 +370,7 @@ private static Dictionary<string, int> kel = GenInit0();
 						// segment of dn, e.g. "topology/pod-1/upgjob" gives "upgjob". This only
 						// works if dn appears before rn in the attribute order, since attributes
 						// are handled in document order.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "scheduler": scheduler = r.Value; break;
 						case "startDate": startDate = r.Value; break;
 						case "status": status = r.Value; break;
@@ -522,7 +522,7 @@ private static Dictionary<string, int> kel = GenInit0();
 			if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
 			// As for the job, an empty rn is derived from the last segment of dn.
-			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+			if(option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("status", status);
 			if(option == WriteXmlOption.All) w.WriteAttributeString("upgradeStatus", upgradeStatus);
 			childWriteXml(w, option);
@@ -558,7 +558,7 @@ private static Dictionary<string, int> kem = GenInit1();
 						case "modTs": modTs = r.Value; break;
 						case "monPolDn": monPolDn = r.Value; break;
 						// Depends on dn having been read earlier in the attribute order.
-						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+						case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
 						case "upgradeStatus": upgradeStatus = r.Value; break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;							

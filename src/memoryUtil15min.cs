@@ -411,7 +411,7 @@ namespace Calranex.Aci
             {w.WriteAttributeString("repIntvStart", this.repIntvStart);
             }
             if(option == WriteXmlOption.All)
-            {w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            {w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if(option == WriteXmlOption.All)
             {w.WriteAttributeString("status", this.status);
@@ -515,7 +515,7 @@ namespace Calranex.Aci
                                     	// after the last slash. This works only if dn was read
                                     	// first; if dn comes later in the element, rn stays blank.
                                     	// For example, a dn of "a/b/c" gives the rn "c".
-                                    	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    	this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                     break;
                                 case "status":
                                     	this.status = r.Value;

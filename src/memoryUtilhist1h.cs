@@ -370,7 +370,7 @@ public class MemoryUtilHist1h : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			// The same fallback applies on output: when rn is empty and dn is set, the text after
 			// the last '/' in dn is written. The field itself is left unchanged.
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("status", status);
@@ -462,7 +462,7 @@ public class MemoryUtilHist1h : ManagedObject {
 					// works only if dn came earlier in the attribute order. For example, dn
 					// "a/b/HDmemoryUtil1h-3" with rn "" gives "HDmemoryUtil1h-3". If rn comes
 					// first, dn is still unset and the empty value is kept.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "status":
 					this.status = r.Value;

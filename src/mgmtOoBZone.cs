@@ -69,7 +69,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME)!=0) w.WriteAttributeString("name", name);
             // When rn is empty but dn is set, the last path segment of dn is written instead, so
             // "a/b/oobzone" gives "oobzone"; a dn without a slash is written whole.
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN)!=0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN)!=0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS)!=0) w.WriteAttributeString("status", status);
             if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY)!=0) {
@@ -95,7 +95,7 @@ namespace Calranex.Aci {
                         case "name": name = r.Value; break;
                         // An empty rn attribute is derived from dn only when dn has already been
                         // read, so it depends on dn coming earlier in attribute order.
-                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value; break;
+                        case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": status = r.Value; break;
                         case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
                         // Unknown attributes are stored with the first letter upper-cased, and

@@ -282,7 +282,7 @@ namespace Calranex.Aci
             // For example, "uni/x/epToEpRslt-[a]-to-[b]-e-f" gives "epToEpRslt-[a]-to-[b]-e-f".
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ?
-                    Regex.Replace(dn, @"^.*/", "") : rn);
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("rxP", XmlConvert.ToString(rxP));
@@ -387,7 +387,7 @@ namespace Calranex.Aci
                             // Falling back to dn works only if dn came earlier in the same
                             // element. If rn arrives first and is empty, rn stays empty.
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ?
-                                 Regex.Replace(dn, @"^.*/", "") :
+                                 Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :
                                  r.Value;
                             break;
                         case "rxP":

@@ -161,7 +161,7 @@ namespace Calranex.Aci
 			{
 			  // When rn is empty but dn is set, rn is taken as the part of dn after its last
 			  // slash, e.g. dn "a/b/rtpolMonPolRef-[x]" gives "rtpolMonPolRef-[x]".
-			  w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn);
+			  w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option == WriteXmlOption.All)
 			{
@@ -207,7 +207,7 @@ namespace Calranex.Aci
 						case "rn":
 						// Attributes arrive in document order, so this fallback to dn works only
 						// when dn came before an empty rn.
-						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+						this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 						case "status":
 						this.status = r.Value;

@@ -408,7 +408,7 @@ namespace Calranex.Aci
                 // When no rn is set but a dn is, the rn is taken from everything after the last
                 // '/' in the dn. For example, "sys/monitor/session-s1" gives "session-s1". A dn
                 // without any '/' is used whole.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -505,7 +505,7 @@ namespace Calranex.Aci
                                 // The fallback uses this.dn, so it only works when the dn
                                 // attribute came before rn in the element. If rn comes first, an
                                 // empty rn stays empty.
-                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                                this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             }
                         case "spanCfgFailedBmp":

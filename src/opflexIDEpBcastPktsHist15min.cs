@@ -437,7 +437,7 @@ namespace Calranex.Aci {
 			// everything up to and including the last slash. For example, a dn of
 			// "a/b/HDopflexIDEpBcastPkts15min-3" is written as "HDopflexIDEpBcastPkts15min-3". If
 			// both are empty, rn is written unchanged.
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); }
+			if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rxAvg", System.Xml.XmlConvert.ToString(this.rxAvg)); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rxCum", System.Xml.XmlConvert.ToString(this.rxCum)); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("rxMax", System.Xml.XmlConvert.ToString(this.rxMax)); }
@@ -539,7 +539,7 @@ namespace Calranex.Aci {
 								// works if the dn attribute was read earlier in this loop. If rn
 								// comes before dn in the element, an empty rn stays empty, because
 								// this.dn is not yet set.
-								this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+								this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 								break;
 							}
 							

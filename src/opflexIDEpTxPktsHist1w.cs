@@ -592,10 +592,10 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvEnd", this.repIntvEnd);
             if (option == WriteXmlOption.All) w.WriteAttributeString("repIntvStart", this.repIntvStart);
             // If rn is unset but dn is known, the relative name is taken as everything after the
-            // last '/' of dn. The greedy pattern strips up to the final slash, so
+            // last '/' of dn. The pattern strips up to the final slash, so
             // "a/b/HDopflexIDEpTxPkts1w-3" gives "HDopflexIDEpTxPkts1w-3". A dn without any slash
             // is written unchanged.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+            if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("ucastAvg", XmlConvert.ToString(this.ucastAvg));
             if (option == WriteXmlOption.All) w.WriteAttributeString("ucastCum", XmlConvert.ToString(this.ucastCum));
@@ -775,7 +775,7 @@ namespace Calranex.Aci {
                         // This falls back to the last segment of dn only if dn has already been
                         // read. Attributes are visited in document order, so if rn comes before
                         // dn, dn is still unset and an empty rn stays empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
 
                     case "status":

@@ -197,7 +197,7 @@ public class OspfIfStats : ManagedObject
 			if (option == WriteXmlOption.All) {
 				// When rn is empty but dn is set, everything up to the last slash is removed, so a
 				// dn of "a/b/ifstats" yields rn "ifstats".
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("status", this.status);
@@ -253,7 +253,7 @@ public class OspfIfStats : ManagedObject
 		case "rn":
 			// The dn fallback works only if dn came earlier in the attribute order; if rn comes
 			// first, an empty rn stays empty.
-			this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value;
+			this.rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 			break;
 		case "status":
 			this.status = r.Value;

@@ -567,7 +567,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (System.UInt32)2) != 0)) { 
 				// If rn is empty but dn is set, rn is taken from the part of dn after its last
 				// slash. For example, dn "uni/tn-a/ospfCtxP-x" gives rn "ospfCtxP-x".
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^.*/", "") : rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (System.UInt32)FLD_MASK0_SPFHOLDINTVL) != 0)) { 
 				w.WriteAttributeString("spfHoldIntvl", spfHoldIntvl);
@@ -662,7 +662,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// The dn fallback works only if the dn attribute came before rn in the
 							// element. Otherwise dn is still unset at this point.
-							rn =  (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+							rn =  (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "spfHoldIntvl":
 							spfHoldIntvl = r.Value;

@@ -144,7 +144,7 @@ public partial class PkiCertReq : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("req", req);
         // When rn is empty but dn is set, the last path segment of dn is used, so dn "a/b/certreq"
         // gives rn "certreq".
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : rn);
+        if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATE) != 0) w.WriteAttributeString("state", state);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SUBJNAME) != 0) w.WriteAttributeString("subjName", subjName);
@@ -209,7 +209,7 @@ public partial class PkiCertReq : ManagedObject
                     case "rn":
                         // Derives rn from dn only if dn arrived in an earlier attribute; if rn
                         // comes first, an empty rn stays empty.
-                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/", "") : r.Value;
+                        rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         state = r.Value;

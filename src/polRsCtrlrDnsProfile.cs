@@ -263,7 +263,7 @@ namespace Calranex.Aci
             {
                 // When rn is empty it is taken from dn by dropping everything up to the last
                 // slash; with dn "a/b/c" the written rn is "c".
-                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if( option == WriteXmlOption.All)
             {
@@ -338,7 +338,7 @@ namespace Calranex.Aci
                     // An empty rn is rebuilt from dn only if dn came earlier in the same element;
                     // if rn comes first it stays empty.
                     if(String.IsNullOrEmpty(r.Value) && ! string.IsNullOrEmpty(this.dn))
-                        this.rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                        this.rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                     else
                         this.rn = r.Value;
                     break;

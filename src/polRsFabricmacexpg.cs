@@ -151,7 +151,7 @@ public class PolRsFabricmacexpg : ManagedObject {
 		if (default(WriteXmlOption) == option) {
 			// When rn is empty but dn is known, rn becomes the last dn segment: dn "uni/a/rsx"
 			// gives rn "rsx".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (default(WriteXmlOption) == option) {
 			w.WriteAttributeString("state", state);
@@ -219,7 +219,7 @@ public class PolRsFabricmacexpg : ManagedObject {
 				case "rn":
 					// Same rn fallback as on write; it only works if dn came earlier in the
 					// attribute order, otherwise dn is still unset here.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -125,7 +125,7 @@ public class PolRsFirmware : ManagedObject {
 		if (default(WriteXmlOption) == option) {
 			// An empty rn is taken from the text after the last slash of dn, e.g.
 			// "uni/fw/rsfirmware" gives "rsfirmware".
-			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		}
 		if (default(WriteXmlOption) == option) {
 			w.WriteAttributeString("state", state);
@@ -178,7 +178,7 @@ public class PolRsFirmware : ManagedObject {
 				case "rn":
 					// Depends on dn having been read first among the attributes; otherwise rn
 					// stays empty.
-					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+					rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 					break;
 				case "state":
 					state = r.Value;

@@ -266,7 +266,7 @@ StatusMeta,
       if (option == WriteXmlOption.All) {
         // The same dn-based fallback as in LoadFromXml, so a record with only a dn still writes a
         // usable rn.
-        w.WriteAttributeString("rn",         string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+        w.WriteAttributeString("rn",         string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       }
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("status",         status);
@@ -352,7 +352,7 @@ StatusMeta,
                   // so "x/y/HDprocCPU1mo-3" gives "HDprocCPU1mo-3". This works only if dn was read
                   // earlier in the attribute order. If rn comes first, dn is still unset and rn
                   // stays empty.
-                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
               break;
 
             case "status":

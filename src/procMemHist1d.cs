@@ -222,7 +222,7 @@ dirtyMask0 = FLD_MASK0;
         // When rn is empty but dn is set, the written rn is dn with everything up to the last
         // slash stripped, e.g. "a/b/HDprocMem1d-3" gives "HDprocMem1d-3". With both empty, rn is
         // written as is.
-        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : rn);
+        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
     }
 
 
@@ -306,7 +306,7 @@ dirtyMask0 = FLD_MASK0;
       case "rn":
         // An empty rn falls back to the last path segment of dn, so this only works when dn was
         // read earlier; attribute order decides it, and if rn precedes dn the empty value is kept.
-        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,"^.*/","") : reader.Value;
+        this.rn = string.IsNullOrEmpty(reader.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : reader.Value;
         break;
 
       case "status":

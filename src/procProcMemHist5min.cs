@@ -299,7 +299,7 @@ namespace Calranex.Aci
                 // This uses the same fallback as on load. An empty rn with a known dn is written
                 // as the text after the last slash of dn. An empty rn with an empty dn is written
                 // unchanged.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)
             {
@@ -426,7 +426,7 @@ namespace Calranex.Aci
                             // works when dn comes before rn in the attribute order, because dn is
                             // read in the same pass. If rn is empty and dn has not been read yet,
                             // rn stays empty.
-                            rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                            rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                                
                         case "status":

@@ -309,7 +309,7 @@ using System.ComponentModel.DataAnnotations;
                 // When rn is empty but dn is known, the last path segment of dn is used instead.
                 // For example, a dn of "a/b/buffer" gives an rn of "buffer".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? 
-                    Regex.Replace(dn, @"^.*/", "") : rn);
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
@@ -399,7 +399,7 @@ using System.ComponentModel.DataAnnotations;
                  case "rn":
                     // The dn fallback only works if dn was read earlier in the attribute order;
                     // otherwise an empty rn stays empty.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 
                  case "status":

@@ -417,7 +417,7 @@ using System.ComponentModel.DataAnnotations;
                 // When rn is empty but dn is known, the last path segment of dn is used. For
                 // example, a dn of "x/class-level1" gives an rn of "class-level1".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? 
-                    Regex.Replace(dn, @"^.*/", "") : rn);
+                    Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) != 0)
@@ -516,7 +516,7 @@ using System.ComponentModel.DataAnnotations;
                  case "rn":
                     // The dn fallback only applies if dn appeared before rn in the attribute
                     // order.
-                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                    rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     break;
                 
                  case "status":

@@ -190,9 +190,8 @@ namespace Calranex.Aci
             }
             if (0 == option) {
                 // An unset rn falls back to dn after its last slash. For example,
-                // "a/b/rtl2DscpRuleAtt-[x]" gives "rtl2DscpRuleAtt-[x]". A target DN with slashes
-                // inside the brackets would be cut.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                // "a/b/rtl2DscpRuleAtt-[x]" gives "rtl2DscpRuleAtt-[x]".
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (0 == option)
             {
@@ -241,7 +240,7 @@ namespace Calranex.Aci
                         break;
                     case "rn":
                         // The dn fallback works only if the dn attribute appears before rn.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ?  Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             if (((WriteXmlOption.All == option))) {
                 // When rn is empty but dn is set, rn is derived as the text after the last slash.
                 // For example, "sys/rpm" gives "rpm".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (((WriteXmlOption.All == option))) {
@@ -328,7 +328,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // Falls back to deriving rn from dn only if dn came earlier among the
                             // attributes. Otherwise the empty value is kept.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

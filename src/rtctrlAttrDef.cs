@@ -228,7 +228,7 @@ namespace Calranex.Aci {
             if (((WriteXmlOption.All == option))) {
                 // An empty rn is replaced by the last dn segment, for example "a/b/attr" gives
                 // "attr".
-                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
             if (((WriteXmlOption.All == option))) {
@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                         case "rn":
                             // rn is derived from dn only if the dn attribute was read earlier in
                             // the same element.
-                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             status = r.Value;

@@ -102,7 +102,7 @@ namespace Calranex.Aci
 			if(option == default(WriteXmlOption))
 				w.WriteAttributeString("modTs", this.modTs);
 			if(option == default(WriteXmlOption))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == default(WriteXmlOption))
 				w.WriteAttributeString("status", this.status);
 			if(option == default(WriteXmlOption))
@@ -142,7 +142,7 @@ namespace Calranex.Aci
 						case "rn":
 							// The dn-based fallback only applies if dn was read before rn;
 							// otherwise the empty rn stays.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

@@ -99,7 +99,7 @@ namespace Calranex.Aci
 			if(option == default(WriteXmlOption))
 				w.WriteAttributeString("modTs", this.modTs);
 			if(option == default(WriteXmlOption))
-				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : this.rn);
+				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if(option == default(WriteXmlOption))
 				w.WriteAttributeString("status", this.status);
 			if(option == default(WriteXmlOption))
@@ -139,7 +139,7 @@ namespace Calranex.Aci
 						case "rn":
 							// Rebuilding rn from dn needs dn to have appeared earlier among the
 							// attributes.
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/", "") : r.Value);
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
 							break;
 						case "status":
 							this.status = r.Value;

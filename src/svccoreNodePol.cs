@@ -259,11 +259,10 @@ namespace Calranex.Aci {
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_RN) != 0))) {
-                // When rn is empty but dn is set, rn is everything after the last slash of dn,
-                // because the pattern is greedy. For example, dn "uni/x/nodeCore-n1" gives rn
-                // "nodeCore-n1".
+                // When rn is empty but dn is set, rn is everything after the last slash of dn.
+                // For example, dn "uni/x/nodeCore-n1" gives rn "nodeCore-n1".
                 w.WriteAttributeString("rn", ((string.IsNullOrEmpty(this.rn) == true) 
-                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                                && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0))) {
@@ -344,7 +343,7 @@ namespace Calranex.Aci {
                         // that came earlier on this element. If rn is read first, this.dn still
                         // holds whatever it held before the load.
                         this.rn = ((string.IsNullOrEmpty(r.Value) == true) 
-                                    && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                                    && (string.IsNullOrEmpty(this.dn) == false)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

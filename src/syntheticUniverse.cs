@@ -104,7 +104,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 1 << 1) != 0)) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, "^.*/", "")  : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : rn);
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 1 << 2) != 0)) {
                 w.WriteAttributeString("status", status);
@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                       case "rn": 
                         // The derivation uses dn only if the dn attribute came earlier in the
                         // element. If rn comes first, an empty rn stays empty.
-                        rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, "^.*/", "")  : r.Value; break;
+                        rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value; break;
                       case "status": 
                         status = r.Value; break;
                       case "uid": 

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
             // When rn is empty, it is derived from the last segment of dn. For example, dn
             // "uni/synthuni/policy-p1" gives rn "policy-p1".
             if (writeOption != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2) !=0))
-            _xmlWriter.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):rn);
+            _xmlWriter.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             if (writeOption != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4) !=0))
                 _xmlWriter.WriteAttributeString("status", status);
 
@@ -242,7 +242,7 @@ namespace Calranex.Aci {
                     case "rn":
                        // If rn arrives after dn, an empty rn is filled from dn. If rn comes first,
                        // dn is still unset and the empty value is kept.
-                       rn = String.IsNullOrEmpty(_xmlReader.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", ""):_xmlReader.Value;                        break;
+                       rn = String.IsNullOrEmpty(_xmlReader.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):_xmlReader.Value;                        break;
 
                     case "status":
                         status = _xmlReader.Value;

@@ -201,7 +201,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 // Falls back to the last dn segment when rn is empty. For example, dn
                 // "sys/x/backup" gives "backup".
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, "^.*/", "")  : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", status);
@@ -245,7 +245,7 @@ namespace Calranex.Aci {
                       case "rn": 
                         // Depends on attribute order. dn must already have been read for the
                         // fallback to apply.
-                        rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, "^.*/", "")  : r.Value; break;
+                        rn = string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : r.Value; break;
                       case "status": 
                         status = r.Value; break;
                       case "user": 

@@ -172,7 +172,7 @@ public class TrigRsTriggerable : ManagedObject {
             // An empty rn is derived from the last dn segment, e.g. dn "a/b/rsTriggerable" gives
             // rn "rsTriggerable"; a dn with no slash is used whole.
             if (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) {
-                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", ""));
+                w.WriteAttributeString("rn", System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             }
             else {
                 w.WriteAttributeString("rn", rn);
@@ -249,7 +249,7 @@ public class TrigRsTriggerable : ManagedObject {
                 // Deriving rn depends on dn having been read already, so it works only when dn
                 // comes before rn in the element.
                 if (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) {
-                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "");
+                    rn = System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "");
                 }
                 else {
                     rn = r.Value;

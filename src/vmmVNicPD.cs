@@ -91,9 +91,9 @@ namespace Calranex.Aci{
             }
             if (option == WriteXmlOption.All){
                 // When rn is null or empty but dn is set, the text after the last slash of dn is
-                // written instead, e.g. dn "uni/x/vnic-eth0" gives rn "vnic-eth0". The greedy
-                // pattern strips through the final slash only.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn);
+                // written instead, e.g. dn "uni/x/vnic-eth0" gives rn "vnic-eth0". The pattern
+                // strips through the final slash only.
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("status", this.status);
@@ -134,7 +134,7 @@ namespace Calranex.Aci{
                             // An empty rn attribute falls back to the last dn segment, but only if
                             // dn was read earlier in the attribute list; if rn comes first, dn is
                             // still unset and the empty value is kept.
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status":
                             this.status = r.Value;

@@ -111,7 +111,7 @@ namespace Calranex.Aci {
 				// Same fallback as on load: with rn null or empty and dn set, the last segment
 				// after the final slash is written. If both are empty, rn itself (possibly null)
 				// is written as is.
-				w.WriteAttributeString("rn", (rn == null || rn.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (rn == null || rn.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -157,7 +157,7 @@ namespace Calranex.Aci {
 							// instead; dn must be read first, so this only works when the dn
 							// attribute precedes rn in the element. Example: dn "uni/a/funcImage"
 							// with rn "" stores rn "funcImage".
-							rn = (r.Value == null || r.Value.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (r.Value == null || r.Value.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;
@@ -411,7 +411,7 @@ namespace Calranex.Aci {
 				{
 				// Same rn fallback as VnsMImage: an empty rn is derived from the segment after
 				// dn's last slash, so "x/y/mParam-k" gives "mParam-k".
-				w.WriteAttributeString("rn", (rn == null || rn.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, "^.*/", "") : rn);
+				w.WriteAttributeString("rn", (rn == null || rn.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 				}
 				if (option == WriteXmlOption.All)
 				{
@@ -478,7 +478,7 @@ namespace Calranex.Aci {
 						case "rn":
 							// dn must already be set when rn is read for the fallback to apply; an
 							// rn attribute that precedes dn is stored unchanged.
-							rn = (r.Value == null || r.Value.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+							rn = (r.Value == null || r.Value.Length == 0) && (dn != null && dn.Length != 0) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						case "status":
 							status = r.Value;

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
            // When rn is empty but dn is set, the last path segment of dn is written as rn, e.g. dn
            // "a/b/c" gives rn "c".
            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u)
-               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+               w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
            if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
                w.WriteAttributeString("status", status);
            if (option == WriteXmlOption.All)
@@ -215,7 +215,7 @@ namespace Calranex.Aci {
                        // This case relies on dn appearing before rn in the attribute order; if rn
                        // comes first and is empty, rn stays empty.
                        case "rn":
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                            break;
                        case "status": status = r.Value; break;
                        case "uid": uid = XmlConvert.ToUInt16(r.Value); break;

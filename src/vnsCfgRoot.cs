@@ -139,7 +139,7 @@ WriteXml(w, "vnsCfgRoot", option);
              if (option == WriteXmlOption.All) {
                  // When rn is unset it is taken from the last segment of dn, e.g. dn
                  // "uni/x/cfgRoot-device" gives rn "cfgRoot-device".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
              }
 
             if (option == WriteXmlOption.All) {
@@ -213,7 +213,7 @@ WriteXml(w, "vnsCfgRoot", option);
 
                            // Assumes dn was already read; if the rn attribute comes before dn, an
                            // empty rn stays empty.
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                            break;
                         case "status":

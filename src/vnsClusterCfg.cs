@@ -128,7 +128,7 @@ WriteXml(w, "vnsClusterCfg", option);
              if (option == WriteXmlOption.All) {
                  // When rn is unset it is the text after the last slash in dn, e.g.
                  // "uni/a/mClusterCfg" gives "mClusterCfg".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
              }
 
             if (option == WriteXmlOption.All) {
@@ -195,7 +195,7 @@ WriteXml(w, "vnsClusterCfg", option);
 
                            // Relies on dn having been read first; an empty rn appearing before dn
                            // is left empty.
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                            break;
                         case "status":

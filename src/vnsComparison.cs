@@ -145,7 +145,7 @@ WriteXml(w, "vnsComparison", option);
              if (option == WriteXmlOption.All) {
                  // A missing rn is derived from dn's last segment, e.g. "uni/r/cmp-c1" gives
                  // "cmp-c1".
-                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : rn);
+                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
              }
 
             if (option == WriteXmlOption.All) {
@@ -221,7 +221,7 @@ WriteXml(w, "vnsComparison", option);
 
                            // Depends on dn appearing earlier among the attributes; otherwise an
                            // empty rn stays empty.
-                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                           rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                            break;
                         case "status":

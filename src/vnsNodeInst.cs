@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                 // With rn empty and dn set, the value written is the text after the last slash of
                 // dn: a dn of "a/b/NodeInst-x" writes rn "NodeInst-x". If both are empty, the
                 // empty rn is written as it stands.
-                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : rn));
+                w.WriteAttributeString("rn", ((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("shareEncap", shareEncap);
@@ -247,7 +247,7 @@ namespace Calranex.Aci {
                         // An empty rn is taken from the last segment of dn, but only if dn was
                         // read earlier in the attribute order; if rn comes before dn, the empty
                         // value is kept.
-                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^.*/", "") : r.Value);
+                        this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "shareEncap":
                         this.shareEncap = r.Value;

@@ -189,9 +189,8 @@ public class VnsRsBDDefToBD : ManagedObject  {
         }
         if (option == WriteXmlOption.All) {
             // When rn is empty but dn is set, rn is taken from dn after its last slash. For
-            // example, dn "a/b/rsBDDefToBD" gives rn "rsBDDefToBD". The greedy ".*" removes
-            // everything up to the final "/".
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            // example, dn "a/b/rsBDDefToBD" gives rn "rsBDDefToBD".
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", this.state);
@@ -246,7 +245,7 @@ public class VnsRsBDDefToBD : ManagedObject  {
                     case "rn":
                         // The fallback only works if dn was read earlier. If rn comes before dn in
                         // the element, rn keeps the empty value.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -187,7 +187,7 @@ public class VnsRsBDDefToConn : ManagedObject  {
         if (option == WriteXmlOption.All) {
             // When rn is empty and dn is set, rn is taken from dn after its final slash. For
             // example, "x/y/rsBDDefToConn" gives "rsBDDefToConn".
-            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+            w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("state", this.state);
@@ -241,7 +241,7 @@ public class VnsRsBDDefToConn : ManagedObject  {
                     case "rn":
                         // The fallback needs dn to be read already. If the rn attribute comes
                         // first, rn stays empty.
-                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "state":
                         this.state = r.Value;

@@ -84,7 +84,7 @@ namespace Calranex.Aci{
 			}
 			// An empty rn is rebuilt from the last dn segment, e.g. dn "a/b/rsX" gives rn "rsX";
 			// if dn is empty too, rn is written as is.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):rn);
+			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if(option != WriteXmlOption.Dirty) {
 				w.WriteAttributeString("state", state);
 			}
@@ -153,7 +153,7 @@ namespace Calranex.Aci{
 						case "rn":
 							// Because attributes come in document order, the dn fallback only
 							// works when dn appears before rn in the XML.
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, "^.*/", ""):r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):r.Value;
 							break;
 						case "state":
 							state = r.Value;

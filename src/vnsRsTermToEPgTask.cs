@@ -163,7 +163,7 @@ namespace Calranex.Aci
                     // This uses the same fallback as the loader: with no rn, the text after the
                     // last '/' in dn is written. If both are empty, rn is written exactly as
                     // stored.
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All)             {
                     w.WriteAttributeString("runId", XmlConvert.ToString(this.runId));
@@ -251,7 +251,7 @@ namespace Calranex.Aci
                         // if the dn attribute was read before rn, because attributes are handled
                         // in document order. For example, dn "uni/x/vnsRsTermToEPgTask-SvcFltUpd"
                         // gives "vnsRsTermToEPgTask-SvcFltUpd".
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "runId":
                         this.runId = XmlConvert.ToUInt32(r.Value);

@@ -345,9 +345,8 @@ namespace Calranex.Aci
                     if (WriteXmlOption.All == option)
                     {
                         // With no rn but a dn, rn is cut from dn at the last slash. For example,
-                        // "uni/vn-a/x/rsvConnToEpgSubnet-[b]" yields "rsvConnToEpgSubnet-[b]". The
-                        // greedy match also cuts at a slash inside the bracketed tDn.
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn );
+                        // "uni/vn-a/x/rsvConnToEpgSubnet-[b]" yields "rsvConnToEpgSubnet-[b]".
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
                     }
                     if (WriteXmlOption.All == option)
                     {
@@ -419,7 +418,7 @@ namespace Calranex.Aci
                                 // Falling back to dn only works if the dn attribute came earlier
                                 // in the element. Otherwise dn is still unset here and the empty
                                 // value is kept.
-                                rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "state" :
                                 state = (r.Value);

@@ -337,9 +337,8 @@ namespace Calranex.Aci
                     if (WriteXmlOption.All == option)
                     {
                         // With no rn but a dn, rn is cut from dn at the last slash. For example,
-                        // "uni/vn-a/x/rsvConnToVConn-[b]" yields "rsvConnToVConn-[b]". A slash
-                        // inside the bracketed tDn also acts as the cut point.
-                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : rn );
+                        // "uni/vn-a/x/rsvConnToVConn-[b]" yields "rsvConnToVConn-[b]".
+                        w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn );
                     }
                     if (WriteXmlOption.All == option)
                     {
@@ -409,7 +408,7 @@ namespace Calranex.Aci
                             case "rn" :
                                 // Deriving rn from dn works only if dn appeared earlier among the
                                 // attributes. Otherwise the empty value is stored.
-                                rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^.*/", "") : r.Value;
+                                rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                                 break;
                             case "state" :
                                 state = (r.Value);

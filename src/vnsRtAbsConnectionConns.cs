@@ -109,7 +109,7 @@ namespace Calranex.Aci
             // When rn is empty but dn is set, the text after the last slash of dn is written
             // instead; for example, "a/b/c" becomes "c".
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -150,7 +150,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // An rn derived from dn is only correct when dn comes before rn in the
                             // document; otherwise a null or older dn is used.
-                            rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             status = r.Value;

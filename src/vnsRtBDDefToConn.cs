@@ -111,7 +111,7 @@ namespace Calranex.Aci
             // An empty rn falls back to the last part of dn; for "x/y/rtBDDefToConn",
             // "rtBDDefToConn" is written.
             if (option == WriteXmlOption.All)
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^.*/", "") : rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && string.IsNullOrEmpty(dn) == false ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
@@ -152,7 +152,7 @@ namespace Calranex.Aci
                         case "rn" :
                             // The fallback to dn only works when dn came earlier in the attribute
                             // order; it is not revisited later.
-                            rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^.*/", "") : r.Value;
+                            rn = (string.IsNullOrEmpty(r.Value) && string.IsNullOrEmpty(dn) == false) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
                         case "status" :
                             status = r.Value;

@@ -95,7 +95,7 @@ namespace Calranex.Aci {
          if ( option == WriteXmlOption.All)
          w.WriteAttributeString("modTs", this.modTs);
          if ( option == WriteXmlOption.All)
-         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
          if ( option == WriteXmlOption.All)
          w.WriteAttributeString("status", this.status);
          if ( option == WriteXmlOption.All)
@@ -131,7 +131,7 @@ namespace Calranex.Aci {
                   case "rn":
                         // The rn fallback only works if the dn attribute came earlier in the
                         // element. Otherwise an empty rn stays empty.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                   case "status":
                         this.status =  r.Value;

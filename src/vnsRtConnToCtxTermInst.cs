@@ -93,7 +93,7 @@ namespace Calranex.Aci {
          if ( option == WriteXmlOption.All)
          w.WriteAttributeString("modTs", this.modTs);
          if ( option == WriteXmlOption.All)
-         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+         w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
          if ( option == WriteXmlOption.All)
          w.WriteAttributeString("status", this.status);
          if ( option == WriteXmlOption.All)
@@ -126,7 +126,7 @@ namespace Calranex.Aci {
                   case "rn":
                         // The fallback depends on dn having been read earlier among the
                         // attributes.
-                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                   case "status":
                         this.status =  r.Value;

@@ -160,9 +160,8 @@ namespace Calranex.Aci {
                    
             if (option == WriteXmlOption.All) { // naming
                 // When rn is empty, everything up to the last slash of dn is cut off. For example,
-                // dn "uni/tn-a/rtldevIfToLDev-[b]" gives rn "rtldevIfToLDev-[b]". The cut is at
-                // the last slash anywhere, including one inside the brackets.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // dn "uni/tn-a/rtldevIfToLDev-[b]" gives rn "rtldevIfToLDev-[b]".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
                 
             if (option == WriteXmlOption.All) {
@@ -206,7 +205,7 @@ namespace Calranex.Aci {
                     // The dn fallback only works if the dn attribute came earlier in the element.
                     // If rn is listed first, dn is still unset and the empty value is kept.
                     case "rn":
-                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                        this.status = r.Value;

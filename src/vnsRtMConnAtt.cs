@@ -157,9 +157,8 @@ namespace Calranex.Aci {
                    
             if (option == WriteXmlOption.All) { // naming
                 // When rn is empty, dn is cut after its last slash. For example, dn
-                // "uni/p/rtMConnAtt-[c]" gives "rtMConnAtt-[c]". A slash inside the brackets also
-                // counts as the last slash.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "uni/p/rtMConnAtt-[c]" gives "rtMConnAtt-[c]".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
                 
             if (option == WriteXmlOption.All) {
@@ -203,7 +202,7 @@ namespace Calranex.Aci {
                     // The fallback depends on dn having been read earlier in the element; if rn
                     // comes first, the empty value is kept.
                     case "rn":
-                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                        this.status = r.Value;

@@ -156,9 +156,8 @@ namespace Calranex.Aci {
                    
             if (option == WriteXmlOption.All) { // naming
                 // An empty rn falls back to dn after its last slash. For example, dn
-                // "uni/q/rtMConnAttInst-[d]" gives "rtMConnAttInst-[d]". A slash inside the
-                // brackets also counts.
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                // "uni/q/rtMConnAttInst-[d]" gives "rtMConnAttInst-[d]".
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
                 
             if (option == WriteXmlOption.All) {
@@ -202,7 +201,7 @@ namespace Calranex.Aci {
                     // dn must appear before rn in the element for the fallback to apply; otherwise
                     // the empty value is kept.
                     case "rn":
-                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                       this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                        this.status = r.Value;

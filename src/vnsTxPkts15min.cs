@@ -865,7 +865,7 @@ namespace Calranex.Aci
 			{
 				// Mirrors the read side. An empty rn with a known dn is written as dn's last path
 				// segment, so "a/b/c" gives rn="c". A non-empty rn is written as stored.
-				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?  Regex.Replace(dn,@"^.*/",""): rn);
+				w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?  Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn);
 			}
 
 			if (option == WriteXmlOption.All)
@@ -1105,7 +1105,7 @@ namespace Calranex.Aci
 							// element. When rn comes first, dn is still unset, so an empty rn
 							// stays empty. The pattern strips everything up to the last slash, so
 							// "a/b/c" yields "c".
-							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^.*/","") :r.Value;
+							this.rn = (string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") :r.Value;
 							break;
 						case "status": 
 							this.status = r.Value;

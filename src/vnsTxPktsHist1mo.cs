@@ -450,7 +450,7 @@ namespace Calranex.Aci
 				// This uses the same fallback as loading: with rn empty and dn
 				// "x/y/HDvnsTxPkts1mo-5", the attribute written is "HDvnsTxPkts1mo-5". The field
 				// rn itself is not changed.
-				if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""): rn); }
+				if (option == WriteXmlOption.All) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): rn); }
 				if (option == WriteXmlOption.All) { w.WriteAttributeString("status", status); }
 				if (option == WriteXmlOption.All) { w.WriteAttributeString("txdropsAvg", System.Xml.XmlConvert.ToString(txdropsAvg)); }
 				if (option == WriteXmlOption.All) { w.WriteAttributeString("txdropsCum", System.Xml.XmlConvert.ToString(txdropsCum)); }
@@ -525,7 +525,7 @@ namespace Calranex.Aci
 							repIntvStart = r.Value;
 							break;
 						case "rn":
-							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, "^.*/",""): r.Value;
+							rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""): r.Value;
 							break;
 						case "status":
 							status = r.Value;

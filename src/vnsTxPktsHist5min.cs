@@ -313,7 +313,7 @@ namespace Calranex.Aci {
                 // The same rn fallback as on load: a missing rn is taken from the last segment of
                 // dn. For example, dn "a/b/HDvnsTxPkts5min-0" writes rn "HDvnsTxPkts5min-0".
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)
-                        ? Regex.Replace(this.dn, "^.*/", "")
+                        ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                         : this.rn);
             }
             if ((option  == 0))
@@ -484,10 +484,9 @@ namespace Calranex.Aci {
                             break;
                         case "rn":
                             // An empty rn is rebuilt from dn by stripping everything up to the
-                            // last slash. The pattern is greedy, so "uni/tn-a/HDvnsTxPkts5min-3"
-                            // gives "HDvnsTxPkts5min-3". A dn without a slash is kept whole.
+                            // last slash. A dn without a slash is kept whole.
                             this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn)
-                                    ? Regex.Replace(this.dn, "^.*/", "")
+                                    ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")
                                     : r.Value;
                             break;
                         case "status":

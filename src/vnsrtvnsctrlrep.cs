@@ -137,7 +137,7 @@ namespace Calranex.Aci
             // An empty rn falls back to the part of dn after the last slash. For example,
             // "p/rtpolVnsCtrlrEp-[t]" gives "rtpolVnsCtrlrEp-[t]".
             if (option == Calranex.Aci.WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 
             if (option == Calranex.Aci.WriteXmlOption.All)
@@ -188,7 +188,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Depends on dn having been read from an earlier attribute. If rn
                             // comes first, the fallback has no dn to use.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
         
                         case "status":

@@ -138,7 +138,7 @@ namespace Calranex.Aci
             // Derives rn from dn when rn is empty, keeping the text after the last slash. For
             // example, "q/rtpolVnsldev-[t]" gives "rtpolVnsldev-[t]".
             if (option == Calranex.Aci.WriteXmlOption.All)
-                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn);
+                w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 
 
             if (option == Calranex.Aci.WriteXmlOption.All)
@@ -190,7 +190,7 @@ namespace Calranex.Aci
                         case "rn":
                             // Uses dn only if the dn attribute was already read. Attribute order
                             // in the input decides whether the fallback applies.
-                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value;
+                            this.rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                             break;
         
                         case "status":

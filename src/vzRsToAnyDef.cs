@@ -182,11 +182,11 @@ public class VzRsToAnyDef : ManagedObject {
             w.WriteAttributeString("modTs", modTs);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("rType", rType);
-        // When rn is empty and dn is set, rn is taken as the text after the last '/' in dn,
-        // because the regex match is greedy. For example, dn "uni/tn-a/rstoAnyDef" gives
-        // "rstoAnyDef", and a dn with no '/' is used whole.
+        // When rn is empty and dn is set, rn is taken as the text after the last '/' in dn.
+        // For example, dn "uni/tn-a/rstoAnyDef" gives "rstoAnyDef", and a dn with no '/' is
+        // used whole.
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("state", state);
         if (option == WriteXmlOption.All)
@@ -241,7 +241,7 @@ public class VzRsToAnyDef : ManagedObject {
                     // The dn fallback works only if the dn attribute came before rn in the XML. If
                     // rn comes first, an empty rn stays empty.
                     case "rn":
-                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "state":
                         state = r.Value;

@@ -142,7 +142,7 @@ public class VzRtAeToCtrct : ManagedObject {
         // An empty rn falls back to the text after the last '/' in dn. For example, dn
         // "x/rtfvAeToCtrct-[y]" gives "rtfvAeToCtrct-[y]".
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)
@@ -180,7 +180,7 @@ public class VzRtAeToCtrct : ManagedObject {
                     // The dn fallback applies only if dn was read earlier in the same attribute
                     // list.
                     case "rn":
-                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status = r.Value;

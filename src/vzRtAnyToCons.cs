@@ -140,7 +140,7 @@ public class VzRtAnyToCons : ManagedObject {
         // An empty rn is derived from the text after the last '/' in dn. For example, dn
         // "p/q/rtanyToCons-[t]" gives "rtanyToCons-[t]".
         if (option == WriteXmlOption.All)
-            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : rn));
+            w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("status", status);
         if (option == WriteXmlOption.All)
@@ -177,7 +177,7 @@ public class VzRtAnyToCons : ManagedObject {
                         break;
                     // The fallback to dn works only if dn appeared before rn in the XML.
                     case "rn":
-                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, "^.*/", "") : r.Value);
+                        rn = (string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value);
                         break;
                     case "status":
                         status = r.Value;

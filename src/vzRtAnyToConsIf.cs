@@ -286,7 +286,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, the written rn is the text after the last slash
                 // of dn, as in LoadFromXml, so a loaded object writes back the same rn it read.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") :  this.rn == null ? "" : this.rn.ToString());
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  this.rn == null ? "" : this.rn.ToString());
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status == null ? "" : this.status.ToString());
@@ -341,7 +341,7 @@ namespace Calranex.Aci
 						// "a/b/c" gives "c". This only works when dn came earlier in the element
 						// than rn; if rn comes first, dn is still unset and the empty value is
 						// kept.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

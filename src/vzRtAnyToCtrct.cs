@@ -284,7 +284,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // An empty rn is written as the text after the last slash of dn, matching the rule
                 // used on load.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") :  this.rn == null ? "" : this.rn.ToString());
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  this.rn == null ? "" : this.rn.ToString());
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status == null ? "" : this.status.ToString());
@@ -336,7 +336,7 @@ namespace Calranex.Aci
 						// An empty rn takes the text after the last slash of dn ("a/b/c" gives
 						// "c"). This needs dn to appear before rn in the element; otherwise the
 						// empty value stays.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

@@ -282,7 +282,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // An empty rn is written as the part of dn after the last slash, the same rule
                 // that is used on load.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") :  this.rn == null ? "" : this.rn.ToString());
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") :  this.rn == null ? "" : this.rn.ToString());
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status == null ? "" : this.status.ToString());
@@ -332,7 +332,7 @@ namespace Calranex.Aci
 						// An empty rn is filled from dn by dropping everything up to the last
 						// slash ("a/b/c" gives "c"). This only happens if dn was read earlier in
 						// the same element.
-						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 						break;
 					case "status":
 						this.status = r.Value;

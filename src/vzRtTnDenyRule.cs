@@ -116,10 +116,9 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", this.modTs);
             }
             // When rn is empty, it is taken from the last dn segment. For example,
-            // "uni/tn-a/rtfvTnDenyRule-[x]" gives "rtfvTnDenyRule-[x]". A dn holding "/" inside
-            // the brackets would be cut at that inner slash.
+            // "uni/tn-a/rtfvTnDenyRule-[x]" gives "rtfvTnDenyRule-[x]".
             if (option == WriteXmlOption.All) {
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("status", this.status);
@@ -161,7 +160,7 @@ namespace Calranex.Aci
                     // The rn fallback sees dn only if the dn attribute came earlier in the
                     // element. Otherwise the empty rn is kept as is.
                     case "rn":
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     case "status":
                         this.status = r.Value;

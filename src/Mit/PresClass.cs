@@ -163,7 +163,7 @@ namespace Calranex.Aci.Mit
             if (option==WriteXmlOption.All) {
                     // If rn is empty the last dn segment is used instead. For "topology/class-5"
                     // the regex strips everything up to the last slash and writes "class-5".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 
     	
             }
@@ -225,7 +225,7 @@ namespace Calranex.Aci.Mit
                         // An empty rn attribute falls back to the last dn segment, but only when
                         // dn was read earlier in the attribute order. If dn comes later, rn stays
                         // empty.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
             

@@ -172,7 +172,7 @@ namespace Calranex.Aci.Mit
             if (option==WriteXmlOption.All) {
                     // When rn is empty it is taken from dn: everything up to the last slash is
                     // removed, so "a/list-[x]" becomes "list-[x]".
-                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : this.rn); 
+                    w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); 
 
     	
             }
@@ -233,7 +233,7 @@ namespace Calranex.Aci.Mit
                     case "rn":
                         // The dn fallback only works if the dn attribute came before rn. Otherwise
                         // rn keeps the empty value.
-                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, "^.*/", "") : r.Value;
+                        this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         break;
                     
             

@@ -226,7 +226,7 @@ namespace Calranex.Norletec {
                 // An rn that was never set is written from the text after the last slash of dn, by
                 // the same rule LoadFromXml uses. If dn is also empty, the rn field is written as
                 // it stands.
-                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : this.rn);
+                w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : this.rn);
             }
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("rxP", System.Xml.XmlConvert.ToString(this.rxP));
@@ -315,7 +315,7 @@ namespace Calranex.Norletec {
                             this.percentTotExssP = System.Xml.XmlConvert.ToByte(r.Value);
                             break;
                         case "rn":
-                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^.*/","") : r.Value;
+                            this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                             break;
                         case "rxP":
                             this.rxP = System.Xml.XmlConvert.ToUInt64(r.Value);
