@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
 

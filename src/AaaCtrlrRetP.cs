@@ -251,7 +251,7 @@ namespace Calranex.Aci
              w.WriteAttributeString("status", this.status != null ? this.status : "" );
           }
 
-          if (option == WriteXmlOption.All)
+          if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
           {
              // The uid is written as its decimal text; a fresh object writes "0".
              w.WriteAttributeString("uid", XmlConvert.ToString(this.uid) != null ?  XmlConvert.ToString(this.uid) : "" );

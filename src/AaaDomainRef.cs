@@ -116,7 +116,7 @@ namespace Calranex.Aci
             // "uni/userext/domain-blue" gives "domain-blue".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties were stored with the first letter upper-cased and are lower-cased
             // here to restore the attribute name.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) foreach (string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

@@ -358,7 +358,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("ownerTag", ownerTag);
             }
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ReadRoles")) 
             {
                 w.WriteAttributeString("readRoles", System.Xml.XmlConvert.ToString((System.UInt64)readRoles));
             }
@@ -370,11 +370,11 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)uid));
             }
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("WriteRoles")) 
             {
                 w.WriteAttributeString("writeRoles", System.Xml.XmlConvert.ToString((System.UInt64)writeRoles));
             }

@@ -329,7 +329,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & ((uint)1u << 2)) != 0) {
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & ((uint)1u << 3)) != 0) {

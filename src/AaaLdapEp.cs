@@ -457,7 +457,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("timeout", this.timeout);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -217,14 +217,14 @@ namespace Calranex.Aci {
                 // "uni/userext/ldapext/ldapprovidergroup-corp" gives rn "ldapprovidergroup-corp".
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("SnmpIndex")) {
                 w.WriteAttributeString("snmpIndex", XmlConvert.ToString(this.snmpIndex));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 4) != 0))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if (((option != WriteXmlOption.Dirty) 

@@ -196,7 +196,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 4) != 0))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if (((option != WriteXmlOption.Dirty) 

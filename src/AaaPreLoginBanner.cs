@@ -172,7 +172,7 @@ namespace Calranex.Aci
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0)
             { w.WriteAttributeString("status", status); }            
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }            
             // The condition guards only the foreach. All extra properties share bit 8, so they are
             // written together or not at all.

@@ -210,7 +210,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("name", this.name);
             }
-            if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & FLD_MASK0_ORDER))
+            if ((option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & FLD_MASK0_ORDER)) && !xtraProperty.ContainsKey("Order"))
             {
                 // Numbers go through XmlConvert so the text is culture-invariant and can be parsed
                 // back by XmlConvert.ToUInt16 on load.
@@ -230,7 +230,7 @@ namespace Calranex.Aci
                 // still writes a usable rn.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SnmpIndex"))
             {
                 w.WriteAttributeString("snmpIndex", System.Xml.XmlConvert.ToString(this.snmpIndex));
             }
@@ -238,7 +238,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

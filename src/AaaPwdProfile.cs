@@ -318,7 +318,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // All extra properties go out together, controlled by a single dirty bit, and never

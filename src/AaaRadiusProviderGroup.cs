@@ -193,13 +193,13 @@ public class AaaRadiusProviderGroup : ManagedObject
             }
             w.WriteAttributeString("rn", rnValue);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SnmpIndex")) {
             w.WriteAttributeString("snmpIndex", XmlConvert.ToString(snmpIndex));
         }
         if ((option != WriteXmlOption.Dirty) || ((option == WriteXmlOption.Dirty) && ((dirtyMask0 & 0x4) != 0))) {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }
         if ((option != WriteXmlOption.Dirty) || ((option == WriteXmlOption.Dirty) && ((dirtyMask0 & 0x8) != 0))) {

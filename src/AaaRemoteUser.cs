@@ -247,13 +247,13 @@ namespace Calranex.Aci {
             }
 
 
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid and unixUserId are value types, so they are always written in All mode, as 0
                 // when never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); 
             }
 
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("UnixUserId")) {
                 w.WriteAttributeString("unixUserId", XmlConvert.ToString(this.unixUserId)); 
             }
 

@@ -136,7 +136,7 @@ namespace Calranex.Aci {
           if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) !=0) { 
             w.WriteAttributeString("status", status);
           }
-          if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));}
+          if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));}
 
           // The extra properties share a single dirty bit, so they are written together or not at
           // all.

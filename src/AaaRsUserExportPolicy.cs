@@ -184,7 +184,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("tType", tType);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written through XmlConvert so the number is culture-independent; for
                 // example, 15374 is written as "15374".
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));

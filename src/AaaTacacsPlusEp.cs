@@ -295,7 +295,7 @@ namespace Calranex.Aci
 			w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TIMEOUT) != 0)
 			w.WriteAttributeString("timeout", timeout);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 			}

@@ -187,7 +187,7 @@ public class AaaTacacsPlusProviderGroup : ManagedObject {
         w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
       }
 
-      if(WriteXmlOption.All == option) {
+      if(WriteXmlOption.All == option && !xtraProperty.ContainsKey("SnmpIndex")) {
         w.WriteAttributeString("snmpIndex", XmlConvert.ToString((uint)snmpIndex));
       }
 
@@ -195,7 +195,7 @@ public class AaaTacacsPlusProviderGroup : ManagedObject {
         w.WriteAttributeString("status", (status!=null)?status.ToString() : null);
       }
 
-      if(WriteXmlOption.All == option) {
+      if(WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
         w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
       }
 

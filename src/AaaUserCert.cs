@@ -291,7 +291,7 @@ namespace Calranex.Aci {
 			// of dn; for example, dn "uni/userext/user-a/usercert-c1" gives rn "usercert-c1".
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2U) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4U) != 0)) { w.WriteAttributeString("status", status); }
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x8U) != 0)) {
 				foreach (string k in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(k), xtraProperty[k]); }
 			}

@@ -137,7 +137,7 @@ public class AaaUserDomain : ManagedObject {
             w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) !=0)
             w.WriteAttributeString("status", this.status);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) !=0) {
             foreach (string key in this.xtraProperty.Keys) {

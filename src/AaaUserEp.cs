@@ -196,7 +196,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // Bit 8 covers all extra attributes together; they are written back with a lower-case

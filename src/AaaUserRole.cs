@@ -176,7 +176,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8u) != 0)) {

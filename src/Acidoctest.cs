@@ -132,7 +132,7 @@ public override void WriteXml(XmlWriter w,string localName,  WriteXmlOption opti
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<5)) != 0) w.WriteAttributeString("skLow", skLow);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) w.WriteAttributeString("status", status);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<6)) != 0) w.WriteAttributeString("totAmt", totAmt);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
     // Extra properties are keyed in upper-first form on load. FirstCharLower turns the key back
     // into the attribute name the controller sent.
@@ -333,13 +333,13 @@ public override void WriteXml(XmlWriter w,string localName,  WriteXmlOption opti
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1) != 0) w.WriteAttributeString("dn", dn);
     // XmlConvert writes the ulong in invariant form, so the output does not depend on the current
     // culture.
-    if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<4)) != 0) w.WriteAttributeString("id", XmlConvert.ToString(id));
+    if ((option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<4)) != 0) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
     if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<5)) != 0) w.WriteAttributeString("name", name);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<1)) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) w.WriteAttributeString("status", status);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<3)) != 0)
     {

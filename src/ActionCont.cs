@@ -79,7 +79,7 @@ namespace Calranex.Aci {
 			// dn; e.g. dn "sys/action" gives rn "action".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			// Names were stored with the first letter upper-cased on load and are lowered again
 			// here to match the XML attribute names.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) foreach (var xtraProp in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(xtraProp), xtraProperty[xtraProp]);

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option != WriteXmlOption.Dirty) {
+            if (option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort and is always written, as "0" if it was never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

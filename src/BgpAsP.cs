@@ -213,7 +213,7 @@ namespace Calranex.Aci{
             w.WriteStartElement(localName);
 
             // Asn goes out as a decimal number, for example 65001 becomes "65001".
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ASN) != 0) {
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ASN) != 0) && !xtraProperty.ContainsKey("Asn")) {
                 w.WriteAttributeString("asn", XmlConvert.ToString(asn));
             }
 
@@ -253,7 +253,7 @@ namespace Calranex.Aci{
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
 

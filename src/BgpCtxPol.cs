@@ -299,7 +299,7 @@ public partial class BgpCtxPol : ManagedObject
         {
 			w.WriteAttributeString("status", status);
 		}
-		if(option == WriteXmlOption.All)
+		if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 		{
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}

@@ -200,7 +200,7 @@ namespace Calranex.Aci {
                         || ((dirtyMask0 & 0x4) != 0))) {
                 w.WriteAttributeString("status", status);
             } 
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             } 
             // Attributes that were not recognised when loading are written back under their

@@ -283,7 +283,7 @@ namespace Calranex.Aci {
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x4u) != 0) {
 				w.WriteAttributeString("status",this.status);
 			}
-			if ((int)option == (int)WriteXmlOption.All) {
+			if ((int)option == (int)WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(this.uid));
 			}
 			if(WriteXmlOption.Dirty != option || (this.dirtyMask0 & 0x8u) != 0) {

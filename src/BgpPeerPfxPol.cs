@@ -115,7 +115,7 @@ namespace Calranex.Aci{
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_THRESH) != 0) w.WriteAttributeString("thresh", thresh);
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra attributes are stored with their first letter in upper case and are lowered
 			// back to the wire form when written.
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)foreach(string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

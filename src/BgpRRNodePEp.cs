@@ -76,7 +76,7 @@ namespace Calranex.Aci{
 			// "x/node-5" gives "node-5".
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn))?Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)foreach(string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);
 			childWriteXml(w, option);
 			w.WriteEndElement();

@@ -282,7 +282,7 @@ namespace Calranex.Aci {
             }
 
 
-	    if (option == WriteXmlOption.All) {
+	    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the ushort without culture formatting, which matches the
                 // XmlConvert.ToUInt16 parse on load.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -295,7 +295,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tnBgpPeerPfxPolName", tnBgpPeerPfxPolName);
             }
 
-            if (( option == WriteXmlOption.All )) {
+            if (( option == WriteXmlOption.All ) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
 

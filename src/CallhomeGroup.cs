@@ -150,7 +150,7 @@ public class CallhomeGroup : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", this.status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {

@@ -258,7 +258,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) {
                 w.WriteAttributeString("name", name);
             }
-            if(option==WriteXmlOption.All) {
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("RetryCount")) {
                 w.WriteAttributeString("retryCount", XmlConvert.ToString(retryCount));
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN) != 0) {
@@ -275,7 +275,7 @@ namespace Calranex.Aci
             if(option==WriteXmlOption.All) {
                 w.WriteAttributeString("triggerTime", triggerTime);
             }
-            if(option==WriteXmlOption.All) {
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Keys were stored with their first letter upper-cased on load. Lower-casing it here

@@ -326,7 +326,7 @@ namespace Calranex.Aci {
                     w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All)
                     w.WriteAttributeString("transport", transport);
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                     w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0)
                     foreach(string k in xtraProperty.Keys)

@@ -226,7 +226,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & FLD_MASK0_TYPE))) {
                 w.WriteAttributeString("type", this.type);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Attributes read into the extra-property bag are written back lower-cased at the

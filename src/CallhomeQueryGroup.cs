@@ -119,7 +119,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.Dirty != option) || (0 != (this.dirtyMask0 & 0x4u))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0)

@@ -206,7 +206,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // The extra properties are unknown attributes kept by LoadFromXml. Their first letter
             // is lowered back so the names match what was read.

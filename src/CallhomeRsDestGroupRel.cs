@@ -202,7 +202,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written with the first letter lowered to undo the raising done
             // on load.

@@ -199,7 +199,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("tRn", tRn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNTRIGSCHEDPNAME) != 0) w.WriteAttributeString("tnTrigSchedPName", tnTrigSchedPName);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             // Extra properties were stored with their first letter raised by LoadFromXml, so the
             // first letter is lowered here to restore the XML attribute name.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8U) != 0) foreach (string prop in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(prop), xtraProperty[prop]);

@@ -163,7 +163,7 @@ namespace Calranex.Aci
             // where bit 4 is clear.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8U) != 0) foreach (string prop in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(prop), xtraProperty[prop]);
             childWriteXml(w, option);
             w.WriteEndElement();

@@ -401,7 +401,7 @@ public class InfraRsSpanVSrcGrp : ManagedObject
         {
             w.WriteAttributeString("tnSpanVSrcGrpName", tnSpanVSrcGrpName);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }
@@ -935,7 +935,7 @@ public class InfraRsStormctrlIfPol : ManagedObject
         {
             w.WriteAttributeString("tnStormctrlIfPolName", tnStormctrlIfPolName);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }

@@ -73,7 +73,7 @@ namespace Calranex.Aci {
 			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x2u))) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x4u))) w.WriteAttributeString("status", status);
 			// uid is written in All mode even when it was never loaded, so it appears as 0.
-			if(WriteXmlOption.All == option) w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(uid));
+			if(WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(uid));
 			// Extra attributes are written back with a lower-case first letter, undoing the
 			// upper-casing done on load.
 			if(option != WriteXmlOption.Dirty  || (0u != (dirtyMask0 & 0x8u))) foreach(string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

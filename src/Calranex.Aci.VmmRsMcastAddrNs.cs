@@ -313,7 +313,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
             // Bit 8 covers all unknown attributes collected by LoadFromXml as a group, so they are
             // written back with their first letter lowered.

@@ -835,7 +835,7 @@ System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new Syst
         {
             w.WriteAttributeString("status", this.status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             // XmlConvert gives culture-independent digits, matching XmlConvert.ToUInt16 on load.
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -262,7 +262,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0)
                 w.WriteAttributeString("type", type);
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // All extra properties share one dirty bit, so in Dirty mode they are written together
             // or not at all.

@@ -231,7 +231,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_CTRLRVERSION) != 0) {
                 w.WriteAttributeString("ctrlrVersion", ctrlrVersion);
             }
-            if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DBGPORT) != 0) {
+            if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DBGPORT) != 0) && !xtraProperty.ContainsKey("DbgPort")) {
                 // XmlConvert gives culture-independent text, so 8080 is written as "8080".
                 w.WriteAttributeString("dbgPort", XmlConvert.ToString(dbgPort));
             }
@@ -269,7 +269,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if(option == WriteXmlOption.All) {

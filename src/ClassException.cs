@@ -530,7 +530,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("transport", transport);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort)uid));
 
             // Extra properties collected during loading are written back with their first letter

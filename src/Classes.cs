@@ -240,7 +240,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("to_", to_);
             }
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
@@ -650,7 +650,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("type", type);
             }
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }

@@ -417,7 +417,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("trunkLog", this.trunkLog);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option == WriteXmlOption.All)) {

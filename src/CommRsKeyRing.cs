@@ -532,7 +532,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnPkiKeyRingName", this.tnPkiKeyRingName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

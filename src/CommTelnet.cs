@@ -251,7 +251,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000004) != 0) {w.WriteAttributeString("status", this.status);}
             // XmlConvert writes the number in invariant format. This matches the
             // XmlConvert.ToUInt16 call in LoadFromXml.
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));}
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));}
 
            // Extra attributes captured on load are written back together. A single dirty bit
            // governs all of them.

@@ -248,7 +248,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("guid", guid);
             }
-            if ( option == WriteXmlOption.All)
+            if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Id"))
             {
                 w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
@@ -293,7 +293,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("type", type);
             }
-            if ( option == WriteXmlOption.All)
+            if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

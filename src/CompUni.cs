@@ -162,7 +162,7 @@ public class CompUni : ManagedObject
         if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DESCR) != 0) w.WriteAttributeString("descr", descr);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("id", XmlConvert.ToString(id));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
         if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
         if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
@@ -171,7 +171,7 @@ public class CompUni : ManagedObject
         // example a dn of "topology/comp" yields "comp".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)
         {
             foreach (var key in xtraProperty.Keys)

@@ -160,7 +160,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x00000004u) != 0)) w.WriteAttributeString("status", status);
-		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_VENDOR) != 0)) w.WriteAttributeString("vendor", vendor);
 		if (option != WriteXmlOption.Dirty || ((dirtyMask0 & CompatCtlrFw.FLD_MASK0_VERSION) != 0)) w.WriteAttributeString("version", version);
 		// Unknown attributes kept at load are written back with their first letter lowered again.

@@ -156,7 +156,7 @@ protected internal string ChildAction { get { return childAction; } }
 			w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4)!=0)
 			w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VENDOR)!=0)
 			w.WriteAttributeString("vendor", vendor);
 			// Attributes read back without a known field are written again under their original

@@ -246,7 +246,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && (!string.IsNullOrEmpty(this.dn))) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
                 w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_VENDOR) != 0))
                 w.WriteAttributeString("vendor", this.vendor);

@@ -146,7 +146,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 2)) != 0) {
                w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                // uid is read-only, so it is written only in All mode; XmlConvert gives an
                // invariant-culture number.
                w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

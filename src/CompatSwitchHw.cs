@@ -171,7 +171,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", this.status); 
 			}
-			if (option == WriteXmlOption.All) 
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); 
 			}

@@ -263,7 +263,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNEVENTSWRETPNAME) != 0)) {
                 w.WriteAttributeString("tnEventSwRetPName", this.tnEventSwRetPName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert formats the number without regard to the current culture, so it reads
                 // back with XmlConvert.ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -252,7 +252,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNFAULTSWRETPNAME) != 0) {
                 w.WriteAttributeString("tnFaultSwRetPName", this.tnFaultSwRetPName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so it is written as a decimal from 0 to 65535.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

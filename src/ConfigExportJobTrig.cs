@@ -272,7 +272,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("seqNum", this.seqNum);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
                 w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)
                 foreach (string xtraKey in this.xtraProperty.Keys)

@@ -262,7 +262,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("targetDn", this.targetDn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("triggerTime", this.triggerTime);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("userName", this.userName);

@@ -392,7 +392,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("triggerTime", this.triggerTime);
             }
-            if (option == default(WriteXmlOption))
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

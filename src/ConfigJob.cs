@@ -273,7 +273,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("operSt", this.operSt);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("RetriesUsed"))
             {
                 w.WriteAttributeString("retriesUsed", XmlConvert.ToString(this.retriesUsed));
             }
@@ -287,7 +287,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -249,7 +249,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnFileRemotePathName", tnFileRemotePathName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
@@ -821,7 +821,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnTrigSchedPName", tnTrigSchedPName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

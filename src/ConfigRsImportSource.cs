@@ -322,7 +322,7 @@ namespace Calranex.Aci
             {
             w.WriteAttributeString("tnFileRemotePathName", tnFileRemotePathName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

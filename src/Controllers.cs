@@ -205,7 +205,7 @@ namespace Calranex.Aci {
 			w.WriteAttributeString("tType", this.tType);
 			// The widening cast to uint keeps the value unchanged and uses the unsigned overload
 			// of XmlConvert.
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((uint)this.uid));
 			// The extra attributes are written back under their original lower-case first letter,
 			// reversing the capitalisation applied on load.
@@ -591,7 +591,7 @@ namespace Calranex.Aci {
 			w.WriteAttributeString("tType", this.tType);
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FvRsBdToEpRet.FLD_MASK0_TNFVEPRETPOLNAME) != 0)
 			   w.WriteAttributeString("tnFvEpRetPolName", this.tnFvEpRetPolName);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((uint)this.uid));
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8) != 0)
 			foreach(string name in this.xtraProperty.Keys)

@@ -301,7 +301,7 @@ namespace Calranex.Aci
             }
             // Read-only attributes are written only in All mode, so a Dirty write never sends
             // them.
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives the culture-invariant decimal form, for example "42".
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -90,7 +90,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)1 << 2) != 0) {
                 w.WriteAttributeString("status",status);
             }
-            if(option==WriteXmlOption.All) {
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(uid));
             }
             // 0x8 is bit 3, the extra-property bit; every unknown attribute read earlier is

@@ -369,7 +369,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("DatetimeFormat", "datetim
                 w.WriteAttributeString("tz", this.tz);
             }
 
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -198,7 +198,7 @@ namespace Calranex.Aci
                 if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TRUSTED) != 0) {
                     w.WriteAttributeString("trusted", this.trusted);
                 }
-                if (option != WriteXmlOption.Dirty) {
+                if (option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) {
                     // uid is written in its invariant XML form, for example 7 gives "7".
                     w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
                 }

@@ -341,7 +341,7 @@ w.WriteAttributeString("monPolDn", this.monPolDn);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00002000) != 0)
             {
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 {
 // XmlConvert writes the number in invariant culture form, the same form ToUInt16 reads back when
 // loading.

@@ -291,7 +291,7 @@ public class DatetimeRsNtpProvToEpg : ManagedObject {
 			}
 		}
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0000000000000001L) != 0) {
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				// uid is a ushort, so only 0 to 65535 can be written here.
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

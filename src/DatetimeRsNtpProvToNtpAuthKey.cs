@@ -167,7 +167,7 @@ if(option != WriteXmlOption.Dirty || ((dirtyMask0 & (1u << 4)) !=0))
 {
 w.WriteAttributeString("tnDatetimeNtpAuthKeyId", System.Convert.ToString(tnDatetimeNtpAuthKeyId));
 }
-			if((option == 0))
+			if((option == 0) && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}

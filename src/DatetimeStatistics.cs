@@ -270,26 +270,26 @@ namespace Calranex.Aci
 			w.WriteStartElement(localName);
             // The counters and timestamps are read-only in the metadata, so they go out only in
             // All mode and never in a Dirty update.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("badAuth", System.Xml.XmlConvert.ToString(this.badAuth)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("badDispersion", System.Xml.XmlConvert.ToString(this.badDispersion)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("badRefTime", System.Xml.XmlConvert.ToString(this.badRefTime)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("bogusOrg", System.Xml.XmlConvert.ToString(this.bogusOrg)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("candidateOrder", System.Xml.XmlConvert.ToString(this.candidateOrder)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BadAuth")) { w.WriteAttributeString("badAuth", System.Xml.XmlConvert.ToString(this.badAuth)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BadDispersion")) { w.WriteAttributeString("badDispersion", System.Xml.XmlConvert.ToString(this.badDispersion)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BadRefTime")) { w.WriteAttributeString("badRefTime", System.Xml.XmlConvert.ToString(this.badRefTime)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BogusOrg")) { w.WriteAttributeString("bogusOrg", System.Xml.XmlConvert.ToString(this.bogusOrg)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("CandidateOrder")) { w.WriteAttributeString("candidateOrder", System.Xml.XmlConvert.ToString(this.candidateOrder)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("childAction", this.childAction); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("clearTs", this.clearTs); }
             // Bit 1 of dirtyMask0 gates dn. In All mode it is always written, whatever the mask.
             if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 1) == 0)) { w.WriteAttributeString("dn", this.dn); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("duplicate", System.Xml.XmlConvert.ToString(this.duplicate)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Duplicate")) { w.WriteAttributeString("duplicate", System.Xml.XmlConvert.ToString(this.duplicate)); }
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", this.modTs); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("numberProcessed", System.Xml.XmlConvert.ToString(this.numberProcessed)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("numberSent", System.Xml.XmlConvert.ToString(this.numberSent)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NumberProcessed")) { w.WriteAttributeString("numberProcessed", System.Xml.XmlConvert.ToString(this.numberProcessed)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NumberSent")) { w.WriteAttributeString("numberSent", System.Xml.XmlConvert.ToString(this.numberSent)); }
             if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 2) == 0)) { w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
             // Status is the only read-write property in the metadata, so it has its own dirty bit
             // (4).
             if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 4) == 0)) { w.WriteAttributeString("status", this.status); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("timeReachable", System.Xml.XmlConvert.ToString(this.timeReachable)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("timeReceived", System.Xml.XmlConvert.ToString(this.timeReceived)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("timeToSend", System.Xml.XmlConvert.ToString(this.timeToSend)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TimeReachable")) { w.WriteAttributeString("timeReachable", System.Xml.XmlConvert.ToString(this.timeReachable)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TimeReceived")) { w.WriteAttributeString("timeReceived", System.Xml.XmlConvert.ToString(this.timeReceived)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TimeToSend")) { w.WriteAttributeString("timeToSend", System.Xml.XmlConvert.ToString(this.timeToSend)); }
             // Bit 8 covers every extra property at once. Their names are written back with a
             // lowercase first letter, reversing the uppercase form used when they were read.
             if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 8) == 0))

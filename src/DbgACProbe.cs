@@ -248,11 +248,11 @@ protected internal string ChildAction {
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropP"))
             {
                 w.WriteAttributeString("dropP", System.Xml.XmlConvert.ToString(this.dropP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ExssP"))
             {
                 w.WriteAttributeString("exssP", System.Xml.XmlConvert.ToString(this.exssP));
             }
@@ -264,19 +264,19 @@ protected internal string ChildAction {
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PercentDropP"))
             {
                 w.WriteAttributeString("percentDropP", System.Xml.XmlConvert.ToString(this.percentDropP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PercentExssP"))
             {
                 w.WriteAttributeString("percentExssP", System.Xml.XmlConvert.ToString(this.percentExssP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PercentTotDropP"))
             {
                 w.WriteAttributeString("percentTotDropP", System.Xml.XmlConvert.ToString(this.percentTotDropP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PercentTotExssP"))
             {
                 w.WriteAttributeString("percentTotExssP", System.Xml.XmlConvert.ToString(this.percentTotExssP));
             }
@@ -290,7 +290,7 @@ protected internal string ChildAction {
             {
                 w.WriteAttributeString("ruleName", this.ruleName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("RxP"))
             {
                 w.WriteAttributeString("rxP", System.Xml.XmlConvert.ToString(this.rxP));
             }
@@ -306,19 +306,19 @@ protected internal string ChildAction {
             {
                 w.WriteAttributeString("tgtType", this.tgtType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TotDropP"))
             {
                 w.WriteAttributeString("totDropP", System.Xml.XmlConvert.ToString(this.totDropP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TotExssP"))
             {
                 w.WriteAttributeString("totExssP", System.Xml.XmlConvert.ToString(this.totExssP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TotRxP"))
             {
                 w.WriteAttributeString("totRxP", System.Xml.XmlConvert.ToString(this.totRxP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TotTxP"))
             {
                 w.WriteAttributeString("totTxP", System.Xml.XmlConvert.ToString(this.totTxP));
             }
@@ -326,11 +326,11 @@ protected internal string ChildAction {
             {
                 w.WriteAttributeString("ts", this.ts);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TxP"))
             {
                 w.WriteAttributeString("txP", System.Xml.XmlConvert.ToString(this.txP));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

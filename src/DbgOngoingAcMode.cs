@@ -186,7 +186,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All /* Write for NAMING && CONFIG_ALL */) {
+            if (option == WriteXmlOption.All /* Write for NAMING && CONFIG_ALL */ && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
 

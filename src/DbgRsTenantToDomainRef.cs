@@ -284,7 +284,7 @@ namespace Calranex.Aci
 	        // dirty write.
 	        w.WriteAttributeString("tnAaaDomainRefName", tnAaaDomainRefName);
 	        }
-	        if (option == WriteXmlOption.All)
+	        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 	        {
 	            w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 	        }

@@ -335,7 +335,7 @@ namespace Calranex.Aci
             // the final slash.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) { w.WriteAttributeString("status", status); }
-            if (option == default(WriteXmlOption)) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             if (option == default(WriteXmlOption)) { w.WriteAttributeString("useEncap", useEncap); }
             // Attributes the reader did not recognise are written back under their
             // first-letter-lowered names, so the round trip keeps their original spelling.

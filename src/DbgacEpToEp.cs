@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the number in invariant form, which ToUInt16 in LoadFromXml
                 // reads back.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

@@ -329,7 +329,7 @@ public class DbgacEpToEpg : ManagedObject {
             w.WriteAttributeString("status", this.status);
         // uid is the only non-string attribute, so it goes through XmlConvert to match the
         // ToUInt16 parse used when loading.
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("useEncap", this.useEncap);

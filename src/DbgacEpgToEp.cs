@@ -183,7 +183,7 @@ namespace Calranex.Aci {
 			// "uni/tn-a/epgToEp-x" this gives "epgToEp-x".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("useEncap", useEncap);
 			// Extra properties are written back with a lowercase first letter, undoing the
 			// uppercasing done when they were read.

@@ -384,7 +384,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in invariant form, so 65535 is always "65535"
                 // whatever the thread culture.

@@ -212,7 +212,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives culture-independent text, so uid 7 is always written as "7".
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }

@@ -223,7 +223,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if(option != WriteXmlOption.Dirty) {
+            if(option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) {
                 // The ushort is written in XML numeric form, which is the form LoadFromXml reads
                 // back.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if(option != WriteXmlOption.Dirty) {
+            if(option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) {
                 // The ushort is written in the XML numeric form, so LoadFromXml can parse it back.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -186,7 +186,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in invariant form, so 300 is written as "300"
                 // whatever the thread culture.

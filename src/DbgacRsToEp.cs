@@ -382,7 +382,7 @@ namespace Calranex.Aci
             }
 
             // write only if uid is not default or dirty
-            if (option == WriteXmlOption.All) {                
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {                
                 // XmlConvert writes the number in culture-invariant form, so it reads back with
                 // XmlConvert.ToUInt16.
                 w.WriteAttributeString("uid", 

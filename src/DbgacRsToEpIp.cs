@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tDn", this.tDn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("tType", this.tType);
-            if (option==WriteXmlOption.All)
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Bit 8 covers all extra properties as one group. Keys were stored with an upper-case
             // first letter on load and are lowered back here, so the attribute names match the

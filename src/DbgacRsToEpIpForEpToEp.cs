@@ -165,7 +165,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tDn", this.tDn);
             if (option==WriteXmlOption.All)
                 w.WriteAttributeString("tType", this.tType);
-            if (option==WriteXmlOption.All)
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // The extra properties share bit 8. Keys were upper-cased on load and are lowered
             // again here.

@@ -207,7 +207,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", tType);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // Written with XmlConvert so the number is culture-invariant and matches what
                 // LoadFromXml parses back.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));

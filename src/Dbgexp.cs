@@ -132,7 +132,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("lcOwn", lcOwn);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("modTs", modTs);
-			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODEID) != 0)
+			if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODEID) != 0) && !xtraProperty.ContainsKey("NodeId"))
 				w.WriteAttributeString("nodeId", XmlConvert.ToString((UInt32)nodeId));
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("polName", polName);
@@ -140,7 +140,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & ManagedObject.FLD_MASK0_STATUS) != 0)
 				w.WriteAttributeString("status", status);
-			if(option == WriteXmlOption.All)
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid));
 			// Extra properties are written back with a lower-cased first letter, undoing the
 			// upper-casing done on load, so unknown attributes make the round trip.

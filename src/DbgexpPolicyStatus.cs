@@ -117,7 +117,7 @@ namespace Calranex.Aci
 				
 				  w.WriteAttributeString("modTs", modTs);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NumNodes"))
 			{
 				
 				  w.WriteAttributeString("numNodes", XmlConvert.ToString(numNodes));
@@ -135,7 +135,7 @@ namespace Calranex.Aci
 			{
 				  w.WriteAttributeString("status", status);
 			}  
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				
 				  w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -215,7 +215,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // The widening cast to uint lets the uint overload of XmlConvert.ToString format
                 // the ushort.
                 w.WriteAttributeString("uid", XmlConvert.ToString((uint)this.uid));

@@ -194,7 +194,7 @@ namespace Calranex.Aci {
            if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNTRIGSCHEDPNAME ) != 0) {
               w.WriteAttributeString("tnTrigSchedPName", tnTrigSchedPName);
            }
-           if(option == WriteXmlOption.All) {
+           if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert writes the number in culture-invariant form, matching XmlConvert.ToUInt16
             // in LoadFromXml.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -104,7 +104,7 @@ namespace Calranex.Aci {
 			// "uni/fabric/tscont/tsd-vmm" yields "tsd-vmm".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x2u) != 0u) w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x4u) != 0u) w.WriteAttributeString("status", this.status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x8u) != 0u) foreach (string attr in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(attr), xtraProperty[attr]);
 			this.childWriteXml(w, option);
 			w.WriteEndElement();;

@@ -595,7 +595,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("triggerTime", this.triggerTime);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

@@ -423,7 +423,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("triggerTime", triggerTime);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in the invariant culture, so the text does not
                 // change with the machine's locale.

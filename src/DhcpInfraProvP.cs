@@ -180,7 +180,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so XmlConvert writes a decimal from 0 to 65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)
                 w.WriteAttributeString("tag", this.tag);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Bit 3 covers all extra properties together; there is no per-key tracking.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 3)) != 0) {

@@ -80,9 +80,9 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
             // The counters and timestamp are written only on a full write. Their values come from
             // reads and are never sent as changes.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("pktDrop", XmlConvert.ToString(pktDrop)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("pktRcvd", XmlConvert.ToString(pktRcvd)); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("pktSent", XmlConvert.ToString(pktSent)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PktDrop")) { w.WriteAttributeString("pktDrop", XmlConvert.ToString(pktDrop)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PktRcvd")) { w.WriteAttributeString("pktRcvd", XmlConvert.ToString(pktRcvd)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PktSent")) { w.WriteAttributeString("pktSent", XmlConvert.ToString(pktSent)); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status", status); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10) != 0) { w.WriteAttributeString("type", type); }

@@ -506,7 +506,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 256)) != 0) {
                 w.WriteAttributeString("type", this.type);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // All extra attributes share bit 8, so in Dirty mode they are written together or not

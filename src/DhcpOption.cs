@@ -362,7 +362,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 1)) != 0) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 32)) != 0) {
+            if((option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 32)) != 0) && !xtraProperty.ContainsKey("Id")) {
                 // XmlConvert writes the byte as plain decimal text, for example 51 becomes "51".
                 w.WriteAttributeString("id", System.Xml.XmlConvert.ToString(this.id));
             }
@@ -383,7 +383,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & ((uint) 4)) != 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // Bit 8 controls all extra attributes as a single group.

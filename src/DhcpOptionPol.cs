@@ -203,7 +203,7 @@ namespace Calranex.Aci {
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) {
       w.WriteAttributeString("status", status);
     }
-    if (option == WriteXmlOption.All) {
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
       w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
     }
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {

@@ -89,9 +89,9 @@ namespace Calranex.Aci
 				w.WriteAttributeString("dn", dn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("modTs", modTs);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ReqPktSent"))
 				w.WriteAttributeString("reqPktSent", XmlConvert.ToString(reqPktSent));
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("RespPktRcvd"))
 				w.WriteAttributeString("respPktRcvd", XmlConvert.ToString(respPktRcvd));
 			// An empty rn is derived from the last dn segment, e.g. dn "a/b/c" gives rn "c"; if
 			// both are empty, rn is written as it stands.

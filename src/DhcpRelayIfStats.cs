@@ -166,21 +166,21 @@ namespace Calranex.Aci {
 			{
 				w.WriteAttributeString("dn", this.dn == null ? string.Empty : this.dn.ToString());
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("IfErrDrop"))
 			{
 				// Counters are unsigned and written in invariant XML form, so 4294967295
 				// round-trips exactly; a value of 0 is written, never left out.
 				w.WriteAttributeString("ifErrDrop", XmlConvert.ToString(this.ifErrDrop));
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("InvalidMsgTypeDrop"))
 			{
 				w.WriteAttributeString("invalidMsgTypeDrop", XmlConvert.ToString(this.invalidMsgTypeDrop));
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("MalformPktDrop"))
 			{
 				w.WriteAttributeString("malformPktDrop", XmlConvert.ToString(this.malformPktDrop));
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("MaxHopExceedDrop"))
 			{
 				w.WriteAttributeString("maxHopExceedDrop", XmlConvert.ToString(this.maxHopExceedDrop));
 			}
@@ -188,7 +188,7 @@ namespace Calranex.Aci {
 			{
 				w.WriteAttributeString("modTs", this.modTs == null ? string.Empty : this.modTs.ToString());
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Opt82FailDrop"))
 			{
 				w.WriteAttributeString("opt82FailDrop", XmlConvert.ToString(this.opt82FailDrop));
 			}
@@ -198,11 +198,11 @@ namespace Calranex.Aci {
 				// "/stat", the rn becomes "stat", matching the naming pattern in Meta.
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("SendClientFail"))
 			{
 				w.WriteAttributeString("sendClientFail", XmlConvert.ToString(this.sendClientFail));
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("SendServerFail"))
 			{
 				w.WriteAttributeString("sendServerFail", XmlConvert.ToString(this.sendServerFail));
 			}
@@ -210,7 +210,7 @@ namespace Calranex.Aci {
 			{
 				w.WriteAttributeString("status", this.status == null ? string.Empty : this.status.ToString());
 			}
-			if ( option == WriteXmlOption.All)
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("UnkServerVrfIntfDrop"))
 			{
 				w.WriteAttributeString("unkServerVrfIntfDrop", XmlConvert.ToString(this.unkServerVrfIntfDrop));
 			}

@@ -253,7 +253,7 @@ namespace Calranex.Aci {
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)
             w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Attributes that no case of LoadFromXml recognised are written back under their
             // first-character-lowered key, so unknown fields survive a read and a later write.

@@ -511,7 +511,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnDhcpOptionPolName", this.tnDhcpOptionPolName);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid goes out through XmlConvert so that it reads back through
                 // XmlConvert.ToUInt16 in LoadFromXml.

@@ -347,7 +347,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (FLD_MASK0_TNDHCPRELAYPNAME)) != 0))
                 w.WriteAttributeString("tnDhcpRelayPName", this.tnDhcpRelayPName);
             // Written in invariant XML number form. For example, 42 becomes "42".
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             // The extra properties are turned back to lower-case-first names, which reverses the
             // upper-casing done by LoadFromXml.

@@ -233,7 +233,7 @@ namespace Calranex.Aci
         if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
         if ((WriteXmlOption.Dirty != option) | ((dirtyMask0 & FLD_MASK0_TAG) != 0)) w.WriteAttributeString("tag", tag);
         // XmlConvert gives an invariant-culture number, matching how LoadFromXml parses it back.
-        if (0 == option) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (0 == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Extra properties are written back with a lower-case first letter, reversing the
         // capitalisation applied when they were read.
         if ((WriteXmlOption.Dirty != option) | ((false | ((dirtyMask0 & 0x8) != 0)))) foreach(string _k in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(_k), xtraProperty[_k]);

@@ -182,7 +182,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0 && (option == WriteXmlOption.Dirty || true)))
                 w.WriteAttributeString("status", this.status);
 
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Unknown attributes keep their stored key with the first letter lowered, which

@@ -202,7 +202,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString((ushort)this.uid));
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)(8U)) != 0) {

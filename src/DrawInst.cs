@@ -89,7 +89,7 @@ public class DrawInst : ManagedObject
       // "item-[x]".
       if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-      if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       // Extra properties were stored with an upper-case first letter on load. The first letter is
       // lowered again here, so they round-trip under their original attribute names.
       if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 0x8) != 0) foreach (string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

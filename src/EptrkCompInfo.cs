@@ -158,7 +158,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn))  ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0))
 				w.WriteAttributeString("status", this.status);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); 
 			// One bit governs all extra properties together; in Dirty mode they are written all or
 			// none.

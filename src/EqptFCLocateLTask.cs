@@ -172,7 +172,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) w.WriteAttributeString ("type", type);
 			// XmlConvert writes the number in culture-independent form: uid 7 goes out as "7".
 			// This matches XmlConvert.ToUInt16 on load.
-			if (option == WriteXmlOption.All) w.WriteAttributeString ("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString ("uid", XmlConvert.ToString(uid));
 			// All extra properties share the single bit 0x8, so in Dirty mode they are written all
 			// together or not at all.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {

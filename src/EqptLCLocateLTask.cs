@@ -362,7 +362,7 @@ public class EqptLCLocateLTask : ManagedObject
             w.WriteAttributeString("type", type);
         // uid is written in invariant format, so 0 to 65535 appears as plain digits. A
         // never-loaded object writes "0".
-        if (writeAll)
+        if (writeAll && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Bit 3 (0x08) gates every extra property at once. There is no per-key dirty tracking.
         if (!dirtyOnly || (dirtyMask0 & (0x01U << 3)) != 0)

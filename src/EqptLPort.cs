@@ -146,7 +146,7 @@ namespace Calranex.Aci
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 1)))) w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             // Write attribute status
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 2)))) w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // This if has no braces, so only the foreach that follows depends on bit 3. The key's
             // first letter is lowered again to restore the original XML attribute name.
             if ((option != WriteXmlOption.Dirty) || (0 != (dirtyMask0 & ((uint)1 << 3))))

@@ -272,7 +272,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 			// XmlConvert writes the ushort with invariant formatting, which matches
 			// XmlConvert.ToUInt16 on load.

@@ -216,7 +216,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & EqptdiagpCardHealthPol.FLD_MASK0_TESTS) != 0) {
                 w.WriteAttributeString("tests", tests);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Extra attributes captured while loading are written back with their first letter

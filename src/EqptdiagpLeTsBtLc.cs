@@ -307,7 +307,7 @@ namespace Calranex.Aci {
                 }
             }
             {
-                if (option == WriteXmlOption.All) {
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                     w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
                 }
             }

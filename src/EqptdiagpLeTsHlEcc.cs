@@ -238,7 +238,7 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) {
       w.WriteAttributeString("status", status);
     }
-    if (option == WriteXmlOption.All) {
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
       w.WriteAttributeString("uid", XmlConvert.ToString(uid));
     }
 

@@ -218,7 +218,7 @@ namespace Calranex.Aci {
          // example dn "a/b/leHlSupDiags-x" gives "leHlSupDiags-x".
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) { w.WriteAttributeString("rn",string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?System.Text.RegularExpressions.Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/",""):rn); }
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) { w.WriteAttributeString("status",status); }
-         if (option == WriteXmlOption.All) { w.WriteAttributeString("uid",XmlConvert.ToString(uid)); }
+         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid",XmlConvert.ToString(uid)); }
          // Extra attributes go out with a lowercased first letter, the reverse of the uppercasing
          // done when LoadFromXml stores them.
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {foreach (string k in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(k),xtraProperty[k]); }}

@@ -414,7 +414,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("triggerTS", this.TriggerTS);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.Uid));
             }

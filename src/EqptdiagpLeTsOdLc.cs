@@ -297,7 +297,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("triggerTS", triggerTS);
             // uid is formatted with XmlConvert so it uses the invariant form that
             // XmlConvert.ToUInt16 reads back when loading.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties share one dirty bit, so in Dirty mode they are all written together
             // or none of them are.
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 8U) != 0))

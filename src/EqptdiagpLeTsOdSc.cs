@@ -375,7 +375,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("triggerTS", this.triggerTS);
 			// The ushort is widened to long so the general integer overload of XmlConvert.ToString
 			// can be used. The text it writes is the same.
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((long)this.uid));
 			// Bit 8 covers all extra properties together. They are written or skipped as one
 			// group, never one by one.

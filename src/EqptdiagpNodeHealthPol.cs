@@ -409,7 +409,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tests", this.tests);
 			}
-			if ((option == WriteXmlOption.All))
+			if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

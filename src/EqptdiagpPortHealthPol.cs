@@ -260,7 +260,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TESTS) != 0)) {
                 w.WriteAttributeString("tests", this.tests);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x08) != 0)) {

@@ -222,7 +222,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x08) != 0)) {

@@ -158,7 +158,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this._ttype);
             }            
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this._uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {

@@ -260,7 +260,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tType", tType);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written as its decimal form within 0 to 65535.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort)uid));
             }

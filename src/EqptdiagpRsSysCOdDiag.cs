@@ -524,7 +524,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // A uid that was never loaded is written as "0", because the field defaults to
                 // zero.

@@ -501,7 +501,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04U) != 0)
                 w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // Extra properties are written as one group under bit 0x08; none of them is tracked on
             // its own.

@@ -489,7 +489,7 @@ public class EqptdiagpSpTsBtSc : ManagedObject
 			w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			w.WriteAttributeString("status", this.status);
 			// uid is a ushort, so XmlConvert turns it into invariant text.
-			w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if (!xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			foreach (string name in xtraProperty.Keys) 
 			{
 				w.WriteAttributeString(Utils.FirstCharLower(name), xtraProperty[name]);

@@ -427,7 +427,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0)) w.WriteAttributeString("status", this.status);
 
             // Only those properties which are not marked deprecated, default will be written
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Extra properties gathered during LoadFromXml share one dirty bit, so they are
             // written all together or not at all.

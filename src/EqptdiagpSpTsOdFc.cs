@@ -385,7 +385,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("triggerTS", triggerTS);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {

@@ -347,7 +347,7 @@ if (option == WriteXmlOption.All)
 {
 w.WriteAttributeString("triggerTS", triggerTS);
 }
-if (option == WriteXmlOption.All)
+if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 {
 // uid is a ushort, so it always fits the 0 to 65535 range that XmlConvert.ToUInt16 accepts on
 // load.

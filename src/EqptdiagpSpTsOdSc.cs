@@ -332,7 +332,7 @@ public override void MarkDirty() {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("triggerTS", this.triggerTS);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives culture-invariant text, which matches the XmlConvert.ToUInt16
                 // used in LoadFromXml.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -308,7 +308,7 @@ namespace Calranex.Aci {
             if ((option!=WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option==WriteXmlOption.All) {
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Bit 8 controls every extra property as one group, so they are written all together

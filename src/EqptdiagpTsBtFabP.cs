@@ -315,7 +315,7 @@ namespace Calranex.Aci
 
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x4u))
             w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x8u))
             {

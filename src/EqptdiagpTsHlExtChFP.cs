@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             // itself is left unchanged.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) { w.WriteAttributeString("status", status); }
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             // Extra properties share dirty bit 0x1-0x8 range reserved by the base fields; all of
             // them are written together whenever bit 0x8 is set, never individually.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) { foreach (string key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); } }

@@ -484,7 +484,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		w.WriteAttributeString("status", status);
 	}
 
-	if (option == WriteXmlOption.All) {
+	if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 		w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 	}
 	// Extra properties gathered while loading are written back together under a single dirty bit.

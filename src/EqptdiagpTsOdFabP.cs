@@ -296,7 +296,7 @@ public class EqptdiagpTsOdFabP : ManagedObject
         {
             w.WriteAttributeString("triggerTS", this.triggerTS);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             // XmlConvert produces culture-invariant text, which matches the ToUInt16 parse used
             // when loading.

@@ -435,7 +435,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("triggerTS", this.triggerTS);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

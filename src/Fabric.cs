@@ -211,7 +211,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("triggerTime", this.triggerTime);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString((ushort)this.uid));
             // Bit 8 controls all extra properties as one group. They are written back with a
             // lowercase first letter, reversing the uppercasing applied when they were read.

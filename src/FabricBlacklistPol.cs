@@ -114,7 +114,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == default(WriteXmlOption))
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -175,7 +175,7 @@ namespace Calranex.Aci {
 
             // XmlConvert writes the ushort in invariant form, which is the same form ToUInt16
             // reads back in LoadFromXml.
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // Extra attributes go back out with their first letter made lower-case again,

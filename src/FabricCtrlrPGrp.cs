@@ -148,7 +148,7 @@ namespace Calranex.Aci
 			// "uni/fabric/funcprof/ctrlrgrp-g1" gives rn "ctrlrgrp-g1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Bit 8 covers all the extra properties together. They are written with a lower-case
 			// first letter, which undoes the upper-casing done in LoadFromXml.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {

@@ -152,7 +152,7 @@ namespace Calranex.Aci
 			// bit is set. Without it the rn is not rebuilt on the receiving side, so it relies on
 			// rn or dn also being sent.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) w.WriteAttributeString("type", type);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {
 				foreach (string key in xtraProperty.Keys) {
 					w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

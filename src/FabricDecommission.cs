@@ -291,7 +291,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TargetId"))
             {
                  w.WriteAttributeString("targetId", XmlConvert.ToString(targetId));
             }
@@ -301,7 +301,7 @@ namespace Calranex.Aci
                  w.WriteAttributeString("tickCount", tickCount);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                  w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -195,7 +195,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("speed", speed);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
                 w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra attributes captured on load are written back with their first letter
             // lower-cased again, restoring the name read.

@@ -104,9 +104,9 @@ return;
 w.WriteStartElement(localName);
 if (option==WriteXmlOption.All)
 w.WriteAttributeString("childAction", childAction);
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Chng"))
 w.WriteAttributeString("chng", XmlConvert.ToString(chng));
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Cur"))
 w.WriteAttributeString("cur", XmlConvert.ToString(cur));
 // dn and the other identity attributes go out on any option except a clean Dirty, so a partial
 // write still names the object.
@@ -118,7 +118,7 @@ if (option==WriteXmlOption.All)
 w.WriteAttributeString("maxSev", maxSev);
 if (option==WriteXmlOption.All)
 w.WriteAttributeString("modTs", modTs);
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Prev"))
 w.WriteAttributeString("prev", XmlConvert.ToString(prev));
 // An empty rn is derived from the last dn segment. For example, dn "topology/health" gives rn
 // "health".
@@ -126,9 +126,9 @@ if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
 w.WriteAttributeString("status", status);
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("TwScore"))
 w.WriteAttributeString("twScore", XmlConvert.ToString(twScore));
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 if (option==WriteXmlOption.All)
 w.WriteAttributeString("updTs", updTs);

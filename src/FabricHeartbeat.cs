@@ -120,7 +120,7 @@ if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0)
 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
 w.WriteAttributeString("status", status);
-if (option==WriteXmlOption.All)
+if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)
 foreach (var key in xtraProperty.Keys) {

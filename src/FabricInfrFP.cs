@@ -188,7 +188,7 @@ public class FabricInfrFP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) {

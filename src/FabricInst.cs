@@ -175,7 +175,7 @@ public class FabricInst : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
         }
         // Extra attributes share one dirty bit, 0x8, and are written together.

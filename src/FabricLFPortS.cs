@@ -354,7 +354,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) {
                 w.WriteAttributeString("type", type);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {

@@ -312,7 +312,7 @@ namespace Calranex.Aci
 			// dn. For example, "uni/fabric/lecardp-lc1" gives "lecardp-lc1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) { w.WriteAttributeString("status", this.status); }
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 			
 			// Bit 3 covers all unknown attributes as a group. In Dirty mode they are written all
 			// or none, and names are turned back to a lower-case first letter to undo the

@@ -315,7 +315,7 @@ namespace Calranex.Aci
 			// "uni/fabric/funcprof/lecardgrp-g1" gives "lecardgrp-g1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 1)) != 0) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) { w.WriteAttributeString("status", this.status); }
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 			
 			// Extra attributes share the single bit 3 and are written back with a lower-case first
 			// letter, matching their original XML names.

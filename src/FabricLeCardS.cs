@@ -257,7 +257,7 @@ namespace Calranex.Aci
 		w.WriteAttributeString(@"type", type);
         }
 
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 		// XmlConvert writes the ushort in invariant culture, which is the form LoadFromXml reads
 		// back.
 		w.WriteAttributeString(@"uid", XmlConvert.ToString(uid));

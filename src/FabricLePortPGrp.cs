@@ -133,7 +133,7 @@ namespace Calranex.Aci {
 			// "uni/fabric/funcprof/leportgrp-g1" gives rn "leportgrp-g1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra attributes are all written together under bit 8, with their names turned back
 			// to a lowercase first letter.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) { foreach(string p in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(p), xtraProperty[p]); }

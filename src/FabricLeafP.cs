@@ -244,7 +244,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
 				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004) != 0)
 				w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Names in xtraProperty were stored with the first letter raised on load and are
             // lowered here, so an unknown attribute goes back out under its original spelling.

@@ -271,7 +271,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
 			// MarkDirty.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0)
 				w.WriteAttributeString("type", type);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000008) != 0) {
                 foreach (var port in xtraProperty.Keys)

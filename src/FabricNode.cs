@@ -389,7 +389,7 @@ namespace Calranex.Aci
 			// the base class.
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x1) != 0)) w.WriteAttributeString("dn", dn);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_FABRICST) != 0)) w.WriteAttributeString("fabricSt", fabricSt);
-			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) w.WriteAttributeString("id", XmlConvert.ToString((uint)id));
+			if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString((uint)id));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("model", model);
@@ -403,7 +403,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
 			// uid is written as a number even when it was never loaded, so an unset uid appears as
 			// "0".
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("vendor", vendor);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("version", version);
             // Attributes that were not recognised on load are written back with the first letter

@@ -211,7 +211,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TO_) != 0)) w.WriteAttributeString("to_", to_);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
             // Extra properties are written back with their first letter lowered, the reverse of
             // the raise applied on load.
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x8) != 0))foreach(string s in this.xtraProperty.Keys) {w.WriteAttributeString(Utils.FirstCharLower(s), xtraProperty[s]);}

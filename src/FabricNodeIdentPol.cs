@@ -224,7 +224,7 @@ namespace Calranex.Aci
 			if((WriteXmlOption.Dirty != option) || (dirtyMask0 & (uint)0x4) != 0) {
 				w.WriteAttributeString("status", status);
 			}
-			if((WriteXmlOption.All == option) || (dirtyMask0 & (uint)0x0) != 0) {
+			if(((WriteXmlOption.All == option) || (dirtyMask0 & (uint)0x0) != 0) && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid));
 			}
 			// Unknown attributes kept by LoadFromXml are written back with a lowercased first

@@ -166,7 +166,7 @@ namespace Calranex.Aci {
 			// For example, "uni/fabric/outofsvc" gives "outofsvc".
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Bit 0x8 is the only mask bit with no named constant here, and it gates every
 			// leftover attribute kept in xtraProperty. Only MarkDirty sets it among the code
 			// shown, so Dirty writes drop those attributes until then.

@@ -196,7 +196,7 @@ namespace Calranex.Aci {
 			// gives "pathissues".
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && ! string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// The leftover attributes are written back as they came in, with the first letter
 			// lowercased again. They go out on All, or on Dirty once bit 0x8 is set.
 			if (option != WriteXmlOption.Dirty  || (dirtyMask0 & 0x8) != 0) { 

@@ -296,7 +296,7 @@ namespace Calranex.Aci
 			// "uni/fabric/funcprof/podpgrp-p1" gives "podpgrp-p1".
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn));
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Bit 8 gates every extra attribute together; they are written with a lowercased first
 			// letter to undo the uppercasing done on load.
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0)

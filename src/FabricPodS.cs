@@ -311,7 +311,7 @@ namespace Calranex.Aci
 			// Type is written under the same rule as name because both are needed to rebuild the
 			// rn.
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) != 0) w.WriteAttributeString("type", type);
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// One bit covers all extra attributes; keys go back out with a lowercased first letter
 			// to match the uppercasing on load.
 			if(option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0)

@@ -346,7 +346,7 @@ namespace Calranex.Aci
 						if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4)) {
 								w.WriteAttributeString("status", status);
 						}
-						if (option == WriteXmlOption.All) {
+						if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 								w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 						}
 						if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 8)) {

@@ -168,7 +168,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNDBGEXPCOREPNAME) > 0) w.WriteAttributeString("tnDbgexpCorePName", tnDbgexpCorePName);
 			// XmlConvert writes the number in invariant form, matching ToUInt16 on read.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			// Bit 0x8 gates the extra properties. Keys are turned back to a lowercase first letter
 			// to restore their XML names.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) > 0)

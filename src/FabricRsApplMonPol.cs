@@ -375,7 +375,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnMonFabricPolName", this.tnMonFabricPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

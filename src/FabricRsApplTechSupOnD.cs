@@ -195,7 +195,7 @@ namespace Calranex.Aci{
                 w.WriteAttributeString("tType", tType);
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNDBGEXPTECHSUPONDNAME) != 0) w.WriteAttributeString("tnDbgexpTechSupOnDName", tnDbgexpTechSupOnDName);
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written with XmlConvert so the number has no culture formatting, which
                 // lets LoadFromXml parse it back with ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

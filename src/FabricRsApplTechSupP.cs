@@ -214,7 +214,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNDBGEXPTECHSUPPNAME) != 0)
 				w.WriteAttributeString ("tnDbgexpTechSupPName", this.tnDbgexpTechSupPName);
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString ("uid", XmlConvert.ToString (this.uid));
 
 			// Extra properties are gated by their own bit.

@@ -218,7 +218,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tnCommPolName", tnCommPolName);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

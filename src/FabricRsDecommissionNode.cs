@@ -231,7 +231,7 @@ public class FabricRsDecommissionNode : ManagedObject {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_REMOVEFROMCONTROLLER) != 0) {
                 w.WriteAttributeString("removeFromController", this.removeFromController);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Retries")) {
                 // Numbers are written with XmlConvert so they use invariant formatting that
                 // round-trips through the ToUInt32 and ToUInt16 calls in LoadFromXml.
                 w.WriteAttributeString("retries", XmlConvert.ToString(this.retries));
@@ -262,10 +262,10 @@ public class FabricRsDecommissionNode : ManagedObject {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TargetId")) {
                 w.WriteAttributeString("targetId", XmlConvert.ToString(this.targetId));
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Bit 8 gates every extra attribute as one group; names go back to a lowercase first

@@ -152,7 +152,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tType", tType);
             // Cast to uint only to pick an XmlConvert overload; a ushort always fits, so the value
             // is unchanged.
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((uint)uid));
             // Extra properties go back with their first letter lowered, undoing the uppercasing
             // done on load, so "FooBar" is written as "fooBar".

@@ -292,7 +292,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tType", tType);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives the same invariant text that XmlConvert.ToUInt16 parses on
                 // load.

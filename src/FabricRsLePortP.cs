@@ -161,7 +161,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if(option == WriteXmlOption.All) {
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 			}
             // Extra properties are stored with a leading capital and are written back with the

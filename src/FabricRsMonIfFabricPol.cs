@@ -209,7 +209,7 @@ namespace Calranex.Aci {
             || ((dirtyMask0 & FLD_MASK0_TNMONFABRICPOLNAME) != 0)) {
                 w.WriteAttributeString("tnMonFabricPolName", tnMonFabricPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                  // XmlConvert gives invariant-culture digits, so "uid" round-trips through
                  // XmlConvert.ToUInt16 when loading.
                  w.WriteAttributeString("uid", XmlConvert.ToString(uid));

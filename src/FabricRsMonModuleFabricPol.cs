@@ -218,7 +218,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_TNMONFABRICPOLNAME) != 0) {
                 w.WriteAttributeString("tnMonFabricPolName", tnMonFabricPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is numeric, so a default of 0 is still written, as "0".
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -217,7 +217,7 @@ public class FabricRsNodeCoreP : ManagedObject {
             w.WriteAttributeString("tType", tType);
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TNDBGEXPCOREPNAME) != 0x00000000u))
             w.WriteAttributeString("tnDbgexpCorePName", tnDbgexpCorePName);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // One bit controls every unrecognised attribute from LoadFromXml, so they are emitted all
         // together or not at all.

@@ -208,7 +208,7 @@ namespace Calranex.Aci {
                 // changes includes it.
                 w.WriteAttributeString("tnDbgexpTechSupPName", this.tnDbgexpTechSupPName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written as an invariant-culture number, and LoadFromXml reads it back
                 // with ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

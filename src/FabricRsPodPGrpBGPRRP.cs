@@ -185,7 +185,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnBgpInstPolName", this.tnBgpInstPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -198,7 +198,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnCoopPolName", tnCoopPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

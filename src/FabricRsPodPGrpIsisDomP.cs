@@ -309,7 +309,7 @@ namespace Calranex.Aci
             {
                  w.WriteAttributeString("tnIsisDomPolName", this.tnIsisDomPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                  // uid is written as a decimal string within 0 to 65535.
                  w.WriteAttributeString("uid", XmlConvert.ToString((UInt16) this.uid));

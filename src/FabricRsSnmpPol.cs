@@ -208,7 +208,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnSnmpPolName", tnSnmpPolName);
             // Formats the value without culture-specific formatting, so it parses back with
             // XmlConvert.ToUInt16.
-            if (option == default(WriteXmlOption))
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra attributes go out with their first letter lowered again, reversing the
             // upper-casing done on load.

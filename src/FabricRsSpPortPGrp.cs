@@ -255,7 +255,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
 			
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)uid));
 
             // Extra properties share one bit, so all of them are written together or none.

@@ -300,7 +300,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u << 4) != 0)
                 w.WriteAttributeString("tnDatetimePolName", tnDatetimePolName);
 			
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)uid));
 
             // All extra properties hang on one bit and are written as a group.

@@ -249,7 +249,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tnVpcInstPolName", this.tnVpcInstPolName);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort and is always written in All mode, even when it is zero because
                 // nothing was ever loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

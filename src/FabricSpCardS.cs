@@ -321,7 +321,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & FLD_MASK0_TYPE) != 0))) {
                 w.WriteAttributeString("type", this.type);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // extender - replacement for XmlAny for .net 4.0

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // extender - replacement for XmlAny for .net 4.0

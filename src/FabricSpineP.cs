@@ -239,7 +239,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4u) !=0) {
                 w.WriteAttributeString("status", this.status);
             }            
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }                
             // Attributes not known to this class are written back with a lower-case first letter,

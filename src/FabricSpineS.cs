@@ -261,7 +261,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TYPE) !=0) {
                 w.WriteAttributeString("type", this.type);
             }            
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }                
             // Unknown attributes go back out with a lower-case first letter, undoing the

@@ -142,7 +142,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("subscribe", subscribe );
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid) );
             }

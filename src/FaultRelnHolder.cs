@@ -95,7 +95,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultC
 			{
 				w.WriteAttributeString("dn",dn);
 			}
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) > 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) > 0) && !xtraProperty.ContainsKey("Id"))
 			{
 				w.WriteAttributeString("id", XmlConvert.ToString(id));
 			}
@@ -122,7 +122,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultC
 			{
 				w.WriteAttributeString("status",status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

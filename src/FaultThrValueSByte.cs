@@ -1364,15 +1364,15 @@ public class FaultThrValueSByte : ManagedObject {
         if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & 4ul) != 0)) {
             w.WriteAttributeString("status", this.status);
         }
-        if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & FaultThrValueSByte.FLD_MASK0_THRVALUE) != 0)) {
+        if (((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & FaultThrValueSByte.FLD_MASK0_THRVALUE) != 0)) && !xtraProperty.ContainsKey("ThrValue")) {
             // XmlConvert formats with the invariant culture, so -5 is always written as "-5"
             // whatever the thread culture is. This matches XmlConvert.ToSByte on load.
             w.WriteAttributeString("thrValue", XmlConvert.ToString(this.thrValue));
         }
-        if(option == WriteXmlOption.All) {
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }
-        if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & FaultThrValueSByte.FLD_MASK0_VALUE) != 0)) {
+        if (((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & FaultThrValueSByte.FLD_MASK0_VALUE) != 0)) && !xtraProperty.ContainsKey("Value")) {
             w.WriteAttributeString("value", XmlConvert.ToString(this.value));
         }
         if ((option != WriteXmlOption.Dirty)  || ((dirtyMask0 & 8ul) != 0)) {

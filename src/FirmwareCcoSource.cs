@@ -215,13 +215,13 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PASSWORD) != 0) w.WriteAttributeString("password", password);
 			// XmlConvert gives culture-independent digits, such as "300", matching the
 			// XmlConvert.ToUInt32 read in LoadFromXml.
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_POLLINGINTERVAL) != 0) w.WriteAttributeString("pollingInterval", System.Xml.XmlConvert.ToString(pollingInterval));
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_POLLINGINTERVAL) != 0) && !xtraProperty.ContainsKey("PollingInterval")) w.WriteAttributeString("pollingInterval", System.Xml.XmlConvert.ToString(pollingInterval));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PROTO) != 0) w.WriteAttributeString("proto", proto);
 			// When rn is empty but dn is set, the part after the last "/" is sent. For example, dn
 			// "uni/fabric/fwrepop/ccosrc-main" gives rn "ccosrc-main".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_URL) != 0) w.WriteAttributeString("url", url);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_USER) != 0) w.WriteAttributeString("user", user);
 			// Extra attributes kept from LoadFromXml are written back with their first letter

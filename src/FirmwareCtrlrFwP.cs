@@ -287,7 +287,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1 << 2) != 0) {
                     w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                     w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_VERSION) != 0) {

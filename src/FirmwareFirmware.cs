@@ -275,10 +275,10 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     // "fwrepo/fw-abc" gives rn "fw-abc".
     if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 2U)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     // XmlConvert formats the number without culture, so the controller always sees plain digits.
-    if (WriteXmlOption.All == option) w.WriteAttributeString("size", XmlConvert.ToString(size));
+    if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Size")) w.WriteAttributeString("size", XmlConvert.ToString(size));
     if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 4U)) w.WriteAttributeString("status", status);
     if (WriteXmlOption.All == option) w.WriteAttributeString("type", type);
-    if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+    if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
     if (WriteXmlOption.All == option) w.WriteAttributeString("url", url);
     if (WriteXmlOption.All == option) w.WriteAttributeString("version", version);
 

@@ -259,7 +259,7 @@ public class FirmwareFwP : global::Calranex.Aci.ManagedObject
         // dn "uni/fabric/fwpol-a" gives "fwpol-a".
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", this.status);
-		if(option == WriteXmlOption.All)w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+		if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & FLD_MASK0_VERSION) != 0) w.WriteAttributeString("version", this.version);
         if ((option != WriteXmlOption.Dirty) || (this.dirtyMask0 & FLD_MASK0_VERSIONCHECKOVERRIDE) != 0) w.WriteAttributeString("versionCheckOverride", this.versionCheckOverride);
         // Extra properties share one dirty bit, so in Dirty mode either all of them are written or

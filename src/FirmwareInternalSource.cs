@@ -320,7 +320,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_PASSWORD) != 0) {
                 w.WriteAttributeString("password", password);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_POLLINGINTERVAL) != 0) {
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_POLLINGINTERVAL) != 0) && !xtraProperty.ContainsKey("PollingInterval")) {
                 // XmlConvert gives culture-independent digits, so the value reads back with
                 // XmlConvert.ToUInt32 in LoadFromXml.
                 w.WriteAttributeString("pollingInterval", XmlConvert.ToString(pollingInterval));
@@ -336,7 +336,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_URL) != 0) {

@@ -305,7 +305,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("name", this.name);
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_PASSWORD)))
                 w.WriteAttributeString("password", this.password);
-            if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_POLLINGINTERVAL)))
+            if ((option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_POLLINGINTERVAL))) && !xtraProperty.ContainsKey("PollingInterval"))
                 w.WriteAttributeString("pollingInterval", XmlConvert.ToString(this.pollingInterval));
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_PROTO)))
                 w.WriteAttributeString("proto", this.proto);
@@ -315,7 +315,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (1u << 2)))
                 w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_URL)))
                 w.WriteAttributeString("url", this.url);
             if (option != WriteXmlOption.Dirty ||  0 != (dirtyMask0 & (FLD_MASK0_USER)))

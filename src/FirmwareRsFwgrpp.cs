@@ -294,7 +294,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnFirmwareFwPName", tnFirmwareFwPName);
             }
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

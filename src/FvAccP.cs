@@ -371,7 +371,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is a ushort, so XmlConvert writes it as a decimal number in the range 0 to
                 // 65535.

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives culture-independent text, matching XmlConvert.ToUInt16 used
                 // when loading.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -353,7 +353,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) > 0)
                 w.WriteAttributeString("status", this.status);
 
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 
             // Bit 8 covers every extra attribute kept from loading. Names are lower-cased back at

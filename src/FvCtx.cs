@@ -425,7 +425,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("scope", scope);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Seg"))
             {
                 w.WriteAttributeString("seg", XmlConvert.ToString(seg));
             }
@@ -433,7 +433,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -179,7 +179,7 @@ private static Dictionary<string, int> ipb;
                         || ((dirtyMask0 & 0x000004U) != 0U))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if (((option != WriteXmlOption.Dirty) 

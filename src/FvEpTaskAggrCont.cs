@@ -325,13 +325,13 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TxId"))
             {
                 // XmlConvert gives culture-invariant digits, so the output parses the same way
                 // under any locale.
                 w.WriteAttributeString("txId", XmlConvert.ToString(txId));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

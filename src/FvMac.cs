@@ -196,7 +196,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the ushort in invariant culture so the controller can parse it
                 // back whatever the local culture.

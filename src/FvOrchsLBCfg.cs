@@ -170,7 +170,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04) > 0)
                 w.WriteAttributeString("status", status);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // Extra attributes are written back with a lower-case first letter, undoing the

@@ -326,7 +326,7 @@ namespace Calranex.Aci
             }
             // XmlConvert writes the ushort in invariant culture, matching the ToUInt16 used when
             // loading.
-            if (option==WriteXmlOption.All)
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // submitting uid attribute for base type.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));

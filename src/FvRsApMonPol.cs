@@ -272,7 +272,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnMonEPGPolName", this.tnMonEPGPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

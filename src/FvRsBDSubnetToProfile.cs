@@ -369,7 +369,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnRtctrlProfileName", this.tnRtctrlProfileName);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

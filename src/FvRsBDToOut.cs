@@ -209,7 +209,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNL3EXTOUTNAME) != 0) {
 				w.WriteAttributeString("tnL3extOutName", tnL3extOutName);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
 			}
 			// Unknown attributes kept from LoadFromXml go out together under bit 0x8, with the

@@ -287,7 +287,7 @@ namespace Calranex.Aci
             }
             // XmlConvert writes the number in a culture-independent form that ToUInt16 reads back
             // on load.
-            if(option == WriteXmlOption.All){w.WriteAttributeString("uid",XmlConvert.ToString(uid));}
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){w.WriteAttributeString("uid",XmlConvert.ToString(uid));}
             // Extra property keys were capitalised on read, and lowering the first character here
             // restores the attribute names as received. All extra properties share one dirty bit.
             if(option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & (uint) 1 << 3))) { foreach (string xtraPropKey in xtraProperty.Keys)

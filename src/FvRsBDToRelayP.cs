@@ -453,7 +453,7 @@ namespace Calranex.Aci
         {
             w.WriteAttributeString("tnDhcpRelayPName", this.tnDhcpRelayPName);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }

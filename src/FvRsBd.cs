@@ -448,7 +448,7 @@ namespace Calranex.Aci
         {
             w.WriteAttributeString("tnFvBDName", this.tnFvBDName);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }

@@ -327,7 +327,7 @@ public class FvRsCons : ManagedObject
         {
             w.WriteAttributeString("triggerSt", this.triggerSt);
         }
-        if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && false))
+        if ((option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && false)) && !xtraProperty.ContainsKey("Uid"))
         {
             // XmlConvert writes uid in invariant culture, so 65535 becomes "65535" whatever the
             // thread culture is.

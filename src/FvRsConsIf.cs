@@ -195,7 +195,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
             if (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x20) == 0) { }
             else w.WriteAttributeString("tnVzCPIfName", tnVzCPIfName);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Bit 0x8 guards the extra properties. Keys were stored with the first letter
             // upper-cased on load and are lowered again here, so an unknown attribute keeps its
             // original spelling, provided it began lower-case.

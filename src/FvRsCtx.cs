@@ -244,7 +244,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnFvCtxName", this.tnFvCtxName);
             }
     
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is a ushort, so it is written as a decimal from 0 to 65535.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

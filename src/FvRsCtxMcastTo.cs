@@ -223,7 +223,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tType", this.tType);
             }
     
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

@@ -309,7 +309,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FvRsCtxToEpRet.FLD_MASK0_TNFVEPRETPOLNAME) != 0U) {
                 w.WriteAttributeString("tnFvEpRetPolName", tnFvEpRetPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a UInt16, so it goes through XmlConvert to get an invariant-culture
                 // number string.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

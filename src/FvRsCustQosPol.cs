@@ -151,7 +151,7 @@ namespace Calranex.Aci
             // The policy name is the only attribute that has its own setter bit, so a Dirty write
             // after assigning it emits just this field plus whatever MarkDirty added.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FvRsCustQosPol.FLD_MASK0_TNQOSCUSTOMPOLNAME) != 0) w.WriteAttributeString("tnQosCustomPolName", this.tnQosCustomPolName);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8U) != 0)
             {
                 // Extra attributes were stored with an upper first letter on load and are lowered

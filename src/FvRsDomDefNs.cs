@@ -269,7 +269,7 @@ namespace Calranex.Aci
           w.WriteAttributeString("tType", tType);
         }
 
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
           w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }

@@ -155,7 +155,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_TNIGMPSNOOPPOLNAME) !=0)) {
                 w.WriteAttributeString("tnIgmpSnoopPolName", this.tnIgmpSnoopPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives the culture-invariant form, so uid round-trips with
                 // XmlConvert.ToUInt16 on load.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -265,10 +265,9 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
             // A ushort is always written, so an unloaded uid shows as "0". The string fields are
             // different: when null, they are left out.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid)); }
             // Bit 8 writes every extra property, with the first letter lowered, which undoes the
-            // capitalising done in LoadFromXml. An extra named after a known attribute would be
-            // written twice and make XmlWriter throw.
+            // capitalising done in LoadFromXml.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) { foreach (string xtraProp in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(xtraProp), xtraProperty[xtraProp]); } }
             childWriteXml(w, option);
             w.WriteEndElement();

@@ -320,7 +320,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnOspfCtxPolName", tnOspfCtxPolName);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

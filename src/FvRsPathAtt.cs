@@ -468,7 +468,7 @@ namespace Calranex.Aci {
       if (option == WriteXmlOption.All) {
         w.WriteAttributeString("tType", tType);
       }
-      if (option == WriteXmlOption.All) {
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
         w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       }
       // write XtraProperties if option is not dirty or they are modified

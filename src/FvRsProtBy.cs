@@ -298,7 +298,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("triggerSt", triggerSt);
 			} 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				// XmlConvert writes the ushort as plain invariant digits. LoadFromXml parses it
 				// back with XmlConvert.ToUInt16.

@@ -175,7 +175,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the number in invariant form, e.g. 15374 as "15374", so it
                 // reads back with ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -182,7 +182,7 @@ namespace Calranex.Aci {
 			if (option==WriteXmlOption.All)	{
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if(option == WriteXmlOption.All)	{
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))	{
 				// The ushort is written in invariant XML form, e.g. 7 becomes "7".
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

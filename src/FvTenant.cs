@@ -206,7 +206,7 @@ public override void MarkDirty() {
             w.WriteAttributeString("status", status);
 	}
 
-                if (option == WriteXmlOption.All) { 
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { 
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 	}
 

@@ -321,7 +321,7 @@ namespace Calranex.Aci
               if (option == WriteXmlOption.All) {
           w.WriteAttributeString("triggerSt", triggerSt);
               }
-              if (option == WriteXmlOption.All) {
+              if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
           // XmlConvert writes the number in invariant form, so 4096 is written as "4096" whatever
           // the current culture.
           w.WriteAttributeString("uid", XmlConvert.ToString(uid));

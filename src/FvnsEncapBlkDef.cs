@@ -337,7 +337,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) writer.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) writer.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TO) != 0) writer.WriteAttributeString("to", to);
-			if (option == WriteXmlOption.All) writer.WriteAttributeString("uid", XmlConvert.ToString(uid)) /* readonly */;
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) writer.WriteAttributeString("uid", XmlConvert.ToString(uid)) /* readonly */;
 			// All extra attributes share the single 8u flag, so they are emitted as a group.
 			if(option!=WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) 
 			{

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             // example, dn "uni/infra/maddrns-p1" writes rn "maddrns-p1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", (!string.IsNullOrEmpty(rn) || string.IsNullOrEmpty(dn)) ? rn : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
-            if ((option != WriteXmlOption.Dirty)) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if ((option != WriteXmlOption.Dirty) && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Attributes without a matching field, kept in xtraProperty while loading, are written
             // back with their first letter lowered to restore the wire name.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {

@@ -163,7 +163,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // The ushort is written as plain digits, 0 to 65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -270,7 +270,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4) != 0)) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 8) != 0)) {

@@ -191,7 +191,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
 
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Attributes this class does not model are kept in xtraProperty and written back under

@@ -187,7 +187,7 @@ namespace Calranex.Aci {
             if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)))
                 w.WriteAttributeString("status", this.status);
 
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Unmodelled attributes round-trip through xtraProperty under bit 8, with the first

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is a ushort, so the written value is always in 0-65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

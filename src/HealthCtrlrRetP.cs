@@ -351,7 +351,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status == null ? "" : status.ToString());                
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));                
             }

@@ -265,7 +265,7 @@ public class HealthEvalP : ManagedObject {
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
 

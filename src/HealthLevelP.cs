@@ -207,11 +207,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("descr", this.descr);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0)
                 w.WriteAttributeString("dn", this.dn);
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_HIGH) != 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_HIGH) != 0) && !xtraProperty.ContainsKey("High"))
                 w.WriteAttributeString("high", XmlConvert.ToString(this.high));
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("lcOwn", this.lcOwn);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Low"))
                 w.WriteAttributeString("low", XmlConvert.ToString(this.low));
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("modTs", this.modTs);
@@ -225,7 +225,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TXTLABEL) != 0)
                 w.WriteAttributeString("txtlabel", this.txtlabel);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // All extra properties share bit 8, so they are written together or not at all.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)

@@ -268,7 +268,7 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"status", this.status);
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 {
                     // uid is widened to int for XmlConvert. Every ushort fits, so 65535 is written
                     // as "65535".

@@ -258,13 +258,13 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"childAction", this.childAction);
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Chng"))
                 {
                     // chng is a signed short widened to int, so a negative change such as -5 is
                     // written as "-5".
                     w.WriteAttributeString(@"chng", XmlConvert.ToString((int)chng));
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Cur"))
                 {
                     w.WriteAttributeString(@"cur", XmlConvert.ToString((int)cur));
                 }
@@ -288,7 +288,7 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"modTs", this.modTs);
                 }
-                if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NODEID) != 0)
+                if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_NODEID) != 0) && !xtraProperty.ContainsKey("NodeId"))
                 {
                     // The uint overload of XmlConvert is used directly with no cast. For example,
                     // 4294967295 is written as is.
@@ -298,7 +298,7 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"podId", this.podId);
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Prev"))
                 {
                     w.WriteAttributeString(@"prev", XmlConvert.ToString((int)prev));
                 }
@@ -312,11 +312,11 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"status", this.status);
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TwScore"))
                 {
                     w.WriteAttributeString(@"twScore", XmlConvert.ToString((int)twScore));
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 {
                     w.WriteAttributeString(@"uid", XmlConvert.ToString((int)uid));
                 }
@@ -324,7 +324,7 @@ namespace Calranex.Aci {
                 {
                     w.WriteAttributeString(@"updTs", this.updTs);
                 }
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Weight"))
                 {
                     w.WriteAttributeString(@"weight", XmlConvert.ToString(weight));
                 }

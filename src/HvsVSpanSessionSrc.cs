@@ -223,7 +223,7 @@ namespace Calranex.Aci
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x01u) != 0)))
             w.WriteAttributeString("dn" , this.dn);
 
-            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x40u) != 0)))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x40u) != 0)) && !xtraProperty.ContainsKey("Id"))
             w.WriteAttributeString("id" , XmlConvert.ToString(this.id));
 
             if (option == WriteXmlOption.All)
@@ -250,7 +250,7 @@ namespace Calranex.Aci
             if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 0x04u) != 0)))
             w.WriteAttributeString("status" , this.status);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid" , XmlConvert.ToString(this.uid));
             }

@@ -238,7 +238,7 @@ public class InfraProvP : ManagedObject
                 w.WriteAttributeString("status", this.status);
             }
             // The cast only widens for formatting. A ushort always fits in UInt32.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString((UInt32)this.uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString((UInt32)this.uid)); }
             // Bit 8 covers all extra attributes together, so MarkDirty re-sends every unknown
             // attribute kept from the last load.
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8u)!=0))

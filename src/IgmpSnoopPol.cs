@@ -234,7 +234,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_STARTQUERYCNT) != 0) w.WriteAttributeString("startQueryCnt", this.startQueryCnt);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_STARTQUERYINTVL) != 0) w.WriteAttributeString("startQueryIntvl", this.startQueryIntvl);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1 << 2)) != 0) w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Bit 3 covers every extra attribute as a whole; keys were stored with a capitalized
             // first letter and are lowered again here.
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (1 << 3)) != 0) {

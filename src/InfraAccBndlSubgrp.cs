@@ -172,7 +172,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4u) != 0u)) {
 				w.WriteAttributeString("status", this.status);
 			}
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8u) != 0u) {

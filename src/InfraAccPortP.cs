@@ -194,7 +194,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
             // The ushort is written as its invariant-culture string through XmlConvert, matching
             // how LoadFromXml reads it back.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties were stored with an upper-case first letter and are written back
             // with a lower-case first letter, in the form they had in the XML.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) { foreach (string key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); } }

@@ -110,7 +110,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("scope", Scope);
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4u) != 0)) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("triggerSt", TriggerSt);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(Uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(Uid));
 			// Extra properties share dirty bit 8 rather than having one bit each, so in a dirty
 			// write they go out all together or not at all.
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 8u) != 0))

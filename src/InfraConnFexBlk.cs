@@ -215,7 +215,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("to", to);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -282,7 +282,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("type", type);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -206,7 +206,7 @@ namespace Calranex.Aci
 					((dirtyMask0 & FLD_MASK0_TOPORT) != 0)) {
 				w.WriteAttributeString("toPort", toPort);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty ||
 					((dirtyMask0 & 0x00000008u) != 0)) {

@@ -169,7 +169,7 @@ public class InfraHConnPortS : ManagedObject  {
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x2) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn ); }
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x4) != 0)) { w.WriteAttributeString("status", status); }
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TYPE) != 0)) { w.WriteAttributeString("type", type); }
-            if (option==WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             // Extra properties go back out with the first letter made lower case again, undoing
             // the capitalising applied on load, and all together under bit 0x8.
             if (option!=WriteXmlOption.Dirty || ((this.dirtyMask0 & 0x8) != 0)) { foreach (string xtraKey in this.xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(xtraKey), this.xtraProperty[xtraKey]); } }

@@ -471,7 +471,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TYPE) != 0) {
                 w.WriteAttributeString("type", this.type);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so XmlConvert writes it as 0 to 65535. It is written only in
                 // All mode.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

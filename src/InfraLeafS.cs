@@ -111,7 +111,7 @@ public class InfraLeafS : ManagedObject {
 		// attribute write shares this line, under bit 0x4.
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x100) != 0) w.WriteAttributeString("type", type);
-		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Bit 0x8 covers every extra property as a group. Keys were stored with their first letter
 		// raised and are lowered again here, so names read by LoadFromXml round-trip.
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {

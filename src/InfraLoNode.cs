@@ -102,8 +102,8 @@ public class InfraLoNode : ManagedObject {
 		if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
 		// XmlConvert gives invariant, culture-independent number text, which matches the
 		// XmlConvert parsing used in LoadFromXml.
-		if (option == WriteXmlOption.All) w.WriteAttributeString("leCnnct", XmlConvert.ToString(leCnnct));
-		if (option == WriteXmlOption.All) w.WriteAttributeString("leNotCnnct", XmlConvert.ToString(leNotCnnct));
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("LeCnnct")) w.WriteAttributeString("leCnnct", XmlConvert.ToString(leCnnct));
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("LeNotCnnct")) w.WriteAttributeString("leNotCnnct", XmlConvert.ToString(leNotCnnct));
 		if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("monPolDn", monPolDn);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("name", name);
@@ -111,7 +111,7 @@ public class InfraLoNode : ManagedObject {
 		// shares this line and is controlled by bit 0x4.
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
 		if (option == WriteXmlOption.All) w.WriteAttributeString("strtTs", strtTs);
-		if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Extra properties are written under bit 0x8 with their first letter lowered back. Any
 		// unknown or unparsable attributes read earlier are sent back as well.
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {

@@ -207,7 +207,7 @@ namespace Calranex.Aci {
                 // "node-101".
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)2) != 0)) { w.WriteAttributeString("status", this.status); }
-                if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
                 // Extra properties are written all together under one bit, with their first letter
                 // lowered back to the wire spelling.
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)3) != 0))

@@ -187,7 +187,7 @@ namespace Calranex.Aci {
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)1) != 0)) { w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)2) != 0)) { w.WriteAttributeString("status", this.status); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TO_) != 0)) { w.WriteAttributeString("to_", this.to_); }
-                if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid)); }
                 if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & (uint)1U << (int)3) != 0))
                 { foreach (string xtraPropKey in this.xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(xtraPropKey), this.xtraProperty[xtraPropKey]); } }
                 childWriteXml(w, option);

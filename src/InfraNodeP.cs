@@ -208,7 +208,7 @@ public override void MarkDirty() {
     if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & (uint)4) != 0)) {
         w.WriteAttributeString("status", status);
         }
-    if (option == WriteXmlOption.All) {
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
         // XmlConvert keeps the number culture-invariant, matching the ToUInt16 parse in
         // LoadFromXml.
         w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid_));

@@ -336,7 +336,7 @@ public class InfraPEPg : ManagedObject
 		{
 			w.WriteAttributeString("triggerSt", this.triggerSt);
 		}
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 		{
 			w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 		}

@@ -216,7 +216,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TOPORT) != 0)) {
                 w.WriteAttributeString("toPort", this.toPort);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // Uid is written with XmlConvert so that reading it back through
                 // XmlConvert.ToUInt16 gives the same number.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -152,7 +152,7 @@ w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(d
 if ((option!=WriteXmlOption.Dirty)||((dirtyMask0 & 0x4u)!=0u) ) {
 w.WriteAttributeString("status", status);
 }
-if ((option==WriteXmlOption.All) ) {
+if ((option==WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
 // uid is a ushort, so it is always written as a whole number from 0 to 65535.
 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 }

@@ -287,7 +287,7 @@ using System.ComponentModel.DataAnnotations;
                     w.WriteAttributeString("tType", tType);
                 }
 
-                if (option == WriteXmlOption.All)
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 {
                     // uid is a value type, so the attribute is always present under All, as "0" if
                     // never loaded.

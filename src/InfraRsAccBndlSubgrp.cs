@@ -223,7 +223,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("tType", tType);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Attributes with no typed field share bit 0x8, so they go out all together or not at

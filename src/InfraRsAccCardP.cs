@@ -250,7 +250,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All)
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("tType", tType);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// All extra attributes share bit 0x8 and are written together.

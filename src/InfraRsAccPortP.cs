@@ -244,7 +244,7 @@ namespace Calranex.Aci {
             if((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("tType", tType);
             }
-            if((option == WriteXmlOption.All)) {
+            if((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so it is always written as a number from 0 to 65535, including
                 // 0 when it was never read.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

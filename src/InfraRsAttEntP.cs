@@ -169,7 +169,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Extra properties share the single bit 8U (bit 3), so all of them are written

@@ -238,7 +238,7 @@ namespace Calranex.Aci {
             }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNCDPIFPOLNAME) != 0)
                 w.WriteAttributeString("tnCdpIfPolName", tnCdpIfPolName);
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so it is converted with XmlConvert to keep the invariant
                 // culture form.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

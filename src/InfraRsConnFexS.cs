@@ -220,7 +220,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", tType);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Check if there is a need to write only the dirty properties

@@ -145,7 +145,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Unknown attributes read earlier are written back with their first letter lowered,
             // undoing the raise done on load.

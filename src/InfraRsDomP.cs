@@ -186,7 +186,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			// Extra attributes are written as one group under bit 8. Their names get a lowercase

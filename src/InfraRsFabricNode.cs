@@ -169,7 +169,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.TType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // Written in invariant XML number format, matching the ToUInt16 parse in
                 // LoadFromXml.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.Uid));

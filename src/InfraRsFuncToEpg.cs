@@ -295,7 +295,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8000)==0) 
 			{
 				// WriteXML, prop uid of type ushort
-				if( option == WriteXmlOption.All)
+				if( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				{
 					// XmlConvert writes the ushort in invariant form, for example 42 becomes "42".
 					// This matches the ToUInt16 parse on load.

@@ -226,7 +226,7 @@ namespace Calranex.Aci {
             {
             	w.WriteAttributeString("tType", tType);
             }
-            if ( option == WriteXmlOption.All )
+            if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
             	// XmlConvert writes the number in culture-invariant form, for example 15374 as
             	// "15374".

@@ -177,7 +177,7 @@ public class InfraRsLacpIfPol : ManagedObject {
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNLACPIFPOLNAME) != 0) {                w.WriteAttributeString("tnLacpIfPolName", tnLacpIfPolName);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert gives culture-invariant digits, such as "65535", which LoadFromXml parses
             // back with ToUInt16.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

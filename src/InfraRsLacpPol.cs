@@ -174,7 +174,7 @@ public class InfraRsLacpPol : ManagedObject {
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNLACPLAGPOLNAME) != 0) {                w.WriteAttributeString("tnLacpLagPolName", tnLacpLagPolName);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert gives culture-invariant digits, which LoadFromXml parses back with
             // ToUInt16.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

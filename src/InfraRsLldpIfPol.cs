@@ -273,7 +273,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnLldpIfPolName", tnLldpIfPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

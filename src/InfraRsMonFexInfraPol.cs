@@ -184,7 +184,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNMONINFRAPOLNAME) != 0)) {
                 w.WriteAttributeString("tnMonInfraPolName", this.tnMonInfraPolName);
             }
-            if ((option == WriteXmlOption.All )) {
+            if ((option == WriteXmlOption.All ) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so it is written in XmlConvert form, 0 to 65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNMONINFRAPOLNAME) != 0)) {
                 w.WriteAttributeString("tnMonInfraPolName", this.tnMonInfraPolName);
             }
-            if ((option == WriteXmlOption.All )) {
+            if ((option == WriteXmlOption.All ) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8) != 0)) {

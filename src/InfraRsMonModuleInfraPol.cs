@@ -329,7 +329,7 @@ public class InfraRsMonModuleInfraPol : ManagedObject
         {
             w.WriteAttributeString("tnMonInfraPolName", this.tnMonInfraPolName);
         }
-        if(option == WriteXmlOption.All)
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             // The value is widened to uint for XmlConvert.ToString. The text is the same as for
             // the ushort, for example 65535 gives "65535".

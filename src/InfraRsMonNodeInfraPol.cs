@@ -322,7 +322,7 @@ public class InfraRsMonNodeInfraPol : ManagedObject
         {
             w.WriteAttributeString("tnMonInfraPolName", this.tnMonInfraPolName);
         }
-        if(option == WriteXmlOption.All)
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             // The uint cast gives the same decimal text as the ushort value.
             w.WriteAttributeString("uid", XmlConvert.ToString((uint)this.uid));

@@ -246,7 +246,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnStpInstPolName", tnStpInstPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // The attribute is written as an unsigned 16-bit number, so values range from 0 to
                 // 65535.

@@ -242,7 +242,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNLLDPIFPOLNAME) != 0) w.WriteAttributeString("tnLldpIfPolName", tnLldpIfPolName);
             // Uid is written in XML numeric form so LoadFromXml can read it back with
             // XmlConvert.ToUInt16.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // Attributes with no typed field are written back with the first letter lowered,
             // undoing the raise done on load.

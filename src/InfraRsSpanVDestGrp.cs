@@ -198,7 +198,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tnSpanVDestGrpName", tnSpanVDestGrpName);
 			}
-			if (WriteXmlOption.All == option)
+			if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

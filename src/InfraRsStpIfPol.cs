@@ -276,7 +276,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNSTPIFPOLNAME) != 0) {
                 w.WriteAttributeString("tnStpIfPolName", tnStpIfPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes uid in invariant form, so this text reads back through
                 // ToUInt16 in LoadFromXml.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

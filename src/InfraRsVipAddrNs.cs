@@ -167,7 +167,7 @@ public class InfraRsVipAddrNs : ManagedObject {
         w.WriteAttributeString("tDn", this.tDn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("tType", this.tType);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         // Extra attributes share one dirty bit, so they go out all together or not at all. Keys
         // are stored with a leading capital and written back with it lowered.

@@ -160,7 +160,7 @@ public class InfraRsVlanNs : ManagedObject {
         w.WriteAttributeString("tDn", this.tDn);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("tType", this.tType);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         // All extra attributes are guarded by bit 3, so they are written as one group.
         if (option != WriteXmlOption.Dirty || ((dirtyMask0 & ( 1u << 3 )) != 0)) {

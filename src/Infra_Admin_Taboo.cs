@@ -135,7 +135,7 @@ namespace Calranex.Aci
             // object read without rn still writes one.
             if (option != WriteXmlOption.Dirty || ((1U << 1) &dirtyMask0) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || ((1U << 2) &dirtyMask0) != 0) w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // All extra properties are written together under one bit, and their names are turned
             // back to a lower-case first letter to match the form they were read in.
             if (option != WriteXmlOption.Dirty || ((1U << 3) &dirtyMask0) != 0) foreach (var prop in xtraProperty)

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so it is always written as a number, 0 when nothing was loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -201,7 +201,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tDn", this.tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", this.tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Bit 3 controls all extra attributes together. They are written under their original
             // lower-case-first names.

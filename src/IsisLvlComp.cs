@@ -314,7 +314,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_SPFCOMPSECINTVL) > 0) { w.WriteAttributeString("spfCompSecIntvl", spfCompSecIntvl); }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)4) > 0) { w.WriteAttributeString("status", status); }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)FLD_MASK0_TYPE) > 0) { w.WriteAttributeString("type", type); }
-            if(option == WriteXmlOption.All){ w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){ w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
             // Bit 3 controls the attributes collected in xtraProperty. Keys are stored with the
             // first letter upper-cased on load and lowered here, so attribute names round-trip.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (uint)8) > 0)

@@ -392,7 +392,7 @@ public new static readonly AciMoMeta Meta = new AciMoMeta("L1PhysIfClearCounters
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & L1PhysIfClearCountersLTask.FLD_MASK0_TYPE) != 0) w.WriteAttributeString("type", type);
             // uid is a ushort, so there is always a number to write. An object that never loaded
             // one writes uid="0" in a full write.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
       // All extra attributes are written, or none, depending on bit 0x8. Individual extras have no
       // bits of their own. They follow all named attributes, in the dictionary's enumeration
       // order.

@@ -274,7 +274,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("type", this.type);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert produces an invariant-culture number, for example 42 becomes "42".
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

@@ -184,7 +184,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x2) != 0)) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", status);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("targetDscp", targetDscp);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra properties are written back with their first letter lowered, undoing the
 			// upper-casing applied when they were loaded.
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x8) != 0)) {

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("status", status);
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0))
 				w.WriteAttributeString("tag", tag);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra properties are written together under one flag, not tracked one by one.
 			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 8U) != 0))

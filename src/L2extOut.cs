@@ -288,7 +288,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_TARGETDSCP) != 0)) {
                 w.WriteAttributeString("targetDscp", this.targetDscp); 
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the ushort in invariant format, such as "42", and a field that
                 // was never loaded is written as "0".
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); 

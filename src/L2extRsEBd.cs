@@ -504,7 +504,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnFvBDName", this.tnFvBDName);
             }
-            if (option == default(WriteXmlOption))
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is written in invariant XML number form, which XmlConvert.ToUInt16 in
                 // LoadFromXml reads back.

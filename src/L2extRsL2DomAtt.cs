@@ -373,7 +373,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == default(WriteXmlOption))
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid"))
             {
                 // Written in XML number form so that XmlConvert.ToUInt16 can parse it back.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)this.uid));

@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("targetDscp", targetDscp);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid has no null state, so All always writes a number, 0 if never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -276,7 +276,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // The ushort is written in invariant XML form, e.g. 65535 becomes "65535", so
                 // LoadFromXml can parse it back with ToUInt16.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

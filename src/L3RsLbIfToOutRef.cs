@@ -181,7 +181,7 @@ namespace Calranex.Aci
             // must stay on one bit.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 4)) != 0) { w.WriteAttributeString("tDn", this.tDn);}
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Bit 3 controls the extra properties gathered by LoadFromXml; their keys were stored
             // with the first letter raised and are written back with it lowered.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 3)) != 0)

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 				if(option == WriteXmlOption.All) {
 				w.WriteAttributeString("targetDscp", this.targetDscp);
 				}
-				if(option == WriteXmlOption.All) {
+				if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				// XmlConvert gives the culture-independent form of uid that the reader's ToUInt16
 				// accepts.
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -348,7 +348,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("triggerSt", this.triggerSt);
             }
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives a culture-independent number, matching the ToUInt16 used when
                 // loading.

@@ -246,7 +246,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tag", tag);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TARGETDSCP) != 0)
                 w.WriteAttributeString("targetDscp", targetDscp);
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra attributes kept from a read go back out with their first letter lowered, which
             // reverses the raising done in LoadFromXml.

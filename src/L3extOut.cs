@@ -604,7 +604,7 @@ namespace Calranex.Aci {
                w.WriteAttributeString("status", status);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TARGETDSCP) != 0) 
                w.WriteAttributeString("targetDscp", targetDscp);
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
                w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra attributes are written back with the first character lower-cased, undoing the
             // upper-casing applied when they were read, so "FooBar" goes out as "fooBar".

@@ -456,7 +456,7 @@ namespace Calranex.Aci {
 
             // XmlConvert renders the UInt16 in invariant culture, so the output matches what
             // LoadFromXml parses back.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Names stored with the first character upper-cased on load are lower-cased again
             // here, so an unknown attribute keeps its original spelling when it round-trips.

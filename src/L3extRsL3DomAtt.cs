@@ -374,7 +374,7 @@ namespace Calranex.Aci {
 
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Extra-property names were upper-cased on load and are lower-cased here, so unknown
             // attributes round-trip with their original spelling.

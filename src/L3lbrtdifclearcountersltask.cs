@@ -231,7 +231,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || Convert.ToBoolean(this.dirtyMask0 & FLD_MASK0_TYPE)) {
                 w.WriteAttributeString("type", this.type);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives the culture-independent form of the number.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

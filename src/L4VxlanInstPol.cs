@@ -128,7 +128,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) { w.WriteAttributeString("status", status); }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_UDPPORT) != 0) { w.WriteAttributeString("udpPort", udpPort); }
-            if (option != WriteXmlOption.Dirty) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid)); }
+            if (option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid)); }
             // Attributes that had no matching field on load are written back under their
             // lower-camel names, so an unknown attribute round-trips.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)

@@ -246,7 +246,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TXRATE) != 0) {
                 w.WriteAttributeString("txRate", this.txRate);
             }
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Extra properties read from XML are written back with the first letter lowered, which

@@ -488,7 +488,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				// XmlConvert writes the ushort in invariant form, so the value reads back with
 				// XmlConvert.ToUInt16 on load.

@@ -227,7 +227,7 @@ child.Add(mo);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
             // uid is a ushort, so XmlConvert writes the invariant decimal form, 0 to 65535.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             // Extra properties are stored with their first letter upper-cased and are written back
             // with it lower-cased, which restores the server's attribute name.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x08) != 0) foreach (var key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

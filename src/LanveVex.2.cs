@@ -667,7 +667,7 @@ public class FabricRsPsuInstPol : ManagedObject
             w.WriteAttributeString("tnPsuInstPolName", tnPsuInstPolName);
         }
 
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert gives the invariant digits, for example 300 becomes "300", whatever the
             // current culture.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

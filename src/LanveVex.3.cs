@@ -239,7 +239,7 @@ public class FvRsTenantMonPol : ManagedObject {
         if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 16)>0)) {
             w.WriteAttributeString("tnMonEPGPolName", tnMonEPGPolName);
         }
-        if (option==WriteXmlOption.All) {
+        if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
         }
         // Bit 8 sends every extra property together; no bit tracks them one by one.
@@ -741,7 +741,7 @@ public class FvRsTnDenyRule : ManagedObject {
         if (option==WriteXmlOption.All) {
             w.WriteAttributeString("tType", tType);
         }
-        if (option==WriteXmlOption.All) {
+        if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
         }
         if (option!=WriteXmlOption.Dirty || ((dirtyMask0 & 8)>0)) {

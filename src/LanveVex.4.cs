@@ -375,7 +375,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)  {
                 w.WriteAttributeString("tag", this.tag);
             }
-            if (option == WriteXmlOption.All)  {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))  {
                 // XmlConvert writes the ushort in the culture-invariant XML form, so 0 to 65535
                 // round-trips through XmlConvert.ToUInt16 in LoadFromXml.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -261,7 +261,7 @@ public class LbpPol : ManagedObject
         {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
         }

@@ -119,7 +119,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {w.WriteAttributeString("sysDesc", this.SysDesc);}
             if (option == WriteXmlOption.All) {w.WriteAttributeString("sysName", this.SysName);}
             // Uid is a ushort, so it always writes a number from 0 to 65535, 0 when never loaded.
-            if (option == WriteXmlOption.All) {w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.Uid));}
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.Uid));}
             // Extra properties go back out with their first letter lower-cased, reversing the
             // upper-casing applied on load.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0u) { foreach (string i in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(i), xtraProperty[i]); } }

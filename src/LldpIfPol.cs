@@ -199,7 +199,7 @@ namespace Calranex.Aci
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0))
 				w.WriteAttributeString("status", status);
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
 			// Bit 8 covers every extra property at once; there is no per-key tracking.

@@ -403,7 +403,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
 
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 

@@ -475,7 +475,7 @@ public class MaintCtrlrMaintP : ManagedObject
             w.WriteAttributeString("triggerTime", this.triggerTime);
         }
 
-        if ((option != WriteXmlOption.Dirty))
+        if ((option != WriteXmlOption.Dirty) && !xtraProperty.ContainsKey("Uid"))
         {
             // uid is a ushort, and XmlConvert writes it as plain decimal text in the range 0 to
             // 65535.

@@ -228,7 +228,7 @@ public class MaintEmailNotif : ManagedObject
             w.WriteAttributeString("to", this.to);
         }
 
-        if ((option != WriteXmlOption.Dirty))
+        if ((option != WriteXmlOption.Dirty) && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == default(WriteXmlOption)) {
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & MaintLocalInstall.FLD_MASK0_URL) != 0)) {

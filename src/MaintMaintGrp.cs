@@ -196,7 +196,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & MaintMaintGrp.FLD_MASK0_TYPE) != 0)) {
                 w.WriteAttributeString("type", this.type);
             }
-            if (option == default(WriteXmlOption)) {
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             if ((option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0)) {

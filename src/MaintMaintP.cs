@@ -285,7 +285,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("triggerTime", triggerTime);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -236,7 +236,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) w.WriteAttributeString("triggerTime", this.triggerTime);
             // XmlConvert writes uid as invariant-culture digits, so the value reads back with
             // XmlConvert.ToUInt16.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Extra attributes are written back with a lower-case first letter, reversing the
             // upper-casing applied when they were loaded.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) { foreach (string k in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(k), xtraProperty[k]); } }

@@ -324,7 +324,7 @@ namespace Calranex.Aci
                 case WriteXmlOption.All:
                     // XmlConvert formats the number without regard to the current culture, so
                     // "uid" reads back through XmlConvert.ToUInt16.
-                    w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+                    if (!xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                     break;
                 default:
                     break;

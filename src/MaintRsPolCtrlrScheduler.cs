@@ -386,7 +386,7 @@ public override void WriteXml(XmlWriter w ,string localName, WriteXmlOption opti
     // bits 0 to 3 are set.
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNTRIGSCHEDPNAME) != 0u)
         w.WriteAttributeString("tnTrigSchedPName", tnTrigSchedPName);
-    if(option == WriteXmlOption.All)
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
     // The foreach is the single statement under this if, so bit 8 gates all the extra attributes
     // together. The keys go back to a lowercase first letter.

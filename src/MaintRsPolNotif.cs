@@ -285,7 +285,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is a ushort, so it is written as its invariant decimal form from 0 to 65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -332,7 +332,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tnTrigSchedPName", this.tnTrigSchedPName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -329,7 +329,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
             // uid is a ushort, so it is written as 0 to 65535 in invariant culture.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra attributes kept from a load share bit 8. The first letter is lowered back,
             // undoing FirstCharUpper in LoadFromXml.

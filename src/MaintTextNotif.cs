@@ -152,7 +152,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TO) != 0  )
                 w.WriteAttributeString("to", to);
             // uid is output-only, written as an unsigned 16-bit number only for All.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString( uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0  )
             {

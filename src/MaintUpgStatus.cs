@@ -148,7 +148,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
-            if (option == WriteXmlOption.All){
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MaxConcurrent")){
                 w.WriteAttributeString("maxConcurrent", maxConcurrent.ToString());
             }
             if (option == WriteXmlOption.All){
@@ -168,7 +168,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<2) !=0){
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All){
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){
                 w.WriteAttributeString("uid", uid.ToString());
             }
             if (option == WriteXmlOption.All){

@@ -87,7 +87,7 @@ protected internal string ChildAction { get { return childAction; } }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<2) !=0){
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All){
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){
                 w.WriteAttributeString("uid", uid.ToString());
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1<<3) !=0){

@@ -111,7 +111,7 @@ public class VzRsInTermGraphAtt : ManagedObject {
         if(option == WriteXmlOption.All) { w.WriteAttributeString("tRn", tRn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0) { w.WriteAttributeString("tnVnsAbsGraphName", tnVnsAbsGraphName); }
-        if(option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
         // Extra properties share one dirty bit (0x8), so they are written all together or not at
         // all. Keys are stored with an upper-case first letter and turned back to lower case here.
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {
@@ -300,7 +300,7 @@ public class VzRsOutTermGraphAtt : ManagedObject {
         if(option == WriteXmlOption.All) { w.WriteAttributeString("tRn", tRn); }
         if(option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x10u) != 0) { w.WriteAttributeString("tnVnsAbsGraphName", tnVnsAbsGraphName); }
-        if(option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
         // All extra properties are written or skipped together under the 0x8 bit, with their first
         // letter lowered back to lower case.
         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {

@@ -488,7 +488,7 @@ namespace Calranex.Aci
         w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
       if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x4u))
         w.WriteAttributeString("status", status);
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x8u))
         foreach (string a in xtraProperty.Keys)

@@ -152,7 +152,7 @@ namespace Calranex.Aci
 				// controller reads the same number back.
 				w.WriteAttributeString("triggerSt", this.triggerSt);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

@@ -368,7 +368,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000004u) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written as a plain decimal number in the range 0 to 65535.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

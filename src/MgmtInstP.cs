@@ -704,7 +704,7 @@ namespace Calranex.Aci {
             }
 
             // Only for ReadOnly Access
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the number in culture-invariant form, so it reads back with
                 // ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

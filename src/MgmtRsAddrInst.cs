@@ -308,7 +308,7 @@ UidMeta
             if(option ==    WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
                 
-            if(option ==    WriteXmlOption.All)
+            if(option ==    WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                 
             // Extra properties share one dirty bit, 0x8. Keys were stored with a capital first

@@ -322,7 +322,7 @@ UidMeta
             if(option ==    WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
                 
-            if(option ==    WriteXmlOption.All)
+            if(option ==    WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                 
             // Extra properties share dirty bit 0x8. Their first letter is lowered back to the

@@ -180,7 +180,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid always has a value, so in All mode "0" is written even when it was never
                 // loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -239,7 +239,7 @@ namespace Calranex.Aci {
 
             // XmlConvert writes the number in invariant culture, so it reads back the same with
             // ToUInt16.
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // The bit-8 test guards the whole loop. Extra properties are written back with their

@@ -163,7 +163,7 @@ namespace Calranex.Aci{
 				w.WriteAttributeString("tnVzOOBBrCPName", tnVzOOBBrCPName);
 			if(option == WriteXmlOption.All)
 				w.WriteAttributeString("triggerSt", triggerSt);
-			if(option == WriteXmlOption.All)
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra properties are written back with a lower-case first letter, which undoes the
 			// upper-casing applied when they were loaded.

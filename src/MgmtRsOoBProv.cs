@@ -241,7 +241,7 @@ public class MgmtRsOoBProv : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("triggerSt", triggerSt);
         // XmlConvert writes the number in invariant form, for example 15374 as "15374", matching
         // what ToUInt16 parses on read.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)(uid)));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)(uid)));
         // Extra properties are written back with their first letter lowered again, which undoes
         // the upper-casing done on read.
         if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & 8u) != 0) {

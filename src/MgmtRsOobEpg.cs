@@ -165,7 +165,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", this.tDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 			// Extra properties are written back with their first letter lowered again, undoing the
 			// raise applied when they were loaded.
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8u) != 0)

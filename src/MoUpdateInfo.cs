@@ -135,7 +135,7 @@ public class MoUpdateInfo : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_CHGBMP) != 0) w.WriteAttributeString("chgBmp", chgBmp);
         if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
-        if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_INDEX) != 0) w.WriteAttributeString("index", XmlConvert.ToString(index));
+        if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_INDEX) != 0) && !xtraProperty.ContainsKey("Index")) w.WriteAttributeString("index", XmlConvert.ToString(index));
         if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_MODN) != 0) w.WriteAttributeString("moDn", moDn);
         if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
@@ -144,7 +144,7 @@ public class MoUpdateInfo : ManagedObject {
         // "a/b/updateinfo-3" gives rn "updateinfo-3".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {
             foreach (string key in xtraProperty.Keys) {
                 w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

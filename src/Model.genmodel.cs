@@ -209,7 +209,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNFABRICHIFPOLNAME) != 0) {
 				w.WriteAttributeString("tnFabricHIfPolName", tnFabricHIfPolName);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}
 			// Extra properties share one dirty bit, so they are all written or none are. Keys are

@@ -200,7 +200,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNFVBDNAME) != 0) {
 				w.WriteAttributeString("tnFvBDName", tnFvBDName);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}
 			// The extra properties are all sent together under the single 0x8 bit.

@@ -240,7 +240,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TARGETDSCP) != 0) w.WriteAttributeString("targetDscp", targetDscp);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("triggerSt", triggerSt);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Attributes kept from LoadFromXml that this class has no field for are echoed back
 			// under their lower-cased names, all gated by the single bit 3.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) foreach (string tag in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(tag), xtraProperty[tag]);

@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives the invariant XML form of the ushort, matching the ToUInt16
                 // parse on load.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

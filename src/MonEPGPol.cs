@@ -218,7 +218,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 4))
                 w.WriteAttributeString("status", status);
 
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 
             if (WriteXmlOption.Dirty != option || 0 != (dirtyMask0 & 8))

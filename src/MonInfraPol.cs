@@ -182,7 +182,7 @@ public ushort Uid { get {return uid;}}
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives invariant-culture digits, matching XmlConvert.ToUInt16 on load.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -172,7 +172,7 @@ namespace Calranex.Aci{
                 w.WriteAttributeString("scope", scope);
             if (option != WriteXmlOption.Dirty || (0 != (dirtyMask0 & 4)))
                 w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written back with their first letter lowered, undoing the
             // raising done when they were read.

@@ -161,7 +161,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
                 w.WriteAttributeString("tDn", tDn);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("TSKey")) {
                 // Both casts leave the value unchanged. They only choose the matching XmlConvert
                 // overload.
                 w.WriteAttributeString("tSKey", System.Xml.XmlConvert.ToString((uint) tSKey));
@@ -169,12 +169,11 @@ namespace Calranex.Aci
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", tType);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort) uid));
             }
             // Extra properties are written back with a lower-cased first letter, which undoes the
-            // upper-casing done in LoadFromXml. A name that matches a known attribute would be
-            // written twice, and XmlWriter rejects duplicate attributes.
+            // upper-casing done in LoadFromXml.
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0)
             {
                 foreach(string xtra in xtraProperty.Keys)

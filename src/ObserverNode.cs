@@ -66,7 +66,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("childAction", childAction);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("CurHealth"))
 			{
 				w.WriteAttributeString("curHealth", XmlConvert.ToString(curHealth));
 			}
@@ -74,7 +74,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("dn", dn);
 			}
-			if ((option != WriteXmlOption.Dirty) || (dirtyMask0 & FLD_MASK0_ID) != 0)
+			if (((option != WriteXmlOption.Dirty) || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
 			{
 				w.WriteAttributeString("id", XmlConvert.ToString(id));
 			}
@@ -90,7 +90,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PrevHealth"))
 			{
 				w.WriteAttributeString("prevHealth", XmlConvert.ToString(prevHealth));
 			}
@@ -106,11 +106,11 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Weight"))
 			{
 				w.WriteAttributeString("weight", XmlConvert.ToString(weight));
 			}

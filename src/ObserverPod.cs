@@ -77,7 +77,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NumSpines"))
 			{
 				w.WriteAttributeString("numSpines", XmlConvert.ToString(numSpines));
 			}
@@ -85,7 +85,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SpineCoeff"))
 			{
 				w.WriteAttributeString("spineCoeff", XmlConvert.ToString(spineCoeff));
 			}
@@ -93,19 +93,19 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumLeafHealth"))
 			{
 				w.WriteAttributeString("sumLeafHealth", XmlConvert.ToString(sumLeafHealth));
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumLeafWeight"))
 			{
 				w.WriteAttributeString("sumLeafWeight", XmlConvert.ToString(sumLeafWeight));
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumSpineHealth"))
 			{
 				w.WriteAttributeString("sumSpineHealth", XmlConvert.ToString(sumSpineHealth));
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

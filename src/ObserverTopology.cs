@@ -179,7 +179,7 @@ namespace Calranex.Aci {
                           }
             // XmlConvert gives culture-independent text, so the value reads back the same way in
             // LoadFromXml on any locale.
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("numSpines", XmlConvert.ToString(numSpines));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("NumSpines")) {w.WriteAttributeString("numSpines", XmlConvert.ToString(numSpines));
                           }
             // When rn is empty and dn is set, the text after the last slash of dn is written. For
             // example, "a/otopo" gives "otopo".
@@ -187,17 +187,17 @@ namespace Calranex.Aci {
                           }
             // The float is written in invariant form, for example 0.5 as "0.5", never with a
             // locale decimal comma.
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("spineCoeff", XmlConvert.ToString(spineCoeff));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("SpineCoeff")) {w.WriteAttributeString("spineCoeff", XmlConvert.ToString(spineCoeff));
                           }
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 4U) != 0) {w.WriteAttributeString("status", status);
                           }
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("sumLeafHealth", XmlConvert.ToString(sumLeafHealth));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumLeafHealth")) {w.WriteAttributeString("sumLeafHealth", XmlConvert.ToString(sumLeafHealth));
                           }
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("sumLeafWeight", XmlConvert.ToString(sumLeafWeight));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumLeafWeight")) {w.WriteAttributeString("sumLeafWeight", XmlConvert.ToString(sumLeafWeight));
                           }
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("sumSpineHealth", XmlConvert.ToString(sumSpineHealth));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("SumSpineHealth")) {w.WriteAttributeString("sumSpineHealth", XmlConvert.ToString(sumSpineHealth));
                           }
-            if(option == WriteXmlOption.All) {w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                           }
             // Extra properties are written back with their first letter lower-cased, which
             // reverses the upper-casing done on load.

@@ -417,19 +417,19 @@ namespace Calranex.Aci
             // Read-only counters and server-owned fields are written only in All mode; Dirty and
             // other modes leave them out so the controller is never sent values it maintains
             // itself.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Bcast"))
             {
                 // XmlConvert gives culture-invariant number text, which matches the XmlConvert
                 // parsing in LoadFromXml.
                 w.WriteAttributeString("bcast", XmlConvert.ToString(this.bcast));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Bytes"))
             {
                 w.WriteAttributeString("bytes", XmlConvert.ToString(this.bytes));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BytesResetMask"))
             {
                 w.WriteAttributeString("bytesResetMask", XmlConvert.ToString(this.bytesResetMask));
             }
@@ -448,7 +448,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("dn", this.dn);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Drop"))
             {
                 w.WriteAttributeString("drop", XmlConvert.ToString(this.drop));
             }
@@ -456,7 +456,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("encap", this.encap);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             {
                 w.WriteAttributeString("id", XmlConvert.ToString(this.id));
             }
@@ -470,7 +470,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("mac", this.mac);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Mcast"))
             {
                 w.WriteAttributeString("mcast", XmlConvert.ToString(this.mcast));
             }
@@ -484,12 +484,12 @@ namespace Calranex.Aci
                 w.WriteAttributeString("name", this.name);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts"))
             {
                 w.WriteAttributeString("pkts", XmlConvert.ToString(this.pkts));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PktsResetMask"))
             {
                 w.WriteAttributeString("pktsResetMask", XmlConvert.ToString(this.pktsResetMask));
             }
@@ -504,12 +504,12 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Ucast"))
             {
                 w.WriteAttributeString("ucast", XmlConvert.ToString(this.ucast));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             }
             // Fields without a dirty bit are written only under All.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -194,7 +194,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4) != 0)) w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All) w.WriteAttributeString("type", type);
             // uid is a ushort, so it is always written as a number from 0 to 65535.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8) != 0)) {
                 foreach (string xtraPropKey in xtraProperty.Keys) { 
                     w.WriteAttributeString(Utils.FirstCharLower(xtraPropKey), xtraProperty[xtraPropKey]);

@@ -211,7 +211,7 @@ public class OspfIfP : ManagedObject {
          w.WriteAttributeString("status", this.status);
       }
 
-      if (option == WriteXmlOption.All) {
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
          // XmlConvert renders uid without culture formatting, which matches what ToUInt16 reads
          // back in LoadFromXml.
          w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

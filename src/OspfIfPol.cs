@@ -782,7 +782,7 @@ namespace Calranex.Aci
                 // Bit 4 is the shared status bit.
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so XmlConvert writes it in the invariant culture, for example
                 // 15374 as "15374".
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -406,7 +406,7 @@ namespace Calranex.Aci
             {	
                 w.WriteAttributeString("tnOspfIfPolName", tnOspfIfPolName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {	
 			    // XmlConvert writes the number in culture-invariant form, so it round-trips
 			    // through XmlConvert.ToUInt16 in LoadFromXml.

@@ -238,7 +238,7 @@ private ushort uid;
 			if (option==WriteXmlOption.All)
 			w.WriteAttributeString("timeGenerated", timeGenerated);
 			
-			if (option==WriteXmlOption.All)
+			if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
 			// Attributes not recognized on load are written back under bit 8, with their first

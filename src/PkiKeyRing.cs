@@ -540,7 +540,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TP) != 0) w.WriteAttributeString("tp", this.tp);
             // uid is a ushort, so XmlConvert writes it in invariant culture as a number from 0 to
             // 65535.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) 
             {
                 foreach(var s in xtraProperty.Keys)

@@ -254,7 +254,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == 0)
+            if (option == 0 && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is always written as a number in full writes, 0 if it was never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid));

@@ -332,7 +332,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("uiIdleTimeoutSeconds", this.uiIdleTimeoutSeconds);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

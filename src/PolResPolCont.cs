@@ -89,7 +89,7 @@ namespace Calranex.Aci {
 			// everything up to the final '/', so "uni/a/resPolCont" gives "resPolCont".
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x2)!=0 ) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)?Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""):rn);
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x4)!=0 ) w.WriteAttributeString("status", status);
-			if( option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if( option != WriteXmlOption.Dirty || (dirtyMask0&0x8)!=0 ) foreach(string s in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(s), xtraProperty[s]);
 			childWriteXml(w, option);
 			w.WriteEndElement();

@@ -101,7 +101,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty|| (dirtyMask0 & 0x4 ) != 0) w.WriteAttributeString("status", status);
             // XmlConvert keeps the number culture-invariant; for example 15374 is written as
             // "15374".
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || ( dirtyMask0 & 0x8) != 0) {
                 // Names go back to a lower first letter, undoing the upper-casing applied when
                 // they were loaded.

@@ -135,7 +135,7 @@ public class PresRelnHolder: ManagedObject {
        if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
        if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
        // uid is read-only, so it is written only in All mode and never sent as a change.
-       if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+       if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
        // Extra properties are written back with their first letter lowered, undoing the raising
        // done on load.
        if (option != WriteXmlOption.Dirty || (UInt32)(dirtyMask0 & 8) != 0) foreach( string k in xtraProperty.Keys ) {

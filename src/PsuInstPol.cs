@@ -223,7 +223,7 @@ public class PsuInstPol : ManagedObject
             w.WriteAttributeString("status", status);
         }
 
-        if (option == WriteXmlOption.All) {        
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {        
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }
 

@@ -145,7 +145,7 @@ public partial class QosCong : ManagedObject {
         // gives "cong".
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0u) w.WriteAttributeString("status", this.status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x8u) != 0u)
             foreach (String xtraProp in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(xtraProp), this.xtraProperty[xtraProp]);
         this.childWriteXml(w, option);

@@ -162,7 +162,7 @@ public partial class QosCustomPol : ManagedObject {
         // example a dn of "a/b/qoscustom-x" gives "qoscustom-x".
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x2u) != 0u) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0u) w.WriteAttributeString("status", this.status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
         // Extra properties go out with the first letter lowered, which reverses the raising done
         // when they were read.
         if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x8u) != 0u)

@@ -387,7 +387,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & QosDot1PClass.FLD_MASK0_TO) != 0) {
                 w.WriteAttributeString("to", this.to);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // Extra properties are written back with a lowercase first letter, undoing the

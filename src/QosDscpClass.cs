@@ -298,7 +298,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("to", to);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in invariant form, so the value reads back the same
                 // under any culture.

@@ -216,7 +216,7 @@ namespace Calranex.Aci
             {w.WriteAttributeString("status", status);
             }
 
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
 

@@ -224,7 +224,7 @@ public class QosQueue : ManagedObject {
 
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04)!= 0) { w.WriteAttributeString("status", this.status); }
 
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 
         // Extra properties share one dirty bit and are written together with their keys changed
         // back to a lower-case first letter.

@@ -236,7 +236,7 @@ namespace Calranex.Aci {
       if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0u) {
         w.WriteAttributeString("status", status);
       }
-      if (option == WriteXmlOption.All) {
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
         // Written only with All. uid is read-only, and a value of 0 is still written as "0".
         w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       }

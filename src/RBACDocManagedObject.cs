@@ -661,7 +661,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("dn", dn);
             }
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             {
                 // XmlConvert writes the number in invariant form, matching the XmlConvert parse in
                 // LoadFromXml.
@@ -681,12 +681,12 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("name", name);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMEPS) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMEPS) != 0) && !xtraProperty.ContainsKey("NumEps"))
             {
                 w.WriteAttributeString("numEps", XmlConvert.ToString(numEps));
             }
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMGROUPS) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMGROUPS) != 0) && !xtraProperty.ContainsKey("NumGroups"))
             {
                 w.WriteAttributeString("numGroups", XmlConvert.ToString(numGroups));
             }
@@ -700,7 +700,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("pcmCfgFailedTs", pcmCfgFailedTs);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PcmCfgState"))
             {
                 w.WriteAttributeString("pcmCfgState", XmlConvert.ToString(pcmCfgState));
             }
@@ -713,7 +713,7 @@ namespace Calranex.Aci
             }
 
 
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SECKEY) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SECKEY) != 0) && !xtraProperty.ContainsKey("SecKey"))
             {
                 w.WriteAttributeString("secKey", XmlConvert.ToString(secKey));
             }
@@ -736,7 +736,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("trig", trig);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

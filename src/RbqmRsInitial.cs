@@ -239,7 +239,7 @@ namespace Calranex.Aci
 			if(option == WriteXmlOption.All )
 				w.WriteAttributeString("tType", this.tType);
 			// XmlConvert gives the culture-independent number text, 0 to 65535.
-			if(option == WriteXmlOption.All )
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			// Bit 0x08 covers every unrecognised attribute kept from the last read, written back
 			// under its original lower-case first letter.

@@ -189,7 +189,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

@@ -260,13 +260,13 @@ public class RmonDot3Stats : ManagedObject
             return;
         }
         w.WriteStartElement(localName);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("AlignmentErrors"))
         {
            // XmlConvert writes the counters in invariant form with no culture-specific separators.
            // That keeps the output readable by XmlConvert.ToUInt64 on load.
            w.WriteAttributeString("alignmentErrors", XmlConvert.ToString((alignmentErrors)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("CarrierSenseErrors"))
         {
            w.WriteAttributeString("carrierSenseErrors", XmlConvert.ToString((carrierSenseErrors)));
         }
@@ -280,11 +280,11 @@ public class RmonDot3Stats : ManagedObject
         {
            w.WriteAttributeString("clearTs", clearTs);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ControlInUnknownOpcodes"))
         {
            w.WriteAttributeString("controlInUnknownOpcodes", XmlConvert.ToString((controlInUnknownOpcodes)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DeferredTransmissions"))
         {
            w.WriteAttributeString("deferredTransmissions", XmlConvert.ToString((deferredTransmissions)));
         }
@@ -296,31 +296,31 @@ public class RmonDot3Stats : ManagedObject
         {
             w.WriteAttributeString("dn", dn);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ExcessiveCollisions"))
         {
            w.WriteAttributeString("excessiveCollisions", XmlConvert.ToString((excessiveCollisions)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FCSErrors"))
         {
            w.WriteAttributeString("fCSErrors", XmlConvert.ToString((fCSErrors)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FrameTooLongs"))
         {
            w.WriteAttributeString("frameTooLongs", XmlConvert.ToString((frameTooLongs)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("InPauseFrames"))
         {
            w.WriteAttributeString("inPauseFrames", XmlConvert.ToString((inPauseFrames)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("InternalMacReceiveErrors"))
         {
            w.WriteAttributeString("internalMacReceiveErrors", XmlConvert.ToString((internalMacReceiveErrors)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("InternalMacTransmitErrors"))
         {
            w.WriteAttributeString("internalMacTransmitErrors", XmlConvert.ToString((internalMacTransmitErrors)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("LateCollisions"))
         {
            w.WriteAttributeString("lateCollisions", XmlConvert.ToString((lateCollisions)));
         }
@@ -328,11 +328,11 @@ public class RmonDot3Stats : ManagedObject
         {
            w.WriteAttributeString("modTs", modTs);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MultipleCollisionFrames"))
         {
            w.WriteAttributeString("multipleCollisionFrames", XmlConvert.ToString((multipleCollisionFrames)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("OutPauseFrames"))
         {
            w.WriteAttributeString("outPauseFrames", XmlConvert.ToString((outPauseFrames)));
         }
@@ -343,11 +343,11 @@ public class RmonDot3Stats : ManagedObject
             // "/", the whole dn is used.
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): rn);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SQETTestErrors"))
         {
            w.WriteAttributeString("sQETTestErrors", XmlConvert.ToString((sQETTestErrors)));
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SingleCollisionFrames"))
         {
            w.WriteAttributeString("singleCollisionFrames", XmlConvert.ToString((singleCollisionFrames)));
         }
@@ -355,7 +355,7 @@ public class RmonDot3Stats : ManagedObject
         {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("SymbolErrors"))
         {
            w.WriteAttributeString("symbolErrors", XmlConvert.ToString((symbolErrors)));
         }

@@ -178,10 +178,10 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
         return;
     }
     w.WriteStartElement(localName);
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPkts")) {
     w.WriteAttributeString("broadcastPkts", XmlConvert.ToString( broadcastPkts));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("CRCAlignErrors")) {
     w.WriteAttributeString("cRCAlignErrors", XmlConvert.ToString( cRCAlignErrors));
     }
     if(option == WriteXmlOption.All) {
@@ -192,7 +192,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     if(option == WriteXmlOption.All) {
     w.WriteAttributeString("clearTs", clearTs);
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Collisions")) {
     w.WriteAttributeString("collisions", XmlConvert.ToString( collisions));
     }
     // In Dirty mode only four items can be written, guarded by mask bits: 0x1 dn, 0x2 rn, 0x4
@@ -201,49 +201,49 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) {
     w.WriteAttributeString("dn", dn);
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropEvents")) {
     w.WriteAttributeString("dropEvents", XmlConvert.ToString( dropEvents));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Fragments")) {
     w.WriteAttributeString("fragments", XmlConvert.ToString( fragments));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Jabbers")) {
     w.WriteAttributeString("jabbers", XmlConvert.ToString( jabbers));
     }
     if(option == WriteXmlOption.All) {
     w.WriteAttributeString("modTs", modTs);
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("MulticastPkts")) {
     w.WriteAttributeString("multicastPkts", XmlConvert.ToString( multicastPkts));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Octets")) {
     w.WriteAttributeString("octets", XmlConvert.ToString( octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("OversizePkts")) {
     w.WriteAttributeString("oversizePkts", XmlConvert.ToString( oversizePkts));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts")) {
     w.WriteAttributeString("pkts", XmlConvert.ToString( pkts));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts1024to1518Octets")) {
     w.WriteAttributeString("pkts1024to1518Octets", XmlConvert.ToString( pkts1024to1518Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts128to255Octets")) {
     w.WriteAttributeString("pkts128to255Octets", XmlConvert.ToString( pkts128to255Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts256to511Octets")) {
     w.WriteAttributeString("pkts256to511Octets", XmlConvert.ToString( pkts256to511Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts512to1023Octets")) {
     w.WriteAttributeString("pkts512to1023Octets", XmlConvert.ToString( pkts512to1023Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts64Octets")) {
     w.WriteAttributeString("pkts64Octets", XmlConvert.ToString( pkts64Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Pkts65to127Octets")) {
     w.WriteAttributeString("pkts65to127Octets", XmlConvert.ToString( pkts65to127Octets));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("RXNoErrors")) {
     w.WriteAttributeString("rXNoErrors", XmlConvert.ToString( rXNoErrors));
     }
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
@@ -251,7 +251,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     // written instead, so the rn attribute is never blank while dn is known.
     w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("RxOversizePkts")) {
     w.WriteAttributeString("rxOversizePkts", XmlConvert.ToString( rxOversizePkts));
     }
     // Status is the only read-write property; its pattern allows up to three of created, modified
@@ -259,13 +259,13 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
     w.WriteAttributeString("status", status);
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("TXNoErrors")) {
     w.WriteAttributeString("tXNoErrors", XmlConvert.ToString( tXNoErrors));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("TxOversizePkts")) {
     w.WriteAttributeString("txOversizePkts", XmlConvert.ToString( txOversizePkts));
     }
-    if(option == WriteXmlOption.All) {
+    if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("UndersizePkts")) {
     w.WriteAttributeString("undersizePkts", XmlConvert.ToString( undersizePkts));
     }
     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) {

@@ -95,7 +95,7 @@ namespace Calranex.Aci {
             w.WriteStartElement(localName);
             // Read-only counters and timestamps are written only for All, so a Dirty write never
             // sends them back.
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPkts")) {
                 w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
             }
 
@@ -115,11 +115,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MulticastPkts")) {
                 w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Octets")) {
                 w.WriteAttributeString("octets", XmlConvert.ToString(octets));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
@@ -131,7 +131,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("UcastPkts")) {
                 w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
             }
             // Bit 0x8 gates every extra attribute as a group. Their keys are stored with an

@@ -102,11 +102,11 @@ namespace Calranex.Aci {
             w.WriteStartElement(localName);
             // Read-only counters and timestamps, including both broadcast spellings, are written
             // only for All and never in a Dirty write.
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPckts")) {
                 w.WriteAttributeString("broadcastPckts", XmlConvert.ToString(broadcastPckts));
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPkts")) {
                 w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
             }
 
@@ -126,11 +126,11 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("modTs", modTs);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MulticastPkts")) {
                 w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Octets")) {
                 w.WriteAttributeString("octets", XmlConvert.ToString(octets));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) {
@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("UcastPkts")) {
                 w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
             }
             // Bit 0x8 gates all extra attributes together. Each key is stored with an upper-case

@@ -210,23 +210,23 @@ namespace Calranex.Aci {
 			
 			// Counters and timestamps are written only in All mode. They carry no dirty bit, so a
 			// Dirty write never sends them, which matches their read-only metadata.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPkts")) w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("clearTs", clearTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("discards", XmlConvert.ToString(discards));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Discards")) w.WriteAttributeString("discards", XmlConvert.ToString(discards));
 			// Bits of dirtyMask0 map to the writable base fields: 0x1 dn, 0x2 rn, 0x4 status, 0x8
 			// extra properties. In All mode, and any mode other than Dirty, these four are always
 			// written.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1u) != 0) w.WriteAttributeString("dn", dn);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("errors", XmlConvert.ToString(errors));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Errors")) w.WriteAttributeString("errors", XmlConvert.ToString(errors));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
-			if (option == WriteXmlOption.All) w.WriteAttributeString("nUcastPkts", XmlConvert.ToString(nUcastPkts));
-			if (option == WriteXmlOption.All) w.WriteAttributeString("octets", XmlConvert.ToString(octets));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MulticastPkts")) w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NUcastPkts")) w.WriteAttributeString("nUcastPkts", XmlConvert.ToString(nUcastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Octets")) w.WriteAttributeString("octets", XmlConvert.ToString(octets));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
-			if (option == WriteXmlOption.All) w.WriteAttributeString("unknownProtos", XmlConvert.ToString(unknownProtos));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("UcastPkts")) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("UnknownProtos")) w.WriteAttributeString("unknownProtos", XmlConvert.ToString(unknownProtos));
 			// Add xtra properties
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {				foreach (string k in xtraProperty.Keys) {					w.WriteAttributeString(Utils.FirstCharLower(k), xtraProperty[k]);				}			}
 			

@@ -204,26 +204,26 @@ namespace Calranex.Aci {
 			
 			// Statistics, including qLen, appear only in All mode. They have no dirty bit, so
 			// Dirty output never includes them.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BroadcastPkts")) w.WriteAttributeString("broadcastPkts", XmlConvert.ToString(broadcastPkts));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("clearTs", clearTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("discards", XmlConvert.ToString(discards));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Discards")) w.WriteAttributeString("discards", XmlConvert.ToString(discards));
 			// Dirty bits: 0x1 dn, 0x2 rn, 0x4 status, 0x8 extra properties. Any option other than
 			// Dirty writes all four unconditionally.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1u) != 0) w.WriteAttributeString("dn", dn);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("errors", XmlConvert.ToString(errors));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Errors")) w.WriteAttributeString("errors", XmlConvert.ToString(errors));
 			if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
-			if (option == WriteXmlOption.All) w.WriteAttributeString("nUcastPkts", XmlConvert.ToString(nUcastPkts));
-			if (option == WriteXmlOption.All) w.WriteAttributeString("octets", XmlConvert.ToString(octets));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("MulticastPkts")) w.WriteAttributeString("multicastPkts", XmlConvert.ToString(multicastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("NUcastPkts")) w.WriteAttributeString("nUcastPkts", XmlConvert.ToString(nUcastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Octets")) w.WriteAttributeString("octets", XmlConvert.ToString(octets));
 			// The queue length is serialised as an unsigned decimal integer and is read back the
 			// same way in LoadFromXml.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("qLen", XmlConvert.ToString(qLen));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("QLen")) w.WriteAttributeString("qLen", XmlConvert.ToString(qLen));
 			// When rn is empty, the segment after the last slash of dn is used instead. For
 			// example, "sys/phys-1/dbgIfOut" yields "dbgIfOut", and an empty dn yields "".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) ? (string.IsNullOrEmpty(dn) ? "" : Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")) : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0) w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("UcastPkts")) w.WriteAttributeString("ucastPkts", XmlConvert.ToString(ucastPkts));
 			// Add xtra properties
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0) {				foreach (string k in xtraProperty.Keys) {					w.WriteAttributeString(Utils.FirstCharLower(k), xtraProperty[k]);				}			}
 			

@@ -105,7 +105,7 @@ namespace Calranex.Aci {
            // Bit 0x1 guards dn; writing it in a dirty update lets the controller locate the
            // object.
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x1UL) > 0)) w.WriteAttributeString("dn", dn);
-            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("dropBytes", XmlConvert.ToString(dropBytes));// Not exposed
+            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropBytes")) w.WriteAttributeString("dropBytes", XmlConvert.ToString(dropBytes));// Not exposed
            
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);// Not exposed
            

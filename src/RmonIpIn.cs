@@ -117,16 +117,16 @@ namespace Calranex.Aci {
            
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("clearTs", clearTs);// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("discards", XmlConvert.ToString(discards));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Discards")) w.WriteAttributeString("discards", XmlConvert.ToString(discards));// Not exposed
            
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x1UL) > 0)) w.WriteAttributeString("dn", dn);
-            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("forwDatagrams", XmlConvert.ToString(forwDatagrams));// Not exposed
+            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("ForwDatagrams")) w.WriteAttributeString("forwDatagrams", XmlConvert.ToString(forwDatagrams));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("hdrErrors", XmlConvert.ToString(hdrErrors));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("HdrErrors")) w.WriteAttributeString("hdrErrors", XmlConvert.ToString(hdrErrors));// Not exposed
            
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("receives", XmlConvert.ToString(receives));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Receives")) w.WriteAttributeString("receives", XmlConvert.ToString(receives));// Not exposed
            
            // An empty rn is taken from the last dn segment, for example "x/y" gives "y".
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x2UL) > 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);

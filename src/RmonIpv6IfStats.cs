@@ -151,23 +151,23 @@ namespace Calranex.Aci {
            
            // Bit 0x1 guards dn, which identifies the object in an update.
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x1UL) > 0)) w.WriteAttributeString("dn", dn);
-            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("inAddrErrors", XmlConvert.ToString(inAddrErrors));// Not exposed
+            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("InAddrErrors")) w.WriteAttributeString("inAddrErrors", XmlConvert.ToString(inAddrErrors));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("inDiscards", XmlConvert.ToString(inDiscards));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("InDiscards")) w.WriteAttributeString("inDiscards", XmlConvert.ToString(inDiscards));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("inHdrErrors", XmlConvert.ToString(inHdrErrors));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("InHdrErrors")) w.WriteAttributeString("inHdrErrors", XmlConvert.ToString(inHdrErrors));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("inMcastPkts", XmlConvert.ToString(inMcastPkts));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("InMcastPkts")) w.WriteAttributeString("inMcastPkts", XmlConvert.ToString(inMcastPkts));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("inReceives", XmlConvert.ToString(inReceives));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("InReceives")) w.WriteAttributeString("inReceives", XmlConvert.ToString(inReceives));// Not exposed
            
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("outDiscards", XmlConvert.ToString(outDiscards));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("OutDiscards")) w.WriteAttributeString("outDiscards", XmlConvert.ToString(outDiscards));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("outForwDatagrams", XmlConvert.ToString(outForwDatagrams));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("OutForwDatagrams")) w.WriteAttributeString("outForwDatagrams", XmlConvert.ToString(outForwDatagrams));// Not exposed
            
-           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All) w.WriteAttributeString("outMcastPkts", XmlConvert.ToString(outMcastPkts));// Not exposed
+           if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & FLD_MASK0) > 0)) if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("OutMcastPkts")) w.WriteAttributeString("outMcastPkts", XmlConvert.ToString(outMcastPkts));// Not exposed
            
            // An empty rn is taken from the text after the last slash in dn; "p/q/r" gives "r".
            if(option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && (dirtyMask0 & 0x2UL) > 0)) w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);

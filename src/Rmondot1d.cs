@@ -142,11 +142,11 @@ namespace Calranex.Aci{
             w.WriteStartElement(localName);
             // The counters, timestamps and childAction are read-only and have no dirty bit, so
             // they appear only in a full write.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BasePortDelayExceededDiscards"))
             {
                 w.WriteAttributeString("basePortDelayExceededDiscards", XmlConvert.ToString(this.basePortDelayExceededDiscards));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("BasePortMtuExceededDiscards"))
             {
                 w.WriteAttributeString("basePortMtuExceededDiscards", XmlConvert.ToString(this.basePortMtuExceededDiscards));
             }
@@ -169,7 +169,7 @@ namespace Calranex.Aci{
             {
                 w.WriteAttributeString("modTs", this.modTs);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("PortInDiscards"))
             {
                 w.WriteAttributeString("portInDiscards", XmlConvert.ToString(this.portInDiscards));
             }
@@ -183,11 +183,11 @@ namespace Calranex.Aci{
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TpPortInFrames"))
             {
                 w.WriteAttributeString("tpPortInFrames", XmlConvert.ToString(this.tpPortInFrames));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TpPortOutFrames"))
             {
                 w.WriteAttributeString("tpPortOutFrames", XmlConvert.ToString(this.tpPortOutFrames));
             }

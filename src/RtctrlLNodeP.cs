@@ -216,7 +216,7 @@ public RtctrlLNodeP(ManagedObject pMo)
             {
                 w.WriteAttributeString("tag", this.tag);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -251,7 +251,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("type", type);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties go back out with a lower-case first letter, undoing the
             // upper-casing made on load.

@@ -305,7 +305,7 @@ namespace Calranex.Aci
 			{            	
 				w.WriteAttributeString("tnRtctrlSubjPName", tnRtctrlSubjPName);
             }
-			if (option == WriteXmlOption.All) 
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 			{
 				            	w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             	            }

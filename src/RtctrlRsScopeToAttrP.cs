@@ -130,7 +130,7 @@ namespace Calranex.Aci
 			if (WriteXmlOption.All == option) w.WriteAttributeString("tRn", tRn);
 			if (WriteXmlOption.All == option) w.WriteAttributeString("tType", tType);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNRTCTRLATTRPNAME) != 0) w.WriteAttributeString("tnRtctrlAttrPName", tnRtctrlAttrPName);
-			if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
+			if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 			// Bit 8 covers all extra properties at once; they are written with the first character
 			// lowered, reversing the upper-casing done on load.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8U) != 0) {

@@ -165,7 +165,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 4) != 0))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort and is written as its decimal text form.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }

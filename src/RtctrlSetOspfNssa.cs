@@ -354,7 +354,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString(@"type", this.type);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString(@"uid", XmlConvert.ToString(this.uid));
             }

@@ -103,7 +103,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("lcOwn", lcOwn);
 			}
-			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_LOCALPREF) != 0)
+			if ((option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_LOCALPREF) != 0) && !xtraProperty.ContainsKey("LocalPref"))
 				w.WriteAttributeString("localPref", XmlConvert.ToString((uint)localPref));
 			if (option == WriteXmlOption.All)
 			{
@@ -117,7 +117,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty||(dirtyMask0&FLD_MASK0_TYPE) != 0)
 				w.WriteAttributeString("type", type);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));
 			}

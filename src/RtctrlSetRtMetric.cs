@@ -114,7 +114,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option != WriteXmlOption.Dirty || (0 != (this.dirtyMask0 & RtctrlSetRtMetric.FLD_MASK0_METRIC))) {
+            if ((option != WriteXmlOption.Dirty || (0 != (this.dirtyMask0 & RtctrlSetRtMetric.FLD_MASK0_METRIC))) && !xtraProperty.ContainsKey("Metric")) {
                 // XmlConvert writes the number in culture-invariant form, so the text matches what
                 // ToUInt32 reads back in LoadFromXml.
                 w.WriteAttributeString("metric", System.Xml.XmlConvert.ToString((System.UInt32)(this.metric)));
@@ -136,7 +136,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (0 != (this.dirtyMask0 & RtctrlSetRtMetric.FLD_MASK0_TYPE))) {
                 w.WriteAttributeString("type", this.type);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)(this.uid)));
             }
             // Extra attributes are written back under their original lower-case-first names. They
@@ -347,7 +347,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Metric")) {
                 w.WriteAttributeString("metric", System.Xml.XmlConvert.ToString((System.UInt32)(this.metric)));
             }
             if (option == WriteXmlOption.All) {

@@ -162,7 +162,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             }
 
-            if (((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_TAG) != 0))
+            if ((((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & FLD_MASK0_TAG) != 0)) && !xtraProperty.ContainsKey("Tag"))
             {
                 w.WriteAttributeString("tag", XmlConvert.ToString(tag));
             }
@@ -172,7 +172,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("type", type);
             }
 
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -154,7 +154,7 @@ public class RtctrlSubjP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1 << 2)) != 0) {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }
         // Unknown attributes collected during loading are written back under lower-cased first

@@ -187,7 +187,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn",  dn);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             {
                 w.WriteAttributeString("id",  XmlConvert.ToString(id));
             }
@@ -224,7 +224,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status",  status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid",  XmlConvert.ToString(uid));
             }

@@ -195,7 +195,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", status);
             // uid is written in XmlConvert's invariant form so that ToUInt16 in LoadFromXml parses
             // it back.
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x0008) != 0)
             {
                 foreach ( string key in xtraProperty.Keys)

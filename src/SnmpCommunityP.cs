@@ -241,7 +241,7 @@ public class SnmpCommunityP : ManagedObject
 
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             // XmlConvert gives an invariant-culture number string, which is the inverse of the
             // ToUInt16 parse used on load.

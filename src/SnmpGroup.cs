@@ -219,7 +219,7 @@ public class SnmpGroup : ManagedObject
         {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }

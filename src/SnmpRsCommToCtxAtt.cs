@@ -231,7 +231,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                  w.WriteAttributeString("tType", tType);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                  // uid is written in invariant XML number format, so the text can be parsed back
                  // by XmlConvert.ToUInt16 on load.
                  w.WriteAttributeString("uid", XmlConvert.ToString((ushort)uid));

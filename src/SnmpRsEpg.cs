@@ -205,7 +205,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tType", this.tType);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
 

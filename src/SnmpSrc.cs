@@ -209,7 +209,7 @@ public class SnmpSrc:ManagedObject
         }
         // Read-only attributes appear only in a full write, so a Dirty write never sends them
         // back.
-        if(option == WriteXmlOption.All) {
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert gives an invariant-culture number, matching the XmlConvert.ToUInt16 used
             // to read it.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -319,7 +319,7 @@ namespace Calranex.Aci {
    if (writeOption != WriteXmlOption.Dirty || (this.dirtyMask0 & (1<<2)) != 0) {
     writer.WriteAttributeString("status", this.status);
    }
-   if (writeOption == WriteXmlOption.All) {
+   if (writeOption == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
     writer.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
    }
    if (writeOption != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_V3SECLVL) != 0) {

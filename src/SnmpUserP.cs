@@ -563,7 +563,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
             // XmlConvert writes uid in invariant form, for example 42 as "42", matching the read
             // in LoadFromXml.

@@ -269,7 +269,7 @@ MemberName = "OwnerTag"
 				w.WriteAttributeString("fstate", this.fstate);
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap"))
 			{
 				w.WriteAttributeString("fstateMap", XmlConvert.ToString(this.fstateMap));
 			}
@@ -328,7 +328,7 @@ MemberName = "OwnerTag"
 			}
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

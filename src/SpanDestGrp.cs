@@ -286,7 +286,7 @@ MemberName = "OwnerTag"
 			}
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

@@ -146,7 +146,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", this.tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
             // uid is a value type and is always written under All, as "0" when never loaded.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {
                 // Extra attributes are stored with an upper-case first letter and turned back to
                 // lower case here, so they round-trip under their XML names.

@@ -132,7 +132,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", this.tCl);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) w.WriteAttributeString("tDn", this.tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Extra attributes are restored to their lower-case-first XML names on output.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {
                 foreach(string s in xtraProperty.Keys) {

@@ -288,7 +288,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("monPolDn", this.monPolDn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ParentSKey"))
             {
                 // XmlConvert writes the byte in invariant form. A field that was never loaded is
                 // written as "0".
@@ -343,7 +343,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("tnAaaDomainRefName", this.tnAaaDomainRefName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

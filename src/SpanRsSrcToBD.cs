@@ -528,7 +528,7 @@ namespace Calranex.Aci
                 if ((option == WriteXmlOption.All))
                     w.WriteAttributeString("tType", tType);
                 
-                if ((option == WriteXmlOption.All))
+                if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
                     w.WriteAttributeString("uid", XmlConvert.ToString(uid));
                 
                 // Extra attributes collected while loading are written back with the first letter

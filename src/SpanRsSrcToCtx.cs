@@ -175,7 +175,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is widened to uint only for formatting. The value always fits, since it was
                 // parsed as a UInt16.

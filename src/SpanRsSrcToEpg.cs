@@ -161,7 +161,7 @@ namespace Calranex.Aci {
 			 w.WriteAttributeString("tDn", this.tDn);
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("tType", this.tType);
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 
 		// Extra properties are stored capitalised and written back lower-cased so their attribute

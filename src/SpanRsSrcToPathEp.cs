@@ -157,7 +157,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 			 w.WriteAttributeString("forceResolve", this.forceResolve);
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("fstate", this.fstate);
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap"))
 			 w.WriteAttributeString("fstateMap", System.Xml.XmlConvert.ToString(this.fstateMap));
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -185,7 +185,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 			 w.WriteAttributeString("tDn", this.tDn);
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("tType", this.tType);
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 
 		if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x08u) != 0)) {

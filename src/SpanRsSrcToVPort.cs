@@ -219,7 +219,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tType", tType);
 			}
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}

@@ -280,7 +280,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty)
+			if ((WriteXmlOption.Dirty & option) != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid"))
 			{
 				// uid is a ushort (0 to 65535) and is written in invariant XML number form.
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -180,7 +180,7 @@ namespace Calranex.Aci
             if (writeXmlOption != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)1 << 2 /* status */) != 0) {
                     writer.WriteAttributeString("status", this.status);
               }
-            if (writeXmlOption == WriteXmlOption.All) {
+            if (writeXmlOption == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                     // XmlConvert writes uid as invariant-culture digits, in the range 0 to 65535.
                     writer.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
               }

@@ -263,7 +263,7 @@ namespace Calranex.Aci {
 			if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TAG) != 0))) {
 				w.WriteAttributeString("tag", this.tag);
 			}
-			if ((option == WriteXmlOption.All)) {
+			if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 			}
 			if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x8) != 0))) {

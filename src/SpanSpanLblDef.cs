@@ -458,7 +458,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_TAG) != 0)) {
 				w.WriteAttributeString("tag", tag);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
 			// Attributes that were not recognised on load are echoed back under the one 0x8 bit,

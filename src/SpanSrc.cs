@@ -573,7 +573,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("fstate", fstate);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap")) {
                 w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
             }
             if (option == WriteXmlOption.All) {
@@ -602,7 +602,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4u) != 0u) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Extra properties share one dirty bit, so in Dirty mode either all of them are

@@ -209,7 +209,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DIR) != 0) w.WriteAttributeString("dir", dir);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_DN) != 0) w.WriteAttributeString("dn", dn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("fstate", fstate);
-            if (WriteXmlOption.All == option) w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("FstateMap")) w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
             if (WriteXmlOption.All == option) w.WriteAttributeString("lcOwn", lcOwn);
             if (WriteXmlOption.All == option) w.WriteAttributeString("modTs", modTs);
             if (WriteXmlOption.All == option) w.WriteAttributeString("monPolDn", monPolDn);
@@ -220,7 +220,7 @@ namespace Calranex.Aci
             // written, so a loaded-by-dn object still emits an rn.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_RN) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & SpanSrcDef.FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
-            if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0) foreach (var key in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); }
             // Children are written after all attributes, because XmlWriter cannot add attributes
             // once child content has started.

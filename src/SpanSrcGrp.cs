@@ -228,7 +228,7 @@ namespace Calranex.Aci {
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("fstate", fstate);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap")) {
 				w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
 			}
 			if (option == WriteXmlOption.All) {
@@ -257,7 +257,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x04U) != 0) {
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x08U) != 0) {

@@ -248,7 +248,7 @@ namespace Calranex.Aci
             {
                     w.WriteAttributeString("fstate", fstate);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("FstateMap"))
             {
                     w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
             }
@@ -287,7 +287,7 @@ namespace Calranex.Aci
             {
                     w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                     w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -184,7 +184,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("fstate", fstate);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap"))
                 w.WriteAttributeString("fstateMap", XmlConvert.ToString(fstateMap));
 
             if (option == WriteXmlOption.All)
@@ -213,7 +213,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0)
                 w.WriteAttributeString("status", status);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // One bit, 0x8, covers all unrecognised attributes together. They are written back

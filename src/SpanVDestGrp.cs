@@ -177,7 +177,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0)
                 w.WriteAttributeString("status", status);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // All extra attributes share bit 0x8 and are written with their first letter

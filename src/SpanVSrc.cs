@@ -248,7 +248,7 @@ namespace Calranex.Aci {
             if ((option == Calranex.Aci.WriteXmlOption.All)) {
                 w.WriteAttributeString("fstate", this.fstate);
 			}
-            if ((option == Calranex.Aci.WriteXmlOption.All)) {
+            if ((option == Calranex.Aci.WriteXmlOption.All) && !xtraProperty.ContainsKey("FstateMap")) {
                 // XmlConvert writes the number in invariant form, so LoadFromXml can read it back
                 // with ToUInt64.
                 w.WriteAttributeString("fstateMap", XmlConvert.ToString(this.fstateMap));
@@ -287,7 +287,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & 4u) != 0u)) {
                 w.WriteAttributeString("status", this.status);
 			}
-            if ((option == Calranex.Aci.WriteXmlOption.All)) {
+            if ((option == Calranex.Aci.WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
             if ((option != Calranex.Aci.WriteXmlOption.Dirty) 

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
 			{
 				w.WriteAttributeString("fstate", fstate); 
 			}
-			if (option == WriteXmlOption.All) 
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FstateMap")) 
 			{
 				// XmlConvert gives culture-invariant text that matches the XmlConvert parse in
 				// LoadFromXml.
@@ -264,7 +264,7 @@ namespace Calranex.Aci {
 			{
 				w.WriteAttributeString("status", status); 
 			}
-			if (option == WriteXmlOption.All) 
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid)); 
 			}

@@ -339,7 +339,7 @@ namespace Calranex.Aci {
                     w.WriteAttributeString("status", this.status);
 
                 if (option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && dirtyMask0 == 0 ) )
-                    if (option == WriteXmlOption.All)
+                    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                         w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
                  // Extra attributes are stored with a capitalized key and written back with the

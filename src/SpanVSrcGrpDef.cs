@@ -307,7 +307,7 @@ public class SpanVSrcGrpDef : ManagedObject
         {
             w.WriteAttributeString("status", this.status);
         }
-        if(option == WriteXmlOption.All)
+        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
 
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

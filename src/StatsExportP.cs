@@ -204,7 +204,7 @@ namespace Calranex.Aci {
              ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x4u) != 0) 
               w.WriteAttributeString("status", this.status);
-            if (option == 0) 
+            if (option == 0 && !xtraProperty.ContainsKey("Uid")) 
               w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             // Extra properties are written back with the first letter lowered again, undoing the
             // upper-casing done when they were read. They share the single 0x8 bit, so they are

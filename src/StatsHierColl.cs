@@ -202,7 +202,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if ((WriteXmlOption.Dirty != option) || (option == WriteXmlOption.Dirty && 0 != (dirtyMask0 & 0x4)))
 				w.WriteAttributeString("status", status);
-			if (WriteXmlOption.All == option)
+			if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			// Extra properties share bit 0x8. They are written back with the first letter
 			// lower-cased again, which restores the original attribute name.

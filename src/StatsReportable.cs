@@ -161,7 +161,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || (WriteXmlOption.Dirty == option && (this.dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (WriteXmlOption.Dirty != option || (WriteXmlOption.Dirty == option && (this.dirtyMask0 & 8u) != 0)) {

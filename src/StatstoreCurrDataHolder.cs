@@ -139,7 +139,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
             w.WriteAttributeString("status", status);
-         if (option == WriteXmlOption.All)
+         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0u)
          {

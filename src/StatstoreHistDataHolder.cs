@@ -184,11 +184,11 @@ namespace Calranex.Aci
             w.WriteAttributeString("childAction", childAction);
          // The history counters are read-only and appear only in full output, never in a Dirty
          // update.
-         if (option == WriteXmlOption.All)
+         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("CurrHistIndex"))
             w.WriteAttributeString("currHistIndex", XmlConvert.ToString(currHistIndex));
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0u)
             w.WriteAttributeString("dn", dn);
-         if (option == WriteXmlOption.All)
+         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("HistorySize"))
             w.WriteAttributeString("historySize", XmlConvert.ToString(historySize));
          if (option == WriteXmlOption.All)
             w.WriteAttributeString("lcOwn", lcOwn);
@@ -202,7 +202,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("statClass", statClass);
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0u)
             w.WriteAttributeString("status", status);
-         if (option == WriteXmlOption.All)
+         if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
          if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0u)
          {

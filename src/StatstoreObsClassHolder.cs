@@ -123,7 +123,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0 ) {
                                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                         // uid is written through XmlConvert so the number does not depend on the
                         // current culture's formatting.
                         w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -238,7 +238,7 @@ namespace Calranex.Aci {
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&FLD_MASK0_TYPE)!=0) {
                 w.WriteAttributeString("type",type);
             }
-            if(option==WriteXmlOption.All) {
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid",XmlConvert.ToString(uid));
             }
             if(option!=WriteXmlOption.Dirty || (dirtyMask0&1<<3)!=0) {

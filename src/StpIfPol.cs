@@ -186,7 +186,7 @@ namespace Calranex.Aci {
 				w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && ! String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (!(option == WriteXmlOption.Dirty && (dirtyMask0 & 4u) == 0))
 				w.WriteAttributeString("status", status);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			// The extra properties share one dirty bit, so a Dirty write either emits all of them
 			// or none. The keys are turned back to a lower-case first letter to undo the

@@ -207,7 +207,7 @@ public class StpInstPol : ManagedObject {
 			w.WriteAttributeString("rn", (String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1<<2)) != 0) 
 			w.WriteAttributeString("status", status);
-		if (option == WriteXmlOption.All) 
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// Extra properties are written back with a lower-case first letter, undoing the
 		// capitalisation applied on load.

@@ -200,7 +200,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status); 
             // uid is written only in All mode, through XmlConvert, so the XML form of a ushort is
             // a plain decimal number.
-            if ((WriteXmlOption)WriteXmlOption.All  == option)
+            if ((WriteXmlOption)WriteXmlOption.All  == option && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             // The extra attributes are written back with the first letter lower-cased again. This
             // reverses the upper-casing done on load, so for example "fooBar" makes the round trip

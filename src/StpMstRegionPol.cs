@@ -193,7 +193,7 @@ public class StpMstRegionPol : ManagedObject {
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x4u) != 0u)) { w.WriteAttributeString("status", this.status); }
         
         // Written only in All mode; a uid that never arrived is written as "0".
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString((ushort)this.uid)); }
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString((ushort)this.uid)); }
         
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x8u) != 0u)) {
             // Copies the keys first so the dictionary is not enumerated directly while writing.

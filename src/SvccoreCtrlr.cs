@@ -349,7 +349,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("createTime", createTime);
             }
 
-            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_CTRLRID) > 0))             {
+            if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & FLD_MASK0_CTRLRID) > 0)) && !xtraProperty.ContainsKey("CtrlrId"))             {
                 // XmlConvert writes numbers in culture-invariant form, which is what LoadFromXml
                 // parses back.
                 w.WriteAttributeString("ctrlrId", XmlConvert.ToString(ctrlrId));
@@ -367,7 +367,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("exitCode", exitCode);
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FileSize"))             {
                 w.WriteAttributeString("fileSize", XmlConvert.ToString(fileSize));
             }
 
@@ -387,7 +387,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("monPolDn", monPolDn);
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ProcId"))             {
                 w.WriteAttributeString("procId", XmlConvert.ToString(procId));
             }
 
@@ -395,17 +395,17 @@ namespace Calranex.Aci
                 w.WriteAttributeString("procStartTime", procStartTime);
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ProcUptimeSeconds"))             {
                 // The float is written in XmlConvert's invariant format, which LoadFromXml reads
                 // back with XmlConvert.ToSingle.
                 w.WriteAttributeString("procUptimeSeconds", XmlConvert.ToString(procUptimeSeconds));
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("RestartCnt"))             {
                 w.WriteAttributeString("restartCnt", XmlConvert.ToString(restartCnt));
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Rlimit"))             {
                 w.WriteAttributeString("rlimit", XmlConvert.ToString(rlimit));
             }
 
@@ -416,7 +416,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("StackMem"))             {
                 w.WriteAttributeString("stackMem", XmlConvert.ToString(stackMem));
             }
 
@@ -436,11 +436,11 @@ namespace Calranex.Aci
                 w.WriteAttributeString("sysImgVer", sysImgVer);
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
 
-            if (option == WriteXmlOption.All)             {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("VirtMem"))             {
                 w.WriteAttributeString("virtMem", XmlConvert.ToString(virtMem));
             }
 

@@ -324,7 +324,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is written in invariant XML form, matching XmlConvert.ToUInt16 on load so
                 // the value round-trips.

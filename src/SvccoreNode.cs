@@ -626,9 +626,9 @@ public class SvccoreNode : ManagedObject {
             w.WriteAttributeString("exitCode", this.exitCode);
         // XmlConvert formats numbers culture-invariantly, so the text matches what LoadFromXml
         // parses back.
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FileSize"))
             w.WriteAttributeString("fileSize", System.Xml.XmlConvert.ToString(this.fileSize));
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("LastHbSeconds"))
             w.WriteAttributeString("lastHbSeconds", System.Xml.XmlConvert.ToString(this.lastHbSeconds));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("md5CkSum", this.md5CkSum);
@@ -638,21 +638,21 @@ public class SvccoreNode : ManagedObject {
             w.WriteAttributeString("monPolDn", this.monPolDn);
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_NODEID))
             w.WriteAttributeString("nodeId", this.nodeId);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ProcId"))
             w.WriteAttributeString("procId", System.Xml.XmlConvert.ToString(this.procId));
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("procStartTime", this.procStartTime);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ProcUptimeSeconds"))
             w.WriteAttributeString("procUptimeSeconds", System.Xml.XmlConvert.ToString(this.procUptimeSeconds));
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("RestartCnt"))
             w.WriteAttributeString("restartCnt", System.Xml.XmlConvert.ToString(this.restartCnt));
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Rlimit"))
             w.WriteAttributeString("rlimit", System.Xml.XmlConvert.ToString(this.rlimit));
         // When rn is empty but dn is set, rn is taken as the last path segment of dn. For example,
         // a dn of "topology/cores/node-101-card-1-svc-x-ts-T" gives "node-101-card-1-svc-x-ts-T".
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 1u << 1))
             w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("StackMem"))
             w.WriteAttributeString("stackMem", System.Xml.XmlConvert.ToString(this.stackMem));
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 1u << 2))
             w.WriteAttributeString("status", this.status);
@@ -662,7 +662,7 @@ public class SvccoreNode : ManagedObject {
             w.WriteAttributeString("sysImgName", this.sysImgName);
         if (option == WriteXmlOption.All)
             w.WriteAttributeString("sysImgVer", this.sysImgVer);
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("VirtMem"))
             w.WriteAttributeString("virtMem", System.Xml.XmlConvert.ToString(this.virtMem));
 
         // Bit 3 covers all extra properties at once. They are written back with a lower-case first

@@ -226,7 +226,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x10)) w.WriteAttributeString("descr", descr);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x01)) w.WriteAttributeString("dn", dn);
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x20)) w.WriteAttributeString("id", XmlConvert.ToString(id));
+            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x20)) && !xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(id));
             if(option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
             if(option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) w.WriteAttributeString("name", name);
@@ -235,7 +235,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Unrecognised attributes kept from LoadFromXml are written back with a lower-case
             // first letter, reversing the upper-casing done on load.
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x08)) {

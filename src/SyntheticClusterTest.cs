@@ -154,7 +154,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x02)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : rn);
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x04))
             w.WriteAttributeString("status", status);
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written with a lower-case first letter, reversing the
             // upper-casing done on load.
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x08)) {

@@ -259,8 +259,8 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x20)) w.WriteAttributeString("svc", svc);
             // XmlConvert writes the number in invariant, culture-independent form, the same form
             // ToUInt32 reads back on load.
-            if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) w.WriteAttributeString("systemId", XmlConvert.ToString(systemId));
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x40)) && !xtraProperty.ContainsKey("SystemId")) w.WriteAttributeString("systemId", XmlConvert.ToString(systemId));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if(option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 0x08)) {
                 foreach (string key in xtraProperty.Keys) {
                     w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

@@ -131,7 +131,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("childAction", childAction);
             }
            
-            if ( option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_CTRLRS) != 0) {
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_CTRLRS) != 0) && !xtraProperty.ContainsKey("Ctrlrs")) {
                 w.WriteAttributeString("ctrlrs", XmlConvert.ToString(ctrlrs));
             }
 
@@ -145,7 +145,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("lcOwn", lcOwn);
             }
            
-            if ( option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_LEAFS) != 0) {
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_LEAFS) != 0) && !xtraProperty.ContainsKey("Leafs")) {
                 w.WriteAttributeString("leafs", XmlConvert.ToString(leafs));
             }
 
@@ -163,7 +163,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("rn", ((System.String.IsNullOrEmpty(rn)) && (!System.String.IsNullOrEmpty(dn))) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
            
-            if ( option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SPINES) != 0) {
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SPINES) != 0) && !xtraProperty.ContainsKey("Spines")) {
                 w.WriteAttributeString("spines", XmlConvert.ToString(spines));
             }
 
@@ -172,7 +172,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
 

@@ -238,7 +238,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & 0x1))
               w.WriteAttributeString("dn", this.dn);
 
-            if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & FLD_MASK0_ID))
+            if ((option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & FLD_MASK0_ID)) && !xtraProperty.ContainsKey("Id"))
               w.WriteAttributeString("id", XmlConvert.ToString(this.id));
 
             if (option == WriteXmlOption.All)
@@ -256,7 +256,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || 0 != (this.dirtyMask0 & 0x4))
               w.WriteAttributeString("status", this.status);
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
               w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
             // Write properties which are not part of MO

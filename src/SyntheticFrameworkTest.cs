@@ -380,7 +380,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 1) != 0) {
             w.WriteAttributeString("dn", dn);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 16) != 0) && !xtraProperty.ContainsKey("Id")) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
             if (WriteXmlOption.All == option) {
@@ -392,7 +392,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) {
             w.WriteAttributeString("name", name);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 64) != 0) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 64) != 0) && !xtraProperty.ContainsKey("P1")) {
             w.WriteAttributeString("p1", XmlConvert.ToString(p1));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 2) != 0) {
@@ -409,7 +409,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 256) != 0) {
             w.WriteAttributeString("testName", testName);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 8) != 0) {

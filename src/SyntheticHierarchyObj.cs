@@ -293,7 +293,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 1) != 0) {
             w.WriteAttributeString("dn", dn);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) {
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & 32) != 0) && !xtraProperty.ContainsKey("Id")) {
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
             if (WriteXmlOption.All == option) {
@@ -312,7 +312,7 @@ namespace Calranex.Aci
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 4) != 0) {
             w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (WriteXmlOption.Dirty != option || (dirtyMask0 & 8) != 0) {

@@ -495,7 +495,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_ID))
+            if ((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_ID)) && !xtraProperty.ContainsKey("Id"))
             {
                 w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
@@ -543,15 +543,15 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("propString", propString);
             }
-            if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUBYTE))
+            if ((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUBYTE)) && !xtraProperty.ContainsKey("PropUByte"))
             {
                 w.WriteAttributeString("propUByte", XmlConvert.ToString(propUByte));
             }
-            if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUINT32))
+            if ((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUINT32)) && !xtraProperty.ContainsKey("PropUint32"))
             {
                 w.WriteAttributeString("propUint32", XmlConvert.ToString(propUint32));
             }
-            if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUINT64))
+            if ((option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_PROPUINT64)) && !xtraProperty.ContainsKey("PropUint64"))
             {
                 w.WriteAttributeString("propUint64", XmlConvert.ToString(propUint64));
             }
@@ -565,7 +565,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

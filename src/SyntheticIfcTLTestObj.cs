@@ -315,7 +315,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 1u) != 0)) {
                 w.WriteAttributeString("dn", dn);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) {
+            if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_ID) != 0)) && !xtraProperty.ContainsKey("Id")) {
                 // XmlConvert formats numbers culture-independently, so the text matches what
                 // LoadFromXml parses back with XmlConvert.ToUInt64.
                 w.WriteAttributeString("id", System.Xml.XmlConvert.ToString(id));
@@ -353,13 +353,13 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPSTRING) != 0)) {
                 w.WriteAttributeString("propString", propString);
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUBYTE) != 0)) {
+            if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUBYTE) != 0)) && !xtraProperty.ContainsKey("PropUByte")) {
                 w.WriteAttributeString("propUByte", System.Xml.XmlConvert.ToString(propUByte));
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUINT32) != 0)) {
+            if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUINT32) != 0)) && !xtraProperty.ContainsKey("PropUint32")) {
                 w.WriteAttributeString("propUint32", System.Xml.XmlConvert.ToString(propUint32));
             }
-            if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUINT64) != 0)) {
+            if (((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_PROPUINT64) != 0)) && !xtraProperty.ContainsKey("PropUint64")) {
                 w.WriteAttributeString("propUint64", System.Xml.XmlConvert.ToString(propUint64));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 2u) != 0)) {
@@ -371,7 +371,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8u) != 0)) {

@@ -289,7 +289,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1) != 0) { 
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) { 
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) { 
                 // XmlConvert produces culture-independent digits, so the text can be read back
                 // with XmlConvert.ToUInt64 in LoadFromXml.
                 w.WriteAttributeString("id", XmlConvert.ToString(this.id));
@@ -303,13 +303,13 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0) { 
                 w.WriteAttributeString("name", this.name);
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P1) != 0) { 
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P1) != 0) && !xtraProperty.ContainsKey("P1")) { 
                 w.WriteAttributeString("p1", XmlConvert.ToString(this.p1));
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P2) != 0) { 
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P2) != 0) && !xtraProperty.ContainsKey("P2")) { 
                 w.WriteAttributeString("p2", XmlConvert.ToString(this.p2));
             }
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P3) != 0) { 
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P3) != 0) && !xtraProperty.ContainsKey("P3")) { 
                 w.WriteAttributeString("p3", XmlConvert.ToString(this.p3));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_P4) != 0) { 
@@ -335,7 +335,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) { 
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) { 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { 
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Under the Dirty option, all extra properties are written together when bit 8 is set;

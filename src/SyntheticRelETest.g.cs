@@ -155,7 +155,7 @@ public class SyntheticRelETest : ManagedObject
             w.WriteAttributeString("descr", descr);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0)
             w.WriteAttributeString("dn", dn);
-		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0)
+		if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             w.WriteAttributeString("id", XmlConvert.ToString(id));
 		if (option == WriteXmlOption.All)
             w.WriteAttributeString("lcOwn", lcOwn);
@@ -167,7 +167,7 @@ public class SyntheticRelETest : ManagedObject
             w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0)
             w.WriteAttributeString("status", status);
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		if (option != WriteXmlOption.Dirty
 			|| (dirtyMask0 & 0x8) != 0)

@@ -217,7 +217,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_ID) != 0)
+            if ((WriteXmlOption.Dirty != option || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             {
                 w.WriteAttributeString("id", XmlConvert.ToString(id));
             }
@@ -243,7 +243,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -304,7 +304,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", tType);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

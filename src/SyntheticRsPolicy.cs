@@ -290,7 +290,7 @@ using System.Collections.Generic;
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TNSYNTHETICPOLICYNAME) != 0)
                 w.WriteAttributeString("tnSyntheticPolicyName", this.tnSyntheticPolicyName);
             // uid is formatted with XmlConvert so the number is written culture-invariantly.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)this.uid));
             // Extra property keys were stored with a capital first letter by LoadFromXml. They are
             // lowered again here so they match the original attribute name.

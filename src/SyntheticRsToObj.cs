@@ -241,7 +241,7 @@ using System.Collections.Generic;
                 w.WriteAttributeString("tDn", this.tDn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", this.tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)this.uid));
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 1U << 3) != 0))
                 foreach (string name in this.xtraProperty.Keys)

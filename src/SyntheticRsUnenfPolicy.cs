@@ -287,7 +287,7 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 			if (option == WriteXmlOption.All) {
 				w.WriteAttributeString("tType", this.tType);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				// XmlConvert gives the culture-independent form of the ushort, which is what
 				// LoadFromXml parses back.
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

@@ -440,7 +440,7 @@ namespace Calranex.Aci {
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_ID) != 0))) {
-                w.WriteAttributeString("id", XmlConvert.ToString(this.id));
+                if (!xtraProperty.ContainsKey("Id")) w.WriteAttributeString("id", XmlConvert.ToString(this.id));
             }
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -481,15 +481,15 @@ namespace Calranex.Aci {
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_PROPUBYTE) != 0))) {
-                w.WriteAttributeString("propUByte", XmlConvert.ToString(this.propUByte));
+                if (!xtraProperty.ContainsKey("PropUByte")) w.WriteAttributeString("propUByte", XmlConvert.ToString(this.propUByte));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_PROPUINT32) != 0))) {
-                w.WriteAttributeString("propUint32", XmlConvert.ToString(this.propUint32));
+                if (!xtraProperty.ContainsKey("PropUint32")) w.WriteAttributeString("propUint32", XmlConvert.ToString(this.propUint32));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & FLD_MASK0_PROPUINT64) != 0))) {
-                w.WriteAttributeString("propUint64", XmlConvert.ToString(this.propUint64));
+                if (!xtraProperty.ContainsKey("PropUint64")) w.WriteAttributeString("propUint64", XmlConvert.ToString(this.propUint64));
             }
             if (((option != WriteXmlOption.Dirty) 
                         || ((this.dirtyMask0 & 2) != 0))) {
@@ -507,7 +507,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & FLD_MASK0_SWCTESTONLY) != 0))) {
                 w.WriteAttributeString("swCTestOnly", this.swCTestOnly);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Extra properties share one dirty bit, so in Dirty mode either all of them are

@@ -297,7 +297,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 1u) != 0)) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_ID) != 0)) {
+            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_ID) != 0)) && !xtraProperty.ContainsKey("Id")) {
                 w.WriteAttributeString("id", XmlConvert.ToString(this.id));
             }
             if (option == WriteXmlOption.All) {
@@ -333,13 +333,13 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPSTRING) != 0)) {
                 w.WriteAttributeString("propString", this.propString);
             }
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUBYTE) != 0)) {
+            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUBYTE) != 0)) && !xtraProperty.ContainsKey("PropUByte")) {
                 w.WriteAttributeString("propUByte", XmlConvert.ToString(this.propUByte));
             }
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUINT32) != 0)) {
+            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUINT32) != 0)) && !xtraProperty.ContainsKey("PropUint32")) {
                 w.WriteAttributeString("propUint32", XmlConvert.ToString(this.propUint32));
             }
-            if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUINT64) != 0)) {
+            if ((option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_PROPUINT64) != 0)) && !xtraProperty.ContainsKey("PropUint64")) {
                 w.WriteAttributeString("propUint64", XmlConvert.ToString(this.propUint64));
             }
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 2u) != 0)) {
@@ -351,7 +351,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & 4u) != 0)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
 

@@ -387,7 +387,7 @@ namespace Calranex.Aci
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0 ) {
                 w.WriteAttributeString("dn",dn);
             }
-                        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0 ) {
+                        if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) {
                 w.WriteAttributeString("id",XmlConvert.ToString(id));
             }
                         if(option == WriteXmlOption.All) {
@@ -408,7 +408,7 @@ namespace Calranex.Aci
             if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0 ) {
                 w.WriteAttributeString("status",status);
             }
-                        if(option == WriteXmlOption.All) {
+                        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid",XmlConvert.ToString(uid));
             }
                                     if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0 ) {

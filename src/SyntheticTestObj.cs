@@ -561,7 +561,7 @@ namespace Calranex.Aci
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DNSTR) != 0 ) {
                 w.WriteAttributeString("dnStr",dnStr);
             }
-                        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0 ) {
+                        if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id")) {
                 w.WriteAttributeString("id",XmlConvert.ToString(id));
             }
                         if(option == WriteXmlOption.All) {
@@ -573,7 +573,7 @@ namespace Calranex.Aci
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NAME) != 0 ) {
                 w.WriteAttributeString("name",name);
             }
-                        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMEPS) != 0 ) {
+                        if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NUMEPS) != 0) && !xtraProperty.ContainsKey("NumEps")) {
                 w.WriteAttributeString("numEps",XmlConvert.ToString(numEps));
             }
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0 ) {
@@ -582,7 +582,7 @@ namespace Calranex.Aci
                 // ".../testobj-5-bdn-[x]-sdn-[y]" gives "testobj-5-bdn-[x]-sdn-[y]".
                 w.WriteAttributeString("rn",String.IsNullOrEmpty(tmp) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : tmp);
             }
-                        if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SECKEY) != 0 ) {
+                        if((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SECKEY) != 0) && !xtraProperty.ContainsKey("SecKey")) {
                 w.WriteAttributeString("secKey",XmlConvert.ToString(secKey));
             }
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATE) != 0 ) {
@@ -591,7 +591,7 @@ namespace Calranex.Aci
                         if(option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0 ) {
                 w.WriteAttributeString("status",status);
             }
-                        if(option == WriteXmlOption.All) {
+                        if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid",XmlConvert.ToString(uid));
             }
                                     // Extra properties share one bit, so in Dirty mode they are

@@ -217,7 +217,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option != WriteXmlOption.Dirty)
+            if (option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the ushort in invariant form, so the output does not depend on
                 // the current culture.

@@ -277,7 +277,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", this.status);
             }
 
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort, so only values from 0 to 65535 load without falling into
                 // xtraProperty.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

@@ -226,7 +226,7 @@ public class SyslogFacilityFilter : ManagedObject
 		{
 			w.WriteAttributeString("status", status);
 		}
-		if (option == WriteXmlOption.All) 
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
 		{
 									w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}

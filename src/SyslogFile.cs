@@ -213,7 +213,7 @@ public class SyslogFile : ManagedObject
       {
         w.WriteAttributeString("status", status);
       }
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
         w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       }

@@ -161,7 +161,7 @@ public class SyslogGroup : ManagedObject
       {
         w.WriteAttributeString("status", status);
       }
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
         w.WriteAttributeString("uid", XmlConvert.ToString(uid));
       }

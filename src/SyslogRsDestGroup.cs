@@ -328,7 +328,7 @@ namespace Calranex.Aci {
             if ((option == WriteXmlOption.All)) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Extra properties gathered while loading are written back with a lower-cased first

@@ -122,7 +122,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in invariant form, matching ToUInt16 on load.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));

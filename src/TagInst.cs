@@ -121,7 +121,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4u) != 0)) {
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
 			// Extra attributes round-trip under their original lower-case-first names.

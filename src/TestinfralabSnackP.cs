@@ -190,7 +190,7 @@ namespace Calranex.Aci
             // Bit 1 stands for dn. It is written in every mode except Dirty, and in Dirty mode
             // only when that bit is set.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1) != 0) w.WriteAttributeString("dn", dn);
-            if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0)
+            if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_ID) != 0) && !xtraProperty.ContainsKey("Id"))
             w.WriteAttributeString("id", XmlConvert.ToString(id));
             if (option == WriteXmlOption.All)
             w.WriteAttributeString("lcOwn", lcOwn);
@@ -202,7 +202,7 @@ namespace Calranex.Aci
             // For example, dn "uni/snackp-a1" gives rn "snackp-a1".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra-property keys were stored with the first letter upper-cased by the loader.
             // They are lower-cased again here so the attribute names match what was read.

@@ -244,7 +244,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TO) != 0) {
 				w.WriteAttributeString("to", this.to);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				// XmlConvert gives invariant, culture-independent text for the ushort.
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

@@ -418,7 +418,7 @@ namespace Calranex.Aci{
                         w.WriteAttributeString("tenantName", tenantName );
                     }
 
-                    if ( option == WriteXmlOption.All )
+                    if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                     {
                         // XmlConvert gives a culture-independent number, which matches
                         // XmlConvert.ToUInt16 on the load side.

@@ -423,7 +423,7 @@ public class TraceroutepTrNode : ManagedObject {
             {
                 w.WriteAttributeString("status", status);
             }
-            if ((option == WriteXmlOption.All))
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives the culture-independent form of the number.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -228,7 +228,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("timeCap", timeCap);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -268,7 +268,7 @@ namespace Calranex.Aci
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TIMECAP) != 0) {
 				w.WriteAttributeString("timeCap", this.timeCap);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 1u << 3) != 0) {

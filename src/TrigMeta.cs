@@ -242,7 +242,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) {
                 w.WriteAttributeString("trigTime", this.trigTime);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort with no null state, so in All mode it is always written, as "0"
                 // if never loaded.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

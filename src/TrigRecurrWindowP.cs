@@ -286,7 +286,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("timeCap", this.timeCap);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -298,7 +298,7 @@ public class TrigSched : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)  {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)  {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))  {
             // uid is a ushort and always has a value, so full mode writes "0" even when it was
             // never loaded.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -247,7 +247,7 @@ public class TrigSchedP : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0)  {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)  {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))  {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)  {

@@ -205,7 +205,7 @@ namespace Calranex.Aci
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x4) != 0)) w.WriteAttributeString("status", this.status);
             // XmlConvert writes the number in invariant form, so any culture reads it back the
             // same way.
-            if (WriteXmlOption.All == option) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x8) != 0))
             {
                 foreach (string k in this.xtraProperty.Keys)

@@ -165,7 +165,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("operState", this.operState);
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Order"))
 			{
 				w.WriteAttributeString("order", System.Xml.XmlConvert.ToString(this.order));
 			}
@@ -186,12 +186,12 @@ namespace Calranex.Aci
 			}
 
 			// trId is the naming property, so a changed trId is sent even if nothing else changed.
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TRID) != 0)
+			if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TRID) != 0) && !xtraProperty.ContainsKey("TrId"))
 			{
 				w.WriteAttributeString("trId", System.Xml.XmlConvert.ToString(this.trId));
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 			}

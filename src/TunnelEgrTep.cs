@@ -95,16 +95,16 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty || ((dirtyMask0 & 1) != 0))) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("DropBytes")) {
                 w.WriteAttributeString("dropBytes", XmlConvert.ToString(dropBytes));
             }
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("DropPkts")) {
                 w.WriteAttributeString("dropPkts", XmlConvert.ToString(dropPkts));
             }
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("FwdBytes")) {
                 w.WriteAttributeString("fwdBytes", XmlConvert.ToString(fwdBytes));
             }
-            if (option == 0) {
+            if (option == 0 && !xtraProperty.ContainsKey("FwdPkts")) {
                 w.WriteAttributeString("fwdPkts", XmlConvert.ToString(fwdPkts));
             }
             if (option == 0) {

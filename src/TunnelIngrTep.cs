@@ -103,19 +103,19 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropBytes"))
             {
                 w.WriteAttributeString("dropBytes", XmlConvert.ToString(this.dropBytes));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropPkts"))
             {
                 w.WriteAttributeString("dropPkts", XmlConvert.ToString(this.dropPkts));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdBytes"))
             {
                 w.WriteAttributeString("fwdBytes", XmlConvert.ToString(this.fwdBytes));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdPkts"))
             {
                 w.WriteAttributeString("fwdPkts", XmlConvert.ToString(this.fwdPkts));
             }

@@ -6055,7 +6055,7 @@ namespace Calranex.Aci
 
       // XmlConvert writes uid in invariant form, such as "42", so it round-trips through the
       // ToUInt16 call in LoadFromXml.
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
         w.WriteAttributeString(@"uid", XmlConvert.ToString(this.uid));
       }

@@ -362,7 +362,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", this.status);
             
             // A uid that was never loaded is written as "0".
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             
             // Extra properties are written only as a group, under bit 0x8. Their keys were stored

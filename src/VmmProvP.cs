@@ -319,7 +319,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("type", type);
             }
             
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             

@@ -324,7 +324,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("tType", tType);
             }
             
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             

@@ -211,7 +211,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All){
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All){
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // The extra attributes were stored with their first letter upper-cased on load, so it

@@ -246,7 +246,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TNCDPIFPOLNAME) != 0)){
                 w.WriteAttributeString("tnCdpIfPolName", tnCdpIfPolName);
             }
-            if (option == WriteXmlOption.All){
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")){
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // The extra attribute names were upper-cased on load and are lowered here to write

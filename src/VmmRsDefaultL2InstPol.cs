@@ -170,7 +170,7 @@ namespace Calranex.Aci{
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16) != 0) {
 				w.WriteAttributeString("tnL2InstPolName", this.tnL2InstPolName == null? "": this.tnL2InstPolName);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16) this.uid));
 			}
 			// Attributes that are unknown or fail to parse on load go back out here with their

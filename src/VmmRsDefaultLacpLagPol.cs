@@ -167,7 +167,7 @@ namespace Calranex.Aci{
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 16) != 0) {
 				w.WriteAttributeString("tnLacpLagPolName", this.tnLacpLagPolName == null? "": this.tnLacpLagPolName);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16) this.uid));
 			}
 			// This re-emits attributes kept from loading, lowering their first letter to restore

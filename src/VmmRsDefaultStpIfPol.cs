@@ -282,7 +282,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNSTPIFPOLNAME) != 0) {
                 w.WriteAttributeString("tnStpIfPolName", tnStpIfPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written through XmlConvert so that its text is culture-independent.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -151,7 +151,7 @@ namespace Calranex.Aci
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
 			// Extra attributes are stored under an upper-cased first letter and are lowered again
 			// here, so they go out under their original XML names.

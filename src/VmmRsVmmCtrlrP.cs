@@ -177,7 +177,7 @@ namespace Calranex.Aci
 
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x00000008u) != 0)
 				foreach (string k in  xtraProperty.Keys)

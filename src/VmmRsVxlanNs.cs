@@ -96,7 +96,7 @@ public class VmmRsVxlanNs:ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & FLD_MASK0_TDN)) { w.WriteAttributeString("tDn", tDn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
         // Bit 8 covers every extra attribute as a group, so these are written all together or not
         // at all.
         if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 8))

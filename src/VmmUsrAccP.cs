@@ -330,7 +330,7 @@ namespace Calranex.Aci {
             }
 
             {
-                if (option == WriteXmlOption.All) {
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                     // XmlConvert writes the number in invariant form, so LoadFromXml reads it back
                     // with ToUInt16.
                     w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

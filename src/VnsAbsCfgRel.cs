@@ -320,7 +320,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn",dn);
             }
-            if(option==WriteXmlOption.All)
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode"))
             {
                 w.WriteAttributeString("faultCode",XmlConvert.ToString(faultCode));
             }
@@ -383,7 +383,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("targetName",targetName);
             }
-            if(option==WriteXmlOption.All)
+            if(option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid",XmlConvert.ToString(uid));
             }

@@ -328,7 +328,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("status", status);
 
 			}
-			if ((option == WriteXmlOption.All)) {
+			if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
 				// uid is a ushort, so XmlConvert gives plain digits, for example 15374, not a
 				// localized number.
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));

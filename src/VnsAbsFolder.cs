@@ -330,7 +330,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("FaultCode"))
             {
                 w.WriteAttributeString("faultCode", System.Xml.XmlConvert.ToString(faultCode));
             }
@@ -390,7 +390,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }

@@ -220,7 +220,7 @@ namespace Calranex.Aci
                  w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
            if (option != WriteXmlOption.Dirty || ((dirtyMask0 & 4u) != 0)) 
                  w.WriteAttributeString("status", this.status);
-           if (option == WriteXmlOption.All)
+           if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
               w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
           // Extra attributes are flagged dirty as a whole through one bit, so a change to any one
           // of them rewrites all of them. Keys go back to a lower-case first letter, reversing the

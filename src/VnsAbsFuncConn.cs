@@ -226,7 +226,7 @@ namespace Calranex.Aci {
 					// dn; for example a dn ending in "/AbsFConn-in" writes rn "AbsFConn-in".
 					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 2u)) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 					if (option != WriteXmlOption.Dirty || 0 != (dirtyMask0 & 4u)) w.WriteAttributeString("status", status);
-					if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+					if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
                     // Attributes not known to this class go back out under their original
                     // lower-case first letter, because they were stored upper-cased on load.

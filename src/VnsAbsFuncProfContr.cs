@@ -222,7 +222,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 4u)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // Extra attributes are stored with an upper-case first letter and written back with a

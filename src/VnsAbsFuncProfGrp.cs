@@ -209,7 +209,7 @@ namespace Calranex.Aci {
             if (WriteXmlOption.Dirty != option || 0 != (this.dirtyMask0 & 4u)) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (WriteXmlOption.All == option) {
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             // Stored names start upper-case and are written lower-case, matching their form on

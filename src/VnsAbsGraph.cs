@@ -251,7 +251,7 @@ namespace Calranex.Aci {
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_UITEMPLATETYPE) != 0)  w.WriteAttributeString("uiTemplateType", uiTemplateType); 
             // The ushort is written through XmlConvert so it is culture-invariant and can be read
             // back with ToUInt16.
-            if (option==WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) { foreach (string s in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(s), xtraProperty[s]); }
             childWriteXml(w, option);
             w.WriteEndElement();

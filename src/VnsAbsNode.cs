@@ -359,7 +359,7 @@ namespace Calranex.Aci
 
             // XmlConvert writes the number in invariant culture form, for example "42", which
             // ToUInt16 in LoadFromXml reads back.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 
             if (option == WriteXmlOption.All) { w.WriteAttributeString("unkMacUcastAct", this.unkMacUcastAct); }
 

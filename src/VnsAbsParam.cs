@@ -268,7 +268,7 @@ public class VnsAbsParam : ManagedObject {
     // Bits 1, 2, 4 and 8 of dirtyMask0 are not declared here; they track dn, rn, status and the
     // extra properties, which is why the field masks for this class start at 16.
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0) w.WriteAttributeString("dn", dn);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
     if (option == WriteXmlOption.All) w.WriteAttributeString("faultMessage", faultMessage);
     if (option == WriteXmlOption.All) w.WriteAttributeString("faultSeverity", faultSeverity);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_KEY) != 0) w.WriteAttributeString("key", key);
@@ -285,7 +285,7 @@ public class VnsAbsParam : ManagedObject {
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
     if (option == WriteXmlOption.All) w.WriteAttributeString("srcDn", srcDn);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
-    if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+    if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VALIDATION) != 0) w.WriteAttributeString("validation", validation);
     if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VALUE) != 0) w.WriteAttributeString("value", value);
     // The extra properties are written back with a lowercase first letter because LoadFromXml

@@ -423,7 +423,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				// uid is written in its invariant XML form, for example 65535 as "65535".
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

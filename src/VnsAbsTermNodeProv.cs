@@ -178,7 +178,7 @@ dirtyMask0 |= FLD_MASK0_OWNERTAG;
 			if (option != WriteXmlOption.Dirty || 0 != ((dirtyMask0) & 0x4)) {
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
             // Bit 0x8 controls all extra attributes as a group. Their names are written with the

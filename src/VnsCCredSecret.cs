@@ -136,7 +136,7 @@ namespace Calranex.Aci {
                w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4) != 0) 
                w.WriteAttributeString("status", status);
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
                w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // The secret value is written whenever the option is not Dirty, and also in Dirty mode
             // once it has been set.

@@ -214,7 +214,7 @@ namespace Calranex.Aci
 			// outside this class, so they do not overlap this class's own masks, which start at
 			// 0x10.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x1) != 0) w.WriteAttributeString("dn", dn);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("faultCode", faultCode.ToString());
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", faultCode.ToString());
 			if (option == WriteXmlOption.All) w.WriteAttributeString("faultMessage", faultMessage);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("faultSeverity", faultSeverity);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_KEY) != 0) w.WriteAttributeString("key", key);
@@ -231,7 +231,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) w.WriteAttributeString("srcDn", srcDn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  0x4) != 0) w.WriteAttributeString("status", status);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 &  FLD_MASK0_TARGETNAME) != 0) w.WriteAttributeString("targetName", targetName);
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", uid.ToString());
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", uid.ToString());
 			// The extra properties share one dirty bit, so in Dirty mode either all of them or
 			// none are written.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8) != 0) foreach(string key in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

@@ -287,13 +287,13 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status" , status);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is widened to int before formatting; the written text is the same number.
                 w.WriteAttributeString("uid" , XmlConvert.ToString((int)uid));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Value"))
             {
                 w.WriteAttributeString("value" , XmlConvert.ToString(value));
             }

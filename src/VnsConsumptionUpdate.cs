@@ -308,12 +308,12 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tDn" , tDn);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid" , XmlConvert.ToString((int)uid));
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Value"))
             {
                 w.WriteAttributeString("value" , XmlConvert.ToString(value));
             }

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) != 0) {
 				w.WriteAttributeString("status", this.status);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			// Extra properties share a single flag (bit 3), so they are written all together or

@@ -282,11 +282,11 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TIMESTAMP) != 0) {
 				w.WriteAttributeString("timestamp", this.timestamp);
 			}
-			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TIMESTAMPINT) != 0) {
+			if ((option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TIMESTAMPINT) != 0) && !xtraProperty.ContainsKey("TimestampInt")) {
 				// Written even when never set, producing "0" in full output.
 				w.WriteAttributeString("timestampInt", XmlConvert.ToString(this.timestampInt));
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_VENDOR) != 0) {

@@ -193,7 +193,7 @@ namespace Calranex.Aci
             }
             // uid and the other read-only attributes are left out of Dirty writes regardless of
             // the mask.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert writes the number in culture-invariant form, so 300 is always "300".
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

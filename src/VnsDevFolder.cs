@@ -72,7 +72,7 @@ public class VnsDevFolder : ManagedObject {
         // Bits 1, 2, 4 and 8 (dn, rn, status, extra properties) sit below FLD_MASK0_KEY (0x10) and
         // FLD_MASK0_NAME (0x20); new field masks must not reuse them.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u) != 0) w.WriteAttributeString("dn", dn);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
         if (option == WriteXmlOption.All) w.WriteAttributeString("faultMessage", faultMessage);
         if (option == WriteXmlOption.All) w.WriteAttributeString("faultSeverity", faultSeverity);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_KEY) != 0) w.WriteAttributeString("key", key);
@@ -84,7 +84,7 @@ public class VnsDevFolder : ManagedObject {
         // "a/b/devFolder-x-key-y" gives "devFolder-x-key-y".
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2u) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString ("status", status);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Extra properties are written back with a lower-case first letter, undoing the
         // upper-casing done when they were read.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0)

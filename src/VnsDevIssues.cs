@@ -127,7 +127,7 @@ namespace Calranex.Aci {
             if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 4) == 4)
                 w.WriteAttributeString("status", this.status);
             // XmlConvert gives invariant-culture digits, matching the ToUInt16 used when reading.
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 8) == 8) {
                 // Extra properties go back out with the first letter lowered again, undoing the

@@ -191,7 +191,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1U) != 0) {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == default(WriteXmlOption)) {
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("FaultCode")) {
                 w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
             }
             if (option == default(WriteXmlOption)) {
@@ -223,7 +223,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == default(WriteXmlOption)) {
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VALUE) != 0) {

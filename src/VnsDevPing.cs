@@ -166,7 +166,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4U) != 0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == default(WriteXmlOption)) {
+            if (option == default(WriteXmlOption) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8U) != 0) {

@@ -103,7 +103,7 @@ public class VnsDeviceScriptBackups : ManagedObject {
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & (0x4)) != 0)
 		w.WriteAttributeString("status", status);
 		// uid is server-assigned and goes out only with a full write.
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 		w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		// The guard covers just the foreach; the extra properties are written back with their
 		// first letter lowered, giving back the original attribute names.

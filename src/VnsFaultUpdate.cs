@@ -149,7 +149,7 @@ namespace Calranex.Aci {
             if (option==WriteXmlOption.All) {
                 w.WriteAttributeString("childAction", childAction);
             }
-            if (option==WriteXmlOption.All) {
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Code")) {
                 w.WriteAttributeString("code", System.Xml.XmlConvert.ToString(code));
             }
             // Bit 0x01 is dn. Bits run 0x01 dn, 0x02 rn, 0x04 status, 0x08 extra properties, 0x10
@@ -177,7 +177,7 @@ namespace Calranex.Aci {
             if (option!=WriteXmlOption.Dirty || (dirtyMask0 & 0x00000010U ) != 0) {
                 w.WriteAttributeString("tDn", tDn);
             }
-            if (option==WriteXmlOption.All) {
+            if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }
             // All unknown attributes read back earlier are written under their original

@@ -384,7 +384,7 @@ namespace Calranex.Aci
             {
                  w.WriteAttributeString("dn", dn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode"))
             {
                  // Numeric values are written with XmlConvert so they stay culture-invariant and
                  // can be read back with XmlConvert.ToUInt32 and ToUInt16.
@@ -453,7 +453,7 @@ namespace Calranex.Aci
             {
                  w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                  w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

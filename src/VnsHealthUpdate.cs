@@ -138,10 +138,10 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) {
 				w.WriteAttributeString("tDn", tDn);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Value")) {
 				w.WriteAttributeString("value", System.Xml.XmlConvert.ToString(value));
 			}
 			// Extra attributes are written back with a lower-case first letter, undoing the

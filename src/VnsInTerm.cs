@@ -246,7 +246,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All || ((dirtyMask0 & 0x0U) > 0U))
+            if ((option == WriteXmlOption.All || ((dirtyMask0 & 0x0U) > 0U)) && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives culture-invariant text, e.g. 65535 as "65535".
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -224,7 +224,7 @@ namespace Calranex.Aci
             // for "uni/tn-a/ldevCtx-c-x-g-y-n-z" that gives "ldevCtx-c-x-g-y-n-z".
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)2U) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)4U) != 0) w.WriteAttributeString("status", this.status);
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
             // Extra properties share one dirty bit, so in Dirty mode either all of them are
             // written or none.
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & (uint)8U) != 0)

@@ -297,7 +297,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("dn", dn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode"))
             {
                 w.WriteAttributeString("faultCode", faultCode.ToString());
             }
@@ -339,7 +339,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", uid.ToString());
             }

@@ -316,7 +316,7 @@ public ushort Uid
 		{
 			w.WriteAttributeString("trigSvcHlth", trigSvcHlth);
 		}
-		if (option == 0) 
+		if (option == 0 && !xtraProperty.ContainsKey("Uid")) 
 		{
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}

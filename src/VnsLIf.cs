@@ -196,7 +196,7 @@ namespace Calranex.Aci {
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option != WriteXmlOption.Dirty)
+            if (option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }          

@@ -199,7 +199,7 @@ using Calranex.Aci;
 			    w.WriteAttributeString("status", this.status);
 			}
 
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 			    // XmlConvert writes uid in invariant form, so the text does not depend on the
 			    // current culture.

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written in invariant form, matching the XmlConvert parse used when
                 // loading.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -494,7 +494,7 @@ public class VnsParamInst : ManagedObject
         {
             w.WriteAttributeString("dn", dn);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FaultCode"))
         {
             w.WriteAttributeString("faultCode", XmlConvert.ToString(this.faultCode));
         }
@@ -559,7 +559,7 @@ public class VnsParamInst : ManagedObject
         {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All)
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }

@@ -748,7 +748,7 @@ namespace Calranex.Aci
           { 
 		    w.WriteAttributeString("tType", this.tType);	
           }
-          if (WriteXmlOption.All == option) 
+          if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid")) 
           {
 		    // XmlConvert gives culture-invariant digits, which matches XmlConvert.ToUInt16 in
 		    // LoadFromXml.

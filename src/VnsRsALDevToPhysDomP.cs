@@ -162,7 +162,7 @@ namespace Calranex.Aci {
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TDN) != 0)) w.WriteAttributeString("tDn", tDn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
             // uid is always written with All, including 0 when no value was ever loaded.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8) != 0)) {
                 // Keys were stored with their first letter upper-cased when loaded. They are
                 // lowered again here so the attribute names round-trip.

@@ -178,7 +178,7 @@ namespace Calranex.Aci {
             if(option == WriteXmlOption.All) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Bit 0x8 covers every extra property as a group. Keys were stored with a capital

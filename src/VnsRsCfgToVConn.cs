@@ -208,7 +208,7 @@ namespace Calranex.Aci {
             if((option != WriteXmlOption.Dirty) || (dirtyMask0 & FLD_MASK0_TNVNSVCONNNAME) != 0) {
                 w.WriteAttributeString("tnVnsVConnName", this.tnVnsVConnName);
             }
-            if(option == WriteXmlOption.All) {
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }
             // Bit 0x8 sends all extra properties together, with their first letter lowered back to

@@ -282,7 +282,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", tCl); }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) { w.WriteAttributeString("tDn", tDn); }
         if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
-        if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
         // Extra properties are written back with their first character lowered, reversing the
         // raising done on load.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x8u) != 0)

@@ -167,7 +167,7 @@ using System.Text.RegularExpressions;
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 4)) != 0) w.WriteAttributeString("tDn", this.tDn);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 			// XmlConvert gives the culture-invariant form that the reader's ToUInt16 parses back.
-			if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			// Bit 3 covers every extra property at once, since changes to them are not tracked one
 			// by one.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1u << 3)) != 0) {

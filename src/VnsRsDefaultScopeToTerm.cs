@@ -86,7 +86,7 @@ namespace Calranex.Aci {
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "tCl", tCl);
 			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & FLD_MASK0_TDN ) != 0 ) w.WriteAttributeString( "tDn", tDn);
 			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "tType", tType);
-			if ( option == WriteXmlOption.All ) w.WriteAttributeString( "uid", XmlConvert.ToString(uid));
+			if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString( "uid", XmlConvert.ToString(uid));
 			// Extra attributes go out with a lower-case first letter to match their XML names.
 			if ( option != WriteXmlOption.Dirty || ( dirtyMask0 & ( 1u << 3 ) ) != 0 ) {
 				foreach ( var key in this.xtraProperty.Keys ) w.WriteAttributeString( Utils.FirstCharLower(key), this.xtraProperty[key] );

@@ -546,7 +546,7 @@ namespace Calranex.Aci {
 			/* BDMAC */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("bdmac", this.bdmac);
 			/* BDSEG */ 
-			if(option == WriteXmlOption.All) w.WriteAttributeString("bdseg", XmlConvert.ToString(this.bdseg));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Bdseg")) w.WriteAttributeString("bdseg", XmlConvert.ToString(this.bdseg));
 			/* Child Action */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("childAction", this.childAction);
 			/* Dn */ 
@@ -566,7 +566,7 @@ namespace Calranex.Aci {
 			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000002) != 0)
 				w.WriteAttributeString("rn", (String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn)) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 			/* SEG */ 
-			if(option == WriteXmlOption.All) w.WriteAttributeString("seg", XmlConvert.ToString(this.seg));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Seg")) w.WriteAttributeString("seg", XmlConvert.ToString(this.seg));
 			/* State */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("state", this.state);
 			/* State Qual */ 
@@ -582,7 +582,7 @@ namespace Calranex.Aci {
 			/* TType */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 			/* Uid */ 
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			/* Xtra-properties */ 
 			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000008) != 0)
 				foreach(var name in this.xtraProperty.Keys)

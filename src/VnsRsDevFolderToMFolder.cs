@@ -505,7 +505,7 @@ namespace Calranex.Aci {
 			/* TType */ 
 			if(option == WriteXmlOption.All) w.WriteAttributeString("tType", this.tType);
 			/* Uid */ 
-			if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			/* Xtra-properties */ 
 			if(option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x00000008) != 0)
 				foreach(var name in this.xtraProperty.Keys)

@@ -163,7 +163,7 @@ namespace Calranex.Aci
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tCl", this.tCl); }
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x10) != 0)) { w.WriteAttributeString("tDn", this.tDn); }
 			if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", this.tType); }
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(this.uid)); }
 			// Unknown attributes kept from loading are written back with their first letter
 			// lowered again, undoing the raise done on load.
 			if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x08) != 0)) { foreach (var x in xtraProperty.Keys) w.WriteAttributeString(Utils.FirstCharLower(x), xtraProperty[x]); }

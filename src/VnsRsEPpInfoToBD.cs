@@ -227,7 +227,7 @@ namespace Calranex.Aci
             w.WriteAttributeString("tDn", this.tDn);
             if ( option == WriteXmlOption.All  )
                 w.WriteAttributeString("tType", this.tType);
-            if ( option == WriteXmlOption.All  )
+            if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if ((option != WriteXmlOption.Dirty || (option == WriteXmlOption.Dirty && ((this.dirtyMask0 & 8u) != 0u))) )
             {

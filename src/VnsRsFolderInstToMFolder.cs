@@ -451,7 +451,7 @@ new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDn
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("tType", tType);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert gives a culture-independent number string, so the value parses back with
             // XmlConvert.ToUInt16 in LoadFromXml.
             w.WriteAttributeString("uid", XmlConvert.ToString((UInt16)uid));

@@ -245,7 +245,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tType", tType);
             }
-            if (WriteXmlOption.All == option)
+            if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
             {
                 // Uid is written only in a full write. It is formatted invariantly through
                 // XmlConvert, and a value of 0 is still written.

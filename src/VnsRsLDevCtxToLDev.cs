@@ -282,7 +282,7 @@ public class VnsRsLDevCtxToLDev : ManagedObject
 			}
 		}
 		{
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				// uid is the only attribute that is not a string. It is written in XmlConvert's
 				// invariant form so LoadFromXml can read it back with ToUInt16.

@@ -275,7 +275,7 @@ namespace Calranex.Aci
         w.WriteAttributeString("tType", tType);
       // uid is written through XmlConvert to get invariant formatting; the default 0 is written
       // when it was never loaded.
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
       // Extra attributes are written back with a lowercase first letter, undoing the uppercase
       // applied on load so names round-trip.

@@ -334,7 +334,7 @@ namespace Calranex.Aci {
             if(!(option == WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_TDN) != 0))
             { w.WriteAttributeString("tDn",this.tDn); }
             if(option == WriteXmlOption.All) { w.WriteAttributeString("tType",this.tType); }
-            if(option == WriteXmlOption.All) { w.WriteAttributeString("uid",XmlConvert.ToString(this.uid)); }
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid",XmlConvert.ToString(this.uid)); }
             // This has the same meaning as the other Dirty checks, written in negated form. The
             // extra properties are sent unless the option is Dirty and bit 8 is clear.
             if(!(option == WriteXmlOption.Dirty && (this.dirtyMask0  & 8u) == 0))

@@ -433,7 +433,7 @@ namespace Calranex.Aci
                                 w.WriteAttributeString("tType", tType);
 			
 			
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written with their first letter lowered, which reverses the
             // raising done in LoadFromXml.

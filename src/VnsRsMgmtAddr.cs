@@ -196,7 +196,7 @@ namespace Calranex.Aci {
             if ((WriteXmlOption.All == option)) {
                 w.WriteAttributeString("tType", this.tType);
             }
-            if ((WriteXmlOption.All == option)) {
+            if ((WriteXmlOption.All == option) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is a ushort and is formatted with XmlConvert, which gives invariant text
                 // that LoadFromXml reads back with XmlConvert.ToUInt16.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

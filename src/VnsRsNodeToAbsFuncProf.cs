@@ -167,7 +167,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
             // An unset uid is written as "0", since a ushort defaults to zero rather than being
             // absent.
-            if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
             {
                 // Extra properties are written back with a lower-case first letter, reversing the
                 // upper-casing done on load, e.g. "Foo" becomes "foo".

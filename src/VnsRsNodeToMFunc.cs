@@ -279,7 +279,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
    {	
       w.WriteAttributeString("tType", this.tType);
    }
-   if (WriteXmlOption.All == option)
+   if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
    {	
       // XmlConvert writes the number in invariant form, matching how LoadFromXml parses it.
       w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

@@ -240,7 +240,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNAAADOMAINREFNAME) != 0) { 
                 w.WriteAttributeString("tnAaaDomainRefName", tnAaaDomainRefName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }
             // Bit 0x08 controls all extra attributes as one group. Their names are written with a

@@ -133,7 +133,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0b100) != 0b0) {
                 w.WriteAttributeString("status", status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes uid in an invariant form, for example 65535 becomes "65535".
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
             }

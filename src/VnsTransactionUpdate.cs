@@ -182,11 +182,11 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tDn", tDn);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Transaction"))
             {
                 w.WriteAttributeString("transaction", XmlConvert.ToString(transaction));
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

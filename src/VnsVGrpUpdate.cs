@@ -163,7 +163,7 @@ public class VnsVGrpUpdate : ManagedObject {
         if (option != WriteXmlOption.Dirty || ((this.dirtyMask0 & FLD_MASK0_TDN) != 0)) {
             w.WriteAttributeString("tDn", this.tDn);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
         }
         // All extra attributes share one dirty bit, so they are written all together or not at

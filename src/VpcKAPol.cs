@@ -128,7 +128,7 @@
 			 if (option!=WriteXmlOption.Dirty||(this.dirtyMask0&FLD_MASK0_TOSVALUE)!=0) {
 				 w.WriteAttributeString("tosValue",this.tosValue);
 			 }
-			 if (option==WriteXmlOption.All) {
+			 if (option==WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				 w.WriteAttributeString("uid",System.Xml.XmlConvert.ToString(this.uid));
 			 }
 			 // Extra attributes were stored with a capitalised first letter. Lowering it here

@@ -103,7 +103,7 @@ public class VpcRsVpcConf : ManagedObject
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("lcOwn", lcOwn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("modTs", modTs); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("monPolDn", monPolDn); }
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("parentSKey", XmlConvert.ToString(parentSKey)); }
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("ParentSKey")) { w.WriteAttributeString("parentSKey", XmlConvert.ToString(parentSKey)); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("rType", rType); }
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 2) != 0) { w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("state", state); }
@@ -115,10 +115,10 @@ public class VpcRsVpcConf : ManagedObject
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TDN) != 0) { w.WriteAttributeString("tDn", tDn); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("tSKey", tSKey); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("tType", tType); }
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString(uid)); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("vpcCfgFailedBmp", vpcCfgFailedBmp); }
 		if (option == WriteXmlOption.All) { w.WriteAttributeString("vpcCfgFailedTs", vpcCfgFailedTs); }
-		if (option == WriteXmlOption.All) { w.WriteAttributeString("vpcCfgState", XmlConvert.ToString(vpcCfgState)); }
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("VpcCfgState")) { w.WriteAttributeString("vpcCfgState", XmlConvert.ToString(vpcCfgState)); }
 		if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8) != 0) {
 		// Keys were stored with the first letter upper-cased on load and are lowered here, so an
 		// unknown attribute goes back out under its original name when that name started

@@ -193,7 +193,7 @@ public class VsvcProvLbl : ManagedObject
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TAG) != 0)) w.WriteAttributeString("tag", tag);
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_TYPE) != 0)) w.WriteAttributeString("type", type);
         // The uid is written as a decimal string, the form XmlConvert.ToUInt16 reads back on load.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Bit 0x8 gates the extra properties collected while loading; they go back out with a
         // lowercased first letter, matching how LoadFromXml uppercased it.
         if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 0x00000008) != 0)) {

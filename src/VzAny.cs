@@ -240,7 +240,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x004u) != 0) {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes the ushort in invariant culture, so the value stays parseable
                 // by XmlConvert.ToUInt16 on load.
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));

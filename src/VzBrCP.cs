@@ -312,7 +312,7 @@ namespace Calranex.Aci
             }
             // The uid is written in invariant XML number form, e.g. 15374 as "15374", so
             // LoadFromXml can read it back with XmlConvert.ToUInt16.
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & 8) != 0))
             {

@@ -229,7 +229,7 @@ public class VzConsCtrctLbl : ManagedObject {
         w.WriteAttributeString("tag", this.tag);
       }
 
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
         w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
       }

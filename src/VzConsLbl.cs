@@ -233,7 +233,7 @@
                 if ( option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TAG) != 0 ) w.WriteAttributeString("tag", this.tag);
                 // The cast is a no-op. uid is only sent with All, because the controller assigns
                 // it.
-                if ( option == WriteXmlOption.All ) w.WriteAttributeString("uid", ((ushort)this.uid).ToString());
+                if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", ((ushort)this.uid).ToString());
                 // Bit 0x8 covers every unrecognised attribute as a group. In Dirty mode, either
                 // all of them are written or none are.
                 if ( (option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & 0x8) != 0) ) {

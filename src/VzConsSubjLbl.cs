@@ -308,7 +308,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & FLD_MASK0_TAG) != 0) {
 				w.WriteAttributeString("tag", this.tag);
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}
 			// Bit 0x8 guards the pass-through attributes collected in xtraProperty. They are

@@ -483,7 +483,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tcpRules", this.tcpRules);
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

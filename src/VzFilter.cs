@@ -444,13 +444,13 @@ w.WriteAttributeString("rn", (string.IsNullOrEmpty(this.rn) && !string.IsNullOrE
         {
 w.WriteAttributeString("status", this.status);
         }
-       if (option == WriteXmlOption.All )
+       if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("TxId"))
         {
 // XmlConvert gives text in the invariant culture, so the number reads back the same way in
 // LoadFromXml.
 w.WriteAttributeString("txId", System.Xml.XmlConvert.ToString((ulong)this.txId));
         }
-       if (option == WriteXmlOption.All )
+       if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         {
 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((ushort)this.uid));
         }

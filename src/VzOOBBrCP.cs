@@ -240,7 +240,7 @@ public class VzOOBBrCP : ManagedObject {
 			w.WriteAttributeString("status", status);
 		}
 
-		if (option == WriteXmlOption.All) {
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 			// uid is always written under All, even when it was never loaded, in which case it is
 			// 0.
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));

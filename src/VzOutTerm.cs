@@ -156,7 +156,7 @@ public class VzOutTerm : ManagedObject {
 			w.WriteAttributeString("status", status);
 		}
 
-		if (option == WriteXmlOption.All) {
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}
 

@@ -639,7 +639,7 @@ namespace Calranex.Aci
             {        
                 w.WriteAttributeString("tag", this.tag);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {        
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
             }

@@ -191,7 +191,7 @@ public class VzProvLbl : ManagedObject  {
             w.WriteAttributeString("status", this.status);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TAG) != 0)
             w.WriteAttributeString("tag", this.tag);
-        if (option == WriteXmlOption.All) 
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 
         // The extra properties share a single dirty bit, so in Dirty mode they are written all

@@ -268,7 +268,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("tag", tag);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             }

@@ -194,7 +194,7 @@ public class VzRsAnyToCons : ManagedObject {
         if (option == WriteXmlOption.All) w.WriteAttributeString("tType", tType);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNVZBRCPNAME) != 0) w.WriteAttributeString("tnVzBrCPName", tnVzBrCPName);
         // Converts with XmlConvert so the value always uses invariant formatting.
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) {
             // The extra properties are written back with their first letter lowered again, which
             // reverses the upper-casing done at load.

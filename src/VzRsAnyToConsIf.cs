@@ -479,7 +479,7 @@ public class VzRsAnyToConsIf : ManagedObject {
             w.WriteAttributeString("tnVzCPIfName", tnVzCPIfName != null ? tnVzCPIfName :String.Empty);
         }
         
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert writes uid in invariant culture, which matches the XmlConvert.ToUInt16
             // call that reads it back.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

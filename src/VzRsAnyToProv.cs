@@ -214,7 +214,7 @@ public class VzRsAnyToProv : ManagedObject {
         if ((option != WriteXmlOption.Dirty) || ((this.dirtyMask0 & FLD_MASK0_TNVZBRCPNAME) != 0)) {
             w.WriteAttributeString("tnVzBrCPName", this.tnVzBrCPName);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // uid is written with XmlConvert so it round-trips through XmlConvert.ToUInt16 in
             // LoadFromXml.
             w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

@@ -200,7 +200,7 @@ namespace Calranex.Aci {
             w.WriteAttributeString("tnVzFilterName", tnVzFilterName);
             // uid is widened to uint only for formatting; a ushort keeps it in the range 0 to
             // 65535.
-            if( option == WriteXmlOption.All ) w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
+            if( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
             // Extra attributes are written back with their first letter lowered, undoing the raise
             // applied when they were loaded.
             if( option != WriteXmlOption.Dirty  || (dirtyMask0 & 0x00000008) != 0) {

@@ -203,7 +203,7 @@ public class VzRsFiltAtt : ManagedObject {
             {
                 w.WriteAttributeString("tnVzFilterName", tnVzFilterName);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1U << 3)) != 0)
             {

@@ -195,7 +195,7 @@ public class VzRsFiltGraphAtt : ManagedObject {
                 w.WriteAttributeString("tRn", tRn);
             if (option == WriteXmlOption.All)
                 w.WriteAttributeString("tType", tType);
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & (1U << 3)) != 0)
             {

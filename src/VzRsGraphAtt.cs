@@ -304,7 +304,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("tnVnsAbsGraphName", tnVnsAbsGraphName != null ? tnVnsAbsGraphName : "");
             }
 
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // Uid is written in XML number form even when it was never loaded, giving "0".
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

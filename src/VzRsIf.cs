@@ -367,7 +367,7 @@ public class VzRsIf : ManagedObject {
             w.WriteAttributeString("tType", tType);
         }
 
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // XmlConvert writes the number in invariant form, which XmlConvert.ToUInt16 can read
             // back in LoadFromXml.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -190,7 +190,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
                 w.WriteAttributeString("tnVzFilterName", this.tnVzFilterName);
             }
 
-            if (option == WriteXmlOption.All) 
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) 
             {
                 // XmlConvert writes the number in invariant form, for example 15374 is written as
                 // "15374".

@@ -314,7 +314,7 @@ namespace Calranex.Aci
             {
 				w.WriteAttributeString("tnVnsAbsGraphName", tnVnsAbsGraphName);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
 				w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
 			}

@@ -574,7 +574,7 @@ namespace Calranex.Aci
             {
                 w.WriteAttributeString("status", this.status);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                  // XmlConvert writes the number in invariant form, so the uid is never affected by
                  // the current culture's number format.

@@ -179,7 +179,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_STATUS) != 0)) {
 		w.WriteAttributeString("status", this.status);
 	}
-	if (option == WriteXmlOption.All) {
+	if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 		w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 	}
 	if ((option != WriteXmlOption.Dirty) || ((dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)) {

@@ -288,7 +288,7 @@ public class AaaRadiusEp : ManagedObject {
 		{
 		w.WriteAttributeString("timeout", this.timeout);
 		}
-		if (option == WriteXmlOption.All)
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 		{
 		w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 		}

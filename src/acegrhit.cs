@@ -302,19 +302,19 @@ namespace Calranex.Aci
                 {
                     w.WriteAttributeString("dn", dn);
                 }
-                if (option == WriteXmlOption.All) 
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropBytes")) 
                 {
                     w.WriteAttributeString("dropBytes", System.Xml.XmlConvert.ToString(dropBytes));
                 }
-                if (option == WriteXmlOption.All) 
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("DropPkts")) 
                 {
                     w.WriteAttributeString("dropPkts", System.Xml.XmlConvert.ToString(dropPkts));
                 }
-                if (option == WriteXmlOption.All) 
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdBytes")) 
                 {
                     w.WriteAttributeString("fwdBytes", System.Xml.XmlConvert.ToString(fwdBytes));
                 }
-                if (option == WriteXmlOption.All) 
+                if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("FwdPkts")) 
                 {
                     w.WriteAttributeString("fwdPkts", System.Xml.XmlConvert.ToString(fwdPkts));
                 }

@@ -256,7 +256,7 @@ public class CompatVmmCtrlrVer : ManagedObject
       {
          w.WriteAttributeString("status", status);
       }
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
          w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
       }
@@ -719,7 +719,7 @@ public class ConditionNodePolGrp : ManagedObject
       {
          w.WriteAttributeString("type", this.type);
       }
-      if (option == WriteXmlOption.All)
+      if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
       {
          w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
       }

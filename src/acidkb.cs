@@ -448,7 +448,7 @@ namespace Calranex.Aci {
                         || ((dirtyMask0 & FLD_MASK0_KEYID)!=0)))) {
                 // XmlConvert writes the number in invariant form, which matches the ToUInt16 parse
                 // in LoadFromXml.
-                w.WriteAttributeString("keyId", System.Xml.XmlConvert.ToString(this.keyId));
+                if (!xtraProperty.ContainsKey("KeyId")) w.WriteAttributeString("keyId", System.Xml.XmlConvert.ToString(this.keyId));
             }
             if ((option==WriteXmlOption.All)) {
                 w.WriteAttributeString("lcOwn", this.lcOwn);
@@ -488,7 +488,7 @@ namespace Calranex.Aci {
                         || ((dirtyMask0 & 4)!=0)))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option==WriteXmlOption.All)) {
+            if ((option==WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
             }
             if ((((option!=WriteXmlOption.Dirty)
@@ -934,7 +934,7 @@ namespace Calranex.Aci {
             if ((option==WriteXmlOption.All)) {
                 w.WriteAttributeString("dn", this.dn);
             }
-            if ((option==WriteXmlOption.All)) {
+            if ((option==WriteXmlOption.All) && !xtraProperty.ContainsKey("KeyId")) {
                 w.WriteAttributeString("keyId", System.Xml.XmlConvert.ToString(this.keyId));
             }
             if ((option==WriteXmlOption.All)) {

@@ -302,7 +302,7 @@ namespace Calranex.Aci {
 			w.WriteAttributeString("tnAaaDomainRefName", tnAaaDomainRefName);
 				
 			}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 				

@@ -408,7 +408,7 @@ override void MarkDirty(){
 }
 			// uid is never written in Dirty mode, since the controller assigns it and it cannot be
 			// set here.
-			if(option == WriteXmlOption.All) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
+			if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
 
 };if (option != WriteXmlOption.Dirty || (this.dirtyMask0 & 0x8u) != 0) { foreach (string key in xtraProperty.Keys) {
 					w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]);

@@ -143,7 +143,7 @@ namespace Calranex.Aci{
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0)
             w.WriteAttributeString("status", status);
             
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
              w.WriteAttributeString("uid", XmlConvert.ToString((uint)uid));
             
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VMNAME ) != 0)

@@ -177,7 +177,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODEID) != 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODEID) != 0) && !xtraProperty.ContainsKey("NodeId"))
 			{
 				w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId));
 			}
@@ -205,7 +205,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

@@ -174,15 +174,15 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("modTs", modTs);
 			}
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESPENDNGCNT) != 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESPENDNGCNT) != 0) && !xtraProperty.ContainsKey("NodesPendngCnt"))
 			{
 				w.WriteAttributeString("nodesPendngCnt", XmlConvert.ToString(this.nodesPendngCnt));
 			}
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESRCVDCNT) != 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESRCVDCNT) != 0) && !xtraProperty.ContainsKey("NodesRcvdCnt"))
 			{
 				w.WriteAttributeString("nodesRcvdCnt", XmlConvert.ToString(this.nodesRcvdCnt));
 			}
-			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESSENTCNT) != 0)
+			if ((option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_NODESSENTCNT) != 0) && !xtraProperty.ContainsKey("NodesSentCnt"))
 			{
 				w.WriteAttributeString("nodesSentCnt", XmlConvert.ToString(this.nodesSentCnt));
 			}
@@ -202,7 +202,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

@@ -382,7 +382,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("status", this.status);
             }
 
-            if(option == WriteXmlOption.All )
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // XmlConvert gives the culture-invariant form of the ushort, which is the form
                 // XmlConvert.ToUInt16 expects on load.

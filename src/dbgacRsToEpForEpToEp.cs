@@ -226,7 +226,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("tDn", tDn);
 			if (option == WriteXmlOption.All)
 				w.WriteAttributeString("tType", tType);
-			if (option == WriteXmlOption.All)
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		        // Extra attributes were stored with an upper-case first letter, so they are
 		        // lowered again here to restore their wire names.

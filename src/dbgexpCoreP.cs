@@ -619,7 +619,7 @@ public class DbgexpCoreP : ManagedObject {
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("triggerTime", triggerTime);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             // uid is a ushort, so it is written as a plain number from 0 to 65535. The range in
             // its metadata is wider than that.
             w.WriteAttributeString("uid", XmlConvert.ToString(uid));

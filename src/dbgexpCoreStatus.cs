@@ -172,7 +172,7 @@ namespace Calranex.Aci
 				w.WriteAttributeString("modTs", this.modTs);
 			}
 
-			if ((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x10U) != 0))
+			if (((WriteXmlOption.Dirty != option) || ((dirtyMask0 & 0x10U) != 0)) && !xtraProperty.ContainsKey("NodeId"))
 			{
 				w.WriteAttributeString("nodeId", XmlConvert.ToString(this.nodeId));
 			}
@@ -191,7 +191,7 @@ namespace Calranex.Aci
 			{
 				w.WriteAttributeString("status", this.status);
 			}
-			if (WriteXmlOption.All == option)
+			if (WriteXmlOption.All == option && !xtraProperty.ContainsKey("Uid"))
 			{
 				w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));
 			}

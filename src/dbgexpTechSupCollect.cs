@@ -373,7 +373,7 @@ public class DbgexpTechSupCollect : ManagedObject {
             w.WriteAttributeString("status", this.status);
         }
 
-        if ( option == WriteXmlOption.All)
+        if ( option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
         w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString((System.UInt16)this.uid));
 
 

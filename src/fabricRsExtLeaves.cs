@@ -149,7 +149,7 @@ public class FabricRsExtLeaves : ManagedObject {
 		if (option == WriteXmlOption.All) {
 			w.WriteAttributeString("tType", tType);
 		}
-		if (option == WriteXmlOption.All) {
+		if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 			w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 		}
 		// Extra properties share one dirty bit (8); every key is written with its first letter

@@ -203,13 +203,13 @@ public class FrmwrkReliableDeliveryResp : ManagedObject {
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u << 2) != 0) {
             w.WriteAttributeString("status", status);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Timestamp")) {
             w.WriteAttributeString("timestamp", XmlConvert.ToString(timestamp) );
         }
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("type", type);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", XmlConvert.ToString(uid) );
         }
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 1u << 3) != 0) {

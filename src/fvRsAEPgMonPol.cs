@@ -168,7 +168,7 @@ namespace Calranex.Aci {
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FvRsAEPgMonPol.FLD_MASK0_TNMONEPGPOLNAME) != 0) {
                 w.WriteAttributeString("tnMonEPGPolName", tnMonEPGPolName);
             }
-            if (option == WriteXmlOption.All) {
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert gives culture-invariant digits, matching the XmlConvert.ToUInt16 used
                 // on load.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

@@ -200,7 +200,7 @@ using System.Xml;
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_TNBGPCTXPOLNAME) != 0) {
 				w.WriteAttributeString("tnBgpCtxPolName", tnBgpCtxPolName);
 				}
-			if (option == WriteXmlOption.All) {
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 				}
 			// Bit 0x8 controls all unrecognised attributes as a group; keys were stored with an

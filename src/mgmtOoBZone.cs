@@ -71,7 +71,7 @@ namespace Calranex.Aci {
             // "a/b/oobzone" gives "oobzone"; a dn without a slash is written whole.
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_RN)!=0) w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS)!=0) w.WriteAttributeString("status", status);
-            if(option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY)!=0) {
                 foreach(string key in xtraProperty.Keys) {    w.WriteAttributeString(Utils.FirstCharLower(key), xtraProperty[key]); } 
             }

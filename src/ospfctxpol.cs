@@ -581,7 +581,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (System.UInt32)4) != 0)) { 
 				w.WriteAttributeString("status", status);
 			}
-			if (option == WriteXmlOption.All) { w.WriteAttributeString("uid", XmlConvert.ToString((System.UInt16)uid)); }
+			if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) { w.WriteAttributeString("uid", XmlConvert.ToString((System.UInt16)uid)); }
 			// Attributes without a named field are written back with their first letter lowered.
 			// This reverses the raising done when they were loaded.
 			if (option != WriteXmlOption.Dirty || ((dirtyMask0 & (System.UInt32)8) != 0)) { 

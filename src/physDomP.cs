@@ -337,7 +337,7 @@ namespace Calranex.Aci
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATUS) != 0) w.WriteAttributeString("status", status);
             // XmlConvert writes the number in invariant culture, matching the ToUInt16 parse in
             // LoadFromXml.
-            if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
             // Extra properties are written back with their first letter lower-cased, which undoes
             // the upper-casing done on load. For example, "Foo" is written as the attribute "foo".
             if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_XTRAPROPERTY) != 0)

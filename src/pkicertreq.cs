@@ -148,7 +148,7 @@ public partial class PkiCertReq : ManagedObject
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_STATE) != 0) w.WriteAttributeString("state", state);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 4u) != 0) w.WriteAttributeString("status", status);
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_SUBJNAME) != 0) w.WriteAttributeString("subjName", subjName);
-        if (option == WriteXmlOption.All) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
         // Extra attribute names were stored with a capitalised first letter by LoadFromXml and are
         // lowered back here so they round-trip.
         if (option != WriteXmlOption.Dirty || (dirtyMask0 & 8u) != 0) { foreach (String prop in xtraProperty.Keys) { w.WriteAttributeString(Utils.FirstCharLower(prop), xtraProperty[prop]); } }

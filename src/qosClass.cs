@@ -425,7 +425,7 @@ using System.ComponentModel.DataAnnotations;
                 w.WriteAttributeString("status", status);
             }
             
-            if(option == WriteXmlOption.All)
+            if(option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
             // not supported property for write operation(option == WriteXmlOption.All)
             // or

@@ -283,7 +283,7 @@ namespace Calranex.Aci {
                 w.WriteAttributeString("status", status);
             }
 
-            if (((WriteXmlOption.All == option))) {
+            if (((WriteXmlOption.All == option)) && !xtraProperty.ContainsKey("Uid")) {
                 // XmlConvert writes uid in invariant culture so the controller parses it
                 // unambiguously.
                 w.WriteAttributeString("uid", XmlConvert.ToString(uid));

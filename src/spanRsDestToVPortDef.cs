@@ -291,7 +291,7 @@ UidMeta
             {
                 w.WriteAttributeString("tType", tType);
             }
-            if (option == WriteXmlOption.All)
+            if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
             {
                 // uid is always written in All mode, even if it was never loaded, in which case it
                 // is written as "0".

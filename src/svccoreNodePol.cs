@@ -268,7 +268,7 @@ namespace Calranex.Aci {
                         || ((this.dirtyMask0 & FLD_MASK0_STATUS) != 0))) {
                 w.WriteAttributeString("status", this.status);
             }
-            if ((option == WriteXmlOption.All)) {
+            if ((option == WriteXmlOption.All) && !xtraProperty.ContainsKey("Uid")) {
                 // uid is written in its invariant text form and only in All mode, since it is
                 // read-only.
                 w.WriteAttributeString("uid", XmlConvert.ToString(this.uid));

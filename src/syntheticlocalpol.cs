@@ -184,7 +184,7 @@ namespace Calranex.Aci {
             if (writeOption != WriteXmlOption.Dirty || ((dirtyMask0 & 0x4) !=0))
                 _xmlWriter.WriteAttributeString("status", status);
 
-            if (writeOption == WriteXmlOption.All)
+            if (writeOption == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid"))
                 _xmlWriter.WriteAttributeString("uid", XmlConvert.ToString(uid));
 
             // Extra attributes are written back with a lowercased first character. This reverses

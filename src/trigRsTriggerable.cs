@@ -196,7 +196,7 @@ public class TrigRsTriggerable : ManagedObject {
         if (option == WriteXmlOption.All) {
             w.WriteAttributeString("tType", tType);
         }
-        if (option == WriteXmlOption.All) {
+        if (option == WriteXmlOption.All && !xtraProperty.ContainsKey("Uid")) {
             w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(uid));
         }
         // Extra attributes are written back with a lowercase first letter, undoing the uppercase

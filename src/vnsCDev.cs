@@ -126,7 +126,7 @@ namespace Calranex.Aci {
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_DEVCTXLBL) != 0) w.WriteAttributeString("devCtxLbl", devCtxLbl);
 			// dn uses shared bit 0x1 because it has no named constant in this class.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x1) != 0) w.WriteAttributeString("dn", dn);
-			if (option == 0) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
+			if (option == 0 && !xtraProperty.ContainsKey("FaultCode")) w.WriteAttributeString("faultCode", XmlConvert.ToString(faultCode));
 			if (option == 0) w.WriteAttributeString("faultMessage", faultMessage);
 			if (option == 0) w.WriteAttributeString("faultSeverity", faultSeverity);
 			if (option == 0) w.WriteAttributeString("lcOwn", lcOwn);
@@ -137,7 +137,7 @@ namespace Calranex.Aci {
 			// For example, "uni/tn-a/cDev-fw1" gives "cDev-fw1".
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2) != 0) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x4) != 0) w.WriteAttributeString("status", status);
-			if (option == 0) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
+			if (option == 0 && !xtraProperty.ContainsKey("Uid")) w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VCENTERNAME) != 0) w.WriteAttributeString("vcenterName", vcenterName);
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & FLD_MASK0_VMNAME) != 0) w.WriteAttributeString("vmName", vmName);
 			// Bit 0x8 gates all extra attributes together. Keys are written back with a lower-case

@@ -100,7 +100,7 @@ namespace Calranex.Aci{
 			if(option != WriteXmlOption.Dirty) {
 				w.WriteAttributeString("tType", tType);
 			}
-			if(option != WriteXmlOption.Dirty) {
+			if(option != WriteXmlOption.Dirty && !xtraProperty.ContainsKey("Uid")) {
 				w.WriteAttributeString("uid", XmlConvert.ToString(uid));
 			}
 			// Bit 8 covers all extra attributes together; names were stored with the first letter
