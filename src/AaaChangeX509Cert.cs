@@ -273,7 +273,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
                     // unknow or invalid attribute
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

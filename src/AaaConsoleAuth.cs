@@ -437,9 +437,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse, such as a uid outside 0 to 65535 or not a
                     // number, goes into xtraProperty under its name instead of aborting the load.
-                    // Adding a key that is already there throws from inside this catch, so a
-                    // repeated unknown attribute ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

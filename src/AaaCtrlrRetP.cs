@@ -339,9 +339,7 @@ namespace Calranex.Aci
                   }
                }
                catch {
-                  // Any attribute that fails to parse is kept as an extra rather than aborting the
-                  // load; a second attribute with the same key would make this Add throw.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children or end tag, and reading on would consume the

@@ -498,14 +498,11 @@ namespace Calranex.Aci
 							break;
 
 						default:
-							// Dictionary.Add throws on a duplicate key. Inside the try that sends
-							// control to the catch, whose second Add of the same key throws out of
-							// this method.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 			}

@@ -411,13 +411,11 @@ namespace Calranex.Aci
 							break;
 
 						default:
-							// A repeated unknown attribute makes Add throw. The catch then repeats
-							// the same Add, which throws out of this method.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 			}

@@ -185,16 +185,13 @@ namespace Calranex.Aci
                         // A uid outside 0 to 65535, or one that is not a number, throws, and the
                         // catch keeps the raw text as an extra property.
                         case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
-                        // Unknown attributes are kept so that they can be written back. A repeated
-                        // name makes Add throw.
+                        // Unknown attributes are kept so that they can be written back.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch
                 {
-                    // If this Add throws too, for example on a duplicate key, the exception leaves
-                    // LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content and no end tag, so reading further would consume the

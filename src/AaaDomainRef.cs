@@ -157,8 +157,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A duplicate key makes this Add throw, and the exception leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so the child loop must not run.

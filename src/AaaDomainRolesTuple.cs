@@ -467,8 +467,6 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept, keyed with an upper-case first letter.
-                            // Dictionary.Add throws ArgumentException if the same key is added
-                            // twice.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -477,7 +475,7 @@ namespace Calranex.Aci
                 {
                     // A parse failure leaves the typed field unchanged and stores the raw string
                     // under the attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

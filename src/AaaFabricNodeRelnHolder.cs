@@ -271,15 +271,14 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes go into xtraProperty. A repeated key throws
-                            // ArgumentException from Dictionary.Add.
+                            // Unknown attributes go into xtraProperty.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // There are no child nodes to read for a self-closing element.

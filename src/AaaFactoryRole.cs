@@ -396,14 +396,12 @@ namespace Calranex.Aci
 						this.uid = XmlConvert.ToUInt16(r.Value);
 						break;
 					default:
-						// Dictionary.Add throws on a duplicate key, so an attribute that repeats
-						// after case folding is not caught by this handler.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An element with no children has no end tag, so the read loop below would run into

@@ -272,14 +272,12 @@ namespace Calranex.Aci
 						this.status = r.Value;
 						break;
 					default:
-						// Unrecognised attributes are kept with their first letter raised, and a
-						// duplicate key throws out of the catch.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no end tag for the loop below to stop on.

@@ -405,7 +405,7 @@ namespace Calranex.Aci {
                     // "try" outside 0 to 255, is kept as an extra property under its name with the
                     // first letter capitalised, such as "Try". The typed field keeps its previous
                     // value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasEmptyElement) {

@@ -148,7 +148,7 @@ namespace Calranex.Aci
 				{
 					// Any attribute whose assignment throws is kept as an extra property rather
 					// than aborting the whole read.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

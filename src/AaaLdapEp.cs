@@ -559,7 +559,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse is kept as an extra property instead of aborting
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), (string)r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = (string)r.Value;
                 }
             }
 

@@ -302,7 +302,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // A failed conversion is not fatal: the attribute is kept under its name with
                     // the first letter raised, and loading goes on.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for, so reading stops

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // The attribute is kept under its name with the first letter raised, and
                     // loading continues.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

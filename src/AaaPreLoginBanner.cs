@@ -266,7 +266,7 @@ namespace Calranex.Aci
                 }
             }
             catch
-             {xtraProperty.Add(Utils.FirstCharUpper(r.Name) , r.Value);
+             {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }}
 
             if (skip) { return; }

@@ -338,9 +338,8 @@ namespace Calranex.Aci
                     // A value that fails to convert lands here instead of stopping the load.
                     // Examples are "order", "snmpIndex" or "uid" out of range or not numeric. The
                     // raw text is kept in xtraProperty under the capitalised name, and the typed
-                    // field keeps its previous value. Dictionary.Add throws on a duplicate key, so
-                    // a repeated unknown attribute is not absorbed.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // field keeps its previous value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

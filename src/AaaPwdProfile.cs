@@ -409,10 +409,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Add throws if the same key is already in xtraProperty, so a repeated unknown
-                    // attribute, or a failed one whose name was already stored, makes loading stop
-                    // with an exception.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is nothing more to read, and calling Read would

@@ -250,9 +250,7 @@ public class AaaRadiusProviderGroup : ManagedObject
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             } catch {
-                // Adding a name that is already present throws from inside the catch. A duplicate
-                // unknown attribute therefore ends the load with an exception.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on from here would

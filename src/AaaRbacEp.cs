@@ -230,9 +230,7 @@ public class AaaRbacEp : ManagedObject
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             } catch {
-                // A second attribute with the same name throws again from this handler, and that
-                // exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no closing tag, so returning here keeps the reader from moving into

@@ -355,17 +355,11 @@ namespace Calranex.Aci {
 
 
                         default:
-                              // Unknown attributes are kept under a name with its first letter
-                              // raised, and WriteXml lowers it again, so they round-trip; the same
-                              // attribute twice makes Add throw.
                               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch(Exception) {
-                    // Any value that fails to convert, such as a uid outside 0-65535 or not a
-                    // number, is kept as an extra property instead of aborting the load; a
-                    // duplicate name here makes Add throw out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmptyTag) {

@@ -172,7 +172,7 @@ namespace Calranex.Aci{
                 {
                     // An exception while reading a known attribute also lands the raw value in
                     // xtraProperty, so one bad attribute does not abort the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

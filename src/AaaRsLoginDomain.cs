@@ -305,7 +305,7 @@ public class AaaRsLoginDomain : ManagedObject
             {
                 // A failed assignment is kept as an extra property under the capitalised name
                 // ("fooBar" becomes "FooBar") rather than aborting the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

@@ -303,7 +303,7 @@ public class AaaRsNginxFabricNode : ManagedObject
             {
                 // A value that fails to assign is stored as an extra property with its first
                 // letter capitalised, so loading continues.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

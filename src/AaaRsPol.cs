@@ -241,8 +241,7 @@ namespace Calranex.Aci
 							tType = r.Value;
 							break;
 						// Attributes this class does not know are kept under their name with the
-						// first letter raised. A name seen twice makes Add throw, and the catch
-						// below then tries the same Add again.
+						// first letter raised.
 						default:
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
@@ -250,7 +249,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			//while attribute exists

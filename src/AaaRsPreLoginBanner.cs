@@ -241,8 +241,7 @@ namespace Calranex.Aci
 							tType = r.Value;
 							break;
 						// Unknown attributes go into the extra properties with the first letter
-						// raised. A repeated name makes Add throw, and the catch repeats the same
-						// Add.
+						// raised.
 						default:
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
@@ -250,7 +249,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			//while attribute exists

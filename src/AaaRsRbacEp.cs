@@ -146,9 +146,7 @@ namespace Calranex.Aci {
 						break;
 			}
 			} catch(Exception) {
-				// Any failure while assigning keeps the raw value as an extra property instead of
-				// aborting the load; a repeated attribute name makes this Add throw again.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

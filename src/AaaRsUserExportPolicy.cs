@@ -267,9 +267,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A repeated unknown attribute name makes this Add throw out of the catch,
-                    // which ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The check for a self-closing element uses the flag captured before attributes were

@@ -174,13 +174,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under a first-letter-uppercased key
-                            // instead of being dropped. Adding a duplicate key may throw; that
-                            // throw is caught below, where the same Add is tried again.
+                            // instead of being dropped.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -146,9 +146,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch(Exception) {
-                    // A failing assignment stores the attribute as an extra property instead of
-                    // aborting the whole load; a duplicate name here would throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The emptiness flag is read before the attribute walk moves the reader onto the

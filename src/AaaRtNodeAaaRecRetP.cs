@@ -149,7 +149,7 @@ namespace Calranex.Aci {
                 catch(Exception) {
                     // A failure while assigning falls back to the extra-property table, so one bad
                     // attribute does not stop the rest from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmpty)

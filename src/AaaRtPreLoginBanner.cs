@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                 }
                 catch(Exception) {
                     // A failing attribute is kept as an extra property instead of ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmpty)

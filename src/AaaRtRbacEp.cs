@@ -154,9 +154,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // A failed assignment also lands in xtraProperty; a repeated name there may
-                    // throw again out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag, so reading further would run

@@ -143,9 +143,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // An exception in assignment still keeps the value in xtraProperty, though a
-                    // duplicate key can throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no end tag; reading on would consume sibling nodes.

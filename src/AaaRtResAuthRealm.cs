@@ -151,7 +151,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No children to read for a self-closed element; continuing would walk into the next

@@ -216,9 +216,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A failing assignment stores the raw value in xtraProperty; if the same key
-                    // was already added there, this Add can throw out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

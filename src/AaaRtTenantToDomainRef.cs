@@ -176,7 +176,7 @@ public class AaaRtTenantToDomainRef : ManagedObject {
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }
-        }catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+        }catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
             // A self-closing element has no child nodes or end tag, so reading further would
             // consume the next sibling.
             if (isEmptyElement) return;

@@ -174,7 +174,7 @@ public class AaaRtUserEp : ManagedObject {
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }
-        }catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+        }catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
             // A self-closing element ends here; the child loop would otherwise read past it.
             if (isEmptyElement) return;
         // Non-element nodes such as text or whitespace are skipped; the first end tag closes this

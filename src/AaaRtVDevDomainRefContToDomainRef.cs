@@ -176,7 +176,7 @@ public class AaaRtVDevDomainRefContToDomainRef : ManagedObject {
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }
-        }catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+        }catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
             // Nothing follows a self-closing element, so loading stops after its attributes.
             if (isEmptyElement) return;
         // Stops at the first end tag, which belongs to this element because children read through

@@ -219,7 +219,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// Load xtra properties
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			#pragma warning restore

@@ -344,17 +344,15 @@ namespace Calranex.Aci
 
                         default:
                             // Attributes with no matching field are kept so that WriteXml can emit
-                            // them again. A name that appears twice makes Dictionary.Add throw,
-                            // and that throw is not caught here.
+                            // them again.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) 
                 {
-                   // This is the fallback for a value that failed conversion. It uses Add again,
-                   // so a key that is already present throws out of LoadFromXml.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // This is the fallback for a value that failed conversion.
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (empty)
                 return;

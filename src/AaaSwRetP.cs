@@ -349,15 +349,14 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are preserved for round-trip writing. A repeated
-                            // key throws from Dictionary.Add, both here and in the catch block.
+                            // Unknown attributes are preserved for round-trip writing.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) 
                 {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (empty)
                 return;

@@ -383,10 +383,7 @@ namespace Calranex.Aci
 				}
 				catch(Exception)
 				{
-					// A value that fails to convert, such as a uid above 65535 or not a number, is
-					// kept as an extra property rather than ending the load; a repeated attribute
-					// name makes the dictionary Add throw out of this handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -282,9 +282,8 @@ public class AaaTacacsPlusProviderGroup : ManagedObject {
         catch(Exception) {
           // Any attribute whose value fails to convert (for example a non-numeric or out-of-range
           // snmpIndex or uid) is kept in xtraProperty under its capitalised name instead of
-          // failing the load. Because Add is used, a second attribute mapping to the same key
-          // throws out of the loop.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // failing the load.
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

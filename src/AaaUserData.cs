@@ -267,7 +267,7 @@ public class AaaUserData : ManagedObject {
                        break;
                 }
             } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),  r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Moves back to the element so that the empty check and the child loop read from the

@@ -195,9 +195,7 @@ public class AaaUserDomain : ManagedObject {
                        break;
                 }
             } catch {
-                // Add throws if the key already exists, and this call is outside the try, so a
-                // second bad attribute that upper-cases to the same key aborts the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),  r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         r.MoveToElement();

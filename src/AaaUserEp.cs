@@ -263,14 +263,13 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept rather than dropped, so they go out again on
-                        // write. Add throws on a duplicate key, and the same throw from inside the
-                        // catch is not caught.
+                        // write.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would take in

@@ -236,14 +236,12 @@ namespace Calranex.Aci
                         this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // A duplicate unknown attribute makes Add throw, and the same throw from
-                        // inside the catch is not caught.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so the child loop must not run.

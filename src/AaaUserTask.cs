@@ -404,9 +404,7 @@ namespace Calranex.Aci{
 				}
             catch
                 {
-                    // Also reached for a value that failed to convert; adding a name already
-                    // present in xtraProperty would throw here, outside any handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -136,9 +136,7 @@ namespace Calranex.Aci{
 				}
             catch
                 {
-                    // Values whose handling throws are kept as extra properties; a repeated name
-                    // would throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			// Stops here for a self-closing element so the siblings after it are not consumed as

@@ -208,7 +208,7 @@ namespace Calranex.Aci
                 {
                             // A failing assignment falls back to storing the raw value as an extra
                             // property, so one bad attribute does not abort the rest of the load.
-                            xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 
@@ -462,7 +462,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                            xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 

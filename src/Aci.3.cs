@@ -214,7 +214,7 @@ namespace Calranex.Aci {
     					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
     					 break;
     				}
-    			} catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+    			} catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
     		}
     
     		// A self-closing element has no end tag and no children, so reading stops here and the
@@ -429,7 +429,7 @@ namespace Calranex.Aci {
     					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
     					 break;
     				}
-    			} catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+    			} catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
     		}
     
     		// A self-closing element has no children to read.

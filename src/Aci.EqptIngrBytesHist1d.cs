@@ -855,7 +855,7 @@ private ushort cnt;
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }    
         // A self-closing element has no content. Returning here keeps r.Read() from consuming the

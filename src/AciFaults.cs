@@ -184,7 +184,7 @@ namespace Calranex.Aci
                 catch{
                     // A failure while storing an attribute falls back to the same xtraProperty
                     // store, so one bad attribute does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to consume, so reading further
@@ -346,7 +346,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stop here for a self-closing element, so no sibling nodes are consumed.
@@ -533,7 +533,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends the load here.

@@ -218,7 +218,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (IsSelf)
@@ -475,7 +475,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (IsSelf)

@@ -176,7 +176,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
             default:
                 {
                     // Attributes this class does not know are kept, so a later write can send them
-                    // back. A duplicate key would make Add throw.
+                    // back.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
@@ -184,9 +184,8 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
         }
         catch
         {
-            // Any value that fails to parse ends up here. If the same name was already added, Add
-            // throws again, and that exception escapes the loop.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            // Any value that fails to parse ends up here.
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
 
@@ -379,7 +378,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
         }
         catch
         {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
 
@@ -518,7 +517,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
         }
         catch
         {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
 

@@ -129,7 +129,7 @@ namespace Calranex.Aci {
 						break;
 					}
 				} catch(Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// The empty check must be taken before the attribute loop moves the reader, because

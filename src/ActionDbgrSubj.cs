@@ -270,8 +270,7 @@ namespace Calranex.Aci
                     // An exception while handling one attribute sends that attribute to
                     // xtraProperty, so the loop goes on with the remaining attributes instead of
                     // failing the whole load. The catch runs the same Add as the default branch.
-                    // If that Add is what threw, the second call can throw out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
 			}
 			

@@ -180,17 +180,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // upper-cased; WriteXml lower-cases it again. A repeated attribute
-                            // name makes Add throw out of the loop.
+                            // upper-cased; WriteXml lower-cases it again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // A second Add under the same key inside the catch is not caught and leaves
-                    // the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasempty)

@@ -5651,9 +5651,8 @@ namespace Calranex.Aci {
                     }
                 } catch {
                    // Any exception while a known attribute is stored files the attribute among the
-                   // extra properties instead of aborting the load. An exception thrown by this
-                   // Add itself, such as a repeated key, is not caught here.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // extra properties instead of aborting the load.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -203,10 +203,9 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 				break;
 			}
 		} catch {
-			// An assignment that throws does not stop the load: the attribute goes to xtraProperty
-			// under the same key an unknown attribute would get. This Add sits outside any try, so
-			// if it throws as well, the exception leaves the method.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			// This Add sits outside any try, so if it throws as well, the exception leaves the
+			// method.
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmpty) {

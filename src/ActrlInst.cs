@@ -268,7 +268,7 @@ namespace Calranex.Aci
         {
           // A failed assignment stores the raw text as an extra property instead of aborting the
           // load.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children and no end tag, so reading further would consume

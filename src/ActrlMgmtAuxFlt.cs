@@ -204,7 +204,7 @@ namespace Calranex.Aci
         }
         } catch (Exception e__)
         {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // Self-closing element: stop here so the parent's nodes are not read as children.

@@ -222,7 +222,7 @@ namespace Calranex.Aci
         }
         } catch (Exception e__)
         {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children to read.

@@ -648,7 +648,7 @@ namespace Calranex.Aci
                     // the switch. XmlConvert throws on a non-numeric or out-of-range actrlCfgState
                     // (over 255) or id (negative or over 4294967295). The raw text is kept under
                     // the capitalized attribute name, and the field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

@@ -242,9 +242,6 @@ namespace Calranex.Aci
                             this.tType = r.Value;
                             break;
                         default:
-                            // Attributes this class does not model are kept under a name with its
-                            // first letter raised, so a newer controller reply is not lost; a
-                            // second attribute with the same raised name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
@@ -253,7 +250,7 @@ namespace Calranex.Aci
                 {
                      // If storing a value throws, the attribute is filed among the extra
                      // properties; an Add that throws here is not caught and leaves the load.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -265,8 +265,6 @@ namespace Calranex.Aci
                             this.tType = r.Value;
                             break;
                         default:
-                            // Unknown attributes are saved with their first letter raised; a
-                            // second one that maps to the same name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
@@ -275,7 +273,7 @@ namespace Calranex.Aci
                 {
                      // A failed assignment falls back to the extra properties; a throwing Add here
                      // escapes the load.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, as reading further would take in nodes of the

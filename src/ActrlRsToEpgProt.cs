@@ -330,7 +330,7 @@ AciPropertyMeta("TType", "tType", typeof(string), _VersionMeta.Version102j, AciP
               {
               // Any failure inside the switch stores the attribute here as an extra property, so
               // one bad attribute does not stop the load.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
              }
              // A self-closing element has no children and no end tag, and the loop below would run

@@ -362,14 +362,12 @@ namespace Calranex.Aci {
                      this.uid = XmlConvert.ToUInt16(r.Value);
                      break;
             default:
-                 // Unknown attributes are kept under the name with its first letter raised. A name
-                 // that is already present makes Add throw inside the try, and the catch's Add can
-                 // then throw again and leave this method.
+                 // Unknown attributes are kept under the name with its first letter raised.
                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                  break;
              }
             } catch (Exception) {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // For a self-closing element there are no children or end tag to read, and reading on

@@ -217,13 +217,11 @@ namespace Calranex.Aci {
                      this.tDn = r.Value;
                      break;
             default:
-                 // Names are kept with the first letter raised; a repeated name makes Add throw
-                 // and can escape the catch below.
                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                  break;
              }
             } catch (Exception) {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no end tag, so returning here keeps the reader on the

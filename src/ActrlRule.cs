@@ -771,7 +771,7 @@ namespace Calranex.Aci
 					// xtraProperty under the attribute name with its first letter in upper case,
 					// for example "ActrlCfgState". The typed field keeps whatever value it held
 					// before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag and no children. Reading further here would

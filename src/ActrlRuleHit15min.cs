@@ -472,7 +472,7 @@ if (WriteXmlOption.All == option){
                 }
                 catch   
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -765,7 +765,7 @@ public class ActrlRuleHit1d: ManagedObject
                 // Reached on any conversion failure, such as a format error or overflow. The field
                 // is left untouched, and the attribute text goes to xtraProperty under the same
                 // name rule as unknown attributes.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag. Reading on would consume the elements that follow

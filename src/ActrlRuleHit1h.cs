@@ -763,10 +763,9 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // If a name was already added to xtraProperty, for instance by a conversion
-                    // failure and then a repeated attribute, this Add may throw. That exception
-                    // escapes the catch, because it is raised inside the handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    // That exception escapes the catch, because it is raised inside the
+                    // handler.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

@@ -328,7 +328,7 @@ namespace Calranex.Aci {
                         // fail to parse are.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
-                } catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -657,7 +657,7 @@ namespace Calranex.Aci {
                     // capitalized attribute name, and the typed field keeps its previous value.
                     // For example, cnt="70000" overflows a ushort (range 0 to 65535), so Cnt stays
                     // unchanged and the text goes into xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -719,7 +719,7 @@ namespace Calranex.Aci
                             break;
                     }
                  } catch {   // in case of a value that cannot be converted.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
 

@@ -616,7 +616,7 @@ namespace Calranex.Aci {
                         // A value that fails to convert (for example "cnt" above 65535, or
                         // non-numeric text) is kept as raw text under the capitalised attribute
                         // name. The typed field keeps whatever it held before.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             if (isEmpty) {

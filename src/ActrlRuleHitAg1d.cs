@@ -531,7 +531,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as a cnt above 65535 for the ushort
                     // field or a non-numeric rate, is kept as a string in xtraProperty instead of
                     // aborting the load; the typed field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

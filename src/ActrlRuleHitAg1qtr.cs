@@ -477,11 +477,8 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					// The name is passed through Utils.FirstCharUpper to match the casing of the
-					// default branch, so a failed known attribute and an unknown one land in
-					// xtraProperty under the same key style. A duplicate key here depends on how
-					// xtraProperty.Add treats repeats.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A duplicate key here depends on how xtraProperty.Add treats repeats.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

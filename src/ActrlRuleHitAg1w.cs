@@ -421,9 +421,8 @@ namespace Calranex.Aci {
                 catch (Exception) {
                             // A value that fails to parse, such as "abc" for cnt or a number past
                             // 65535 for a ushort, is kept as a string in xtraProperty, and the
-                            // typed field keeps its earlier value. If the same name was already
-                            // added, Add here throws out of the catch and stops the load.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                
+                            // typed field keeps its earlier value.
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                
                 }
             }
             #endregion

@@ -575,7 +575,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose value fails to convert is kept as raw text in the same
                     // store as unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -478,7 +478,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag. Reading further here would

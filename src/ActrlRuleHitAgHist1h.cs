@@ -468,8 +468,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attribute names are stored with their first letter
-                            // upper-cased. Dictionary.Add throws on a duplicate key, so the same
-                            // unknown name cannot be added twice to one object.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -479,7 +478,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as "70000" for a ushort field, is kept as
                     // a raw string in xtraProperty instead of aborting the load, so the field
                     // keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -593,9 +593,8 @@ namespace Calranex.Aci
                 {
                     // Any value that fails to parse, such as "70000" for a ushort field or a
                     // non-numeric string, is kept as a raw extra property instead of aborting the
-                    // load, so the field keeps its previous value. A second attribute with the
-                    // same capitalised name would make Add throw here outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load, so the field keeps its previous value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -296,7 +296,7 @@ namespace Calranex.Aci
 				catch { // Unknown attribute
 					// The key is the attribute name with its first letter upper-cased, the same
 					// key the default branch uses.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// The empty-element flag was read before the attribute loop because, once the reader

@@ -487,7 +487,7 @@ public class ActrlRuleHitAgHist5min : ManagedObject {
                 // Any value that fails to convert, such as bad format or overflow, is kept as its
                 // raw string among the extra properties under its capitalised name. The load then
                 // carries on with the remaining attributes instead of aborting.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on from here would

@@ -358,7 +358,7 @@ namespace Calranex.Aci {
 						break;
 				}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag. Going on to call Read here would consume the

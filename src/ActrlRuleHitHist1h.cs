@@ -477,17 +477,15 @@ namespace Calranex.Aci {
 
                         default:
                             // Attributes this type does not know are kept under their name with
-                            // the first letter upper-cased, so they survive a load. A duplicate
-                            // name would make Add throw.
+                            // the first letter upper-cased, so they survive a load.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // Any attribute whose value fails to parse is kept as an extra property under
                     // its capitalised name instead of aborting the load. A value like "abc" for
-                    // cnt therefore leaves cnt at its previous value. Adding a name that is
-                    // already present in xtraProperty would throw from inside this catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // cnt therefore leaves cnt at its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -384,7 +384,7 @@ namespace Calranex.Aci
                     // This runs when a typed conversion throws, for example cnt="70000", which
                     // does not fit in a ushort. The raw text is then kept in xtraProperty under
                     // the capitalised name ("Cnt") and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element, no child nodes are read, and the reader stays on the

@@ -457,7 +457,7 @@ namespace Calranex.Aci {
                    // A value that fails to convert, such as a non-numeric or out-of-range "cnt",
                    // is kept as text in xtraProperty under its capitalised name. The typed field
                    // keeps its earlier value, and loading goes on with the next attribute.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
 

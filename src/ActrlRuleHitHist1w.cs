@@ -440,7 +440,7 @@ namespace Calranex.Aci
                     // A value that fails to convert lands here, for example cnt="70000", which is
                     // above the ushort limit of 65535. The raw text goes to xtraProperty and the
                     // typed field keeps whatever it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would run into

@@ -281,7 +281,7 @@ namespace Calranex.Aci {
 							break;
 					}
 				} catch (System.Exception e) {
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag, so reading on would consume the

@@ -200,10 +200,8 @@ namespace Calranex.Aci
                 {
                     // A value that XmlConvert cannot parse, such as "abc" for cnt or a number
                     // above 65535 for a ushort, throws here; the raw text then goes to
-                    // xtraProperty and the typed field keeps its previous value. If the same name
-                    // was already added once, Add throws again and this time the exception is not
-                    // caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // xtraProperty and the typed field keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

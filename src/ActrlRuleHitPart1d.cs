@@ -585,7 +585,7 @@ namespace Calranex.Aci
                     // Any value that fails to convert, such as "abc" for cnt or "70000" for a
                     // ushort, is not thrown. It is kept as a string in xtraProperty under the
                     // capitalized attribute name, and the typed field keeps its previous value.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag. Reading on would consume nodes

@@ -505,7 +505,7 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to parse, such as a cnt above 65535 or a
                     // non-numeric counter, is kept as text in xtraProperty instead of aborting the
                     // load; the field itself keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

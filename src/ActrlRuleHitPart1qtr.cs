@@ -472,7 +472,7 @@ namespace Calranex.Aci {
 						break;
 					}
 				} catch (Exception) {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) {

@@ -631,7 +631,7 @@ namespace Calranex.Aci
                     // the same capitalised key. The field keeps its earlier value and loading goes
                     // on with the next attribute. A second entry with the same key depends on how
                     // xtraProperty handles duplicates.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Calling Read here would move

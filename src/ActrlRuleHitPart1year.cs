@@ -1090,7 +1090,7 @@ namespace Calranex.Aci
 
                     // A value that failed to parse is stored here as raw text, and its typed field
                     // keeps the value it had before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);            // Will eventually track everything user defined. Let the developer worry about unhandled exceptions.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;            // Will eventually track everything user defined. Let the developer worry about unhandled exceptions.
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume nodes

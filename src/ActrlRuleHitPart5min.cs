@@ -483,7 +483,7 @@ break;
 }
 }
 catch (Exception) {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 if (isEmpty) {

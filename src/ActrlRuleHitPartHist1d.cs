@@ -685,9 +685,8 @@ childWriteXml(w, option);
                 {
                     // A value that fails to convert, such as a non-numeric or out-of-range count,
                     // leaves the field at its prior value and stores the raw text in xtraProperty
-                    // instead. A repeated attribute name reaching this Add may throw out of the
-                    // loop if xtraProperty rejects duplicate keys.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no child nodes and no end tag, so reading further here

@@ -558,7 +558,7 @@ namespace Calranex.Aci
                     // a numeric field, does not abort the load. The raw string is stored under the
                     // capitalised attribute name, and the typed field keeps whatever value it had
                     // before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }          

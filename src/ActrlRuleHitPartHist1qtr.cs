@@ -542,7 +542,7 @@ namespace Calranex.Aci
                     // A parse failure leaves the field at its previous value and stores the raw
                     // text instead. This means one bad attribute does not stop the rest from
                     // loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading on from here would

@@ -379,7 +379,7 @@ using System.Xml;
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
-                catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // An element like <actrlRuleHitPartHist1w .../> has no end tag. Reading further here
             // would consume the parent's nodes.

@@ -370,7 +370,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             if (empty)
             {

@@ -478,9 +478,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failed conversion lands here and is stored the same way as an unknown
-                    // attribute. If xtraProperty already holds that key, this Add may itself
-                    // throw, and that exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // attribute.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }                
             }
             // A self-closing element has no content and no end tag, so reading further would run

@@ -204,7 +204,7 @@ namespace Calranex.Aci
                        break;
                }
             } catch {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // An empty element has no children and no end tag. Reading further here would consume
             // the parent's following nodes.

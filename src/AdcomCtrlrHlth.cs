@@ -159,7 +159,7 @@ namespace Calranex.Aci
                        break;
                }
             } catch {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // Self-closing elements have no end tag to stop at.
             if (bIsEmpty) return;

@@ -140,7 +140,7 @@ namespace Calranex.Aci
                        break;
                }
             } catch {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // An empty element has no children or end tag to read.
             if (bIsEmpty) return;

@@ -145,7 +145,7 @@ public class AdcomFnwiCont : ManagedObject {
             }
          }
          catch {
-            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no children and no end tag, so reading further would consume

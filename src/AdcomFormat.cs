@@ -211,10 +211,7 @@ namespace Calranex.Aci
 
                 }
                 catch {
-                    // xtraProperty.Add is also reached by the default branch, so if it rejects a
-                    // duplicate key, a repeated unknown attribute would throw here, outside any
-                    // handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // while
             // A self-closing element has no children and no end tag; reading on would consume the

@@ -400,9 +400,6 @@ namespace Calranex.Aci
                             this.voteGrant = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // raised; a repeated attribute name would make Add throw outside the
-                            // try.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -411,7 +408,7 @@ namespace Calranex.Aci
                 {
                     // Add is not guarded here, so if the name is already in xtraProperty the
                     // exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes, and reading on would run into the

@@ -162,9 +162,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed case keeps the raw value; adding a name that is already present
-                    // throws out of the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -172,7 +172,7 @@ namespace Calranex.Aci
 	           {
 					// A failure while storing an attribute falls back to keeping its raw value, so
 					// one bad attribute does not abort the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	           }
 	       }
 	

@@ -168,7 +168,7 @@ namespace Calranex.Aci
 	           {
 					// A failure while storing an attribute keeps its raw value instead of aborting
 					// the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	           }
 	       }
 	

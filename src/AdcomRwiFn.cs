@@ -284,7 +284,7 @@ namespace Calranex.Aci
 	           {
 					// Reached when a numeric conversion fails, so the unparsed text of currTerm,
 					// replSt, verStart or verEnd survives as an extra property.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	           }
 	       }
 	

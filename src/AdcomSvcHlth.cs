@@ -224,9 +224,7 @@ namespace Calranex.Aci
 				}
 			}
 			catch { 
-				// Any exception while storing a known attribute drops it into the extra properties
-				// as well; a second exception here, such as a duplicate key, is not caught.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 
 		}

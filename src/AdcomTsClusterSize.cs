@@ -176,7 +176,7 @@ namespace Calranex.Aci
                 {
                     // An attribute whose assignment throws is stored as an extra property instead
                     // of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, because reading further would walk into the

@@ -310,9 +310,8 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 }
                 catch
                 {
-                    // If an assignment throws, the raw value goes to xtraProperty. A name already
-                    // present there may make Add throw again, and that exception escapes the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If an assignment throws, the raw value goes to xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read, so reading on would

@@ -240,9 +240,8 @@ public static readonly AciPropertyMeta TypeMeta = new AciPropertyMeta("Type", "t
                 }
                 catch
                 {
-                    // If an assignment throws, the raw value goes to xtraProperty. A duplicate key
-                    // there makes Add throw again, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If an assignment throws, the raw value goes to xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading on would consume the next

@@ -219,8 +219,6 @@ public class ArpDom:ManagedObject
                   break;
                   
               default:
-                  // Unknown attributes are kept under a name with its first letter in upper case;
-                  // a repeated name would make Add throw.
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                   break;
               }
@@ -228,7 +226,7 @@ public class ArpDom:ManagedObject
           catch (Exception e){
               // A failed parse keeps the raw text as an extra property instead of stopping the
               // load; if Add itself throws here, the error is not caught.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
 

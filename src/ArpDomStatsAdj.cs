@@ -249,14 +249,12 @@ public class ArpDomStatsAdj:ManagedObject
                   break;
                   
               default:
-                  // A duplicate unknown name makes Add throw; inside the catch block that
-                  // exception is not caught.
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                   break;
               }
               }
           catch (Exception e){
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
 

@@ -215,14 +215,12 @@ public class ArpDomStatsMisc:ManagedObject
                   break;
                   
               default:
-                  // Unknown names go to xtraProperty with the first letter in upper case; the same
-                  // name seen twice throws on Add.
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                   break;
               }
               }
           catch (Exception e){
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
 

@@ -894,7 +894,7 @@ namespace Calranex.Aci {
                         // "4294967296", which is one past the uint maximum, is kept as a raw
                         // string in xtraProperty instead of the typed field, which keeps its
                         // previous value.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             }

@@ -723,9 +723,8 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
               catch(Exception e)
               {
                 // The key is the attribute name with its first letter raised, matching the
-                // property naming used by the metadata. Adding a name that is already present
-                // makes the Dictionary throw again inside this catch, which escapes the method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                
+                // property naming used by the metadata.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                
               }
             }
             // Stops here for a self-closing element; otherwise the loop below would run past this

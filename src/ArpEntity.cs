@@ -239,7 +239,7 @@ namespace Calranex.Aci {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;}
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

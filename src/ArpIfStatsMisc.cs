@@ -192,7 +192,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as a count above 4294967295 or non-numeric
                     // text, goes to xtraProperty as raw text and the field keeps its previous
                     // value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -341,7 +341,7 @@ namespace Calranex.Aci {
                     // rather than dropped.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                   }
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the parent's following nodes as if they were children.

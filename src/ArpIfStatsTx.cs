@@ -243,7 +243,7 @@ namespace Calranex.Aci
                         // as "FooBar".
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
-                }catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); continue; }
+                }catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; continue; }
             }
 
             // A self-closing element has no content and no end tag, so there is nothing more to

@@ -148,7 +148,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning here prevents reading past a self-closing element into its siblings.

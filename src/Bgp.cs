@@ -202,7 +202,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception ex) { // For valid attribute, but not in POJO, get() should still work
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 
@@ -423,7 +423,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception ex) { // For valid attribute, but not in POJO, get() should still work
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -324,16 +324,14 @@ namespace Calranex.Aci{
 
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // raised. A repeated name makes Dictionary.Add throw, and that throw
-                            // is not caught here.
+                            // raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
                     // A value that fails to convert is kept as an extra property instead of
-                    // failing the whole load. If the name was already added, this Add throws out
-                    // of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // failing the whole load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

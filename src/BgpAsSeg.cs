@@ -210,13 +210,11 @@ namespace Calranex.Aci{
                             break;
 
                         default:
-                            // A repeated unknown attribute name makes Dictionary.Add throw, and
-                            // that throw escapes the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -258,15 +258,14 @@ childWriteXml(w, option);
                     break;
                 default:
 						// An unknown attribute goes into xtraProperty under its name with the
-						// first letter in upper case. If that key is already there, Add throws,
-						// and the catch below tries to add the same key again.
+						// first letter in upper case.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
         }
 		// A self-closing element has no content or end tag, so reading on would run into the

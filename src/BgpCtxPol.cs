@@ -387,7 +387,7 @@ childWriteXml(w, option);
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
         }
 		if(isEmptyElement) return;

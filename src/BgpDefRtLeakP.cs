@@ -225,7 +225,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch  {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -327,7 +327,7 @@ namespace Calranex.Aci
                         default:
 							// Attributes this class does not model are kept under their name with
 							// the first letter capitalised, so unknown attributes survive a round
-							// trip. A repeated unknown attribute name throws on the second add.
+							// trip.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -336,9 +336,8 @@ namespace Calranex.Aci
 				{
 					// A value that fails conversion, such as a tblVer that is not an unsigned
 					// 32-bit number, is kept as an extra property under its capitalised name
-					// rather than aborting the load. Adding a name that is already present there
-					// throws from inside this catch and is not caught again.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// rather than aborting the load.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

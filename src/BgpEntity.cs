@@ -136,7 +136,7 @@ namespace Calranex.Aci
                 {
                     // If a known attribute fails to load, its raw value is stored here instead, so
                     // loading goes on with the remaining attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -111,7 +111,7 @@ namespace Calranex.Aci
                 {
                     // If a known attribute fails to load, its raw value ends up in xtraProperty
                     // instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

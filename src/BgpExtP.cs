@@ -274,9 +274,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Any failed conversion lands in xtraProperty. Add throws if the same key is
-                    // already there, for example from a duplicate attribute name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failed conversion lands in xtraProperty.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for.

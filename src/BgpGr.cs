@@ -287,8 +287,6 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         
-                        // Unknown attributes are stored with the first letter made upper case and
-                        // written back later; a repeated name makes Add throw.
                         default:
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -296,7 +294,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Only string fields are assigned in the switch here, so this catch collects
                     // what the switch itself throws.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

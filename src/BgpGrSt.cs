@@ -208,9 +208,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Values that fail to convert go into xtraProperty; a duplicate key there
-                    // makes Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

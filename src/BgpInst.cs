@@ -302,10 +302,8 @@ if (option == WriteXmlOption.All) w.WriteAttributeString("waitDoneTs", this.wait
                 {
                     // A value that fails to convert, such as a non-numeric or out-of-range
                     // asPathDbSz, is stored as an extra property and the field keeps its old
-                    // value. The same fallback applies to an attribute name already in
-                    // xtraProperty, since a second Add with that key also throws inside the catch
-                    // and is not handled there.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Going on to Read would

@@ -357,8 +357,7 @@ namespace Calranex.Aci {
 						}
 						default: {
 							// Any unknown attribute is kept under its name with the first letter
-							// uppercased. A second attribute with the same key makes
-							// Dictionary.Add throw.
+							// uppercased.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 							break;
 						}
@@ -366,9 +365,8 @@ namespace Calranex.Aci {
 				}
 					catch (Exception ex) {
 					// If a value fails to parse, such as a uid outside 0 to 65535, it is kept as a
-					// string in xtraProperty instead. If that key is already present, this Add
-					// throws as well.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					// string in xtraProperty instead.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 		

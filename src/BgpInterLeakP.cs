@@ -358,9 +358,8 @@ namespace Calranex.Aci {
 					}
 				}
 					catch (Exception ex) {
-					// Values that fail to parse are kept in xtraProperty. A duplicate key makes
-					// this Add throw and stops the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					// Values that fail to parse are kept in xtraProperty.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 		

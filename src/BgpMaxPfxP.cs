@@ -356,7 +356,7 @@ namespace Calranex.Aci {
                 {
                 // A failure in any case stores the raw value as an extra attribute, so the load
                 // goes on with the next attribute.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

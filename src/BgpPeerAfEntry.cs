@@ -327,7 +327,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no end tag to stop the child loop below, so

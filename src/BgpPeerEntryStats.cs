@@ -405,10 +405,8 @@ namespace Calranex.Aci
 				   {
 				 	   	  // A value that fails to parse, such as a counter that is not an unsigned
 				 	   	  // integer or is larger than ulong, is kept as an extra property under
-				 	   	  // the capitalised name instead of failing the whole load. A second entry
-				 	   	  // with a name already present makes Add throw again, and nothing catches
-				 	   	  // that here.
-				 	   	  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				 	   	  // the capitalised name instead of failing the whole load.
+				 	   	  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				   }
 		
 		     }

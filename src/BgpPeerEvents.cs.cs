@@ -329,7 +329,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no content and no end tag. Reading further would consume

@@ -382,13 +382,11 @@ namespace Calranex.Aci {
                         uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Adding a key that is already present throws, so a repeated unknown
-                        // attribute would also throw inside the catch.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
 

@@ -234,10 +234,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // If an assignment throws, the raw value is still kept in xtraProperty. A
-                    // repeated unknown attribute makes Add throw again here, and that second throw
-                    // is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If an assignment throws, the raw value is still kept in xtraProperty.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no separate end tag, so reading on would

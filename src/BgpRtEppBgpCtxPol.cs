@@ -161,8 +161,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // A duplicate key makes this Add throw a second time, outside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this return, Read would run past a self-closed element into its siblings.

@@ -159,8 +159,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // The same key added twice throws here, and this throw is uncaught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops here for a self-closed element, which has no end tag to consume.

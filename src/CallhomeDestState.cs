@@ -212,13 +212,11 @@ public class CallhomeDestState : ManagedObject {
                 this.status = r.Value;
                 break;
             default :
-                // Unknown attributes are stored with their first letter upper-cased; a repeated
-                // name would make Add fail again inside the catch.
                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }}
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
        // An empty element has no content, so reading on would consume the parent's following

@@ -210,7 +210,7 @@ public class CallhomeGroup : ManagedObject {
                 break;
             }}
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
        if (!empty) {

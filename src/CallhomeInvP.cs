@@ -396,9 +396,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // This also catches conversion failures from retryCount and uid, storing their
-                    // raw text. If Add throws here too, for example on a key already present, the
-                    // exception leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // raw text.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

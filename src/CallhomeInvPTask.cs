@@ -338,8 +338,6 @@ public class CallhomeInvPTask:ManagedObject
                     ts = r.Value;
                     break;
                 default:
-                    // Unknown attributes are kept under a key with an uppercased first letter; a
-                    // repeated name makes Add throw, and that exception is not caught here.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
@@ -348,7 +346,7 @@ public class CallhomeInvPTask:ManagedObject
             {
                 // A value that fails conversion, such as a non-numeric fail, runId or try, is
                 // stored as raw text here, and the typed field keeps its earlier value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no children and no end tag, so reading further would consume the

@@ -170,8 +170,6 @@ public class CallhomeInvTask:ManagedObject
                     status = r.Value;
                     break;
                 default:
-                    // A repeated unknown attribute name makes Add throw; that exception is not
-                    // caught.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
@@ -180,7 +178,7 @@ public class CallhomeInvTask:ManagedObject
             {
                 // Values that fail to parse are kept here as raw text; this class has no numeric
                 // fields.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no end tag, so reading on would take the next sibling's nodes.

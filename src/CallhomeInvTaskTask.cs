@@ -486,7 +486,7 @@ namespace Calranex.Aci
                   // The key is the attribute name with its first character raised; a name that
                   // arrives twice lands on the same key, and what Add does with that duplicate
                   // decides whether loading continues.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), (r.Value));
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = (r.Value);
               }
             }
             if (isEmptyElement) return;

@@ -281,9 +281,7 @@ public class CallhomeInvTrig : ManagedObject {
                 }
             }
             catch(Exception e) {
-                // If handling an attribute throws, its raw value goes into xtraProperty under the
-                // same key rule, and reading continues with the next attribute.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmpty) return;

@@ -306,9 +306,8 @@ namespace Calranex.Aci {
                  }
                catch (Exception)
                {
-                   // The same attribute name a second time makes Add throw here. That exception is
-                   // not caught and ends the load.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // That exception is not caught and ends the load.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no child nodes and no end tag, so reading on would

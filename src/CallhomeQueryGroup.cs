@@ -176,7 +176,7 @@ namespace Calranex.Aci {
                  }
                catch (Exception)
                {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // Self-closing elements end here, because reading further would step into the parent's

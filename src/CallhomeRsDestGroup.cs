@@ -288,15 +288,14 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept with the first letter raised. Add throws
-                            // on a repeated name, which would escape the catch below.
+                            // Unknown attributes are kept with the first letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                            break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

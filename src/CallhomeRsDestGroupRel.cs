@@ -282,15 +282,13 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A repeated unknown attribute makes Add throw, and the catch then
-                            // throws again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                            break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -278,15 +278,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // raised and are written back out later. A repeated name throws on Add
-                            // inside the try, and the catch below then throws again on the same
-                            // duplicate key.
+                            // raised and are written back out later.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

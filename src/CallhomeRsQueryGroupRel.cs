@@ -229,14 +229,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unrecognised attributes are kept with their first letter raised, so
-                            // they can be written back out. A duplicate name throws from Add, and
-                            // the catch's second Add throws as well.
+                            // they can be written back out.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the child loop must not run.

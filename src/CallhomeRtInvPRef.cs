@@ -294,14 +294,11 @@ using System.ComponentModel.DataAnnotations;
                             tDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under their name with the first letter
-                            // upper-cased; a repeated name makes Add throw, and the catch below
-                            // then adds the same key again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (_isEmpty) {

@@ -281,13 +281,11 @@ using System.ComponentModel.DataAnnotations;
                             tDn = r.Value;
                             break;
                         default:
-                            // Extra attributes go in xtraProperty with a capitalised first letter;
-                            // a duplicate key throws, and the catch below retries the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (_isEmpty) {

@@ -279,13 +279,11 @@ using System.ComponentModel.DataAnnotations;
                             tDn = r.Value;
                             break;
                         default:
-                            // Extra attributes are stored with the first letter upper-cased; a
-                            // duplicate name throws, and the catch below adds the same key again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (_isEmpty) {

@@ -435,7 +435,7 @@ namespace Calranex.Aci {
                         // lands here instead of ending the load. The raw text is kept in
                         // xtraProperty under the capitalised attribute name, and the typed field
                         // keeps whatever it held before. The remaining attributes are still read.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }}
 // A self-closing element such as <eqptIngrUnkPkts1w .../> has no children and no end tag. Reading
 // on from here would consume the nodes that follow it, which belong to the parent.

@@ -145,7 +145,7 @@ namespace Calranex.Aci
                     default:this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }catch(Exception x) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's
@@ -364,7 +364,7 @@ namespace Calranex.Aci
                     default:this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }catch(Exception x) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             if (isEmptyElement) {

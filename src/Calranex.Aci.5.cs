@@ -508,7 +508,7 @@ public class InfraRsSpanVSrcGrp : ManagedObject
             }
             catch (Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no content and no end tag, so reading on would consume the siblings
@@ -1032,7 +1032,7 @@ public class InfraRsStormctrlIfPol : ManagedObject
             }
             catch (Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no end tag, so returning here keeps the reader from consuming

@@ -569,9 +569,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert (e.g. "abc" for cnt, or a number above 65535
                     // for a ushort) leaves the typed field unchanged and keeps the raw text here
-                    // instead. If the same name was already stored, Add on a Dictionary would
-                    // throw, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no child nodes and no end tag, so reading on would
             // consume nodes that belong to the parent.

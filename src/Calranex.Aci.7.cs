@@ -235,9 +235,8 @@ public class VnsAbsGrpCfg : ManagedObject {
             }
             catch {
                 // An attribute whose parsing throws is kept as an extra property under its name
-                // with a capitalised first letter. A name that is already present makes Add throw
-                // again, outside this catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // with a capitalised first letter.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

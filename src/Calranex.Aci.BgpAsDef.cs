@@ -134,7 +134,7 @@ namespace Calranex.Aci {
             this.SetHandle(Acihandle);
             // An unknown attribute name, or a value that fails to convert, such as a non-numeric
             // asn, is kept in xtraProperty under the name with its first letter upper-cased, so
-            // loading goes on. A duplicate key there would throw from inside the catch.
+            // loading goes on.
             while (r.MoveToNextAttribute()) {
                 try {
                     switch (r.Name) {
@@ -154,7 +154,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

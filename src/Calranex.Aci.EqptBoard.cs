@@ -204,15 +204,13 @@ namespace Calranex.Aci
                             vendor = r.Value;
                             break;
                         default:
-                            // Repeated unknown attributes, or one that also failed to convert, all
-                            // go through the same Add call.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so stopping here leaves the reader

@@ -156,15 +156,12 @@ public class EqptcapacityBDEntryHist1year : ManagedObject
 						status = r.Value;
 						break;
 					default:
-						// Attributes this class does not model are kept in xtraProperty with the
-						// first letter upper-cased; a repeated unknown name may throw from Add
-						// outside this try block's scope of handling.
 						xtraProperty.Add( Utils.FirstCharUpper(r.Name),r.Value); 
 						break;
 				}
 			}catch(Exception)
 			{
-				xtraProperty.Add( Utils.FirstCharUpper(r.Name),r.Value); 
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

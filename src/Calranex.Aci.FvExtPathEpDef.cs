@@ -802,18 +802,15 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // A repeated unknown attribute name makes Add throw if xtraProperty is
-                            // a dictionary. The exception then comes from the catch block, and
-                            // nothing catches it there.
+                            // The exception then comes from the catch block, and nothing catches
+                            // it there.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // Any failure in the switch lands here, including one while storing an unknown
-                    // attribute, which then tries the same Add a second time.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -722,9 +722,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure in the switch stores the attribute here. A duplicate key at this
-                    // point throws out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failure in the switch stores the attribute here.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

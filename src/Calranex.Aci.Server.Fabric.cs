@@ -166,7 +166,7 @@ namespace Calranex.Aci {
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); };
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; };
 			if(isEmptyElement) return;
 			// Reads child elements until this element's end tag. Each child is built from its
 			// element name and parses its own subtree, so the reader resumes after it.

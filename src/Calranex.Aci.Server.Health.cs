@@ -121,7 +121,7 @@ namespace Calranex.Aci {
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); };
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; };
 			if(isEmptyElement) return;
 			// Child parsing works as in GleanInst: it stops at the first end tag this loop sees.
 			while(r.Read()) {

@@ -445,10 +445,7 @@ namespace Calranex.Aci
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }}catch{
-                        // Any exception while storing an attribute falls back to the
-                        // extra-property bag; if that Add throws too, for example on a repeated
-                        // name, the exception leaves this method.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }  
             }
             

@@ -459,9 +459,7 @@ namespace Calranex.Aci
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }}catch{
-                        // On any failure the raw attribute is stored as an extra property; a
-                        // second failure from a duplicate key propagates.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }  
             }
             

@@ -555,7 +555,7 @@ public UInt64 TotalTrBase { get { return this.totalTrBase; }  }
                         break;
                      }
                   } catch (Exception) {
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
                };
                // Children are read until the first EndElement at this level; each child's own

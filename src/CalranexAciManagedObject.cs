@@ -247,7 +247,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag, so reading further would
@@ -532,7 +532,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)
@@ -939,7 +939,7 @@ System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new Syst
                 }
                 catch
                 {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -340,9 +340,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose parse throws, such as a uid outside 0-65535 or
                     // non-numeric, is kept as an extra property instead of failing the whole load.
-                    // A second attribute with the same name would make Add throw here, outside the
-                    // try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
@@ -573,9 +571,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that throws while being stored is kept as an extra property. A
-                    // repeated name would make Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value that throws while being stored is kept as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this, reading on from a self-closing element would pull in its siblings as

@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any failure while storing a known attribute keeps the raw text among the
                     // extra properties instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmptyElement) {

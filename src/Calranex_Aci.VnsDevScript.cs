@@ -356,7 +356,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Values read here skip the property setters, so no validation runs and no
                     // dirty bit is set on load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmptyElement) {

@@ -109,7 +109,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement was read before the attribute walk, because after MoveToNextAttribute

@@ -216,10 +216,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // Reached when the switch throws, which is most likely a duplicate key from
-                    // xtraProperty.Add. A second Add of the same key would throw again, and this
-                    // time the exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

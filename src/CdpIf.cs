@@ -283,9 +283,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // If the failure came from a key that already exists in xtraProperty, this
-                    // second Add throws too, and the exception leaves the loop uncaught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -342,13 +342,12 @@ public class CdpIfPol : ManagedObject {
                     break;
                 default:
                     // Unknown attributes are kept with their first letter in upper case, so
-                    // WriteXml can restore them by lowering it. A repeated name makes Add throw,
-                    // and the catch retries the same Add, which throws again out of this method.
+                    // WriteXml can restore them by lowering it.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

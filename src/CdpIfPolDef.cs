@@ -256,9 +256,7 @@ public class CdpIfPolDef : ManagedObject {
                     break;
                 }
             } catch {
-                // A duplicate extra attribute makes Add throw, the catch retries the same Add, and
-                // the second exception escapes this method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag to consume.

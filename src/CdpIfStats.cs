@@ -235,15 +235,13 @@ namespace Calranex.Aci {
                             validV2Rcvd = XmlConvert.ToUInt32(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept with the first letter upper-cased. A
-                            // name repeated in one element makes Add throw, and that second throw
-                            // is not caught.
+                            // Unknown attributes are kept with the first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

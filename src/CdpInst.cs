@@ -272,7 +272,7 @@ namespace Calranex.Aci {
                 catch {
                     // String fields cannot fail to parse, so this branch only catches errors
                     // raised inside the switch itself.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

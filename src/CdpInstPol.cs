@@ -316,7 +316,7 @@ namespace Calranex.Aci
 					// Any failure while storing a known attribute falls back to the extra-property
 					// bag, keyed by the name with its first letter raised, as unknown attributes
 					// are.
-					xtraProperty.Add(Utils.FirstCharUpper((string)r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper((string)r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -227,10 +227,8 @@ namespace Calranex.Aci {
 
 					}
 				} catch {
-					// A failure while storing a known attribute sends it to xtraProperty too. If
-					// the key is already there, Add throws again and that exception leaves the
-					// loop.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failure while storing a known attribute sends it to xtraProperty too.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -239,9 +239,8 @@ namespace Calranex.Aci {
 
 					}
 				} catch {
-					// Attributes that fail to store land in xtraProperty. If the key already
-					// exists, Add throws again and the exception propagates.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Attributes that fail to store land in xtraProperty.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -223,9 +223,8 @@ namespace Calranex.Aci {
 
 					}
 				} catch {
-					// Stores attributes that fail to load. A duplicate key makes Add throw again,
-					// and that exception is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Stores attributes that fail to load.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

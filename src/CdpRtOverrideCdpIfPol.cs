@@ -201,7 +201,7 @@ public class CdpRtOverrideCdpIfPol : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -185,7 +185,7 @@ public class CdpRtResCdpIfPol : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

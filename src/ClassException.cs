@@ -266,7 +266,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 
@@ -617,7 +617,7 @@ namespace Calranex.Aci
                     // As in the other classes, a value that fails to convert, such as a
                     // non-numeric uid, is kept as an extra property rather than failing the whole
                     // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 
@@ -845,7 +845,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

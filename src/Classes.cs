@@ -322,7 +322,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element like "<infraConnNodeBlk .../>" has no children and no end tag. Reading on
@@ -734,7 +734,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose value fails to convert is kept as an extra property, so
                     // it can be written back later.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so the method returns before

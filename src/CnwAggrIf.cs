@@ -529,7 +529,7 @@ namespace Calranex.Aci
                    }
 				}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child content. Returning here keeps the Read loop

@@ -559,17 +559,14 @@ namespace Calranex.Aci {
                         default:
                             // Attributes this class does not know are kept under a name with the
                             // first letter upper-cased. WriteXml lower-cases them again, so they
-                            // round-trip. A second attribute with the same upper-cased key makes
-                            // Add throw.
+                            // round-trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) {
-                    // This stores the raw value when parsing fails. If the same name was already
-                    // added in the default branch, Add throws again, and that exception is not
-                    // caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This stores the raw value when parsing fails.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

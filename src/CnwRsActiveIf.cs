@@ -393,10 +393,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // An exception from a case above is caught here and the same name and value
-                    // are added again; a repeated unknown name can throw here too, and that
-                    // escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -392,9 +392,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Catch re-adds the same name and value; a duplicate key thrown here is not
-                    // caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag; returning avoids consuming the parent's

@@ -315,7 +315,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

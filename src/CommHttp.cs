@@ -310,15 +310,14 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attributes are kept, with the first letter upper-cased, so they
-                        // can be written back out later. Reading the same name twice makes Add
-                        // throw, and that exception is not caught here.
+                        // can be written back out later.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
 
                 } catch (Exception) {
                     // Other attribute type than string
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

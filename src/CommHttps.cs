@@ -283,15 +283,13 @@ namespace Calranex.Aci {
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // A duplicate unknown attribute makes Add throw, and nothing here catches
-                        // it.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
 
                 } catch (Exception) {
                     // Other attribute type than string
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, with no child content to read.

@@ -523,9 +523,7 @@ namespace Calranex.Aci
                 }                                
                 catch                
                 {                    
-                    // Dictionary.Add throws on a duplicate key, so an attribute whose name matches
-                    // one already stored makes this catch rethrow out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -644,9 +644,7 @@ namespace Calranex.Aci
                 }                                
                 catch                
                 {                    
-                    // A second attribute whose stored key matches one already present makes Add
-                    // throw here, and that exception leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, so no sibling nodes are read as children.

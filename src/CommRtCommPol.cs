@@ -156,7 +156,7 @@ namespace Calranex.Aci {
 				{
 					// This runs when an assignment above throws. The attribute is then stored with
 					// the unknown ones.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to wait for.

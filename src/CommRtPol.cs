@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 				{
 					// If an assignment throws, the attribute falls back to the unknown-attribute
 					// store.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to read.

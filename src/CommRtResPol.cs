@@ -155,7 +155,7 @@ namespace Calranex.Aci {
 				{
 					// An attribute whose assignment throws is stored with the unknown ones
 					// instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child elements or end tag.

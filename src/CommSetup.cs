@@ -169,7 +169,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any value that fails to parse is kept as an extra property under its
                     // capitalised name, so WriteXml sends it back unchanged.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child nodes or end tag, so reading further would run into

@@ -240,7 +240,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as a non-numeric uid, is kept as text
                     // under the capitalised attribute name and is written back as an extra
                     // attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no body, so reading further would consume the siblings.

@@ -348,9 +348,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }catch (Exception) {
-                    // Any attribute whose parse throws is kept as an extra property, so the raw
-                    // value still goes out again on the next write.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name) , r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion // Read attributes

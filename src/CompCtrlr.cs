@@ -878,7 +878,7 @@ namespace Calranex.Aci
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content and no end tag. Reading on from here would

@@ -201,7 +201,7 @@ namespace Calranex.Aci
 		        }
 		        catch
 		        {
-		            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
 		    }
 		    // A self-closing element has no body, and reading on would consume the parent's

@@ -457,7 +457,7 @@ namespace Calranex.Aci
                 {
                     // Catch-all for conversion failures in the switch. The raw value is kept
                     // rather than lost, and the remaining attributes are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -373,7 +373,7 @@ namespace Calranex.Aci
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
-				} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 
 			if (isEmptyElement)

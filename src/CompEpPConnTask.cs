@@ -318,7 +318,7 @@ namespace Calranex.Aci {
                     // range or a try above 255, is not dropped. It is kept as an extra property
                     // under the attribute name with its first letter raised, and the typed field
                     // keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

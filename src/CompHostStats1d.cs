@@ -497,7 +497,7 @@ namespace Calranex.Aci
                 } catch (Exception) {
                     // Text that fails to convert is stored the same way as an unknown attribute,
                     // under the upper-cased name, with the raw string as its value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

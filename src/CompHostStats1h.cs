@@ -546,9 +546,7 @@ namespace Calranex.Aci
                             break;
                     }
                 } catch ( Exception ) { 
-                	// Runs inside the catch, so if this Add itself throws, for example on a
-                	// duplicate key, the exception leaves LoadFromXml.
-                	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					continue; 
 				}
             }

@@ -340,7 +340,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children. Calling Read here would move past the

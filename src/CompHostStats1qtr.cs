@@ -351,11 +351,8 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A value that fails to parse, such as "abc" or "70000" for a ushort field
-					// like cnt, is not fatal: it is kept as a raw string in xtraProperty under the
-					// same key that unknown attributes get. The typed field keeps its previous
-					// value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// The typed field keeps its previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

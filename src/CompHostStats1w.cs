@@ -525,7 +525,7 @@ namespace Calranex.Aci {
                     // for numbers past the field's type, such as 70000 for a ushort field. The
                     // attribute is never dropped, and one bad attribute does not stop the rest
                     // from loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -875,9 +875,8 @@ namespace Calranex.Aci
 				{
                     // Any value that fails to convert, such as "-1" or "70000" for the ushort cnt,
                     // lands here and is stored as an extra property. The typed field keeps its
-                    // earlier value, so a bad attribute never stops the load. If the same name is
-                    // already in xtraProperty, Add may throw out of this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    // earlier value, so a bad attribute never stops the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

@@ -317,7 +317,7 @@ namespace Calranex.Aci
                 {
                     // The key is built the same way as for unknown attributes, so a value that
                     // failed to parse and a value with an unknown name end up in the same store.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

@@ -401,9 +401,8 @@ namespace Calranex.Aci
                     // A value that XmlConvert cannot parse, such as an out-of-range or non-numeric
                     // cnt, throws here. The exception is swallowed and the raw text is kept in
                     // xtraProperty under the capitalised name. The typed field keeps its previous
-                    // value, so a bad attribute never aborts the load. If the same key is already
-                    // in xtraProperty, this Add can throw outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // value, so a bad attribute never aborts the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(empty) {

@@ -391,7 +391,7 @@ namespace Calranex.Aci{
 			}
 			catch (Exception)
 			{
-       				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+       				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children or end tag; reading on would consume the parent's

@@ -155,7 +155,7 @@ using System.Xml;
                         default : xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no end tag, so reading further would
             // consume nodes that belong to the parent.

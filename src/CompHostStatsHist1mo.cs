@@ -217,7 +217,7 @@ public class CompHostStatsHist1mo : ManagedObject {
                     default  :  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content and no end tag. Reading on would consume the

@@ -706,7 +706,7 @@ catch
 // A value that fails to convert lands here instead of in its typed field. For example, cnt="70000"
 // overflows ushort, the field keeps its old value, and the text is kept under the key "Cnt". A bad
 // value on one attribute does not stop the rest from loading.
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // A self-closing element has no children and no end tag, so reading further would consume the

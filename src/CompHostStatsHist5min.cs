@@ -538,9 +538,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as text in a numeric attribute or a
                     // number too large for a ushort, is kept as a raw string in xtraProperty
                     // instead of stopping the load. The typed field keeps its previous value.
-                    // Adding the same name twice to xtraProperty can still throw from here,
-                    // outside this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if( isrNull )

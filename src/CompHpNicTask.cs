@@ -367,7 +367,7 @@ namespace Calranex.Aci {
 					}
  				} catch {
 					// Value could not be parsed; keep it as an extra property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// For a self-closing element there is no end tag to read up to. Continuing would

@@ -249,7 +249,7 @@ namespace Calranex.Aci {
                     // countUplink, or an id above ulong range) is kept as an extra property
                     // instead of aborting the load. The field keeps its previous value, zero for a
                     // fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -301,8 +301,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept rather than dropped, keyed by the name
-                            // with its first letter upper-cased. Adding the same name twice to
-                            // xtraProperty may throw from inside the catch, which is not guarded.
+                            // with its first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -312,7 +311,7 @@ namespace Calranex.Aci
                     // 0..4294967295 or a try above 255, lands in xtraProperty under its
                     // capitalized name instead of aborting the load. The typed field keeps its
                     // previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 };
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -322,13 +322,12 @@ namespace Calranex.Aci
 
 						default:
 							// Unrecognised attributes are stored with the first letter
-							// upper-cased, for example "fooBar" becomes "FooBar". Adding a key
-							// twice to xtraProperty may throw if it is a dictionary.
+							// upper-cased, for example "fooBar" becomes "FooBar".
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}	
 				} catch (Exception) { // to copy any Attribute with Attr mismatch
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading on would consume the parent's

@@ -383,7 +383,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Reading further would consume the

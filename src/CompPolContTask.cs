@@ -585,7 +585,7 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content or end tag. Reading on from here would

@@ -453,9 +453,8 @@ public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdBytes1h", "compRc
             {
                    // A value that fails to parse, such as "70000" for the ushort cnt, lands in
                    // xtraProperty under the capitalised name, so the typed field keeps its
-                   // previous value. A duplicate key in xtraProperty can make this Add throw out
-                   // of the catch.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // previous value.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

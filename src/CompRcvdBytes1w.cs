@@ -750,9 +750,8 @@ public class CompRcvdBytes1w : ManagedObject {
             catch  {
                    // A value that fails conversion, such as a cnt above 65535 or a non-numeric
                    // usageAvg, is kept as an extra property under its capitalised name and the
-                   // typed field keeps its earlier value. Dictionary-style Add can throw on a
-                   // duplicate name, and that throw is not caught here.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // typed field keeps its earlier value.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmptyNode) {

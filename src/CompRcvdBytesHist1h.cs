@@ -286,7 +286,7 @@ namespace Calranex.Aci {
 				catch  {
 					// The raw text of the attribute that failed to parse is kept, and its field
 					// keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value) ;
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value ;
 				}
 			}
 			// A self-closing element has no children and no end tag to wait for.

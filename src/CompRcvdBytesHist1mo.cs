@@ -352,7 +352,7 @@ namespace Calranex.Aci{
 					// A value that fails to parse is not lost. It is kept as a raw string under
 					// the capitalised attribute name, and the typed field keeps its previous
 					// value. For example, cnt="70000" exceeds the ushort range, so it lands here.
-					xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+					xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
 				}
 	
 			}

@@ -196,15 +196,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // raised. Add on a dictionary-like collection would throw if the same
-                            // name came twice.
+                            // raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

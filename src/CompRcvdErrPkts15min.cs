@@ -640,9 +640,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // The same dictionary key can be reached from both the default case and this
-                    // catch. Whether a repeated name replaces the old value or throws depends on
-                    // xtraProperty.Add, which is not defined in this file.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // catch.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Return early for a self-closing element. Such an element has no end tag, so the Read

@@ -390,9 +390,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch {
-					// xtraProperty.Add may throw again here, for example on a duplicate key, and
-					// that exception is not caught, so it ends the whole load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -761,7 +761,7 @@ namespace Calranex.Aci
           // number for an unsigned one, or non-numeric text, is not lost. It goes into
           // xtraProperty under the capitalised attribute name, and the typed field keeps its
           // previous value.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no child nodes and no end tag. Reading further here would

@@ -709,9 +709,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If this Add throws, for example on a duplicate key, the exception leaves the
-                    // catch and ends the whole load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

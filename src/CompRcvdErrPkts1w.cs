@@ -461,10 +461,8 @@ namespace Calranex.Aci {
 			    catch (Exception) {
 			        // Any value that fails to parse, such as a cnt above 65535 for a ushort or a
 			        // non-numeric counter, is kept as a raw string in xtraProperty and the typed
-			        // field keeps its prior value. If the same name is already in xtraProperty,
-			        // Add is called again from inside the catch, and a duplicate-key exception
-			        // there is not caught.
-			        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			        // field keeps its prior value.
+			        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			    }
 			}
 

@@ -584,7 +584,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception) {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so reading further would consume

@@ -918,7 +918,7 @@ namespace Calranex.Aci
                     }
                     }
                     catch (Exception)
-                    { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                    { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 	        }
             // IsEmptyElement was captured before the attribute loop because MoveToNextAttribute
             // leaves the reader on an attribute, where IsEmptyElement is false. A self-closing

@@ -313,9 +313,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Should this name already be in xtraProperty, the Add throws from inside the
-                    // catch, which stops reading the element.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag; going on to Read would start

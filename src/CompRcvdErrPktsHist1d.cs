@@ -451,7 +451,7 @@ namespace Calranex.Aci {
                 // the ushort cnt, or text in a numeric field. The raw string is kept in
                 // xtraProperty under the first-letter-uppercased name, and the typed field keeps
                 // whatever value it had before.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no child content to read, so the method returns here.

@@ -596,7 +596,7 @@ namespace Calranex.Aci {
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(xmlReader.Name),xmlReader.Value);
+                    xtraProperty[Utils.FirstCharUpper(xmlReader.Name)] = xmlReader.Value;
                 }
             }
             // A self-closing element has no children and no end tag; reading further would consume

@@ -591,9 +591,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // A name that is both unknown and repeated would make Add throw again here,
-                    // outside the try, ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <compRcvdErrPktsHist1qtr .../> has no end tag, so reading

@@ -629,16 +629,14 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                     // Attributes this class does not model are stored under the name with its
-                    // first letter raised, so "fooBar" is stored as "FooBar". A second attribute
-                    // that maps to the same key reaches Add again, and the failure is then caught
-                    // and retried by the catch below.
+                    // first letter raised, so "fooBar" is stored as "FooBar".
                     default:
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             //After attributes, process child elements

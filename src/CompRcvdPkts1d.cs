@@ -786,7 +786,7 @@ using System.Xml.Serialization;
                     // the field, such as bcastSpct="70000" overflowing UInt16, is kept as a raw
                     // string under the capitalised name ("BcastSpct"). The typed field keeps its
                     // previous value, zero on a new object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!isEmpty) {

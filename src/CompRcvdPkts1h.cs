@@ -919,7 +919,7 @@ namespace Calranex.Aci {
 				catch {
                     // The key is formed the same way as for unknown attributes, so a known
                     // attribute whose value failed to convert sits beside any unknown ones.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag, so reading on would consume nodes

@@ -974,7 +974,7 @@ namespace Calranex.Aci {
                 {
                     // Same path as unknown attributes: the raw string is kept under the adjusted
                     // name, and the typed field is left unchanged.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -691,9 +691,7 @@ namespace Calranex.Aci
 				}
 				catch 
 				{
-	                // Parse failures land here with the raw text, so the same key can also hold
-	                // values that are known but malformed.
-	                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+	                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading on from here would

@@ -1020,7 +1020,7 @@ namespace Calranex.Aci
                 {
                     // The same key scheme as the default case. A failed typed value is stored here
                     // as its raw string.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
           

@@ -451,7 +451,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, so the load ends after its attributes.

@@ -625,7 +625,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // This is the conversion-failure path. The raw string is kept under the same
                     // key form as unknown attributes, so the caller can still see it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here keeps the

@@ -525,7 +525,7 @@ public class CompRcvdPktsHist1h : ManagedObject {
           }
         
         } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       

@@ -550,7 +550,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             // A value that XmlConvert cannot parse lands here, for example a negative number for a
             // ulong counter or a value above 65535 for a ushort. The field keeps its previous
             // value, and the raw text is kept under the upper-cased name.
-            this.xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
 

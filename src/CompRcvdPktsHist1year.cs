@@ -773,7 +773,7 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                  // in case of xml attribute outside meta definition, make sure parsing can continue, and capture the value for diagnostic purpose
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read, and calling Read here would move

@@ -789,7 +789,7 @@ namespace Calranex.Aci {
                     // Parse failures land here with their raw text, under the same upper-cased key
                     // as unknown names. A known attribute that fails to parse is therefore stored
                     // beside, not in, its typed field.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -277,9 +277,7 @@ public class CompRsCtrlr : ManagedObject
 					break;
 				default:
 					// Unknown attributes are kept rather than dropped, stored under their name
-					// with the first character upper-cased, so "fooBar" becomes "FooBar". Add with
-					// a duplicate key throws, and the catch below then tries to add that same key
-					// again.
+					// with the first character upper-cased, so "fooBar" becomes "FooBar".
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 					break;
 				}
@@ -287,9 +285,8 @@ public class CompRsCtrlr : ManagedObject
 			catch
 			{
 				// Any exception while storing a known attribute sends the raw value to
-				// xtraProperty under its capitalised name. If that name is already there, the Add
-				// call in this handler throws again, and nothing here catches it.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				// xtraProperty under its capitalised name.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading on from here would

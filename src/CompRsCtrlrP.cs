@@ -260,18 +260,15 @@ public class CompRsCtrlrP : ManagedObject
 					tType = r.Value;
 					break;
 				default:
-					// Unrecognised attributes are stored with the first letter capitalised. A
-					// repeated name makes Add throw, and the catch then repeats the same Add.
+					// Unrecognised attributes are stored with the first letter capitalised.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 					break;
 				}
 			}
 			catch
 			{
-				// A failed assignment is recorded as an extra property. If that key already
-				// exists, Add throws out of LoadFromXml, because this handler has no guard of its
-				// own.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				// A failed assignment is recorded as an extra property.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// Returning here keeps a self-closing element from reading past its own boundary into

@@ -396,14 +396,13 @@ namespace Calranex.Aci {
                      break;
                   default:
                      // Attribute names not modelled here are kept under a first-letter-uppercased
-                     // key. A name repeated on the element would hit Add twice and throw if
-                     // xtraProperty rejects duplicate keys.
+                     // key.
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
                }
             } catch {
                // ignore - unsupported values will be passed in xtraProperty
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                continue;
             }
          }

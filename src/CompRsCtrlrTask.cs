@@ -223,7 +223,7 @@ namespace Calranex.Aci
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes and no end tag, so reading further would

@@ -422,7 +422,7 @@ namespace Calranex.Aci {
                     		catch {
                         		// A failing assignment stores the raw value the same way an
                         		// unknown attribute would.
-                        		xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                        		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     		}
                 }
         

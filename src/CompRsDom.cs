@@ -414,7 +414,7 @@ namespace Calranex.Aci {
                     		catch {
                         		// If the assignment fails, the raw value is stored as an extra
                         		// property instead.
-                        		xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                        		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     		}
                 }
         

@@ -211,15 +211,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under the name with its first letter
-                            // made upper case. A repeated name makes Dictionary.Add throw, and the
-                            // catch below tries the same Add again.
+                            // made upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -260,7 +260,7 @@ public class CompRsMgmtPol : ManagedObject {
                 }
             } catch (Exception e) {
                 // inventory of non-supported attributes in model
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children or end tag to read, so looping further would

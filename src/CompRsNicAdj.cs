@@ -250,7 +250,7 @@ public class CompRsNicAdj : ManagedObject {
                 }
             } catch (Exception e) {
                 // inventory of non-supported attributes in model
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no content, so the read loop must not run.

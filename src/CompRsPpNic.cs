@@ -264,10 +264,7 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                    // Any failure while storing a known attribute sends it to the extra properties
-                    // instead of ending the load; a repeated unknown name can throw here, since
-                    // Add is used.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would move into

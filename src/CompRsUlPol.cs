@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closed element has no children to read.
             if (contentDone) return;

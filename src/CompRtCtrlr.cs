@@ -181,7 +181,7 @@ namespace Calranex.Aci {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             if (contentDone) return;
 

@@ -144,7 +144,7 @@ namespace Calranex.Aci
                 catch
                 {
                     //ignore tag
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -166,13 +166,12 @@ namespace Calranex.Aci {
 				        case "tCl" : this.tCl = r.Value; break;
 				        case "tDn" : this.tDn = r.Value; break;
 				        // Unknown attributes are kept under a name that starts with a capital
-				        // letter. A repeated name throws, and the catch below then adds the same
-				        // key again.
+				        // letter.
 				        default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 			        }
                 } 
                 catch {
-				     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
 			if (empty) return;

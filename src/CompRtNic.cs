@@ -155,13 +155,12 @@ namespace Calranex.Aci {
 				        case "status" : this.status = r.Value; break;
 				        case "tCl" : this.tCl = r.Value; break;
 				        case "tDn" : this.tDn = r.Value; break;
-				        // A second attribute with the same capitalised name throws. The catch then
-				        // retries the same Add.
+				        // The catch then retries the same Add.
 				        default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 			        }
                 } 
                 catch {
-				     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
 			if (empty) return;

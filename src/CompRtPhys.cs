@@ -150,9 +150,7 @@ namespace Calranex.Aci {
 			        }
                 } 
                 catch {
-				     // A duplicate key makes this second Add throw too, and that exception leaves
-				     // the method.
-				     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
 			if (empty) return;

@@ -195,15 +195,14 @@ namespace Calranex.Aci {
 
         
                         // Unknown attributes are kept under a name whose first letter is
-                        // upper-cased, so they are not lost. Adding the same name twice may throw,
-                        // depending on how xtraProperty treats duplicates.
+                        // upper-cased, so they are not lost.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
                             break;
         
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

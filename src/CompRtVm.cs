@@ -201,15 +201,14 @@ namespace Calranex.Aci {
 
         
                         // Unknown attributes go into xtraProperty with their first letter
-                        // upper-cased. A duplicate name may throw there, depending on how
-                        // xtraProperty handles it.
+                        // upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
                             break;
         
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -203,14 +203,14 @@ namespace Calranex.Aci {
 
         
                         // Unknown attributes are kept in xtraProperty with their first letter
-                        // upper-cased. A repeated name may throw there.
+                        // upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
                             break;
         
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

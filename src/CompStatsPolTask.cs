@@ -283,7 +283,7 @@ dirtyMask0 = FLD_MASK0;
            }
          }
          catch (Exception) {
-           xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value );
+           xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
        }
        // A self-closing element has no children and no end tag, so reading further would consume

@@ -289,7 +289,7 @@ public override void MarkDirty() {
                        break;
                   }
               } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             }
             // A self-closing element has no end tag. Reading on from it would consume the parent's

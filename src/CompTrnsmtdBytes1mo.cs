@@ -302,7 +302,7 @@ public class CompTrnsmtdBytes1mo : ManagedObject
             }
             catch(Exception)
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -339,7 +339,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch(Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so this must return here.

@@ -378,10 +378,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // A duplicate attribute name whose conversion fails, or that already sits in
-                    // xtraProperty, reaches this Add a second time; if xtraProperty rejects
-                    // duplicate keys, that exception leaves this catch and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElm) {

@@ -315,7 +315,7 @@ namespace Calranex.Aci
                             // outcome depends on how xtraProperty.Add treats duplicates.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
-                    } } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                    } } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             if (isEmpty)
             {

@@ -246,7 +246,7 @@ namespace Calranex.Aci
 					// A value that fails to parse, such as a number out of range for the field's
 					// type, is not dropped. It is stored raw under the capitalised attribute name,
 					// and the typed field keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag. Reading on from here would consume the

@@ -262,9 +262,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert, such as a non-numeric or out-of-range cnt, is
                     // stored as an extra property under its capitalised name instead of aborting
-                    // the load. The typed field keeps its previous value. If the same name is
-                    // already present, Add on the dictionary throws out of this catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the load. The typed field keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

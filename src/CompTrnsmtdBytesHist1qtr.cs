@@ -367,7 +367,7 @@ namespace Calranex.Aci
                     // xtraProperty. Its typed field keeps its previous value. For example,
                     // cnt="70000" exceeds the ushort range, so XmlConvert.ToUInt16 throws and the
                     // text is stored instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

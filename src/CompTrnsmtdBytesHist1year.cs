@@ -305,7 +305,7 @@ namespace Calranex.Aci
                       // A value that fails to parse, such as a number out of range for ushort, is
                       // kept as an extra property under its capitalized name. The typed field
                       // keeps its previous value.
-                      this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
                 // A self-closing element has no children and no end tag. Reading further would

@@ -283,9 +283,8 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // An attribute whose value fails to convert, such as a cnt above 65535 or a
                     // non-numeric usageAvg, is kept as text in xtraProperty instead of aborting
-                    // the load, and the typed field keeps its earlier value. Add throws on a
-                    // duplicate key, and this throw is outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the load, and the typed field keeps its earlier value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

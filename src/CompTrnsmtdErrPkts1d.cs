@@ -376,7 +376,7 @@ public class CompTrnsmtdErrPkts1d : ManagedObject {
                 // number, or a value that does not fit its field, such as "70000" for a ushort
                 // whose maximum is 65535. The typed field then keeps whatever value it held
                 // before, so a bad attribute never aborts the load.
-                xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -360,9 +360,8 @@ namespace Calranex.Aci
                 {
                     // If a value does not convert to its field type, for example "-1" or "70000"
                     // for the ushort cnt, or text in a number field, the raw string goes into
-                    // xtraProperty, the field keeps its earlier value and loading continues. A
-                    // second add under the same key can throw here, and nothing catches it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // xtraProperty, the field keeps its earlier value and loading continues.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

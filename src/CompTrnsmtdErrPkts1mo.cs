@@ -465,16 +465,14 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unknown attributes are preserved under a name with its first
-							// character upper-cased, so "foo" is stored as "Foo". Adding a key
-							// that already exists in xtraProperty may throw if it is a dictionary,
-							// for example on a repeated load into the same object.
+							// character upper-cased, so "foo" is stored as "Foo".
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content or end tag, so reading further would consume

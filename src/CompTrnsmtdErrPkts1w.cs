@@ -1146,7 +1146,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Default behavior for Unknown/Invalid property
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on would walk into the siblings that

@@ -583,7 +583,7 @@ private string repIntvStart;
                    }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement is captured before the attribute loop because, once the reader sits

@@ -511,7 +511,7 @@ namespace Calranex.Aci
                     // a negative number for an unsigned field, or a value beyond the field's
                     // range, such as 70000 for a ushort. The raw text is kept as an extra
                     // property, and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // while attribute
 

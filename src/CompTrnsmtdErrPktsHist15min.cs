@@ -266,7 +266,7 @@ namespace Calranex.Aci
                     // Reached when a conversion throws, for example "70000" for a ushort or a
                     // non-numeric count. The field keeps its earlier value and the raw text is
                     // kept under the capitalised name, so nothing from the controller is lost.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes, and reading on would consume the parent's

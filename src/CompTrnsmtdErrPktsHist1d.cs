@@ -496,7 +496,7 @@ namespace Calranex.Aci
                     // for its field type, is kept as an extra property under its capitalized name
                     // instead of aborting the whole load; the typed field keeps its previous
                     // value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on here would consume the parent's

@@ -901,7 +901,7 @@ using System.ComponentModel.DataAnnotations;
 					// xtraProperty under its capitalised name. Examples are a "cnt" above 65535,
 					// which overflows ushort, or non-numeric text. The matching field then keeps
 					// whatever value it had before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

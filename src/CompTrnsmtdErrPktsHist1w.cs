@@ -167,7 +167,7 @@ namespace Calranex.Aci
                                 // Repeated attribute names are not possible in well-formed XML, so
                                 // each key reaches xtraProperty at most once per element from this
                                 // loop; a second load into the same object can repeat keys.
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -182,7 +182,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -194,7 +194,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -208,7 +208,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -220,7 +220,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -232,7 +232,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -244,7 +244,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -256,7 +256,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -270,7 +270,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -282,7 +282,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -294,7 +294,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -308,7 +308,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -320,7 +320,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -332,7 +332,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -344,7 +344,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -356,7 +356,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -368,7 +368,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -380,7 +380,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -392,7 +392,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -404,7 +404,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -416,7 +416,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -428,7 +428,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -441,7 +441,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -453,7 +453,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -465,7 +465,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -477,7 +477,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -494,7 +494,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -506,7 +506,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                             break;
                         }
@@ -514,7 +514,7 @@ namespace Calranex.Aci
                         {
                             // Unknown attributes are kept, not rejected, so a newer controller can
                             // send extra properties without breaking this load.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             break;
                         }
                 }

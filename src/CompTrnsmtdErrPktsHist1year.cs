@@ -403,7 +403,7 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to convert, for example "cnt" above 65535 or
                     // a non-numeric "dropAvg", is kept as text in xtraProperty instead of aborting
                     // the load; the typed field keeps its previous value.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // An empty element such as <compTrnsmtdErrPktsHist1year/> has no end tag, so reading

@@ -473,7 +473,7 @@ namespace Calranex.Aci
                     // value too large for ushort, is kept as a string in xtraProperty under its
                     // capitalized name, and the typed field keeps its previous value. Reading
                     // continues with the next attribute rather than failing the whole record.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

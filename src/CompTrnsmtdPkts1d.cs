@@ -843,7 +843,7 @@ namespace Calranex.Aci
                     // The field keeps whatever value it held before. The text lands in
                     // xtraProperty under the name with its first letter upper-cased, the same path
                     // unknown attributes take.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so reading on would run into the

@@ -1035,7 +1035,7 @@ using System.Collections.Generic;
                             }
                 }
                 }catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

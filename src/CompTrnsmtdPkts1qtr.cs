@@ -716,7 +716,7 @@ namespace Calranex.Aci {
 		            // overflows ushort (max 65535), and cnt="-1" is not a valid unsigned number.
 		            // The raw text is kept under the capitalized attribute name instead of being
 		            // lost.
-		            xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+		            xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
 

@@ -389,15 +389,13 @@ namespace Calranex.Aci {
                         case "totalThr": totalThr = r.Value; break;
                         case "totalTr": totalTr = XmlConvert.ToInt64(r.Value); break;
                         case "totalTrBase": totalTrBase = XmlConvert.ToUInt64(r.Value); break;
-                        // Unknown attributes are kept by name with the first letter upper-cased. A
-                        // duplicate name makes Dictionary-style Add throw, and that exception is
-                        // not caught in the default branch.
+                        // Unknown attributes are kept by name with the first letter upper-cased.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 
                     }
                 } catch {
                     // An exception thrown by this Add is not caught by anything in this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

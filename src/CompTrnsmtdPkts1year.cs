@@ -678,7 +678,7 @@ namespace Calranex.Aci {
                         {
                             bcastAvg = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastBase":
@@ -686,7 +686,7 @@ namespace Calranex.Aci {
                         {
                             bcastBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastCum":
@@ -694,7 +694,7 @@ namespace Calranex.Aci {
                         {
                             bcastCum = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastLast":
@@ -702,7 +702,7 @@ namespace Calranex.Aci {
                         {
                             bcastLast = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastMax":
@@ -710,7 +710,7 @@ namespace Calranex.Aci {
                         {
                             bcastMax = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastMin":
@@ -718,7 +718,7 @@ namespace Calranex.Aci {
                         {
                             bcastMin = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastPer":
@@ -726,7 +726,7 @@ namespace Calranex.Aci {
                         {
                             bcastPer = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastRate":
@@ -734,7 +734,7 @@ namespace Calranex.Aci {
                         {
                             bcastRate = XmlConvert.ToDouble(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastSpct":
@@ -742,7 +742,7 @@ namespace Calranex.Aci {
                         {
                             bcastSpct = XmlConvert.ToUInt16(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastThr":
@@ -750,7 +750,7 @@ namespace Calranex.Aci {
                         {
                             bcastThr = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastTr":
@@ -758,7 +758,7 @@ namespace Calranex.Aci {
                         {
                             bcastTr = XmlConvert.ToInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "bcastTrBase":
@@ -766,7 +766,7 @@ namespace Calranex.Aci {
                         {
                             bcastTrBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "childAction":
@@ -774,7 +774,7 @@ namespace Calranex.Aci {
                         {
                             childAction = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "cnt":
@@ -782,7 +782,7 @@ namespace Calranex.Aci {
                         {
                             cnt = XmlConvert.ToUInt16(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "dn":
@@ -790,7 +790,7 @@ namespace Calranex.Aci {
                         {
                             dn = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "lastCollOffset":
@@ -798,7 +798,7 @@ namespace Calranex.Aci {
                         {
                             lastCollOffset = XmlConvert.ToUInt32(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastAvg":
@@ -806,7 +806,7 @@ namespace Calranex.Aci {
                         {
                             mcastAvg = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastBase":
@@ -814,7 +814,7 @@ namespace Calranex.Aci {
                         {
                             mcastBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastCum":
@@ -822,7 +822,7 @@ namespace Calranex.Aci {
                         {
                             mcastCum = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastLast":
@@ -830,7 +830,7 @@ namespace Calranex.Aci {
                         {
                             mcastLast = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastMax":
@@ -838,7 +838,7 @@ namespace Calranex.Aci {
                         {
                             mcastMax = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastMin":
@@ -846,7 +846,7 @@ namespace Calranex.Aci {
                         {
                             mcastMin = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastPer":
@@ -854,7 +854,7 @@ namespace Calranex.Aci {
                         {
                             mcastPer = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastRate":
@@ -862,7 +862,7 @@ namespace Calranex.Aci {
                         {
                             mcastRate = XmlConvert.ToDouble(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastSpct":
@@ -870,7 +870,7 @@ namespace Calranex.Aci {
                         {
                             mcastSpct = XmlConvert.ToUInt16(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastThr":
@@ -878,7 +878,7 @@ namespace Calranex.Aci {
                         {
                             mcastThr = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastTr":
@@ -886,7 +886,7 @@ namespace Calranex.Aci {
                         {
                             mcastTr = XmlConvert.ToInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "mcastTrBase":
@@ -894,7 +894,7 @@ namespace Calranex.Aci {
                         {
                             mcastTrBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "modTs":
@@ -902,7 +902,7 @@ namespace Calranex.Aci {
                         {
                             modTs = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "repIntvEnd":
@@ -910,7 +910,7 @@ namespace Calranex.Aci {
                         {
                             repIntvEnd = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "repIntvStart":
@@ -918,7 +918,7 @@ namespace Calranex.Aci {
                         {
                             repIntvStart = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "rn":
@@ -930,7 +930,7 @@ namespace Calranex.Aci {
                             rn = String.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "status":
@@ -938,7 +938,7 @@ namespace Calranex.Aci {
                         {
                             status = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalAvg":
@@ -946,7 +946,7 @@ namespace Calranex.Aci {
                         {
                             totalAvg = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalBase":
@@ -954,7 +954,7 @@ namespace Calranex.Aci {
                         {
                             totalBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalCum":
@@ -962,7 +962,7 @@ namespace Calranex.Aci {
                         {
                             totalCum = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalLast":
@@ -970,7 +970,7 @@ namespace Calranex.Aci {
                         {
                             totalLast = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalMax":
@@ -978,7 +978,7 @@ namespace Calranex.Aci {
                         {
                             totalMax = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalMin":
@@ -986,7 +986,7 @@ namespace Calranex.Aci {
                         {
                             totalMin = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalPer":
@@ -994,7 +994,7 @@ namespace Calranex.Aci {
                         {
                             totalPer = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalRate":
@@ -1002,7 +1002,7 @@ namespace Calranex.Aci {
                         {
                             totalRate = XmlConvert.ToDouble(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalSpct":
@@ -1010,7 +1010,7 @@ namespace Calranex.Aci {
                         {
                             totalSpct = XmlConvert.ToUInt16(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalThr":
@@ -1018,7 +1018,7 @@ namespace Calranex.Aci {
                         {
                             totalThr = r.Value;
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalTr":
@@ -1026,7 +1026,7 @@ namespace Calranex.Aci {
                         {
                             totalTr = XmlConvert.ToInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     case "totalTrBase":
@@ -1034,13 +1034,13 @@ namespace Calranex.Aci {
                         {
                             totalTrBase = XmlConvert.ToUInt64(r.Value);
                         }
-                        catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
 
                     default:
 						// Attributes this class does not know are kept in xtraProperty and not
 						// dropped. A name seen twice is passed to Add again each time.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                        break;
                 }
             }

@@ -601,10 +601,6 @@ namespace Calranex.Aci {
                             this.totalTrBase = System.Xml.XmlConvert.ToUInt64(r.Value);
                             break;
                         default:
-                            // Keys are stored with the first letter upper-cased, so "fooBar"
-                            // becomes "FooBar"; a second attribute with the same name would make
-                            // Add throw inside the try and reach the catch, which calls Add again
-                            // with the same key.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -612,7 +608,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // This Add runs outside any handler, so if the key is already present the
                     // exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for, so reading

@@ -457,16 +457,14 @@ namespace Calranex.Aci
                                 this.totalTr = System.Xml.XmlConvert.ToInt64(r.Value);
                                 break;
 				default:
-					// Unknown attributes are kept rather than dropped. If the same attribute name
-					// appears twice among the unknowns, or after a failed parse, a second Add to a
-					// dictionary-like store may throw.
+					// Unknown attributes are kept rather than dropped.
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 					}
                 }
                 catch(Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

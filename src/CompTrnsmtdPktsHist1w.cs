@@ -608,15 +608,13 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
                         break;
                     default:
                         // Unknown attributes are stored with their first letter upper-cased so
-                        // they line up with the property naming used by the meta entries. A
-                        // duplicate name makes Add throw, and that throw is caught by the handler
-                        // below, which tries the same Add again.
+                        // they line up with the property naming used by the meta entries.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break; 
                 }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

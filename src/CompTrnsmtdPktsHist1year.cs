@@ -592,7 +592,7 @@ public class CompTrnsmtdPktsHist1year : ManagedObject
                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

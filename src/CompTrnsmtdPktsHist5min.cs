@@ -1115,7 +1115,7 @@ namespace Calranex.Aci
 			}
 			catch(Exception)
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element such as <x/> has no children and no end tag, so reading on from here

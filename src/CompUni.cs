@@ -228,8 +228,7 @@ public class CompUni : ManagedObject
                         break;
                     default:
                         // Unknown attributes are stored under a name with the first letter
-                        // upper-cased; Dictionary.Add throws on a repeated key, and that throw
-                        // lands in the catch, which adds the same key again.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -238,7 +237,7 @@ public class CompUni : ManagedObject
                 // A value that fails to convert, such as an id that is not a valid unsigned 64-bit
                 // number or a uid above 65535, is kept as an extra property instead of failing the
                 // whole load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (de) {

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the next sibling's

@@ -304,15 +304,14 @@ namespace Calranex.Aci
                     
                         default:
                             // Attributes this class does not know are kept under their name with
-                            // the first letter upper-cased. A duplicate key makes Dictionary.Add
-                            // throw here, outside the try block.
+                            // the first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no closing tag to consume, so reading further

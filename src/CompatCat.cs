@@ -259,15 +259,13 @@ namespace Calranex.Aci
                             break;
                     
                         default:
-                            // A repeated unknown attribute name throws from Dictionary.Add,
-                            // because this call is not wrapped in the try block.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stop here for an empty element. The flag is read before the attribute loop moves the

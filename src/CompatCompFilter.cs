@@ -164,7 +164,7 @@ namespace Calranex.Aci
 			{
 				// If storing an attribute throws, its raw value is kept in xtraProperty instead,
 				// so one bad attribute does not abort the load.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading on would consume the

@@ -231,7 +231,7 @@ namespace Calranex.Aci
 			{
 				// Keeps the raw text of any attribute that failed to parse, so it can be written
 				// back later.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no end tag, so this returns before the child loop.

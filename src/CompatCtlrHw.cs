@@ -214,15 +214,12 @@ protected internal string ChildAction { get { return childAction; } }
 					vendor = r.Value;
 					break;
 				default:
-					// Unknown attributes are kept so they can be written back. If an attribute
-					// name repeats, Add throws out of this method.
+					// Unknown attributes are kept so they can be written back.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 				} catch {
-					// A value that failed to parse is kept as text under the same key. If that key
-					// is already present, this Add also throws.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to consume.

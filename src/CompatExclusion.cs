@@ -107,13 +107,12 @@ public string Version { get { return version; } }
 					version = r.Value;
 					break;
 				default:
-					// Unrecognised attributes go to the extra properties. A repeated name makes
-					// Add throw.
+					// Unrecognised attributes go to the extra properties.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes to read.

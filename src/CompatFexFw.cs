@@ -319,16 +319,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // A name is stored with its first letter upper-cased and is
-                            // lower-cased again when written. A repeated attribute name makes Add
-                            // throw, and since the catch calls Add again, that exception leaves
-                            // this method.
+                            // lower-cased again when written.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

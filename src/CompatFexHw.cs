@@ -319,15 +319,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // A name is stored with its first letter upper-cased and is
-                            // lower-cased again when written. A duplicate attribute name makes Add
-                            // throw, and the catch's own Add then lets that exception escape.
+                            // lower-cased again when written.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no body or end tag, so reading further would consume

@@ -308,12 +308,11 @@ namespace Calranex.Aci
 					version =  r.Value;
 					break;
 					// Unknown attributes are kept under a name with its first letter upper-cased,
-					// so WriteXml can write them back with the first letter lowered. Dictionary
-					// Add throws if the same key appears twice.
+					// so WriteXml can write them back with the first letter lowered.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 				
 			}
 

@@ -294,12 +294,10 @@ namespace Calranex.Aci
 				case "vendor":
 					vendor =  r.Value;
 					break;
-					// A repeated unknown attribute makes Add throw inside the catch, and that
-					// exception escapes.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 				
 			}
 

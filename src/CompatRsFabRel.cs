@@ -228,7 +228,7 @@ public class CompatRsFabRel : ManagedObject  {
 				    break;
 				}    
 			} catch  {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Self-closing element: no child nodes and no end tag to read up to.

@@ -206,7 +206,7 @@ namespace Calranex.Aci
 			catch {
 				// A failure while storing a known attribute falls back to storing it as an extra
 				// property. If that Add throws too, the exception is not caught.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			if (empty) return;
 			while (r.Read()) {

@@ -194,8 +194,8 @@ namespace Calranex.Aci
 			}
 			catch {
 				// A known attribute whose assignment throws is stored as an extra property
-				// instead. A second throw here escapes the method.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// instead.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			if (empty) return;
 			while (r.Read()) {

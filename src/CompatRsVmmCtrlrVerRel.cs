@@ -213,7 +213,7 @@ public class CompatRsVmmCtrlrVerRel : ManagedObject {
                     }
                 }
                 catch {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) { return; }

@@ -147,7 +147,7 @@ public class CompatRtCatRel : ManagedObject {
                     }
                 }
                 catch {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) { return; }

@@ -147,7 +147,7 @@ public class CompatRtCatalog : ManagedObject {
                     }
                 }
                 catch {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) { return; }

@@ -208,9 +208,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure while storing an attribute falls back to the extra-property
-                    // store; a second failure there, such as a duplicate key, is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             if (empty)

@@ -222,9 +222,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Store failures fall back to the extra-property store; a duplicate name there
-                    // would throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             if (empty)

@@ -205,9 +205,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment is retried into the extra-property store, where a repeat
-                    // name is not caught again.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             if (empty)

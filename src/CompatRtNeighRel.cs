@@ -156,40 +156,40 @@ namespace Calranex.Aci
                 {
                     case "childAction":
                         try { childAction = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "dn":
                         try { dn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "lcOwn":
                         try { lcOwn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "modTs":
                         try { modTs = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "rn":
                         // This derives a missing rn from dn only when dn was read first. If rn
                         // comes before dn in the element, an empty rn stays empty.
                         try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "status":
                         try { status = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tCl":
                         try { tCl = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tDn":
                         try { tDn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

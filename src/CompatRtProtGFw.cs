@@ -138,42 +138,42 @@ namespace Calranex.Aci
                 {
                     case "childAction":
                         try { childAction = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "dn":
                         try { dn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "lcOwn":
                         try { lcOwn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "modTs":
                         try { modTs = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "rn":
                         // A missing rn is derived from dn only if dn appeared earlier among the
                         // attributes.
                         try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "status":
                         try { status = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tCl":
                         try { tCl = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tDn":
                         try { tDn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     default:
                         // Unknown attributes are kept under their name with the first letter
                         // raised. A duplicate key adds a second entry.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

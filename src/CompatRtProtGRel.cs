@@ -147,41 +147,41 @@ namespace Calranex.Aci
                 {
                     case "childAction":
                         try { childAction = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "dn":
                         try { dn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "lcOwn":
                         try { lcOwn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "modTs":
                         try { modTs = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "rn":
                         // A missing rn is derived from dn only when dn was read before rn.
                         try { rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "status":
                         try { status = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tCl":
                         try { tCl = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "tDn":
                         try { tDn = r.Value; }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     default:
                         // Unknown attributes go to xtraProperty with the first letter raised.
                         // Repeats add the same key again.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

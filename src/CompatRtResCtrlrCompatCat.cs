@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any exception while storing a known attribute also sends it to xtraProperty,
                     // so a failure never ends the attribute loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

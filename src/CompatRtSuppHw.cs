@@ -201,7 +201,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A failed assignment stores the attribute as an extra property and the loop
                     // goes on to the next one.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

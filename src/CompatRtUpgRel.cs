@@ -197,7 +197,7 @@ namespace Calranex.Aci {
                 } catch {
                     // An exception while storing a value sends the attribute to xtraProperty, and
                     // reading goes on.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

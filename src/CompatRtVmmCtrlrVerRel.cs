@@ -140,14 +140,12 @@ namespace Calranex.Aci {
                        this.tDn = r.Value;
                         break;
                default:
-                        // Unknown attributes are kept under an upper-cased first letter; a
-                        // repeated name throws, is caught, and then throws again in the catch.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
             }
                         }
                         catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
          }
       

@@ -242,7 +242,7 @@ namespace Calranex.Aci
 					default:
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
-				}}catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				}}catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// An empty element has no children and no end tag, so reading on would consume the
 			// parent's content.

@@ -242,7 +242,7 @@ namespace Calranex.Aci
 					default:
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
-				}}catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				}}catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// An empty element has no end tag to read up to.
 			if(isEmpty) return;

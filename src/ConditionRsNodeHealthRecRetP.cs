@@ -348,7 +348,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any failure while storing an attribute files it under the extra properties
                     // with its raw text.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for.

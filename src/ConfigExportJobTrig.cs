@@ -351,7 +351,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception e)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the next sibling's nodes.

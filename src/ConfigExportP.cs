@@ -343,17 +343,14 @@ namespace Calranex.Aci
 							this.userName = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept so they survive a round trip; Add throws
-							// on a duplicate key.
+							// Unknown attributes are kept so they survive a round trip.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					// Any failed conversion keeps the raw text instead of stopping the load; a
-					// duplicate key here is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

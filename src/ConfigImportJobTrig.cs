@@ -701,7 +701,7 @@ namespace Calranex.Aci
                         }
                         catch (System.Exception)
                         {
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                     }
                     if (isEmptyElement) return;

@@ -493,7 +493,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element written as <configImportP .../> has no content or end tag, so reading

@@ -334,14 +334,12 @@ namespace Calranex.Aci
                         case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                         case "status": this.status = r.Value; break;
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
-                        // Names here are stored with an uppercase first letter; a name seen twice
-                        // makes Add throw, which the catch then meets again unguarded.
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmpty) return;

@@ -395,10 +395,8 @@ namespace Calranex.Aci
             {
                 // Any exception while handling an attribute, such as a uid outside 0..65535 or not
                 // a number, keeps the raw value in xtraProperty under its capitalised name instead
-                // of failing the whole load. If the key is already there, Dictionary-style Add
-                // would throw again from inside the catch, so a duplicate extra attribute ends the
-                // load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // of failing the whole load.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
 
@@ -952,9 +950,8 @@ namespace Calranex.Aci
             catch
             {
                 // A conversion failure, for example an out-of-range uid, keeps the raw value as an
-                // extra property. A second extra attribute with the same key makes Add throw from
-                // inside this handler.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // extra property.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
 

@@ -417,18 +417,13 @@ namespace Calranex.Aci
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept rather than dropped, so WriteXml can write
-                        // them back; a repeated name makes Add throw, and the catch then tries to
-                        // add the same key again.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                 }
                 catch (Exception ex)
                 {
-                    // Any failure in the switch stores the attribute under its capitalized name; a
-                    // second Add with an existing key throws out of this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <x/> has no end tag, so reading on would consume nodes that

@@ -223,15 +223,13 @@ namespace Calranex.Aci
                         tDn = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept with a capitalized name; a duplicate name
-                        // makes Add throw, and the catch then repeats the same Add.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                 }
                 catch (Exception ex)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag of its own, so the method

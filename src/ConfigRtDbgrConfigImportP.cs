@@ -243,7 +243,7 @@ namespace Calranex.Aci
                 {
                     // If handling an attribute throws, its raw value is kept in xtraProperty
                     // instead of stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -296,9 +296,7 @@ public class ConfigSubJob : ManagedObject
             }
             catch
             {
-                // Adding a key that is already present throws here, and nothing catches it inside
-                // the loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (fromRest)

@@ -298,7 +298,7 @@ namespace Calranex.Aci {
 				 catch {
 				       // Any failure while assigning keeps the raw value instead of aborting the
 				       // whole load.
-				       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				       continue;
 				 }}
 			if (removeNode)
@@ -679,7 +679,7 @@ namespace Calranex.Aci {
 				  }
 				 }
 				 catch {
-				       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				       continue;
 				 }}
 			if (removeNode)

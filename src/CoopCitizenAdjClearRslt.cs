@@ -317,7 +317,7 @@ namespace Calranex.Aci {
 					// A throw from any case above is absorbed here. The attribute is then stored
 					// in xtraProperty the same way as an unknown name, and loading goes on with
 					// the next attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes and no end tag to consume. The reader is

@@ -218,7 +218,7 @@ namespace Calranex.Aci
         {
           // An attribute that fails to load falls back to the extra-property bag instead of
           // aborting the whole load.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // Empty element: no children and no end tag to consume.

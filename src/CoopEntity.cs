@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                      // Any failure while storing a known attribute falls back to keeping the raw
                      // value in xtraProperty under its capitalised name.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Attributes are read before this check, so a self-closing element still gets its

@@ -234,7 +234,7 @@ public class CoopMcGrpv6Rec : ManagedObject {
 				{
 					// If storing a value throws, the raw value is kept in xtraProperty under the
 					// capitalised attribute name rather than being lost.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children, and calling Read here would move past this

@@ -321,9 +321,7 @@ namespace Calranex.Aci
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they are written back unchanged. Add
-                            // throws if two attributes map to the same key after the first letter
-                            // is raised.
+                            // Unknown attributes are kept so they are written back unchanged.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -331,9 +329,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any value that fails to parse, such as a uid outside 0..65535 or not
-                    // numeric, is kept as an extra property rather than aborting the load. A
-                    // duplicate key here makes Add throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // numeric, is kept as an extra property rather than aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -225,9 +225,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed parse keeps the raw value as an extra property. A duplicate key
-                    // makes Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed parse keeps the raw value as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

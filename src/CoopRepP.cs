@@ -136,7 +136,7 @@ namespace Calranex.Aci {
                     // Attributes this class does not know are kept under a name whose first letter
                     // is upper-cased, so values from the controller are not lost.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
-                }} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                }} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the siblings that follow.

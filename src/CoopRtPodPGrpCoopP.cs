@@ -162,10 +162,7 @@ namespace Calranex.Aci {
                     break;
                 }
                 } catch {
-                    // If a known attribute throws while being read, its raw value is stored as an
-                    // extra property; a second Add with the same key would throw out of this
-                    // handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

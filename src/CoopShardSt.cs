@@ -171,7 +171,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Holds values that failed to parse, such as a bad interval number, under
                     // their capitalized name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

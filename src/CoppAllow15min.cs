@@ -510,7 +510,7 @@ catch
     // text in a numeric field, is kept as an extra property instead of aborting the load. The
     // typed field then keeps whatever value it held before. If the same name is added to
     // xtraProperty twice, the outcome depends on that collection's Add.
-    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
             }
             // A self-closing element has no children and no end tag, so reading further here would

@@ -771,7 +771,7 @@ namespace Calranex.Aci
                             // A value that fails to convert, such as text in a numeric attribute
                             // or a number too large for the field type, also goes to the extra
                             // properties. The typed field keeps its previous value.
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         // A self-closing element has no children and no end tag, so reading
                         // further would consume the siblings of this element.

@@ -870,9 +870,7 @@ namespace Calranex.Aci
                         default:
                             // Attributes this class has no field for are kept as text, keyed by
                             // the name with its first letter made upper case, so newer controller
-                            // attributes survive a load. A duplicate key makes Add throw, because
-                            // this path sits inside the try and the catch calls Add again with the
-                            // same key.
+                            // attributes survive a load.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -882,9 +880,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, for example "abc" for a ulong or "70000" for
                     // a ushort, is kept as text under the capitalised name instead of aborting the
                     // load. The typed field then keeps whatever value it had before.
-                    // Dictionary.Add throws if that name is already present, and this throw is not
-                    // caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume

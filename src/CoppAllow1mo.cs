@@ -336,7 +336,7 @@ public class CoppAllow1mo : ManagedObject {
                     // 70000 for a UInt16 field, it is stored as an extra property under its
                     // first-letter-upper name. The typed field keeps whatever value it had before,
                     // and loading carries on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

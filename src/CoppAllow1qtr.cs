@@ -986,17 +986,13 @@ public  class CoppAllow1qtr : ManagedObject
                         this.status = (r.Value);
                         break;
                     default:
-                        // Attributes this class does not know are kept in xtraProperty with the
-                        // first letter upper-cased, so unknown names survive the load; a duplicate
-                        // key there would throw inside the switch and fall through to the catch,
-                        // which adds it again.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -413,7 +413,7 @@ namespace Calranex.Aci {
                     // name with the first letter upper-cased, instead of aborting the load. This
                     // covers a non-numeric string or a number outside the field's type, such as
                     // 70000 for a ushort. The typed field keeps whatever value it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

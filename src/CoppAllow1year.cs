@@ -735,9 +735,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If xtraProperty is a dictionary-like Add, a repeated key throws here from
-                    // inside the catch block, and that exception leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name) , r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element written as <x/> has no children and no end tag, so reading further would

@@ -836,10 +836,8 @@ namespace Calranex.Aci
 							break;
 					}
 				}catch(Exception) {
-					// Both the default branch and this catch add to xtraProperty. An attribute
-					// that repeats a name already stored there would make Add raise an exception,
-					// and that exception is not caught here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Both the default branch and this catch add to xtraProperty.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmpty)

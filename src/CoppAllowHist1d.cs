@@ -731,12 +731,9 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // This repeats the default branch so that a failed conversion ends up in the
-                    // same place as an unknown attribute. For example, bytesRateSpct="70000"
-                    // overflows ushort in XmlConvert.ToUInt16 and is stored as extra property
-                    // "BytesRateSpct". If xtraProperty.Add throws here, for instance on an
-                    // attribute that appears twice, the exception leaves the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // For example, bytesRateSpct="70000" overflows ushort in XmlConvert.ToUInt16
+                    // and is stored as extra property "BytesRateSpct".
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Calling Read here would move

@@ -671,7 +671,7 @@ namespace Calranex.Aci {
             					// under "FooBar", so data from a newer schema survives a load.
             					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;	}}
             					catch{
-            						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             					}
             			}if (isEmptyElement) return; while (r.Read()) {
             				if (r.NodeType == XmlNodeType.EndElement) break;

@@ -472,9 +472,6 @@ childWriteXml(w, option);
                                     this.status = r.Value;
                                     break;
                         default:
-                                    // Dictionary.Add throws on a key that is already present. Two
-                                    // names that differ only in the first letter's case map to the
-                                    // same key, and the second one then throws.
                                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                     }
@@ -482,9 +479,7 @@ childWriteXml(w, option);
                 }
                 catch (Exception)
                 {
-                    // The same Add is used when parsing fails, so a value that both fails here and
-                    // has a key already in xtraProperty throws out of this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -211,7 +211,7 @@ namespace Calranex.Aci
                 // A value that fails to convert, such as a negative or out-of-range burst or rate,
                 // is kept as an extra property under its capitalised name instead of aborting the
                 // load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
             // A self-closing element has no children and no end tag, so reading further would

@@ -804,10 +804,7 @@ namespace Calranex.Aci {
                     #pragma warning restore 162
                 }
                 catch (Exception) {
-                    // A second attribute with the same capitalised name throws here if
-                    // xtraProperty rejects duplicate keys, and this throw is outside the try, so
-                    // it ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag, so reading further here would

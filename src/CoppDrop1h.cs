@@ -1146,9 +1146,8 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose value fails to parse is kept as a string in xtraProperty
                     // under its name with the first letter upper-cased, so the field keeps its
-                    // earlier value instead of the load failing. If that name is already a key,
-                    // Add will throw out of this catch and stop the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // earlier value instead of the load failing.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

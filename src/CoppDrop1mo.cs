@@ -636,9 +636,7 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Attribute names this class does not know are stored instead of
-                            // rejected, keyed by FirstCharUpper of the name. Dictionary.Add throws
-                            // on a duplicate key, so a repeated unknown name reaches the catch
-                            // below.
+                            // rejected, keyed by FirstCharUpper of the name.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -646,9 +644,8 @@ namespace Calranex.Aci {
                     // Any value that XmlConvert cannot parse (FormatException) or that does not
                     // fit the field type (OverflowException) lands here. The raw text is then kept
                     // in xtraProperty under the capitalised attribute name, and the typed field
-                    // keeps its previous value. If that name is already in xtraProperty, Add
-                    // throws again from inside the catch, and the exception leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on from here would consume the

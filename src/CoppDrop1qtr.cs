@@ -2118,7 +2118,7 @@ namespace Calranex.Aci
                 {
                     // Bad values are stored under the same key form as unknown attributes. So
                     // callers see a failed field and an unknown field in the same way.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

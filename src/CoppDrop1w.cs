@@ -1204,7 +1204,7 @@ public class CoppDrop1w : ManagedObject
             }
             catch (Exception) 
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Entering the child loop here

@@ -1124,7 +1124,7 @@ namespace Calranex.Aci {
                     // large for the field's type (for instance over 65535 for the ushort Spct and
                     // cnt fields). The raw text is stored under the same key style as unknown
                     // attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading further here would consume the

@@ -741,91 +741,91 @@ public class CoppDrop5min : ManagedObject {
                     try {
 						this.bytesAvg = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesAvg", r.Value);
+                        xtraProperty["BytesAvg"] = r.Value;
                     }
 					break;
 				case "bytesBase":
                     try {
 						this.bytesBase = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesBase", r.Value);
+                        xtraProperty["BytesBase"] = r.Value;
                     }
 					break;
 				case "bytesCum":
                     try {
 						this.bytesCum = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesCum", r.Value);
+                        xtraProperty["BytesCum"] = r.Value;
                     }
 					break;
 				case "bytesLast":
                     try {
 						this.bytesLast = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesLast", r.Value);
+                        xtraProperty["BytesLast"] = r.Value;
                     }
 					break;
 				case "bytesMax":
                     try {
 						this.bytesMax = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesMax", r.Value);
+                        xtraProperty["BytesMax"] = r.Value;
                     }
 					break;
 				case "bytesMin":
                     try {
 						this.bytesMin = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesMin", r.Value);
+                        xtraProperty["BytesMin"] = r.Value;
                     }
 					break;
 				case "bytesPer":
                     try {
 						this.bytesPer = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesPer", r.Value);
+                        xtraProperty["BytesPer"] = r.Value;
                     }
 					break;
 				case "bytesRate":
                     try {
 						this.bytesRate = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRate", r.Value);
+                        xtraProperty["BytesRate"] = r.Value;
                     }
 					break;
 				case "bytesRateAvg":
                     try {
 						this.bytesRateAvg = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateAvg", r.Value);
+                        xtraProperty["BytesRateAvg"] = r.Value;
                     }
 					break;
 				case "bytesRateLast":
                     try {
 						this.bytesRateLast = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateLast", r.Value);
+                        xtraProperty["BytesRateLast"] = r.Value;
                     }
 					break;
 				case "bytesRateMax":
                     try {
 						this.bytesRateMax = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateMax", r.Value);
+                        xtraProperty["BytesRateMax"] = r.Value;
                     }
 					break;
 				case "bytesRateMin":
                     try {
 						this.bytesRateMin = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateMin", r.Value);
+                        xtraProperty["BytesRateMin"] = r.Value;
                     }
 					break;
 				case "bytesRateSpct":
                     try {
 						this.bytesRateSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateSpct", r.Value);
+                        xtraProperty["BytesRateSpct"] = r.Value;
                     }
 					break;
 				case "bytesRateThr":
@@ -834,252 +834,252 @@ public class CoppDrop5min : ManagedObject {
                     try {
 						this.bytesRateThr = r.Value;
                     } catch {
-                        xtraProperty.Add("BytesRateThr", r.Value);
+                        xtraProperty["BytesRateThr"] = r.Value;
                     }
 					break;
 				case "bytesRateTr":
                     try {
 						this.bytesRateTr = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateTr", r.Value);
+                        xtraProperty["BytesRateTr"] = r.Value;
                     }
 					break;
 				case "bytesRateTrBase":
                     try {
 						this.bytesRateTrBase = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateTrBase", r.Value);
+                        xtraProperty["BytesRateTrBase"] = r.Value;
                     }
 					break;
 				case "bytesRateTtl":
                     try {
 						this.bytesRateTtl = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesRateTtl", r.Value);
+                        xtraProperty["BytesRateTtl"] = r.Value;
                     }
 					break;
 				case "bytesSpct":
                     try {
 						this.bytesSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesSpct", r.Value);
+                        xtraProperty["BytesSpct"] = r.Value;
                     }
 					break;
 				case "bytesThr":
                     try {
 						this.bytesThr = r.Value;
                     } catch {
-                        xtraProperty.Add("BytesThr", r.Value);
+                        xtraProperty["BytesThr"] = r.Value;
                     }
 					break;
 				case "bytesTr":
                     try {
 						this.bytesTr = System.Xml.XmlConvert.ToInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesTr", r.Value);
+                        xtraProperty["BytesTr"] = r.Value;
                     }
 					break;
 				case "bytesTrBase":
                     try {
 						this.bytesTrBase = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("BytesTrBase", r.Value);
+                        xtraProperty["BytesTrBase"] = r.Value;
                     }
 					break;
 				case "childAction":
                     try {
 						this.childAction = r.Value;
                     } catch {
-                        xtraProperty.Add("ChildAction", r.Value);
+                        xtraProperty["ChildAction"] = r.Value;
                     }
 					break;
 				case "cnt":
                     try {
 						this.cnt = System.Xml.XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add("Cnt", r.Value);
+                        xtraProperty["Cnt"] = r.Value;
                     }
 					break;
 				case "dn":
                     try {
 						this.dn = r.Value;
                     } catch {
-                        xtraProperty.Add("Dn", r.Value);
+                        xtraProperty["Dn"] = r.Value;
                     }
 					break;
 				case "lastCollOffset":
                     try {
 						this.lastCollOffset = System.Xml.XmlConvert.ToUInt32(r.Value);
                     } catch {
-                        xtraProperty.Add("LastCollOffset", r.Value);
+                        xtraProperty["LastCollOffset"] = r.Value;
                     }
 					break;
 				case "modTs":
                     try {
 						this.modTs = r.Value;
                     } catch {
-                        xtraProperty.Add("ModTs", r.Value);
+                        xtraProperty["ModTs"] = r.Value;
                     }
 					break;
 				case "pktsAvg":
                     try {
 						this.pktsAvg = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsAvg", r.Value);
+                        xtraProperty["PktsAvg"] = r.Value;
                     }
 					break;
 				case "pktsBase":
                     try {
 						this.pktsBase = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsBase", r.Value);
+                        xtraProperty["PktsBase"] = r.Value;
                     }
 					break;
 				case "pktsCum":
                     try {
 						this.pktsCum = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsCum", r.Value);
+                        xtraProperty["PktsCum"] = r.Value;
                     }
 					break;
 				case "pktsLast":
                     try {
 						this.pktsLast = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsLast", r.Value);
+                        xtraProperty["PktsLast"] = r.Value;
                     }
 					break;
 				case "pktsMax":
                     try {
 						this.pktsMax = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsMax", r.Value);
+                        xtraProperty["PktsMax"] = r.Value;
                     }
 					break;
 				case "pktsMin":
                     try {
 						this.pktsMin = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsMin", r.Value);
+                        xtraProperty["PktsMin"] = r.Value;
                     }
 					break;
 				case "pktsPer":
                     try {
 						this.pktsPer = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsPer", r.Value);
+                        xtraProperty["PktsPer"] = r.Value;
                     }
 					break;
 				case "pktsRate":
                     try {
 						this.pktsRate = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRate", r.Value);
+                        xtraProperty["PktsRate"] = r.Value;
                     }
 					break;
 				case "pktsRateAvg":
                     try {
 						this.pktsRateAvg = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateAvg", r.Value);
+                        xtraProperty["PktsRateAvg"] = r.Value;
                     }
 					break;
 				case "pktsRateLast":
                     try {
 						this.pktsRateLast = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateLast", r.Value);
+                        xtraProperty["PktsRateLast"] = r.Value;
                     }
 					break;
 				case "pktsRateMax":
                     try {
 						this.pktsRateMax = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateMax", r.Value);
+                        xtraProperty["PktsRateMax"] = r.Value;
                     }
 					break;
 				case "pktsRateMin":
                     try {
 						this.pktsRateMin = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateMin", r.Value);
+                        xtraProperty["PktsRateMin"] = r.Value;
                     }
 					break;
 				case "pktsRateSpct":
                     try {
 						this.pktsRateSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateSpct", r.Value);
+                        xtraProperty["PktsRateSpct"] = r.Value;
                     }
 					break;
 				case "pktsRateThr":
                     try {
 						this.pktsRateThr = r.Value;
                     } catch {
-                        xtraProperty.Add("PktsRateThr", r.Value);
+                        xtraProperty["PktsRateThr"] = r.Value;
                     }
 					break;
 				case "pktsRateTr":
                     try {
 						this.pktsRateTr = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateTr", r.Value);
+                        xtraProperty["PktsRateTr"] = r.Value;
                     }
 					break;
 				case "pktsRateTrBase":
                     try {
 						this.pktsRateTrBase = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateTrBase", r.Value);
+                        xtraProperty["PktsRateTrBase"] = r.Value;
                     }
 					break;
 				case "pktsRateTtl":
                     try {
 						this.pktsRateTtl = System.Xml.XmlConvert.ToDouble(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsRateTtl", r.Value);
+                        xtraProperty["PktsRateTtl"] = r.Value;
                     }
 					break;
 				case "pktsSpct":
                     try {
 						this.pktsSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsSpct", r.Value);
+                        xtraProperty["PktsSpct"] = r.Value;
                     }
 					break;
 				case "pktsThr":
                     try {
 						this.pktsThr = r.Value;
                     } catch {
-                        xtraProperty.Add("PktsThr", r.Value);
+                        xtraProperty["PktsThr"] = r.Value;
                     }
 					break;
 				case "pktsTr":
                     try {
 						this.pktsTr = System.Xml.XmlConvert.ToInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsTr", r.Value);
+                        xtraProperty["PktsTr"] = r.Value;
                     }
 					break;
 				case "pktsTrBase":
                     try {
 						this.pktsTrBase = System.Xml.XmlConvert.ToUInt64(r.Value);
                     } catch {
-                        xtraProperty.Add("PktsTrBase", r.Value);
+                        xtraProperty["PktsTrBase"] = r.Value;
                     }
 					break;
 				case "repIntvEnd":
                     try {
 						this.repIntvEnd = r.Value;
                     } catch {
-                        xtraProperty.Add("RepIntvEnd", r.Value);
+                        xtraProperty["RepIntvEnd"] = r.Value;
                     }
 					break;
 				case "repIntvStart":
                     try {
 						this.repIntvStart = r.Value;
                     } catch {
-                        xtraProperty.Add("RepIntvStart", r.Value);
+                        xtraProperty["RepIntvStart"] = r.Value;
                     }
 					break;
 				case "rn":
@@ -1091,21 +1091,20 @@ public class CoppDrop5min : ManagedObject {
 						// is.
 						this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value;
                     } catch {
-                        xtraProperty.Add("Rn", r.Value);
+                        xtraProperty["Rn"] = r.Value;
                     }
 					break;
 				case "status":
                     try {
 						this.status = r.Value;
                     } catch {
-                        xtraProperty.Add("Status", r.Value);
+                        xtraProperty["Status"] = r.Value;
                     }
 					break;
                 // Attributes this class does not know are kept in xtraProperty under a name whose
                 // first letter is upper-cased. Unknown attributes therefore do not stop the load.
-                // A repeated name may fail if xtraProperty rejects duplicate keys.
                 default:
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
 			}            
 		}

@@ -488,7 +488,7 @@ namespace Calranex.Aci
                     }
                 } catch
                 {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no content and no end tag. Calling Read here

@@ -436,7 +436,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesCum":
@@ -446,7 +446,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesMax":
@@ -456,7 +456,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesMin":
@@ -466,7 +466,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesPer":
@@ -476,7 +476,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRate":
@@ -489,7 +489,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRateAvg":
@@ -499,7 +499,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRateMax":
@@ -509,7 +509,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRateMin":
@@ -519,7 +519,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRateSpct":
@@ -532,7 +532,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesRateThr":
@@ -547,7 +547,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesSpct":
@@ -557,7 +557,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "bytesThr":
@@ -572,7 +572,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "childAction":
@@ -585,7 +585,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "dn":
@@ -601,7 +601,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "lastCollOffset":
@@ -611,7 +611,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "modTs":
@@ -624,7 +624,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsCum":
@@ -634,7 +634,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsMax":
@@ -644,7 +644,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsMin":
@@ -654,7 +654,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsPer":
@@ -664,7 +664,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRate":
@@ -674,7 +674,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRateAvg":
@@ -684,7 +684,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRateMax":
@@ -694,7 +694,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRateMin":
@@ -704,7 +704,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRateSpct":
@@ -714,7 +714,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsRateThr":
@@ -727,7 +727,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsSpct":
@@ -737,7 +737,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "pktsThr":
@@ -750,7 +750,7 @@ namespace Calranex.Aci
                         }
                         catch
                         {
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "repIntvEnd":
@@ -772,7 +772,7 @@ namespace Calranex.Aci
                     // Any attribute this class does not model is kept as text rather than dropped,
                     // so newer controller replies still load.
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

@@ -769,7 +769,7 @@ namespace Calranex.Aci
 					// A value that fails to convert is kept as a raw string in xtraProperty, and
 					// the typed field keeps its previous value. For example, cnt="70000" overflows
 					// ushort, so it lands there instead of in cnt.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content and no end tag. Reading on would consume the

@@ -786,7 +786,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // The field keeps its previous value, and the text that failed to parse is
                     // stored under the attribute name with its first letter upper-cased.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -647,7 +647,7 @@ namespace Calranex.Aci
                     // type, is kept as a raw string under the capitalised attribute name instead
                     // of aborting the load. The typed field then keeps whatever value it held
                     // before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Attribute parsing must finish before this check: a self-closing element has no child

@@ -498,7 +498,7 @@ namespace Calranex.Aci
 					// field or a number above 65535 for a ushort field, is kept in xtraProperty
 					// under its capitalised name rather than aborting the load. The typed field
 					// keeps its earlier value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element such as <coppDropHist1year .../> has no end tag and no children, so

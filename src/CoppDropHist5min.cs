@@ -756,7 +756,7 @@ namespace Calranex.Aci
                         // bytesSpct="70000" overflows ToUInt16, so bytesSpct keeps its previous
                         // value and "BytesSpct" -> "70000" is stored. If an attribute name repeats
                         // in xtraProperty, Add's behaviour for duplicate keys decides the outcome.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children and no end tag. Entering the Read loop

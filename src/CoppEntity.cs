@@ -353,7 +353,7 @@ namespace Calranex.Aci
                 
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

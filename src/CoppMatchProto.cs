@@ -289,8 +289,7 @@ namespace Calranex.Aci
                 
                 catch
                 {
-                    // A duplicate key in the extras throws again from here and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element is finished once its attributes are read.

@@ -377,9 +377,7 @@ namespace Calranex.Aci
                 
                 catch
                 {
-                    // Keeps values that fail to parse; if the key is already in the extras, Add
-                    // throws and the load stops.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read.

@@ -179,14 +179,11 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; a repeated name makes Add throw, and that throw escapes
-                            // the catch block.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip) {

@@ -140,13 +140,11 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unrecognised attributes go into xtraProperty; a duplicate key throws
-                            // out of the catch too.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip) {

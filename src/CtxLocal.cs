@@ -179,13 +179,11 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Keys are upper-cased on the first letter; a repeated attribute name
-                            // throws from Add and is not caught.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip) {

@@ -121,13 +121,11 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown names are kept with an upper-cased first letter; duplicates
-                            // throw out of the catch.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip) {

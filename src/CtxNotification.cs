@@ -150,12 +150,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attribute names are kept with their first letter
-                            // upper-cased; Add throws if the same key is added twice.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                  } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  } 
             }
             if (fromChild)

@@ -93,13 +93,11 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown names are stored with an upper-cased first letter; a second
-                            // attribute mapping to the same key throws from Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                  } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  } 
             }
             if (fromChild)

@@ -236,7 +236,7 @@ public class DatetimeConfIssues : ManagedObject {
                     break;
                 }
             } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

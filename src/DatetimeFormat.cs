@@ -480,7 +480,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("DatetimeFormat", "datetim
             {
                 // Any value a case fails to parse lands here instead of ending the load, so one
                 // bad attribute does not stop the rest of the attributes from being read.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

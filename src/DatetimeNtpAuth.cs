@@ -200,15 +200,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes this class does not know are kept as extra properties
-                            // under their name with the first letter upper-cased. A duplicate key
-                            // makes the Add call throw out of this method.
+                            // under their name with the first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } //End of switch
                 } catch (Exception) {
                     // If storing a value throws, the raw attribute is kept as an extra property
-                    // instead. This Add can itself throw when the key already exists.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } //End of while
 

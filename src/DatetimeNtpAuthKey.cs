@@ -269,9 +269,7 @@ namespace Calranex.Aci
                             break;
                     } //End of switch
                 } catch (Exception) {
-                    // The fallback Add throws if the name is already stored, and that exception
-                    // ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } //End of while
 

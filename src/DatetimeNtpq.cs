@@ -443,7 +443,7 @@ w.WriteAttributeString("when", this.when);
                 {
                     // If the assignment throws, the raw text is kept in xtraProperty instead of
                     // being lost.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <datetimeNtpq .../> has no children and no end tag, so

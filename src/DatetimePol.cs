@@ -407,7 +407,7 @@ w.WriteAttributeString("uid", System.Xml.XmlConvert.ToString(this.uid));
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

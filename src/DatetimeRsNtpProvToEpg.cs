@@ -367,15 +367,14 @@ public class DatetimeRsNtpProvToEpg : ManagedObject {
 				uid = XmlConvert.ToUInt16(r.Value);
 				break;
 			default:
-				// Unknown attributes are kept under an upper-cased first letter; Dictionary.Add
-				// throws on a duplicate key, and inside the catch that throw is not handled.
+				// Unknown attributes are kept under an upper-cased first letter.
 				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 				break;
 			}
 		} catch {
 			// Any failure while parsing a known attribute is turned into an extra property, so a
 			// bad value is kept as text instead of stopping the load.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 		

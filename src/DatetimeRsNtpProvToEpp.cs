@@ -329,15 +329,13 @@ public class DatetimeRsNtpProvToEpp : ManagedObject {
 				tType =  (r.Value);
 				break;
 			default:
-				// Unknown attributes, a uid among them since this class has no uid field, are kept
-				// under an upper-cased first letter; a duplicate key makes Add throw.
 				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 				break;
 			}
 		} catch {
 			// Any failure while parsing a known attribute is turned into an extra property, so a
 			// bad value is kept as text instead of stopping the load.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 		

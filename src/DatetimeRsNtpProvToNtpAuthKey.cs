@@ -261,14 +261,12 @@ case "uid":
 uid = System.Xml.XmlConvert.ToUInt16(r.Value);
 break;
 default:
-  // Unknown attributes are kept under a name with an upper-case first letter; a repeated name
-  // makes Add throw, which the catch then repeats.
   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
   break;
 }
 } catch
 {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // An empty element has no children and no end tag, so reading on would consume the parent's

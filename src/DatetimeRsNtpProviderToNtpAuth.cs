@@ -202,7 +202,7 @@ default:
 }
 } catch
 {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // Without this check the loop below would read past an empty element into the parent's nodes.

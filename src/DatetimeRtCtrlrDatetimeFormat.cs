@@ -171,16 +171,13 @@ namespace Calranex.Aci
 			break;
 		  }
           default:
-            // Unknown attributes are stored under the name with its first letter upper-cased. A
-            // name that occurs twice makes Add throw, and that throw is not caught here.
+            // Unknown attributes are stored under the name with its first letter upper-cased.
             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
           }
         }
         catch {
-          // When a known attribute fails, its value moves to xtraProperty rather than being
-          // dropped; the Add here can still throw on a duplicate key.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (empty)

@@ -177,16 +177,12 @@ namespace Calranex.Aci
 			break;
 		  }
           default:
-            // Unknown attributes are kept with the first letter upper-cased; a duplicate name
-            // makes Add throw, and nothing here catches it.
             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
           }
         }
         catch {
-          // A known attribute that throws while being assigned is kept in xtraProperty; this Add
-          // can throw again on a duplicate key.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (empty)

@@ -168,16 +168,12 @@ namespace Calranex.Aci
 			break;
 		  }
           default:
-            // Unrecognized attributes go into xtraProperty under the name with its first letter
-            // upper-cased; a repeated name makes Add throw without being caught.
             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
           }
         }
         catch {
-          // When a known attribute throws during assignment, its value is put in xtraProperty;
-          // this Add can also throw on a duplicate key.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (empty)

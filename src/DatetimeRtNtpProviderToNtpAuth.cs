@@ -149,7 +149,7 @@ namespace Calranex.Aci
 							tDn = r.Value;
 							break;
 						default:
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 							break;
 					}
 
@@ -159,7 +159,7 @@ namespace Calranex.Aci
 					#if DEBUG
 					Console.WriteLine(e.ToString());
 					#endif
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty)

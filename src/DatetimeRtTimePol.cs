@@ -154,7 +154,7 @@ namespace Calranex.Aci
 							tDn = r.Value;
 							break;
 						default:
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 							break;
 					}
 
@@ -164,7 +164,7 @@ namespace Calranex.Aci
 					#if DEBUG
 					Console.WriteLine(e.ToString());
 					#endif
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty)

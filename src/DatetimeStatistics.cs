@@ -392,9 +392,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// A value that fails to parse is kept under the same key as an unknown
-					// attribute, so it is not lost.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would run

@@ -197,7 +197,7 @@ namespace Calranex.Aci
 				catch {
 					// A failed assignment keeps the raw text as an extra property under its
 					// uppercase name.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	
 				}
 			}
 			// A self-closing element has no children or end tag to consume.

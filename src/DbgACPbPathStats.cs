@@ -407,7 +407,7 @@ namespace Calranex.Aci
                         // A value that fails to parse (for example "abc" or "-1" for a ulong) is
                         // stored raw in xtraProperty instead of aborting the load. The typed field
                         // keeps whatever value it had before.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
 

@@ -501,7 +501,7 @@ namespace Calranex.Aci
                     // XmlConvert.ToUInt32 throws for values like "-1", "abc" or "4294967296", and
                     // the raw text lands in xtraProperty under the capitalised attribute name. The
                     // field keeps its previous value, which is 0 on a new object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -441,7 +441,7 @@ protected internal string ChildAction {
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 		}		if (isEmpty) return;
 			while (r.Read())
 			{

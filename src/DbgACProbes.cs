@@ -186,7 +186,7 @@ const uint FLD_MASK0 = (0xfu << 0);
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 		}		if (isEmpty) return;
 			while (r.Read())
 			{

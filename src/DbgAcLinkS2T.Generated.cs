@@ -633,7 +633,7 @@ public class DbgAcLinkS2T : ManagedObject
         // attribute name with its first character upper-cased, so a name the controller adds later
         // still round-trips as data.
         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
-      }}catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+      }}catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
     }
 
     // An empty element has no children and no end tag, so reading on would consume the parent's

@@ -554,7 +554,7 @@ namespace Calranex.Aci {
                     // xtraProperty under the capitalised name instead of aborting the load. The
                     // field keeps whatever it held before. Adding the same name twice to
                     // xtraProperty is left to that collection's own rules.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -480,16 +480,13 @@ public class DbgAcLinkS2TTx : ManagedObject  {
                     this.status = r.Value;
                     break;
                 default :
-                    // Unknown attributes are stored under their name with the first letter
-                    // upper-cased; a second attribute with the same resulting name would make the
-                    // dictionary add fail.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             }
             catch (Exception) {
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

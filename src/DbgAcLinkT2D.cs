@@ -442,7 +442,7 @@ namespace Calranex.Aci
           // capitalised name, and its typed field keeps its previous value. For example,
           // dropPkt="-1" or a value beyond UInt64 makes XmlConvert throw, and the raw text is
           // saved there instead.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no child nodes and no end tag, so reading on would consume the

@@ -504,7 +504,7 @@ public partial class DbgAcLinkT2DRx : ManagedObject {
 				// A value that XmlConvert cannot parse is kept as an extra property instead of
 				// stopping the load. This covers a non-numeric counter and a value above the range
 				// of UInt64, or of UInt32 for seqNo. The field keeps whatever it held before.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading on from here would

@@ -553,8 +553,7 @@ namespace Calranex.Aci
                            
                                 // Attribute names with no case here are kept under a key whose
                                 // first letter is capitalized, for example "fooBar" becomes
-                                // "FooBar". A duplicate key can make Add throw, and the catch
-                                // below then tries the same Add again.
+                                // "FooBar".
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                           
                            
                             break;
@@ -566,7 +565,7 @@ namespace Calranex.Aci
                    // The catch has no filter. Parse failures, and any exception from the default
                    // branch, both end up here. If this Add throws as well, the exception leaves
                    // LoadFromXml.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                                   
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                                   
                 }             
             }
 

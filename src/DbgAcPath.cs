@@ -632,7 +632,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert is stored as raw text under the capitalised
                     // attribute name, just like an unknown attribute, so the typed field keeps
                     // whatever it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -432,9 +432,8 @@ namespace Calranex.Aci {
 					// Any value that fails conversion, such as a non-numeric or negative counter,
 					// or a number above the ulong range for the counters or the uint range for
 					// seqNo, lands in xtraProperty instead of aborting the load, and the field
-					// keeps its previous value. A repeated attribute name will make Dictionary.Add
-					// throw here, outside the try.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// keeps its previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) {

@@ -550,7 +550,7 @@ public class DbgAcTrail : ManagedObject {
 		    // figure above the uint or ulong range, does not abort loading. Its raw text goes into
 		    // xtraProperty under the capitalised attribute name, and the field keeps its earlier
 		    // value.
-		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	    }
 

@@ -429,7 +429,7 @@ public class DbgAcTrailRx : ManagedObject {
 				// Any value that fails to convert, such as a counter that is not a valid unsigned
 				// integer, is stored in xtraProperty instead of throwing. The field then keeps its
 				// previous value, so one bad attribute never aborts loading the rest.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 			

@@ -435,7 +435,7 @@ public class DbgAcTrailTx : ManagedObject
                         break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // For a self-closing element nothing follows the attributes, so the loop below must not

@@ -591,7 +591,7 @@ namespace Calranex.Aci {
                     // Any exception from the switch, such as a number that fails to parse or
                     // overflows, lands here. The raw text is saved under the upper-cased name, and
                     // the typed field keeps whatever value it had before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -322,7 +322,7 @@ namespace Calranex.Aci {
                 catch {
                     // If anything in the switch throws, the raw value goes to xtraProperty and the
                     // field is left as it was.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

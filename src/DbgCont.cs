@@ -114,7 +114,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any value the switch fails to store is kept as an extra property, so one bad
                     // attribute never stops the rest of the element from loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

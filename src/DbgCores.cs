@@ -137,7 +137,7 @@ namespace Calranex.Aci {
                 catch {
                     // A failed assignment is recorded as an extra property under the same
                     // uppercased name rather than being thrown.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read, and calling Read here would move past

@@ -575,7 +575,7 @@ namespace Calranex.Aci
                   }
                 } catch
                 {
-                	this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The empty flag is read before the attribute loop because MoveToNextAttribute moves

@@ -366,7 +366,7 @@ namespace Calranex.Aci {
                     // name, and the typed field keeps its previous value. This covers a
                     // non-numeric counter and a number too large for ulong or, for seqNo, uint.
                     // One bad attribute therefore never aborts loading the rest.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children and no end tag. Returning here keeps the

@@ -334,15 +334,13 @@ namespace Calranex.Aci {
               status = r.Value;
               break;
             default:
-              // Unknown attributes are kept under a name with the first letter upper-cased. A
-              // repeated name makes Add throw, and that second Add in the catch throws out of this
-              // method.
+              // Unknown attributes are kept under a name with the first letter upper-cased.
               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
           }
         }
         catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // An element such as <dbgDVPCPathTx .../> has no end tag, so reading on would consume the

@@ -974,7 +974,7 @@ namespace Calranex.Aci
                     // capitalised name. The field it was meant for keeps its earlier value and
                     // loading goes on. The capitalised name is the same one the default case uses
                     // for unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(isEmpty) {

@@ -922,7 +922,7 @@ namespace Calranex.Aci
 					// negative, non-numeric or larger than ulong. The raw text is kept in
 					// xtraProperty and the field keeps its earlier value. One bad attribute
 					// therefore does not abort the rest of the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (!empty)

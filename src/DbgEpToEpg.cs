@@ -792,9 +792,7 @@ public class DbgEpToEpg : ManagedObject
                             break;
                     }
                 } catch {
-                        // A value that failed to convert is stored here as its raw text, under the
-                        // same key form as an unknown attribute.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

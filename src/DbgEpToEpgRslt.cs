@@ -910,7 +910,7 @@ namespace Calranex.Aci {
 					// or a percent above 255, is kept as a string in xtraProperty under its name
 					// with the first letter raised. The field keeps its earlier value, and reading
 					// goes on with the next attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Return if Empty Element

@@ -379,15 +379,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes go into xtraProperty under a name with its first
-                            // letter upper-cased. A repeated name throws from Add, and that throw
-                            // lands in the catch, which adds the same key again.
+                            // letter upper-cased.
                             xtraProperty.Add (Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add (Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

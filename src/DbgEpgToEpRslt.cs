@@ -433,7 +433,7 @@ namespace Calranex.Aci
                             break;
                         }
                     }
-                    catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);} 
+                    catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;} 
                 }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the following sibling's nodes.

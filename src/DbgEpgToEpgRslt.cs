@@ -413,7 +413,7 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // Failed values are stored as raw text under the same upper-cased name that
                     // unknown attributes use.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

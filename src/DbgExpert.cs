@@ -470,7 +470,7 @@ namespace Calranex.Aci {
                 } catch {
                     // This Add runs inside the catch and is not guarded. If it throws, the
                     // exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children. Returning here leaves the reader on this

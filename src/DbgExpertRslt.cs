@@ -199,15 +199,13 @@ namespace Calranex.Aci
                         case "txP": txP = (XmlConvert.ToUInt64(r.Value)); break;
                         case "userName": userName = (r.Value); break;
                         // Unknown attributes go to xtraProperty under a first-letter-uppercased
-                        // key, so "fooBar" is stored as "FooBar". Adding the same name twice may
-                        // throw if xtraProperty rejects duplicate keys, and in the default branch
-                        // that throw is caught and Add is called again.
+                        // key, so "fooBar" is stored as "FooBar".
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Checked after the attribute loop because the reader has moved off the element by

@@ -446,7 +446,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert is kept as an extra property under its
                     // capitalized name. The typed field keeps whatever it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper (r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes, so reading further would run into the

@@ -200,7 +200,7 @@ namespace Calranex.Aci
 					}
 				} catch(Exception) {
 					// Ignore any XML parsing error and fill it as one of the extra property
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

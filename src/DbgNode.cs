@@ -184,10 +184,8 @@ public class DbgNode : ManagedObject
             }
             catch (Exception)
             {
-                // An attribute that fails to load is also stored in xtraProperty. If the default
-                // branch already added the same key, this second Add may throw out of the catch
-                // block.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // An attribute that fails to load is also stored in xtraProperty.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Loading the class

@@ -219,9 +219,7 @@ public class DbgODAC : ManagedObject
             }
             catch (Exception)
             {
-                // If this Add hits a key that already exists, it throws again, and the exception
-                // escapes the loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Loading the class

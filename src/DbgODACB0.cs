@@ -300,9 +300,7 @@ public class DbgODACB0 : ManagedObject
             }
             catch (Exception)
             {
-                // This retry Add can throw on a duplicate key, and that exception propagates out
-                // of LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Loading the class

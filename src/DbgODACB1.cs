@@ -248,9 +248,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // xtraProperty.Add may throw on a duplicate key here as well, and nothing
-                    // catches that second failure.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -194,9 +194,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A duplicate name here makes Add throw, and this catch block does not handle
-                    // that.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the loop below would read into the

@@ -267,12 +267,10 @@ namespace Calranex.Aci
 						this.status = r.Value;
 						break;
 					default:
-						// Unknown attributes are kept with their first letter upper-cased. A
-						// repeated unknown name reaches Add twice, and then throws if xtraProperty
-						// rejects duplicate keys.
+						// Unknown attributes are kept with their first letter upper-cased.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
-				}}catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				}}catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// A self-closing element has no children and no end tag, so reading on from here would
 			// consume the nodes that follow it.

@@ -261,10 +261,10 @@ namespace Calranex.Aci
 						break;
 					default:
 						// Unrecognised attribute names are stored with their first letter
-						// upper-cased. Adding the same key twice may throw.
+						// upper-cased.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
-				}}catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				}}catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// Self-closing element: there is nothing to read, and continuing would read past this
 			// element into its siblings.

@@ -252,13 +252,11 @@ namespace Calranex.Aci {
                 uid = (XmlConvert.ToUInt16(r.Value));
                 continue;
             default:
-                // Unknown attributes are stored under a name with its first letter upper-cased; an
-                // attribute name that repeats will make Add throw.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 continue;
             }
             } catch {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               continue;
             }
             }

@@ -152,13 +152,11 @@ namespace Calranex.Aci {
                 type = (r.Value);
                 continue;
             default:
-                // Attributes this class does not know are kept with their first letter
-                // upper-cased; a repeated name makes Add throw.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 continue;
             }
             } catch {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               continue;
             }
             }

@@ -374,14 +374,12 @@ namespace Calranex.Aci
 	                        break;
                         default:
                             // Unknown attributes are kept so that WriteXml can write them back.
-                            // Dictionary.Add throws on a repeated key, and the same Add inside the
-                            // catch is not guarded.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
 	                }
                 } 
                 catch {
                     // Keeps a value that failed to parse rather than losing it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 	        }
 	        // A self-closing element has no children or end tag, so reading further would consume

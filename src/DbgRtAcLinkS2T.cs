@@ -182,13 +182,11 @@ namespace Calranex.Aci
 	                        tDn = r.Value;
 	                        break;
                         default:
-                            // Unknown attributes go into xtraProperty; a repeated name throws on
-                            // Add, including inside the catch.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
 	                }
                 } 
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 	        }
 	        // A self-closing element has no children or end tag to read.

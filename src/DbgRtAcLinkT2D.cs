@@ -244,9 +244,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// If storing a value throws, for instance on a duplicate key in xtraProperty,
-					// the attribute is retried into xtraProperty.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			bool flag = isEmptyElement;

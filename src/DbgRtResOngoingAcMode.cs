@@ -179,9 +179,8 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                    // A failing assignment falls back to storing the raw string. If the name is
-                    // already in xtraProperty, this Add can throw again, uncaught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failing assignment falls back to storing the raw string.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

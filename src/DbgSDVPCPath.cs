@@ -482,9 +482,8 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                    // Both parse failures and unknown names land here. A repeated key makes Add
-                    // throw out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Both parse failures and unknown names land here.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -492,7 +492,7 @@ namespace Calranex.Aci
 				} catch {
 				  // The same name can arrive again here or in an earlier pass, and whether Add
 				  // accepts a duplicate key depends on xtraProperty's type.
-				  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -433,14 +433,12 @@ namespace Calranex.Aci {
                             break;
                         default: 
                             // Unknown attributes are kept under their name with the first letter
-                            // upper-cased, so a round trip does not lose them. Dictionary.Add
-                            // throws on a duplicate key, and this would happen if two names differ
-                            // only in their first letter's case.
+                            // upper-cased, so a round trip does not lose them.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception error) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag to read, so reading on would consume

@@ -177,13 +177,12 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default: 
-                            // Unknown names are stored with the first letter upper-cased. A
-                            // repeated key makes Add throw.
+                            // Unknown names are stored with the first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception error) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the following siblings.

@@ -409,9 +409,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // A value that fails to parse is kept, not dropped, so it is still written out
-                    // again with the extra attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -420,7 +420,7 @@ public class DbgacEpToEpg : ManagedObject {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
-            } catch  { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch  { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         if (isEmpty) {
             return;

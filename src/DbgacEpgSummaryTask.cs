@@ -367,7 +367,7 @@ namespace Calranex.Aci
                     // or runId, or a try above 255, which does not fit a byte. The raw text is
                     // kept under the capitalised name, and the typed field keeps whatever it held
                     // before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -561,7 +561,7 @@ namespace Calranex.Aci
                 {
                     // The failing attribute is kept under its upper-cased name instead of stopping
                     // the load, and the remaining attributes are still read.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

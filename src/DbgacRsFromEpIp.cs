@@ -311,7 +311,7 @@ namespace Calranex.Aci {
                     catch {
                         // Any value that failed to parse lands among the extra properties rather
                         // than aborting the load.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children and no end tag, so reading further would

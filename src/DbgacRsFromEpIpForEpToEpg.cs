@@ -305,7 +305,7 @@ namespace Calranex.Aci {
                     catch {
                         // Values that fail conversion are kept as extra properties so the rest of
                         // the element still loads.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no end tag, so the child loop would otherwise read

@@ -304,7 +304,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse is kept as a raw string in the extra properties
                     // rather than aborting the load. The field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                         if (hasChild)
@@ -607,7 +607,7 @@ namespace Calranex.Aci
                 {
                     // A value that throws while being stored is kept as a raw extra property, and
                     // loading goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                         if (hasChild)

@@ -444,7 +444,7 @@ namespace Calranex.Aci
                 catch {
                     // A failure while storing a known attribute falls back to keeping the raw
                     // value in xtraProperty.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so the child loop must not run. Running it

@@ -262,16 +262,12 @@ namespace Calranex.Aci {
                             break;
                         }
                         default: {
-                            // Dictionary.Add throws on a key that is already present, such as a
-                            // repeated unknown attribute or one colliding with "Uid". That
-                            // exception is thrown inside the try block, so the catch calls Add
-                            // again with the same key.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag. Reading on from here would consume the siblings

@@ -251,14 +251,12 @@ namespace Calranex.Aci {
                             break;
                         }
                         default: {
-                            // A repeated key makes Add throw inside the try block, and the catch
-                            // then repeats the same Add.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag to read past.

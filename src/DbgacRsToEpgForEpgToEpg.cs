@@ -283,8 +283,6 @@ namespace Calranex.Aci {
                       uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                       break;
                default:
-                  // A repeated unknown attribute name makes Dictionary-style Add throw, which the
-                  // catch then retries and throws again outside the try.
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                   break;
                     }
@@ -292,7 +290,7 @@ namespace Calranex.Aci {
                 catch(Exception e) {
                     // Any value that fails to parse is kept as an extra property so it is not lost
                     // and is written back later.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so reading further would consume the

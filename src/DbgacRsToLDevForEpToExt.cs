@@ -243,9 +243,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch(Exception e) {
-                    // A failing attribute is kept as an extra property; a duplicate name throws
-                    // again from here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has nothing more to read for this object.

@@ -627,9 +627,7 @@ public class DbgacTenantSpaceCmnTask : ManagedObject {
                 }
             }
             catch {
-                // Adding to xtraProperty here could itself throw if that name is already present,
-                // and such an exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

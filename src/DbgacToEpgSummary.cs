@@ -291,9 +291,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If storing a known attribute throws, its raw value is put into the extra
-                    // properties under the same key rule.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on from here would consume the nodes

@@ -215,15 +215,13 @@ namespace Calranex.Aci {
 							break;
 						default:
 							// Attributes with unknown names are kept rather than dropped, so they
-							// are written back out. A repeated name makes Add throw, if
-							// xtraProperty is a dictionary, and that exception escapes, because
-							// the catch calls Add again.
+							// are written back out.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume
@@ -446,7 +444,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(empty) return;

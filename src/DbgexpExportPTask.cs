@@ -434,7 +434,7 @@ public class DbgexpExportPTask :  ManagedObject
                     ts = r.Value;
                     break;
                    default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
-                    } } catch {  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }}
+                    } } catch {  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }}
 
             // An empty element has no end tag, so reading on would consume the parent's content.
             if (isEmptyElement) return;

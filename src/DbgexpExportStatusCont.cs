@@ -185,7 +185,7 @@ public class DbgexpExportStatusCont :  ManagedObject
                     status = r.Value;
                     break;
                    default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
-                    } } catch {  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }}
+                    } } catch {  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }}
 
             // Returning here keeps the reader from running into the parent's content when the
             // element has no body.

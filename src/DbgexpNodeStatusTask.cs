@@ -313,10 +313,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// Dictionary.Add throws on a repeated key, so the same bad or unknown
-					// attribute twice, or a name that collides after capitalisation, escapes this
-					// catch and aborts the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children or end tag, so reading on would consume the

@@ -229,9 +229,7 @@ namespace Calranex.Aci
 				}
 				catch
                 {
-                    // A duplicate key makes Add throw again from inside this catch, so the load
-                    // fails.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if (isEmptyElement)

@@ -319,9 +319,7 @@ namespace Calranex.Aci
 				}
 				catch
                 {
-                    // Add throws on a key that is already present, so a repeated unknown attribute
-                    // ends the load with an exception.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if (isEmptyElement)

@@ -253,7 +253,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch(Exception e) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so stop here rather than read into the

@@ -289,9 +289,9 @@ namespace Calranex.Aci {
                             break;
                   }
                } catch {
-                  // A repeated key makes Dictionary.Add throw. That includes an attribute that
-                  // first failed parsing and then collides here, and this throw is not caught.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  // That includes an attribute that first failed parsing and then collides
+                  // here, and this throw is not caught.
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
                     
            }

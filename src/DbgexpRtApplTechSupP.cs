@@ -128,7 +128,7 @@ public class DbgexpRtApplTechSupP : ManagedObject {
           break;
         }
       } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     if (fr) {

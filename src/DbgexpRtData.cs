@@ -115,9 +115,7 @@ public class DbgexpRtData : ManagedObject {
           break;
         }
       } catch {
-          // Reached when a known field fails to set; a repeated unknown name makes Add throw and
-          // ends parsing.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     if (fr) {

@@ -118,9 +118,7 @@ public class DbgexpRtDbgrPolRel : ManagedObject {
           break;
         }
       } catch {
-          // A value that fails to store is kept as an extra property; a name that repeats throws
-          // from Add.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     if (fr) {

@@ -165,9 +165,7 @@ public class DbgexpRtDbgrTechSupDataContRel : ManagedObject
 				}
 			}
 			catch {
-				// A second attribute with the same unknown name makes the default branch throw,
-				// and this handler then adds it again.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

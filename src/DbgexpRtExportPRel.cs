@@ -152,9 +152,7 @@ public class DbgexpRtExportPRel : ManagedObject
 				}
 			}
 			catch {
-				// A duplicate extra-attribute key throws again here and is not handled by this
-				// method.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

@@ -142,9 +142,7 @@ public class DbgexpRtExportPol : ManagedObject
 				}
 			}
 			catch {
-				// Failing attributes go to the extra properties; a repeated key throws out of the
-				// method.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

@@ -169,14 +169,13 @@ public class DbgexpRtNodeCoreP : ManagedObject {
                             break;
 
                          // Unknown attributes are kept under the name with its first letter
-                         // upper-cased. A repeated name makes Add throw; the catch then calls Add
-                         // again with the same key, which is outside the try.
+                         // upper-cased.
                          default:
                                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                  } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
                }
                    if (!nonEmptyTag) {

@@ -156,14 +156,13 @@ public class DbgexpRtNodeTechSupP : ManagedObject {
                                  tDn = r.Value;
                             break;
 
-                         // Extra attributes go to xtraProperty. A duplicate key throws, and the
-                         // retry inside the catch would throw again uncaught.
+                         // Extra attributes go to xtraProperty.
                          default:
                                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                  } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
                }
                    if (!nonEmptyTag) {

@@ -156,14 +156,12 @@ public class DbgexpRtResCoreP : ManagedObject {
                                  tDn = r.Value;
                             break;
 
-                         // A repeated attribute name makes Add throw, and the retry in the catch
-                         // throws again, outside the try.
                          default:
                                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                  } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
                }
                    if (!nonEmptyTag) {

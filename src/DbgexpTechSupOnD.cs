@@ -694,16 +694,15 @@ namespace Calranex.Aci
                             uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Dictionary.Add throws on a duplicate key. The catch then tries Add
-                            // again with the same key, and that second exception leaves this
-                            // method.
+                            // The catch then tries Add again with the same key, and that second
+                            // exception leaves this method.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -657,17 +657,15 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Attributes this class does not recognise are stored in xtraProperty
-                        // instead of being dropped. A second attribute whose name differs only in
-                        // the first letter's case makes Add throw.
+                        // instead of being dropped.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
                     // A value that fails to convert goes to xtraProperty under the capitalised
                     // attribute name, and the typed field keeps its previous value. For example,
-                    // fail="abc" or try="300" lands here. Add throws if the same key is already
-                    // present, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // fail="abc" or try="300" lands here.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -336,7 +336,7 @@ namespace Calranex.Aci
                     // 32-bit number. The "try" conversion rejects anything outside 0 to 255. Such
                     // a value is not lost, and one bad attribute does not stop the rest of the
                     // element from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -305,7 +305,7 @@ namespace Calranex.Aci
 					// A value that fails to parse, such as "300" for a byte field or "-1" for a
 					// ushort, is not fatal: it is kept as a string in xtraProperty and the field
 					// keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

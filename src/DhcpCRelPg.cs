@@ -218,8 +218,7 @@ namespace Calranex.Aci {
                         default:
                                 // An attribute this class does not know is kept under its name
                                 // with the first letter upper-cased. Data from a newer controller
-                                // is therefore not lost. A repeated unknown name makes Add throw,
-                                // and that is caught below.
+                                // is therefore not lost.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                     }
@@ -227,9 +226,8 @@ namespace Calranex.Aci {
                 catch (Exception e)
                 {
                     // Any exception while storing an attribute falls back to adding it to the
-                    // extra properties. If this second Add throws as well, for example on a
-                    // duplicate key, the exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // extra properties.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

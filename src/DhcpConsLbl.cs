@@ -160,10 +160,7 @@ public class DhcpConsLbl : ManagedObject {
                     break;
                 }
             } catch {
-                // Any attribute whose assignment throws is kept in xtraProperty instead of
-                // aborting the load; a repeated unknown name can throw again here, because Add
-                // rejects duplicate keys in dictionary-like collections.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

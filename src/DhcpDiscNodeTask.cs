@@ -701,9 +701,8 @@ public class DhcpDiscNodeTask: ManagedObject
                     catch
                     {
                         // Catches conversion failures, such as a number that does not parse or is
-                        // out of range. Because xtraProperty.Add is used, it may throw if the same
-                        // name is added twice.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        // out of range.
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             }

@@ -391,7 +391,7 @@ public class DhcpEntity: ManagedObject
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             }

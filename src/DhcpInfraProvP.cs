@@ -244,15 +244,12 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // xtraProperty.Add throws on a duplicate key, so an attribute met
-                            // twice, or one that failed parsing and also reaches the catch, raises
-                            // an exception there.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } // catch
             } // while
 

@@ -168,14 +168,12 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept with their first letter raised; a
-                            // repeated name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } // catch
             } // while
 

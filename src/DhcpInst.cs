@@ -206,9 +206,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Parse failures and unknown names both end up here; a key that already exists
-                    // makes Add throw out of the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } // catch
             } // while
 

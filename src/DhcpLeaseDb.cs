@@ -124,15 +124,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // An unknown attribute is kept under a name whose first letter is
-                            // raised. A repeated name makes Add throw, and the catch then tries
-                            // Add again.
+                            // raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag, so reading on would

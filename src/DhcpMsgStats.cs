@@ -148,7 +148,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to stop the loop below, so return now.

@@ -210,13 +210,11 @@ namespace Calranex.Aci {
           break;
         default:
           // Unknown attributes are kept under a name with its first letter upper-cased.
-          // Dictionary-style Add throws on a duplicate key, and a throw here or in the catch is
-          // not caught again.
           xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
           break;
         }
       } catch (Exception e) {
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
       }
       // A self-closing element has no children and no end tag, so reading on would consume the

@@ -263,13 +263,11 @@ namespace Calranex.Aci {
           uid = XmlConvert.ToUInt16(r.Value);
           break;
         default:
-          // A duplicate key, including one added by the catch below, makes Add throw. That throw
-          // is not caught again.
           xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
           break;
         }
       } catch (Exception e) {
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
       }
       // A self-closing element has no children and no end tag to consume.

@@ -306,9 +306,8 @@ namespace Calranex.Aci
                }
                catch 
                {
-                     // If the default branch threw, for example on a duplicate key, this Add sees
-                     // the same key and can throw again. That exception leaves the loop.
-                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     // That exception leaves the loop.
+                     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -368,7 +368,7 @@ namespace Calranex.Aci{
                                 // domId, is kept in xtraProperty under its capitalized name
                                 // instead of aborting the load; domId then keeps its prior value,
                                 // 0 on a fresh object.
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                     }
 

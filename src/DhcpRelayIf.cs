@@ -264,8 +264,6 @@ namespace Calranex.Aci {
 						this.status = r.Value;
 						break;
 					default:
-					// Unknown attributes are kept under a name with a capitalised first letter; a
-					// repeated name would throw from Add outside the try.
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
@@ -273,7 +271,7 @@ namespace Calranex.Aci {
 				catch {
 					// Any failure in the switch stores the raw attribute as an extra property, so
 					// a bad value is kept rather than lost.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if ( empty) {

@@ -284,7 +284,7 @@ namespace Calranex.Aci {
 				catch {
 					// A counter that fails to parse is kept as a string extra property and is
 					// written back out on the next All or dirty-extra write.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag, so reading further would consume

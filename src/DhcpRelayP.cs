@@ -342,14 +342,12 @@ namespace Calranex.Aci {
                         break;
 
                     default:
-                        // xtraProperty.Add throws on a duplicate key, and a second throw from
-                        // within the catch is not caught, so it ends the load.
                         xtraProperty.Add (Utils.FirstCharUpper (r.Name) ,r.Value);
                         break;
                   }
                 }
                 catch {
-                   xtraProperty.Add (Utils.FirstCharUpper (r.Name) ,r.Value);
+                   xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

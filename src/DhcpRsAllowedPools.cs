@@ -264,9 +264,8 @@ namespace Calranex.Aci {
                   }
                 }
                 catch {
-                   // Only a failure while reading an attribute leads here. A repeated attribute
-                   // name would make Add throw, and that throw is not caught.
-                   xtraProperty.Add (Utils.FirstCharUpper (r.Name) ,r.Value);
+                   // Only a failure while reading an attribute leads here.
+                   xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -443,9 +443,7 @@ namespace Calranex.Aci
 
                         default:
                             // An unknown attribute is kept under its name with the first letter
-                            // raised to upper case. A repeated name makes Add throw, the catch
-                            // below then tries the same Add again, and that second exception
-                            // leaves this method.
+                            // raised to upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -454,7 +452,7 @@ namespace Calranex.Aci
                 {
                     // Any failure in an assignment above lands here and stores the raw value as an
                     // extra property instead.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

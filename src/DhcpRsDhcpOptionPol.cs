@@ -617,9 +617,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second failure on a duplicate name throws out of this method and leaves
-                    // the attributes that come after it unread.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

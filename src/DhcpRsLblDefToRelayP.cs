@@ -410,10 +410,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If a case throws, the attribute goes to xtraProperty instead. If that Add
-                    // fails again, for example on a duplicate key, the exception is not caught
-                    // here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If a case throws, the attribute goes to xtraProperty instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 }
 

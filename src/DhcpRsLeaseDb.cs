@@ -308,9 +308,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failure while assigning is recorded in xtraProperty, but a duplicate key
-                    // here throws out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 }
 

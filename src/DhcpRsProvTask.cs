@@ -449,7 +449,7 @@ namespace Calranex.Aci
                     }
                 }catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so reading further here would

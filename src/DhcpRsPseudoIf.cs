@@ -383,7 +383,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch (Exception){
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no child content or end tag to read, so the

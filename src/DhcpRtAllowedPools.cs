@@ -256,8 +256,7 @@ namespace Calranex.Aci
                             break;
 
                         // Attributes not known here are kept under the name with its first letter
-                        // raised, for example "fooBar" becomes "FooBar". A repeated name reaching
-                        // xtraProperty.Add may throw.
+                        // raised, for example "fooBar" becomes "FooBar".
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -265,7 +264,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception LPE)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

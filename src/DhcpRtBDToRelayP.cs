@@ -251,8 +251,7 @@ namespace Calranex.Aci
                             tDn = r.Value; 
                             break;
 
-                        // Unknown attributes are stored with the first letter upper-cased. A
-                        // repeated key may make Add throw.
+                        // Unknown attributes are stored with the first letter upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -260,7 +259,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception LPE)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -240,8 +240,6 @@ namespace Calranex.Aci
                             tDn = r.Value; 
                             break;
 
-                        // Unknown attributes are kept under a name whose first letter is
-                        // upper-cased; a duplicate key can throw from Add.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -249,7 +247,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception LPE)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

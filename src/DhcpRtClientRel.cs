@@ -161,9 +161,7 @@ private static Dictionary<string, int> propertyIndex;
                     continue;
 
             }catch(Exception){
-                // If adding throws, for example on a duplicate key, the same add is tried again
-                // here and can throw out of the method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
 

@@ -158,9 +158,7 @@ private static Dictionary<string, int> propertyIndex;
                     continue;
 
             }catch(Exception){
-                // A duplicate key makes the add in the default branch throw; this retry repeats
-                // the same add and throws again.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
 

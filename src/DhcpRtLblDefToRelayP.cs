@@ -158,8 +158,7 @@ private static Dictionary<string, int> propertyIndex;
                     continue;
 
             }catch(Exception){
-                // Repeats the failed add, so a duplicate key throws again from here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
 

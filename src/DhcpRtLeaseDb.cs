@@ -168,7 +168,7 @@ namespace Calranex.Aci {
 				} catch {
 					// Any failure while assigning a known attribute also routes that attribute to
 					// xtraProperty.
-					xtraProperty.Add ( Utils.FirstCharUpper ( r.Name ), r.Value );
+					xtraProperty[Utils.FirstCharUpper ( r.Name )] = r.Value;
 				}
 			}
 			// A self-closing element has no content, and reading further would consume the

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
 				} catch {
 					// Assignment failures on known attributes are stored the same way instead of
 					// stopping the load.
-					xtraProperty.Add ( Utils.FirstCharUpper ( r.Name ), r.Value );
+					xtraProperty[Utils.FirstCharUpper ( r.Name )] = r.Value;
 				}
 			}
 			// No content follows a self-closing tag, so stopping here avoids reading into sibling

@@ -202,7 +202,7 @@ namespace Calranex.Aci {
 				} catch {
 					// A failed assignment stores the attribute in xtraProperty instead of ending
 					// the load.
-					xtraProperty.Add ( Utils.FirstCharUpper ( r.Name ), r.Value );
+					xtraProperty[Utils.FirstCharUpper ( r.Name )] = r.Value;
 				}
 			}
 			// A self-closing element has no children, and reading on would take in the siblings

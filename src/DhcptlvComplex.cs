@@ -180,13 +180,12 @@ namespace Calranex.Aci {
 					break;
                     default:
                         // Unknown attributes are kept under their name with the first letter
-                        // upper-cased. A name that appears twice would make Add throw outside the
-                        // try.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // A self-closing element has no children and no end tag; reading further would consume
             // the siblings that follow.

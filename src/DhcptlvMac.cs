@@ -175,7 +175,7 @@ namespace Calranex.Aci {
                     break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // Returning here stops the child loop from reading past a self-closing element into
             // its siblings.

@@ -155,7 +155,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails to convert, such as a code above 65535, is kept here as
                     // raw text, and the field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

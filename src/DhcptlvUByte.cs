@@ -156,7 +156,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Every attribute that failed to convert lands here under its name with the
                     // first letter upper-cased.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

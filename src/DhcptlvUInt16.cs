@@ -154,7 +154,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A failed conversion is kept as text, keyed by the attribute name with the
                     // first letter upper-cased.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

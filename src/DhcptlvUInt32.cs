@@ -154,7 +154,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Unconvertible values are stored here under the attribute name with the first
                     // letter upper-cased.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

@@ -185,9 +185,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A value that fails to parse is stored under the capitalised name rather than
-					// aborting the whole load; the same name appearing twice may throw from Add.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	
 				}
 			}

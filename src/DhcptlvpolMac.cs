@@ -147,13 +147,12 @@ namespace Calranex.Aci {
 							break;
 					  default:
 						 // Unknown attributes are kept under the name with its first letter
-						 // upper-cased. A name met twice makes Add throw, and that throw is not
-						 // caught here.
+						 // upper-cased.
 						 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						 break;
 					}
 				} catch(Exception) {
-					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

@@ -145,8 +145,7 @@ namespace Calranex.Aci {
 						 break;
 					}
 				} catch(Exception) {
-					 // A second failure on the same name makes this Add throw out of the loader.
-					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

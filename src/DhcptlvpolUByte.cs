@@ -144,9 +144,8 @@ namespace Calranex.Aci {
 						 break;
 					}
 				} catch(Exception) {
-					 // Failed conversions land here under the upper-cased name. A duplicate key
-					 // throws out of the loader.
-					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					 // Failed conversions land here under the upper-cased name.
+					 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

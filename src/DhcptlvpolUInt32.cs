@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails to parse lands here, and the typed field keeps its
                     // previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // A self-closing element has no children and no end tag to read up to, so the child

@@ -200,8 +200,6 @@ namespace Calranex.Aci
                 status = r.Value; 
               break;
             default:
-              // Unknown attributes are kept with a capitalised first letter; a repeated name would
-              // make Add throw inside the catch below.
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
           }
         }
@@ -209,7 +207,7 @@ namespace Calranex.Aci
         {
           // A value that fails in the switch is kept as an extra property instead of stopping the
           // load.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       

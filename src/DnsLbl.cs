@@ -300,14 +300,12 @@ namespace Calranex.Aci
               this.uid = XmlConvert.ToUInt16(r.Value);
               break;
             default:
-              // Unknown attributes are kept with a capitalised first letter; a repeated name would
-              // make Add throw inside the catch below.
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
           }
         }
         catch
         {
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       

@@ -359,9 +359,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // When an assignment throws, the attribute is stored as an extra property
-                    // instead of aborting the load. A repeated attribute name could make this Add
-                    // throw again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead of aborting the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -319,8 +319,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failed assignment falls back to storing the attribute as an extra
-                    // property. A duplicate key could throw here as well.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // property.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

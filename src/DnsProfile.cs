@@ -257,7 +257,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 }catch(Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

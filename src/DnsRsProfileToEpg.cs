@@ -281,7 +281,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // Any value whose conversion fails is kept as raw text rather than aborting
                     // the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (SkipToEnd) {

@@ -219,7 +219,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // If storing a value throws, the raw text is kept as an extra property and the
                     // load goes on.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (SkipToEnd) {

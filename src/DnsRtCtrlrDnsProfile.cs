@@ -307,16 +307,14 @@ public class DnsRtCtrlrDnsProfile : ManagedObject
                       break;
             default:
                     // Attributes not known to this class are kept in xtraProperty under the name
-                    // with its first letter made upper case. A repeated name makes Add throw here,
-                    // and that exception escapes the method.
+                    // with its first letter made upper case.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                     break;  
             }  
           } catch {
                     // If an assignment above throws, the raw value is kept as an extra property
-                    // instead. If the name is already stored, this second Add throws out of the
-                    // method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
         if(empty)

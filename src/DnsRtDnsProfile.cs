@@ -313,14 +313,14 @@ public class DnsRtDnsProfile : ManagedObject
                       break;
             default:
                     // Unknown attributes are kept in xtraProperty with the first letter made upper
-                    // case. A repeated name makes Add throw out of the method.
+                    // case.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                     break;  
             }  
           } catch {
                     // If an assignment throws, the raw value is stored as an extra property
-                    // instead. If the name is already present, this Add throws.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
         if(empty)

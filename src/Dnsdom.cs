@@ -464,8 +464,6 @@ namespace Calranex.Aci {
                         
                     default:
                         {
-                            // Unknown attributes are kept with an upper-case first letter so they
-                            // can be written back out; a repeated name throws from Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         }
                         break;
@@ -475,7 +473,7 @@ namespace Calranex.Aci {
                {
                    // A failed parse files the raw text as an extra attribute, so the load goes on
                    // instead of stopping on one bad value.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children or end tag, so reading further would consume

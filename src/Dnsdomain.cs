@@ -441,7 +441,6 @@ namespace Calranex.Aci {
                         
                     default:
                         {
-                            // A repeated unknown attribute name throws from Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         }
                         break;
@@ -449,7 +448,7 @@ namespace Calranex.Aci {
                } 
                catch 
                {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children or end tag, so reading further would consume

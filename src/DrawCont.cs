@@ -287,8 +287,8 @@ public class DrawCont : ManagedObject
             }  
           } catch {
                     // If an assignment throws, the raw value is stored as an extra property
-                    // instead. If the name is already present, this Add throws out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
         if(empty)

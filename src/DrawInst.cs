@@ -122,8 +122,7 @@ public class DrawInst : ManagedObject
       default:
          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
       }} catch {
-         // A duplicate key throws here, inside the catch, and that exception is not caught.
-         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+         xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }}
 
       if (isEmptyElement) return;

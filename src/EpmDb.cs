@@ -80,9 +80,8 @@ public class EpmDb : ManagedObject
       default:
          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
       }} catch {
-         // A failing assignment falls back to the extra properties. A repeated attribute name
-         // would throw from Add here without being caught.
-         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+         // A failing assignment falls back to the extra properties.
+         xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }}
 
       if (isEmptyElement) return;

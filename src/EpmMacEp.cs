@@ -145,7 +145,7 @@ public class EpmMacEp : ManagedObject
 				}
 			}
 			catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyTag)

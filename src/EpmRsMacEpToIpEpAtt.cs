@@ -166,7 +166,7 @@ public class EpmRsMacEpToIpEpAtt : ManagedObject
 				}
 			}
 			catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyTag)

@@ -107,7 +107,7 @@ public class EpmRtMacEpToIpEpAtt : ManagedObject
 			catch (Exception) {
 				// An attribute that fails to load is stored as an extra property and the loop goes
 				// on to the next one.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyTag)

@@ -574,10 +574,7 @@ namespace Calranex.Aci
 				}//switch
 
 			    }catch{
-					// Any exception while storing an attribute sends it to xtraProperty as well;
-					// if that Add throws again, for example on a duplicate key, the exception
-					// leaves this method with the record partly loaded.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 
 			}
@@ -1142,9 +1139,7 @@ namespace Calranex.Aci
 				}//switch
 
 			    }catch{
-					// A failed assignment stores the attribute as an extra property too; a second
-					// failure, such as a duplicate key, escapes this method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 
 			}

@@ -221,9 +221,8 @@ namespace Calranex.Aci
 				}
 				catch {
 					// Any value that fails to parse, such as a uid outside 0 to 65535, is kept as
-					// an extra property instead of aborting the load. A name already present there
-					// makes Add throw from inside this handler.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// an extra property instead of aborting the load.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -270,7 +270,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose parsing throws is kept as text rather than failing the
                     // whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -490,7 +490,7 @@ namespace Calranex.Aci
                 {
                     // The parse failure is swallowed, so a bad value never stops the load. The
                     // field keeps whatever it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to read to, so looping here would consume the

@@ -463,7 +463,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception e)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element must return here, or the read loop would run into the

@@ -218,9 +218,6 @@ namespace Calranex.Aci
                             ver = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; adding a name already present can throw from the catch
-                            // path too.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -229,7 +226,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse leaves the field at its previous value and is
                     // stored here as text.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -512,7 +512,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as a non-numeric id or a thrds above
                     // 65535, lands here and is kept as an extra property instead of aborting the
                     // load, so the typed field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -471,7 +471,7 @@ namespace Calranex.Aci
                 {
                     // Values that fail to convert, such as an id that is not a valid unsigned
                     // 32-bit number, are kept as extra properties and the load continues.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so returning here keeps the reader from

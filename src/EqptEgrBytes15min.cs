@@ -1022,7 +1022,7 @@ namespace Calranex.Aci {
                             }
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag. Reading further would consume the

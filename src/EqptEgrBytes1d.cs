@@ -1152,7 +1152,7 @@ using System.Xml;
                           // field type or text that is not a number, is kept as a raw string in
                           // xtraProperty instead of aborting the load. The field keeps whatever
                           // value it had before.
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                       }
                   }
                   // A self-closing element has no children and no end tag, so reading on from here

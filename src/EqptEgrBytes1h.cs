@@ -1345,16 +1345,12 @@ namespace Calranex.Aci {
                         case "unicastTrBase":
                             this.unicastTrBase = XmlConvert.ToUInt64(r.Value); break;
 
-                        // Unknown attributes are preserved under their name with the first letter
-                        // upper-cased; a duplicate name reaching Add here or in the catch below
-                        // may throw if xtraProperty rejects duplicate keys, and that throw is not
-                        // caught.
                         default:
                               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch(Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so reading further

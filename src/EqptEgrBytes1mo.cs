@@ -583,7 +583,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children. Returning here also avoids reading into the

@@ -1161,7 +1161,7 @@ namespace Calranex.Aci
                       // Attributes with no matching case are kept under their name with the first
                       // character upper-cased, so "fooBar" is stored as "FooBar".
                       string localName = Utils.FirstCharUpper(r.Name);
-                        this.xtraProperty.Add(localName, r.Value);
+                        this.xtraProperty[localName] = r.Value;
                                     break;
                     }
             }
@@ -1174,7 +1174,7 @@ namespace Calranex.Aci
                         // xtraProperty.Add is called for the unknown name in the default case too;
                         // the same name reaching it twice within one load depends on how
                         // xtraProperty handles duplicate keys.
-                        this.xtraProperty.Add(localName, r.Value);
+                        this.xtraProperty[localName] = r.Value;
                     }
             }
 

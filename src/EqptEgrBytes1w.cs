@@ -555,9 +555,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed parse is stored under the same key as an unknown attribute. The
-                    // typed field keeps whatever value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field keeps whatever value it had before.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag. Reading on would consume the parent's or a

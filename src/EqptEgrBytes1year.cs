@@ -1184,7 +1184,7 @@ public class EqptEgrBytes1year : ManagedObject
                 // A value the typed converter rejects is not lost. It goes to xtraProperty under
                 // the capitalised attribute name, just as an unknown attribute does. The typed
                 // field keeps its previous value, which is the type default on a new object.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
             }
         }

@@ -1050,7 +1050,7 @@ public class EqptEgrBytes5min : ManagedObject {
 						break;
 				}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		

@@ -538,8 +538,7 @@ public class EqptEgrBytesHist15min : ManagedObject {
 				default:
 					// Attributes this class has no field for are kept under their name with its
 					// first letter upper-cased, so a newer controller's extra properties survive a
-					// read. A duplicate name throws from Add; because this runs inside the try,
-					// that exception falls to the catch, which calls Add again with the same key.
+					// read.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
@@ -547,10 +546,8 @@ public class EqptEgrBytesHist15min : ManagedObject {
 			catch {
 			        // Any value that fails to convert lands here along with its attribute name,
 			        // for example "cnt" with a non-numeric text or "cnt" above 65535 for a ushort.
-			        // The typed field keeps its earlier value. Dictionary.Add throws on a
-			        // duplicate key, so an attribute that reaches xtraProperty twice is not
-			        // absorbed by this handler.
-			        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+			        // The typed field keeps its earlier value.
+			        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 		}
 		// An element written as <x/> has no content and no end tag. Reading on from here would

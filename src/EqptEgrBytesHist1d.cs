@@ -777,7 +777,7 @@ namespace Calranex.Aci {
                     // instead of aborting the whole load. For example, cnt="70000" overflows
                     // ushort, so the raw string lands under the key "Cnt" and the typed field
                     // keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

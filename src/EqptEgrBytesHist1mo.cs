@@ -434,7 +434,7 @@ namespace Calranex.Aci
                     // UInt16 limit of 65535. The raw text is kept in xtraProperty under the
                     // capitalised name, and the typed field keeps its earlier value. Later
                     // attributes are still processed.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

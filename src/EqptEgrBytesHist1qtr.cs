@@ -1327,7 +1327,7 @@ namespace Calranex.Aci {
                     // before. One bad attribute therefore never stops the rest of the element from
                     // loading. For example, cnt="70000" does not fit a ushort, so it ends up here
                     // and Cnt stays 0 on a fresh object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read. Returning here leaves the reader on

@@ -1102,7 +1102,7 @@ private long unicastTr;
                 // attribute name with the first letter upper-cased. Examples are cnt="70000",
                 // which overflows UInt16, or floodRate="abc". The typed field keeps its earlier
                 // value. One bad attribute never stops the rest of the element from loading.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Returning here keeps the child

@@ -518,7 +518,7 @@ namespace Calranex.Aci {
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the method returns before

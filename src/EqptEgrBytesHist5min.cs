@@ -993,7 +993,7 @@ namespace Calranex.Aci
                 {
                     // This holds the same raw-text fallback as the default case. A failed numeric
                     // conversion ends up here instead of aborting the whole load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read, so the reader is left where the

@@ -830,8 +830,7 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attribute names are kept rather than dropped, keyed with the
-                        // first character upper-cased. A name that is already present in
-                        // xtraProperty may make Add throw.
+                        // first character upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -839,7 +838,7 @@ namespace Calranex.Aci {
             	catch (Exception) {
                     // This is the same store the default branch uses, so one malformed attribute
                     // costs only that field and loading carries on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             	}
             }
         	// A self-closing element has no end tag, so reading children here would consume the

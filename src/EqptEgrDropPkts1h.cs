@@ -860,9 +860,8 @@ namespace Calranex.Aci {
 				{
 					// A value that fails to convert is stored as raw text in xtraProperty under
 					// the same uppercased key. The field keeps whatever it held before, which is
-					// the type default on a new object. A name that is both unknown and failing
-					// would be added twice through the default case and here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// the type default on a new object.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Returning here stops the loop

@@ -1029,7 +1029,7 @@ using Microsoft.CSharp.RuntimeBinder; using System.Linq; using System.Threading.
 					// unsigned field, or overflow such as a cnt above 65535. The typed field keeps
 					// whatever value it had before, so one bad attribute does not abort loading
 					// the rest.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

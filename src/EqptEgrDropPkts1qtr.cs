@@ -623,7 +623,7 @@ public class EqptEgrDropPkts1qtr : ManagedObject
                 // number, non-digits, or a value too large for the field's type. The raw text is
                 // kept in xtraProperty under the name with its first letter upper-cased. The field
                 // itself keeps whatever value it had before, so a bad value never aborts the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -811,7 +811,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as non-numeric text, is stored here
                     // under the same upper-cased key as an unknown attribute. Code reading
                     // xtraProperty cannot tell the two cases apart.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

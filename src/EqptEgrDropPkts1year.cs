@@ -882,7 +882,7 @@ namespace Calranex.Aci {
                     // non-numeric text, or "70000" for cnt, which is above the ushort limit of
                     // 65535. The raw text goes to xtraProperty under the capitalised name, and the
                     // typed field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on from here would consume the

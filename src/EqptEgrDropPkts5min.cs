@@ -723,55 +723,55 @@ namespace Calranex.Aci {
                         try {
                             this.afdWredAvg = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredBase":
                         try {
                             this.afdWredBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredCum":
                         try {
                             this.afdWredCum = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredLast":
                         try {
                             this.afdWredLast = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredMax":
                         try {
                             this.afdWredMax = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredMin":
                         try {
                             this.afdWredMin = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredPer":
                         try {
                             this.afdWredPer = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredRate":
                         try {
                             this.afdWredRate = System.Xml.XmlConvert.ToDouble(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredSpct":
                         try {
                             this.afdWredSpct = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     // Threshold strings are stored without checking them against the pattern in
                     // AfdWredThrMeta. The pattern exists only as metadata.
@@ -782,67 +782,67 @@ namespace Calranex.Aci {
                         try {
                             this.afdWredTr = System.Xml.XmlConvert.ToInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "afdWredTrBase":
                         try {
                             this.afdWredTrBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferAvg":
                         try {
                             this.bufferAvg = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferBase":
                         try {
                             this.bufferBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferCum":
                         try {
                             this.bufferCum = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferLast":
                         try {
                             this.bufferLast = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferMax":
                         try {
                             this.bufferMax = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferMin":
                         try {
                             this.bufferMin = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferPer":
                         try {
                             this.bufferPer = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferRate":
                         try {
                             this.bufferRate = System.Xml.XmlConvert.ToDouble(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferSpct":
                         try {
                             this.bufferSpct = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferThr":
                         this.bufferThr = reader.Value;
@@ -851,13 +851,13 @@ namespace Calranex.Aci {
                         try {
                             this.bufferTr = System.Xml.XmlConvert.ToInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "bufferTrBase":
                         try {
                             this.bufferTrBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "childAction":
                         this.childAction = reader.Value;
@@ -866,7 +866,7 @@ namespace Calranex.Aci {
                         try {
                             this.cnt = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "dn":
                         this.dn = reader.Value;
@@ -875,55 +875,55 @@ namespace Calranex.Aci {
                         try {
                             this.errorAvg = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorBase":
                         try {
                             this.errorBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorCum":
                         try {
                             this.errorCum = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorLast":
                         try {
                             this.errorLast = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorMax":
                         try {
                             this.errorMax = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorMin":
                         try {
                             this.errorMin = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorPer":
                         try {
                             this.errorPer = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorRate":
                         try {
                             this.errorRate = System.Xml.XmlConvert.ToDouble(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorSpct":
                         try {
                             this.errorSpct = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorThr":
                         this.errorThr = reader.Value;
@@ -932,19 +932,19 @@ namespace Calranex.Aci {
                         try {
                             this.errorTr = System.Xml.XmlConvert.ToInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "errorTrBase":
                         try {
                             this.errorTrBase = System.Xml.XmlConvert.ToUInt64(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "lastCollOffset":
                         try {
                             this.lastCollOffset = System.Xml.XmlConvert.ToUInt32(reader.Value);
                         }
-                        catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); };
+                        catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; };
                         break;
                     case "modTs":
                         this.modTs = reader.Value;
@@ -967,10 +967,9 @@ namespace Calranex.Aci {
                         this.status = reader.Value;
                         break;
                     // Attributes this class does not model are kept in xtraProperty, so they are
-                    // not lost. A name that occurs twice, or one that matches a key already added
-                    // by a failed parse, depends on how xtraProperty.Add handles duplicate keys.
+                    // not lost.
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                        xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                         break;
                 }
             }

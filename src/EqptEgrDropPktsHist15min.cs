@@ -869,7 +869,7 @@ case "status":
             {
                 // A value that fails conversion leaves its typed field untouched and is stored
                 // here as raw text under the capitalised attribute name.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -343,7 +343,7 @@ namespace Calranex.Aci
 					// load. For example, "-1" for a UInt64 field or "abc" for a double ends up
 					// here. The key is the attribute name with its first letter upper-cased, as in
 					// the default case.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no end tag. Reading on from here would consume the

@@ -586,7 +586,7 @@ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 } catch (Exception) {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // A self-closing element has no children and no end tag, so reading on from here would consume

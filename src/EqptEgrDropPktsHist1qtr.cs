@@ -803,7 +803,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Calling Read here would move

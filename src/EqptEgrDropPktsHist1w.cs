@@ -758,7 +758,7 @@ namespace Calranex.Aci
                     // number out of range for UInt16, is kept as a string in xtraProperty instead
                     // of aborting the load. The field keeps its previous value, which is zero on a
                     // new instance.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

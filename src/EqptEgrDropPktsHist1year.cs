@@ -904,7 +904,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add($"{Utils.FirstCharUpper(r.Name)}", r.Value);
+                    xtraProperty[$"{Utils.FirstCharUpper(r.Name)}"] = r.Value;
                 }
             }
             // A self-closing element has no child nodes or end tag. Returning here stops the child

@@ -474,7 +474,7 @@ public class EqptEgrDropPktsHist5min : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -768,7 +768,7 @@ private const uint FLD_MASK0 = 0xf;
             {
  // The key is built the same way as in the default case, so a bad value and an unknown name end up
  // in the same store.
- this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+ this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content, so returning here avoids reading on into the

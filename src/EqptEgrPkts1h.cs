@@ -417,7 +417,7 @@ namespace Calranex.Aci
 					// "70000" for a ushort, is kept as raw text in xtraProperty under the
 					// capitalised name, so "floodAvg" is stored as "FloodAvg". The typed field
 					// keeps its previous value, which is zero on a new object.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An element written as <eqptEgrPkts1h .../> has no content and no end tag, so reading

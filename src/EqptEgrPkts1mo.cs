@@ -1564,7 +1564,7 @@ namespace Calranex.Aci {
                 // ushort field, leaves the field at its previous value. The raw text is kept in
                 // xtraProperty under the capitalised attribute name, so loading never stops on a
                 // bad attribute.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         #endregion

@@ -1289,7 +1289,7 @@ public class EqptEgrPkts1year: ManagedObject {
             } catch (Exception) { 
                  // The same xtraProperty.Add runs here outside any try. If this Add throws, the
                  // exception leaves LoadFromXml and the remaining attributes are not read.
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -598,7 +598,7 @@ namespace Calranex.Aci {
                     // capitalized name in xtraProperty instead of aborting the load. For example,
                     // a "cnt" of "70000" overflows ushort, so the typed field keeps its previous
                     // value and the text goes to xtraProperty as "Cnt".
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (emptyElement) return;

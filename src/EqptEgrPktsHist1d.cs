@@ -574,7 +574,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
             if (isEmpty)

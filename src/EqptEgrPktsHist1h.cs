@@ -360,10 +360,8 @@ public class EqptEgrPktsHist1h : ManagedObject
             {
                 // A value that fails to parse (for example "abc" for cnt, or a number above 65535
                 // for a ushort field) does not abort the load: the raw text goes into xtraProperty
-                // under the capitalised name and the typed field keeps its previous value. If that
-                // capitalised name is already present, Add on a dictionary-like store can throw
-                // here, outside the try.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                // under the capitalised name and the typed field keeps its previous value.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
         }
 

@@ -762,7 +762,7 @@ namespace Calranex.Aci
                     // example, "70000" for a ushort field overflows. The raw text is kept in
                     // xtraProperty under the capitalised name, and the typed field keeps whatever
                     // value it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

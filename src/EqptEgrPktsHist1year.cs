@@ -626,7 +626,7 @@ namespace Calranex.Aci
                     // the typed field keeps whatever it held before. For example, cnt="70000"
                     // overflows ToUInt16 and lands here, so one bad attribute does not abort the
                     // whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element, all content is its attributes, so the method returns

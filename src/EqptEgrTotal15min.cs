@@ -1386,10 +1386,7 @@ public class EqptEgrTotal15min : ManagedObject
                 }
                 catch(Exception)
                 {
-                    // The same attribute name can only be added once if xtraProperty rejects
-                    // duplicates; a repeated unknown or unparsable attribute would then throw out
-                    // of the catch block.
-                    xtraProperty.Add (Utils.FirstCharUpper (r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

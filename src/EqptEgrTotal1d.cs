@@ -964,10 +964,9 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // If a name appears both as an unknown attribute and as a value that fails to
-                    // parse, Add may see the same key twice. Whether that throws depends on
-                    // xtraProperty, and this catch does not guard it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Whether that throws depends on xtraProperty, and this catch does not guard
+                    // it.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                        // A self-closing element has no children. Reading on would consume the

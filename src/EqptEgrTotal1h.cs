@@ -1096,7 +1096,7 @@ public class EqptEgrTotal1h : ManagedObject
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }
-			} catch (Exception) { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+			} catch (Exception) { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
         }
 
         // A self-closing element has no children to read, and calling Read here would run past it

@@ -1022,7 +1022,7 @@ namespace Calranex.Aci
                     // upper-cased name, and the typed field keeps its earlier value. For example,
                     // utilAvg="300" overflows a byte, so UtilAvg is unchanged and the text "300"
                     // is stored instead. The error is never rethrown.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

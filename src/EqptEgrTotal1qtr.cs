@@ -877,7 +877,7 @@ namespace Calranex.Aci {
 				} catch {
 					// Values that failed to convert are stored here under the same
 					// raised-first-letter key as unknown attributes, as the original string.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

@@ -1491,7 +1491,7 @@ namespace Calranex.Aci {
                     // zero for a fresh object. The raw text is kept in xtraProperty under the
                     // raised name. For example, utilAvg="300" overflows a byte (0 to 255), so
                     // UtilAvg stays 0 and "UtilAvg" maps to "300".
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } // End of try-catch block
             } // End of while.
             // A self-closing element has no child nodes and no end element of its own, so reading

@@ -778,7 +778,7 @@ namespace Calranex.Aci {
                 {
                     // Failed conversions are stored under the same capitalised-name key as unknown
                     // attributes. Callers cannot tell the two cases apart.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for. Reading on from

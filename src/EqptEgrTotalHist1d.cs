@@ -755,9 +755,8 @@ namespace Calranex.Aci
 		                        // negative number for an unsigned field or text too large for the
 		                        // target type, is kept as a raw string in xtraProperty under its
 		                        // capitalised name. The typed field keeps its earlier value, so
-		                        // one bad attribute does not abort the load. If the same name is
-		                        // added twice, xtraProperty.Add may throw here, outside the try.
-		                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		                        // one bad attribute does not abort the load.
+		                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }}
              // A self-closing element has no children and no end tag. Returning here stops the
              // child loop below from consuming nodes that belong to the parent.

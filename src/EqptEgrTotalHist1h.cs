@@ -546,7 +546,7 @@ public class EqptEgrTotalHist1h : ManagedObject {
 				}
 			}
 			catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 
 		}

@@ -758,7 +758,7 @@ namespace Calranex.Aci
 			{
 				// Also reached when a known attribute fails to parse, so the raw text goes under
 				// the same capitalised key that unknown names use.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no children and no end tag. Reading on would consume

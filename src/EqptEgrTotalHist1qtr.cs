@@ -493,7 +493,7 @@ namespace Calranex.Aci {
                 } catch {
                     // This handles a failed parse from any case above. The attribute's name and
                     // raw text are kept the same way as for unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

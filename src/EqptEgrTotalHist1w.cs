@@ -695,7 +695,7 @@ namespace Calranex.Aci
                     // capitalized name instead of aborting the load. For example, utilAvg="300"
                     // overflows a byte and is kept as the raw string "300" under "UtilAvg", while
                     // the utilAvg field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element such as <eqptEgrTotalHist1w .../> has no children and no end

@@ -192,7 +192,7 @@ namespace Calranex.Aci
                         break;
                     }
 				} catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no end tag, so reading further would take in a sibling's

@@ -151,13 +151,11 @@ namespace Calranex.Aci {
 					case "rn": rn = String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn,@"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/","") : r.Value; break;
 					case "status": status = r.Value; break;
 					case "type": type = r.Value; break;
-					// Unknown attributes are kept under a name with its first letter capitalised
-					// rather than dropped; a name seen twice would make Add throw outside the try.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) {

@@ -275,7 +275,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             if (empty)

@@ -936,7 +936,7 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                     // An exception thrown here is not caught and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

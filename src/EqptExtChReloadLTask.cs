@@ -5804,7 +5804,7 @@ namespace Calranex.Aci
                     // Any assignment that throws falls back to keeping the raw text as an extra
                     // attribute, so one bad value does not stop the remaining attributes from
                     // loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content or end tag to read. Reading on would consume the

@@ -506,8 +506,7 @@ namespace Calranex.Aci
 
                     default:
                         // Unknown attributes are kept under their name with the first letter
-                        // raised, so "fooBar" is stored as "FooBar". A repeated name makes Add
-                        // throw, which the catch then tries again and rethrows.
+                        // raised, so "fooBar" is stored as "FooBar".
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -517,8 +516,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert, such as a non-numeric or out-of-range id,
                     // macL or swCId, is kept as a string in xtraProperty instead of aborting the
-                    // load. Add throws on a duplicate key, and that throw escapes this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
  

@@ -266,7 +266,7 @@ namespace Calranex.Aci {
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch { xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value; }
 			}
 
 			// A self-closing element has no child nodes to read. The reader is left where the

@@ -246,7 +246,7 @@ public class EqptFCSlot: ManagedObject
         }
       }}
         catch{
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -193,7 +193,7 @@ public class EqptFabP: ManagedObject
         }
       }}
         catch{
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -607,7 +607,7 @@ namespace Calranex.Aci
                     // XmlConvert.ToUInt32 rejects because it is not a number or is outside the
                     // uint range, is kept as a string in xtraProperty instead of aborting the
                     // load; id then keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -556,7 +556,7 @@ namespace Calranex.Aci
                     // A failed conversion stores the raw attribute under its name with the first
                     // letter raised, so pwmAvg="300" is kept as "PwmAvg" -> "300". Data that does
                     // not fit the typed field is still reachable this way.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

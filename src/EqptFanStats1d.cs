@@ -258,10 +258,8 @@ public class EqptFanStats1d : ManagedObject  {
         }
         catch {
           // A value that fails conversion, such as a negative number for cnt or a value above 255
-          // for a PWM byte, is kept as a string in xtraProperty instead of stopping the load. A
-          // second failure for the same name can still throw from Add if xtraProperty rejects
-          // duplicate keys.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // for a PWM byte, is kept as a string in xtraProperty instead of stopping the load.
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // The empty flag must be read before the attribute loop, because MoveToNextAttribute leaves

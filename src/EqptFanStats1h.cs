@@ -364,10 +364,7 @@ namespace Calranex.Aci
 				    break;
               }
             }catch{
-                	// Same key as the default case; if that key is already present and the
-                	// dictionary rejects duplicates, this second Add throws out of the method,
-                	// since it is outside the try.
-                	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

@@ -827,7 +827,7 @@ namespace Calranex.Aci
                 {
                     // Both unknown names and values that fail to convert end up here, under the
                     // same upper-cased key.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so reading further

@@ -426,7 +426,7 @@ namespace Calranex.Aci
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 
 			if (c) return;

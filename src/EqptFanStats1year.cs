@@ -353,7 +353,7 @@ public class EqptFanStats1year : ManagedObject {
 				// Any value that fails to convert ends up here. For example, pwmAvg="256"
 				// overflows a byte and XmlConvert throws, so the raw text is kept under the key
 				// "PwmAvg" and the field keeps its previous value.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 			// An empty element has no children and no end tag, so reading further would consume

@@ -401,7 +401,7 @@ namespace Calranex.Aci {
                     // raw text under the attribute's name with its first letter upper-cased. The
                     // typed field keeps its previous value, so one bad attribute does not stop the
                     // rest of the element from loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -469,7 +469,7 @@ namespace Calranex.Aci{
                 {
                     // A failed conversion lands here, and the raw value is kept the same way as an
                     // unknown attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 	    }
 		 // A self-closed element has no children and no end tag. Reading on would consume the

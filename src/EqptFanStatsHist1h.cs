@@ -176,7 +176,7 @@ namespace Calranex.Aci {
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch (Exception) {
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (ignore) {

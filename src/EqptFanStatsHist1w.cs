@@ -392,7 +392,7 @@ namespace Calranex.Aci
                     // For example, "300" for a byte field or "-1" for an unsigned one lands here.
                     // It is kept as text under the name with its first letter raised, so "pwmAvg"
                     // becomes "PwmAvg".
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would walk into

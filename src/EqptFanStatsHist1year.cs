@@ -343,9 +343,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that fails to convert is stored as extra text under the same key; if
-                    // that key is already present, this Add can throw out of the loader.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading on would consume the nodes that

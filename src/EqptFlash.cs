@@ -260,9 +260,7 @@ namespace Calranex.Aci {
          break;
        }
      } catch {
-      // A second attribute with the same key makes this Add throw as well, outside the try, and
-      // the load stops.
-      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
      }
     }
     // A self-closing element has no end tag, so reading on would consume its siblings.

@@ -239,8 +239,7 @@ namespace Calranex.Aci {
          break;
        }
      } catch {
-      // Adding a key that is already present throws here, outside any handler, and the load stops.
-      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
      }
     }
     // A self-closing element has no child content or end tag to read.

@@ -190,7 +190,7 @@ namespace Calranex.Aci
                     // under the capitalised attribute name. This covers bad format, and numbers
                     // out of range such as a cnt above 65535. The typed field keeps whatever it
                     // held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

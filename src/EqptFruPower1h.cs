@@ -596,7 +596,7 @@ public class EqptFruPower1h : ManagedObject
     break;
           }
         } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no content of its own. Calling Read here would consume the

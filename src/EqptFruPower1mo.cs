@@ -227,7 +227,7 @@ public class EqptFruPower1mo : ManagedObject{
                 // example, "70000" overflows ushort for cnt or drawnSpct. The raw text is kept
                 // under the capitalised attribute name, and the typed field keeps its previous
                 // value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on from here would

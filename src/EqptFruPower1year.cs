@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception ) {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Reading further here would consume

@@ -417,7 +417,7 @@ namespace Calranex.Aci
                     // A value that fails to parse (for example "70000" for a ushort, which
                     // overflows) lands here. The field keeps whatever it held before, and the raw
                     // text is kept in xtraProperty under the capitalized attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

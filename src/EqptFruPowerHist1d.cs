@@ -295,10 +295,7 @@ namespace Calranex.Aci
           }                                                                   
           catch(Exception)                                                    
           {
-            // A duplicate attribute name here, or a failed parse followed by the same name,
-            // reaches xtraProperty.Add a second time; whether that throws depends on that
-            // collection.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }                                                                     
         // A self-closing element has no children and no end tag, so reading on would consume the

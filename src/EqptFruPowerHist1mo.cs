@@ -264,7 +264,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse is kept in xtraProperty as raw text instead of
                     // stopping the load. For example, cnt "70000" overflows UInt16. The field
                     // keeps whatever value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -331,9 +331,7 @@ namespace Calranex.Aci {
 			            default:
 		                    // Attributes this class does not model are preserved under a name with
 		                    // its first letter capitalised, so a record from a newer controller
-		                    // still loads. A duplicate name would make Add throw when xtraProperty
-		                    // is a dictionary, and that throw lands in the catch, which adds the
-		                    // same key again.
+		                    // still loads.
 		                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 			                break;
 		                    }
@@ -344,7 +342,7 @@ namespace Calranex.Aci {
 		                // non-numeric drawnAvg, is kept as a string in xtraProperty instead of
 		                // aborting the whole load. The typed field keeps its earlier value, which
 		                // is zero for a fresh object.
-		                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		            }
 				}
 			// IsEmptyElement must be captured before the attribute loop, because

@@ -277,15 +277,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are stored under a name with its first letter
-                            // upper-cased, so "fooBar" becomes "FooBar". A repeated name may throw
-                            // from Add, depending on xtraProperty's type.
+                            // upper-cased, so "fooBar" becomes "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -349,7 +349,7 @@ namespace Calranex.Aci
 	            {
                     // Same store as the default case, keyed the same way, so a bad typed value and
                     // an unknown attribute end up side by side.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	            }
             }
 

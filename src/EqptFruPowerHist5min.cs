@@ -322,7 +322,7 @@ public class EqptFruPowerHist5min : ManagedObject
             }
             catch (Exception )
             {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children or end tag, so reading further would consume the

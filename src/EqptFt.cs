@@ -321,7 +321,7 @@ public class EqptFt : ManagedObject
             }
             catch (Exception )
             {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children or end tag, so return before reading any further.

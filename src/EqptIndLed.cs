@@ -418,9 +418,6 @@ namespace Calranex.Aci
 						break;
 
 						default:
-							// Unknown attributes are kept under a capitalised key, so "fooBar" is
-							// stored as "FooBar"; a repeated name may throw from Add, which this
-							// catch does not cover.
 							xtraProperty.Add(Utils.FirstCharUpper(propertyName), r.Value);
 						break;
 					}
@@ -430,10 +427,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Runs on a parse failure of a known attribute and also when the default
-					// branch's Add throws; a second Add of the same key would then escape this
-					// method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
 			}

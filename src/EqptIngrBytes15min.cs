@@ -836,7 +836,7 @@ namespace Calranex.Aci {
                     // Malformed text or an out-of-range number (for example "70000" for a ushort
                     // field) goes into xtraProperty as its raw string. The typed field keeps
                     // whatever it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

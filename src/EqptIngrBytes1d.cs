@@ -792,7 +792,7 @@ namespace Calranex.Aci
                     // overflows ushort, or a non-numeric floodAvg. The raw string is stored in
                     // xtraProperty the same way as an unknown name, and the typed field keeps its
                     // previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -1316,7 +1316,7 @@ namespace Calranex.Aci {
                 catch {
                     // The continue only moves on to the next attribute, just as the end of the try
                     // block would.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -1185,8 +1185,7 @@ namespace Calranex.Aci
 					// Any attribute whose value fails to convert, such as "abc" for a numeric
 					// field or "70000" for a UInt16, lands in xtraProperty under its capitalised
 					// name instead of aborting the load; the typed field keeps its previous value.
-					// A second failure for the same name would make Add throw, outside this catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

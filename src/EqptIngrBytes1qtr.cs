@@ -925,7 +925,7 @@ public void AddChild(ManagedObject mo) {
     break;
     }
    } catch (Exception) {
-    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
    }
   }
 

@@ -1652,9 +1652,8 @@ namespace Calranex.Aci
             	}
             	catch (Exception)
             	{
-	            		// Failed conversions land here with the same key form as unknown
-	            		// attributes. The typed field keeps whatever value it had before.
-	            		xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);            		
+	            		// The typed field keeps whatever value it had before.
+	            		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;            		
             	}
             }
 			

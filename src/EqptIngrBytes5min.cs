@@ -980,7 +980,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (global::System.Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

@@ -728,7 +728,7 @@ namespace Calranex.Aci {
              } catch (Exception) {
                 // The key is the attribute name with its first letter upper-cased, the same key
                 // the default branch uses for unknown names.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 
              }

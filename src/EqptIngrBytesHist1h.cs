@@ -552,13 +552,10 @@ namespace Calranex.Aci
                         // Unknown attribute names are kept, not dropped, under their name with the
                         // first letter upper-cased, e.g. "fooBar" becomes "FooBar".
                         default:
-                            // If the same unknown name occurs twice, or a failed conversion in the
-                            // catch below adds a key that is already present, the result depends
-                            // on how xtraProperty.Add treats duplicate keys.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break; 
                    }
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // A self-closing element has no end tag and no children. Reading further would consume

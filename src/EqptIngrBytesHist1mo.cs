@@ -1027,7 +1027,7 @@ namespace Calranex.Aci {
 					// The raw text of an attribute that failed to convert is kept under the same
 					// upper-cased key that unknown attributes use, so callers can still see the
 					// value that was rejected.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no children and no end tag. Reading on from here would

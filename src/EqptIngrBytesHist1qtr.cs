@@ -844,7 +844,7 @@ public class EqptIngrBytesHist1qtr : ManagedObject
             {
                 // Same store as the default branch, so a value that fails to parse is still
                 // available as raw text under the property name.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would walk

@@ -1389,7 +1389,7 @@ namespace Calranex.Aci
                     // aborting the whole load. This covers bad format and overflow, for example
                     // cnt="70000", which does not fit a ushort. The typed field keeps whatever
                     // value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -630,7 +630,7 @@ namespace Calranex.Aci
                     // A value that failed to parse is stored under its upper-cased name as raw
                     // text, the same way unknown attributes are stored. Parse failures therefore
                     // never stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag to consume, so loading stops here.

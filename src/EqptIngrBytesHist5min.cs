@@ -785,9 +785,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes this class does not model are kept by name, with the
-                            // first character upper-cased, so they are not lost. A repeated
-                            // unknown name, or a failed parse of a name already stored, depends on
-                            // how xtraProperty.Add treats duplicates.
+                            // first character upper-cased, so they are not lost.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -796,7 +794,7 @@ namespace Calranex.Aci
                 {
                     // This branch uses the same key as the default branch. An attribute that
                     // reaches both would be added twice.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further here would

@@ -884,7 +884,7 @@ namespace Calranex.Aci
                     // field or "-1" for a ushort field, is kept as a string in xtraProperty
                     // instead of aborting the load. The field keeps its earlier value, which is
                     // zero on a new object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -1366,7 +1366,7 @@ namespace Calranex.Aci
                     {
                         // Same fallback as the default case, so a malformed value lands under the
                         // same key an unknown attribute would use.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      }
             }
     

@@ -1094,10 +1094,8 @@ namespace Calranex.Aci {
 					} catch { 
 					// Any value that fails conversion (for example "abc" or "-1" for a ulong
 					// field, or "70000" for a ushort) is kept as a raw string in xtraProperty
-					// instead of aborting the load. The typed field keeps its previous value. A
-					// repeated attribute name reaching Add twice on the same key would throw from
-					// inside this catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// instead of aborting the load. The typed field keeps its previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}}
 					
 					// An empty element has no content to read, so returning here leaves the reader

@@ -1705,7 +1705,7 @@ namespace Calranex.Aci {
                        break;
                     }
                    } catch {
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                    }
               }
               // The empty flag was read before the attribute loop because MoveToNextAttribute

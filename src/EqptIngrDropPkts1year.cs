@@ -913,7 +913,7 @@ public class EqptIngrDropPkts1year : ManagedObject {
 					break;
 				} 
 			} catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no child nodes and no end tag, so the method stops once the

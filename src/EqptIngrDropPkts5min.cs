@@ -471,9 +471,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception intException)
 				{
-				    // Uses the same key rule as the default case, so callers find failed and
-				    // unknown attributes in one place.
-				    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no separate end tag to consume.

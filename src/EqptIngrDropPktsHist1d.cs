@@ -764,10 +764,8 @@ namespace Calranex.Aci
                 {
                     // Any value that fails to parse, such as a negative number for an unsigned
                     // field or text too large for its type, lands in xtraProperty under the
-                    // capitalised name and the field keeps its earlier value. A repeated attribute
-                    // name would add the same key twice, and that second add throws out of this
-                    // method because it sits outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // capitalised name and the field keeps its earlier value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

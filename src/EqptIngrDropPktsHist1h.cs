@@ -844,9 +844,6 @@ public class EqptIngrDropPktsHist1h : ManagedObject
                     this.status = r.Value;
                     break;
                 default:
-                    // Attributes this class does not know are stored, not dropped, under the name
-                    // with its first letter made upper case; a repeated unknown name makes Add
-                    // throw, which the catch then meets a second time.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
@@ -855,9 +852,8 @@ public class EqptIngrDropPktsHist1h : ManagedObject
             {
                 // A value that throws, such as an out-of-range number or non-numeric text, is kept
                 // as a raw string in xtraProperty under its name with the first letter made upper
-                // case, and the typed field keeps its earlier value. If that key is already
-                // present, Add throws from inside the catch and the load stops.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // case, and the typed field keeps its earlier value.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -823,7 +823,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // Both unknown names and failed conversions end up in this one dictionary, so
                     // a key here may be a known property whose text did not parse.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -1070,7 +1070,7 @@ public class EqptIngrDropPktsHist1w
 				{
 					// This is the same store that unknown names use, so a bad value for a known
 					// attribute ends up beside them under the upper-cased name.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to wait for. Reading further

@@ -769,9 +769,7 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                    // Adding the same name twice to xtraProperty may throw here, outside the try,
-                    // if its Add rejects duplicates as a dictionary's Add does.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

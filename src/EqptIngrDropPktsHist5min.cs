@@ -374,7 +374,7 @@ namespace Calranex.Aci {
                 // out of range for the field type (OverflowException). Example: "70000" into a
                 // ushort field overflows. The raw text is kept under the upper-cased name, and the
                 // typed field keeps its earlier value, which is zero on a fresh object.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // An empty element has no content or end tag. Reading further would consume nodes that
             // belong to the parent.

@@ -833,7 +833,7 @@ namespace Calranex.Aci
                 {
                     // A value that could not be converted is kept here as raw text under the same
                     // upper-cased key used for unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content or end tag to read. Continuing into the loop would

@@ -978,7 +978,7 @@ namespace Calranex.Aci {
                 } catch {
                     // This covers any parse failure from the typed conversions above. The value is
                     // kept as raw text in the same collection that stores unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

@@ -555,7 +555,7 @@ public class EqptIngrPkts1h : ManagedObject
 			{
 				// This uses the same key form as unknown attributes. A value that fails to parse
 				// therefore shows up beside the attributes this class does not model.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no children and no end tag. Reading further would consume the

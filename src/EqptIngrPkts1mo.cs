@@ -999,9 +999,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {      
-                    // The same key form as the default case, so a value that fails to convert and
-                    // an unknown attribute end up stored the same way.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag. Reading on would consume the

@@ -886,7 +886,7 @@ namespace Calranex.Aci
                       // name with its first letter upper-cased, so "fooBar" is stored as "FooBar".
                       default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
-                } catch(Exception) {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } catch(Exception) {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
 
             // An empty element has no children or end tag. Reading on would consume the following

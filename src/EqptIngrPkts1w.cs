@@ -934,7 +934,7 @@ public class EqptIngrPkts1w : ManagedObject {
 			} catch {
 				// A value that fails conversion, such as a non-number or an out-of-range number,
 				// is kept as its raw text under the same upper-cased key as an unknown attribute.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		} // While ends
 

@@ -591,9 +591,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                        // This is the same key shape as for unknown attributes, so a failed
-                        // conversion and an unknown name look alike in xtraProperty.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for. Reading further

@@ -296,148 +296,148 @@ namespace Calranex.Aci
                         // kept in xtraProperty under the attribute name with its first letter
                         // raised, so "cnt" is stored as "Cnt". The typed field keeps whatever
                         // value it held before.
-                        try { this.childAction = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.childAction = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "cnt":
                         // cnt is a ushort, so XmlConvert.ToUInt16 throws for anything above 65535
                         // or for a negative or non-numeric value. For example, "70000" leaves cnt
                         // unchanged and stores "70000" as the extra property "Cnt".
-                        try { this.cnt = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.cnt = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "dn":
-                        try { this.dn = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.dn = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodAvg":
-                        try { this.floodAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodBase":
-                        try { this.floodBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodCum":
-                        try { this.floodCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodLast":
-                        try { this.floodLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodMax":
-                        try { this.floodMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodMin":
-                        try { this.floodMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodPer":
-                        try { this.floodPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodRate":
-                        try { this.floodRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodSpct":
-                        try { this.floodSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodThr":
-                        try { this.floodThr = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodThr = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodTr":
-                        try { this.floodTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "floodTrBase":
-                        try { this.floodTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.floodTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "lastCollOffset":
-                        try { this.lastCollOffset = System.Xml.XmlConvert.ToUInt32(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.lastCollOffset = System.Xml.XmlConvert.ToUInt32(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "modTs":
-                        try { this.modTs = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.modTs = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastAvg":
-                        try { this.multicastAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastBase":
-                        try { this.multicastBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastCum":
-                        try { this.multicastCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastLast":
-                        try { this.multicastLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastMax":
-                        try { this.multicastMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastMin":
-                        try { this.multicastMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastPer":
-                        try { this.multicastPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastRate":
-                        try { this.multicastRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastSpct":
-                        try { this.multicastSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastThr":
-                        try { this.multicastThr = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastThr = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastTr":
-                        try { this.multicastTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "multicastTrBase":
-                        try { this.multicastTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.multicastTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "repIntvEnd":
-                        try { this.repIntvEnd = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.repIntvEnd = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "repIntvStart":
-                        try { this.repIntvStart = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.repIntvStart = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "rn":
-                        try { this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "status":
-                        try { this.status = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.status = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastAvg":
-                        try { this.unicastAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastAvg = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastBase":
-                        try { this.unicastBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastCum":
-                        try { this.unicastCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastCum = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastLast":
-                        try { this.unicastLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastLast = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastMax":
-                        try { this.unicastMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastMax = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastMin":
-                        try { this.unicastMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastMin = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastPer":
-                        try { this.unicastPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastPer = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastRate":
-                        try { this.unicastRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastRate = System.Xml.XmlConvert.ToDouble(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastSpct":
-                        try { this.unicastSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastSpct = System.Xml.XmlConvert.ToUInt16(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastThr":
-                        try { this.unicastThr = r.Value; } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastThr = r.Value; } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastTr":
-                        try { this.unicastTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastTr = System.Xml.XmlConvert.ToInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     case "unicastTrBase":
-                        try { this.unicastTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                        try { this.unicastTrBase = System.Xml.XmlConvert.ToUInt64(r.Value); } catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                         break;
                     default:
                         // Attributes this class does not know are kept, not dropped, so a later
                         // write can carry them. The key is the name with its first letter raised,
                         // for example "fooBar" becomes "FooBar".
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

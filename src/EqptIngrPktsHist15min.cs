@@ -402,7 +402,7 @@ namespace Calranex.Aci
                     // out-of-range numbers, for example cnt="70000", which overflows the ushort.
                     // The raw text is kept under the capitalised attribute name, and the typed
                     // field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

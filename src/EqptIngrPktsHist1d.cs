@@ -582,7 +582,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Keep unrecognised property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // In case element is empty return from here

@@ -341,7 +341,7 @@ namespace Calranex.Aci
                     // The raw text is kept under the same upper-cased name as unknown attributes.
                     // A value that failed to parse can therefore still be read from the extra
                     // properties.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

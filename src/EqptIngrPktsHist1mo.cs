@@ -344,7 +344,7 @@ namespace Calranex.Aci {
                             // Attributes this class does not know are kept rather than dropped,
                             // keyed by the attribute name with its first character upper-cased
                             // ("fooBar" becomes "FooBar").
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             break;
                     }
                 } catch {
@@ -353,7 +353,7 @@ namespace Calranex.Aci {
                     // ushort field, lands here. The typed field keeps its previous value, and the
                     // raw text is kept as an extra property under the name with its first
                     // character upper-cased.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     #endregion // XtraProperties
                 }
             }

@@ -541,7 +541,7 @@ namespace Calranex.Aci {
               }
             }
             catch (Exception e) {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
           // A self-closing element has no content and no end tag. Calling Read here would step

@@ -689,7 +689,7 @@ namespace Calranex.Aci {
             catch {
                // Uses the same key form as unknown attributes, so a bad value and an unknown name
                // end up in the same place.
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // A self-closing element has no children and no end tag to consume.

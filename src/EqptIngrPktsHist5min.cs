@@ -731,7 +731,7 @@ public class EqptIngrPktsHist5min : ManagedObject {
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         }
         // A self-closing element has no children and no end tag. Reading further here would

@@ -326,7 +326,7 @@ namespace Calranex.Aci
                     break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// The reader is still on an attribute here, so the empty-element flag captured on line
 			// 174 decides whether any child content follows.

@@ -462,7 +462,7 @@ namespace Calranex.Aci
                 // cnt above 65535, which makes XmlConvert.ToUInt16 overflow. The raw string goes
                 // into xtraProperty under the same upper-cased key, and the typed field keeps
                 // whatever value it had before.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
     // A self-closing element has no child content and no end tag. Reading further would consume

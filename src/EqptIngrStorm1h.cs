@@ -374,9 +374,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch (Exception) {
-                  // The same extra-property store takes the failed value, so a bad value and an
-                  // unknown name end up in one place.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement must be read before moving through attributes, because once the

@@ -393,10 +393,8 @@ namespace Calranex.Aci
 					}
 				} catch (Exception) {
 					// A value that fails to parse, such as "-1" or "70000" for a ushort field, is
-					// kept as a string in xtraProperty and the field keeps its previous value. A
-					// second failure for the same name throws from Add if xtraProperty is a
-					// dictionary, and that throw is outside this catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// kept as a string in xtraProperty and the field keeps its previous value.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -409,7 +409,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -704,7 +704,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as text in cnt or a number too large for
                     // ushort, is not raised as an error. The raw string is kept in xtraProperty
                     // under the property name, and the typed field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Reading on from here would consume

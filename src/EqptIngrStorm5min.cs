@@ -833,7 +833,7 @@ public class EqptIngrStorm5min : ManagedObject
             } catch (Exception) {
                 // here we don't know what type property is.
                 // so assume it's string and just set
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on from here would

@@ -479,15 +479,14 @@ namespace Calranex.Aci
 
 						default:
 							// Unknown attributes are kept under their capitalised name, so a newer
-							// controller's fields are not lost. A duplicate key throws and is
-							// caught by the handler below, which adds it again.
+							// controller's fields are not lost.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					};
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -712,7 +712,7 @@ namespace Calranex.Aci {
      			    // for a ushort field overflows, or a non-numeric text fails to parse. The raw
      			    // text is stored in xtraProperty under the capitalized attribute name, and the
      			    // typed field keeps its earlier value, zero for a fresh object.
-     			    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                 
+     			    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                 
                  }
             }
             // An empty element has no children and no end tag of its own. Reading on would consume

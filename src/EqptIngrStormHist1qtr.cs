@@ -528,9 +528,7 @@ namespace Calranex.Aci
                     break;
                 }
                 } catch { 
-                    // If the failing attribute was already added to xtraProperty under the same
-                    // key, this add may throw again, and that exception is not caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

@@ -336,7 +336,7 @@ public partial class EqptIngrStormHist1w : ManagedObject{
 			} catch {
 				// A value that fails to parse, such as a number out of range, goes to xtraProperty
 				// instead of its field. That field keeps its earlier value.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty) return;

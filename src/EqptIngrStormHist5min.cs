@@ -580,7 +580,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Not all properties are mapped for all the releases 
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

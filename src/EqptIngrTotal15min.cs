@@ -1494,7 +1494,7 @@ namespace Calranex.Aci {
                     // Reached when a conversion throws, for example "abc" or "-1" for a ulong
                     // field, or "300" for a byte field such as utilAvg. The raw text is kept under
                     // the capitalised name and the field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } // catch
             } // while
 

@@ -982,7 +982,7 @@ public class EqptIngrTotal1d : ManagedObject {
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

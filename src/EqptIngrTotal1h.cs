@@ -802,7 +802,7 @@ namespace Calranex.Aci
         } 
         catch
         {
-            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         }
         // For a self-closing element there are no children to read. Returning here leaves the

@@ -1035,9 +1035,7 @@ namespace Calranex.Aci {
         					break;
         			}
         		} catch {
-                    // The raw text is stored under the same key form as unknown attributes, so a
-                    // failed known field and an unknown one look the same in xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         	}
         	// An empty element has no end tag. Reading on would consume the following sibling's

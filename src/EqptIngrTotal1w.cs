@@ -807,7 +807,7 @@ namespace Calranex.Aci {
                     // unsigned field or a number out of range, lands here. The raw string is filed
                     // under the capitalised attribute name, and the typed field keeps its earlier
                     // value instead of a partial one.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -571,7 +571,7 @@ namespace Calranex.Aci
 				break;
 			}
             } catch {
-            	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }  
             // An empty element has no children and no end tag, so reading further would consume

@@ -942,9 +942,6 @@ namespace Calranex.Aci
                         this.utilTtl = XmlConvert.ToInt64(r.Value);
                         break;
                         default:
-                        // Unknown attribute names are preserved with their first letter
-                        // upper-cased, so a later duplicate name reaching Add can throw if
-                        // xtraProperty rejects repeated keys.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -954,7 +951,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as a negative number for a ulong field or
                     // text for a double, is kept as an extra property instead of aborting the
                     // load, and the field keeps its prior value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

@@ -413,7 +413,7 @@ namespace Calranex.Aci
                      }
                  } catch (Exception e)
                  {
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
 
             }

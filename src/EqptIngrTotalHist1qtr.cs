@@ -901,7 +901,7 @@ namespace Calranex.Aci
                 }
 				catch
                 {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no content. Reading on would walk into the parent's

@@ -654,7 +654,7 @@ namespace Calranex.Aci {
                             // for the field type, such as 300 for a byte or -1 for an unsigned
                             // field) ends up here. The raw text goes into xtraProperty under the
                             // upper-cased name, and the typed field keeps its previous value.
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so there is nothing more to

@@ -1013,7 +1013,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert does not abort the load. It is kept as a raw
                     // string under the capitalised attribute name, the same way unknown attributes
                     // are kept. The typed field keeps whatever value it had before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmtpty) {

@@ -665,10 +665,7 @@ namespace Calranex.Aci {
 							break;
 						}
 					} catch (Exception ) {
-					// This catch also covers xtraProperty.Add, and a second Add of the same key
-					// can throw again here, outside any handler; duplicate unknown names therefore
-					// depend on how xtraProperty treats repeated keys.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 		
 			// A self-closing element has no children and no end tag, so reading further would

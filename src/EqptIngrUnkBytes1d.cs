@@ -530,7 +530,7 @@ namespace Calranex.Aci {
                         // attribute's name passed through Utils.FirstCharUpper. This covers text
                         // that is not a number and numbers outside the field's type, such as a cnt
                         // above 65535. The typed field keeps whatever value it had before.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
              }
             // A self-closing element has no end tag and no children. Reading on from here would

@@ -355,10 +355,8 @@ public class EqptIngrUnkBytes1h : ManagedObject
                 } catch (Exception) {
                     // A value that fails to parse, such as text in cnt or a number past the ushort
                     // range, is kept as a raw string in xtraProperty instead of stopping the load.
-                    // The key is the attribute name with its first letter upper-cased. If that key
-                    // is already present, Dictionary.Add throws from inside this handler and the
-                    // load ends there.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The key is the attribute name with its first letter upper-cased.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } //end while
             // A self-closing element has no child nodes and no end tag, so reading on would

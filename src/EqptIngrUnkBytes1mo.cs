@@ -453,7 +453,7 @@ public class EqptIngrUnkBytes1mo : ManagedObject {
                 // A value that fails to convert is kept as raw text in xtraProperty under the
                 // capitalised attribute name. The typed field keeps whatever it held before. For
                 // example, cnt="70000" overflows ushort, and the exception lands here.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -883,9 +883,7 @@ while (r.MoveToNextAttribute()) {
         }
     }
     catch (Exception) {
-        // If the same attribute name has already been stored here, this second Add throws, and
-        // nothing in this method catches that exception.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
     }
 }
                 // A self-closing element has no children and no end tag, so reading on would

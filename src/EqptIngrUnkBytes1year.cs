@@ -466,7 +466,7 @@ namespace Calranex.Aci
                }
                    catch
                    {
-                       this.xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                       this.xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                    }
                }
                // A self-closing element has no end tag. Reading further would consume the parent's

@@ -563,10 +563,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Adding a key that is already present throws here and is not caught, so a
-                    // duplicate unknown attribute or a second failed value under the same name
-                    // ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

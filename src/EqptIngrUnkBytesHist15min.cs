@@ -893,9 +893,8 @@ public class EqptIngrUnkBytesHist15min : ManagedObject {
             catch {
                 // A value that fails to convert is kept under its attribute name in xtraProperty
                 // instead of failing the whole load. For example, cnt="70000" overflows ushort and
-                // is stored as "Cnt"="70000", while cnt keeps its earlier value. If xtraProperty
-                // already holds that key, this Add throws outside the try, which ends the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // is stored as "Cnt"="70000", while cnt keeps its earlier value.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (inEmpty)

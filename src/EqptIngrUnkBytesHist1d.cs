@@ -430,7 +430,7 @@ namespace Calranex.Aci {
                                 break;
                         }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading on would consume the

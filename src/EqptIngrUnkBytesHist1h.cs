@@ -361,7 +361,7 @@ namespace Calranex.Aci
                // 70000 is above ushort's 65535, so ToUInt16 throws. The raw text is kept in
                // xtraProperty under the Utils.FirstCharUpper form of its name, the typed field
                // keeps its earlier value, and the remaining attributes are still read.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
             }
             // A self-closing element has no content to walk. Returning here leaves the reader on

@@ -482,7 +482,7 @@ namespace Calranex.Aci {
                     // does not stop at one bad attribute. For example, cnt="70000" overflows
                     // ushort (at most 65535), so it lands in xtraProperty as "Cnt" and this.cnt is
                     // left unchanged.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for.

@@ -631,7 +631,7 @@ namespace Calranex.Aci
                 }
                 catch (System.Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element written as a self-closing tag has no children and no end tag to wait for,

@@ -401,7 +401,7 @@ public class EqptIngrUnkBytesHist1year : ManagedObject {
           // Any value that fails to convert, for example by overflow or bad format, is stored as
           // raw text in the same way as an unknown attribute. The typed field keeps its earlier
           // value and reading continues with the next attribute.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no content or end tag to consume, so the method stops here.

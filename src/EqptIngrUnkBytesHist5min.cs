@@ -464,9 +464,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If Add throws here for a name already present, the exception is not caught
-                    // and loading stops.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

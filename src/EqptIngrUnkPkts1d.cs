@@ -632,15 +632,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes this class does not know are kept as strings under the
-                            // name with its first letter raised, so "fooBar" becomes "FooBar". A
-                            // repeated unknown name makes the Add call throw.
+                            // name with its first letter raised, so "fooBar" becomes "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

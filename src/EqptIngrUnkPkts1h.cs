@@ -1008,7 +1008,7 @@ namespace Calranex.Aci
                     // "70000" for the ushort cnt. The raw text is then kept in xtraProperty under
                     // the capitalised name ("cnt" becomes "Cnt"), and the typed field keeps
                     // whatever value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading past it would pull in the following

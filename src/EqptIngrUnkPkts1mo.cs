@@ -386,7 +386,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		catch {
 			// Raw text that failed to convert is stored the same way as unknown attributes, under
 			// the upper-cased name.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	// A self-closing element has no children and no end tag. Reading further would consume the

@@ -704,7 +704,7 @@ namespace Calranex.Aci {
                     // xtraProperty under its name with the first letter upper-cased, the same as
                     // an unknown attribute, so one bad number never aborts the rest of the load.
                     // The field keeps its previous value, zero for a fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the child loop must not

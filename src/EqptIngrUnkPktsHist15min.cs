@@ -704,7 +704,7 @@ namespace Calranex.Aci
                         // under the name with its first letter upper-cased. The typed field then
                         // keeps whatever value it had before. For example, cnt="70000" overflows
                         // ToUInt16 and ends up as "Cnt" in xtraProperty.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 				}
 				//Now Load unprocessed nested child elements.

@@ -545,7 +545,7 @@ namespace Calranex.Aci {
                         // "FooBar".
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
                         break;
-                }} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                }} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // An element written as <x/> has no end tag, so the child loop below must be skipped.
             // Reading on would consume the siblings and the parent's end tag as if they belonged

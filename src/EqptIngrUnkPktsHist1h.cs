@@ -530,7 +530,7 @@ default:
                         // whatever it held before. A second bad or unknown attribute with the same
                         // name reaches xtraProperty.Add again, so what happens on a duplicate key
                         // depends on that collection.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
 }
             // A self-closing element has no child nodes and no end tag. Reading on from here would

@@ -762,9 +762,8 @@ namespace Calranex.Aci {
             	} catch {
 					// A value that fails to convert, such as "abc" for cnt or "70000" for a
 					// ushort, leaves the field at its previous value. The raw text is kept in
-					// xtraProperty instead. An attribute name that is already a key there would
-					// make Add throw from inside the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// xtraProperty instead.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
 

@@ -592,7 +592,7 @@ public class EqptIngrUnkPktsHist1qtr : ManagedObject
             {
                 // Also reached when the parsed value overflows the field type, since XmlConvert
                 // throws OverflowException. For example, "70000" cannot fit a ushort field.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
              }
         // A self-closing element has no end tag. Reading further would consume the parent's

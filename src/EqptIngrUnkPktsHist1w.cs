@@ -543,7 +543,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as "abc" for cnt or "70000" for a
                     // ushort, is kept as raw text under the name with its first letter
                     // upper-cased. The typed field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to consume. Reading on would run

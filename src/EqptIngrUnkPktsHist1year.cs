@@ -318,7 +318,7 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to parse, such as "abc" for cnt or "70000"
                     // for a ushort field like index, lands here. The typed field then keeps its
                     // previous value and the raw text is kept under the capitalised name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // A self-closing element has no end tag. Reading further here would consume the

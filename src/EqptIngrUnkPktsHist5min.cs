@@ -296,10 +296,8 @@ namespace Calranex.Aci{
                         catch {
                             // A value that fails to parse is kept in xtraProperty under its name
                             // with the first letter capitalised, and the field keeps its old
-                            // value. Dictionary-style Add throws if the same key is added twice,
-                            // so an attribute that appears twice and fails both times raises an
-                            // error.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            // value.
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "cnt":
@@ -311,7 +309,7 @@ namespace Calranex.Aci{
                             cnt = XmlConvert.ToUInt16(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "dn":
@@ -319,7 +317,7 @@ namespace Calranex.Aci{
                             dn = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "index":
@@ -327,7 +325,7 @@ namespace Calranex.Aci{
                             index = XmlConvert.ToUInt16(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "lastCollOffset":
@@ -335,7 +333,7 @@ namespace Calranex.Aci{
                             lastCollOffset = XmlConvert.ToUInt32(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "modTs":
@@ -343,7 +341,7 @@ namespace Calranex.Aci{
                             modTs = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "repIntvEnd":
@@ -351,7 +349,7 @@ namespace Calranex.Aci{
                             repIntvEnd = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "repIntvStart":
@@ -359,7 +357,7 @@ namespace Calranex.Aci{
                             repIntvStart = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "rn":
@@ -373,7 +371,7 @@ namespace Calranex.Aci{
                             rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "status":
@@ -381,7 +379,7 @@ namespace Calranex.Aci{
                             status = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedAvg":
@@ -389,7 +387,7 @@ namespace Calranex.Aci{
                             unclassifiedAvg = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedCum":
@@ -397,7 +395,7 @@ namespace Calranex.Aci{
                             unclassifiedCum = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedMax":
@@ -405,7 +403,7 @@ namespace Calranex.Aci{
                             unclassifiedMax = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedMin":
@@ -413,7 +411,7 @@ namespace Calranex.Aci{
                             unclassifiedMin = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedPer":
@@ -421,7 +419,7 @@ namespace Calranex.Aci{
                             unclassifiedPer = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedRate":
@@ -429,7 +427,7 @@ namespace Calranex.Aci{
                             unclassifiedRate = XmlConvert.ToDouble(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedSpct":
@@ -437,7 +435,7 @@ namespace Calranex.Aci{
                             unclassifiedSpct = XmlConvert.ToUInt16(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedThr":
@@ -445,7 +443,7 @@ namespace Calranex.Aci{
                             unclassifiedThr = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unclassifiedTr":
@@ -456,7 +454,7 @@ namespace Calranex.Aci{
                             unclassifiedTr = XmlConvert.ToInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastAvg":
@@ -464,7 +462,7 @@ namespace Calranex.Aci{
                             unicastAvg = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastCum":
@@ -472,7 +470,7 @@ namespace Calranex.Aci{
                             unicastCum = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastMax":
@@ -480,7 +478,7 @@ namespace Calranex.Aci{
                             unicastMax = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastMin":
@@ -488,7 +486,7 @@ namespace Calranex.Aci{
                             unicastMin = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastPer":
@@ -496,7 +494,7 @@ namespace Calranex.Aci{
                             unicastPer = XmlConvert.ToUInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastRate":
@@ -504,7 +502,7 @@ namespace Calranex.Aci{
                             unicastRate = XmlConvert.ToDouble(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastSpct":
@@ -512,7 +510,7 @@ namespace Calranex.Aci{
                             unicastSpct = XmlConvert.ToUInt16(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastThr":
@@ -520,7 +518,7 @@ namespace Calranex.Aci{
                             unicastThr = (r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "unicastTr":
@@ -528,13 +526,13 @@ namespace Calranex.Aci{
                             unicastTr = XmlConvert.ToInt64(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     default:
                         // Attributes this class does not know are kept rather than dropped, so
                         // newer controller fields survive a load.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

@@ -648,7 +648,7 @@ public class EqptLC: ManagedObject {
     // A value that fails numeric conversion lands here. This covers id, macL and swCId, for
     // example a macL above 65535 or not a number. It is kept as raw text in xtraProperty under its
     // capitalised name, and the typed field keeps its previous value.
-    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
    }
   }
   if(empty) {

@@ -442,7 +442,7 @@ public class EqptLCLocateLTask : ManagedObject
                 // and value go into xtraProperty instead. A value the typed field cannot hold
                 // therefore still reaches WriteXml as an extra attribute, gated by the same dirty
                 // bit as other extras.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no children and no separate end tag. Returning here leaves the

@@ -254,17 +254,13 @@ namespace Calranex.Aci
                             type = r.Value;
                             break;
                         default:
-                            // If the same unknown attribute occurs twice, or two names differ only
-                            // in their first letter's case, Add will throw on the second. The
-                            // catch below then calls Add with the same key again, and that
-                            // exception escapes.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element such as <eqptLCLocateRslt .../> has no content and no end tag, so reading

@@ -262,8 +262,7 @@ namespace Calranex.Aci
                                     break;
                                 default:
                                     // Attributes that are not known are kept under a name with its
-                                    // first letter upper-cased. Dictionary.Add throws on a
-                                    // duplicate key, and here nothing catches that throw.
+                                    // first letter upper-cased.
                                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                             }
@@ -271,9 +270,8 @@ namespace Calranex.Aci
                     catch
                     {
                         // When a value fails to parse, such as an id that is not a uint, the raw
-                        // text is kept in xtraProperty and the field stays at its old value. A
-                        // second Add of the same key throws out of the catch.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        // text is kept in xtraProperty and the field stays at its old value.
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children and no end tag, so reading on would

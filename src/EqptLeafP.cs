@@ -213,9 +213,7 @@ namespace Calranex.Aci
                         }
                     catch
                     {
-                        // A second Add of the same name throws here, because this is outside any
-                        // try.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no end tag, so the child loop must not run.

@@ -366,16 +366,14 @@ namespace Calranex.Aci
 														
 							default:
 								// Unknown attributes are kept under their name with the first
-								// letter uppercased. A second attribute mapping to the same key
-								// makes Add throw, and the catch below then throws again out of
-								// the method.
+								// letter uppercased.
 								xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
 								break;
 						}
 					}
 					catch
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 					}
 				}
 

@@ -264,13 +264,12 @@ namespace Calranex.Aci {
 
                     default:
                         // Unknown attributes are kept under a name with the first letter
-                        // capitalised. A repeated name may throw from Add, depending on the
-                        // collection behind xtraProperty.
+                        // capitalised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -414,9 +414,8 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // Reached when conversion throws. If the default branch's Add threw for a
-                    // repeated name, this second Add of the same key may throw again.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Reached when conversion throws.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

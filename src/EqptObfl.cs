@@ -305,7 +305,7 @@ namespace Calranex.Aci
                           // A value that fails to parse, such as a non-numeric or out-of-range id,
                           // is kept as an extra property under the capitalized attribute name
                           // instead of aborting the load.
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);   	
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;   	
                 }
            }
            if(fParseNie)

@@ -230,7 +230,7 @@ try{
 					  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					  break;
 					}
-}catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+}catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 				}
             // A self-closing element has no children and no end tag, so reading on would consume
             // nodes that belong to the parent.

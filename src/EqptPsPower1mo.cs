@@ -715,7 +715,7 @@ public class EqptPsPower1mo : ManagedObject
         }
         }
         catch (Exception) {
-            xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         }
         // A self-closing element has no content or end tag to read. Going on would move the reader

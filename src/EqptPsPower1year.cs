@@ -970,7 +970,7 @@ namespace Calranex.Aci {
                     }
                 } catch { // keep the xml tag as xtraProperty if any error is thrown
                     // read xtraProperty
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Continue to recursively read child objects if is not self-closing

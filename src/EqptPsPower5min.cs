@@ -414,9 +414,8 @@ namespace Calranex.Aci {
                         break;
                 }}catch{
                     // Parse failures end up in the same bag as unknown attributes, under the same
-                    // capitalised key. If the key is already present, Dictionary-style Add throws
-                    // here, and that exception is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // capitalised key.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child nodes and no end tag, so the method returns straight

@@ -285,7 +285,7 @@ namespace Calranex.Aci
             {
                 // A value that fails to parse is kept as its raw string under the capitalised
                 // attribute name, so the typed field keeps its prior value and loading goes on.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             if (empty) return;
             // Each child element is created by its tag name and reads its own subtree, so the next

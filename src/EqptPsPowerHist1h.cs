@@ -474,9 +474,8 @@ namespace Calranex.Aci {
                     // Any attribute whose value fails to convert, for example a number beyond the
                     // ushort range of 0 to 65535 or a non-numeric value in a double field, is kept
                     // as a string in xtraProperty under its capitalized name. The field itself
-                    // keeps its previous value. Reading never aborts on one bad attribute, but a
-                    // duplicate key in xtraProperty can still throw from the Add call.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading further would run past

@@ -405,7 +405,7 @@ namespace Calranex.Aci
                     // xtraProperty under the capitalised name. The typed field keeps its earlier
                     // value, so one bad attribute does not stop the rest of the record from
                     // loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. The loop below would otherwise

@@ -524,7 +524,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as "70000" for a ushort field (ToUInt16
                     // overflows above 65535) or a non-numeric double, is kept as a raw string
                     // under the capitalised attribute name instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

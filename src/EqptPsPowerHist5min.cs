@@ -395,7 +395,7 @@ namespace Calranex.Aci {
                   // The extra properties get the raw text with the first letter upper-cased, so
                   // "cnt" is stored as "Cnt". If that key was already added, this Add is outside
                   // the try and its exception leaves the method.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);            
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;            
               }
            }
            

@@ -254,7 +254,7 @@ public class EqptPsgP : ManagedObject {
                     // newer controller fields survive a load and are not dropped.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }}
-        catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+        catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
         // A self-closing element has no children and no end tag. Reading on would consume the
         // parent's following nodes.
         if (empty)

@@ -311,16 +311,14 @@ public class EqptPsu : ManagedObject {
                     break;
                 default:
                     // Unknown attributes are kept under their name with the first letter
-                    // uppercased. A duplicate name makes Dictionary-style Add throw outside this
-                    // try.
+                    // uppercased.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             }
             catch {
-                // A conversion failure falls back to the raw string. If the same name is already
-                // in xtraProperty, this Add throws and aborts the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // A conversion failure falls back to the raw string.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

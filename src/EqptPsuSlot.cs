@@ -208,9 +208,8 @@ public class EqptPsuSlot : ManagedObject {
                 }
             }
             catch {
-                // A failed parse keeps the raw text under the capitalized name. A duplicate key
-                // makes Add throw.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // A failed parse keeps the raw text under the capitalized name.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag to stop the child loop.

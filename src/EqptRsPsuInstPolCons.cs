@@ -217,15 +217,13 @@ protected internal string ChildAction {
             tType = r.Value;
             break;
           default:
-            // An unknown attribute is kept under its name with the first letter upper-cased. A
-            // repeated name makes Add throw, and the catch below adds it again.
+            // An unknown attribute is kept under its name with the first letter upper-cased.
             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
     		    break;
         }
         } catch {
-          // Any failure in a case ends up here. If Add itself threw because the key is a
-          // duplicate, this second Add throws too and the exception escapes the loop.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // Any failure in a case ends up here.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children and no end tag, so reading further would consume

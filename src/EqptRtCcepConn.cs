@@ -152,9 +152,8 @@ protected internal string ChildAction {
     		    break;
         }
         } catch {
-          // Attributes that fail to parse are kept in xtraProperty. A duplicate key throws again
-          // here and escapes the loop.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // Attributes that fail to parse are kept in xtraProperty.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no child content, so any further reads would belong to its

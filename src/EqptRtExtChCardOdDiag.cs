@@ -137,9 +137,8 @@ protected internal string ChildAction {
     		    break;
         }
         } catch {
-          // A failed attribute is stored in xtraProperty instead. A duplicate name makes this Add
-          // throw as well.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // A failed attribute is stored in xtraProperty instead.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // There are no children to read after a self-closing tag.

@@ -105,7 +105,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute falls back to the extra bag, so
                     // one bad value does not stop the load.
-                    base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    base.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!isEmptyElement)

@@ -99,7 +99,7 @@ namespace Calranex.Aci
                 {
                     // A failure in a known case stores the raw value in the extra bag instead of
                     // aborting the whole parse.
-                    base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    base.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!isEmptyElement)

@@ -96,7 +96,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Errors on known attributes fall back to the extra bag, so parsing continues.
-                    base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    base.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!isEmptyElement)

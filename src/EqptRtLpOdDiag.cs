@@ -98,7 +98,7 @@ namespace Calranex.Aci
                 {
                     // Any exception on a known attribute routes its value to the extra bag so the
                     // load goes on.
-                    base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    base.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!isEmptyElement)

@@ -202,7 +202,7 @@ namespace Calranex.Aci
                 {
                     // An exception while handling a known attribute sends the raw value to
                     // xtraProperty instead of dropping it.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes, so reading further would consume the

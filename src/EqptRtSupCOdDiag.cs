@@ -181,7 +181,7 @@ namespace Calranex.Aci
                 {
                     // If handling a known attribute throws, the value is stored in xtraProperty
                     // instead.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children. Returning here keeps the reader from

@@ -180,7 +180,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // If handling a known attribute throws, the raw value is kept in xtraProperty.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, which stops the reader from moving into sibling

@@ -115,7 +115,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception e) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content or end tag to read past.

@@ -635,7 +635,7 @@ namespace Calranex.Aci {
                 catch {
                     // A value that fails to parse does not stop the load. The remaining attributes
                     // are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -236,14 +236,12 @@ namespace Calranex.Aci {
                         vendor = r.Value;
                         break;
                         default:
-                        // Unknown attribute names are kept with their first letter upper-cased; a
-                        // repeated name throws from Add in the catch as well, which ends the load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -169,14 +169,12 @@ namespace Calranex.Aci {
                         ver = XmlConvert.ToUInt16(r.Value);
                         break;
                         default:
-                        // A duplicate unknown name throws again from Add inside the catch, which
-                        // aborts the load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to stop the child loop below.

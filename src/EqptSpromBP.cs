@@ -538,7 +538,7 @@ w.WriteAttributeString("status", this.status);
                                         break;
                                  }
                               } catch  {
-                                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                                     }
                       }
             // A self-closing element has no end tag, so reading on would consume the nodes that

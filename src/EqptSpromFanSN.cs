@@ -173,9 +173,7 @@ public class EqptSpromFanSN : ManagedObject
                 }
             }
             catch {
-                // If xtraProperty already holds this key, the Add can throw here, and that
-                // exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children or end tag to read, so reading on would consume

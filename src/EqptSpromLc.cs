@@ -249,8 +249,7 @@ public class EqptSpromLc : ManagedObject
                 }
             }
             catch {
-                // A key already present in xtraProperty can make this Add throw outside the try.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element ends here. Reading further would consume the parent's remaining

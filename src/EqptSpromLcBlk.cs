@@ -317,7 +317,7 @@ namespace Calranex.Aci
                 {
                 // A value that fails to parse is stored as raw text in xtraProperty, and the field
                 // keeps its previous value. One bad attribute does not stop the rest from loading.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -491,7 +491,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as a non-numeric or out-of-range id or
                     // numBlk, is kept as raw text in xtraProperty. The typed field keeps whatever
                     // it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -344,7 +344,7 @@ default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 // Any attribute whose value fails to convert is kept as a raw string in xtraProperty rather than
 // aborting the load. For example, c110v="70000" exceeds the ushort limit of 65535, so that field
 // keeps its previous value and the text goes to xtraProperty under the key "C110v".
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 		}
 		// An empty element has no children and no end tag to consume, so reading further would run

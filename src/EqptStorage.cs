@@ -280,9 +280,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch (Exception) {
-                    // A failed parse, or any unknown name, goes to xtraProperty, and the Add
-                    // throws if the same name appears twice.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement){return;}

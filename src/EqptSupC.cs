@@ -504,10 +504,8 @@ namespace Calranex.Aci {
         }catch {
           // A value that fails to convert, such as a non-numeric or out-of-range "id", "macL" or
           // "swCId", is kept as a string in xtraProperty instead of aborting the load. For
-          // example, macL="70000" overflows ushort (max 65535) and lands here. If the same
-          // attribute name was already added, a second Add on a dictionary would throw outside
-          // this handler.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // example, macL="70000" overflows ushort (max 65535) and lands here.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
     

@@ -324,7 +324,7 @@ public class EqptSysCSlot : ManagedObject
                 // A value that fails to convert lands here under its capitalised name and the
                 // field keeps its old value. Examples are a non-numeric id or physId, or a number
                 // above 4294967295.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 
 		}

@@ -407,7 +407,7 @@ namespace Calranex.Aci {
                     // name with its first letter upper-cased, so "fooBar" becomes "FooBar".
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
-                }}catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                }}catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no EndElement node, so reading on would
             // consume the parent's following nodes.

@@ -436,7 +436,7 @@ namespace Calranex.Aci
 					// are not written back out by WriteXml.
 					default: { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; }
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             if ( end ) {
                 return;

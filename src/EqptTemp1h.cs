@@ -241,10 +241,7 @@ namespace Calranex.Aci
                 }
                 catch 
                 {
-                    // xtraProperty.Add is called for each unknown or unparsable attribute; if it
-                    // is a dictionary, a second entry with the same name would throw here, outside
-                    // the try block, and stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -662,7 +662,7 @@ public class EqptTemp1mo : ManagedObject
                 // A value that fails to convert (for example a cnt above 65535 or a negative
                 // number for an unsigned field) is kept as text in xtraProperty instead of
                 // aborting the load, and the typed field keeps its earlier value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

@@ -369,14 +369,12 @@ namespace Calranex.Aci {
 							break;
 						default:
 							// Unknown attributes are kept under a name with its first letter in
-							// upper case, so they survive the load. Adding the same name twice to
-							// xtraProperty (a Dictionary-style Add) would throw, and the catch
-							// below would then try the same Add again.
+							// upper case, so they survive the load.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag. Reading on would consume the parent's

@@ -378,10 +378,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Dictionary.Add throws on a key that is already present, so an attribute
-                    // repeated in one element, or a record loaded twice into the same instance,
-                    // raises here with no outer catch to absorb it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

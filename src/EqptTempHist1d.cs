@@ -415,10 +415,9 @@ namespace Calranex.Aci
                     }
                     catch
                     {
-                        // Adding a name already present in xtraProperty throws here, outside the
-                        // try. This happens with a repeated unknown attribute, or when the same
+                        // This happens with a repeated unknown attribute, or when the same
                         // object is loaded twice.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                        // A self-closing element has no children and no end tag. Going on to Read

@@ -477,15 +477,13 @@ namespace Calranex.Aci {
 						break;
 					default:
 						// Attributes this class does not model are kept under a name whose first
-						// character is upper-cased, for example "fooBar" becomes "FooBar". A
-						// duplicate name here or in the catch below would make the dictionary Add
-						// throw.
+						// character is upper-cased, for example "fooBar" becomes "FooBar".
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
     						break;
 				}
 			}
 			catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 

@@ -465,7 +465,7 @@ namespace Calranex.Aci
 				} catch {
 						// Adding the same key a second time is left to whatever xtraProperty.Add
 						// does with duplicates.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}			
 		    // A self-closing element has no content and no end tag, so reading further would

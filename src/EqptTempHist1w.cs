@@ -362,7 +362,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag. Reading on from here would

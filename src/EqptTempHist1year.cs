@@ -381,7 +381,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the parent's following nodes as if they belonged here.

@@ -359,9 +359,8 @@ namespace Calranex.Aci {
                 catch
                 {
                      // A value that failed to parse is stored as text under the same capitalised
-                     // name, and the typed field keeps its previous value. If that key is already
-                     // present, this Add may throw out of the catch and end the load.
-                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     // name, and the typed field keeps its previous value.
+                     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             if (empty) {

@@ -172,10 +172,7 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                     // In this class every field is a string, so this catch runs only when the
-                     // dictionary Add itself fails, for example on a duplicate key. It may then
-                     // fail again in the same way.
-                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             if (empty) {

@@ -300,9 +300,8 @@ namespace Calranex.Aci
 				catch
 				{
 					// Any failure while storing a known attribute puts that raw value into
-					// xtraProperty instead. If the add itself throws, for example on a duplicate
-					// key, the exception is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// xtraProperty instead.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

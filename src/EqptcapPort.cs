@@ -145,7 +145,7 @@ namespace Calranex.Aci
                 catch {
                     // If storing a known attribute throws, its value is stored the same way as an
                     // unknown one.
-                    xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+                    xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -283,7 +283,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as "300" for a byte field or "-1" for an
                     // unsigned one, is not dropped. It is kept as a raw string under the
                     // capitalised attribute name, so loading never aborts on one bad attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

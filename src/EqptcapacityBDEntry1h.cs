@@ -348,7 +348,7 @@ public class EqptcapacityBDEntry1h : ManagedObject
             // A value that fails numeric conversion (for example "300" for a byte field, or "-1"
             // for cnt) is kept as a string under the capitalised attribute name instead of being
             // lost, and the typed field keeps its previous value.
-            xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+            xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

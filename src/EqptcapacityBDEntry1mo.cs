@@ -460,7 +460,7 @@ namespace Calranex.Aci
                 {
                     // Any conversion failure lands here. The raw text is kept under the property
                     // name, and the typed field is left untouched rather than reset.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -236,7 +236,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag. Calling Read here would consume the following

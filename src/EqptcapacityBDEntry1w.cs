@@ -306,9 +306,6 @@ namespace Calranex.Aci {
                         this.status = r.Value;
                         break;
                     default:
-                        // Unknown attributes are stored under the name with its first letter
-                        // upper-cased, so "fooBar" lands as "FooBar"; a repeated name would make
-                        // Dictionary-style Add throw, and that throw is not caught here.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -318,7 +315,7 @@ namespace Calranex.Aci {
                     // non-numeric string) is kept as a raw string in xtraProperty instead of
                     // aborting the load, so the typed field keeps its previous value, zero on a
                     // fresh object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (fc) {

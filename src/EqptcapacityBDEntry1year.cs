@@ -264,9 +264,8 @@ namespace Calranex.Aci
 				} catch (Exception) {
 					// Any value that fails to convert, such as "300" for a byte field or "-1" for
 					// an unsigned one, goes into xtraProperty under its capitalised name and the
-					// typed field keeps its earlier value. A second Add with the same key will
-					// throw out of this catch and end the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// typed field keeps its earlier value.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes or end tag, so reading further would

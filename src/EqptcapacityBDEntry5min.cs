@@ -371,7 +371,7 @@ namespace Calranex.Aci
                     // for a byte field, "-129" for the signed trend, or any non-numeric text. They
                     // are stored under the attribute name with its first letter upper-cased, the
                     // same as unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on from here would consume the

@@ -273,10 +273,7 @@ public class EqptcapacityBDEntryHist15min : ManagedObject
             }
             catch
             { 
-                // Dictionary.Add throws on a duplicate key, so a name that already reached
-                // xtraProperty, through this catch or the default case, makes this line throw out
-                // of LoadFromXml.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no children and no end tag, so reading on would consume nodes

@@ -369,7 +369,7 @@ namespace Calranex.Aci {
 					// type, such as 300 for a byte or -1 for a ushort) leaves the typed field
 					// unchanged and is kept as an extra property under its first-letter-uppercased
 					// name.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmptyElement) {

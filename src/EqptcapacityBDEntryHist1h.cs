@@ -148,7 +148,7 @@ public class EqptcapacityBDEntryHist1h : ManagedObject {
                     case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
-        } } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+        } } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
         // The reader is still on an attribute here. An empty element returns now, and a non-empty
         // one continues with its child nodes.
         if (c) return;

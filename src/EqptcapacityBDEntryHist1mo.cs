@@ -229,9 +229,8 @@ namespace Calranex.Aci {
                 } catch {
                     // Any value that fails to parse, e.g. "300" for a byte field or "-1" for an
                     // unsigned one, is kept as an extra property instead of aborting the load. The
-                    // field keeps its earlier value. A repeated attribute name may make this Add
-                    // throw, since it is not inside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // field keeps its earlier value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

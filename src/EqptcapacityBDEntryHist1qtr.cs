@@ -374,7 +374,7 @@ namespace Calranex.Aci
                     // A value that fails conversion is kept as raw text in xtraProperty instead,
                     // and the typed field keeps its earlier value. Examples are "300" for a byte
                     // field or "-1" for an unsigned field.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

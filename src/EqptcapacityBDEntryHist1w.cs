@@ -329,14 +329,13 @@ namespace Calranex.Aci {
                     default:
                                 // Unknown attributes go to xtraProperty with the first letter
                                 // capitalised, so a newer controller's extra fields survive the
-                                // load. A repeated attribute name may make Add throw, since
-                                // xtraProperty is filled by Add.
+                                // load.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     #endregion
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

@@ -374,8 +374,8 @@ namespace Calranex.Aci
 				catch (Exception)
 				{
 					// A value that failed to convert is kept as text; the typed field keeps its
-					// earlier value. Adding a name already present throws here, outside the try.
-					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);                    
+					// earlier value.
+					this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;                    
 				} 
             }
 

@@ -232,8 +232,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					// Adding a name already present throws here, outside the try.
-					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);                    
+					this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;                    
 				} 
             }
 

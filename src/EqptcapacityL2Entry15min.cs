@@ -442,7 +442,7 @@ namespace Calranex.Aci{
                     // capitalised name instead of aborting the whole load. For example,
                     // cnt="70000" overflows ushort. The typed field keeps whatever value it held
                     // before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on from here would consume the

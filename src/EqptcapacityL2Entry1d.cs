@@ -347,7 +347,7 @@ namespace Calranex.Aci
                     // A value that fails to convert is kept in its raw form instead of stopping
                     // the load. For example, cnt="70000" overflows ushort, so XmlConvert throws
                     // and the text ends up in xtraProperty.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

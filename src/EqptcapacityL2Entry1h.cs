@@ -319,7 +319,7 @@ public class EqptcapacityL2Entry1h : ManagedObject {
 						break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no children and no end tag, so reading further would

@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                     // A value that fails conversion, such as "300" for a byte field or a
                     // non-number, is stored the same way as an unknown attribute. The typed field
                     // then keeps whatever value it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -399,7 +399,7 @@ namespace Calranex.Aci
 					// A value that fails to convert (for example "300" for a byte field, or "-1"
 					// for cnt) is kept as a raw string in xtraProperty instead of aborting the
 					// load, so the field keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

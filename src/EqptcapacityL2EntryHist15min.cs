@@ -492,7 +492,7 @@ namespace Calranex.Aci
 				{
 					// The failed value is kept as text under the upper-cased attribute name, the
 					// same as an unknown attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                  // An attribute whose value does not parse, such as "cnt" holding "abc" or
                  // "normalizedTr" holding 200, is stored in xtraProperty under the capitalised
                  // name. The typed field keeps its previous value.
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             if (isEmpty) {

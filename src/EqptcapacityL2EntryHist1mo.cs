@@ -311,7 +311,7 @@ namespace Calranex.Aci
                     // normalizedAvg, or a negative count) is not dropped: it is kept under its
                     // capitalized name in xtraProperty and the typed field keeps its previous
                     // value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isSelfClosing)

@@ -306,10 +306,8 @@ namespace Calranex.Aci {
                  {
                      // Any value that fails to convert, such as "300" for a byte field or "-1" for
                      // a ushort field, is kept as a raw string in xtraProperty instead of aborting
-                     // the load. The typed field then keeps its previous value. A repeated
-                     // attribute name reaching Add here or in the default case may throw,
-                     // depending on the xtraProperty collection.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     // the load. The typed field then keeps its previous value.
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
 

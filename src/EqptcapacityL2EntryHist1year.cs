@@ -259,7 +259,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as "-1" or "70000" for a ushort field,
                     // is kept as an extra property rather than aborting the load. The typed field
                     // keeps its previous value.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(reader.Name), reader.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
 

@@ -246,7 +246,7 @@ namespace Calranex.Aci {
 
                 }
                 }
-                catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the siblings that follow it.

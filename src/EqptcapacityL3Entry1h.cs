@@ -193,9 +193,7 @@ namespace Calranex.Aci {
                     }
                 }catch
                 {
-                  // If the same attribute name has already been added to xtraProperty, this Add
-                  // may throw, and that exception is outside the try and leaves the load.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no children and no end tag, so reading on here would
             // consume the siblings that follow it.

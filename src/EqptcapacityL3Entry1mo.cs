@@ -624,9 +624,8 @@ namespace Calranex.Aci {
                     // Any attribute whose value fails to parse (for example "cnt" above 65535, or
                     // a non-numeric "normalizedTr") is kept as a raw string in xtraProperty under
                     // its name with the first letter upper-cased, and the field keeps its previous
-                    // value. Because xtraProperty.Add is used, a duplicate attribute name could
-                    // raise out of this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

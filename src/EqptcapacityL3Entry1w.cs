@@ -221,7 +221,7 @@ namespace Calranex.Aci {
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}}catch{
-						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 			}
 

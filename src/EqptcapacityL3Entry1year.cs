@@ -338,7 +338,7 @@ namespace Calranex.Aci
 			// Any value that fails to convert is kept as raw text under the capitalised attribute
 			// name. For example, cnt="70000" overflows UInt16 and lands here, so loading keeps
 			// going past one bad attribute.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

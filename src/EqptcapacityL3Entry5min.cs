@@ -230,7 +230,7 @@ public class EqptcapacityL3Entry5min : ManagedObject {
                     try {
                         childAction = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "cnt":
@@ -240,70 +240,70 @@ public class EqptcapacityL3Entry5min : ManagedObject {
                         // instead.
                         cnt = XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "dn":
                     try {
                         dn = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "lastCollOffset":
                     try {
                         lastCollOffset = XmlConvert.ToUInt32(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "modTs":
                     try {
                         modTs = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedAvg":
                     try {
                         normalizedAvg = XmlConvert.ToByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedLast":
                     try {
                         normalizedLast = XmlConvert.ToByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedMax":
                     try {
                         normalizedMax = XmlConvert.ToByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedMin":
                     try {
                         normalizedMin = XmlConvert.ToByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedSpct":
                     try {
                         normalizedSpct = XmlConvert.ToUInt16(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedThr":
                     try {
                         normalizedThr = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedTr":
@@ -312,35 +312,35 @@ public class EqptcapacityL3Entry5min : ManagedObject {
                         // outside that range goes to xtraProperty.
                         normalizedTr = XmlConvert.ToSByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedTrBase":
                     try {
                         normalizedTrBase = XmlConvert.ToByte(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "normalizedTtl":
                     try {
                         normalizedTtl = XmlConvert.ToInt64(r.Value);
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "repIntvEnd":
                     try {
                         repIntvEnd = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "repIntvStart":
                     try {
                         repIntvStart = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rn":
@@ -350,21 +350,18 @@ public class EqptcapacityL3Entry5min : ManagedObject {
                         // earlier among the attributes.
                         rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "status":
                     try {
                         status = r.Value;
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
-                // Unknown attributes are kept under their name with the first letter upper-cased,
-                // so newer controller attributes survive a load; a repeated name would make Add
-                // fail if xtraProperty rejects duplicates.
                 default:
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

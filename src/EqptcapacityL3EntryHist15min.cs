@@ -295,9 +295,7 @@ namespace Calranex.Aci {
                         
                         default:
                             // Unknown attributes are stored under their name with the first letter
-                            // upper-cased. A repeated name makes Add throw inside the try, and the
-                            // catch then calls Add again with the same key, which throws out of
-                            // the method.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             continue;
                     }
@@ -306,7 +304,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse, such as "300" for a byte field or "-1" for an
                     // unsigned one, is kept as an extra property instead of aborting the load. The
                     // field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -369,7 +369,7 @@ namespace Calranex.Aci
                   // A value that fails to convert, such as a cnt above 65535 or a negative
                   // normalizedAvg, lands in xtraProperty as raw text and the typed field keeps its
                   // previous value; a single bad attribute never aborts the load.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

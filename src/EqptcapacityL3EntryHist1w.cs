@@ -405,7 +405,7 @@ public class EqptcapacityL3EntryHist1w : ManagedObject
 					// A value that XmlConvert cannot parse, such as cnt="70000" (over the ushort
 					// limit) or normalizedTr="abc", leaves the field at its earlier value. The raw
 					// text is kept under the capitalised name, here "Cnt".
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
         }

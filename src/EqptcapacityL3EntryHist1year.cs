@@ -594,9 +594,8 @@ namespace Calranex.Aci {
                     // A value that fails to convert, such as "300" for a byte field or "-1" for a
                     // ushort, is not thrown to the caller. Its raw text goes into xtraProperty
                     // under the name with its first letter in upper case, and the typed field
-                    // keeps its previous value. If that key is already present, the Add call
-                    // inside this handler can itself throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The empty flag is captured before the attribute loop because MoveToNextAttribute

@@ -428,9 +428,8 @@ namespace Calranex.Aci
                     // (too large for ushort) or a non-numeric "normalizedTr", goes into
                     // xtraProperty under its name with the first letter capitalised. The typed
                     // field then keeps its previous value and loading carries on rather than
-                    // failing the whole record. Adding the same name twice to xtraProperty may
-                    // still throw, depending on how that collection handles duplicates.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // failing the whole record.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further here would

@@ -465,7 +465,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content and no end tag. Reading on would consume the

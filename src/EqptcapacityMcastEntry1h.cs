@@ -220,14 +220,11 @@ namespace Calranex.Aci {
                      this.status = r.Value;
                      break;
                   default:
-                     // Unknown attributes are stored under their name with the first letter
-                     // upper-cased; a repeated name would make Dictionary-style Add throw, and
-                     // that throw is caught below and retried with the same key.
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
                }
             } catch (Exception) {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

@@ -444,7 +444,7 @@ namespace Calranex.Aci
                     // A value that fails to convert is kept as raw text under the capitalized
                     // attribute name instead of aborting the load. The typed field keeps whatever
                     // value it had before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -327,10 +327,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If the same attribute name has already been stored as an extra property,
-                    // this Add can throw again from inside the catch, and that exception is not
-                    // handled here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading further here would

@@ -382,10 +382,8 @@ namespace Calranex.Aci
         catch
         {
           // A value that fails to convert, such as "300" for a byte field or a negative cnt, is
-          // kept as raw text in xtraProperty, and the typed field keeps its previous value. A
-          // repeated attribute name that reaches Add a second time may throw here, outside any
-          // handler.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // kept as raw text in xtraProperty, and the typed field keeps its previous value.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children or end tag, so reading further would consume the

@@ -362,7 +362,7 @@ namespace Calranex.Aci
                     // normalizedAvg, is kept as a string in xtraProperty under the capitalised
                     // name instead of aborting the load. The typed field then keeps its earlier
                     // value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

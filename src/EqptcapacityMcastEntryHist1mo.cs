@@ -237,7 +237,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as "70000" for a ushort or "-1" for a
                     // byte, is kept as an extra property instead of aborting the load. The typed
                     // field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyTag) return;

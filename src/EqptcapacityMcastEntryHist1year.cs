@@ -313,7 +313,7 @@ public class EqptcapacityMcastEntryHist1year : ManagedObject {
                 break;
             }
             }
-            catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no child nodes. If we read on past it, we would consume the
         // siblings of this object as if they were its children.

@@ -261,7 +261,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
 

@@ -242,7 +242,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as "300" for a byte field or "-1" for an
                     // unsigned one, is not lost: it is stored under the capitalised attribute name
                     // in xtraProperty and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag; reading further here would

@@ -312,13 +312,12 @@ namespace Calranex.Aci
 						break;
 					default:
 						// Unknown attributes are kept under their name with the first letter
-						// upper-cased. If a name repeats and xtraProperty rejects duplicate keys,
-						// the Add inside the catch can throw out of the method.
+						// upper-cased.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), (r.Value));
 						break;
 					}
 				} catch (Exception ) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), (r.Value));
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = (r.Value);
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -336,7 +336,7 @@ public class EqptcapacityPolEntry1qtr: ManagedObject {
                 }
             }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on from here would

@@ -248,7 +248,7 @@ namespace Calranex.Aci
           // A value that fails to convert is kept as a raw string in xtraProperty, and the typed
           // field keeps its previous value. For example, cnt "70000" exceeds the ushort maximum of
           // 65535, and normalizedTr "200" exceeds the sbyte maximum of 127.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no end tag, so reading further here would consume the following

@@ -228,10 +228,7 @@ public class EqptcapacityPolEntry1year : ManagedObject {
                     }
                 }
             } catch (Exception) {
-                // Adding a key that already exists makes Dictionary.Add throw, and that exception
-                // is not caught here, so a duplicate attribute name reaching xtraProperty would
-                // stop the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

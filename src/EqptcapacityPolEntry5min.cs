@@ -384,7 +384,7 @@ namespace Calranex.Aci
 					// Examples are cnt="70000", which overflows ushort, or non-numeric text. The
 					// raw string is kept in xtraProperty under the capitalised name, and the typed
 					// property keeps its previous value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name) , r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

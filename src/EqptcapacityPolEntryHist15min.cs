@@ -249,7 +249,7 @@ namespace Calranex.Aci
                     // An attribute whose value fails to parse, for example a cnt above 65535 or a
                     // non-numeric normalizedAvg, is kept as a raw string in xtraProperty instead
                     // of aborting the load. The field it targets keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so returning here keeps the child loop from

@@ -397,7 +397,7 @@ public class EqptcapacityPolEntryHist1h : ManagedObject
                 // cnt="70000" is past the ushort limit of 65535, and normalizedTr="200" is past
                 // the sbyte range of -128 to 127. The raw text is stored as an extra property
                 // instead, and the typed field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (c) { return; }

@@ -302,9 +302,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes not named above are kept under a name with its first
-                            // letter upper-cased, so "fooBar" becomes "FooBar". A second attribute
-                            // that maps to the same key would make Add throw, and the catch would
-                            // then throw again.
+                            // letter upper-cased, so "fooBar" becomes "FooBar".
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -313,7 +311,7 @@ namespace Calranex.Aci
                 {
                     // The catch covers conversion failures from the typed cases above. The value
                     // is kept as raw text so it is not lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content or end tag. Reading on would consume the

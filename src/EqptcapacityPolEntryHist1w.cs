@@ -284,7 +284,7 @@ public string RepIntvStart {
                             break;
                     }
                 }
-                catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             if (empty)
             {

@@ -306,10 +306,7 @@ namespace Calranex.Aci {
                              break;
                     }
                     } catch { 
-                    // Dictionary.Add throws on a duplicate key, so a name already stored in
-                    // xtraProperty makes this line throw out of LoadFromXml, since nothing catches
-                    // it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -225,10 +225,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any exception while reading a known attribute sends it to xtraProperty
-                    // instead; a second Add with the same key there could throw, since this catch
-                    // is not guarded.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

@@ -222,9 +222,8 @@ namespace Calranex.Aci {
                                 }
                             } catch(Exception) {
                                // Any failure while storing an attribute files it under extra
-                               // properties instead of aborting the load. A repeated unknown name
-                               // would make this Add throw again from inside the catch.
-                               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                               // properties instead of aborting the load.
+                               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         // A self-closing element has no children and no end tag, so reading on

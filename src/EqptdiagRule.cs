@@ -255,9 +255,7 @@ namespace Calranex.Aci {
                                         break;
                                 }
                             } catch(Exception) {
-                               // A failed assignment stores the attribute as an extra property;
-                               // adding the same name twice would throw here, outside the try.
-                               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         // A self-closing element has no children or end tag, so stopping here

@@ -407,9 +407,8 @@ namespace Calranex.Aci
             }
             catch(Exception)
             {
-                // The catch adds to the same collection as the default branch. If the failing name
-                // is already present, this Add may throw again, outside any handler.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // The catch adds to the same collection as the default branch.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no end-element node. Entering the read loop here would

@@ -360,10 +360,8 @@ namespace Calranex.Aci
 				catch (Exception)
 				{
 					// Any value that fails to convert lands here and is kept as an extra property,
-					// for example a uid of "70000", which is too large for ushort. Dictionary.Add
-					// throws if that key is already present, so a repeated unknown name is not
-					// absorbed.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// for example a uid of "70000", which is too large for ushort.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(containsChildren)

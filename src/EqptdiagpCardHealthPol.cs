@@ -289,8 +289,7 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept under a capitalized name so they survive a
-                        // round trip. A repeated name makes Add throw, and the catch then throws
-                        // again and escapes the loop.
+                        // round trip.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                 } // switch (r.Name)
@@ -298,7 +297,7 @@ namespace Calranex.Aci
                 catch {
                         // Runs only when a known attribute fails to parse. Its raw value is
                         // preserved rather than lost.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -321,7 +321,7 @@ public class EqptdiagpLeTsBtEcc : ManagedObject {
 			catch (Exception) {
 				// Any attribute whose conversion failed is kept as raw text under its upper-cased
 				// name.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

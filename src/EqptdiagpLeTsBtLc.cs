@@ -410,7 +410,7 @@ namespace Calranex.Aci {
                     // upper-cased, like unknown attributes do. For example, uid "70000" overflows
                     // a ushort, so the raw text is kept as an extra property and uid keeps its
                     // previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -359,16 +359,12 @@ namespace Calranex.Aci {
 						 break;
 					 	default:
  						 // Attributes this class does not know are kept under a capitalized key,
- 						 // so WriteXml can send them back with the first letter lowercased. Add
- 						 // throws on a duplicate key, for example if the same unknown attribute is
- 						 // loaded twice into one object.
+ 						 // so WriteXml can send them back with the first letter lowercased.
  						 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						 break;
 				 }	
 			} catch (Exception) {
-				 // If a second Add with an existing key throws inside this catch, the exception
-				 // escapes LoadFromXml.
-				 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
+				 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	
 			}	
 			}
 	

@@ -322,7 +322,7 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
         break;
       }
       } catch (Exception) {
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }; // try
     }
 

@@ -435,9 +435,8 @@ namespace Calranex.Aci {
 				catch {
 					// Any value that fails to parse, such as a uid outside 0 to 65535 or not a
 					// number, is kept as an extra property under the capitalised name instead of
-					// stopping the load. A second attribute with a name already in the extra
-					// properties makes this Add throw again, outside the try.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// stopping the load.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -294,9 +294,8 @@ namespace Calranex.Aci {
               }
             } catch {
               // An attribute that fails to parse is kept as an extra property instead of being
-              // lost. Dictionary.Add throws on a key already present, so a second such attribute
-              // with the same name escapes this catch.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              // lost.
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

@@ -517,16 +517,13 @@ namespace Calranex.Aci
                             this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes go to xtraProperty; a repeated attribute name
-                            // would make Add throw, and the catch then adds the same key again, so
-                            // that throw leaves this method.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 	    

@@ -389,9 +389,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert, such as a uid that is not a number or is
                     // larger than 65535, is kept as an extra property instead of stopping the
-                    // load. An attribute repeated under a name already held there would make Add
-                    // throw from inside the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The empty-element flag is read before the attribute loop, because once the reader

@@ -487,7 +487,7 @@ namespace Calranex.Aci
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			if (IsEmpty) return;
 			// Each child element is made by ClassFactory from its element name and loads itself

@@ -514,9 +514,8 @@ namespace Calranex.Aci
 				{
 					// A value that fails to convert, such as a uid outside 0-65535 or not a
 					// number, is kept as an extra property under the upper-cased name, so loading
-					// goes on instead of throwing. A name already present in xtraProperty makes
-					// Add throw here, outside the try.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// goes on instead of throwing.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty)

@@ -332,15 +332,12 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Dictionary.Add throws on a duplicate key. An attribute name that
-                            // repeats after its first letter is raised would throw here, and from
-                            // the catch as well.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (mIsEmptyElement) {

@@ -305,9 +305,7 @@ namespace Calranex.Aci {
                     }
                 } catch (Exception)
                 {
-                    // If the same key is already in xtraProperty, this Add throws again and the
-                    // exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (mIsEmptyElement) {

@@ -240,14 +240,12 @@ namespace Calranex.Aci {
                             this._uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes go into xtraProperty. Dictionary.Add throws on a
-                            // key that is already there, and that throw is outside this try, so a
-                            // repeated unknown name aborts the load.
+                            // Unknown attributes go into xtraProperty.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) { 
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }            
             if (skipChilds) {

@@ -387,9 +387,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // Adding a key already present throws from this handler, so a second failing
-                    // attribute with the same name is not swallowed.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

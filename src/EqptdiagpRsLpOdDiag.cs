@@ -390,9 +390,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // A duplicate key makes Add throw again, and that exception escapes this
-                    // method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -579,9 +579,8 @@ public class EqptdiagpSpTsBtSc : ManagedObject
 				}
 			} catch (Exception) 
 			{
-			// A value that fails to convert is kept rather than lost. Add throws if the key is
-			// already there, and that exception is not caught.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			// A value that fails to convert is kept rather than lost.
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 	    // A self-closing element has no children and no end tag to read, so reading on would

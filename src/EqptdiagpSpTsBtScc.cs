@@ -248,9 +248,8 @@ namespace Calranex.Aci
         catch (Exception)
         {
           // When parsing fails, for example when uid is not a valid ushort, the raw text goes into
-          // xtraProperty so the element still loads. Add throws if that key already exists, and
-          // this catch does not cover that throw.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // xtraProperty so the element still loads.
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           continue;
         }
       }

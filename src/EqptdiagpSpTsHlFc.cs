@@ -538,9 +538,8 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose conversion throws, for example a uid that is not a
                     // number in 0-65535, is kept as an extra property instead of aborting the
-                    // load. Adding the same attribute name twice to xtraProperty would throw here,
-                    // outside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

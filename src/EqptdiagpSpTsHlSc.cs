@@ -526,7 +526,7 @@ namespace Calranex.Aci
                     // or one that is not a number, is kept as an extra property instead of
                     // aborting the load. The key gets its first letter raised, the same as the
                     // unknown attributes in the default branch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

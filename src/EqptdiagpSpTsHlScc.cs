@@ -366,9 +366,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // A value that fails to parse, such as a uid outside 0 to 65535, is kept as an
-                    // extra property. Because Dictionary.Add throws on a duplicate key, an
-                    // attribute name seen twice makes this line throw out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -489,9 +489,8 @@ namespace Calranex.Aci {
                 {
                     // A value that cannot be parsed, such as a uid outside 0 to 65535, is kept as
                     // an extra property under its capitalized name instead of failing the whole
-                    // load. Dictionary.Add throws on a duplicate key, and that throw is not caught
-                    // here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on from here would

@@ -442,11 +442,7 @@ while(r.MoveToNextAttribute()) {
     }
   }
   catch (Exception) {
-      // Any attribute whose value fails to parse, such as a uid outside 0 to 65535 or not a
-      // number, is kept as an extra property instead of aborting the load; the default branch also
-      // adds to the same dictionary, so a repeated unknown attribute name throws from
-      // Dictionary.Add inside this catch.
-      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
   }
 }
 // A self-closing element has no content and no end tag, so reading further would consume the

@@ -444,8 +444,7 @@ public override void MarkDirty() {
 
                      default:
                         // Unknown attributes are kept with their first letter raised, so that
-                        // WriteXml can send them back. Dictionary.Add throws if the same key is
-                        // added twice.
+                        // WriteXml can send them back.
                         xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value);
                         break;
                   }
@@ -454,7 +453,7 @@ public override void MarkDirty() {
                  // If a parse fails, the attribute is kept as an extra property instead of
                  // stopping the whole load. This is only for the uid case, since every other case
                  // is a plain string copy.
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
 

@@ -250,9 +250,8 @@ default :                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), 
                 }
                 } catch(Exception) {
                     // A value that fails to convert, such as a uid outside 0 to 65535 or not a
-                    // number, is kept as an extra attribute instead of aborting the load. Add
-                    // throws on a duplicate key, and that exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // number, is kept as an extra attribute instead of aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

@@ -373,9 +373,8 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute whose value fails to convert (such as a uid outside 0-65535 or
                     // a non-numeric uid) is kept in xtraProperty instead of failing the whole
-                    // load. Dictionary.Add throws on a duplicate key, and that exception is not
-                    // caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -570,9 +570,8 @@ public override void LoadFromXml (XmlReader r, AciHandle Acihandle = null) {
 		} 
 	catch {
 		// Any attribute whose case throws, such as a uid that is not a valid unsigned 16-bit
-		// number, is kept in xtraProperty instead of aborting the load. A repeated unknown
-		// attribute name makes Add throw here, and that exception is not caught.
-		xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		// number, is kept in xtraProperty instead of aborting the load.
+		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 

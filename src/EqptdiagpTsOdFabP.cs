@@ -398,9 +398,7 @@ public class EqptdiagpTsOdFabP : ManagedObject
             {
                 // A value that fails to convert, such as a uid outside 0–65535 or one that is not
                 // a number, is kept as an extra attribute instead of failing the load.
-                // Dictionary.Add throws on a duplicate key, and that exception is not caught here,
-                // so an attribute name that appears twice still aborts the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading further would consume the

@@ -536,13 +536,12 @@ namespace Calranex.Aci {
                 break;
                 default:
                     // Unknown attributes are kept with an uppercased first letter so that WriteXml
-                    // can write them back out. A duplicate key makes Dictionary.Add throw, which
-                    // the catch does not guard against.
+                    // can write them back out.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
                 }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -1005,7 +1005,7 @@ namespace Calranex.Aci
                     // example, "300" for numMbrUp is above the byte maximum of 255, and "-1" for
                     // encap is below zero. The raw text is kept under the capitalised attribute
                     // name, and the typed field keeps whatever it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so returning here leaves the

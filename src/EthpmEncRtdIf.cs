@@ -222,12 +222,10 @@ namespace Calranex.Aci
                case "status": status = r.Value; break;
 
                default:
-                   // Unknown attributes are stored under their name with the first letter
-                   // upper-cased, so the same attribute arriving twice makes Add fail.
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                    break;
             }
-            }catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+            }catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
          }
          // A self-closing element has no children and no end tag, so reading further would consume
          // the parent's following nodes.

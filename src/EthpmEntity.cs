@@ -159,7 +159,7 @@ namespace Calranex.Aci
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                    break;
             }
-            }catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+            }catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
          }
          // With no content there is nothing more to read, and the loop below would otherwise run
          // into the parent's nodes.

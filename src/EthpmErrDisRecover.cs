@@ -124,7 +124,7 @@ namespace Calranex.Aci
 				{
 					// Any failure while storing a known attribute still keeps its value, as an
 					// extra property under the name with its first letter upper-cased.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading further here would consume the

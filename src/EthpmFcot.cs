@@ -794,7 +794,7 @@ namespace Calranex.Aci {
                 {
                     // A value that failed to parse is stored the same way as an unknown attribute,
                     // under the capitalised name with its raw text.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to wait for. Reading on would consume the

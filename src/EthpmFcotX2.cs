@@ -845,7 +845,7 @@ public class EthpmFcotX2 : ManagedObject
                 // Reached only when parsing a known attribute throws, in practice a byte or uint
                 // that is not a number or is out of range. The raw text is kept under the
                 // upper-cased name instead of aborting the whole load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -427,9 +427,7 @@ namespace Calranex.Aci {
 				        break;
 					default:
 						// Attributes with no case of their own are kept in xtraProperty, keyed by
-						// the name with its first letter raised, so they are not dropped. Adding
-						// the same name twice goes to xtraProperty.Add, and whether a duplicate
-						// key throws depends on that collection.
+						// the name with its first letter raised, so they are not dropped.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 						break;
                 	}
@@ -440,7 +438,7 @@ namespace Calranex.Aci {
 					// byte state above 255, is stored as an extra property instead of aborting the
 					// load. The typed field then keeps its earlier value, which is zero on a new
 					// object.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                    }
             }
 			

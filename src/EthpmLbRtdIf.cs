@@ -470,8 +470,7 @@ namespace Calranex.Aci
 							break;
 
 						// Unknown attributes are kept under a name with its first letter
-						// upper-cased. A duplicate key makes Add throw, and this throw is outside
-						// the try.
+						// upper-cased.
 						default:
 
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
@@ -481,7 +480,7 @@ namespace Calranex.Aci
 				}
 				catch (System.Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

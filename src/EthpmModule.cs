@@ -509,8 +509,7 @@ namespace Calranex.Aci
 
 							break;
 
-						// An unrecognised attribute goes to xtraProperty. A repeated name throws
-						// from Add, which is not caught here.
+						// An unrecognised attribute goes to xtraProperty.
 						default:
 
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
@@ -520,7 +519,7 @@ namespace Calranex.Aci
 				}
 				catch (System.Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

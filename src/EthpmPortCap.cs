@@ -916,10 +916,9 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {
-                    // A value that fails conversion is stored as raw text in the same
-                    // extra-property bag as unknown attributes. Parsing then continues with the
-                    // next attribute instead of aborting the whole object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); continue;
+                    // Parsing then continues with the next attribute instead of aborting the
+                    // whole object.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; continue;
                 }
             }
 

@@ -223,14 +223,12 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Keys are stored with the first letter upper-cased. A repeated key
-                            // makes Add throw, and the catch below then tries the same Add again,
-                            // so the exception escapes.
+                            // Keys are stored with the first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -391,13 +391,11 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16 (r.Value);
                             break;
                         default:
-                            // A repeated key makes Add throw, and the catch below then tries the
-                            // same Add again, so the exception escapes.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

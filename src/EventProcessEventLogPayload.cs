@@ -472,7 +472,7 @@ namespace Calranex.Aci
                     // A value that cannot be converted, such as a shardId above 255 or a timestamp
                     // that is not numeric, goes into xtraProperty and is not thrown. The typed
                     // field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

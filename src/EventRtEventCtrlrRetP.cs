@@ -181,7 +181,7 @@ namespace Calranex.Aci
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 							break;
 					}
-				}catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);}
+				}catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 
 

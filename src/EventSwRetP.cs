@@ -300,9 +300,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// Any failure while parsing goes to xtraProperty; a second attribute with the
-					// same key makes Add throw out of the catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (preserve) {

@@ -156,9 +156,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// A value that failed in the switch becomes an extra property; a duplicate key
-					// makes Add throw.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (preserve) {

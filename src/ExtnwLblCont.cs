@@ -134,9 +134,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// Attributes that fail while parsing are kept as extra properties; a duplicate
-					// key makes Add throw here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (preserve) {

@@ -198,10 +198,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If an assignment throws, the attribute goes to xtraProperty instead; a name
-                    // that is already there can throw again here, and that second error is not
-                    // caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
 

@@ -156,9 +156,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment stores the attribute as an extra property; a duplicate
-                    // key there throws out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
 

@@ -156,9 +156,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The attribute is kept as an extra property when the assignment fails; a
-                    // second Add under the same key throws here without being caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
 

@@ -301,7 +301,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute whose parsing throws is kept as raw text rather than stopping
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further here would
@@ -813,7 +813,7 @@ namespace Calranex.Aci {
                 catch {
                     // A failed parse stores the raw attribute as an extra property. This class
                     // keeps extra properties but never writes them back out.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read.

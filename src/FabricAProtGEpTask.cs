@@ -568,9 +568,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attribute names are kept as extra properties, with the first
-                            // character upper-cased. If xtraProperty rejects a duplicate key, the
-                            // catch below would try the same add again and the exception would
-                            // escape.
+                            // character upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
@@ -581,7 +579,7 @@ namespace Calranex.Aci
                     // aborting the load. This applies to the numeric attributes: a non-numeric or
                     // out-of-range "try" (byte, 0-255), "fail" or "runId" (uint) ends up here. The
                     // typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

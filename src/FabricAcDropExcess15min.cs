@@ -754,9 +754,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // xtraProperty.Add can throw if the same name is added twice. An exception
-                    // thrown here is not caught, so the load stops.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An exception thrown here is not caught, so the load stops.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -624,7 +624,7 @@ public class FabricAcDropExcess1d : ManagedObject {
                     // If a conversion fails, such as "300" for a byte field or a non-numeric
                     // count, the raw text is kept in xtraProperty under the capitalised name. The
                     // typed field keeps whatever value it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so reading further would walk into sibling or

@@ -691,7 +691,7 @@ namespace Calranex.Aci {
                     // example, "cnt" holding "70000" overflows UInt16, and the raw text is stored
                     // under "Cnt" in xtraProperty. The typed field keeps its previous value, and
                     // the loop goes on to the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

@@ -966,9 +966,7 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Attributes this class does not know are stored with their first
-							// letter upper-cased, so newer controller attributes survive a load. A
-							// duplicate key throws here, inside the try, and the catch then tries
-							// the same Add again.
+							// letter upper-cased, so newer controller attributes survive a load.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -978,9 +976,7 @@ namespace Calranex.Aci
 					// Any attribute whose value fails conversion, for example "cnt" above 65535 or
 					// a non-numeric counter, is kept as a string in xtraProperty instead of
 					// aborting the load. The field keeps its earlier value, zero on a new object.
-					// A name that already exists in xtraProperty makes this Add throw, and nothing
-					// here catches that.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag; reading on would consume the

@@ -782,7 +782,7 @@ namespace Calranex.Aci
                     // it held before, and the raw text is kept in xtraProperty instead. For
                     // example, "300" for a byte percentage overflows and is stored only as raw
                     // text.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading on from here would

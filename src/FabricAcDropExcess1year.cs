@@ -1184,7 +1184,7 @@ namespace Calranex.Aci
 						break;
 				}
  }
-				catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no content and no end tag of its own. Reading on from
 			// here would consume the parent's following siblings as if they were children of this

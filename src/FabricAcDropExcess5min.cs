@@ -1033,7 +1033,7 @@ namespace Calranex.Aci
 					break;
 				}
 			}catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

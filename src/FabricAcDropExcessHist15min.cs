@@ -316,9 +316,7 @@ namespace Calranex.Aci {
                 }
                 catch(Exception e)
                 {
-                    // xtraProperty.Add runs here for a failed parse; if the same name already went
-                    // in through the default branch, this call sees a duplicate key.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

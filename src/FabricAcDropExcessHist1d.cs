@@ -1530,7 +1530,7 @@ StatusMeta ,
                     // a ushort field, the conversion throws. The raw text is then kept in
                     // xtraProperty under the capitalised name, and the typed field keeps whatever
                     // value it held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -811,7 +811,7 @@ namespace Calranex.Aci
                 // For example, "300" for a byte percentage, or "-1" for an unsigned count. The raw
                 // text is then stored under the capitalised attribute name, and the typed field
                 // keeps whatever value it had before.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             } 
             // A self-closing element has no children and no end tag, so the method returns here
             // without reading further.

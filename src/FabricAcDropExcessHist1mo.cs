@@ -490,16 +490,14 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept rather than dropped, so a record
-                            // carrying attributes this class does not know still loads;
-                            // Dictionary.Add throws on a duplicate key, which here would fall into
-                            // the catch and throw again from there.
+                            // carrying attributes this class does not know still loads.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

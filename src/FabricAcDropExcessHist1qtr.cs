@@ -864,7 +864,7 @@ namespace Calranex.Aci
                 // name instead of aborting the load. Examples are "300" for a byte field
                 // (overflow) or "abc" for a number (format error). The typed field keeps whatever
                 // value it held before.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no end tag. Reading further would consume the following

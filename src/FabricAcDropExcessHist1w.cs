@@ -661,7 +661,7 @@ namespace Calranex.Aci
                        // A value that fails to parse (for example "300" for a byte field, or "-1"
                        // for an unsigned one) lands here; the field keeps its previous value and
                        // the raw text is stored as an extra property instead of aborting the load.
-                       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
               }
             // Attributes are read before this check, so a self-closing element still gets all its

@@ -587,7 +587,7 @@ namespace Calranex.Aci
 					// This is the same store as the default branch, so a bad value for a known
 					// attribute ends up next to unknown attributes and is told apart only by its
 					// name.
-					xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -417,7 +417,7 @@ namespace Calranex.Aci
                     // A value that throws during conversion, such as "70000" for a ushort field or
                     // a non-numeric string, leaves the field with its previous value. The raw text
                     // is kept in xtraProperty under the capitalised attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }// while
             // A self-closing element has no content and no end tag. Reading on from here would

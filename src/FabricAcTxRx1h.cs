@@ -484,7 +484,7 @@ namespace Calranex.Aci {
                   break;
               }
             } catch {
-              this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
 

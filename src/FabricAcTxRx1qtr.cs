@@ -224,7 +224,7 @@ namespace Calranex.Aci {
                     }
                 }
 
-                catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             if (_isEmptyElement) return;

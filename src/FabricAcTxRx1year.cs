@@ -475,7 +475,7 @@ namespace Calranex.Aci
                     // For example, cnt="70000" exceeds the ushort maximum of 65535, so it goes to
                     // xtraProperty and Cnt is left unchanged. Reading continues with the next
                     // attribute rather than aborting.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here stops the Read

@@ -1440,7 +1440,7 @@ namespace Calranex.Aci
                             }
                         default:
                             // Unknown attributes are kept rather than dropped, so a newer
-                            // controller schema still loads. A repeated name throws here.
+                            // controller schema still loads.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -1449,9 +1449,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse, such as "abc" or "70000" for a ushort, is kept
                     // as an extra property under its capitalised name, and the typed field keeps
-                    // its earlier value. If that name is already present, Add throws again, and
-                    // this time nothing catches it.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // its earlier value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

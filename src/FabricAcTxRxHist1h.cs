@@ -698,9 +698,8 @@ namespace Calranex.Aci
             {
                 // A value that fails to parse, for example cnt="70000" overflowing ushort or
                 // rxPktRate="abc", lands here with the field left as it was and the raw text kept
-                // under the capitalised name, e.g. "Cnt". Since xtraProperty.Add is called, a
-                // second attribute with the same capitalised name would throw out of this catch.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // under the capitalised name, e.g. "Cnt".
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if( isEmpty ) return;

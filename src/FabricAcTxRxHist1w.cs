@@ -1180,9 +1180,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert is kept as a raw string in xtraProperty under
                     // its capitalised name, and the typed field keeps its previous value. A bad
-                    // attribute therefore never aborts the load. An attribute name that is already
-                    // in xtraProperty can still throw here if Add refuses duplicates.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // attribute therefore never aborts the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the siblings that

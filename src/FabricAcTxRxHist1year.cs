@@ -643,7 +643,7 @@ public class FabricAcTxRxHist1year : ManagedObject {
                 }
             }
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

@@ -462,7 +462,7 @@ namespace Calranex.Aci{
                     // field, which overflows, or non-numeric text. The raw string is then kept in
                     // xtraProperty under the capitalised attribute name, and the typed field keeps
                     // whatever it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag. Calling Read here would start

@@ -183,17 +183,13 @@ namespace Calranex.Aci
                       uid = XmlConvert.ToUInt16(r.Value);
                       break;
                     default:
-                      // Unknown attributes are kept so they can be written back later; a repeated
-                      // name makes Add throw.
                       xtraProperty.Add(Utils.FirstCharUpper (r.Name), r.Value);
                       break;
                  }
             }
             catch 
             {
-                    // Adding the same key a second time throws again here, and this catch does not
-                    // handle that.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             //Create child objects for the nodes

@@ -144,7 +144,7 @@ namespace Calranex.Aci {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
-                } catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no end tag to wait for.
             if (empty) return;

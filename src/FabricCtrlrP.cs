@@ -239,7 +239,7 @@ namespace Calranex.Aci {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
-                } catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // Self-closing element: it has no children, so stop before reading past it.
             if (empty) return;

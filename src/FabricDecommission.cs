@@ -382,9 +382,7 @@ namespace Calranex.Aci
                             wipe = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written out again. A
-                            // repeated name throws from Add, and is not caught, because the
-                            // default case is inside the try.
+                            // Unknown attributes are kept so they can be written out again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
@@ -393,7 +391,7 @@ namespace Calranex.Aci
                   // A value that fails parsing, such as a non-numeric targetId or a uid above
                   // 65535, is stored as an extra property instead, and the typed field keeps its
                   // previous value.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -376,7 +376,7 @@ namespace Calranex.Aci
                     // Any value that fails to parse, such as a non-numeric or out-of-range fail,
                     // runId or try, is kept as a raw string in xtraProperty instead of aborting
                     // the load; the field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -282,7 +282,7 @@ namespace Calranex.Aci
                      // A uid that XmlConvert rejects, such as "70000" (above 65535) or "-1", is
                      // kept as an extra attribute named "Uid". The uid field keeps its earlier
                      // value.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isIsEmptyElement) 

@@ -260,12 +260,11 @@ namespace Calranex.Aci
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Add throws on a duplicate key, which would end the load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag; reading on would take nodes from the parent.

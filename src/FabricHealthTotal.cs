@@ -198,14 +198,12 @@ case "updTs":
 updTs = r.Value;
 break;
 default:
-// An unknown attribute is kept so that it is written back out. A repeated name makes Add throw,
-// and that exception is not caught here.
+// An unknown attribute is kept so that it is written back out.
 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 } catch {
-// A repeated key here throws out of LoadFromXml, because the catch block is not itself protected.
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // A self-closing element has no children and no end tag, so reading on would consume the parent's

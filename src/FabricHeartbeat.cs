@@ -173,13 +173,11 @@ case "uid":
 uid = XmlConvert.ToUInt16(r.Value);
 break;
 default:
-// A duplicate key makes Add throw. The exception is caught, and the same Add then runs again and
-// throws from the catch block.
 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 } catch {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // An empty element has no end tag, so returning here keeps the parent's read position.

@@ -199,9 +199,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failing assignment stores the attribute in xtraProperty instead of losing
-                    // it. Add throws on a duplicate key, so a second attribute that maps to the
-                    // same upper-cased name will throw out of this catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // it.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                     continue;
                 }

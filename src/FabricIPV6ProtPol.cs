@@ -299,9 +299,7 @@ namespace Calranex.Aci
           catch
           {
             // If storing a known attribute throws, the value is moved into xtraProperty instead.
-            // The Add here can itself throw, for example when the same key is already present, and
-            // that exception is not caught.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
        }
 

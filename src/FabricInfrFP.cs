@@ -255,9 +255,7 @@ public class FabricInfrFP : ManagedObject {
                       break;
                 }
             } catch {
-                // The default branch and this catch both use Add, so a key that already exists
-                // throws, and this throw is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (IsEmpty) {

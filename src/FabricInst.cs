@@ -239,8 +239,7 @@ public class FabricInst : ManagedObject {
                       break;
                 }
             } catch {
-                // A duplicate key here makes Add throw, and that throw is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (IsEmpty) {

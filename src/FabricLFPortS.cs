@@ -432,9 +432,6 @@ namespace Calranex.Aci {
                         break;
 
                    default:
-                       // Unknown attributes are kept in xtraProperty under a key with its first
-                       // letter raised; a repeated key makes Dictionary.Add throw inside the try,
-                       // and the catch then calls Add again with the same key.
                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                        break;
                 }
@@ -442,7 +439,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse, such as a non-numeric uid or one over 65535,
                     // lands here and is stored as an extra property, so the typed field keeps its
                     // old value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -301,13 +301,11 @@ namespace Calranex.Aci {
                         break;
 
                    default:
-                       // Unknown attributes go to xtraProperty with their first letter raised; a
-                       // duplicate key throws inside the try and again in the catch.
                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                        break;
                 }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -384,15 +384,13 @@ uid = XmlConvert.ToUInt16(r.Value);
 break;
 						default:
 							// Unknown attribute names are stored with a capitalised first letter.
-							// A duplicate key makes Add throw, and the same Add in the catch then
-							// throws again out of LoadFromXml.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (Exception e)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElt) { return; };

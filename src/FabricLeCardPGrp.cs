@@ -390,9 +390,8 @@ break;
 				}
 				catch (Exception e)
 				{
-					// A failed attribute is kept as text under an upper-cased name. If that key
-					// already exists, Add throws again here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failed attribute is kept as text under an upper-cased name.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElt) { return; };

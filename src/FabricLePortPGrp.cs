@@ -192,11 +192,11 @@ namespace Calranex.Aci {
 						break;
 					default:
 						// Unknown attributes are kept with an uppercase first letter so WriteXml
-						// can send them back; Add throws on a repeated name.
+						// can send them back.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no children and no end tag to wait for.
 			if (isEmptyElement) return;

@@ -319,16 +319,13 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
 				            uid = XmlConvert.ToUInt16(r.Value); 
                             break;
                         default:
-                            // Adding an attribute name that is already present makes
-                            // Dictionary.Add throw; the catch then tries the same Add again, and
-                            // that second throw is not caught here.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -351,9 +351,7 @@ public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid
                 }
                 catch
                 {
-                    // A name already in xtraProperty makes this Add throw a second time, and that
-                    // exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

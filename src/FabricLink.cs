@@ -309,9 +309,8 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// This runs when the switch itself threw; Add throws again on a duplicate key
-					// and that exception escapes.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// This runs when the switch itself threw.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -207,8 +207,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A duplicate key here throws again, out of the catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -192,9 +192,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Add throws on a duplicate attribute name, and that exception leaves this
-					// method.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

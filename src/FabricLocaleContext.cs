@@ -142,9 +142,7 @@ namespace Calranex.Aci
 				} 
 				catch
 				{
-					// A failing attribute is stored the same way; if the key is already present,
-					// this Add can throw again, and nothing here catches it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} 
 			// A self-closing element has no children and no end tag, so reading on would run into

@@ -174,9 +174,7 @@ namespace Calranex.Aci
 				} 
 				catch
 				{
-					// A failing attribute is stored as an extra property; a duplicate key makes
-					// this Add throw, and nothing here catches it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} 
 			// A self-closing element has no children and no end tag to consume.

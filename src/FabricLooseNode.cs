@@ -152,9 +152,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failing assignment falls back to the extra-property bag; Add throws again
-                    // if that key is already present, for example on a repeated attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failing assignment falls back to the extra-property bag.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -131,16 +131,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unrecognised attributes go into the extra bag under a capitalised
-                            // key; a repeated key makes Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // Catch fallback: a second Add with a duplicate key throws out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -490,17 +490,16 @@ namespace Calranex.Aci
 					version = r.Value;
 					break;
 				default:
-					// A duplicate key throws from Add. That exception is outside the try, so it
-					// reaches the caller and stops the load.
+					// That exception is outside the try, so it reaches the caller and stops the
+					// load.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}
 			}
 			catch {
 				// Any failed parse is kept as text under its raised-case name rather than being
-				// lost. If the same name already exists, Add throws and the exception leaves the
-				// method.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// lost.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no content to read; reading on would consume the parent's

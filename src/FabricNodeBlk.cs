@@ -268,14 +268,12 @@ namespace Calranex.Aci
 					uid = XmlConvert.ToUInt16(r.Value);
 					break;
 				default:
-					// Add throws on a repeated name. That exception escapes this method because
-					// the default branch already runs inside the try.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children, so reading further would consume the parent's

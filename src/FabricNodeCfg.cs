@@ -231,7 +231,7 @@ namespace Calranex.Aci
                 catch (Exception) {
                     // If storing a value throws, the attribute goes to xtraProperty instead, and
                     // reading continues with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (IsEmptyElement){ return; }

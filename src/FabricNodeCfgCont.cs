@@ -205,7 +205,7 @@ namespace Calranex.Aci
                 catch (Exception) {
                     // A value that fails to store is kept in xtraProperty instead, so one bad
                     // attribute does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (IsEmptyElement){ return; }

@@ -209,10 +209,7 @@ namespace Calranex.Aci
 					}
 				}catch
 				{
-					// Adding the same capitalised name twice, for example a bad value whose name
-					// is already in the extra properties, may throw from here, and this catch does
-					// not cover it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

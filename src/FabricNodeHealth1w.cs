@@ -450,7 +450,7 @@ namespace Calranex.Aci
                     // A value that fails to parse is kept under its capitalized name in
                     // xtraProperty, and the typed field keeps its earlier value. For example,
                     // healthAvg="300" overflows a byte and cnt="-1" is not a valid ushort.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }          
             // A self-closing element has no EndElement node. Reading further here would consume

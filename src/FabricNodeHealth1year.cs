@@ -309,7 +309,7 @@ namespace Calranex.Aci {
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // A self-closing element has no content, so calling Read here would step into the

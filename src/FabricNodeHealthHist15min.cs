@@ -192,7 +192,7 @@ namespace Calranex.Aci
 				}
 
 				// This code will add the unknown properties to ManagedObject XtraProperties
-				catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }	
+				catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }	
 			}
 			// A self-closing element has no end tag; reading on would consume the parent's
 			// following content, so stop after the attributes.

@@ -170,7 +170,7 @@ namespace Calranex.Aci
 				    // upper-cased so they can be looked up alongside the typed properties.
 				    default: {xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);break;}
 		}
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the parent's following content.

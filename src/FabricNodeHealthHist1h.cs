@@ -334,7 +334,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as "300" for a byte field or "-1" for a
                     // ushort, is kept as a string in xtraProperty instead of aborting the load,
                     // and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) 

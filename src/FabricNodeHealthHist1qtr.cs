@@ -279,7 +279,7 @@ namespace Calranex.Aci
                 {
                     // Seems that type declared in model and what is returned are different
                     // add to extra
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

@@ -338,7 +338,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, for example a healthTr outside -128..127, is
                     // moved into xtraProperty under its capitalised name. The typed field then
                     // keeps its earlier value, so a bad attribute never aborts loading the rest.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -287,7 +287,7 @@ public class FabricNodeHealthHist1year : ManagedObject {
                 }
             }
             catch (Exception) {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isempty) {

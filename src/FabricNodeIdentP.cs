@@ -316,9 +316,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any failure while reading a known attribute, such as a uid outside 0 to
-                    // 65535, stores the raw text in xtraProperty instead. If that key is already
-                    // present, this Add throws out of the catch block.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // 65535, stores the raw text in xtraProperty instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag. Reading on from here would

@@ -301,7 +301,7 @@ namespace Calranex.Aci
 				catch {
 					// Any attribute that fails to parse ends up here as an extra attribute, so it
 					// is kept rather than dropped.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

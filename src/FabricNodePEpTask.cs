@@ -647,7 +647,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
                     // Add this element to XtraProperty
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Return if this is an empty element (without a body.)

@@ -271,9 +271,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// An attribute whose name is already in xtraProperty throws again here,
-					// because Add rejects duplicate keys.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (!isEmptyElement) {

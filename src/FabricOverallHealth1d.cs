@@ -295,7 +295,7 @@ namespace Calranex.Aci {
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
-				} catch(Exception e) {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				} catch(Exception e) {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// A self-closing element has no children and no end tag. Reading on would consume the
 			// parent's following nodes.

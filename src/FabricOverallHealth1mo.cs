@@ -298,17 +298,14 @@ namespace Calranex.Aci
 							this.status = r.Value;
 							break;
 						default:
-							// Adding a name that is already present throws if xtraProperty rejects
-							// duplicate keys. Here that would be outside the try, so it is not
-							// caught.
+							// Here that would be outside the try, so it is not caught.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (Exception) {
-					// This runs when the field conversion failed. The same duplicate-key rule
-					// applies, and an exception thrown here leaves the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// This runs when the field conversion failed.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -424,7 +424,7 @@ public static string[] AccessPrivilege = new string[] { "admin" };
                        try{
                             childAction = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 // A value that cannot be parsed, such as "-1" or "70000" for a ushort, throws. The
@@ -435,56 +435,56 @@ public static string[] AccessPrivilege = new string[] { "admin" };
                        try{
                               cnt = XmlConvert.ToUInt16(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "dn":
                        try{
                             dn = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthAvg":
                        try{
                               healthAvg = XmlConvert.ToByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthLast":
                        try{
                               healthLast = XmlConvert.ToByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthMax":
                        try{
                               healthMax = XmlConvert.ToByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthMin":
                        try{
                               healthMin = XmlConvert.ToByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthSpct":
                        try{
                               healthSpct = XmlConvert.ToUInt16(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthThr":
                        try{
                             healthThr = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 // healthTr is signed, so a negative trend value in the range -128 to 127 parses
@@ -493,14 +493,14 @@ public static string[] AccessPrivilege = new string[] { "admin" };
                        try{
                               healthTr = XmlConvert.ToSByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "healthTrBase":
                        try{
                               healthTrBase = XmlConvert.ToByte(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 // healthTtl is a running total rather than a 0 to 255 reading, so it is held as a
@@ -509,35 +509,35 @@ public static string[] AccessPrivilege = new string[] { "admin" };
                        try{
                               healthTtl = XmlConvert.ToInt64(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "lastCollOffset":
                        try{
                               lastCollOffset = XmlConvert.ToUInt32(r.Value);
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "modTs":
                        try{
                             modTs = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "repIntvEnd":
                        try{
                             repIntvEnd = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "repIntvStart":
                        try{
                             repIntvStart = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "rn":
@@ -548,21 +548,20 @@ public static string[] AccessPrivilege = new string[] { "admin" };
 							// the attribute order. If dn is read later, rn stays empty.
 							rn = string.IsNullOrEmpty(r.Value)&& !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 case "status":
                        try{
                             status = r.Value;
                    } catch{
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     };
                     break;
                 // Attributes this class does not define are kept under a name with its first
-                // letter in upper case. If the same name appears twice, a second Add may throw,
-                // depending on the collection type.
+                // letter in upper case.
                 default:
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
             }

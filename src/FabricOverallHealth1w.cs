@@ -329,7 +329,7 @@ public class FabricOverallHealth1w : ManagedObject
 				// Values that fail conversion, such as a number outside the field's range or a
 				// non-numeric string, are kept as text in xtraProperty instead of aborting the
 				// load, so the matching field keeps its previous value.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no end tag to read up to, so returning here keeps the reader from

@@ -233,7 +233,7 @@ public class FabricOverallHealth5min : ManagedObject {
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on from here would

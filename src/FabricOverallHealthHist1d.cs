@@ -394,7 +394,7 @@ namespace Calranex.Aci
                 {
                     // Text that failed to convert is stored here under the same raised name, and
                     // the typed field keeps whatever value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -365,7 +365,7 @@ namespace Calranex.Aci
                 {
                     // The same key can be added twice here if an attribute name repeats, and the
                     // outcome then depends on how xtraProperty handles duplicates.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no child content and no end tag, so reading

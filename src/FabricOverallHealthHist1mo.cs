@@ -358,7 +358,7 @@ namespace Calranex.Aci
                     // Any value that fails to parse, such as "300" for a byte field, is kept as an
                     // extra property under the capitalised attribute name instead of aborting the
                     // load, and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

@@ -302,10 +302,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                // xtraProperty.Add is called with the property name as key, so a
-                                // second failed value for the same attribute name goes through the
-                                // same Add call.
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -322,7 +319,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -334,7 +331,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -346,7 +343,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -358,7 +355,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -375,7 +372,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -387,7 +384,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -399,7 +396,7 @@ namespace Calranex.Aci
                             }
                             catch
                             {
-                                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                         }
                         break;
@@ -425,7 +422,7 @@ namespace Calranex.Aci
                     // Attributes not known to this class are kept as text under their name with a
                     // capital first letter, so "fooBar" is stored as "FooBar".
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

@@ -133,7 +133,7 @@ namespace Calranex.Aci {
                         // Add call as the first.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value) ; break;
                     }
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value) ; }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value ; }
             }
             // A self-closing element has no end tag, so reading on would consume the siblings that
             // follow it.

@@ -176,7 +176,7 @@ public class FabricOverallHealthHist1year : ManagedObject {
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading on would consume the

@@ -401,7 +401,7 @@ namespace Calranex.Aci {
 		}
 		}
 		} catch {
-		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	    }
 	    // The element's own end tag is the first EndElement this loop meets. That holds only

@@ -246,7 +246,7 @@ namespace Calranex.Aci {
 		}
 		}
 		} catch {
-		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	    }
 	    // The loop relies on each child's LoadFromXml consuming its own end tag. The first

@@ -183,10 +183,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // If a case throws, the attribute is still kept in xtraProperty; a second
-                    // attribute whose upper-cased name is already present may throw again here and
-                    // leave the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement is read before the attribute walk moves the reader, since after

@@ -142,7 +142,7 @@ namespace Calranex.Aci {
                 catch {
                     // A failed assignment still records the attribute in xtraProperty, keyed by
                     // the name with its first letter upper-cased.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

@@ -135,7 +135,7 @@ namespace Calranex.Aci {
                 catch {
                     // Attributes that fail to set are still saved in xtraProperty, with the first
                     // letter of the name upper-cased.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

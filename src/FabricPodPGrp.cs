@@ -359,15 +359,13 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept so they survive a round trip; a repeated
-							// name throws from the dictionary in the catch below too.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch(Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children or end tag, so reading further would consume

@@ -377,15 +377,13 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unrecognized attributes are kept for the round trip; a second
-							// attribute with the same name throws again from inside the catch.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch(Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element ends here; reading on would consume the next sibling's nodes.

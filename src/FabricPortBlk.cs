@@ -269,13 +269,11 @@ namespace Calranex.Aci {
                      uid = (XmlConvert.ToUInt16(r.Value));
                      break;
                   default:
-                     // Unknown attributes go into xtraProperty; a repeated name there makes Add
-                     // throw, and the catch below then tries the same Add again.
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
                }
             } catch {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

@@ -291,7 +291,7 @@ namespace Calranex.Aci {
         }
         }
         catch(Exception) {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
      // An empty element has no child nodes or end tag, so calling Read here would move past this

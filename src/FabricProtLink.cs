@@ -142,7 +142,7 @@ namespace Calranex.Aci {
         }
         }
         catch(Exception) {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
      // An empty element has no end tag to stop at, so reading on would consume sibling nodes.

@@ -113,7 +113,7 @@ namespace Calranex.Aci
                 catch (Exception) {
                     // A value that fails to load is kept as an extra property instead of aborting
                     // the rest of the attribute loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Check the empty-element flag before reading attributes moves the cursor. A

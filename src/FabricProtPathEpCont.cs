@@ -116,7 +116,7 @@ namespace Calranex.Aci
                 catch (Exception) {
                     // Any failure while storing a known attribute moves that attribute into the
                     // extra property map.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Return before the child loop for a self-closing element, so no sibling nodes are

@@ -424,9 +424,8 @@ namespace Calranex.Aci
 										}
 								} catch {
 										// Any attribute that fails to parse is stored as an extra
-										// property. A name already in the dictionary makes Add
-										// throw again, and that exception leaves this method.
-										xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+										// property.
+										xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 								}
 						}
 						if (empty)

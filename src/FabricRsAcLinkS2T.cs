@@ -353,10 +353,7 @@ namespace Calranex.Aci
 												break;
 										}
 								} catch {
-										// An attribute that fails to parse is kept as an extra
-										// property under its name with the first letter raised; a
-										// repeated name makes Add throw out of the method.
-										xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+										xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 								}
 						}
 						if (empty)

@@ -299,9 +299,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the Add in the default branch threw, for example on a duplicate key, this
-                    // Add will throw again and is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

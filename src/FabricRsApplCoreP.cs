@@ -264,7 +264,7 @@ namespace Calranex.Aci
 				}
 			}
 			catch
-			{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+			{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
 			// An element like <x/> has no children and no end tag, so reading on would consume the
 			// parent's content.

@@ -354,7 +354,7 @@ public class FabricRsDecommissionNode : ManagedObject {
                     }
                     catch
                     {
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children or end tag, so reading further would consume

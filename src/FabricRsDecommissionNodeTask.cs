@@ -491,15 +491,14 @@ namespace Calranex.Aci
 
                         default:
                             // Attributes this class does not model are kept as strings in
-                            // xtraProperty, keyed with the first letter upper-cased. A repeated
-                            // name may throw from Add if xtraProperty is a dictionary.
+                            // xtraProperty, keyed with the first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -194,9 +194,6 @@ namespace Calranex.Aci
                         case "tDn": tDn = r.Value; break;
                         case "tType": tType = r.Value; break;
                                     
-                        // Unknown attributes are kept under a first-letter-uppercased key; a
-                        // repeated name makes Add throw, which the catch below then repeats and
-                        // lets escape.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -204,7 +201,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(inner)

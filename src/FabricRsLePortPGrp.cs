@@ -231,8 +231,7 @@ namespace Calranex.Aci {
 				}
 				}
 				catch {
-                    // Dictionary.Add throws if the same capitalised key is already present.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

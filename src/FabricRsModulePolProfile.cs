@@ -243,7 +243,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element written as <x/> has no children and no end tag. Reading on from here

@@ -328,14 +328,13 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept so they survive a round trip. A repeated
-                        // name makes Add throw.
+                        // Unknown attributes are kept so they survive a round trip.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception) {
                     // Catch-all path: the value could not be converted, so it is kept as text.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -324,14 +324,13 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are preserved for output. A duplicate key makes Add
-                        // throw.
+                        // Unknown attributes are preserved for output.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception) {
                     // A conversion failed, so the raw text is kept instead of the typed field.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

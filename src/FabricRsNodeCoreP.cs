@@ -328,10 +328,7 @@ public class FabricRsNodeCoreP : ManagedObject {
         }
 
                 } catch {
-               // Add throws on a duplicate key, and no handler follows it here. A repeated unknown
-               // attribute name, or a name that collides after the first character is upper-cased,
-               // propagates out of LoadFromXml.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
    

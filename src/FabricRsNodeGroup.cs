@@ -263,8 +263,7 @@ public class FabricRsNodeGroup : ManagedObject {
         }
 
                 } catch {
-               // A duplicate key throws out of this handler and aborts the load.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
    

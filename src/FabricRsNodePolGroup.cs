@@ -248,8 +248,7 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept with a capitalised first letter, so new
-                            // server-side fields survive a round trip. A repeated name makes Add
-                            // throw.
+                            // server-side fields survive a round trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -258,7 +257,7 @@ namespace Calranex.Aci {
                     // If a known attribute fails to parse, it is kept as an extra property instead
                     // of aborting the load. If Add itself throws here, the exception leaves the
                     // method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

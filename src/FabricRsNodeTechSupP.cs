@@ -303,7 +303,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Failed conversions are stored as raw strings rather than stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -248,15 +248,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept with an upper-case first letter; a name
-                            // that appears twice makes Dictionary.Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -269,8 +269,6 @@ namespace Calranex.Aci
                             tnBgpInstPolName = r.Value;
                             break;
                         case "uid":
-                            // An invalid uid is caught below and stored as an extra property; a
-                            // duplicate name there throws out of the load.
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
 
@@ -281,7 +279,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to consume, so returning here keeps the reader

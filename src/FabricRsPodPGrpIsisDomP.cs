@@ -421,17 +421,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // The key's first letter is uppercased; a repeated unknown name makes
-                            // Add throw, and that exception is not caught here.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    // A value that fails to parse is kept as an extra attribute so it still goes
-                    // back out on write; a duplicate key makes this Add throw out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the siblings that

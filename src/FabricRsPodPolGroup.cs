@@ -330,16 +330,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attribute names are kept with an uppercase first letter so
-                            // they can be written back; a duplicate name makes Add throw out of
-                            // the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No end tag follows a self-closing element, so return before the read loop can step

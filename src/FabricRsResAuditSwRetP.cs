@@ -346,7 +346,7 @@ namespace Calranex.Aci
                 {
                     // If an assignment throws, the attribute is kept in xtraProperty instead, so
                     // one bad attribute does not stop the rest from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for. Reading on from

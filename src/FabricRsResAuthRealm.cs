@@ -282,7 +282,7 @@ namespace Calranex.Aci
                 {
                     // If an assignment fails, the raw value is still kept under its upper-cased
                     // name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading further would consume the parent's

@@ -279,7 +279,7 @@ namespace Calranex.Aci {
             } catch {
                   // If any assignment above throws, the raw attribute is stored the same way
                   // instead of ending the whole load.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
         // A self-closing element has no children and no end tag, so reading on from here would

@@ -288,7 +288,7 @@ namespace Calranex.Aci {
             } catch {
                   // If an assignment throws, the raw attribute is stored the same way and the
                   // remaining attributes are still read.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
         // A self-closing element has no children and no end tag to stop at, so the read must end

@@ -358,8 +358,7 @@ namespace Calranex.Aci
                             this.tnFabricMACProtPolName = r.Value;
                             break;
                         // Unknown attributes go to xtraProperty with the first letter upper-cased,
-                        // so "fooBar" is stored under "FooBar". Adding the same name twice can
-                        // throw.
+                        // so "fooBar" is stored under "FooBar".
                         default:
                             this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -367,7 +366,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                            this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -383,7 +383,7 @@ namespace Calranex.Aci
                 {
                     // Any exception raised while handling a known attribute sends that attribute
                     // into xtraProperty instead of aborting the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

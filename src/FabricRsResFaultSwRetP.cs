@@ -333,8 +333,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unrecognised attributes are kept with their first letter
-                            // upper-cased. A repeated key makes Add throw, and the catch's second
-                            // Add of the same key throws again.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
@@ -343,7 +342,7 @@ namespace Calranex.Aci
                 {
                     // A failure while handling a known attribute moves that attribute into
                     // xtraProperty instead of stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

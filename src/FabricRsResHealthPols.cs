@@ -231,15 +231,12 @@ namespace Calranex.Aci {
                              break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased, so new server attributes survive a round trip. A
-                            // repeated name will throw inside Add.
+                            // upper-cased, so new server attributes survive a round trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                              break;
                     }
                 } catch (Exception) {
-                    // If the first Add throws on a duplicate key, this second Add with the same
-                    // key throws again, and that exception is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -225,14 +225,12 @@ namespace Calranex.Aci {
                             this.tnHealthSwRetPName = r.Value;
                              break;
                         default:
-                            // Unmapped attributes go into xtraProperty under a capitalised key. A
-                            // duplicate key throws.
+                            // Unmapped attributes go into xtraProperty under a capitalised key.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                              break;
                     }
                 } catch (Exception) {
-                    // A repeat of the failed Add, so a duplicate key still escapes from here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -326,14 +326,11 @@ public static readonly AciPropertyMeta TnL2InstPolNameMeta = new AciPropertyMeta
                             tnL2InstPolName = r.Value;
                         break;
                         default:
-                            // Unknown attributes are kept with an upper-cased first letter; a
-                            // repeated name throws, the catch then tries the same Add again, and
-                            // that second throw is not caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag, so reading on would

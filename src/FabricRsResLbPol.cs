@@ -312,14 +312,11 @@ public static readonly AciPropertyMeta TnLbpPolNameMeta = new AciPropertyMeta("T
                             tnLbpPolName = r.Value;
                         break;
                         default:
-                            // Unknown attributes are kept with an upper-cased first letter; a
-                            // duplicate name throws, and the Add in the catch then throws again
-                            // without being caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag, so reading on would

@@ -211,15 +211,13 @@ namespace Calranex.Aci
 			        this.tType = r.Value;
 			        break;
                 default: 
-				    // A duplicate extra attribute makes this Add throw. The catch below then
-				    // repeats the same Add, which throws again and leaves LoadFromXml.
 				    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  
 				    break;
             }
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // An empty element has no children and no end tag, so reading further would consume

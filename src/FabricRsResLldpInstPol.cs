@@ -256,7 +256,7 @@ namespace Calranex.Aci
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element ends here. Reading on would take in sibling nodes as

@@ -432,8 +432,7 @@ namespace Calranex.Aci
                         break;
                         default:
                         // Unknown attributes are kept in xtraProperty under the name with its
-                        // first letter uppercased. A repeated key makes Dictionary-style Add
-                        // throw, and the catch below then tries the same Add again.
+                        // first letter uppercased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -442,7 +441,7 @@ namespace Calranex.Aci
                 {
                     // This repeats the Add from the default branch. If that Add was what failed,
                     // the exception escapes from here and ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

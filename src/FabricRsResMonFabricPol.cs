@@ -449,7 +449,7 @@ namespace Calranex.Aci
                         break;
                         default:
                         // Unknown attributes go into xtraProperty under the name with its first
-                        // letter uppercased. A repeated key makes the Add throw.
+                        // letter uppercased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -458,7 +458,7 @@ namespace Calranex.Aci
                 {
                     // This repeats the Add from the default branch. If that Add was what failed,
                     // the exception escapes and ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -291,9 +291,7 @@ namespace Calranex.Aci
 							
 						default:
 							// Unknown attributes are kept under their name with the first letter
-							// in upper case, for example "fooBar" becomes "FooBar". A repeated
-							// name makes Add throw inside the catch block, and that exception
-							// escapes.
+							// in upper case, for example "fooBar" becomes "FooBar".
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -302,7 +300,7 @@ namespace Calranex.Aci
 				{
 					// When assigning a known attribute throws, its value is kept in xtraProperty
 					// instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no content or end tag, so reading further would consume the

@@ -325,9 +325,7 @@ namespace Calranex.Aci
 							
 						default:
 							// Unrecognised attributes are stored with their first letter in upper
-							// case. A duplicate key makes Add throw. The catch block then adds the
-							// same key again, that second Add throws as well, and LoadFromXml
-							// stops with that exception.
+							// case.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -336,7 +334,7 @@ namespace Calranex.Aci
 				{
 					// The attribute is kept as an extra property when assigning its value to a
 					// known field fails.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content to read. Continuing would consume the nodes

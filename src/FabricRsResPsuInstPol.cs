@@ -441,8 +441,6 @@ namespace Calranex.Aci
                 default:
                   {
                     // Unknown attributes are kept under a name that starts with a capital letter.
-                    // A second attribute with the same key would make Add throw; the catch block
-                    // then tries the same Add again.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                   }
@@ -450,7 +448,7 @@ namespace Calranex.Aci
             }
             catch
             {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
           // A self-closing element has no children and no end tag, so reading on would consume the

@@ -334,8 +334,7 @@ namespace Calranex.Aci
                 default:
                   {
                     // Attributes outside the known set are stored with their first letter
-                    // capitalised. A duplicate key throws, and the catch block then repeats the
-                    // same Add.
+                    // capitalised.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                   }
@@ -343,7 +342,7 @@ namespace Calranex.Aci
             }
             catch
             {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
           // A self-closing element ends here; reading further would consume the following sibling

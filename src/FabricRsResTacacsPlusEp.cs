@@ -329,7 +329,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// If a case throws, the raw value goes to the extra properties as well.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -409,7 +409,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// On any exception in a case, the value is stored as an extra property too.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

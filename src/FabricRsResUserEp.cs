@@ -201,8 +201,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased. A duplicate name makes Add throw, and the catch then
-                            // tries the same Add again.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -211,7 +210,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute sends the raw value here
                     // instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -299,9 +299,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The failed attribute is kept as an extra property, as are unknown names. A
-                    // name already present makes this Add throw out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The failed attribute is kept as an extra property, as are unknown names.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -357,16 +357,14 @@ namespace Calranex.Aci
                             break;
 
                         default :
-                            // Unknown attributes are kept under a capitalised key. Add throws if
-                            // the same key is loaded twice, and a second throw from inside the
-                            // catch is not handled.
+                            // Unknown attributes are kept under a capitalised key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -356,15 +356,13 @@ namespace Calranex.Aci
                             break;
 
                         default :
-                            // Duplicate unknown names make Add throw, and the catch would throw
-                            // again for the same key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read.

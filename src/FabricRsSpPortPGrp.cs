@@ -334,11 +334,9 @@ namespace Calranex.Aci
                         this.uid = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         break;
                     default:
-                       // Unknown attributes are kept so they can be written back unchanged; a name
-                       // seen twice makes Add throw, and that throw is not caught.
                        xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
                        break;
-                }} catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); }
+                }} catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; }
             }
 
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -388,10 +388,9 @@ namespace Calranex.Aci
                         this.uid = System.Xml.XmlConvert.ToUInt16(reader.Value);
                         break;
                     default:
-                       // A duplicate extra attribute name throws from Add and escapes the method.
                        xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
                        break;
-                }} catch { xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value); }
+                }} catch { xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value; }
             }
 
             // Empty elements have no end tag; returning here avoids reading into the parent.

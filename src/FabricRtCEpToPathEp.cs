@@ -181,7 +181,7 @@ public class FabricRtCEpToPathEp : ManagedObject
            {
               // A failed assignment is also stored as an extra property, so one bad attribute does
               // not stop the load.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
                  
       }

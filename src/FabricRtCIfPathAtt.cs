@@ -168,7 +168,7 @@ public class FabricRtCIfPathAtt : ManagedObject
            {
               // Any exception while assigning keeps the raw value as an extra property instead of
               // failing the load.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
                  
       }

@@ -173,7 +173,7 @@ public class FabricRtCtrlrPGrp : ManagedObject
            catch (Exception)
            {
               // A failed assignment is stored as an extra property, so the load goes on.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
                  
       }

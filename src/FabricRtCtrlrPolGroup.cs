@@ -130,7 +130,7 @@ namespace Calranex.Aci
 				}
 			}
 			catch
-			{ xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);}
+			{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 		}
 		// An empty element has no end tag, so reading on would consume the siblings that follow.
 		if (isEmptyElement) return;

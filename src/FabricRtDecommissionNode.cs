@@ -114,7 +114,7 @@ namespace Calranex.Aci
 				}
 			}
 			catch
-			{ xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);}
+			{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 		}
 		// A self-closing element ends here, leaving the reader where the caller expects it.
 		if (isEmptyElement) return;

@@ -145,9 +145,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A duplicate key makes this fallback Add throw again, and that exception
-                    // leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

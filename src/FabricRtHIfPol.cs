@@ -180,17 +180,14 @@ namespace Calranex.Aci{
                        break;
                        
                        default:
-                       // Unknown attributes are kept under a name with its first letter
-                       // upper-cased; a repeated name makes Add throw, and the catch below tries
-                       // the same Add again.
-                       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                        break;
 
                     }
 
                 } catch
                 { //xtraProperty list
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
                
             }

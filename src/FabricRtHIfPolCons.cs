@@ -183,16 +183,14 @@ namespace Calranex.Aci{
                        break;
                        
                        default:
-                       // Extra attributes are stored with an upper-cased first letter; a duplicate
-                       // key throws and the catch repeats the same Add.
-                       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                        break;
 
                     }
 
                 } catch
                 { //xtraProperty list
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
                
             }

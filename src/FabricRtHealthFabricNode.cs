@@ -167,16 +167,14 @@ namespace Calranex.Aci{
                        break;
                        
                        default:
-                       // A second attribute with the same upper-cased name throws; the catch below
-                       // repeats the same Add.
-                       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                        break;
 
                     }
 
                 } catch
                 { //xtraProperty list
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
                
             }

@@ -239,16 +239,13 @@ namespace Calranex.Aci {
 
 
                         default:
-                            // Unknown attributes are kept under a name with its first letter in
-                            // upper case; a repeated name makes Add throw, and the catch then
-                            // tries the same Add again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
                     // Keep the attribute as an extra property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

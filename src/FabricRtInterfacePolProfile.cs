@@ -227,15 +227,13 @@ namespace Calranex.Aci {
 
 
                         default:
-                            // Unknown attributes are kept in upper-first form; a duplicate key
-                            // throws in Add, and the catch repeats the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
                     // Keep the attribute as an extra property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -222,15 +222,13 @@ namespace Calranex.Aci {
 
 
                         default:
-                            // Attributes without a case are stored under an upper-first name; a
-                            // second attribute with the same name throws again inside the catch.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
                     // Keep the attribute as an extra property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -171,12 +171,10 @@ public class FabricRtLeCardPGrp : ManagedObject {
 		    break;
 		    
 		default:
-		    // Unknown attributes are kept under a name with its first letter made upper case; a
-		    // repeated name makes Add throw, which the catch then repeats.
 		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 		    break;
 	    }
-	    } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+	    } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 	}
 
 	// Self-closing element: there are no children to read, and reading on would consume the

@@ -164,12 +164,11 @@ public class FabricRtLeNodePGrp : ManagedObject {
 		    break;
 		    
 		default:
-		    // Unrecognised attributes go to xtraProperty. A duplicate name throws here and again
-		    // in the catch, and that second throw is not caught.
+		    // Unrecognised attributes go to xtraProperty.
 		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 		    break;
 	    }
-	    } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+	    } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 	}
 
 	// A self-closing element has no children, so reading further would eat into the parent's XML.

@@ -165,12 +165,10 @@ public class FabricRtLePortP : ManagedObject {
 		    break;
 		    
 		default:
-		    // Unknown names are stored with their first letter made upper case; a duplicate makes
-		    // Add throw, and the catch throws again.
 		    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 		    break;
 	    }
-	    } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+	    } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 	}
 
 	// Nothing follows a self-closing element, so it returns before reading into the parent's

@@ -193,9 +193,8 @@ namespace Calranex.Aci {
                 }
              }
              catch(Exception) {
-                 // A failing assignment is also stored in xtraProperty. A duplicate key in Add
-                 // here would throw out of the loop.
-                 xtraProperty.Add(Utils.FirstCharUpper((r.Name)), r.Value);
+                 // A failing assignment is also stored in xtraProperty.
+                 xtraProperty[Utils.FirstCharUpper((r.Name))] = r.Value;
              }
          }
          // A self-closing element has no children and no end tag, so reading further would consume

@@ -173,9 +173,7 @@ namespace Calranex.Aci {
                 }
              }
              catch(Exception) {
-                 // A failed assignment also lands in xtraProperty; a repeated key there would
-                 // throw.
-                 xtraProperty.Add(Utils.FirstCharUpper((r.Name)), r.Value);
+                 xtraProperty[Utils.FirstCharUpper((r.Name))] = r.Value;
              }
          }
          // Self-closing elements have no children or end tag to read.

@@ -184,8 +184,7 @@ namespace Calranex.Aci {
                 }
              }
              catch(Exception) {
-                 // Failures also go to xtraProperty; a duplicate key throws.
-                 xtraProperty.Add(Utils.FirstCharUpper((r.Name)), r.Value);
+                 xtraProperty[Utils.FirstCharUpper((r.Name))] = r.Value;
              }
          }
          // A self-closing element ends here; reading on would consume siblings.

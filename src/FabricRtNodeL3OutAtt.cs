@@ -163,9 +163,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failing assignment stores the attribute in xtraProperty instead; a
-                    // repeated attribute name can still make this Add throw out of the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -154,9 +154,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failing assignment falls back to xtraProperty; a repeated attribute name
-                    // can still make this Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the next sibling.

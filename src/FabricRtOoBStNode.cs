@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                 }
                 catch 
                 {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element ends here, because there are no child nodes or end tag to read.

@@ -171,14 +171,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept by name with the first letter
-                            // upper-cased. A repeated name makes Add throw, and the catch below
-                            // tries the same Add again.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -175,14 +175,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Extra attributes are stored under the name with its first letter
-                            // upper-cased. A duplicate key throws, and the catch retries the same
-                            // Add.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

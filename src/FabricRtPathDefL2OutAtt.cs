@@ -175,14 +175,13 @@ namespace Calranex.Aci
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored with the first letter capitalised. A
-                            // duplicate name throws inside the catch as well.
+                            // Unknown attributes are stored with the first letter capitalised.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

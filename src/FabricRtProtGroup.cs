@@ -169,15 +169,12 @@ namespace Calranex.Aci {
                         tDn = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept under a name with its first letter raised,
-                        // so the same name appearing twice makes Add throw, and the catch below
-                        // then throws again.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on from here would consume the

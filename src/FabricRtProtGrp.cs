@@ -177,17 +177,13 @@ namespace Calranex.Aci
                     case "tDn": 
                         this.tDn = r.Value;
                         break;
-                    // Unknown attributes are kept under a name with its first letter upper-cased;
-                    // a repeated name would throw from Add.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 
                     }
                 }
                 catch (Exception)
                 {
-                    // If the assignment throws, the raw value goes to xtraProperty instead; a
-                    // second throw from Add here is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

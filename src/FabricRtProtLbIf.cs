@@ -194,8 +194,6 @@ namespace Calranex.Aci
                     case "tSKey": 
                         this.tSKey = r.Value;
                         break;
-                    // Unknown attributes are stored under a first-letter-upper-cased key; a
-                    // duplicate key makes Add throw.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 
                     }
@@ -204,7 +202,7 @@ namespace Calranex.Aci
                 {
                     // A failed assignment sends the attribute to xtraProperty; an exception from
                     // this Add escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so returning here keeps the reader from

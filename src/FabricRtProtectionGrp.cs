@@ -174,17 +174,13 @@ namespace Calranex.Aci
                     case "tDn": 
                         this.tDn = r.Value;
                         break;
-                    // Unknown attributes go to xtraProperty under a first-letter-upper-cased key;
-                    // duplicates throw.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 
                     }
                 }
                 catch (Exception)
                 {
-                    // The fallback Add is not guarded, so a duplicate name here ends the load with
-                    // an exception.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no end tag to stop at, so reading must not continue past

@@ -358,7 +358,7 @@ namespace Calranex.Aci
                 {
                     // An attribute whose assignment throws is stored as an extra property instead
                     // of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read, so stop here.

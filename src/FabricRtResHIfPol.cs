@@ -126,10 +126,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment falls back to the extra-property table. A repeated name
-                    // throws from Dictionary.Add, and this handler does not catch that second
-                    // throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed assignment falls back to the extra-property table.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
            }
            // An element with no body has no children and no end tag, so reading on would run into

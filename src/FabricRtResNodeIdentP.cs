@@ -124,9 +124,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // On any failure the value goes to the extra-property table; adding a
-                    // duplicate key there throws again and is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
            }
            // A self-closing element has no children and no end tag, so returning here keeps the

@@ -133,9 +133,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The fallback adds to the extra-property table; a duplicate name makes
-                    // Dictionary.Add throw again, uncaught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
            }
            // A self-closing element has no body to read, so returning here keeps the reader from

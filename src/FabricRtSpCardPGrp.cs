@@ -175,7 +175,7 @@ namespace Calranex.Aci
 				} catch {
 					// Any exception while storing a known attribute sends that attribute to
 					// xtraProperty instead.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmpty) {

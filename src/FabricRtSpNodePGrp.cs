@@ -170,7 +170,7 @@ namespace Calranex.Aci
 				  }
 				} catch {
 					// A failure while storing a known attribute falls back to xtraProperty.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmpty) {

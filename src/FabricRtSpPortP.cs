@@ -169,7 +169,7 @@ namespace Calranex.Aci
 				  }
 				} catch {
 					// A failure on a known attribute stores it in xtraProperty instead.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmpty) {

@@ -194,10 +194,7 @@ namespace Calranex.Aci {
 					}
                 }
                 } catch {
-					// If storing an attribute throws, it goes into xtraProperty instead, so one
-					// bad value does not stop the rest from loading; a repeated unknown name could
-					// throw again here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

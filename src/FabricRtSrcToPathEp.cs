@@ -188,9 +188,7 @@ namespace Calranex.Aci {
 					}
                 }
                 } catch {
-					// A failed assignment stores the attribute in xtraProperty so loading goes on;
-					// a repeated name could throw here again.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

@@ -190,7 +190,7 @@ namespace Calranex.Aci {
                 } catch {
 					// If an assignment throws, the attribute is kept in xtraProperty so the rest
 					// still load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

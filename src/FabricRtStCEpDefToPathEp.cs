@@ -165,7 +165,7 @@ namespace Calranex.Aci
 				{
 					// Any failure while storing a known attribute puts it in xtraProperty instead
 					// of stopping the load.
-					xtraProperty.Add(Utility.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utility.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -160,7 +160,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// A failure is swallowed and the raw value is kept in xtraProperty.
-					xtraProperty.Add(Utility.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utility.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Skipping the child loop for a self-closing tag keeps the reader from running into

@@ -155,7 +155,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// Attributes that fail to store are kept in xtraProperty rather than dropped.
-					xtraProperty.Add(Utility.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utility.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element ends here.

@@ -265,14 +265,12 @@ namespace Calranex.Aci
                         this.status = r.Value;
                         break;
             default:
-				// If the same unknown attribute name appears twice, Dictionary.Add throws, and
-				// only this branch lets that exception escape.
 				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
             }
 									}
 						catch{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 						}
 }
             #endregion

@@ -183,9 +183,7 @@ namespace Calranex.Aci
             }
 									}
 						catch{
-						// A repeated attribute name that is already in xtraProperty throws from
-						// here, out of LoadFromXml.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 						}
 }
             #endregion

@@ -436,7 +436,7 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // An empty element has no child nodes, so reading further would consume the parent's

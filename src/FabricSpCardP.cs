@@ -158,12 +158,11 @@ namespace Calranex.Aci
                         case "status": this.status = r.Value; break;
                         case "uid": this.uid = System.Xml.XmlConvert.ToUInt16(r.Value); break;
                         // Attributes not matched here are stored under a name with its first
-                        // letter raised. Adding the same key twice throws, and the catch below
-                        // then tries the same add again.
+                        // letter raised.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // An empty element has no children and no end tag, so reading further would consume
             // the parent's content.

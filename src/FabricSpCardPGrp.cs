@@ -158,7 +158,7 @@ namespace Calranex.Aci
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element ends here. Continuing would read into the following siblings.
             if (mEmptyTag) return;

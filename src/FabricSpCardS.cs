@@ -409,15 +409,14 @@ namespace Calranex.Aci {
                         break;
                     default:
                     
-                        // An attribute repeated in the element makes Add throw here, if
-                        // xtraProperty is a dictionary. An exception thrown from the catch block
-                        // is not caught and stops the load.
+                        // An exception thrown from the catch block is not caught and stops the
+                        // load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if ((isEmptyElement == true)) {

@@ -352,9 +352,7 @@ namespace Calranex.Aci {
                 }
                 }
                 catch {
-                    // A duplicate key makes Add throw again inside the catch block, and that
-                    // exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if ((isEmptyElement == true)) {

@@ -207,9 +207,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // If a value fails to parse, for example a uid that is not a number or is
-                    // above 65535, it is stored as an extra attribute instead. A name that is
-                    // already there makes Add throw again, and this time nothing catches it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // above 65535, it is stored as an extra attribute instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -216,7 +216,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert is kept as raw text instead of failing the
                     // whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For an empty element, such as <x/>, there are no child nodes to read, so the method

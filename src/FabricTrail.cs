@@ -200,7 +200,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute falls back to keeping it as an
                     // extra property.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For an empty element there are no child nodes, so reading stops here.

@@ -233,7 +233,7 @@ namespace Calranex.Aci{
                 {
                     // Any failure while storing one attribute also sends it to xtraProperty, and
                     // the loop goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -173,7 +173,7 @@ namespace Calranex.Aci {
                 } catch {
                     // If handling an attribute throws, it is stored as an extra property and
                     // loading continues.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
                 } catch {
                     // An exception for one attribute stores that attribute as an extra property,
                     // and the remaining attributes are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

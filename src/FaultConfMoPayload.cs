@@ -197,9 +197,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // If xtraProperty already holds this key, Add throws here and the exception is
-                    // not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) return;

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Must return here, because a self-closing element has no end tag to stop the loop

@@ -358,7 +358,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails conversion, such as critDelta="40000", lands here under
                     // "CritDelta", and the typed field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, and reading further would consume the

@@ -353,7 +353,7 @@ namespace Calranex.Aci
                 {
                     // A failed conversion keeps the text, for example warnDelta="abc" under
                     // "WarnDelta", while the typed field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No children to read, and reading on would step into sibling content.

@@ -298,10 +298,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
          } 
       }
       catch {
-         // A value that fails to parse, such as an occur outside 0..65535 or not a number, is kept
-         // as an extra property instead of aborting the load; a repeated name would make Add throw
-         // here, outside any handler.
-         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+         xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
 
    // A self-closing element has no children and no end tag; reading on would consume the parent's

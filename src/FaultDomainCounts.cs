@@ -196,7 +196,7 @@ public class FaultDomainCounts : ManagedObject {
                 // A value that fails to parse, such as a negative or overflowing count, is kept in
                 // xtraProperty under its capitalised name instead of stopping the load, and the
                 // field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -389,7 +389,7 @@ namespace Calranex.Aci
 					// A value that fails to parse lands here, such as occur="abc" or
 					// occur="70000", which is above the ushort maximum of 65535. It is then stored
 					// as an extra attribute instead of the typed field.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

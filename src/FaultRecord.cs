@@ -406,7 +406,7 @@ namespace Calranex.Aci
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement must be read before the attribute loop, since moving the reader onto

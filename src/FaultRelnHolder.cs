@@ -179,15 +179,13 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultC
 						uid = (ushort)XmlConvert.ToUInt16(r.Value);
 						break;
  					default:
-						// Adding a key that already exists throws, and that throw escapes the
-						// catch block below, so a repeated unknown attribute ends the load.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -236,10 +236,7 @@ _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{"FaultCo
 				}
 				catch
 				{
-					// The switch has only string assignments, so this catch is reached only
-					// through unusual reader failures; a duplicate key here throws out of the
-					// load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -327,7 +327,7 @@ namespace Calranex.Aci
                 {
                 // If the assignment throws, the attribute is stored as an extra property instead.
                 // An exception thrown by this Add call is not caught.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -313,7 +313,7 @@ namespace Calranex.Aci
                 {
                 // Any failure in the switch falls back to storing the raw attribute. An exception
                 // thrown by this Add itself propagates.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Returning here keeps the reader from running

@@ -283,7 +283,7 @@ namespace Calranex.Aci
                 {
                     // If handling an attribute throws, its raw value is still kept in
                     // xtraProperty, and reading goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -390,7 +390,7 @@ namespace Calranex.Aci {
                 catch (System.Exception) {
                     // If storing any attribute throws, the attribute is recorded in xtraProperty
                     // instead, so loading continues.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so reading further would consume the next

@@ -186,7 +186,7 @@ public class FaultSubj : ManagedObject
                 // with the raw string value.
                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            }       catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            }       catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
         }
 

@@ -380,9 +380,8 @@ namespace Calranex.Aci
 				catch
 				{
 					// Any value that cannot be stored is kept as an extra property, such as a uid
-					// that is not a number or is over 65535. A duplicate key makes Dictionary.Add
-					// throw here, and this catch does not handle it.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// that is not a number or is over 65535.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

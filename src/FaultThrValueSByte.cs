@@ -1448,7 +1448,7 @@ public class FaultThrValueSByte : ManagedObject {
                         break;
                 }
             } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }            
         }
         // A self-closing element has no content and no end tag, so the content loop below must not

@@ -175,9 +175,8 @@ public class FaultTypeCounts : ManagedObject {
                 }
             } catch (Exception) {
                 // A value that fails to parse, such as a negative or out-of-range counter, is kept
-                // as a raw string in xtraProperty, and the field keeps its previous value. Add
-                // throws if the same name is already present there.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // as a raw string in xtraProperty, and the field keeps its previous value.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // The empty flag must be read before the attribute loop moves the reader off the element.

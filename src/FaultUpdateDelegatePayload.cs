@@ -202,8 +202,8 @@ public class FaultUpdateDelegatePayload : ManagedObject {
             } catch (Exception) {
                 // A shardId outside 0 to 255 or a negative or non-numeric timestamp makes
                 // XmlConvert throw. The raw text then goes to xtraProperty and the field keeps its
-                // old value. A repeated key there throws from Add.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // old value.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // The empty flag is taken before the attributes are walked. A self-closing payload must

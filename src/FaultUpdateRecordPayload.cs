@@ -198,9 +198,8 @@ namespace Calranex.Aci {
                    break;
               }
              } catch {
-                   // Only parse failures can land here. If that name is already in xtraProperty,
-                   // the add may throw again, and this time it is outside the try.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // Only parse failures can land here.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
             }
             if(isEmptyElement) {

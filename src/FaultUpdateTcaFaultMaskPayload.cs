@@ -229,9 +229,7 @@ namespace Calranex.Aci {
                    break;
               }
              } catch {
-                   // A name that is already in xtraProperty can make this second Add throw, and
-                   // nothing catches it here.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
             }
             if(isEmptyElement) {

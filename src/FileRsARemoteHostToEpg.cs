@@ -268,7 +268,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any attribute whose value fails to convert is kept as raw text, not dropped.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -268,7 +268,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A value that fails to convert is kept as text, not lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -213,9 +213,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any exception while assigning, for example from the regex, stores the raw
-                    // value as an extra property instead. If that key was already added, this
-                    // second Add can itself throw out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // value as an extra property instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

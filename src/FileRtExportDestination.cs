@@ -179,9 +179,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment falls back to storing the raw value; a duplicate key
-                    // here would throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -176,9 +176,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The raw value is stored after any assignment error; a repeated key would
-                    // make this Add throw as well.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

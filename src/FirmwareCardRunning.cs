@@ -537,9 +537,8 @@ namespace Calranex.Aci
               }
               catch(Exception)
               {
-                  // If storing a value throws, the attribute goes to xtraProperty too. Adding a
-                  // name that is already there would throw again here, outside the try.
-                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  // If storing a value throws, the attribute goes to xtraProperty too.
+                  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
           }
           // A self-closing element has no children and no end tag to wait for. Reading further

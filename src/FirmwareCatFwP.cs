@@ -457,17 +457,15 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unknown attributes are kept under an uppercased name, so they are
-							// not lost when the object is written back. Adding a duplicate key
-							// throws.
+							// not lost when the object is written back.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					// The catch adds to xtraProperty again. If that add also throws, for instance
-					// on a duplicate key, the exception leaves the method.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// The catch adds to xtraProperty again.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 

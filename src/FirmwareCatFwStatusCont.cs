@@ -156,15 +156,14 @@ namespace Calranex.Aci
 							this.status = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept as extra properties. A repeated name
-							// throws from Dictionary.Add.
+							// Unknown attributes are kept as extra properties.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 

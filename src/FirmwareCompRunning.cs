@@ -202,7 +202,7 @@ namespace Calranex.Aci
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no end tag to wait for, so it returns here.
 			if (isEmpty) return;

@@ -372,15 +372,12 @@ namespace Calranex.Aci {
                             this.versionCheckOverride = r.Value;
                             break;
                         default:
-                            // Adding a key that is already there throws, and that exception is not
-                            // caught by this try block's own handler when it comes from the catch
-                            // itself.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -287,7 +287,7 @@ namespace Calranex.Aci {
                     // Any exception while storing a known attribute sends that attribute to the
                     // extra properties instead. This also catches exceptions thrown by the default
                     // case itself.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

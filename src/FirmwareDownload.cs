@@ -209,7 +209,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
                     // An exception while storing any attribute sends it to the extra properties.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

@@ -505,7 +505,7 @@ namespace Calranex.Aci {
                     // Any failure while reading an attribute, in practice a failed number
                     // conversion, falls back to saving the raw value as an extra property. This
                     // way one bad attribute doesn't stop the rest from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (notEmpty) {

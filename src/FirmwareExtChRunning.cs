@@ -303,7 +303,7 @@ namespace Calranex.Aci {
                 } catch {
                     // All fields here are strings, so conversion can't fail. Any exception raised
                     // while reading an attribute still stores the raw value as an extra property.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (notEmpty) {

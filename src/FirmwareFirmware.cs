@@ -429,7 +429,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
         {
             // A value that fails to convert is not lost: its raw text is stored under the
             // attribute name, while the typed field keeps its earlier value.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no children and no end tag, so reading on would run into the

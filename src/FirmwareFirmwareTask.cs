@@ -397,7 +397,7 @@ namespace Calranex.Aci {
                   }} catch {
                 // Same capitalised key as the default case, so a bad value looks like an unknown
                 // attribute rather than being lost.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
 
             }

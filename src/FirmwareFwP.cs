@@ -311,7 +311,7 @@ public class FirmwareFwP : global::Calranex.Aci.ManagedObject
                     // dropped.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch(Exception e) {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);};
+            } catch(Exception e) {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;};
         }
         if(empty) return;  // for current element is empty / no embedded child
 

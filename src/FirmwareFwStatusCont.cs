@@ -124,11 +124,9 @@ public class FirmwareFwStatusCont : global::Calranex.Aci.ManagedObject
                     // empty.
                     case "rn":  this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;   break;
                     case "status":  this.status = r.Value;   break;
-                    // Unknown attributes are kept under a name with an upper-case first letter,
-                    // and a repeated name makes Add throw.
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch(Exception e) {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);};
+            } catch(Exception e) {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;};
         }
         if(empty) return;  // for current element is empty / no embedded child
 

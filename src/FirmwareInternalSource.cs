@@ -447,15 +447,14 @@ namespace Calranex.Aci {
                         default:
                             // Unknown attribute names are stored with a capitalized first letter.
                             // WriteXml lowers that letter again, so they come back under their
-                            // original name. A repeated name would make Dictionary-style Add
-                            // throw.
+                            // original name.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
 
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

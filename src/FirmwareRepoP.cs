@@ -351,9 +351,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure keeps the attribute as an extra property. A duplicate name would
-                    // make Add throw, however, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failure keeps the attribute as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

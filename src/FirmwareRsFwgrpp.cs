@@ -390,9 +390,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A name that already exists in xtraProperty makes Add throw again, and that
-                    // second exception propagates out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Otherwise the loop would read past it into

@@ -278,7 +278,7 @@ namespace Calranex.Aci
 				{
 					// Any exception raised while handling an attribute sends its raw value to the
 					// same extra-property store instead of ending the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} 
             // A self-closing element has no content and no end tag. Reading further would consume

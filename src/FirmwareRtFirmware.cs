@@ -302,7 +302,7 @@ namespace Calranex.Aci
                 {
                     // If a case throws, the raw value is stored in xtraProperty instead of
                     // aborting the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -160,7 +160,7 @@ namespace Calranex.Aci {
                     break;
 				}
                 }catch { 
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			// An empty element has no children or end tag, so reading past it would consume the

@@ -252,7 +252,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is kept in xtraProperty under the same
                     // capitalised name as unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -181,9 +181,8 @@ namespace Calranex.Aci
 				}
 				catch(Exception e) {
 					// A failed assignment falls back to storing the attribute as an extra
-					// property. A duplicate key in xtraProperty would throw again here, and
-					// nothing catches it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// property.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}				
 			}
 			

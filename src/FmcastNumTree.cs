@@ -180,9 +180,8 @@ namespace Calranex.Aci
 				}
 				}
 				catch(Exception e) {
-					// If an assignment throws, the attribute is stored as extra. A duplicate key
-					// thrown from Add here escapes the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// If an assignment throws, the attribute is stored as extra.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}				
 			}
 			

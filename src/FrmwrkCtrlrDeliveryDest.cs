@@ -151,15 +151,13 @@ using System;
                                                 case "systemId": systemId = XmlConvert.ToUInt32(r.Value); break;
                                                 case "systemType": systemType = XmlConvert.ToByte(r.Value); break;
                                                 // Unknown attributes are kept with their first
-                                                // letter upper-cased. Dictionary-style Add throws on
-                                                // a duplicate key, and a throw here, or inside the
-                                                // catch below, leaves this method.
+                                                // letter upper-cased.
                                                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                                         }
                                 }
                                 catch
                                 {
-                                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                                 }
                         }
                         // A self-closing element has no end tag, so reading further would consume

@@ -215,16 +215,13 @@ using System;
                                                 // and is kept as text under "Try" in xtraProperty.
                                                 case "try": @try = XmlConvert.ToByte(r.Value); break;
                                                 case "ts": ts = r.Value; break;
-                                                // Unknown attributes are kept rather than dropped. A
-                                                // repeated name would throw from Add, and a second
-                                                // throw inside catch would propagate out of this
-                                                // method.
+                                                // Unknown attributes are kept rather than dropped.
                                                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                                         }
                                 }
                                 catch
                                 {
-                                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                                 }
                         }
                         // A self-closing element has no content and no end tag. Reading on would

@@ -106,9 +106,8 @@ namespace Calranex.Aci {
 						break;
 					}
 				} catch {
-					// A value that fails to parse lands in xtraProperty too. Add throws if the
-					// same key is already there.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A value that fails to parse lands in xtraProperty too.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 			}

@@ -182,15 +182,13 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under a name with a capital first
-                            // letter, so they survive the load. A name added twice makes Add
-                            // throw, if xtraProperty is a dictionary.
+                            // letter, so they survive the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // This Add runs outside the try. If it throws too, for example on a duplicate
-                    // key, the exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This Add runs outside the try.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would use up

@@ -311,9 +311,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A second failure inside the catch, such as a duplicate key, is not handled
-                    // and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this return, a self-closing element would use up its parent's following

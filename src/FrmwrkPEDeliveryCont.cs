@@ -172,7 +172,7 @@ namespace Calranex.Aci
                 {
                     // If setting a known field fails, its raw text is stored in xtraProperty the
                     // same way.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

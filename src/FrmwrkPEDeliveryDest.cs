@@ -235,7 +235,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // When a numeric attribute will not convert, its original text is kept here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -638,7 +638,7 @@ public override void  LoadFromXml(XmlReader r,  AciHandle Acihandle = null) {
           break;
       }
     } catch (Exception) {
-      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
     }
   }
   

@@ -476,7 +476,7 @@ public override void WriteXml (XmlWriter w, string localName, WriteXmlOption opt
 			// An attribute whose value fails to convert, such as fail above 4294967295 or try
 			// above 255, is kept as a string in xtraProperty rather than aborting the load. Its
 			// field keeps its earlier value.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 
 	}

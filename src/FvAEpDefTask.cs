@@ -218,15 +218,13 @@ namespace Calranex.Aci
                     case "status": this.status = r.Value; break;
                     case "try": this.@try = XmlConvert.ToByte(r.Value); break;
                     case "ts": this.ts = r.Value; break;
-                    // Unknown attributes go into xtraProperty. If Add is a dictionary-style add, a
-                    // repeated name would throw inside the try, and the catch would then add the
-                    // same key again.
+                    // Unknown attributes go into xtraProperty.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further here would

@@ -435,15 +435,12 @@ namespace Calranex.Aci
                         // this.uid.
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
                         // Unknown attributes are kept under an upper-case first-letter name so
-                        // they can be written back later. Dictionary.Add throws if the same name
-                        // arrives twice.
+                        // they can be written back later.
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch
                 {
-                    // If the catch's own Add throws, because the key already exists, that
-                    // exception leaves LoadFromXml uncaught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // A self-closing element has no children and no end tag, so the child loop must not

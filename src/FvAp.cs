@@ -449,13 +449,11 @@ namespace Calranex.Aci
                         // An out-of-range or non-numeric uid throws here, and the catch block
                         // below stores it as the extra property "Uid" instead.
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
-                        // A repeated unknown attribute makes Dictionary.Add throw. The catch block
-                        // then calls Add with the same key again, and that exception escapes.
                         default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             // A self-closing element has no end tag, so the read loop below would run into sibling

@@ -192,9 +192,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// This runs again if the Add in the default branch threw, so a duplicate key
-					// throws here and escapes the loop.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

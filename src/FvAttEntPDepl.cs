@@ -209,9 +209,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// An unmapped attribute is added again here after a failure, so a repeated
-					// attribute name throws out of this handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

@@ -253,9 +253,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// If the Add in the default branch threw on a duplicate key, this second Add
-					// throws as well and leaves LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

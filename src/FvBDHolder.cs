@@ -173,10 +173,7 @@ namespace Calranex.Aci {
 				}
                 } catch(Exception)
 				{
-						// Any failure while storing a known attribute falls back to the
-						// extra-property bag; a second Add of the same key here would throw out of
-						// the loader.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
 			}

@@ -296,7 +296,7 @@ namespace Calranex.Aci {
                         try {
                             bdDefDn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -304,7 +304,7 @@ namespace Calranex.Aci {
                         try {
                             bdDefStQual = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -312,7 +312,7 @@ namespace Calranex.Aci {
                         try {
                             childAction = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -320,7 +320,7 @@ namespace Calranex.Aci {
                         try {
                             ctxDefDn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -328,7 +328,7 @@ namespace Calranex.Aci {
                         try {
                             ctxDefStQual = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -340,7 +340,7 @@ namespace Calranex.Aci {
                             // its previous value.
                             ctxSeg = XmlConvert.ToUInt32(r.Value);
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -348,7 +348,7 @@ namespace Calranex.Aci {
                         try {
                             deplSt = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -356,7 +356,7 @@ namespace Calranex.Aci {
                         try {
                             descr = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                         try {
                             dn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -372,7 +372,7 @@ namespace Calranex.Aci {
                         try {
                             enfPref = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -380,7 +380,7 @@ namespace Calranex.Aci {
                         try {
                             epgDn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -388,7 +388,7 @@ namespace Calranex.Aci {
                         try {
                             epgPKey = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -398,7 +398,7 @@ namespace Calranex.Aci {
                             // integer goes to xtraProperty instead of l2FDSeg.
                             l2FDSeg = XmlConvert.ToUInt32(r.Value);
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -406,7 +406,7 @@ namespace Calranex.Aci {
                         try {
                             l3CtxEncap = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -414,7 +414,7 @@ namespace Calranex.Aci {
                         try {
                             lcOwn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -422,7 +422,7 @@ namespace Calranex.Aci {
                         try {
                             modTs = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -430,7 +430,7 @@ namespace Calranex.Aci {
                         try {
                             monPolDn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -438,7 +438,7 @@ namespace Calranex.Aci {
                         try {
                             name = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -446,7 +446,7 @@ namespace Calranex.Aci {
                         try {
                             operSt = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -454,7 +454,7 @@ namespace Calranex.Aci {
                         try {
                             ownerKey = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -462,7 +462,7 @@ namespace Calranex.Aci {
                         try {
                             ownerTag = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -470,7 +470,7 @@ namespace Calranex.Aci {
                         try {
                             pcTag = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -478,7 +478,7 @@ namespace Calranex.Aci {
                         try {
                             prio = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -491,7 +491,7 @@ namespace Calranex.Aci {
                             // and the empty value is kept.
                             rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -499,7 +499,7 @@ namespace Calranex.Aci {
                         try {
                             scopeId = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -507,7 +507,7 @@ namespace Calranex.Aci {
                         try {
                             status = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -515,7 +515,7 @@ namespace Calranex.Aci {
                         // Attributes this class does not model are kept in xtraProperty with the
                         // first character upper-cased, e.g. "fooBar" becomes "FooBar". A repeated
                         // key here depends on how xtraProperty.Add treats duplicates.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }
@@ -782,7 +782,7 @@ namespace Calranex.Aci {
                         try {
                             childAction = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -790,7 +790,7 @@ namespace Calranex.Aci {
                         try {
                             dn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -798,7 +798,7 @@ namespace Calranex.Aci {
                         try {
                             lcOwn = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -806,7 +806,7 @@ namespace Calranex.Aci {
                         try {
                             modTs = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -814,7 +814,7 @@ namespace Calranex.Aci {
                         try {
                             name = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -824,7 +824,7 @@ namespace Calranex.Aci {
                             // dn being read first.
                             rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
@@ -832,12 +832,12 @@ namespace Calranex.Aci {
                         try {
                             status = r.Value;
                         } catch (Exception e) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         };
                         break;
 
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

@@ -362,15 +362,14 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are stored with their first letter upper-cased
-                            // and written back lower-cased, so they round-trip. A repeated key
-                            // makes Add throw.
+                            // and written back lower-cased, so they round-trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }catch {
                     // This Add runs outside the try, so if the key already exists the exception
                     // leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

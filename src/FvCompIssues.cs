@@ -280,7 +280,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading further would

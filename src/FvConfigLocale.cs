@@ -154,7 +154,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so returning here keeps the reader from

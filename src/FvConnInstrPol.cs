@@ -451,7 +451,7 @@ namespace Calranex.Aci
                     break;
                 }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             // Self-closing element: there are no children and no end tag to consume.

@@ -247,7 +247,7 @@ namespace Calranex.Aci
         {
           // If handling an attribute throws, its raw value is kept in xtraProperty instead of
           // ending the whole parse.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       } // while
       // If the current element is empty, then reading the element is complete. So, simply return.

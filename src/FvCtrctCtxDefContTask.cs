@@ -415,7 +415,7 @@ namespace Calranex.Aci
         {
           // Any exception while handling one attribute keeps its raw value as an extra property,
           // and the loop continues with the next attribute.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       } // while
       // If the current element is empty, then reading the element is complete. So, simply return.

@@ -540,8 +540,6 @@ namespace Calranex.Aci
                         default:
                             // Attributes with no matching field are kept under their name with the
                             // first letter upper-cased, for example "foo" becomes "Foo".
-                            // Dictionary.Add throws on a duplicate key, so the same unknown
-                            // attribute must not be seen twice in one load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -549,9 +547,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // This is the same fallback used for unknown names, applied here to values
-                    // that failed to parse. If the key is already present this Add throws, and
-                    // because it sits outside the try the exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // that failed to parse.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -300,7 +300,7 @@ namespace Calranex.Aci
 							// Any property whose assignment throws is kept as an extra property
 							// rather than aborting the load, so one bad attribute never loses the
 							// rest of the element.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 						}
 					}
 					// A self-closing element has no children and no end tag, so reading further

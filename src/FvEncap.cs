@@ -246,16 +246,14 @@ private static Dictionary<string, int> ipb;
 
                      default:
                         // Unknown attributes are stored under a key whose first letter is
-                        // uppercased. Dictionary.Add throws if the same key appears twice, and
-                        // that exception is not caught here.
+                        // uppercased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                              }
 				}catch(Exception e)
 				{
-					// This runs for any failure in the switch. If the failing attribute's key was
-					// already added, this Add throws and is not caught.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					// This runs for any failure in the switch.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(empty) 

@@ -188,14 +188,12 @@ private static Dictionary<string, int> ipc;
                         break;
 
                      default:
-                        // A repeated unknown attribute makes Add throw. The catch then tries the
-                        // same Add again and that throw escapes.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                              }
 				}catch(Exception e)
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(empty) 

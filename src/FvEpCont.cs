@@ -182,13 +182,13 @@ private static Dictionary<string, int> ipd;
 
                      default:
                         // Unknown attribute names are kept with an uppercase first letter and
-                        // written back with a lowercase one. A duplicate key throws.
+                        // written back with a lowercase one.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                              }
 				}catch(Exception e)
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(empty) 

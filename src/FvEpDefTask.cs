@@ -655,17 +655,14 @@ public class FvEpDefTask : ManagedObject
 
 					default:
 						// Unknown attributes are kept under a name with its first letter
-						// capitalised. A duplicate key in xtraProperty would throw here, outside
-						// the try.
+						// capitalised.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 			}
 			catch (Exception)
 			{
-				// This Add can throw too, for example on a repeated name, and nothing here catches
-				// that.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty)

@@ -254,14 +254,14 @@ public class FvEpNs : ManagedObject
 
 					default:
 						// Unknown attributes are kept under a name with its first letter
-						// capitalised. A duplicate name would make Add throw.
+						// capitalised.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 			}
 			catch (Exception)
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty)

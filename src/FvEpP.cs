@@ -324,7 +324,7 @@ namespace Calranex.Aci
 					}
 				} //end try
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				} //end catch
 			}//end while
 			// A self-closing element has no children and no end tag, so reading further would

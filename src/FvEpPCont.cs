@@ -172,13 +172,12 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attributes are kept with their first letter upper-cased, for
-                        // example "fooBar" is stored as "FooBar". A repeated name would make
-                        // Dictionary.Add throw; the catch below then tries the same Add again.
+                        // example "fooBar" is stored as "FooBar".
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

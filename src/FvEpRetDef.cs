@@ -227,13 +227,12 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unrecognised attributes go to xtraProperty with their first letter
-                        // capitalised. A duplicate key throws, and the catch below retries the
-                        // same Add.
+                        // capitalised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element ends here, because there is no content or end tag of its own to

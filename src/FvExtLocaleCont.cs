@@ -219,12 +219,10 @@ namespace Calranex.Aci
                         this.status = r.Value; 
                         break; 
                     default:
-                       // Adding a name already in xtraProperty may throw; the catch below then
-                       // retries the same Add.
                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                        break;                    
                 }                               
-           }catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}      
+           }catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}      
        }
              // A self-closing element has no end tag, so reading on would consume the parent's
              // following nodes.

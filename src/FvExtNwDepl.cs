@@ -203,7 +203,7 @@ namespace Calranex.Aci
                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                        break;                    
                 }                               
-           }catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}      
+           }catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}      
        }
              // A self-closing element has no end tag, so reading on would consume the parent's
              // following nodes.

@@ -250,11 +250,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that fails to parse, such as a non-numeric or out-of-range ctxSeg or
-                    // l2FDSeg, is kept as an extra property under its capitalised name instead of
-                    // aborting the load; a second attribute with the same name in xtraProperty may
-                    // throw here, since this add is outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -175,7 +175,7 @@ namespace Calranex.Aci{
                }catch{
                // A failed assignment keeps the raw value in xtraProperty under the capitalised
                // name.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
            }
             // A self-closing element has no content to read. Continuing would consume the parent's

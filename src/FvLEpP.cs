@@ -445,7 +445,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
 			    {
 			        // If handling an attribute throws, the raw name and value are stored the same
 			        // way as unknown attributes, and the loop moves on to the next attribute.
-			        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+			        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			    }
 			}
 			// A self-closing element has no content and no end tag. Reading on from here would

@@ -158,15 +158,14 @@ public class FvLocaleContext:ManagedObject
                     break;
                 default:
                         // Unknown attributes are kept under a name whose first letter is
-                        // upper-cased. If the same name appears twice, Add may throw, and the
-                        // catch then adds it again.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             }
       catch(Exception)
       {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     // A self-closed element has no children and no end tag, so reading further would consume the

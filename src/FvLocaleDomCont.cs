@@ -157,7 +157,7 @@ public class FvLocaleDomCont:ManagedObject
             }
       catch(Exception)
       {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     // An empty element has no end tag, so it must stop here.

@@ -189,7 +189,7 @@ public class FvLocaleDomDef:ManagedObject
             }
       catch(Exception)
       {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     // Stop here for a self-closed element, since no end tag follows.

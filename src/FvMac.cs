@@ -262,16 +262,12 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Attributes with no field of their own are kept under an upper-first
-                            // name; a repeated name makes Dictionary.Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                   // If the Add in the default branch is what threw, this Add throws again for the
-                   // same key and the exception leaves the method.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

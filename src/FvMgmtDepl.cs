@@ -235,16 +235,12 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown attributes go to xtraProperty with their first letter
-                            // raised; a duplicate key makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                   // If the default branch's Add was what failed, this repeats the same Add and
-                   // the exception escapes.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Leaving here on a self-closing element keeps the reader from consuming sibling

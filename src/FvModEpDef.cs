@@ -248,9 +248,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                   // A second Add with the same key throws again if the first failure came from a
-                   // duplicate.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has nothing after its attributes that belongs to it.

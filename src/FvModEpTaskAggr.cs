@@ -154,14 +154,13 @@ namespace Calranex.Aci {
 
                         default:
                             // Unknown attributes are kept by their name with the first letter
-                            // upper-cased; Dictionary.Add throws if the same key was added
-                            // already, and nothing here catches that.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -288,16 +288,12 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Keys are stored with their first letter upper-cased; a repeated key
-                            // makes Add throw outside any handler, which ends the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    // Also reached when the key already exists, since this Add sits in the catch
-                    // block; in that case the exception escapes LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // With no content there is no end tag to stop at, so the loop below must not start.

@@ -324,9 +324,7 @@ namespace Calranex.Aci
                 catch 
                 {
                     // If the switch body throws, the attribute is stored in xtraProperty instead.
-                    // A repeated unknown name can throw here too, because this catch is not
-                    // guarded.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -744,7 +744,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse, such as a non-numeric or out-of-range ctxSeg or
                     // l2FDSeg, is kept as raw text in xtraProperty instead of stopping the load.
                     // That field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -240,8 +240,6 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept under an upper-cased name so WriteXml
-                            // can write them back; a repeated name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
 
@@ -249,9 +247,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If this Add also fails (the same key already present), the exception leaves
-                    // LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -395,7 +395,7 @@ namespace Calranex.Aci
 						// Unparsable or unknown attributes are kept by their capitalized name, for
 						// example "healthAvg" becomes "HealthAvg". This lets the raw text survive
 						// a round trip through xtraProperty.
-						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					  }
 			}
 			if (wasEmpty) return;

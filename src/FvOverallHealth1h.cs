@@ -355,7 +355,7 @@ public class FvOverallHealth1h : ManagedObject {
             }
           }
           catch {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
       }
       if (isEmptyTag) {

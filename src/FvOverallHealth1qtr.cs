@@ -345,9 +345,8 @@ namespace Calranex.Aci {
                 {
                     // A value that fails to parse, such as healthAvg "300", which overflows a
                     // byte, is kept as text in xtraProperty under the upper-cased name. It is not
-                    // rethrown, so the field keeps its default and loading continues. Calling Add
-                    // again with a name already present throws outside this try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // rethrown, so the field keeps its default and loading continues.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

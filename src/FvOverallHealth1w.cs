@@ -357,7 +357,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse, such as "300" for a byte field or "-1" for cnt,
                     // is kept as an extra property under the capitalised attribute name instead of
                     // aborting the load; the field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (fromBrowser) {

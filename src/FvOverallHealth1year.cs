@@ -279,10 +279,8 @@ namespace Calranex.Aci {
             catch {
                                   // A value that fails to convert, such as "300" for a byte field
                                   // or "-1" for cnt, lands in xtraProperty instead of its field
-                                  // and the field keeps its previous value. Add throws on a key
-                                  // that is already present, and that exception is not caught
-                                  // here.
-                                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                  // and the field keeps its previous value.
+                                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
 

@@ -511,7 +511,7 @@ public class FvOverallHealthHist15min : ManagedObject  {
                         break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

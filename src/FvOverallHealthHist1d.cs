@@ -272,13 +272,10 @@ namespace Calranex.Aci
                         this.status = r.Value;
                         break;
                     default:
-                        // Unknown attribute names are stored with their first letter upper-cased,
-                        // so "fooBar" becomes the key "FooBar"; a repeated key would make Add
-                        // throw.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
-                } catch (Exception error) { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value ); }
+                } catch (Exception error) { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
 

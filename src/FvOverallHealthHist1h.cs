@@ -318,7 +318,7 @@ using System.ComponentModel.DataAnnotations;
                     // capitalised attribute name, so loading goes on. For example, healthAvg "300"
                     // overflows a byte and ends up there. Unknown attribute names take the same
                     // path in the default case.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); //instead of fail, load it as extra prop
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; //instead of fail, load it as extra prop
                 }
             }
 

@@ -282,15 +282,13 @@ namespace Calranex.Aci {
                         this.status = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept as extras. If the same capitalised key is
-                        // added twice, Add throws inside the try, and the catch then adds it again
-                        // and throws out of the method.
+                        // Unknown attributes are kept as extras.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read. Reading past it would

@@ -140,14 +140,13 @@ namespace Calranex.Aci {
                         this.status = r.Value;
                         break;
                     default:
-                        // Unknown attributes become extras keyed by capitalised name. A repeated
-                        // key throws from both the switch and the catch.
+                        // Unknown attributes become extras keyed by capitalised name.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has nothing more to read, and reading on would consume

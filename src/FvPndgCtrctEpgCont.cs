@@ -192,14 +192,14 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased. A repeated key can make Add throw.
+                        // upper-cased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception e) {
                     // Any failure while assigning a known attribute stores the raw value as an
                     // extra property instead.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -189,15 +189,14 @@ namespace Calranex.Aci {
                         this.targetDn = r.Value;
                         break;
                     default:
-                        // Attributes not known to this class are kept rather than dropped. Adding
-                        // a duplicate name throws.
+                        // Attributes not known to this class are kept rather than dropped.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception e) {
                     // A failed assignment falls back to storing the raw value under its
                     // capitalised name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops here for self-closing elements, so the reader is not moved past this element.

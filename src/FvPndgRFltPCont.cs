@@ -169,13 +169,12 @@ namespace Calranex.Aci {
                         this.status = r.Value;
                         break;
                     default:
-                        // Extra attributes are kept by capitalised name. Duplicate keys make Add
-                        // throw.
+                        // Extra attributes are kept by capitalised name.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception e) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing containers have no child records to read.

@@ -326,7 +326,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // Any exception while storing an attribute sends the value to xtraProperty
                     // instead of aborting the whole load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

@@ -348,7 +348,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // An attribute whose assignment throws is stored in xtraProperty as well, and
                     // the loop goes on to the next one.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child nodes and no end tag to consume.

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so the method returns here.

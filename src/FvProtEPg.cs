@@ -191,7 +191,7 @@ namespace Calranex.Aci {
               break;
           }
         } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       // An empty element has no end tag, so reading further would consume the parent's content.
       if (isEmptyElement) return; // empty element

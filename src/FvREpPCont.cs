@@ -131,7 +131,7 @@ namespace Calranex.Aci {
               break;
           }
         } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       // There is no end tag to read up to, so return now.
       if (isEmptyElement) return; // empty element

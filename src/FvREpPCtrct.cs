@@ -159,7 +159,7 @@ namespace Calranex.Aci {
               break;
           }
         } catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       // An empty element has no end tag, so stop here.
       if (isEmptyElement) return; // empty element

@@ -344,7 +344,7 @@ namespace Calranex.Aci
                     // Any exception while handling one attribute is swallowed, and the raw value
                     // is stored as an extra property instead. Reading then goes on with the next
                     // attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the reader must not be

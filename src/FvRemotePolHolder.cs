@@ -281,7 +281,7 @@ namespace Calranex.Aci
                 {
                     // A failure on one attribute is swallowed, and that attribute is stored as an
                     // extra property instead.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read.

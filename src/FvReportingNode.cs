@@ -245,7 +245,7 @@ namespace Calranex.Aci
                 {
                     // An exception on one attribute is swallowed, and its value is kept as an
                     // extra property.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading stops here.

@@ -204,7 +204,7 @@ namespace Calranex.Aci
                 {
                     // If assigning a known attribute throws, its raw value is kept in the extra
                     // properties instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so reading stops

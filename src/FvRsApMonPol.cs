@@ -362,16 +362,15 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Attributes not known to this class are kept so they can be written back
-                        // out. Dictionary Add throws if the same key comes twice.
+                        // out.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch(Exception)
                 {
-                    // Dictionary Add is not covered by this try. If the key is already present,
-                    // this call throws, and the exception passes out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Dictionary Add is not covered by this try.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (IsEmpty)

@@ -361,17 +361,14 @@ namespace Calranex.Aci
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept so that a later write includes them. A
-                        // repeated name makes Dictionary Add throw.
+                        // Unknown attributes are kept so that a later write includes them.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch(Exception)
                 {
-                    // If the key is already present, this Add throws outside the try, so
-                    // LoadFromXml fails.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (IsEmpty)

@@ -275,9 +275,6 @@ namespace Calranex.Aci
 					// catch below then keeps the raw text as an extra property.
 					case "uid":uid = XmlConvert.ToUInt16(r.Value);
 						break;
-					// Unknown attributes are stored with the first letter raised; a name seen
-					// twice makes Add throw out of this method, because the throw happens inside
-					// the catch.
 					default:xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 			            	break;
 					}
@@ -285,7 +282,7 @@ namespace Calranex.Aci
 				catch (Exception) {
 					// Any failed parse ends up here, so a bad value is kept as an extra property
 					// rather than stopping the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -571,8 +571,8 @@ namespace Calranex.Aci
             catch
             {
                 // A failed conversion stores the raw text as an extra property instead of dropping
-                // it. A duplicate key throws again here and is not caught.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // it.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would move into the

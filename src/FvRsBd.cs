@@ -562,9 +562,7 @@ namespace Calranex.Aci
             }
             catch
             {
-                // The raw value is kept after a conversion fails; a second failure on Add escapes
-                // this catch.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element ends here; reading on would consume the parent's following nodes.

@@ -282,9 +282,8 @@ public class FvRsCcepConn : ManagedObject
             catch (Exception )
             {
                 // A value that fails to parse goes into xtraProperty too, so one bad attribute
-                // does not stop the load. A name that is already a key makes Add throw, and here
-                // that exception is not caught.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // does not stop the load.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
       

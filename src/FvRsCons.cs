@@ -441,8 +441,7 @@ public class FvRsCons : ManagedObject
             }
             catch (Exception )
             {
-                // Duplicate keys make Add throw, and that exception escapes this catch.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
       

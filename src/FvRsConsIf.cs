@@ -244,9 +244,6 @@ namespace Calranex.Aci
                     // below then keeps the raw text as an extra property, and uid keeps its old
                     // value.
                     case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
-                    // Dictionary.Add throws on a duplicate key. If this object is loaded twice
-                    // with the same unknown attribute, the second Add fails inside the try, the
-                    // catch repeats the same Add, and that exception escapes.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
                 }
@@ -254,7 +251,7 @@ namespace Calranex.Aci
                 {
                     // Any parse failure is recorded as an extra property rather than aborting the
                     // load. The catch is bare, so it also swallows failures unrelated to parsing.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes or end tag. Reading further would consume

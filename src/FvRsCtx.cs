@@ -342,14 +342,11 @@ namespace Calranex.Aci
                             break;
                         // Xtra Attributes
                         default:
-                            // Dictionary.Add throws on a duplicate key, and a second throw inside
-                            // the catch below is not handled, so a repeated unknown attribute ends
-                            // the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             if (skipRead)

@@ -306,13 +306,11 @@ namespace Calranex.Aci
                             break;
                         // Xtra Attributes
                         default:
-                            // A duplicate unknown name throws again inside the catch and stops the
-                            // load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             if (skipRead)

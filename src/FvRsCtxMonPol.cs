@@ -403,17 +403,13 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown names are kept with their first letter upper-cased, so WriteXml
-                        // can send them back. A second attribute mapping to the same key makes Add
-                        // throw.
+                        // can send them back.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                     // Any failure in the switch, including a duplicate key from the default
-                     // branch, lands here and calls Add again; a repeated key throws again and
-                     // that escapes this method.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

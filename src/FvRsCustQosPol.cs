@@ -233,16 +233,13 @@ namespace Calranex.Aci
                     this.uid = XmlConvert.ToUInt16(r.Value);
                     break; 
                 default:
-                    // Add throws on a repeated key, so loading into an object that already holds
-                    // the same extra attribute fails inside the catch, and the second Add there
-                    // throws out of the method.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                     }
                 }catch {
                     // Any failure while reading a known attribute stores the raw text as an extra
                     // attribute rather than stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             };
             if (empty) return; // are there childrens?

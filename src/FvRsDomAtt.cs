@@ -280,13 +280,12 @@ public class FvRsDomAtt : ManagedObject {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attribute names go to the extra-property map; Add throws on
-                            // a duplicate key, and inside the catch that second Add is not caught.
+                            // Unknown attribute names go to the extra-property map.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -500,7 +500,7 @@ namespace Calranex.Aci
                 catch {
                     // This stores the unconvertible value under the same key form the default case
                     // uses, the attribute name passed through Utils.FirstCharUpper.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -387,8 +387,6 @@ namespace Calranex.Aci
                  default:
                      {
                          // Unknown attributes are kept so that a full write reproduces them.
-                         // Dictionary.Add throws on a duplicate key, and that exception is not
-                         // caught here.
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      }
                      break;
@@ -396,7 +394,7 @@ namespace Calranex.Aci
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
          }

@@ -399,8 +399,7 @@ namespace Calranex.Aci
                      break;
                  default:
                      {
-                         // Unknown attributes are preserved for a later write. A duplicate key
-                         // makes Dictionary.Add throw, and that exception is not caught here.
+                         // Unknown attributes are preserved for a later write.
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      }
                      break;
@@ -408,7 +407,7 @@ namespace Calranex.Aci
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
          }

@@ -249,16 +249,13 @@ public class FvRsDomIfConn :  ManagedObject {
                         break;
 
                     default:
-                        // Unknown attributes are kept under their name with the first letter
-                        // upper-cased; a duplicate name makes Add throw, and that exception is not
-                        // caught here.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                 } catch(Exception e) {
                   // Any failure while parsing a known attribute keeps the raw value as an extra
                   // property, so one bad attribute does not stop the load.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -254,16 +254,13 @@ public class FvRsDyPathAtt :  ManagedObject {
                         break;
 
                     default:
-                        // Unknown attributes are kept with the first letter of their name
-                        // upper-cased; a duplicate name makes Add throw, and that exception is not
-                        // caught here.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                 } catch(Exception e) {
                   // A failure while setting a known attribute keeps the raw value as an extra
                   // property and loading goes on.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -216,17 +216,15 @@ namespace Calranex.Aci
                             tType = r.Value; break;
                         default:
                             // Unknown attributes are kept by name with the first letter
-                            // upper-cased; Add throws on a repeated name, and a throw from here is
-                            // not caught.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            // upper-cased.
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             break;
                     }
                 }
                 catch
                 {    // ignored: properties can be expended without break of backwards compatibility
                     // A failed parse is kept as an extra property rather than aborting the load.
-                    // This Add can still throw if the same name was already stored.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -205,17 +205,13 @@ namespace Calranex.Aci
                         case "tType":
                             tType = r.Value; break;
                         default:
-                            // Unknown attributes go to xtraProperty with the first letter
-                            // upper-cased; a duplicate name makes Add throw outside the try.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             break;
                     }
                 }
                 catch
                 {    // ignored: properties can be expended without break of backwards compatibility
-                    // Any failure while assigning keeps the raw value as an extra property rather
-                    // than stopping the load; a repeated name can still throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

@@ -332,9 +332,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure while storing a field falls back to the extra properties. A
-                    // second add under the same key can still throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failure while storing a field falls back to the extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -327,9 +327,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failure during the switch stores the raw pair instead. A duplicate key can
-                    // throw again from here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failure during the switch stores the raw pair instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -250,15 +250,13 @@ namespace Calranex.Aci
 							this.tType = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept under a name with its first letter
-							// upper-cased; a repeated name throws from Add.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -244,8 +244,6 @@ namespace Calranex.Aci {
 						this.uid = XmlConvert.ToUInt16(r.Value);
 						break;
                         default:
-                        // Unknown attributes are kept under a name with an uppercase first letter;
-                        // a repeated name makes Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name),  r.Value);
                         break;
 					}
@@ -253,7 +251,7 @@ namespace Calranex.Aci {
 				catch
 				{
                     // Any value that fails to convert is kept raw rather than aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no children and no end tag, so reading further would

@@ -174,15 +174,13 @@ namespace Calranex.Aci {
 						this.tType = r.Value;
 						break;
                         default:
-                        // Unknown attributes are kept under a name with an uppercase first letter;
-                        // a duplicate name makes Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name),  r.Value);
                         break;
 					}
 				}
 				catch
 				{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no end tag to wait for.

@@ -561,9 +561,6 @@ namespace Calranex.Aci {
               uid = XmlConvert.ToUInt16(r.Value);
               break;
             default:
-              // Unknown attributes are kept under a name with an upper first letter; a second
-              // attribute mapping to the same name makes Add throw, and the catch then throws
-              // again.
               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
           }
@@ -571,7 +568,7 @@ namespace Calranex.Aci {
         catch {
           // Any failure while parsing a known attribute keeps its raw text as an extra property
           // instead of stopping the load.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -412,8 +412,7 @@ namespace Calranex.Aci
 
                     default:
                         // Attributes this class does not know are kept with an upper-cased first
-                        // letter. WriteXml lowers that letter again, so they round-trip. A
-                        // repeated name makes Add throw.
+                        // letter. WriteXml lowers that letter again, so they round-trip.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 		                break;
                     }
@@ -422,9 +421,8 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert lands here with its raw text. For example, a
                     // uid outside 0..65535 or one that is not a number is kept as an extra
-                    // property. The uid field keeps its old value. Add throws if the same key is
-                    // already present.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // property. The uid field keeps its old value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if (isEmptyElement){

@@ -541,9 +541,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated attribute name makes Add throw again here, and that second
-                    // exception escapes the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -309,8 +309,6 @@ namespace Calranex.Aci
 
 
                         default:
-                            // Unknown attributes are stored with a capitalised name; a duplicate
-                            // name throws again in the catch below and leaves the loader.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
 
@@ -319,7 +317,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -214,8 +214,7 @@ namespace Calranex.Aci
                              break;
                         default:
                             // Unknown attributes are kept under a name with its first letter in
-                            // upper case. A second attribute with the same name makes Add throw if
-                            // xtraProperty is a dictionary, and the catch then adds it again.
+                            // upper case.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                              break;
                     }
@@ -224,7 +223,7 @@ namespace Calranex.Aci
                 {
                     // Any failure in the switch stores the attribute as an extra property instead.
                     // A throw from this Add is not caught and ends the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would run into

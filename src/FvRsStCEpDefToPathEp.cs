@@ -226,10 +226,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If storing a value throws, for instance when the same attribute key is
-                    // already present, the value is put into the extra properties instead; a
-                    // second failure here is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

@@ -249,8 +249,7 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value); break;
                     }
                 } catch {
-                    // A duplicate key throws again here, and this throw is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag to read up to, so returning stops the loop from

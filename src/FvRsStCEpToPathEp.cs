@@ -304,17 +304,13 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written back; a repeated
-                            // name makes Dictionary.Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // A second Add with the same key throws out of this method, since this catch
-                    // is not itself guarded.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

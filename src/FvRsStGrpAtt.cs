@@ -290,17 +290,13 @@ namespace Calranex.Aci
                             this.tType = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with an upper-case first
-                            // letter; a repeated name makes Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // A second Add with the same key throws out of this method, since this catch
-                    // is not itself guarded.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -259,9 +259,7 @@ namespace Calranex.Aci {
                 }
                 }
                 catch {
-                    // Adding a key that is already present throws again from inside the catch, so
-                    // a repeated unknown attribute ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             # region NECESSARY CHECK FOR SINGLE ELEMENT

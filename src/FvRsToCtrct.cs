@@ -308,7 +308,7 @@ namespace Calranex.Aci
                 {
                     // If reading a known attribute throws, its raw value is kept in xtraProperty
                     // instead of being lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

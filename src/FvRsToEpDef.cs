@@ -199,9 +199,7 @@ public class FvRsToEpDef : ManagedObject {
                         break;
                 }
             } catch {
-                // Dictionary Add throws on a duplicate key, and this handler repeats the same Add,
-                // so a repeated unknown attribute escapes the catch.
-                this.xtraProperty.Add(Utils.FirstCharUpper(rdr.Name), rdr.Value);
+                this.xtraProperty[Utils.FirstCharUpper(rdr.Name)] = rdr.Value;
             }
         }
 

@@ -190,7 +190,7 @@ public class FvRsToRemoteAnyDef : ManagedObject {
                         break;
                 }
             } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(rdr.Name), rdr.Value);
+                this.xtraProperty[Utils.FirstCharUpper(rdr.Name)] = rdr.Value;
             }
         }
 

@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                     break;
                 }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: stop now so the parent's siblings are not read as children.

@@ -244,9 +244,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch{
-					// If a duplicate key makes the Add above throw, this second Add throws again
-					// and the exception leaves the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

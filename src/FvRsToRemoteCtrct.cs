@@ -246,14 +246,12 @@ namespace Calranex.Aci
 						break;
 					
 					default:
-						// An attribute name that is already present makes Add throw, and the catch
-						// below then throws the same way.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has nothing inside it to read.

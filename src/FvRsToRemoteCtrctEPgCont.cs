@@ -245,17 +245,14 @@ namespace Calranex.Aci
                         break;
                     default:
                          // Unknown attributes are kept with their name's first character
-                         // upper-cased so newer controller fields are not lost. A repeated name
-                         // would make Add throw, and that throw lands in the catch below.
+                         // upper-cased so newer controller fields are not lost.
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                       
                         break;
                 }
                 }
                 catch
                 { 
-					// Retrying the same Add after a failure throws again for a duplicate key, and
-					// that exception is not caught here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;  
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
@@ -568,17 +565,13 @@ namespace Calranex.Aci
                         tType = r.Value;
                         break;
                     default:
-                         // Unknown attributes are kept with capitalised names; a duplicate name
-                         // throws into the catch below.
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                       
                         break;
                 }
                 }
                 catch
                 { 
-					// The retried Add throws again on a duplicate key, and nothing here catches
-					// it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;  
                 }
             }
             // A self-closing element has no end tag to stop the loop below.

@@ -222,9 +222,8 @@ namespace Calranex.Aci
 				}
 				catch {
 					// Any attribute whose assignment throws is kept in xtraProperty under its name
-					// with the first letter upper-cased. A repeated unknown attribute lands here
-					// again and can throw from inside the catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// with the first letter upper-cased.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) {

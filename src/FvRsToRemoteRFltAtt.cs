@@ -215,9 +215,8 @@ namespace Calranex.Aci
 				}
 				catch {
 					// An attribute that throws while being stored goes to xtraProperty with its
-					// first letter upper-cased. A duplicate key there throws again, out of the
-					// catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// first letter upper-cased.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) {

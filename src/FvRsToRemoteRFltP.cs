@@ -170,15 +170,14 @@ namespace Calranex.Aci {
                             tType = r.Value;
                             break;
                         // Unknown attributes are kept rather than dropped, keyed with the first
-                        // letter capitalised. A repeated name would make Add throw; the catch
-                        // below then tries to add the same key again.
+                        // letter capitalised.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -162,15 +162,14 @@ namespace Calranex.Aci {
                         case "tType":
                             tType = r.Value;
                             break;
-                        // Attributes without a field are kept under a capitalised key. A duplicate
-                        // key makes Add throw, and the catch repeats the same Add.
+                        // Attributes without a field are kept under a capitalised key.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -120,7 +120,7 @@ namespace Calranex.Aci {
                            break;
                     }
                 } catch (Exception e) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to stop at, so the child loop must not run for

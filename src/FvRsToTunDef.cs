@@ -214,14 +214,11 @@ namespace Calranex.Aci {
 							this.tType = r.Value;
 							break;
 						default:
-							// Unknown attribute names are kept with their first letter
-							// upper-cased; a repeated name makes Add throw, and the catch then
-							// retries the same Add and throws again.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch(Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

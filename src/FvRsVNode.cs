@@ -263,9 +263,7 @@ namespace Calranex.Aci {
 							break;
 					}
 				} catch(Exception) {
-					// If the attribute name is already in xtraProperty this Add throws again and
-					// escapes LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

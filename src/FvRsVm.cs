@@ -257,7 +257,7 @@ namespace Calranex.Aci
                 {
                     // If handling an attribute throws, the raw name and value are still recorded
                     // as an extra property, and reading goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

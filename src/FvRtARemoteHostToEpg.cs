@@ -179,7 +179,7 @@ namespace Calranex.Aci
                 {
                     // If handling an attribute throws, it is stored as an extra property with its
                     // first letter uppercased, and reading continues.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

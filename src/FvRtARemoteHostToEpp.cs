@@ -178,7 +178,7 @@ namespace Calranex.Aci
                 {
                     // If an attribute fails, it is kept as an extra property, and the loop moves
                     // on to the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -160,7 +160,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					break;
 			};
 		} catch {
-			this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+			this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	// A self-closing element has no children and no end tag to read.

@@ -203,7 +203,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute sends that attribute to the
                     // extra properties, so loading goes on.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

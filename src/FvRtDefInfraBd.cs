@@ -184,7 +184,7 @@ public class FvRtDefInfraBd : ManagedObject {
             }
             catch {
                 // If the assignment throws, the attribute is kept as an extra property.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }//end catch
         }       
         // An empty element has no children and no end tag, so reading on would consume the

@@ -193,7 +193,7 @@ namespace Calranex.Aci {
 				catch {
 					// Anything that throws while an attribute is stored is also kept as an extra
 					// property.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content and no end tag, so reading on would consume

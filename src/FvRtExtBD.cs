@@ -220,7 +220,7 @@ namespace Calranex.Aci
             	}
             	catch(Exception)
             	{
-            		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            		this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             	}
             }
 

@@ -247,7 +247,7 @@ namespace Calranex.Aci
                 {
                 	// An attribute whose assignment throws is kept as an extra property, so one
                 	// bad value does not stop the load.
-                	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

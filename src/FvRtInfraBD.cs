@@ -249,7 +249,7 @@ namespace Calranex.Aci
                 {
                 	// An attribute whose assignment throws is kept as an extra property instead of
                 	// ending the load.
-                	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

@@ -257,9 +257,7 @@ namespace Calranex.Aci
 			    break;
 			}
 		    } catch {
-			// If storing an attribute throws, for example when Add meets a duplicate key, it is
-			// added once more; a second duplicate throws out of the loop.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
 		}
 		if (s0) {

@@ -215,9 +215,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If Add throws, for example on a duplicate key, this repeats the same Add.
-                    // That second call may throw again, and nothing here catches it.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }   
             }
 

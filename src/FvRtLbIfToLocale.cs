@@ -207,8 +207,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes go into xtraProperty with their first letter
-                            // upper-cased. A repeated name makes Add throw, and the catch then
-                            // repeats the same Add.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
 
@@ -216,7 +215,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }   
             }
 

@@ -195,9 +195,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // This runs only when the switch threw. It repeats the Add that failed, and
-                    // that call can throw the same error again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This runs only when the switch threw.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }   
             }
 

@@ -211,7 +211,7 @@ namespace Calranex.Aci
                 catch (Exception ex)
                 {
                     // A failed assignment keeps the raw attribute instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -207,7 +207,7 @@ namespace Calranex.Aci
                 {
                     // On any exception during assignment, the raw attribute is stored rather than
                     // lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

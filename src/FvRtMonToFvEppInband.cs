@@ -207,7 +207,7 @@ namespace Calranex.Aci
                 catch (Exception ex)
                 {
                     // Any failure while assigning falls back to storing the raw attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -100,13 +100,11 @@ public class FvRtMonToFvEppInbandEvent : ManagedObject {
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                    // Unknown attributes are kept with the first letter upper-cased; a repeated
-                    // name there or in the catch throws out of the method.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
             catch(Exception) {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
         }
         if (empty) return;

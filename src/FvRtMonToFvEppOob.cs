@@ -97,13 +97,11 @@ public class FvRtMonToFvEppOob : ManagedObject {
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                    // Unknown attributes go to xtraProperty; a duplicate key there throws, and the
-                    // catch would meet the same key again.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
             catch(Exception) {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
         }
         if (empty) return;

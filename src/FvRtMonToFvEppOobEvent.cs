@@ -99,13 +99,11 @@ public class FvRtMonToFvEppOobEvent : ManagedObject {
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                    // Unhandled names are stored upper-cased in xtraProperty; a repeat of the same
-                    // name throws.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
             catch(Exception) {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
         }
         if (empty) return;

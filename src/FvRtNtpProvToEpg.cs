@@ -194,15 +194,14 @@ namespace Calranex.Aci
                         
                         default:
                             // Unknown attributes go into xtraProperty under a key with its first
-                            // letter made uppercase. A repeated name makes Add throw; the catch
-                            // then tries Add again, which can throw a second time.
+                            // letter made uppercase.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(bIsEmptyElement)

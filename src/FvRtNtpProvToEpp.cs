@@ -185,15 +185,14 @@ namespace Calranex.Aci
                         break;
                         
                         default:
-                            // Unmatched attributes are stored by capitalised name. A duplicate key
-                            // makes Add throw, and the catch's second Add can throw again.
+                            // Unmatched attributes are stored by capitalised name.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(bIsEmptyElement)

@@ -192,14 +192,13 @@ namespace Calranex.Aci
                         
                         default:
                             // Unknown attributes are kept in xtraProperty under a capitalised key.
-                            // A duplicate key throws in both Add calls.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(bIsEmptyElement)

@@ -180,7 +180,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // A self-closing element has no children or end tag, so reading further would consume

@@ -293,7 +293,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // A self-closing element ends here. Reading on would step into the parent's content.

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // If unknown properties read from server, keep them in case the same object is written back
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

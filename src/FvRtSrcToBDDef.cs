@@ -187,14 +187,12 @@ namespace Calranex.Aci
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                  // Unknown attributes are stored with the first letter capitalised. A repeated
-                  // name makes Add throw, the catch then adds it again, and that second throw
-                  // leaves the method.
+                  // Unknown attributes are stored with the first letter capitalised.
                   default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -182,13 +182,12 @@ namespace Calranex.Aci
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                  // Unrecognised attributes land in xtraProperty under a capitalised key. A
-                  // duplicate key throws again from the catch.
+                  // Unrecognised attributes land in xtraProperty under a capitalised key.
                   default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Empty elements have no end tag to wait for, so the method returns now instead of

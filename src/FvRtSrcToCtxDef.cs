@@ -181,13 +181,12 @@ namespace Calranex.Aci
                     case "status": this.status = r.Value; break;
                     case "tCl": this.tCl = r.Value; break;
                     case "tDn": this.tDn = r.Value; break;
-                  // Unknown names are kept with a capitalised first letter. A repeated name throws
-                  // in both the try and the catch.
+                  // Unknown names are kept with a capitalised first letter.
                   default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, and reading on would take the parent's nodes.

@@ -158,14 +158,11 @@ namespace Calranex.Aci
 						this.tDn = r.Value;
 						break;
 					default:
-						// Unknown attributes are kept under a name with its first letter raised; a
-						// repeated name would make Add throw, which the catch then retries and
-						// throws again.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's
             // following nodes.

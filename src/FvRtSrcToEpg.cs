@@ -154,13 +154,11 @@ namespace Calranex.Aci
 						this.tDn = r.Value;
 						break;
 					default:
-						// Unknown names go to xtraProperty with an upper first letter; a duplicate
-						// name makes Add throw, and the catch repeats the same Add.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // Stops here for a self-closing element, which has no end tag for the loop below to
             // find.

@@ -155,13 +155,11 @@ namespace Calranex.Aci
 						this.tDn = r.Value;
 						break;
 					default:
-						// Unknown attributes are saved with an upper first letter; a repeated name
-						// throws in Add, and the catch calls Add again with the same key.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so the read loop must not
             // run.

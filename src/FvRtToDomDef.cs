@@ -183,15 +183,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased. A name seen twice makes Add throw, and the catch below
-                            // then adds it again.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

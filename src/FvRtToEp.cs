@@ -178,8 +178,7 @@ namespace Calranex.Aci
                             tDn = r.Value;
                             break;
                         // Unrecognised attributes go to xtraProperty under a
-                        // first-letter-upper-cased key. A repeated key throws, and the catch
-                        // retries the same Add.
+                        // first-letter-upper-cased key.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -187,7 +186,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning early here prevents reading past a self-closing element into its siblings.

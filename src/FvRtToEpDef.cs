@@ -177,7 +177,7 @@ namespace Calranex.Aci
                             tDn = r.Value;
                             break;
                         // Other attributes are kept in xtraProperty with the first letter
-                        // upper-cased. A duplicate name throws, and the catch adds it again.
+                        // upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -185,7 +185,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No children, and no end tag to stop at.

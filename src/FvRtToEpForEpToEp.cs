@@ -190,7 +190,7 @@ namespace Calranex.Aci
                 } catch (Exception) {
                     // If an assignment throws, the value is still kept in xtraProperty rather than
                     // lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -189,7 +189,7 @@ namespace Calranex.Aci
                     }
                 } catch (Exception) {
                     // A value whose assignment throws is still retained in xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has neither children nor an end tag. Reading on would run into the

@@ -188,7 +188,7 @@ namespace Calranex.Aci
                     }
                 } catch (Exception) {
                     // Even when an assignment throws, the value ends up in xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so reading on would consume the

@@ -273,12 +273,12 @@ namespace Calranex.Aci
 
                         default:
                         // Unknown attributes are kept under their name with the first letter
-                        // upper-cased. A repeated key throws if xtraProperty is a dictionary.
+                        // upper-cased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                         }
                         } catch (Exception){
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -266,12 +266,11 @@ namespace Calranex.Aci
 
                         default:
                         // Unrecognized attributes are stored with their first letter upper-cased.
-                        // A repeated name may throw.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                         }
                         } catch (Exception){
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
             }
             // Self-closing elements end here. Reading further would consume sibling nodes.

@@ -260,13 +260,12 @@ namespace Calranex.Aci
                         break;
 
                         default:
-                        // Unknown attributes are kept with the first letter capitalized. Duplicate
-                        // keys may throw.
+                        // Unknown attributes are kept with the first letter capitalized.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                         }
                         } catch (Exception){
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
             }
             // An empty element has no content to read and no end tag to stop at.

@@ -230,10 +230,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // An attribute whose assignment throws is kept as an extra property rather
-                    // than failing the whole load; a repeated key here can still throw out of the
-                    // catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 }
                 if (empty) {

@@ -233,9 +233,7 @@ namespace Calranex.Aci {
                         break;
                     }
 				} catch {
-                    // Values that fail to assign are stored as extra properties; a duplicate key
-                    // there would throw out of this handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if (empty) {

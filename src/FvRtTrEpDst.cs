@@ -238,9 +238,7 @@ namespace Calranex.Aci {
                         break;
                     }
 				} catch {
-                    // A failing attribute is kept as an extra property; a repeated name there
-                    // throws past this handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if (empty) {

@@ -164,9 +164,7 @@ namespace Calranex.Aci{
                    }
                  }catch(Exception)
                  {
-                   // Any failure while storing a value lands the attribute in the extra bag; a
-                   // duplicate key there throws out of this catch.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             if(empty)

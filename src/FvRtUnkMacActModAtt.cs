@@ -210,7 +210,7 @@ public class FvRtUnkMacActModAtt : ManagedObject
             {
                 // An attribute that throws while being stored also ends up in xtraProperty instead
                 // of stopping the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // <x/> has no end tag, so reading on would consume the siblings that follow.

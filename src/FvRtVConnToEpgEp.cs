@@ -202,7 +202,7 @@ public class FvRtVConnToEpgEp : ManagedObject
             {
                 // A failure while storing a known attribute falls back to xtraProperty, and the
                 // load carries on.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closed element has no children or end tag, so reading further would run into its

@@ -203,7 +203,7 @@ public class FvRtVConnToEpgSubnet : ManagedObject
             {
                 // A storing failure still keeps the attribute in xtraProperty, and the remaining
                 // attributes continue to load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element ends here. Reading on would take in the nodes that follow it.

@@ -222,10 +222,7 @@ namespace Calranex.Aci
                 }
                 catch
                 { 
-                      // A failing assignment stores the raw text in xtraProperty instead of
-                      // aborting the load; a second attribute with the same name throws here if
-                      // xtraProperty rejects duplicates.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -239,7 +239,7 @@ namespace Calranex.Aci
                 { 
                       // A conversion failure is kept as an extra property rather than stopping the
                       // load.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here; reading on would take content that belongs to the

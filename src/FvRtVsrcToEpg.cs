@@ -214,7 +214,7 @@ namespace Calranex.Aci
                 { 
                       // A failure while reading one attribute keeps its raw value and the load
                       // goes on with the next attribute.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to wait for.

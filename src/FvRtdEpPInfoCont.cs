@@ -223,9 +223,8 @@ namespace Calranex.Aci {
 				}
 				catch (Exception) {
 					// Any exception while assigning a known attribute is swallowed and the
-					// attribute is kept in xtraProperty instead. A duplicate unknown name could
-					// throw here again from Add, and that second throw is not caught.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// attribute is kept in xtraProperty instead.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (c) {

@@ -248,9 +248,8 @@ namespace Calranex.Aci {
 					}
 				}
 				catch (Exception) {
-					// A failed assignment stores the raw attribute in xtraProperty. If Add throws
-					// on a repeated name, that exception leaves LoadFromXml.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failed assignment stores the raw attribute in xtraProperty.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (c) {

@@ -165,9 +165,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch (Exception) {
-					// Failed assignments fall back to xtraProperty, and a second Add of the same
-					// name is not caught.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (c) {

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch(Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing tag has no end tag to read to, so the child loop must not run.

@@ -240,7 +240,7 @@ namespace Calranex.Aci {
                     }
                 } catch(Exception) {
                     // Any failure while reading a value also routes the attribute to xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No child content follows a self-closing tag.

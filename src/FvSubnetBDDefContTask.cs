@@ -338,7 +338,7 @@ namespace Calranex.Aci
 						break;
 					}
         } catch (Exception) {
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}}
 			// A self-closing element has no end tag, so the child loop below would read past it
 			// and consume the parent's following siblings as children of this task.

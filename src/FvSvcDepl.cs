@@ -194,7 +194,7 @@ public class FvSvcDepl : ManagedObject
 			{
 			 	// If storing a known attribute throws, the raw value is kept as an extra property
 			 	// instead of aborting the load.
-			 	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			 	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty)

@@ -344,13 +344,12 @@ namespace Calranex.Aci {
 
 						default:
 							// Unknown attributes are kept under their name with the first letter
-							// upper-cased. Adding the same name twice goes to xtraProperty.Add, so
-							// a repeated unknown attribute may throw from outside this try.
+							// upper-cased.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch (Exception) {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag; reading on would consume the

@@ -203,15 +203,14 @@ namespace Calranex.Aci {
                             this.taboodefDn = r.Value;
                             break;
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased rather than dropped. A repeated name throws from Add inside
-                        // the catch, and nothing catches that.
+                        // upper-cased rather than dropped.
                         default:
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception ) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

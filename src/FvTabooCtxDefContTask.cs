@@ -316,7 +316,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception ) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops for a self-closing element so the parent's siblings are not consumed.

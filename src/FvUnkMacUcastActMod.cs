@@ -224,9 +224,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The key is stored with its first character upper-cased, so "foo" becomes
-                    // "Foo"; a repeated unknown attribute name would make this Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -403,7 +403,7 @@ namespace Calranex.Aci
                 {
                     // Holds the raw text of an attribute whose conversion threw, under the same
                     // upper-cased key scheme as unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

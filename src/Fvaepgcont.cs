@@ -246,7 +246,7 @@ namespace Calranex.Aci
           }
         } 
         catch {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // Returns early for a self-closing element, so no sibling nodes are taken as children.

@@ -423,9 +423,7 @@ namespace Calranex.Aci
                 }
                 catch 
                 {
-                	// Any value whose conversion throws ends up here, under the same key form as
-                	// the default case.
-                	xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);    
+                	xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;    
                 }
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

@@ -425,7 +425,7 @@ namespace Calranex.Aci
                 {
                 	// Catches conversion failures and keeps the raw value instead of aborting the
                 	// load.
-                	xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);    
+                	xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;    
                 }
 			}
 			// Returning here stops the child loop from reading past a self-closing element into

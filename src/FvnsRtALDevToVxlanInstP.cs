@@ -159,7 +159,7 @@ namespace Calranex.Aci {
 				catch(Exception) {
 					// Any attribute whose handling throws is also stored as an extra property, so
 					// one bad value does not stop the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 					
 			}

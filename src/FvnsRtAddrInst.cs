@@ -152,7 +152,7 @@ namespace Calranex.Aci {
 				}
 				catch(Exception) {
 					// A failing attribute is kept as an extra property so loading continues.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 					
 			}

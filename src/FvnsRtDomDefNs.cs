@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 				catch(Exception) {
 					// Attributes that throw while being stored are kept as extra properties
 					// instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 					
 			}

@@ -203,7 +203,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("childAction"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("childAction")] = r.Value;
 						}
 						break;
 
@@ -214,7 +214,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("dn"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("dn")] = r.Value;
 						}
 						break;
 
@@ -225,7 +225,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("lcOwn"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("lcOwn")] = r.Value;
 						}
 						break;
 
@@ -236,7 +236,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("modTs"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("modTs")] = r.Value;
 						}
 						break;
 
@@ -250,7 +250,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("rn"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("rn")] = r.Value;
 						}
 						break;
 
@@ -261,7 +261,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("status"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("status")] = r.Value;
 						}
 						break;
 
@@ -272,7 +272,7 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("tCl"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("tCl")] = r.Value;
 						}
 						break;
 
@@ -283,14 +283,14 @@ namespace Calranex.Aci
 						}
 						catch
 						{
-							this.xtraProperty.Add(Utils.FirstCharUpper("tDn"), r.Value);
+							this.xtraProperty[Utils.FirstCharUpper("tDn")] = r.Value;
 						}
 						break;
 
 					default:
 						// Unknown attributes are kept under a name with its first letter raised,
 						// so they survive a round trip through this object.
-						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 						break;
 				}
 			}

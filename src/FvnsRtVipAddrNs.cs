@@ -83,7 +83,7 @@ namespace Calranex.Aci
                         }
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // Self-closing elements have no children to read.

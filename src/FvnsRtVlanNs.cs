@@ -82,7 +82,7 @@ namespace Calranex.Aci
                         }
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // Nothing follows a self-closing element, so return before reading further.

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any exception while storing a known attribute also sends it to the extra
                     // properties, so one attribute never stops the rest from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A failure while storing a known attribute falls back to the extra
                     // properties, and loading goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

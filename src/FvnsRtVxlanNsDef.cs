@@ -157,7 +157,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any exception while storing a known attribute sends it to the extra
                     // properties instead of ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

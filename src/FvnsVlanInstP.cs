@@ -419,8 +419,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // A duplicate key makes this Add throw, and that exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -179,7 +179,7 @@ namespace Calranex.Aci
 				{
 					// If handling any attribute throws, its raw value is recorded as an extra
 					// property rather than stopping the whole read.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading on would consume the

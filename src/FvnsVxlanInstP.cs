@@ -249,9 +249,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Add throws on a repeated key, and that second exception is not caught, so
-                    // the load stops.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

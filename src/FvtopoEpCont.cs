@@ -247,7 +247,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
        {
             // If storing an attribute throws, it is recorded as an extra property instead of
             // stopping the load.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
        }
     }
     // A self-closing element has no children and no end tag, so reading on would consume the

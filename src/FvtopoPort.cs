@@ -301,7 +301,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
        {
             // An attribute whose handling throws is recorded as an extra property, and loading
             // continues.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
        }
     }
     // A self-closing element has no content to read; reading further would consume the siblings.

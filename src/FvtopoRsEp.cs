@@ -454,7 +454,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
        {
             // Any failure while storing an attribute puts it in xtraProperty instead of ending the
             // load.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
        }
     }
     // A self-closing element has no children; reading on would consume the following siblings.

@@ -285,16 +285,13 @@ namespace Calranex.Aci {
                             tDn = r.Value;
                             break;
                         default:
-                            // Names are stored with the first letter made upper case. Add throws
-                            // if the same key is already there. That throw is caught below, and
-                            // the catch then calls Add again with the same key, which throws out
-                            // of the method.
+                            // Names are stored with the first letter made upper case.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

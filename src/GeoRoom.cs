@@ -249,7 +249,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stop here for a self-closing element so the parent's following nodes are not

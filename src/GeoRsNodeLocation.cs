@@ -277,16 +277,13 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written back; a repeated
-                            // name makes Add throw, and the catch retries the same Add, so that
-                            // exception escapes.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so reading on would consume the

@@ -160,15 +160,13 @@ namespace Calranex.Aci
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Duplicate unknown attribute names throw from Add, and the catch
-                            // repeats that Add, so the error propagates.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no subtree to read; continuing would read the parent's

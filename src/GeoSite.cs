@@ -218,7 +218,7 @@ public class GeoSite : ManagedObject
 						break;
 				}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// Must be read before moving through attributes, since afterwards the reader sits on an

@@ -227,9 +227,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the first add throws, for example on a repeated attribute name, this
-                    // second add can throw the same way and escape the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -253,9 +253,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second add with the same key can throw again here, and this one is not
-                    // caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -452,7 +452,7 @@ namespace Calranex.Aci
                 }
                 }  catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no children, so the child loop must not run. Otherwise it

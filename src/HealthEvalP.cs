@@ -347,16 +347,13 @@ public class HealthEvalP : ManagedObject {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are stored with the first character upper-cased. A
-                        // repeated name makes Add throw.
+                        // Unknown attributes are stored with the first character upper-cased.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    // This catch also runs when the default branch's Add throws on a duplicate
-                    // key, and the Add here then throws again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

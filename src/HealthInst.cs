@@ -200,7 +200,7 @@ public class HealthInst : ManagedObject {
                 catch {
                     // A failed number conversion keeps the raw text under the capitalised name
                     // instead of dropping it.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -265,15 +265,13 @@ namespace Calranex.Aci {
                         case "txtlabel": this.txtlabel = r.Value; break;
                         case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
                         // Unknown attributes are stored with the first letter upper-cased, and
-                        // WriteXml lowers it again, so round-tripping keeps the XML name. A
-                        // repeated unknown name throws from Add, and the catch tries the same Add
-                        // again.
+                        // WriteXml lowers it again, so round-tripping keeps the XML name.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch 
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end element, so reading further would

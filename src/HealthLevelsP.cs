@@ -354,16 +354,14 @@ namespace Calranex.Aci {
                                 break;
 
                             default:
-                                // Unknown attributes are kept so they can be written back. A name
-                                // already present makes Add throw from within the catch handler,
-                                // which is not itself guarded.
+                                // Unknown attributes are kept so they can be written back.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
                     }
                     catch (Exception)
                     {
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children or end tag, so reading on would consume

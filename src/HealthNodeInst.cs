@@ -426,7 +426,7 @@ namespace Calranex.Aci {
 
                             default:
                                 // Unknown attribute names are stored with the first letter
-                                // upper-cased. A duplicate name makes Add throw.
+                                // upper-cased.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
@@ -436,7 +436,7 @@ namespace Calranex.Aci {
                         // A failed numeric parse lands here and keeps the raw value under the
                         // upper-cased name, so the bad text is written back later as an extra
                         // attribute.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has nothing more to read, and continuing would consume

@@ -130,9 +130,7 @@ namespace Calranex.Aci
                     }
                     catch (System.Exception e)
                     {
-                        // If an assignment throws, the raw value is kept in xtraProperty; a
-                        // repeated name would make Add throw again here, outside any handler.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             }

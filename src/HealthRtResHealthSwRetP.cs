@@ -121,9 +121,7 @@ namespace Calranex.Aci
                     }
                     catch (System.Exception e)
                     {
-                        // Keeps the raw value on failure; a duplicate name would make this Add
-                        // throw with no handler around it.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             }

@@ -1091,7 +1091,7 @@ public class L2IngrBytesPartHist1year : ManagedObject
                 // Reached when a known attribute has text its type cannot hold, for example "abc"
                 // or "70000" for cnt. The raw text is kept under the upper-cased name, and the
                 // typed field is left untouched rather than reset to zero.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); // to handle property mismatch
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; // to handle property mismatch
             }
         }
 

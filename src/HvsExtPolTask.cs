@@ -390,9 +390,8 @@ public class HvsExtPolTask:ManagedObject
             catch {
                 // A value that fails to convert, such as "300" for try (a byte) or a negative
                 // number for fail or runId, is kept as a raw string in xtraProperty instead of
-                // aborting the load. The field keeps its earlier value. A duplicate key in
-                // xtraProperty would throw here, outside any catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // aborting the load. The field keeps its earlier value.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -413,8 +413,8 @@ namespace Calranex.Aci
 				{
 					// A value that fails to convert, such as "abc" for fail or "300" for try (byte
 					// holds 0 to 255), is kept in xtraProperty under the capitalized name instead
-					// of aborting the load. A duplicate key there would throw out of this handler.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// of aborting the load.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -167,8 +167,8 @@ namespace Calranex.Aci
 				catch (Exception)
 				{
 					// A value that throws while being set is kept in xtraProperty under the
-					// capitalized name. A repeated name throws again from this handler.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// capitalized name.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -238,7 +238,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute sends its value to xtraProperty
                     // instead of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

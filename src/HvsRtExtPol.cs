@@ -180,7 +180,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failure while storing a known attribute keeps its value in xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -158,7 +158,7 @@ protected internal string ChildAction {get {return childAction;}}
           }
         }catch
         {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

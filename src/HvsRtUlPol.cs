@@ -199,7 +199,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here so the parent's following nodes are not consumed.

@@ -133,12 +133,11 @@ namespace Calranex.Aci {
                         case "status" : status = r.Value; break;
                         case "type" : type = r.Value; break;
                         // Unknown attributes are kept under a name whose first letter is
-                        // upper-cased. A repeated name makes Add throw, and that throw is not
-                        // caught inside the catch below.
+                        // upper-cased.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

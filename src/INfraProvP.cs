@@ -322,10 +322,7 @@ public class InfraProvP : ManagedObject
 		    }
 			catch (Exception)
 			{
-				xtraProperty.Add(
-					Utils.FirstCharUpper(r.Name),
-					r.Value
-				);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
         }
         // A self-closing element has no end tag, so reading on would consume the parent's

@@ -251,10 +251,7 @@ public class InfraReplica : ManagedObject
 		    }
 			catch (Exception)
 			{
-				xtraProperty.Add(
-					Utils.FirstCharUpper(r.Name),
-					r.Value
-				);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
         }
         // A self-closing element has no end tag, so reading on would consume the parent's

@@ -165,9 +165,7 @@ public class Icmpv4Dom: ManagedObject
 			}
 			}catch
 			{
-            // If an assignment throws, the raw value is still kept under the same key as an
-            // unknown attribute.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

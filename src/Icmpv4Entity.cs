@@ -209,7 +209,7 @@ public class Icmpv4Entity: ManagedObject
 			{
             // If a case throws, the attribute is kept as an extra property instead of stopping the
             // load.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

@@ -229,7 +229,7 @@ public class Icmpv4If: ManagedObject
 			}catch
 			{
             // If an assignment throws, the attribute value is still kept as an extra property.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmptyElement)

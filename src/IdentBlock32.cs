@@ -257,7 +257,7 @@ namespace Calranex.Aci
                 {
                           // Any attribute that fails to convert is stored as raw text in the same
                           // way as an unknown one.
-                          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading on would consume the siblings

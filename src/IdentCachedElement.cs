@@ -231,9 +231,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A second attribute with the same name would make this Add throw, if
-					// xtraProperty rejects duplicate keys the way a dictionary does.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -266,7 +266,7 @@ namespace Calranex.Aci
 				{
 					// If the assignment throws, the attribute is kept as an extra property so
 					// loading can go on.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

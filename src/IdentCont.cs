@@ -214,10 +214,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failure while storing an attribute, such as a duplicate key in
-                    // xtraProperty, lands here and adds the same key again, which can throw out of
-                    // the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

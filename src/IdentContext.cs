@@ -303,8 +303,7 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unknown attributes are kept under a name whose first character is
-							// upper-case. A repeated name makes Add throw, and the catch below
-							// then tries Add again.
+							// upper-case.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
 							break;
 					}
@@ -312,7 +311,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// Not applicable object
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 				}
 
 			}

@@ -229,8 +229,6 @@ namespace Calranex.Aci
 							this.status = r.Value;
 							break;
 						default:
-							// If the name is already present, Add throws, and the catch below
-							// repeats the same Add.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
 							break;
 					}
@@ -238,7 +236,7 @@ namespace Calranex.Aci
 				catch
 				{
 					// Not applicable object
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 				}
 
 			}

@@ -385,9 +385,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Add here throws if the same name is already present, and that exception
-                    // escapes the attribute loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

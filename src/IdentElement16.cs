@@ -241,9 +241,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A failed parse keeps the raw string; an attribute name already in
-                    // xtraProperty makes Add throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -263,9 +263,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch(Exception) {
-                    // The extra-property key capitalizes the first letter, so "foo" becomes "Foo";
-                    // a repeated name may throw here if the store rejects duplicate keys.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

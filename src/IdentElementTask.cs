@@ -419,9 +419,8 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Attributes that fail to convert are also kept as raw text. A second
-					// attribute with the same key could make this Add throw outside the try.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Attributes that fail to convert are also kept as raw text.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children or end tag, so reading on would consume nodes

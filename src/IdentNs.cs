@@ -330,7 +330,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose handling throws is stored raw under the same capitalised
                     // key instead of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
                 // A self-closing element has no children and no end tag, so reading further would

@@ -422,7 +422,7 @@ namespace Calranex.Aci
                 {
                     // This also catches the failed elements conversion, so a malformed count ends
                     // up under the key "Elements" as raw text.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
                 // A self-closing element has no children and no end tag, so the method must stop

@@ -291,9 +291,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// This Add throws if the same key already exists in xtraProperty, for example
-					// from a duplicate unknown attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so the child loop must not

@@ -256,7 +256,7 @@ namespace Calranex.Aci
 							break;
 					}
 				} catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes and no end tag, so reading on would

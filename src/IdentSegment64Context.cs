@@ -178,7 +178,7 @@ namespace Calranex.Aci
 							break;
 					}
 				} catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag to stop at, so reading on would consume the

@@ -361,9 +361,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Adding a name that xtraProperty already holds, such as a repeated unknown
-                    // attribute, may throw from inside this catch and end the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading further would

@@ -157,8 +157,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated name may make the Add throw from inside this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume.

@@ -168,16 +168,14 @@ namespace Calranex.Aci
                             }
                         default: {
                                 // Unknown attributes are kept under an upper-first name, so
-                                // "fooBar" is stored as "FooBar". Adding a key that is already
-                                // there throws outside the try, and that exception escapes the
-                                // loop.
+                                // "fooBar" is stored as "FooBar".
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
                     }
 
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closed element has no children and no end tag, so reading on would run into
             // the next sibling's content.

@@ -343,15 +343,13 @@ namespace Calranex.Aci
                                 break;
                             }
                         default: {
-                                // A duplicate unknown attribute name makes Add throw outside the
-                                // try, which aborts the load partway through.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
                     }
 
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closed element has no end tag of its own to stop the child loop, so the
             // method must return here.

@@ -137,7 +137,7 @@ public class IgmpRtIgmpsn : ManagedObject {
 					break;
 			}
 			}catch{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no end tag to wait for, so returning here keeps the reader from

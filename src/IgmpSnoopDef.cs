@@ -193,7 +193,7 @@ public class IgmpSnoopDef : ManagedObject {
 					break;
 			}
 			}catch{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element ends here, since no end tag follows.

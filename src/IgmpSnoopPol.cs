@@ -292,13 +292,11 @@ namespace Calranex.Aci
                         // the raw text as an extra property instead.
                         this.uid = XmlConvert.ToUInt16(r.Value); break;
                     default:
-                         // Unknown attributes are kept under a capitalized name so they can be
-                         // written back out; a duplicate key throws from Add.
                          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                          break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

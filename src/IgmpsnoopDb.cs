@@ -124,8 +124,7 @@ namespace Calranex.Aci
                          break;
                     }
                 } catch {
-                    // An unknown attribute name that is already stored makes Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

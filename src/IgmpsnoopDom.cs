@@ -486,9 +486,6 @@ public override void MarkDirty() {
                       continue;
 
                     default:
-						// Unknown attributes are kept under a name with its first letter
-						// upper-cased, so "fooBar" is stored as "FooBar"; a repeated name reaching
-						// Add may throw and then falls into the catch below.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                       continue;
 					}
@@ -498,7 +495,7 @@ public override void MarkDirty() {
 					// Any attribute whose value fails to parse, such as a non-numeric id, is kept
 					// as an extra property instead of aborting the load, so one bad value never
 					// loses the rest of the object.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

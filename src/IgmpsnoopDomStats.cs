@@ -372,7 +372,7 @@ namespace Calranex.Aci {
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
-                } catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // A self-closing element has no end tag, so reading on from here would consume the

@@ -262,8 +262,7 @@ namespace Calranex.Aci{
 							break;
 						default:
 							// Unknown attributes are kept under their name with the first letter
-							// upper-cased; Add throws on a duplicate name, which the catch below
-							// then hits a second time.
+							// upper-cased.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -272,7 +271,7 @@ namespace Calranex.Aci{
 				{
 					// An attribute whose assignment throws is still kept, under its name with the
 					// first letter upper-cased, instead of being lost.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (fromRsp) { return; }

@@ -453,7 +453,7 @@ namespace Calranex.Aci
 					// A value that XmlConvert cannot parse, such as a negative or non-numeric
 					// counter or one above 4294967295, is kept in xtraProperty under its
 					// capitalized name. The typed field keeps whatever value it held before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 			}

@@ -173,7 +173,7 @@ namespace Calranex.Aci
                     // Any attribute that fails to parse is kept under its name with the first
                     // letter upper-cased, so unparsable input is never lost and never aborts the
                     // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) return;

@@ -283,8 +283,7 @@ public string UpTs {
                     this.upTs = (r.Value);
                      break;
                     default:
-                    // Unknown attributes are kept so they can be written back. Add throws on a
-                    // repeated key.
+                    // Unknown attributes are kept so they can be written back.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
 
@@ -292,7 +291,7 @@ public string UpTs {
                 }
                 catch(Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element with no content has no end tag, so reading on would consume the following

@@ -271,7 +271,7 @@ public string Name {
                      break;
                     default:
                     // Attributes this class does not know are stored with an upper-cased first
-                    // letter. A duplicate name makes Add throw.
+                    // letter.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
 
@@ -279,8 +279,7 @@ public string Name {
                 }
                 catch(Exception)
                 {
-                    // A repeated key thrown again from inside this handler escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: the reader is not advanced, so sibling elements are not

@@ -218,7 +218,6 @@ public string ModTs {
                     this.status = (r.Value);
                      break;
                     default:
-                    // A second attribute with the same name makes Add throw.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
 
@@ -226,7 +225,7 @@ public string ModTs {
                 }
                 catch(Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this, an empty element would let Read consume the elements that follow it.

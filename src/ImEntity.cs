@@ -167,7 +167,7 @@ public class ImEntity : ManagedObject {
                         break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closed element has no children or end tag. Reading on would consume the siblings

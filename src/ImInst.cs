@@ -197,7 +197,7 @@ public class ImInst : ManagedObject {
                         break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closed element has nothing more to read. Continuing would read into its siblings.

@@ -278,9 +278,7 @@ namespace Calranex.Aci {
                             break;
                         }
                 } catch {
-                    // If the same attribute name reaches xtraProperty twice, Add on a dictionary
-                    // would throw here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content, so reading on would consume the

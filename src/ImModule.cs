@@ -326,9 +326,8 @@ namespace Calranex.Aci
                     }
                  catch
                  {
-                     // Any conversion failure lands here. If the same name is added twice, Add may
-                     // throw from inside the catch, which would end loading.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     // Any conversion failure lands here.
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             // A self-closing element has no children and no end tag, so reading further would run

@@ -251,9 +251,7 @@ namespace Calranex.Aci
                     }
                  catch
                  {
-                     // This also catches failures of the default branch, so a duplicate unknown
-                     // attribute name fails again here.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             // A self-closing element has no content or end tag to consume.

@@ -271,14 +271,11 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are stored under their name with the first letter
-                            // upper-cased; a duplicate key would throw inside this catch-less path
-                            // of the catch block, so attribute names are assumed unique.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -264,12 +264,12 @@ namespace Calranex.Aci {
                         break;
 					default:
 						// Unknown attributes are kept, so a later All or Dirty write sends them
-						// back. A repeated name makes Add throw.
+						// back.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
                 }
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             if (isEmptyElement) {

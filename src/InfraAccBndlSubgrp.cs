@@ -236,12 +236,12 @@ namespace Calranex.Aci {
                         break;
 					default:
 						// Unrecognised attributes are kept as extra properties and written back
-						// later. A duplicate name throws.
+						// later.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
                 }
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             if (isEmptyElement) {

@@ -293,8 +293,6 @@ namespace Calranex.Aci {
                                 break;
                             }
                         default: {
-                                // Unknown attributes are kept by their uppercased name; a repeated
-                                // name makes Add throw, which is not caught here.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -302,7 +300,7 @@ namespace Calranex.Aci {
                 } catch {
                     // On a parse failure the raw value is kept rather than dropped, so it is still
                     // written out later.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -284,15 +284,13 @@ namespace Calranex.Aci {
                                 break;
                             }
                         default: {
-                                // A duplicate unknown attribute name makes Add throw here, outside
-                                // the try's recovery.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
                     }
                 } catch {
                     // A value that failed to parse is kept as raw text rather than lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -261,9 +261,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // Any failed attribute is stored as an extra property; a name already present
-                    // in xtraProperty would make this Add throw outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

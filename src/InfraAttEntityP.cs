@@ -269,9 +269,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // Anything that fails is kept as an extra property; a duplicate key would make
-                    // this Add throw, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content or end tag, so returning here keeps the next element

@@ -226,15 +226,13 @@ namespace Calranex.Aci
             			this.uid = XmlConvert.ToUInt16(r.Value);
             			break;
          			default :
-            			// Add throws on a repeated key, so the same unknown attribute twice would
-            			// escape the catch below.
             			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             			break;
                   }
                } catch {
                  // Any attribute whose parse fails is kept as a raw string rather than aborting
                  // the load.
-                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
          	}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -195,9 +195,7 @@ namespace Calranex.Aci
 					break;
 				}
 				} catch {
-					// Adding a name already present in xtraProperty would throw here, outside the
-					// try, so a repeated unknown or rejected attribute ends the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

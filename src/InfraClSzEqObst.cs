@@ -414,7 +414,7 @@ namespace Calranex.Aci
                 {                
                     // Any exception raised while storing an attribute moves that attribute into
                     // the extra properties instead of aborting the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content or end tag, so reading further would

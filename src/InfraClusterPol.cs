@@ -355,7 +355,7 @@ namespace Calranex.Aci
                 {                
                     // Any attribute that fails to parse is kept as an extra property, so it is
                     // written back verbatim on the next full write.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has nothing more to read.

@@ -652,7 +652,7 @@ namespace Calranex.Aci {
                     // under the capitalized attribute name, and the typed field keeps its earlier
                     // value. For example, uTimeAvg="300" overflows a byte, so the field stays as
                     // it was and "UTimeAvg" holds "300".
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes to read, and reading on would run into the

@@ -511,7 +511,7 @@ namespace Calranex.Aci
 					// xtraProperty, and the field keeps its earlier value. For example, uTimeAvg
 					// "300" exceeds the byte range of 0–255. The key is the attribute name with
 					// its first letter capitalised.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading on from here would

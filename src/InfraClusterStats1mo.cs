@@ -779,9 +779,7 @@ namespace Calranex.Aci
                 }
                 catch 
                 {
-                    // Failed values use the same key form as unknown attributes, so one lookup
-                    // finds both.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

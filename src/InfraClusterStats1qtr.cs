@@ -530,7 +530,7 @@ namespace Calranex.Aci {
                 } catch(Exception) {
                     // A value that failed to convert is stored the same way as an unknown
                     // attribute, so the text is not lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

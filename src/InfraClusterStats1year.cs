@@ -566,7 +566,7 @@ namespace Calranex.Aci{
                     catch {
                             // Parse failures land here. The raw text is kept under the same
                             // upper-cased name that unknown attributes use.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                     }                             
                 }	
              

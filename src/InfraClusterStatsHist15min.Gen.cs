@@ -613,7 +613,7 @@ namespace Calranex.Aci
                     // or an empty string for a numeric one, is not fatal. It is kept in
                     // xtraProperty under its capitalised name and the field keeps its previous
                     // value, which is zero on a fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // end of while
             // A self-closing element has no children and no end tag, so reading on would walk past

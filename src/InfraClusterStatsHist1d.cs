@@ -715,7 +715,7 @@ namespace Calranex.Aci {
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
-                } catch (Exception e) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch (Exception e) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the parent's following nodes.

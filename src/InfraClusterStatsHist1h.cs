@@ -495,7 +495,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -578,7 +578,7 @@ namespace Calranex.Aci
                 {
                     // Same key form as unknown attributes, so a bad value and an unknown name look
                     // alike to callers of the extra properties.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -565,7 +565,7 @@ public InfraClusterStatsHist1qtr(ManagedObject pMo)
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

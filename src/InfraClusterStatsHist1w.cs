@@ -475,7 +475,7 @@ break;
 // A value that fails to convert is not lost. It is stored under the attribute name with its first
 // letter raised, for example "uTimeAvg" becomes "UTimeAvg", and the typed field keeps whatever
 // value it had before. Examples are "300" for a byte field, or "-1" for an unsigned one.
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }}
 // A self-closing element has no content and no end tag. Returning here stops the child loop from
 // reading past this element into its siblings or its parent's end tag.

@@ -762,7 +762,7 @@ private SByte uTimeTr;
                 // A value that fails to convert, such as "abc" for a numeric field or "300" for a
                 // byte field, is kept as an extra property under its capitalised name instead of
                 // aborting the load; the typed field keeps whatever value it had before.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

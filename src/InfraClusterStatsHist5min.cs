@@ -481,7 +481,7 @@ namespace Calranex.Aci
                     // A value that could not be converted is stored under the same upper-cased
                     // name as an unknown attribute would be. Its raw text is kept rather than
                     // lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }                
             }

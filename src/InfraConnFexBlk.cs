@@ -262,14 +262,12 @@ namespace Calranex.Aci
                         // A uid that is not a valid 0 to 65535 number throws here and is caught
                         // below, so it is kept as an extra attribute.
                         case "uid" : this.uid = XmlConvert.ToUInt16(r.Value); break;
-                        // Unknown attributes are stored with an uppercased first letter; a
-                        // repeated name makes Add throw, and the catch then adds it again.
                         default : xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

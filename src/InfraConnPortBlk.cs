@@ -270,15 +270,13 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept so they can be written back. A repeated
-							// name makes Add throw, and that throw is not caught in the handler.
+							// Unknown attributes are kept so they can be written back.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					// A failed conversion is stored as an extra property. A second Add of the same
-					// key throws out of the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failed conversion is stored as an extra property.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) return;

@@ -182,15 +182,13 @@ namespace Calranex.Aci
 							uctDiff = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept with an upper-case first letter. A
-							// duplicate key makes Add throw.
+							// Unknown attributes are kept with an upper-case first letter.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					// Swallows a failure and stores the raw value. A repeated key here still
-					// throws out of the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Swallows a failure and stores the raw value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) return;

@@ -169,7 +169,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is also kept among the extra
                     // properties instead of failing the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading on would consume the siblings

@@ -179,7 +179,7 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                     // A failing assignment keeps the raw value among the extra properties.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: there is no content to read and no end tag to stop at.

@@ -156,7 +156,7 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                     // If assigning a value throws, it is kept among the extra properties.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Empty element: return so the siblings that follow are not read.

@@ -301,9 +301,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Dictionary.Add throws if a key repeats. A duplicate unknown attribute, or a
-                    // second failure on the same name, escapes this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); // just to have field counter work
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; // just to have field counter work
                 }
             }
             if (end)

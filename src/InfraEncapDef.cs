@@ -218,9 +218,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the same attribute name is added twice, Dictionary.Add throws, and this
-                    // catch does not handle that.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); // just to have field counter work
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; // just to have field counter work
                 }
             }
             if (end)

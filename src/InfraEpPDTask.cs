@@ -321,7 +321,7 @@ namespace Calranex.Aci {
                     // Any value that fails to convert lands here as a raw string under its
                     // capitalised name. That covers a non-numeric fail or runId, or a try above
                     // 255. One bad attribute never aborts the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

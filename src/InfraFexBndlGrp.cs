@@ -310,9 +310,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second failing attribute with the same name would make Add throw, because
-                    // Dictionary-style Add rejects duplicate keys.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);           
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;           
                 }
             }
 

@@ -182,9 +182,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // An attribute whose handling throws is kept as an extra property; a repeated
-                    // name makes Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);           
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;           
                 }
             }
 

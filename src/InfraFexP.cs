@@ -307,15 +307,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are stored with their first letter in upper case.
-                            // A repeated name makes Add throw, and the catch then tries Add again
-                            // with the same key.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isNotEmpty)

@@ -128,10 +128,8 @@ public class InfraGeneric : ManagedObject  {
                 // and is empty, it stays empty.
                 case "rn" : rn = ( string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ) ?  Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                 case "status" : status = r.Value; break;
-                // Unknown attributes are kept under a first-letter-capitalised key so they are not
-                // lost; a repeated name makes Add throw, and the catch then tries Add again.
                 default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
-             }} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }}
+             }} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }}
             if (wasEmpty)
                 return;
             // Each child element is built by class name and reads its own subtree; the first end

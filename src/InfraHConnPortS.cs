@@ -200,7 +200,7 @@ public class InfraHConnPortS : ManagedObject  {
                 // the raw text as an extra property.
                 case "uid" : uid = XmlConvert.ToUInt16(r.Value); break;
                 default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
-             }} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }}
+             }} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }}
             if (wasEmpty)
                 return;
             // Children are loaded recursively and appended in document order; the first end tag

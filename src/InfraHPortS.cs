@@ -549,9 +549,6 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Dictionary.Add throws on a repeated key, so the same unknown attribute
-                        // appearing twice fails. The throw lands in the catch below, which tries
-                        // the same Add again.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -560,7 +557,7 @@ namespace Calranex.Aci {
                 {
                     // Any attribute whose conversion fails is kept as an extra property under its
                     // upper-cased name, rather than being lost.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -361,8 +361,7 @@ namespace Calranex.Aci {
                         this.status = r.Value;
                         break;
                     default:
-                        // Unrecognised attributes are kept under an upper-cased first letter. A
-                        // repeated name makes Add throw, and the catch then repeats the same Add.
+                        // Unrecognised attributes are kept under an upper-cased first letter.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -371,7 +370,7 @@ namespace Calranex.Aci {
                 {
                     // A failed assignment keeps the raw attribute as an extra property instead of
                     // dropping it.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so this stops before reading into sibling

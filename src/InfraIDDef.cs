@@ -364,16 +364,14 @@ namespace Calranex.Aci
 				 break; 
 				default:
 				// Unknown attributes are kept under their name with the first letter capitalized.
-				// A repeated name throws if xtraProperty is a Dictionary.
 				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				break;
 				}
 				}
 			 catch
 				{
-				// A failing assignment falls back to storing the raw value. If the same Add call
-				// fails again here, the exception escapes the loop.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// A failing assignment falls back to storing the raw value.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				}
 			// A self-closing element has no children, and returning here keeps the reader from

@@ -241,14 +241,14 @@ namespace Calranex.Aci
 				 break; 
 				default:
 				// Attributes this class does not recognize are kept with the first letter
-				// capitalized. Adding the same name twice throws.
+				// capitalized.
 				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				break;
 				}
 				}
 			 catch
 				{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				}
 			// For an empty element there is no end tag to read. Continuing here would read past

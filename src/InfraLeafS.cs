@@ -260,9 +260,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					break;
 			}
 		} catch(Exception) {
-			// If an attribute name repeats, or a key is already stored, Add throws again from
-			// inside the catch, and that exception leaves the method.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (IsEmpty) return;

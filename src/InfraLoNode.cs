@@ -264,9 +264,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 					break;
 			}
 		} catch(Exception) {
-			// Adding a key that already exists throws from inside the catch. A repeated attribute,
-			// or a failed parse of one already stored, ends the load.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (IsEmpty) return;

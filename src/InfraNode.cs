@@ -269,14 +269,13 @@ namespace Calranex.Aci {
                                 break;
                         default:
                                     // Unknown attributes are kept so that they can be written back
-                                    // out. A duplicate key makes Add throw again, this time inside
-                                    // the catch.
+                                    // out.
                                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                     }
                     }
                     catch {
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no child nodes or end tag, so reading further would

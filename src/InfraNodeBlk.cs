@@ -246,9 +246,7 @@ namespace Calranex.Aci {
                     }
                     }
                     catch {
-                        // Also reached by a duplicate extra key, where this second Add throws out
-                        // of LoadFromXml.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element ends here with no child pass.

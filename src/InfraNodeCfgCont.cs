@@ -171,7 +171,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A value that failed to be stored lands here under the same capitalised name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content. Reading further would consume the parent's

@@ -352,7 +352,7 @@ namespace Calranex.Aci
                 {
                     // Typed fields that fail to parse are recorded here under the same capitalised
                     // name as unknown attributes. The field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content. Reading further would consume the parent's

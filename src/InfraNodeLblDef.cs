@@ -247,12 +247,12 @@ namespace Calranex.Aci {
                                     break;
 
                         default:
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                                 break;
                     }
                 } catch {
                     /*原因是load 时手动插入一些xml 属性， 返回的xml 没有这个属性， 尝试赋值失败*/
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }    
             }

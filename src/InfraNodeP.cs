@@ -285,7 +285,7 @@ public override void MarkDirty() {
     break; 
                default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
      }
-      } catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); } 
+      } catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
      
        }
       // A self-closing element has no children or end tag, so calling Read here would consume the

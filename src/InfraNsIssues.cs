@@ -243,7 +243,7 @@ public override void MarkDirty() {
     break; 
                default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
      }
-      } catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); } 
+      } catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
      
        }
       // Stops a self-closing element from reading on into its siblings.

@@ -425,8 +425,6 @@ public class InfraPEPg : ManagedObject
 					this.uid = XmlConvert.ToUInt16(r.Value);
 					break;
 				default:
-                    // Dictionary.Add throws if the same key is added again, for example from two
-                    // names that differ only in their first letter.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
@@ -435,7 +433,7 @@ public class InfraPEPg : ManagedObject
 			{
 				// A value that fails to convert is kept as a string in the extra attributes, so
 				// the load goes on.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag to read up to.

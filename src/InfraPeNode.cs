@@ -232,15 +232,14 @@ public class InfraPeNode : ManagedObject
 					this.status = r.Value;
 					break;
 				default:
-                    // Unknown attributes are kept with their first letter raised. A duplicate key
-                    // makes Add throw, and the catch then retries the same Add.
+                    // Unknown attributes are kept with their first letter raised.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 			}
 			catch(Exception)
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag to read up to.

@@ -184,10 +184,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If an assignment throws, the raw value is stored as an extra property; a
-                    // second attribute with the same stored name would make Add throw here,
-                    // outside any handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -288,9 +288,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A repeated stored name makes Add throw here, and that exception is not
-                    // caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, so the child loop does not read into the parent's

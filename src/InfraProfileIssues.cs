@@ -161,15 +161,11 @@ case "status":
 status = r.Value;
 break;
 default: // Catches all unrecognized properties
-// Dictionary Add throws on a repeated key, so a duplicate unknown attribute ends up in the catch
-// below and throws there.
 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 } catch {
-// A value that failed to load is kept under its capitalised name instead of being lost; a repeated
-// name throws out of LoadFromXml.
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // A self-closing element has no child nodes and no end tag, so reading further would consume the

@@ -212,7 +212,7 @@ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 } catch {
-xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 if (currentEmpty) return;

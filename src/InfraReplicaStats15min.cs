@@ -573,9 +573,8 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute whose value fails to convert lands here with its raw text, and
                     // the field keeps its earlier value. For example cnt="70000" overflows ushort
-                    // and is stored under "Cnt" instead. If that name is already present, Add
-                    // throws out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // and is stored under "Cnt" instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

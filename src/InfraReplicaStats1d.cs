@@ -403,7 +403,7 @@ namespace Calranex.Aci
 					// Examples are "70000" for a ushort such as cnt, "-1" for a uint, or any
 					// non-numeric text. Unknown attribute names take the same path through the
 					// default branch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -568,9 +568,7 @@ namespace Calranex.Aci {
                         }
                     }
                     catch {
-                        // Dictionary.Add throws on a duplicate key, so an attribute name that
-                        // lands here twice would raise out of the catch block and stop the load.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children and no end tag, so reading further would

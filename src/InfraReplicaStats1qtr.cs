@@ -463,7 +463,7 @@ namespace Calranex.Aci {
 		            // Any parse failure, such as bad format or overflow, lands here. The field is
 		            // left untouched and the raw string is kept under the uppercased name. Parsing
 		            // never aborts partway through the attribute list.
-		            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
             }
             // An empty element has no children or end tag. Reading further would move into the

@@ -661,7 +661,7 @@ namespace Calranex.Aci
                     // instead of aborting the whole load. The typed field then keeps whatever it
                     // held before. For example, "70000" overflows ushort for cnt, and text in a
                     // uint counter fails the same way.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -486,7 +486,7 @@ namespace Calranex.Aci {
                   break;
             }
                 } catch  {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <infraReplicaStats5min .../> has no end tag, so reading on

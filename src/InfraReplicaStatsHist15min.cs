@@ -211,7 +211,7 @@ namespace Calranex.Aci
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
  			if (is_empty) return;
 			// Each nested element becomes a child through ClassFactory and loads itself from the

@@ -475,7 +475,7 @@ public class InfraReplicaStatsHist1d : ManagedObject{
             {
                 // A failed conversion stores the raw string under the same uppercased name, and
                 // the field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

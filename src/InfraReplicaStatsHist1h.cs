@@ -424,7 +424,7 @@ namespace Calranex.Aci
                     // r.Value is read again here because the local copy is scoped to the try
                     // block. The key rule matches the default branch, so converted and unconverted
                     // extras share one naming scheme.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

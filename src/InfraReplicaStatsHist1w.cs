@@ -299,7 +299,7 @@ public class InfraReplicaStatsHist1w : ManagedObject
                     break; // Add property to XtraProperty Dictionary and break.
                 }
             }catch(Exception){
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

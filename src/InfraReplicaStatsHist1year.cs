@@ -753,7 +753,7 @@ public InfraReplicaStatsHist1year() {
                 } catch {
                     // Any parse failure keeps the raw text in xtraProperty under the same
                     // upper-cased name. The typed field keeps whatever value it had before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

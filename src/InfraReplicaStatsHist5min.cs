@@ -296,7 +296,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
                 break;
             }
         } catch (Exception) {
-            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no content and no end tag of its own, so reading further here

@@ -395,8 +395,7 @@ using System.ComponentModel.DataAnnotations;
                             break;
 
                         default:
-                            // A name that repeats one already in xtraProperty throws from Add. The
-                            // throw comes from the catch block's own Add, so it escapes this
+                            // The throw comes from the catch block's own Add, so it escapes this
                             // method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -404,7 +403,7 @@ using System.ComponentModel.DataAnnotations;
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

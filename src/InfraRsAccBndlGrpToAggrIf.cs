@@ -335,17 +335,15 @@ using System.ComponentModel.DataAnnotations;
 
                         default:
                             // Unknown attributes are stored under the name with its first letter
-                            // uppercased. A name that is already there throws, and the catch
-                            // repeats the same Add, so the exception is not caught here.
+                            // uppercased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // This catch can only run after a throwing Add in the default case. It repeats
-                    // that Add, so the second exception escapes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This catch can only run after a throwing Add in the default case.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -318,9 +318,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A second attribute with the same key makes Add throw again here, and that
-					// throw is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closed element has no children and no end tag, so reading on would consume

@@ -343,9 +343,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// If that key is already there, this Add throws as well, and nothing catches
-					// it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closed element has no end tag, so reading on would consume the siblings that

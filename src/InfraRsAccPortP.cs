@@ -346,7 +346,7 @@ namespace Calranex.Aci {
                 catch (System.Exception) {
                     // Only a value that fails to parse reaches this, and it is stored the same way
                     // as an unknown attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // If the Xml element is empty, no need to navigate through its child.

@@ -331,9 +331,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch(Exception ex) {
-                    // A second attribute with the same key makes Add throw again inside the catch,
-                    // and that exception is not handled here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

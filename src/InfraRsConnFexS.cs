@@ -296,9 +296,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch(Exception ex) {
-                    // A duplicate key here throws from inside the catch, and that exception is not
-                    // caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

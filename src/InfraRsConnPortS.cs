@@ -221,8 +221,6 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept so they round-trip on write; a duplicate
-                        // name would make Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -230,7 +228,7 @@ namespace Calranex.Aci {
               catch {
                 // Any value that fails to parse is stored as an extra property rather than
                 // aborting the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -163,8 +163,6 @@ namespace Calranex.Aci {
                         this.tType = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept for round-trip; a repeated name would make
-                        // Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -172,7 +170,7 @@ namespace Calranex.Aci {
               catch {
                 // A failed assignment stores the raw value as an extra property instead of
                 // stopping the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             }
             // A self-closing element has no children, so the reader must not advance.

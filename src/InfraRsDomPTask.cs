@@ -447,7 +447,7 @@ namespace Calranex.Aci
 					// runId, or a try above 255 that does not fit a byte, is kept raw in
 					// xtraProperty under its capitalised name. The typed field keeps its earlier
 					// value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

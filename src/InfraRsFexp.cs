@@ -318,8 +318,7 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unknown attributes are kept under their name with a capitalised
-							// first letter. Dictionary-style Add throws on a duplicate key, and
-							// this line is outside the try.
+							// first letter.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -328,7 +327,7 @@ namespace Calranex.Aci
 				{
 					// Reached when storing a known attribute throws. The raw value is then kept as
 					// an extra property instead of losing it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) 

@@ -394,15 +394,14 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes go into xtraProperty. A repeated name there
-							// throws outside the try and stops the load.
+							// Unknown attributes go into xtraProperty.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) 

@@ -268,15 +268,12 @@ public class InfraRsLacpIfPol : ManagedObject {
                     uid = XmlConvert.ToUInt16(r.Value);
                     break;
                 default:
-                    // Unknown attributes are kept so that writing can emit them again. Add throws
-                    // on a repeated key, for example when an object is loaded twice.
+                    // Unknown attributes are kept so that writing can emit them again.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
             } catch (Exception) {
-                // This Add is outside the try, so a repeated key here escapes LoadFromXml as an
-                // exception.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag to consume.

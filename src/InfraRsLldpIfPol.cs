@@ -412,7 +412,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose conversion throws is kept as text under its upper-cased
                     // name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would walk

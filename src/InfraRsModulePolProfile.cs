@@ -343,7 +343,7 @@ namespace Calranex.Aci
                 {
                     // Any assignment that throws keeps the raw attribute text instead of aborting
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to stop the child loop below.

@@ -267,11 +267,9 @@ namespace Calranex.Aci {
                     uid = XmlConvert.ToUInt16(r.Value);
                     break;
                     default:
-                        // Unknown attributes go into xtraProperty under their name with the first
-                        // letter raised; a repeated name throws from Add.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                } } catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } } catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             if(empty)
             return;
             // The first EndElement reached at this level ends the element, because each child's

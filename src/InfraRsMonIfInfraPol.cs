@@ -260,11 +260,9 @@ namespace Calranex.Aci {
                     uid = XmlConvert.ToUInt16(r.Value);
                     break;
                     default:
-                        // A duplicate unknown attribute makes Add throw; the catch then tries the
-                        // same key again, and that throw is not caught.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                } } catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } } catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             if(empty)
             return;
             // Stops at the first end tag at this level; each child consumes its own subtree in its

@@ -427,7 +427,7 @@ public class InfraRsMonModuleInfraPol : ManagedObject
              catch {
                  // Any attribute whose parsing fails is stored as an extra property, so loading
                  // goes on with the next attribute instead of stopping.
-                 this.xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+                 this.xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
              }
         }
         // An element written as <x/> has no children and no end tag to read to.

@@ -418,7 +418,7 @@ public class InfraRsMonNodeInfraPol : ManagedObject
              catch {
                  // A failed parse does not stop the load. The raw text is kept as an extra
                  // property.
-                 this.xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+                 this.xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
              }
         }
         // A self-closing element has no content and no end tag, so reading stops here.

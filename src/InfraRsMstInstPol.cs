@@ -339,15 +339,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name whose first letter is
-                            // uppercase. If the same name is added twice, Add throws; the catch
-                            // block then calls Add again with the same key.
+                            // uppercase.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the
@@ -677,7 +676,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

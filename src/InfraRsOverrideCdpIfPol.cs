@@ -231,16 +231,14 @@ namespace Calranex.Aci {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A repeated unknown attribute name makes Add throw. That throw is not
-                            // caught, because this catch is the handler for this try.
+                            // That throw is not caught, because this catch is the handler for this
+                            // try.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    // If this Add also throws, for example because the key already exists, the
-                    // exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so reading on would consume the

@@ -325,8 +325,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Any failing attribute is kept as an extra property rather than aborting the
-                    // load. A repeated attribute name would make Add throw again here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

@@ -232,7 +232,7 @@ namespace Calranex.Aci {
                 catch {
                     // Errors while reading an attribute keep it as an extra property instead of
                     // failing the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read, so return before consuming the

@@ -329,9 +329,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // If a case throws, the raw value is kept as an extra property; a key that is
-                    // already in the map can make this Add throw as well.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

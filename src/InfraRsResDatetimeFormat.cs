@@ -178,9 +178,7 @@ namespace Calranex.Aci
 				}
 				catch(Exception e)
 				{
-					// A failing assignment also lands in xtraProperty; a duplicate key there would
-					// throw from inside the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -213,9 +213,7 @@ namespace Calranex.Aci
 				}
 				catch(Exception e)
 				{
-					// A value that fails to assign is saved the same way; a repeated attribute
-					// name would make this Add throw out of the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -195,7 +195,7 @@ public class InfraRsResLacpIfPol : ManagedObject {
 			}catch{
 				// Anything thrown while assigning a known field sends that attribute to the
 				// extra-property map instead of aborting the load.
-				this.xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

@@ -192,7 +192,7 @@ public class InfraRsResLacpLagPol : ManagedObject {
 			}catch{
 				// A failure while storing a known field redirects that attribute to the
 				// extra-property map.
-				this.xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 			}
 		}
 		// Stops here for a self-closing element, since no end tag follows to end the loop below.

@@ -359,18 +359,15 @@ namespace Calranex.Aci {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // The attribute name is stored with its first letter upper-cased. A
-                            // duplicate key makes Add throw, and that exception is not caught
-                            // here.
+                            // The attribute name is stored with its first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
                     // If a value fails to parse, for example a uid outside 0 to 65535, it is
-                    // stored as an extra property and the typed field keeps its old value. If that
-                    // name is already a key, Add throws again and the load stops.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // stored as an extra property and the typed field keeps its old value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isempty)

@@ -293,16 +293,14 @@ namespace Calranex.Aci {
                             tType = r.Value;
                             break;
                         default:
-                            // The stored key is upper-cased, and a repeated key makes Add throw.
                             // That exception is outside the try and is not caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    // Every field here is a string, so nothing in the switch itself throws. A
-                    // duplicate key in the default branch escapes here instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Every field here is a string, so nothing in the switch itself throws.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isempty)

@@ -241,7 +241,7 @@ public class InfraRsVlanNs : ManagedObject {
                         break;
                 }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                    
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                    
                 }
             }
             // Self-closing element: there are no children to read, and the reader must not advance

@@ -200,10 +200,7 @@ namespace Calranex.Aci
                 }
                 }
                 catch (System.Exception) {
-                    // A failure while handling one attribute stores it as an extra property
-                    // instead of aborting the load; a second add of the same name could throw here
-                    // outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

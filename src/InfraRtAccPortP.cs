@@ -191,7 +191,7 @@ namespace Calranex.Aci
                 catch (System.Exception) {
                     // On any failure the raw attribute is stored as an extra property so loading
                     // continues.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -187,7 +187,7 @@ namespace Calranex.Aci
                 catch (System.Exception) {
                     // Failed attributes go to the extra property store rather than stopping the
                     // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -209,7 +209,7 @@ namespace Calranex.Aci
                 {
                     // Any exception raised while storing a known attribute is swallowed. The raw
                     // value is kept in xtraProperty under the capitalised name instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -206,7 +206,7 @@ namespace Calranex.Aci
                 {
                     // If storing a known attribute throws, the exception is dropped and the value
                     // is kept in xtraProperty under the capitalised attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

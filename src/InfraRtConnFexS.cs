@@ -202,7 +202,7 @@ namespace Calranex.Aci
                 {
                     // An exception while storing a known attribute is swallowed, and the raw value
                     // goes to xtraProperty instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -249,10 +249,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that fails its case still goes into xtraProperty. Add on a key
-                    // already present can throw here, and that throw is not caught inside this
-                    // loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value that fails its case still goes into xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // The empty flag must be read before the attribute walk, because IsEmptyElement

@@ -249,9 +249,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // An attribute that fails its case is still stored as an extra property. A
-                    // repeated key can make Add throw, and that exception escapes this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute that fails its case is still stored as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // IsEmptyElement was captured before the attributes were walked, because it no longer

@@ -244,9 +244,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Values that fail their case are still kept as extra properties. A repeated
-                    // key can cause Add to throw outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Values that fail their case are still kept as extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // The empty flag comes from before the attribute walk. A self-closing element has no

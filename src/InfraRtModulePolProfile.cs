@@ -220,9 +220,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (System.Exception) {
-                    // If handling a known attribute throws, the raw value goes to xtraProperty. A
-                    // second Add with the same key throws again, and nothing catches it here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If handling a known attribute throws, the raw value goes to xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -158,15 +158,13 @@ namespace Calranex.Aci {
                         this.tDn = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept under a first-letter-uppercased key. A
-                        // repeated name makes Add throw, and that is caught below, where a second
-                        // Add of the same key throws again out of this method.
+                        // Unknown attributes are kept under a first-letter-uppercased key.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read.

@@ -156,14 +156,12 @@ namespace Calranex.Aci {
                         this.tDn = r.Value;
                         break;
                     default:
-                        // A duplicate key makes Add throw. The catch repeats the same Add, so the
-                        // second throw escapes.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no body to read.

@@ -156,14 +156,12 @@ namespace Calranex.Aci {
                         this.tDn = r.Value;
                         break;
                     default:
-                        // A repeated attribute name throws on Add. The catch retries the same Add,
-                        // which throws out of the method.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag.

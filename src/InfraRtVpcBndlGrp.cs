@@ -366,7 +366,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails inside the switch is kept as an extra property under its
                     // capitalised name, so the remaining attributes are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -524,7 +524,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any failure while storing a value sends that attribute to the extra
                     // properties, and the loop goes on to the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

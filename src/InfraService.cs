@@ -523,7 +523,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails in the switch is kept as an extra property, so one bad
                     // attribute does not stop the rest from being read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -229,9 +229,7 @@ using System.Text.RegularExpressions;
                 }
                 catch
                 {
-                    // Fallback for a throwing assignment; a second Add of the same key can throw
-                    // again, and that escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -180,9 +180,7 @@ using System.Text.RegularExpressions;
                 }
                 catch
                 {
-                    // A repeated attribute name makes this Add throw again, and that exception is
-                    // not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading further would run into the

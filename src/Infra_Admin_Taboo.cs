@@ -197,7 +197,7 @@ namespace Calranex.Aci
                     break; 
             }
             } catch {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the siblings that follow it.
@@ -421,7 +421,7 @@ namespace Calranex.Aci
                     break; 
             }
             } catch {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             // A self-closing element has no children or end tag to read.
             if (isEmpty)

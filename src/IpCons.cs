@@ -204,9 +204,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any exception while storing a known attribute routes the pair into
-                    // xtraProperty instead. A repeated unknown attribute would make Add throw
-                    // here, outside the try, and abort the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // xtraProperty instead.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading children would consume the parent's

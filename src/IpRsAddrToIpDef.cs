@@ -240,14 +240,11 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attributes are kept under a key with an uppercase first letter.
-                        // A repeated name makes Add throw, and that attribute is tried again in
-                        // the catch.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    // If this Add throws for a duplicate key, the exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

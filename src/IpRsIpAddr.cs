@@ -201,13 +201,12 @@ namespace Calranex.Aci {
                         this.tType = r.Value;
                         break;
                     default:
-                        // Stored with an uppercase first letter. A duplicate name throws, and the
-                        // catch retries the Add, which throws out of the method.
+                        // Stored with an uppercase first letter.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

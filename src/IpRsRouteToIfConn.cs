@@ -289,8 +289,7 @@ public class IpRsRouteToIfConn :  ManagedObject
 
                   default:
                       // Unknown attributes are kept under a name with its first letter upper-cased
-                      // instead of being dropped. A repeated unknown name throws from Add, which
-                      // the catch below then repeats.
+                      // instead of being dropped.
                       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                       break;
 
@@ -299,7 +298,7 @@ public class IpRsRouteToIfConn :  ManagedObject
                 {
                     // Any failure while storing an attribute falls back to the extra-property
                     // store; if that Add fails too, the exception leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

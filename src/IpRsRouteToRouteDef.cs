@@ -273,15 +273,14 @@ public class IpRsRouteToRouteDef :  ManagedObject
                         break;
 
                   default:
-                      // Unknown attributes are kept with an upper-cased first letter. A repeated
-                      // name throws from Add, and the catch then tries the same Add again.
+                      // Unknown attributes are kept with an upper-cased first letter.
                       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                       break;
 
                 }
                 } catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag, so reading further would consume the

@@ -215,7 +215,7 @@ namespace Calranex.Aci
                 {
                     // If storing a known attribute throws, the raw value is kept as an extra
                     // attribute instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

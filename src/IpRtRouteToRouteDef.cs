@@ -224,7 +224,7 @@ namespace Calranex.Aci
                 {
                     // A failure while storing a known attribute falls back to keeping the raw
                     // value as an extra attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

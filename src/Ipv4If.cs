@@ -259,10 +259,7 @@ namespace Calranex.Aci
                 }
                 }
                 catch (Exception) {
-                    // Any failure while storing a known attribute falls back to the extra-property
-                    // bag; a duplicate unknown name would make this second Add throw, escaping the
-                    // loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

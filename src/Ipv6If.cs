@@ -708,10 +708,7 @@ using System.Text.RegularExpressions;
 			catch (Exception)
 			{
 
-				// If anything in the switch throws, the attribute is stored in xtraProperty; a
-				// second Add with the same key there can throw again, and this catch does not
-				// handle that.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 			}
 

@@ -542,9 +542,7 @@ using System.Text.RegularExpressions;
 			catch (Exception)
 			{
 
-				// A failing attribute is stored in xtraProperty; a duplicate key there throws
-				// again, and this catch does not handle that.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 			}
 

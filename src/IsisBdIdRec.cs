@@ -264,7 +264,7 @@ namespace Calranex.Aci
             {
                // Any attribute that fails to load is kept in xtraProperty under its name with the
                // first letter upper-cased, e.g. "lcOwn" becomes "LcOwn".
-               xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (!empty)

@@ -276,7 +276,7 @@ namespace Calranex.Aci
             {
                // Any attribute that throws while being loaded is kept in xtraProperty, keyed by
                // its name with the first letter upper-cased, e.g. "lcOwn" becomes "LcOwn".
-               xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (!empty)

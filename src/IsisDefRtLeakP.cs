@@ -198,7 +198,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while mapping a known attribute sends the raw pair to
                     // xtraProperty instead, so loading carries on with the next attribute.
-                    xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value );
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -148,7 +148,7 @@ namespace Calranex.Aci {
                  } //switch
                }
                catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             } //while
             if (skipread) return;

@@ -335,7 +335,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		if (!attrSet) {
 			// Unknown or unparseable attributes are kept under a name with its first letter
 			// upper-cased, so a later write can reproduce them.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	// A self-closing element has no children, and reading further would consume the parent's

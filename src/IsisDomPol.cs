@@ -286,7 +286,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		}
 		if (!attrSet) {
 			// Loaded values bypass the setters, so no validation runs and no dirty bits are set.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (wasEmptyElement) {

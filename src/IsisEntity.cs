@@ -230,18 +230,15 @@ namespace Calranex.Aci
 					}
 					default:{
 						// Attribute names this class does not know are kept with their first
-						// letter upper-cased, so newer controller attributes survive a load. A
-						// repeated name makes Add throw.
+						// letter upper-cased, so newer controller attributes survive a load.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				}
 				catch (Exception error) {
-					// Any failure while storing an attribute sends it to xtraProperty. If that
-					// failure came from xtraProperty.Add itself, this call throws again and the
-					// exception escapes.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Any failure while storing an attribute sends it to xtraProperty.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

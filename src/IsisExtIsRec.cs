@@ -159,17 +159,14 @@ namespace Calranex.Aci
 						break;
 					}
 					default:{
-						// Unknown attributes are kept under a capitalised key. A duplicate key
-						// throws.
+						// Unknown attributes are kept under a capitalised key.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				}
 				catch (Exception error) {
-					// If the failure came from xtraProperty.Add, this second Add throws as well
-					// and the exception leaves the loop.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Self-closing element: there is nothing to read, and the next sibling must not be

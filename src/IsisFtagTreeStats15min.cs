@@ -2082,9 +2082,7 @@ namespace Calranex.Aci
             }
             catch
             {
-                // Raw text for an attribute that failed to convert is stored under the same key
-                // form as an unknown attribute.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no child nodes and no end tag, so reading further would

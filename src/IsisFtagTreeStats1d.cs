@@ -893,7 +893,7 @@ namespace Calranex.Aci {
                     // field's type (for example, 70000 for a ushort field), lands here. The field
                     // keeps its previous value, which is zero or null on a fresh object, and the
                     // raw text is kept under the capitalised attribute name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -1204,7 +1204,7 @@ StatusMeta,
 						}
 					}
 				}
-				catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); };
+				catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; };
 			}
 
 			if (isEmpty) return;

@@ -1013,7 +1013,7 @@ using System.ComponentModel.DataAnnotations;
                 }
             } catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

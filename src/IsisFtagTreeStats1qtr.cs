@@ -665,7 +665,7 @@ namespace Calranex.Aci {
                 default:
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
-                }}catch (Exception){ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                }}catch (Exception){ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }}
             // An empty element has no children and no end tag, so reading on would consume the
             // parent's following nodes; stop right after the attributes.

@@ -1170,9 +1170,8 @@ namespace Calranex.Aci {
                 catch (Exception e) {
                     // A value that fails conversion, such as a non-number for a uint field or a
                     // number outside its type's range, is stored here instead of in the field, and
-                    // the field keeps its previous value. If the name already exists in
-                    // xtraProperty, Add throws from inside this catch and the load stops.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the field keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -554,7 +554,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert (bad number, out of range for the field type)
                     // leaves the field at its previous value. The raw text goes into xtraProperty
                     // under the upper-cased name, as for unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume nodes that belong

@@ -938,7 +938,7 @@ namespace Calranex.Aci
                     // "70000" for a ushort, lands here and is kept as a string in xtraProperty
                     // under the name with its first letter raised. The typed field keeps its
                     // earlier value, so a bad attribute never aborts the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             
                 }
             }

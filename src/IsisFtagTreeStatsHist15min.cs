@@ -843,15 +843,13 @@ namespace Calranex.Aci {
                         // name with the first letter raised. For example, "fooBar" becomes
                         // "FooBar". Unknown attributes are kept, not dropped.
                         default: {
-                            // Adding a key that is already present in xtraProperty may throw, and
-                            // this default branch has no guard of its own.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
                     }
                 }
                 catch (Exception e) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isElementEmpty) {

@@ -880,7 +880,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
         }
         catch {
-             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+             xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no child nodes and no end tag. Returning here stops the loop

@@ -903,7 +903,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert does not stop the load. It goes into
                     // xtraProperty like an unknown attribute, and the typed field keeps its
                     // earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -494,9 +494,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch{
-                    // If the same name is already in xtraProperty this Add may throw, and being
-                    // inside the catch it is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <isisFtagTreeStatsHist1w .../> has no children and no end

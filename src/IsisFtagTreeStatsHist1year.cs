@@ -692,17 +692,12 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         default:
-                            // Dictionary.Add throws on a key that is already present. Inside the
-                            // try, that second throw is caught and hits Add again with the same
-                            // key, which escapes and ends the load.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch(Exception e) {
-                    // Also reached when Add in the default branch throws on a duplicate name. The
-                    // retry with the same key then throws out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

@@ -1295,7 +1295,7 @@ public class IsisFtagTreeStatsHist5min : ManagedObject
                     // xtraProperty under the name with its first letter raised, and the typed
                     // field keeps whatever value it had before. A second attribute with the same
                     // raised name would reach Add again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -451,15 +451,14 @@ public class IsisIf : ManagedObject
 						break;
 					default:
 						// Unknown attributes are kept under the name with its first letter
-						// upper-cased. A repeated name makes Add throw if xtraProperty rejects
-						// duplicate keys.
+						// upper-cased.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 				} catch (Exception e) {
 					// Parse failures from the numeric cases are stored as extra properties. If
 					// this Add also throws, the exception escapes LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -302,7 +302,7 @@ public class IsisIfLvl : ManagedObject
 						break;
 				}
 				} catch (Exception e) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Stops here so a self-closing element does not read into its siblings.

@@ -198,10 +198,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // An attribute whose handling throws still lands in xtraProperty. If that Add
-                    // throws again, for example on a repeated name, the exception escapes the
-                    // loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute whose handling throws still lands in xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

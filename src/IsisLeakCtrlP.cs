@@ -216,9 +216,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A value that fails to parse is kept as an extra property rather than
-                    // aborting the load. A second failure while adding it, such as a duplicate
-                    // key, propagates.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here; reading on would pull in the following siblings as

@@ -233,9 +233,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any failure in a known case files the attribute as an extra property instead
-                    // of aborting the load. Dictionary Add throws on a duplicate key, and this Add
-                    // sits outside the try, so a repeated unknown attribute will still throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // of aborting the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

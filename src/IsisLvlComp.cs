@@ -403,16 +403,14 @@ namespace Calranex.Aci
                     case "uid" : 
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
-                    // Unknown attributes are kept and written back out on WriteXml. A repeated
-                    // attribute name would make Dictionary.Add throw, and that throw escapes the
-                    // catch block.
+                    // Unknown attributes are kept and written back out on WriteXml.
                     default :
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break; 
                     }
                 }
                 catch(Exception ) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasEmpty)

@@ -272,7 +272,7 @@ namespace Calranex.Aci
 			            break;
 				  }
 				} catch(Exception ex) {
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no children and no end tag. Reading further here would

@@ -268,7 +268,7 @@ namespace Calranex.Aci
 			            break;
 				  }
 				} catch(Exception ex) {
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no content. Continuing would read past the end of this

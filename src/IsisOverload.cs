@@ -321,7 +321,7 @@ namespace Calranex.Aci
 			            break;
 				  }
 				} catch(Exception ex) {
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has nothing inside it, so reading stops here to avoid

@@ -285,10 +285,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failing assignment stores the attribute as an extra property instead. If
-                    // the same name is already in xtraProperty, this Add can fail again, and that
-                    // exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failing assignment stores the attribute as an extra property instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

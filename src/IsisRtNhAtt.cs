@@ -267,7 +267,7 @@ namespace Calranex.Aci
                 } catch {
                     // When an assignment throws, the raw value lands in xtraProperty and the loop
                     // goes on with the next attribute, so one bad value never stops the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -297,7 +297,7 @@ namespace Calranex.Aci
                 } catch {
                     // A failing assignment stores the raw value in xtraProperty and moves on, so
                     // one bad attribute never aborts the whole element.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

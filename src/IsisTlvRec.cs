@@ -262,7 +262,7 @@ public class IsisTlvRec : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);;
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;;
             }
         }
         // Self-closing element: nothing follows to read as children.

@@ -399,9 +399,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The same key form as the default case, so a failed parse and an unknown
-                    // attribute are indistinguishable to readers of xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -858,7 +858,7 @@ namespace Calranex.Aci {
                     // Uses the same key form as the default case. An attribute that is both
                     // unknown and fails to parse cannot happen, since unknown names never reach a
                     // parser.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no separate end tag to wait for, so the

@@ -659,10 +659,9 @@ namespace Calranex.Aci {
 				}
 				catch 
 				{
-					// A value that fails conversion is stored as raw text under the same key form
-					// as unknown attributes. The typed field keeps its earlier value, so a bad
-					// number never stops the rest of the element from loading.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// The typed field keeps its earlier value, so a bad number never stops the
+					// rest of the element from loading.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag and no children. Reading further from here

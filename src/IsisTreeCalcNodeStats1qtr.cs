@@ -692,7 +692,7 @@ public class IsisTreeCalcNodeStats1qtr : ManagedObject
 			}
 			catch (Exception)
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				continue;
 			}
 		}

@@ -347,7 +347,7 @@ namespace Calranex.Aci
                     // xtraProperty under the name with its first letter made upper case. The typed
                     // field keeps its earlier value, and loading continues with the next
                     // attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here keeps the

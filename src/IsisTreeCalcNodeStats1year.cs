@@ -470,7 +470,7 @@ public class IsisTreeCalcNodeStats1year : ManagedObject
                         break;
                 }
             } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }        
         // A self-closing element has no children and no end tag of its own. Reading further would

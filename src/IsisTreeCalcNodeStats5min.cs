@@ -405,7 +405,7 @@ namespace Calranex.Aci {
 					// first letter upper-cased, for example a "cnt" of "70000", which is beyond
 					// ushort range. The field keeps whatever value it held before, and one bad
 					// attribute never stops the rest from loading.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -593,7 +593,7 @@ namespace Calranex.Aci
                         // When conversion fails, the raw text is kept in xtraProperty under the
                         // upper-cased name. The typed field keeps whatever value it held before,
                         // and the loop moves on to the next attribute.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         continue;
                     }
                 }

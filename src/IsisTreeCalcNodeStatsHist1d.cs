@@ -683,10 +683,8 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // Any attribute whose value fails to convert, such as "70000" for a ushort
                     // field or text in a numeric field, is kept as a string in xtraProperty
-                    // instead of aborting the whole load. A repeated attribute name that reaches
-                    // this point a second time would throw from Add, because the name is already a
-                    // key.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead of aborting the whole load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

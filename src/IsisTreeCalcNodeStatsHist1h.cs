@@ -556,7 +556,7 @@ namespace Calranex.Aci {
                     // A value that fails to convert is stored the same way as an unknown
                     // attribute, with its raw text, rather than stopping the load of the remaining
                     // attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
  
 
                 }

@@ -591,7 +591,7 @@ namespace Calranex.Aci {
                     // A value that failed to convert is kept as an extra property under its
                     // capitalised name, so the raw text is still available even though the typed
                     // field was not updated.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no matching EndElement. Entering the loop below would

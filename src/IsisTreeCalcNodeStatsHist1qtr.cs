@@ -406,7 +406,7 @@ namespace Calranex.Aci
 	            }          
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 } 
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

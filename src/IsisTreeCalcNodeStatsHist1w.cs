@@ -412,7 +412,7 @@ namespace Calranex.Aci
 					// for a ushort, does not abort loading. The raw text is kept among the extra
 					// properties under the capitalised name, and the typed field keeps its earlier
 					// value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children to read.

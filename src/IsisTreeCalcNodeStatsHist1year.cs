@@ -417,7 +417,7 @@ public class IsisTreeCalcNodeStatsHist1year : ManagedObject
                 // XmlConvert.ToUInt16 rejects with an OverflowException, is kept as a raw string
                 // in xtraProperty instead of aborting the whole load. The typed field then keeps
                 // whatever value it held before.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmptyElement) return;

@@ -964,9 +964,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                // If xtraProperty already holds this key, for example from an earlier load of the
-                // same object, Add may throw, and that exception is not caught by this handler.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffBase":
@@ -976,7 +974,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffCum":
@@ -986,7 +984,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffLast":
@@ -996,7 +994,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffMax":
@@ -1006,7 +1004,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffMin":
@@ -1016,7 +1014,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffPer":
@@ -1026,7 +1024,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffRate":
@@ -1036,7 +1034,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffSpct":
@@ -1046,7 +1044,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffThr":
@@ -1058,7 +1056,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffTr":
@@ -1068,7 +1066,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "avgCalcEffTrBase":
@@ -1078,7 +1076,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffAvg":
@@ -1088,7 +1086,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffBase":
@@ -1098,7 +1096,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffCum":
@@ -1108,7 +1106,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffLast":
@@ -1118,7 +1116,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffMax":
@@ -1128,7 +1126,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffMin":
@@ -1138,7 +1136,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffPer":
@@ -1148,7 +1146,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffRate":
@@ -1158,7 +1156,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffSpct":
@@ -1168,7 +1166,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffThr":
@@ -1178,7 +1176,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffTr":
@@ -1188,7 +1186,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "calcEffTrBase":
@@ -1198,7 +1196,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "childAction":
@@ -1208,7 +1206,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "cnt":
@@ -1220,7 +1218,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "dn":
@@ -1232,7 +1230,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "lastCollOffset":
@@ -1242,7 +1240,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "modTs":
@@ -1252,7 +1250,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "repIntvEnd":
@@ -1262,7 +1260,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "repIntvStart":
@@ -1272,7 +1270,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "rn":
@@ -1286,7 +1284,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsAvg":
@@ -1296,7 +1294,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsBase":
@@ -1306,7 +1304,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsCum":
@@ -1316,7 +1314,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsLast":
@@ -1326,7 +1324,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsMax":
@@ -1336,7 +1334,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsMin":
@@ -1346,7 +1344,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsPer":
@@ -1356,7 +1354,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsRate":
@@ -1366,7 +1364,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsSpct":
@@ -1376,7 +1374,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsThr":
@@ -1386,7 +1384,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsTr":
@@ -1398,7 +1396,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "runsTrBase":
@@ -1408,7 +1406,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
             case "status":
@@ -1420,14 +1418,14 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             break;
 
             default:
                 // Attributes this class does not know are kept as raw strings rather than dropped,
                 // so newer or unexpected fields survive a load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 break;
         }
     }

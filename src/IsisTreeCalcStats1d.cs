@@ -1071,7 +1071,7 @@ public class IsisTreeCalcStats1d : ManagedObject
                     // typed field keeps whatever it held before. Format errors and out-of-range
                     // numbers both end up here. For example, cnt="70000" overflows a ushort and is
                     // stored as text instead of changing Cnt.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Calling Read here would move

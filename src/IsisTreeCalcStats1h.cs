@@ -631,7 +631,7 @@ namespace Calranex.Aci {
                     // throws on malformed text and on values outside the field's type. For
                     // example, "70000" for a ushort field such as cnt is out of range (0 to 65535)
                     // and ends up here instead of being truncated.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read. Returning here leaves the reader on

@@ -538,7 +538,7 @@ namespace Calranex.Aci
                     // which overflows ushort, the raw text goes into xtraProperty under the
                     // capitalised attribute name. The typed field keeps whatever value it had
                     // before, so one malformed attribute never aborts the whole load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag and no children, so reading further here would

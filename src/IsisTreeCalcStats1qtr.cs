@@ -458,7 +458,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             // A value that fails to parse, for example a number out of range for the field type,
             // is kept as an extra property under its capitalised name. The typed field keeps its
             // previous value, and the load goes on with the next attribute.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
 

@@ -972,7 +972,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes to read. Returning here keeps the reader

@@ -472,7 +472,7 @@ namespace Calranex.Aci {
                   // first letter, so "fooBar" becomes "FooBar".
                   default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-                } catch(Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                } catch(Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             // A self-closing element has no content and no end tag. Reading further would run into
             // the parent's nodes.
             if (isEmptyElement) return;

@@ -610,9 +610,8 @@ using System.Linq;
             {
                 // A value that fails to convert, such as a number out of range for its field type,
                 // is caught here and stored in xtraProperty as raw text; the typed field keeps
-                // whatever value it held before. A name that is already in xtraProperty may make
-                // Add throw from inside this handler.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // whatever value it held before.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

@@ -427,7 +427,7 @@ namespace Calranex.Aci {
                 // A value that fails to convert, for example text in a numeric attribute or a
                 // number outside the field's type range, does not abort the load. The raw string
                 // goes to xtraProperty instead, and the field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -437,7 +437,7 @@ StatusMeta,
                         // Attribute names without a matching case are kept in xtraProperty, with
                         // the first letter raised to upper case. For example, "fooBar" is stored
                         // as "FooBar".
-                        default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+                        default: xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; break;
                     }
                 }
                 catch (Exception)
@@ -445,7 +445,7 @@ StatusMeta,
                     // A value that fails to parse or overflows its field, such as "70000" for a
                     // ushort, ends up here. The field keeps its earlier value, and the raw text is
                     // stored under the capitalized name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag, so reading further would

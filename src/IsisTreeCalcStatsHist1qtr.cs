@@ -268,7 +268,7 @@ namespace Calranex.Aci {
                         // the name with its first letter upper-cased, so newer controller
                         // attributes are not lost.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; 
-                    }  } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+                    }  } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
             }
             // A self-closing element has no children and no end tag. Returning here stops the loop
             // below from reading into the next sibling's content.

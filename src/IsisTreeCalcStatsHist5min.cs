@@ -557,7 +557,7 @@ namespace Calranex.Aci {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }} catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }      
             }
             // A self-closing element has no content and no end tag. Returning here keeps the loop

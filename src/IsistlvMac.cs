@@ -263,7 +263,7 @@ namespace Calranex.Aci
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                     break;
                 }
-                }catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);}
+                }catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
 
             if(empty)

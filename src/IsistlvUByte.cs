@@ -184,16 +184,13 @@ namespace Calranex.Aci
                                 break;
 
                             default:
-                                // Unknown attributes are kept under their name with the first
-                                // letter upper-cased; a repeated name would make Add throw outside
-                                // the catch.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                  }
             // A self-closing element has no children and no end tag, so reading further would

@@ -181,15 +181,13 @@ namespace Calranex.Aci
                                 break;
 
                             default:
-                                // Unrecognised attributes are stored with an upper-cased first
-                                // letter; adding the same name twice throws outside the try.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                  }
             // Self-closing elements have no end tag, so the child loop must not run.

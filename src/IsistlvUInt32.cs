@@ -180,15 +180,13 @@ namespace Calranex.Aci
                                 break;
 
                             default:
-                                // Other attributes are stored by first-letter-upper name;
-                                // duplicates make Add throw uncaught.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                  }
             // No children or end tag exist for an empty element, so the loop is skipped.

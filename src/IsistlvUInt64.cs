@@ -179,15 +179,13 @@ namespace Calranex.Aci
                                 break;
 
                             default:
-                                // Unknown attributes are kept by first-letter-upper name; a repeat
-                                // throws outside the catch.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                         }
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                  }
             // A self-closing element has no end tag, so reading on would consume the next sibling.

@@ -117,9 +117,7 @@ public class L1EeeP : ManagedObject
                 }
             }
             catch {
-                // A failing assignment stores the attribute as an extra property; a duplicate key
-                // there can throw out of the catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -506,7 +506,7 @@ public new static readonly AciMoMeta Meta = new AciMoMeta("L1PhysIfClearCounters
             // only uid parses its value; the others copy the string as is. The attribute is kept
             // in xtraProperty under its mapped name, so WriteXml emits it again among the extra
             // attributes instead of losing it.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // An empty element has no content and no end tag, so reading further would step into the

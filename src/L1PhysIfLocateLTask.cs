@@ -362,14 +362,13 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept so a round trip through WriteXml
-                            // re-emits them. Dictionary.Add throws if the same capitalised key
-                            // arrives twice.
+                            // re-emits them.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -333,7 +333,7 @@ namespace Calranex.Aci
                     // xtraProperty under the same key form as the default branch. The loop then
                     // carries on with the next attribute instead of stopping the load. An
                     // exception thrown by this Add call itself is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so the method stops here. The

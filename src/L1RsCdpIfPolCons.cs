@@ -256,7 +256,7 @@ public class L1RsCdpIfPolCons : ManagedObject
 					break;
 				}
 			} catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		#endregion

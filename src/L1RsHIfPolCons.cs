@@ -256,7 +256,7 @@ public class L1RsHIfPolCons : ManagedObject
 					break;
 				}
 			} catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value );
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		#endregion

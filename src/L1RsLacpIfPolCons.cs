@@ -308,10 +308,7 @@ public class L1RsLacpIfPolCons : ManagedObject
 							}
 						}
 						catch {
-							// Any failure while storing a known attribute sends it to the extra
-							// properties as well; a duplicate name here can throw again, and that
-							// second throw is not caught.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); //set default value to output
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; //set default value to output
 						}
 
 					}

@@ -304,10 +304,7 @@ public class L1RsLldpIfPolCons : ManagedObject
 							}
 						}
 						catch {
-							// When storing an attribute throws, its value is kept in the extra
-							// properties; if that name is already present, this add throws too and
-							// nothing catches it.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); //set default value to output
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; //set default value to output
 						}
 
 					}

@@ -188,16 +188,13 @@ public override void LoadFromXml(System.Xml.XmlReader r , AciHandle Acihandle = 
                             break;
                         default:
                             // Attributes not known to this class are kept with a capitalised key,
-                            // for example "fooBar" becomes "FooBar". A name that occurs twice
-                            // makes Add throw, and the catch then tries the same Add again.
+                            // for example "fooBar" becomes "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }catch(Exception)
                 {
-                // This catch retries the same Add, so a duplicate key throws again and escapes the
-                // loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // A self-closing element has no children and no end tag, so reading further would

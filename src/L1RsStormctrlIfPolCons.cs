@@ -177,15 +177,13 @@ public override void LoadFromXml(System.Xml.XmlReader r , AciHandle Acihandle = 
                             this.tType = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored with a capitalised key. A repeated
-                            // name makes Add throw.
+                            // Unknown attributes are stored with a capitalised key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }catch(Exception)
                 {
-                // This repeats the Add that failed, so a duplicate key throws out of the method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // Stop here for an element such as <x/>, which has no children or end tag.

@@ -200,8 +200,8 @@ namespace Calranex.Aci {
                     }
                 } catch(Exception e) {
                     // If the switch throws, the raw value is kept in xtraProperty so it is not
-                    // lost. A duplicate key there throws again, this time outside the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // lost.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, so reading on would run into the nodes that

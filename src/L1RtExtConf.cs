@@ -175,9 +175,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception e) {
-                    // An attribute whose handling failed is still kept in xtraProperty. A repeated
-                    // key throws from here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute whose handling failed is still kept in xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, so the reader does not go past it.

@@ -174,9 +174,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception e) {
-                    // A value whose handling failed goes into xtraProperty. A duplicate key throws
-                    // outside this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value whose handling failed goes into xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read.

@@ -131,9 +131,7 @@ namespace Calranex.Aci {
             this.SetHandle(Acihandle);
 
             while (r.MoveToNextAttribute()) {
-                // If a setter throws, the attribute goes to xtraProperty instead. A second
-                // attribute with the same name makes that Add throw again, and that exception is
-                // not caught.
+                // If a setter throws, the attribute goes to xtraProperty instead.
                 try{
                 (new List<Action>{
                     () => { childAction  = r.Value; },
@@ -146,7 +144,7 @@ namespace Calranex.Aci {
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },
                     () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsl.ContainsKey(r.Name)?jsl[r.Name]:9])();
-                 }catch{  xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);}
+                 }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // Without this early return a self-closing element would have the loop read past it
             // into sibling nodes.

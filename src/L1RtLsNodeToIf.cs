@@ -113,8 +113,7 @@ namespace Calranex.Aci {
             this.SetHandle(Acihandle);
 
             while (r.MoveToNextAttribute()) {
-                // A setter that throws sends its value to xtraProperty. A repeated unknown
-                // attribute throws from Add inside the catch, and nothing catches it.
+                // A setter that throws sends its value to xtraProperty.
                 try{
                 (new List<Action>{
                     () => { childAction  = r.Value; },
@@ -127,7 +126,7 @@ namespace Calranex.Aci {
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },
                     () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsm.ContainsKey(r.Name)?jsm[r.Name]:9])();
-                 }catch{  xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);}
+                 }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children or end tag, so reading on would consume the
             // following nodes.

@@ -131,7 +131,7 @@ namespace Calranex.Aci {
                     () => { tDn  = r.Value; },
                     () => { tSKey  = r.Value; },
                     () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsn.ContainsKey(r.Name)?jsn[r.Name]:10])();
-                 }catch{  xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);}
+                 }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // Returns here for a self-closing element, because no end tag will follow.
             if (isSelfClosing) return;

@@ -254,7 +254,7 @@ namespace Calranex.Aci
 				{
 					// A failure while storing a known attribute keeps the raw value in the extra
 					// set instead of ending the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

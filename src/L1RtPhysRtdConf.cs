@@ -251,7 +251,7 @@ namespace Calranex.Aci
 				{
 					// A failure while storing a known attribute keeps the raw value rather than
 					// ending the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

@@ -205,16 +205,13 @@ namespace Calranex.Aci
                     this.tDn = r.Value;
                 break;
                 default:
-                    // Unknown attributes are kept by first-upper-cased name; a repeated name
-                    // throws from Add and falls into the catch.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
                 }
             }
             catch (Exception e)
             {
-		// The same Add runs again here, so a duplicate name throws out of LoadFromXml.
-		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             //@} End Property Handler for Xml Loading

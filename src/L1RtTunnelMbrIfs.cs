@@ -215,16 +215,13 @@ namespace Calranex.Aci
                     this.tSKey = r.Value;
                 break;
                 default:
-                    // Unrecognised attributes go to the extra bag; a duplicate key makes Add
-                    // throw.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
                 }
             }
             catch (Exception e)
             {
-		// Re-adding the same key throws again, and that exception is not caught, so loading stops.
-		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             //@} End Property Handler for Xml Loading

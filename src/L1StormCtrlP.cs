@@ -227,16 +227,13 @@ namespace Calranex.Aci
                     this.type = r.Value;
                 break;
                 default:
-                    // Extra attributes are stored by first-upper-cased name; duplicates throw on
-                    // Add.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
                 }
             }
             catch (Exception e)
             {
-		// A second Add of the same key throws here and is not caught.
-		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             //@} End Property Handler for Xml Loading

@@ -160,16 +160,13 @@ public class L1capProv : ManagedObject {
                 case  "utilization":
                     this.utilization = XmlConvert.ToByte(r.Value);
                     break;
-                    // Unknown attributes are stored with their first letter upper-cased; a
-                    // repeated name may throw from Add and then fall into the catch, which adds it
-                    // again.
                     default:
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
             }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children, and reading further would consume the sibling

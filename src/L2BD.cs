@@ -367,9 +367,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception) {
-                    // If the same name has already been stored in xtraProperty, an Add that throws
-                    // here is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // A self-closing element such as <l2BD .../> has no children and no end tag, so

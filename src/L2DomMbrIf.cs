@@ -387,7 +387,7 @@ namespace Calranex.Aci
                 } catch {
                        // Any failure while reading a known attribute stores the raw value as an
                        // extra property and loading goes on with the next attribute.
-                       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

@@ -236,7 +236,7 @@ namespace Calranex.Aci
                 } catch {
                        // A failed assignment keeps the raw value as an extra property, and loading
                        // goes on.
-                       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read.

@@ -185,7 +185,7 @@ namespace Calranex.Aci
                 } catch {
                        // A failed assignment keeps the raw value as an extra property instead of
                        // stopping the load.
-                       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content to read.

@@ -167,10 +167,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    // Any failure while storing an attribute falls back to the extra property
-                    // store; a second failure here, such as a duplicate name, is not caught and
-                    // leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading on would consume sibling nodes

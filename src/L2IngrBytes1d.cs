@@ -721,7 +721,7 @@ namespace Calranex.Aci {
 					// non-numeric count, lands here. The raw text is kept as an extra property
 					// under the capitalised name, and the typed field keeps whatever it held
 					// before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -554,7 +554,7 @@ public class L2IngrBytes1h:ManagedObject {
                break;
              }
           } catch {
-               xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
           }
        }
       //move the cursor to content

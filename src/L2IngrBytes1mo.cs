@@ -912,9 +912,7 @@ namespace Calranex.Aci {
                     } 
                 } 
                 catch(Exception) {
-                    // Same key rule as the default case, so a failed parse and an unknown name are
-                    // stored alike.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

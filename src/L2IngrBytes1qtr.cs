@@ -879,7 +879,7 @@ namespace Calranex.Aci
                     // field, or text past UInt16 range for cnt) is stored as a raw string in the
                     // extra properties and the typed field keeps its earlier value, so one bad
                     // attribute never aborts the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading further would

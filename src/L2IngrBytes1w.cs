@@ -658,7 +658,7 @@ namespace Calranex.Aci {
                     // This catch only stores raw text for attributes whose conversion failed.
                     // Those names never clash with the default branch, because each name goes to
                     // one branch only.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -1192,7 +1192,7 @@ namespace Calranex.Aci
                 }
                 catch (System.Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
             if (contentsNotAllRead)

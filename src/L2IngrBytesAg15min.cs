@@ -269,7 +269,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on here would consume

@@ -1080,7 +1080,7 @@ namespace Calranex.Aci
 					// number, or a number outside the field's range such as 70000 for cnt. The raw
 					// string is then kept under the capitalised attribute name in xtraProperty,
 					// and the typed field keeps whatever value it had before.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 
 				}

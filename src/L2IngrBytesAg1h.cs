@@ -792,7 +792,7 @@ namespace Calranex.Aci
                     // Any parse exception (format or overflow) stores the raw value under the
                     // capitalized attribute name and moves on, so a bad value never aborts
                     // loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so reading further would leave

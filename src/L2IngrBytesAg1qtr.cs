@@ -281,7 +281,7 @@ break;
 						// number. In that case the field keeps whatever value it held before.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
-				}} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				}} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no child nodes and no end tag to stop at. Reading on from
 			// here would consume the parent's following siblings as children of this object.

@@ -509,7 +509,7 @@ namespace Calranex.Aci
                     // 65535 for a ushort) does not stop the load. The raw text goes into
                     // xtraProperty under the capitalised name, the typed field keeps its earlier
                     // value, and the loop moves on to the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading on from here would

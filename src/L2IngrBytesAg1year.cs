@@ -1216,7 +1216,7 @@ namespace Calranex.Aci
                 {
                     // The key is formed the same way as for unknown attributes, so a failed "cnt"
                     // is stored under "Cnt".
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
     }
             // An empty element has no children and no end tag. Reading further would consume the

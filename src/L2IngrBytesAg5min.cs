@@ -707,7 +707,7 @@ namespace Calranex.Aci
             {
                 // A value that fails to parse is stored in the same way as an unknown attribute,
                 // so a bad number ends up in xtraProperty instead of aborting the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper( r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper( r.Name)] = r.Value;
             }
         }
         // An empty element has no children and no end tag, so reading further would consume the

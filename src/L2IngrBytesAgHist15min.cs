@@ -504,7 +504,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as "abc" for a ushort or a number out of
                     // range, does not abort the load. The raw string is kept in xtraProperty under
                     // the capitalised name, and the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -395,7 +395,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse is kept as raw text under the same upper-cased
                     // name, while the typed field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -340,7 +340,7 @@ public class L2IngrBytesAgHist1mo : ManagedObject {
 					break;
 				}
 			} catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no end tag. Reading on from here would consume the parent's

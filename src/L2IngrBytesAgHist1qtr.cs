@@ -385,7 +385,7 @@ public class L2IngrBytesAgHist1qtr : ManagedObject {
                 // A value that fails to parse, such as "70000" for a ushort or a non-numeric
                 // count, is kept as a string in xtraProperty instead of aborting the load, so the
                 // matching field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), (r.Value));
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = (r.Value);
             }
         }
         if (more) {

@@ -627,7 +627,7 @@ namespace Calranex.Aci
                             // than dropped, with the first character of the name upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                            break;
                     }}
-                    catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                    catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
                 }
                 // A self-closing element has no children and no end tag, so returning here keeps
                 // the reader from consuming nodes that belong to the parent.

@@ -648,11 +648,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The same bag receives unknown attribute names and unparsable known ones,
-                    // keyed by the name with its first letter upper-cased; a name that is already
-                    // present there makes Add throw out of the catch, so duplicates are not
-                    // absorbed.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

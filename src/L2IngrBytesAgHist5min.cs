@@ -449,7 +449,7 @@ public class L2IngrBytesAgHist5min : ManagedObject {
       } catch (Exception e) {
         // This catches conversion errors such as a non-numeric "cnt" or an out-of-range number, so
         // one bad attribute does not stop the rest of the element from loading.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
       // A self-closing element has no children and no end tag. Returning here keeps Read from

@@ -778,7 +778,7 @@ public  class L2IngrBytesHist1h : ManagedObject
         		// field, lands here. The raw text is kept in xtraProperty under the capitalised
         		// name, and the typed field keeps whatever value it had before. One bad attribute
         		// therefore never stops the remaining attributes from loading.
-        		xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         	}
         }
         // An empty element has no children and no end tag, so returning here leaves the reader

@@ -877,7 +877,7 @@ namespace Calranex.Aci
                 {
                     // This is the same fallback used for unknown names. The failed value is stored
                     // raw, so it can still be inspected later.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for. Reading further

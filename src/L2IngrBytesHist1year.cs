@@ -1235,7 +1235,7 @@ namespace Calranex.Aci
                     // capitalised attribute name. For example, cnt="70000" overflows ushort in
                     // XmlConvert.ToUInt16, so the field keeps its previous value and "Cnt" maps to
                     // "70000" in the extra properties.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

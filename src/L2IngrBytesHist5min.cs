@@ -607,7 +607,7 @@ public class L2IngrBytesHist5min : ManagedObject
                     break;
                     
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children and no end tag. Reading further would consume the
         // nodes that follow it, which belong to the parent.

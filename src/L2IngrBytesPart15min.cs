@@ -1128,7 +1128,7 @@ namespace Calranex.Aci
             }
              catch (Exception e)
              {
-                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
              }
           }
           // An empty element has no children and no separate end tag, so reading further would

@@ -722,7 +722,7 @@ namespace Calranex.Aci
             		// The same key form as the default case is used, so a bad known attribute and
             		// an unknown one are stored alike. For example, cnt="70000" overflows ushort
             		// and is kept as "Cnt".
-            		xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            		xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             	}
             }
             // A self-closing element has no children and no end tag, so the method returns right

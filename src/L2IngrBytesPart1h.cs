@@ -843,10 +843,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Values that fail to parse land in the same collection under the same key
-                    // form as unknown names. The typed field keeps its last value, zero on a fresh
-                    // object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field keeps its last value, zero on a fresh object.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
              }
 

@@ -983,7 +983,7 @@ namespace Calranex.Aci
                     // ushort such as "70000" for cnt. The field keeps its previous value, and the
                     // raw text goes into xtraProperty under the upper-cased name, the same as an
                     // unknown attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -807,7 +807,7 @@ namespace Calranex.Aci {
                     } catch(Exception) {
                         // Parse failures are stored under the same upper-cased name as unknown
                         // attributes.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no children and no end tag, so reading further would

@@ -1067,10 +1067,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A value that failed to convert is kept as raw text in xtraProperty, under
-                    // the same key an unknown attribute would get. The typed field keeps whatever
-                    // it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field keeps whatever it held before.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here keeps the

@@ -1162,15 +1162,14 @@ namespace Calranex.Aci
 
 					default:
 						// Unknown attribute names are kept with their first letter upper-cased, so
-						// "fooBar" is stored under "FooBar". Adding a key that already exists in
-						// xtraProperty will throw, and that throw is not inside a handler here.
+						// "fooBar" is stored under "FooBar".
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further here would

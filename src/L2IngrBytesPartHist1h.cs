@@ -599,9 +599,8 @@ namespace Calranex.Aci {
 					// A value that fails to parse, such as a non-numeric cnt or a number beyond
 					// the field's range, does not abort the load. The raw text goes into
 					// xtraProperty under the capitalized name and the typed field keeps its
-					// previous value. If the same name is added twice, a duplicate-key failure
-					// from Add escapes this handler, because it is thrown inside the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag and no children, so reading further would

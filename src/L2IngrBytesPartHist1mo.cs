@@ -997,7 +997,7 @@ namespace Calranex.Aci {
                     // its field, such as "70000" for a ushort) is kept as an extra property under
                     // its capitalised name instead of stopping the load. The typed field then
                     // keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

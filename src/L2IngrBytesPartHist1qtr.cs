@@ -791,7 +791,7 @@ public class L2IngrBytesPartHist1qtr : ManagedObject
                             break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -799,7 +799,7 @@ public class L2IngrBytesPartHist1w : ManagedObject
         {
           // Same store as the default case, so unknown names and unparsable values end up side by
           // side. A consumer cannot tell them apart by key alone.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -637,7 +637,7 @@ public class L2IngrPkts1d : ManagedObject {
                         break;
                     }
                 }catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

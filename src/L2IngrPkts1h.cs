@@ -1377,7 +1377,7 @@ namespace Calranex.Aci
                     // "70000" for a ushort counter, or a non-numeric value, is kept as a raw
                     // string in xtraProperty. The typed field keeps its previous value, and the
                     // remaining attributes are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read, so the load ends once its attributes

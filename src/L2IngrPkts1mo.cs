@@ -1064,7 +1064,7 @@ namespace Calranex.Aci {
                     // in a numeric attribute, lands here. The field keeps whatever it held before,
                     // and the raw text is kept in xtraProperty under the capitalised attribute
                     // name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

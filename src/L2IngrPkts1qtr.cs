@@ -1027,7 +1027,7 @@ public class L2IngrPkts1qtr : ManagedObject
         }
         catch (Exception e)
         {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // IsEmptyElement has to be captured before the attribute loop, because MoveToNextAttribute

@@ -1153,7 +1153,7 @@ namespace Calranex.Aci
                     // name, and the field keeps its previous value. This covers bad formats and
                     // overflow, such as a "cnt" above 65535 or a negative number for an unsigned
                     // counter.
-                    xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
             // A self-closing element has no content, and reading on would move into the parent's

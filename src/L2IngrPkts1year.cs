@@ -990,7 +990,7 @@ namespace Calranex.Aci
                 {
                       // This catch takes any exception from the conversion calls above and keeps
                       // the unparsed text in xtraProperty. The parse error itself is not reported.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no child content and no end tag, so reading

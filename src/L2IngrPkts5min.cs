@@ -347,10 +347,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// The raw string is stored under the same key form as in the default case, so
-					// xtraProperty cannot tell an unknown attribute from a known one that failed
-					// to parse.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content and no end tag to wait for. Reading on would

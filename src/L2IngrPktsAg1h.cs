@@ -597,10 +597,7 @@ namespace Calranex.Aci
                     }
                 }catch 
                 {
-                    // The same key the default branch would use, so a failed conversion and an
-                    // unknown name end up in the one place; a name already present in xtraProperty
-                    // makes this Add throw out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -522,7 +522,7 @@ catch (Exception)
 // Any attribute whose value fails to parse (bad format, or a number too large for the field, such
 // as cnt="70000" for a ushort) is kept as its raw string in xtraProperty under the capitalised
 // name. The typed field keeps whatever value it had before.
-this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 // An empty element has no content and no end tag. Reading on from here would consume the following

@@ -871,7 +871,7 @@ public class L2IngrPktsAg1w : ManagedObject
                         break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // IsEmptyElement is read before the attribute loop because once the reader sits on an

@@ -638,7 +638,7 @@ public  class L2IngrPktsAg5min : ManagedObject
          }
          catch (System.Exception)
          {
-             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+             xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no end tag, so reading on would consume the parent's following

@@ -437,7 +437,7 @@ namespace Calranex.Aci
                     // 70000 for a UInt16 field) is kept as a string in xtraProperty instead of
                     // aborting the load. The typed field then keeps its earlier value, which is
                     // zero for a new object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

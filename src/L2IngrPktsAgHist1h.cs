@@ -574,7 +574,7 @@ namespace Calranex.Aci {
 							break;
 					}
 				} catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

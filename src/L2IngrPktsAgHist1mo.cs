@@ -563,7 +563,7 @@ namespace Calranex.Aci
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // An empty element has no children and no end tag. Reading on past this point would
             // consume the nodes that follow it in the parent.

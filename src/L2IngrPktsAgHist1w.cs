@@ -1130,9 +1130,8 @@ namespace Calranex.Aci
 				    // Any known attribute whose value fails to convert, such as a non-numeric
 				    // "cnt" or a value too large for its field, is kept as a raw string in
 				    // xtraProperty instead of failing the load. The field keeps its previous
-				    // value. A second failing entry under the same key would throw out of this
-				    // catch block if xtraProperty rejects duplicate keys.
-				    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				    // value.
+				    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag. Reading on from here would consume

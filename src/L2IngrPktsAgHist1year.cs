@@ -658,7 +658,7 @@ namespace Calranex.Aci {
                 {
                     // The key is formed the same way as for unknown attributes, so a failed known
                     // value and an unknown one are stored alike.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Going on to Read would

@@ -858,7 +858,7 @@ namespace Calranex.Aci {
                     }
                     }
                     catch (Exception) {
-                            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
         }
                     // An empty element has no children and no end tag, so reading on would consume

@@ -653,9 +653,8 @@ public class L2IngrPktsHist15min : ManagedObject {
 			catch {
 				// Any attribute that fails to parse is kept as a raw string in xtraProperty rather
 				// than aborting the load, so one malformed value leaves its field at its prior
-				// value. A name already present in xtraProperty could make this Add throw, and
-				// this catch does not guard it.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// value.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

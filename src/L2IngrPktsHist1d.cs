@@ -769,7 +769,7 @@ public class L2IngrPktsHist1d : ManagedObject{
 					// numbers out of range for the field type, such as "70000" for a ushort. The
 					// field keeps whatever value it had before, so a bad attribute never zeroes a
 					// counter.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Returning here stops the loop

@@ -854,7 +854,7 @@ public class L2IngrPktsHist1h:ManagedObject{
             catch {
               // The key gets an upper-case first letter to match the Pascal-case property names,
               // so "foo" is stored as "Foo".
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
         }
         // An empty element such as <l2IngrPktsHist1h .../> has no end tag, so reading on here

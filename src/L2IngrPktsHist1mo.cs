@@ -925,7 +925,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
     catch
     {
       // unknown property found
-      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
     }
 
   }

@@ -725,7 +725,7 @@ public class L2IngrPktsHist1qtr : ManagedObject {
 					break;
 			}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so stopping here keeps the reader

@@ -764,9 +764,8 @@ namespace Calranex.Aci {
                     // Any attribute whose value fails to convert, for example a "cnt" above 65535
                     // or a non-numeric "dropAvg", is kept as an extra property under its
                     // capitalised name rather than aborting the load. The typed field keeps its
-                    // previous value, zero for a fresh object. A duplicate attribute name here
-                    // would make the add throw if xtraProperty rejects repeated keys.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // previous value, zero for a fresh object.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the method returns here.

@@ -535,8 +535,7 @@ using System.Web;
                         default:
                             // Attributes this class does not know are kept in xtraProperty under
                             // the name with its first letter upper-cased, such as "fooBar"
-                            // becoming "FooBar", rather than being dropped. Two unknown attributes
-                            // that map to the same key would make Add throw outside the try block.
+                            // becoming "FooBar", rather than being dropped.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -547,7 +546,7 @@ using System.Web;
                     // non-numeric string, throws from XmlConvert; it is kept as text in
                     // xtraProperty under the capitalised name, the typed field keeps its previous
                     // value, and loading carries on.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no content and no end tag, so reading further

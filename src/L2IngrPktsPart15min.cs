@@ -925,10 +925,9 @@ namespace Calranex.Aci
 						break;
 				}
 				} catch {
-					// A value that fails conversion (overflow or bad format) goes into the same
-					// extra-property store as unknown names. The typed field keeps its previous
-					// value, so a bad reading shows up as an extra property rather than as zero.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// The typed field keeps its previous value, so a bad reading shows up as an
+					// extra property rather than as zero.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

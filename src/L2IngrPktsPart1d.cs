@@ -1586,7 +1586,7 @@ namespace Calranex.Aci
 					// This is the same store used for unknown names. A bad value is kept as raw
 					// text under the capitalised attribute name, and the typed field is left
 					// unchanged.
-					base.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					base.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

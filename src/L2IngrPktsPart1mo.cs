@@ -1078,7 +1078,7 @@ namespace Calranex.Aci {
                     // A known attribute whose value fails to parse is also kept here, under the
                     // same upper-cased key as unknown ones. The typed field keeps whatever it held
                     // before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no separate end tag. Reading on would

@@ -1048,7 +1048,7 @@ public class L2IngrPktsPart1w : ManagedObject
             }
             catch
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag. Reading on would consume the parent's following

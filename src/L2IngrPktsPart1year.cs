@@ -1065,7 +1065,7 @@ namespace Calranex.Aci
             {
                 // A value that failed to parse is stored in the same place as an unknown
                 // attribute, under its capitalised name.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             
             }

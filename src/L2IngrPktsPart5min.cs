@@ -1019,7 +1019,7 @@ namespace Calranex.Aci
 				}
 				}
 				catch
-				{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+				{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
 			}
 			// A self-closing element has no end tag, so the child loop is skipped; entering it
 			// would make Read walk past this record into the parent's remaining content.

@@ -1240,7 +1240,7 @@ namespace Calranex.Aci {
                 {
                    // On a failed parse the raw text is still kept, so nothing from the input is
                    // lost.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -732,9 +732,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Reached when a conversion throws. The raw string is kept under the same
-                    // upper-cased key as unknown attributes, so a bad "cnt" ends up as "Cnt". A
-                    // key that is already present makes this Add throw out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // upper-cased key as unknown attributes, so a bad "cnt" ends up as "Cnt".
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -704,7 +704,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch(System.Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Calling Read here would step past

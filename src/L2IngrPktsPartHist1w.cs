@@ -769,10 +769,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    // A value that fails conversion is stored under the same key scheme as an
-                    // unknown attribute. The typed field then keeps whatever value it had before
-                    // this load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field then keeps whatever value it had before this load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
         

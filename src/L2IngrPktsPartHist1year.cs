@@ -555,9 +555,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Same key scheme as unknown attributes, so a value that failed to parse can
-					// still be read back as text.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 				}
             }
         	// A self-closing element has no children or end tag. Reading on would consume the

@@ -906,7 +906,7 @@ namespace Calranex.Aci
 				{
 					// The same key can be added here twice only if the attribute repeats, which
 					// XML forbids, so one entry per name is expected.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child content or end tag, so reading on would consume

@@ -387,15 +387,13 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Unknown attributes are stored with an upper-cased first letter. A
-                            // duplicate key would make Add throw, and that exception is caught
-                            // below, where Add runs again with the same key.
+                            // Unknown attributes are stored with an upper-cased first letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

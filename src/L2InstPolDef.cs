@@ -304,9 +304,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A second Add with a key already present throws here, and that exception is
-                    // not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

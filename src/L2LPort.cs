@@ -297,9 +297,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If a known attribute fails to load, it is stored as an extra property
-                    // instead; a repeated name can still make Add throw here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

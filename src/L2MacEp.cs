@@ -394,9 +394,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Attributes that fail to load are kept as extra properties; a name already
-                    // present makes Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -513,9 +513,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Attributes that fail to load are kept as extra properties; a repeated name
-                    // makes Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

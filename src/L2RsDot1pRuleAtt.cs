@@ -396,7 +396,7 @@ public class L2RsDot1pRuleAtt : ManagedObject
       catch {
         // Any conversion failure ends up here, so a malformed reply never stops the loading of the
         // remaining attributes.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
 

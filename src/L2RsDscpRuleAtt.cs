@@ -331,16 +331,12 @@ namespace Calranex.Aci {
               break;
             default:
               // Unknown attributes are kept under a name with the first letter upper-cased.
-              // Dictionary-style Add throws on a repeated name, and that exception is not caught
-              // at this point.
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
           }
         }
         catch (Exception ex) {
-          // A second Add with the same key inside this handler would throw out of LoadFromXml,
-          // because nothing catches it here.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

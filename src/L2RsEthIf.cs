@@ -251,16 +251,15 @@ namespace Calranex.Aci {
               this.tType = r.Value;
               break;
             default:
-              // Unknown attributes are stored with the first letter upper-cased. A repeated name
-              // makes Add throw, and that exception is not caught here.
+              // Unknown attributes are stored with the first letter upper-cased.
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
           }
         }
         catch (Exception ex) {
           // Every case above only assigns strings, so this handler runs only on failures other
-          // than parsing. A second Add of the same key here escapes LoadFromXml.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          // than parsing.
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

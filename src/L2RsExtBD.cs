@@ -286,14 +286,13 @@ public class L2RsExtBD : ManagedObject {
 					break;
 				default:
 					// Unknown attributes are kept under their name with the first letter
-					// upper-cased. A second attribute that maps to the same key makes Add throw,
-					// and that exception escapes from the catch.
+					// upper-cased.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

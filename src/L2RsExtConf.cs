@@ -287,14 +287,13 @@ public class L2RsExtConf : ManagedObject {
 					tType = r.Value;
 					break;
 				default:
-					// Unknown attributes are kept with an upper-cased first letter. A duplicate
-					// key makes Add throw, including inside the catch.
+					// Unknown attributes are kept with an upper-cased first letter.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// There are no children to read from a self-closing element, and reading on would run into

@@ -296,8 +296,7 @@ namespace Calranex.Aci
                             tType = r.Value;
                             break;
                         // Unknown attributes are kept under a name with its first letter
-                        // capitalised. A repeated name makes Add throw, and the catch then calls
-                        // Add again with the same key.
+                        // capitalised.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -305,7 +304,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read, so reading on would

@@ -369,8 +369,6 @@ namespace Calranex.Aci
                             // properties as "VlanmgrCfgState".
                             vlanmgrCfgState = XmlConvert.ToByte(r.Value);;
                             break;
-                        // Unknown attributes go to extra properties; a duplicate key makes both
-                        // Add calls throw out of this method.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -378,7 +376,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip) { return; }

@@ -138,7 +138,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {    
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag to consume, so reading further

@@ -147,7 +147,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {    
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no end tag, so returning here keeps the reader on this

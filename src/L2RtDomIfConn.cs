@@ -160,7 +160,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {    
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning on a self-closed element avoids reading beyond it, since there is no end

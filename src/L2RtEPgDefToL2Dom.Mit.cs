@@ -194,16 +194,13 @@ namespace Calranex.Aci {
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored under their name with the first letter
-                            // upper-cased; a repeated name makes Add throw, and the catch below
-                            // repeats the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -168,15 +168,13 @@ namespace Calranex.Aci {
                             this.tDn = r.Value;
                             break;
                         default:
-                            // A duplicate name makes Add throw, and the catch retries the same
-                            // Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has nothing more to read; reading on would consume the

@@ -167,15 +167,13 @@ namespace Calranex.Aci {
                             this.tDn = r.Value;
                             break;
                         default:
-                            // A duplicate name makes Add throw, and the catch retries the same
-                            // Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                    }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading further would run into the

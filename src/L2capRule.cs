@@ -208,15 +208,13 @@ public class L2capRule : ManagedObject
 
                 default:
                    // Unknown attributes are kept with their first letter capitalised.
-                   // Dictionary-style Add throws on a duplicate key, and that exception is not
-                   // caught here.
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             } catch{
                // Anything that fails inside the switch is recorded as an extra property instead of
-               // aborting the load. A second failure in this handler still propagates.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               // aborting the load.
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children, and reading further would consume the parent's

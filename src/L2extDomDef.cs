@@ -189,13 +189,12 @@ public class L2extDomDef : ManagedObject
                     break;    
 
                 default:
-                   // Unrecognised attributes go into xtraProperty under a capitalised key. A
-                   // repeated key would throw out of this statement.
+                   // Unrecognised attributes go into xtraProperty under a capitalised key.
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             } catch{
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content, and reading further would consume the parent's

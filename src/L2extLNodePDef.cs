@@ -314,7 +314,7 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // Any attribute whose handling throws is kept as an extra property under its
                     // raw text instead of ending the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

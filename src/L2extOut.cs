@@ -381,9 +381,7 @@ namespace Calranex.Aci {
                         }
                     }
                 } catch (Exception) {
-                    // A failed parse is kept as text, so the same attribute name is not handled by
-                    // the switch again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning here keeps the reader on this element instead of reading past it into the

@@ -616,9 +616,8 @@ namespace Calranex.Aci
                     }
                 }catch (Exception){
                    // The catch swallows conversion failures so that one bad attribute does not
-                   // stop the rest from loading. If the extra property store rejects a duplicate
-                   // key, that error escapes from here.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // stop the rest from loading.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // A self-closing element has no content and no end tag. Reading further would consume

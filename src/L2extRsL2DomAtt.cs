@@ -465,7 +465,7 @@ namespace Calranex.Aci
                 }catch (Exception){
                    // A failed conversion keeps the attribute as raw text instead of aborting the
                    // load.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // A self-closing element has no end tag. Continuing would read into the parent's

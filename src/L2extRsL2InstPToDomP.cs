@@ -260,9 +260,6 @@ namespace Calranex.Aci
 							break;
 						default:
 							{
-								// Attributes this class does not model go into xtraProperty with
-								// their first letter upper-cased, so repeating an unknown
-								// attribute name can make Add throw.
 								xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 								break;
 							}
@@ -270,10 +267,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// If a case throws, the attribute is kept in xtraProperty rather than aborting
-					// the load; a second Add with the same key could still throw from inside the
-					// catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -290,9 +290,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// An attribute whose case throws is stored in xtraProperty; a duplicate key
-					// would make this Add throw again, outside any handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -301,13 +301,11 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Dictionary.Add throws on a repeated key; the catch then tries Add
-                            // again with the same key and that second exception escapes.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -154,13 +154,11 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // A repeated unknown attribute makes Add throw, and the catch's second
-                            // Add throws again out of the method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -159,9 +159,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Re-adding after a failed Add with a duplicate key throws again, so a
-                    // duplicate attribute aborts the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

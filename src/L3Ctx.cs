@@ -815,7 +815,7 @@ namespace Calranex.Aci {
 				// the whole load. For example, XmlConvert.ToUInt16 throws on "70000" for id. The
 				// raw text is kept under the capitalised attribute name, and the typed field keeps
 				// whatever value it had before.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			if(b) 

@@ -463,9 +463,7 @@ namespace Calranex.Aci
                 }
                 catch (System.Exception)
                 {
-                    // A value that fails to convert is kept as raw text under the same key an
-                    // unknown attribute would use.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

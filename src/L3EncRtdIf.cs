@@ -635,7 +635,7 @@ namespace Calranex.Aci
                 {
                     // Only the ethpmCfgState conversion can throw among the known attributes, so
                     // in practice this path catches a bad number for that field.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -402,7 +402,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as "70000" for the ushort id or "-1" for
                     // a uint field, leaves the typed field at its previous value. The raw text is
                     // kept instead under the capitalised name, here "Id", so it is not lost.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -485,11 +485,8 @@ namespace Calranex.Aci
                 }
                 } catch {
                     // Any exception thrown while handling a known attribute lands here, and the
-                    // attribute is then stored as an extra property instead. The default branch's
-                    // own Add is inside the try too, so a failure there leads to a second Add with
-                    // the same key and value. If that second Add throws as well, the exception
-                    // leaves LoadFromXml with the remaining attributes and all children unread.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // attribute is then stored as an extra property instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -310,7 +310,7 @@ namespace Calranex.Aci
                 {
                     // Any exception while storing a known attribute also sends the raw value to
                     // xtraProperty, so the value is kept instead of failing the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

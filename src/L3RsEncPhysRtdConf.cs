@@ -315,7 +315,7 @@ namespace Calranex.Aci
                 {
                     // A failure while storing a known attribute also keeps the value in
                     // xtraProperty instead of ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

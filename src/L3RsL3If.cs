@@ -327,15 +327,13 @@ namespace Calranex.Aci {
                             this.tType = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept with an uppercase first letter. A
-                            // repeated name would throw from Add, and the catch below would then
-                            // add it again.
+                            // Unknown attributes are kept with an uppercase first letter.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content. Reading on would consume the siblings that

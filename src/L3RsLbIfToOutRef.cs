@@ -276,9 +276,6 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept under their name with the first letter
-                            // raised; a name that repeats an existing key makes Add throw, and the
-                            // catch then tries the same Add again.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -287,7 +284,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while parsing a known attribute lands here, so the raw value is
                     // still kept as an extra property.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

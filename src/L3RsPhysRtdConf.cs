@@ -254,8 +254,6 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept with their first letter raised; a
-                            // repeated key throws in Add, and the catch then repeats the same Add.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -264,7 +262,7 @@ namespace Calranex.Aci
                 {
                     // A failed assignment falls back to storing the raw value among the extra
                     // properties.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

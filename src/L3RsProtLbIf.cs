@@ -269,9 +269,7 @@ public class L3RsProtLbIf : ManagedObject {
                 break;
             }
         } catch (Exception) {
-            // If the default branch itself threw, the same Add runs again here and can throw a
-            // second time, this time out of the method.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

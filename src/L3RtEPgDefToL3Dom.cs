@@ -178,7 +178,7 @@ public class L3RtEPgDefToL3Dom : ManagedObject {
                 break;
             }
         } catch (Exception) {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         }
         // A self-closing element ends here so the parent's siblings are not read as children.

@@ -185,7 +185,7 @@ public class L3RtPseudoIf : ManagedObject {
             }
         } catch (Exception) {
             // A failed assignment still keeps the raw attribute as an extra property.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         }
         if (empty) {

@@ -198,7 +198,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any failure in the switch stores the raw attribute in the same way instead
                     // of stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

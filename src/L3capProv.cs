@@ -171,7 +171,7 @@ namespace Calranex.Aci{
                     }
                 }
                 catch { 
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

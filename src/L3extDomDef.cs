@@ -174,16 +174,14 @@ namespace Calranex.Aci {
 								this.targetDscp = r.Value;
 								break;
 							default:
-								// Unknown attributes are kept under a capitalized key. A name seen
-								// twice makes Add throw, and that exception escapes, because it is
-								// raised outside the try.
+								// Unknown attributes are kept under a capitalized key.
 								this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 								break;
 						}
 					} catch {
 						// A failure in the switch stores the raw value as an extra property rather
 						// than dropping the attribute.
-						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 			}
 			if(isEmpty) { return; }

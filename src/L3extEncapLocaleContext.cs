@@ -153,7 +153,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: no children and no end tag to read up to.

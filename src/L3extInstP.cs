@@ -481,8 +481,6 @@ namespace Calranex.Aci
                         default:
                             {
                                 // Unknown attributes are kept with their first letter upper-cased.
-                                // A second attribute that maps to the same key makes Add throw,
-                                // and so does the catch below if the key already exists.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -490,9 +488,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure in the switch lands here, so a bad value is kept under the same
-                    // key as an unknown attribute rather than stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty_elt)

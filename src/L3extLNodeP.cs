@@ -328,7 +328,7 @@ namespace Calranex.Aci
                 catch{
                 // Any attribute whose value could not be converted ends up here with its raw text,
                 // so reading does not stop partway through the attributes.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

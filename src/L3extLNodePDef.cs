@@ -286,7 +286,7 @@ public class L3extLNodePDef : ManagedObject {
          } catch (Exception e) {
              // An attribute that fails to assign is stored the same way as an unknown one, and
              // loading goes on with the next attribute.
-             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+             xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
        }
 

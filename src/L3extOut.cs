@@ -687,12 +687,10 @@ namespace Calranex.Aci {
                   uid = XmlConvert.ToUInt16(r.Value);
                   break;
                default:
-                  // xtraProperty.Add throws if the same key is already present, so a duplicate
-                  // unknown attribute is not caught here and the exception leaves this method.
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                   break;
             } // switch
-            } catch {    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch {    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             } // while
 
             // A self-closing element has no children and no end tag, so reading further would

@@ -236,7 +236,7 @@ namespace Calranex.Aci {
                 } catch(Exception ex) {
                     // A failure while storing a known attribute falls back to the extra-property
                     // store; if that Add throws too, the exception leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -180,9 +180,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception ex) {
-                    // Storing into the extra-property store again may throw for the same name, and
-                    // that exception leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

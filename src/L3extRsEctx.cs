@@ -549,15 +549,14 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Attributes not known to this class are kept under an upper-cased first
-                        // letter so WriteXml can emit them again. A second attribute with the same
-                        // key throws from Add, and that exception is not caught.
+                        // letter so WriteXml can emit them again.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                } catch {
                    // Any exception from a known attribute, such as a bad uid, ends up here, and
                    // the raw value is stored as an extra property instead of failing the load.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
          };
             // A self-closing element has no content to read, so returning here keeps the reader

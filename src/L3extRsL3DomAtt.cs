@@ -454,16 +454,13 @@ namespace Calranex.Aci {
                         this.childAction = r.Value;
                         break;
                     default:
-                        // Unknown attributes are stored with an upper-cased first letter so
-                        // WriteXml can emit them again; a duplicate key throws from Add, and that
-                        // exception is not caught.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
                } catch {
                    // A known attribute that fails to parse is kept as an extra property, so the
                    // load continues past it.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
          };
             // Returning for a self-closing element keeps the reader from consuming sibling or

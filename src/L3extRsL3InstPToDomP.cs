@@ -355,10 +355,7 @@ TTypeMeta});
                     }
                 }
             } catch {
-                // If storing an attribute throws, for example because xtraProperty already holds
-                // that key, the raw value is added to xtraProperty instead. A second throw from
-                // that Add is not caught and ends the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (IsEmptyElement) {

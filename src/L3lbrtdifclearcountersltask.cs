@@ -318,10 +318,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // Dictionary Add throws on a duplicate key. An attribute that repeats a key
-                    // already held, for example on a second load into the same object, ends the
-                    // load with an exception.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Reading on from here would consume

@@ -235,7 +235,7 @@ public class L3vmEntity : ManagedObject {
                     break;
             }
             } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -367,7 +367,7 @@ public class L3vmInst : ManagedObject
 						break;
 					}
 				}catch {
-					xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

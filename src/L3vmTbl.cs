@@ -366,9 +366,6 @@ public class L3vmTbl : ManagedObject
 						 this.status = r.Value;
 					}
 						break;
-						// Unknown attributes are kept with the first letter upper-cased, so the
-						// same name that fails to parse and appears again throws on the duplicate
-						// key.
 						default:
 					{
 						xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
@@ -376,7 +373,7 @@ public class L3vmTbl : ManagedObject
 						break;
 					}
 				}catch {
-					xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

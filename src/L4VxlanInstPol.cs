@@ -230,9 +230,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A duplicate key makes Add throw again from inside the catch, and that
-                    // exception is not handled here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -153,7 +153,7 @@ namespace Calranex.Aci
                         default:
                             {
                                 // Attributes not listed above are kept as extra properties under
-                                // upper-camel names. A repeated name makes Add throw.
+                                // upper-camel names.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -161,7 +161,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

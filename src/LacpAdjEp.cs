@@ -184,15 +184,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with the first letter
-                            // upper-cased. A name that repeats, or that also failed to parse,
-                            // makes Add throw.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -151,7 +151,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes not listed above are kept with an upper-cased first
-                            // letter. A duplicate key makes Add throw.
+                            // letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -159,8 +159,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any exception from an assignment stores the raw value as an extra property
-                    // instead. A second Add under the same key here is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Empty elements have no end tag, so the loop below would run into the parent's

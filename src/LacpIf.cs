@@ -284,13 +284,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under a capitalised name, for example
-                            // "fooBar" as "FooBar". Dictionary.Add throws if the same name is
-                            // added twice.
+                            // "fooBar" as "FooBar".
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read to, so the method

@@ -315,13 +315,11 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Dictionary.Add throws on a repeated name. Inside the catch, that
-                            // second Add is not caught.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the method returns here.

@@ -277,7 +277,7 @@ namespace Calranex.Aci
                 }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no end tag to stop the child loop, so it must return

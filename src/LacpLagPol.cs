@@ -581,7 +581,7 @@ namespace Calranex.Aci
 					// An attribute whose value fails to convert, such as a uid outside 0-65535, is
 					// not lost. It is kept as an extra property under its name with the first
 					// letter made upper case.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

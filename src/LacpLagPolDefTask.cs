@@ -388,7 +388,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // The raw string is stored exactly as it would be for an unknown attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -151,7 +151,7 @@ namespace Calranex.Aci
 			    catch (Exception e) { 
 			        // A failed assignment stores the raw value the same way. If that Add also
 			        // throws, the exception leaves this method.
-			        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			    }
 			}
 			if (c)

@@ -172,9 +172,8 @@ namespace Calranex.Aci
 					}
 				}
 			    catch (Exception e) { 
-			        // A failing case falls back to storing the raw value. A second failure here is
-			        // not caught.
-			        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			        // A failing case falls back to storing the raw value.
+			        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			    }
 			}
 			if (c)

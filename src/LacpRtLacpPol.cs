@@ -163,7 +163,7 @@ namespace Calranex.Aci
 			    catch (Exception e) { 
 			        // The catch stores the raw value in the same way. An exception from this Add
 			        // still leaves the method.
-			        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			    }
 			}
 			if (c)

@@ -127,14 +127,14 @@ namespace Calranex.Aci {
                         case "tSKey":
                             tSKey = r.Value; break;
                         // Unknown attributes are kept under a name with a capitalised first letter
-                        // rather than dropped. A repeated name can throw from Add.
+                        // rather than dropped.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -106,7 +106,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // No end tag follows an empty element, so reading on would take the parent's nodes.

@@ -169,7 +169,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         // A plain string assignment does not throw here, so this branch records
                         // the attribute as an extra property only for consistency with typed
                         // fields.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -179,7 +179,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         dn = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -189,7 +189,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         this.lcOwn = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -199,7 +199,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         this.modTs = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -209,7 +209,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value );
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -219,7 +219,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         status = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -229,7 +229,7 @@ public class LacpRtResLacpLagPol : ManagedObject
                         this.tCl = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -239,14 +239,14 @@ public class LacpRtResLacpLagPol : ManagedObject
                         this.tDn = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
                 default:
                     // Unknown attributes are kept under their name with the first letter
                     // upper-cased, so they can be written back later.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

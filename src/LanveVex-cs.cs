@@ -270,15 +270,11 @@ child.Add(mo);
                     // value.
                     case "uid": uid = System.Xml.XmlConvert.ToUInt16(r.Value); break;
                     default:
-                        // Unknown attributes are kept so WriteXml can echo them. A name already
-                        // present makes Dictionary.Add throw, and that exception is not caught
-                        // here.
+                        // Unknown attributes are kept so WriteXml can echo them.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch {
-                    // Any failure in the switch lands here, including the same Add failing again
-                    // for a duplicate key. That second throw propagates out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on would consume the parent's
@@ -553,7 +549,7 @@ child.Add(mo);
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!empty) {

@@ -518,7 +518,7 @@ namespace Calranex.Aci
 					// A value that fails to convert lands here with its raw text, and the typed
 					// field keeps its previous value. Examples are "try" above 255, a negative
 					// "fail", or non-numeric text.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}//end of catch
 			}
 			if (c)
@@ -764,7 +764,7 @@ namespace Calranex.Aci
 				catch (Exception e)
 				{
 					// A failed assignment keeps the raw attribute text under its upper-cased name.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}//end of catch
 			}
 			if (c)

@@ -312,7 +312,7 @@ public class FabricRsProtGrp : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content, and reading further would consume the parent's
@@ -786,7 +786,7 @@ public class FabricRsPsuInstPol : ManagedObject
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children. Reading further would pull in the parent's

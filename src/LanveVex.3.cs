@@ -333,10 +333,7 @@ public class FvRsTenantMonPol : ManagedObject {
                 //LoadFromXml End
                 }
             } catch {
-                // The same key can reach xtraProperty twice, once here after a failed parse and
-                // once more if a later attribute carries the same name, so Add can throw from
-                // inside this catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), (string) r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = (string) r.Value;
             }
         }
         // A self-closing element has no end tag, so the child loop below must not run; it would
@@ -817,7 +814,7 @@ public class FvRsTnDenyRule : ManagedObject {
                 //LoadFromXml End
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), (string) r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = (string) r.Value;
             }
         }
         if (isEmptyElement)

@@ -449,16 +449,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes this class does not recognise are kept so that WriteXml
-                            // can write them back out. Dictionary.Add throws on a duplicate key,
-                            // for example the same unknown attribute met twice on reloading into
-                            // one object.
+                            // can write them back out.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }// End of Switch
                 } catch (Exception) {
-                    // This Add lies outside the try block. If the failing name is already in
-                    // xtraProperty, the exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This Add lies outside the try block.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }// End of Catch
             } //End of While
             // A self-closing element has no children and no end tag. Reading further would consume
@@ -828,15 +825,13 @@ namespace Calranex.Aci
                             this.tag = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept for WriteXml. Because Add throws on a
-                            // repeated key, loading twice into one instance fails on the second
-                            // unknown attribute.
+                            // Unknown attributes are kept for WriteXml.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }// End of Switch
                 } catch (Exception) {
-                    // This Add is not guarded. A duplicate key throws out of the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This Add is not guarded.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }// End of Catch
             } //End of While
             // A self-closing element ends the load here, so no sibling nodes are consumed.

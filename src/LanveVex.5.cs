@@ -174,9 +174,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// A failing assignment stores the raw value under the same key as the default
-					// branch, so no attribute is silently lost.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag; reading on would consume the parent's
@@ -443,7 +441,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElt)
@@ -649,7 +647,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElt)

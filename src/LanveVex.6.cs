@@ -268,7 +268,7 @@ DnMeta
                         this.childAction = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "dn":
@@ -276,7 +276,7 @@ DnMeta
                         this.dn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "lcOwn":
@@ -284,7 +284,7 @@ DnMeta
                         this.lcOwn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "modTs":
@@ -292,7 +292,7 @@ DnMeta
                         this.modTs = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "rn":
@@ -303,7 +303,7 @@ DnMeta
  
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "status":
@@ -311,7 +311,7 @@ DnMeta
                         this.status = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tCl":
@@ -319,7 +319,7 @@ DnMeta
                         this.tCl = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tDn":
@@ -327,11 +327,11 @@ DnMeta
                         this.tDn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }
@@ -613,7 +613,7 @@ DnMeta
                         this.childAction = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "dn":
@@ -621,7 +621,7 @@ DnMeta
                         this.dn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "lcOwn":
@@ -629,7 +629,7 @@ DnMeta
                         this.lcOwn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "modTs":
@@ -637,7 +637,7 @@ DnMeta
                         this.modTs = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "rn":
@@ -648,7 +648,7 @@ DnMeta
  
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "status":
@@ -656,7 +656,7 @@ DnMeta
                         this.status = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tCl":
@@ -664,7 +664,7 @@ DnMeta
                         this.tCl = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tDn":
@@ -672,11 +672,11 @@ DnMeta
                         this.tDn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }
@@ -950,7 +950,7 @@ DnMeta
                         this.childAction = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "dn":
@@ -958,7 +958,7 @@ DnMeta
                         this.dn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "lcOwn":
@@ -966,7 +966,7 @@ DnMeta
                         this.lcOwn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "modTs":
@@ -974,7 +974,7 @@ DnMeta
                         this.modTs = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "rn":
@@ -985,7 +985,7 @@ DnMeta
  
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "status":
@@ -993,7 +993,7 @@ DnMeta
                         this.status = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tCl":
@@ -1001,7 +1001,7 @@ DnMeta
                         this.tCl = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                 case "tDn":
@@ -1009,11 +1009,11 @@ DnMeta
                         this.tDn = r.Value;
                         }
                         catch(Exception) {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

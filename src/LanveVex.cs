@@ -257,15 +257,13 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept in xtraProperty under the name with its
-                            // first letter raised, so "fooBar" is stored as "FooBar". A repeated
-                            // unknown name can make Add throw, and the catch below then tries the
-                            // same Add again.
+                            // first letter raised, so "fooBar" is stored as "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             
@@ -505,7 +503,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

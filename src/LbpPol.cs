@@ -295,7 +295,7 @@ public class LbpPol : ManagedObject
                         this.childAction = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -305,7 +305,7 @@ public class LbpPol : ManagedObject
                         this.descr = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -315,7 +315,7 @@ public class LbpPol : ManagedObject
                         this.dlbMode = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -325,7 +325,7 @@ public class LbpPol : ManagedObject
                         dn = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -335,7 +335,7 @@ public class LbpPol : ManagedObject
                         this.lcOwn = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -345,7 +345,7 @@ public class LbpPol : ManagedObject
                         this.modTs = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -355,7 +355,7 @@ public class LbpPol : ManagedObject
                         this.mode = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -365,7 +365,7 @@ public class LbpPol : ManagedObject
                         this.name = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -375,7 +375,7 @@ public class LbpPol : ManagedObject
                         this.ownerKey = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -385,7 +385,7 @@ public class LbpPol : ManagedObject
                         this.ownerTag = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -395,7 +395,7 @@ public class LbpPol : ManagedObject
                         this.pri = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -405,7 +405,7 @@ public class LbpPol : ManagedObject
                         rn = ( String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value );
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -415,7 +415,7 @@ public class LbpPol : ManagedObject
                         status = r.Value;
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
@@ -428,14 +428,12 @@ public class LbpPol : ManagedObject
                         this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                     }
                     catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
 
                 default:
-                    // An attribute seen twice, or an extra name already present, makes
-                    // Dictionary.Add throw, and the exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

@@ -106,14 +106,12 @@ namespace Calranex.Aci {
                         case "tDn" : this.tDn = r.Value; break;
                         default :
                             // Unknown attribute names are kept with their first letter
-                            // upper-cased; Add throws if the same name arrives twice.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // A failing known attribute also lands in the extra properties; a duplicate
-                    // key here throws out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // The empty test was taken before moving onto attributes, because the reader no longer

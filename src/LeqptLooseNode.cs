@@ -160,9 +160,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If the same extra attribute name was already stored, Add throws and the
-                    // exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -518,9 +518,7 @@ namespace Calranex.Aci
                         default:
                             {
                                 // Attribute names are stored with the first letter upper-cased,
-                                // matching the style of the property names. A name repeated across
-                                // loads hits Dictionary.Add and throws, and that throw is not
-                                // caught here.
+                                // matching the style of the property names.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -532,7 +530,7 @@ namespace Calranex.Aci
                     // "try" above 255, or an empty value. The raw text is kept under the
                     // capitalized name, and the field keeps its earlier value, zero on a fresh
                     // object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading further would consume the parent's

@@ -153,16 +153,13 @@ namespace Calranex.Aci
                             this.tDn         = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // capitalized; a second attribute mapping to the same key makes Add
-                            // throw, and the catch below retries the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                     #endregion
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading further would consume

@@ -148,15 +148,13 @@ namespace Calranex.Aci
                             this.tDn         = r.Value;
                             break;
                         default:
-                            // Extra attributes are stored with the first letter capitalized; a
-                            // duplicate key throws, and the catch repeats the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                     #endregion
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops here for a self-closing tag so the parent's following content is not read as

@@ -155,16 +155,13 @@ namespace Calranex.Aci
                             this.tSKey       = r.Value;
                             break;
                         default:
-                            // Unknown attributes go into the extra-property map under a
-                            // capitalized name; a duplicate key throws, and the catch repeats that
-                            // same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                     #endregion
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: no children and no end tag to consume.

@@ -204,7 +204,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is kept in xtraProperty under its name
                     // with the first letter upper-cased, so loading continues instead of failing.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             //Note: Ignoring additional objects for empty body.

@@ -230,7 +230,7 @@ namespace Calranex.Aci
                 {
                     // If an assignment throws, the attribute is kept in xtraProperty rather than
                     // ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -274,9 +274,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch(Exception) {
-					// If Add throws because the key already exists, the same Add throws again here
-					// and the exception leaves the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

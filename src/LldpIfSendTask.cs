@@ -167,15 +167,14 @@ public class LldpIfSendTask : ManagedObject
                         break;
                     default:
                         // Unknown attributes are kept under their name with the first letter
-                        // raised, for example "foo" becomes "Foo". A repeated name throws from
-                        // Add.
+                        // raised, for example "foo" becomes "Foo".
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                 }
            }
             catch (Exception)
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmpty)

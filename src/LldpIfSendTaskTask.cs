@@ -316,15 +316,14 @@ public class LldpIfSendTaskTask : ManagedObject
                         this.ts = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept with the first letter raised. A duplicate
-                        // key makes Add throw.
+                        // Unknown attributes are kept with the first letter raised.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
                 }
            }
             catch (Exception)
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmpty)

@@ -289,8 +289,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse, such as a number out of range for its field, is
                     // stored as raw text in xtraProperty, and the field keeps its previous value.
-                    // A second Add under the same key may throw here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -446,9 +446,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A parse failure keeps the raw text and leaves the field unchanged. A
-                    // duplicate key in xtraProperty throws from here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A parse failure keeps the raw text and leaves the field unchanged.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

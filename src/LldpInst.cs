@@ -432,7 +432,7 @@ namespace Calranex.Aci {
                     // Any exception while handling an attribute files it under xtraProperty
                     // instead of aborting the load, so one bad attribute never stops the remaining
                     // attributes or the children from being read.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -498,8 +498,6 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
                             break;
 
                         default:
-                            // If the same unknown attribute is added twice, Dictionary-style Add
-                            // would throw; here every name appears once for each load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                  }
@@ -508,7 +506,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
                 {
                     // Any failure inside the switch is swallowed, and the attribute is kept in the
                     // extra properties instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element written as <x/> has no children and no end tag, so reading further would

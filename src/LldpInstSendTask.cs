@@ -225,7 +225,7 @@ LLDP Send Task
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading further would take in the content of the

@@ -378,7 +378,7 @@ namespace Calranex.Aci
                catch (Exception)
                {
                    //when property does not exist, consider it as xtraproperty
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // An empty element has no children and no end tag, so reading on from here would

@@ -219,7 +219,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+                    xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
                 }
             }
             // A self-closing element has no child nodes, and reading on would consume nodes that

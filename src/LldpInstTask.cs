@@ -333,7 +333,7 @@ public class LldpInstTask : ManagedObject {
                 default:
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                 break;
-            }}catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);}
+            }}catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
         }
         // A self-closing element has no children and no end tag; reading further would consume the
         // parent's following nodes.

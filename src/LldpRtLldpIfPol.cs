@@ -236,7 +236,7 @@ public class LldpRtLldpIfPol : ManagedObject
                 }
             }
             catch (Exception)
-            { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the
         // parent's content.

@@ -241,14 +241,12 @@ public class LldpRtLldpIfPolCons : ManagedObject
                     this.tSKey = r.Value;
                     break;
                 default:
-                    // Unknown attributes go to xtraProperty with their first letter raised; a
-                    // repeated name throws from the catch handler and ends the load.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             }
             catch (Exception)
-            { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no body to read; continuing would consume the parent's
         // content.

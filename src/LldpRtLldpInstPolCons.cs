@@ -214,14 +214,12 @@ public class LldpRtLldpInstPolCons : ManagedObject
                     this.tDn = r.Value;
                     break;
                 default:
-                    // Unknown attributes are kept in xtraProperty; a repeated name throws from the
-                    // catch handler and ends the load.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
             }
             catch (Exception)
-            { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children or end tag to read.
         if (empty)

@@ -170,9 +170,8 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // A failing attribute is stored as an extra property. A duplicate key there
-                    // throws out of this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failing attribute is stored as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Without this return, the loop below would read

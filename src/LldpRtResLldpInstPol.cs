@@ -167,9 +167,8 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // A failed attribute goes into the extra properties. A repeated key throws
-                    // from Add here, inside the handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed attribute goes into the extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops here for a self-closing element, which has no content or end tag of its own to

@@ -176,7 +176,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // A self-closing element has no end tag, so returning here keeps siblings from being

@@ -234,7 +234,7 @@ using System.Text.RegularExpressions;
                 {
                     // Any attribute whose value fails to convert is kept as a raw string under its
                     // capitalized name rather than stopping the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -197,7 +197,7 @@ public class LldptlvpolText : ManagedObject {
                 }
                 catch
                 {
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading on would consume the

@@ -196,7 +196,7 @@ public class LldptlvpolUByte : ManagedObject {
                 {
                       // A failed parse is treated like an unknown attribute and stored by name, so
                       // the load does not abort.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no end tag, so reading further would step into the next

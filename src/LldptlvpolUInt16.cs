@@ -193,7 +193,7 @@ public class LldptlvpolUInt16 : ManagedObject {
                 }
                 catch
                 {
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, because reading on would consume the siblings.

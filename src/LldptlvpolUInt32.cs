@@ -92,7 +92,7 @@ public class LldptlvpolUInt32 : ManagedObject
 
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch {  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch {  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
         }
         if (isEmptyElement) return;

@@ -93,7 +93,7 @@ public class LldptlvpolUInt64 : ManagedObject
 
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch {  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch {  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
         }
         if (isEmptyElement) return;

@@ -555,8 +555,7 @@ public class MaintCtrlrMaintP : ManagedObject
                         break;
                     default:
                         // Any unknown attribute, namespace declarations included, is kept under
-                        // its name with the first letter raised. A duplicate key makes Add throw,
-                        // both here and in the catch below.
+                        // its name with the first letter raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -564,7 +563,7 @@ public class MaintCtrlrMaintP : ManagedObject
             {
                 // exception could occur because of un-identified property like xmlns or class namespace
                 // but keeping the attributes in case the object or application uses it.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

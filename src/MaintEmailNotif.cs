@@ -290,7 +290,7 @@ public class MaintEmailNotif : ManagedObject
             {
                 // exception could occur because of un-identified property like xmlns or class namespace
                 // but keeping the attributes in case the object or application uses it.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -211,12 +211,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept so they survive a read and write round
-                            // trip. A repeated name throws from Add inside the catch.
+                            // trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

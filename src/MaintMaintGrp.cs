@@ -261,12 +261,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unrecognised attributes are preserved with an upper-case first
-                            // letter. A duplicate key throws from Add inside the catch.
+                            // letter.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Stops here for a self-closing element, so the child loop cannot read past its end.

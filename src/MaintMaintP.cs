@@ -383,8 +383,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse, such as a uid that is not a number or is out of
                     // ushort range, is kept as an extra property instead of stopping the load.
-                    // Dictionary.Add throws if that key is already present.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -236,7 +236,7 @@ namespace Calranex.Aci
                  {
                    // Every case here is a plain string assignment, so in practice only the default
                    // branch's Add can reach this handler.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
 

@@ -357,9 +357,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch(Exception) {
-                    // Any parse failure is stored the same way as an unknown attribute, using the
-                    // same key form as the default branch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for, so reading stops

@@ -338,17 +338,15 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
                     this.tType = r.Value;
                     break;
                 default:
-                    // Unknown attributes are kept with a capitalised key. Add throws if the same
-                    // name appears twice.
+                    // Unknown attributes are kept with a capitalised key.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
         }
         catch(Exception)
         {
-            // A failed assignment falls back to storing the raw value. A second Add of the same
-            // key throws here outside the try, so a repeated attribute ends the load.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            // A failed assignment falls back to storing the raw value.
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no end tag, so reading on would consume the parent's content.

@@ -478,9 +478,8 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
         }
         catch(Exception)
         {
-            // The raw value is stored under its capitalised name. A duplicate key throws from here
-            // and is not caught.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            // The raw value is stored under its capitalised name.
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no children and no end tag to consume.

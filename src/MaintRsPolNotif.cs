@@ -379,16 +379,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept under an upper-first key; a repeated
-                            // name would make Add throw, and the catch would then add the same key
-                            // again, so duplicates are not tolerated.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the parent's following

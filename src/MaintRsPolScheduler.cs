@@ -434,16 +434,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Extra attributes are stored under upper-first keys; a duplicate name
-                            // makes Add throw, and the catch retries the same Add, which throws
-                            // again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag; continuing to Read would consume

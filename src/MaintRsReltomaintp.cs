@@ -422,7 +422,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose handling throws is stored as an extra attribute instead
                     // of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

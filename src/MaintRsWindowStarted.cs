@@ -379,7 +379,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose handling throws is kept as an extra attribute instead of
                     // ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

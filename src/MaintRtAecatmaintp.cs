@@ -227,9 +227,7 @@ namespace Calranex.Aci
                 }
                 catch (System.Exception)
                 {
-                    // An attribute whose handling throws is stored as an extra property and does
-                    // not stop the load; a name stored twice will go through Add a second time.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -202,7 +202,7 @@ namespace Calranex.Aci
                 catch (System.Exception)
                 {
                     // A failed attribute is kept as an extra property and does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -218,8 +218,7 @@ namespace Calranex.Aci
 	            }
 	            catch
 	            {
-	                // Failed parses land here; a repeated key makes Add throw again, uncaught.
-	                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);;
+	                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;;
 	            }
 	        }
             // Self-closing element: no children to read.

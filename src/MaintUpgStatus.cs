@@ -248,9 +248,7 @@ protected internal string ChildAction { get { return childAction; } }
                             break;
 
                         default:
-                            // Unknown attributes are kept with their first letter raised. A name
-                            // that is already stored makes Add throw, and the throw from inside
-                            // the catch escapes the method.
+                            // Unknown attributes are kept with their first letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -258,7 +256,7 @@ protected internal string ChildAction { get { return childAction; } }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyContent)

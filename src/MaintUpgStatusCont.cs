@@ -137,7 +137,7 @@ protected internal string ChildAction { get { return childAction; } }
 
                         default:
                             // Keys are stored first-letter-uppercase, and WriteXml lowers them
-                            // again. A repeated key throws from Add.
+                            // again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -145,7 +145,7 @@ protected internal string ChildAction { get { return childAction; } }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyContent)

@@ -155,7 +155,7 @@ public class VzRsInTermGraphAtt : ManagedObject {
                     // back. The key gets an upper-case first letter.
                     default : xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
         }
         // A self-closing element has no children and no end tag, so reading further would consume
         // the nodes that follow it.
@@ -341,7 +341,7 @@ public class VzRsOutTermGraphAtt : ManagedObject {
                     case "uid" : uid = XmlConvert.ToUInt16(r.Value); break; 
                     default : xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
         }
         // A self-closing element has no end tag, so the child loop must not run for it.
         if(wasEmpty) { return; }

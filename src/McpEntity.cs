@@ -269,15 +269,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a capitalised name, e.g. "fooBar"
-                            // becomes "FooBar". A repeated key makes Add throw; the catch then
-                            // repeats the same Add, which throws again out of this method.
+                            // becomes "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

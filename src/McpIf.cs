@@ -391,15 +391,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unlisted attributes go to xtraProperty with a capitalised first
-                            // letter. A duplicate name throws again from the catch below and ends
-                            // the load.
+                            // letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -236,7 +236,7 @@ namespace Calranex.Aci
                     // Any exception while assigning a known attribute sends the pair to
                     // xtraProperty, so a bad value never stops the remaining attributes from
                     // loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -602,9 +602,7 @@ UsedTtlMeta,
                     // A value that fails to parse, such as "300" for a byte field or "-1" for an
                     // unsigned one, is kept as an extra property under its capitalised name
                     // instead of aborting the load, and the typed field keeps its previous value.
-                    // If the same name was already added to xtraProperty, this Add can throw again
-                    // from inside the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skipAttr)

@@ -376,9 +376,7 @@ namespace Calranex.Aci {
                         break;
                 }
                 }catch{
-                    // Adding a key that is already present may throw from inside this catch, so a
-                    // duplicate or repeated unknown attribute could end the load here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element such as <memoryUtil1h .../> has no body, so reading further

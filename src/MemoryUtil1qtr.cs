@@ -493,9 +493,8 @@ namespace Calranex.Aci
 			catch (Exception e) {
 				// A value that fails to convert, such as "300" for a byte field or "-1" for an
 				// unsigned one, is not thrown. It is stored under its name in xtraProperty, and
-				// the field keeps its earlier value. If that name is already present, Add throws
-				// outside this try.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// the field keeps its earlier value.
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading further would consume

@@ -156,13 +156,10 @@ namespace Calranex.Aci {
                         case "usedTr": usedTr = System.Xml.XmlConvert.ToInt32(r.Value); break;
                         case "usedTrBase": usedTrBase = System.Xml.XmlConvert.ToUInt32(r.Value); break;
                         case "usedTtl": usedTtl = System.Xml.XmlConvert.ToInt64(r.Value); break;
-                        // Unknown attributes are kept the same way, so a newer controller's extra
-                        // attributes survive a load; a second attribute with the same capitalised
-                        // name would make Add throw outside this try.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Children are read only for a non-empty element; for an empty one, reading on would

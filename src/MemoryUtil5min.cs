@@ -443,7 +443,7 @@ case "usedTtl":
             }
             catch(Exception)
             {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }            
         }
         // A self-closing element has no children and no end tag. Reading further would consume the

@@ -236,7 +236,7 @@ namespace Calranex.Aci
 				}
 				catch 
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no matching end tag. Reading on from here would consume

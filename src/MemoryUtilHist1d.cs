@@ -352,7 +352,7 @@ using System.Text.RegularExpressions;
                         break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
             // A self-closing element has no children and no end tag, so reading further would

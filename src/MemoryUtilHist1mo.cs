@@ -450,7 +450,7 @@ public class MemoryUtilHist1mo : ManagedObject  {
                 }
                 catch (Exception e)
                 {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Attributes are read before this check because IsEmptyElement was captured while the

@@ -356,10 +356,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the same attribute name was already stored in xtraProperty, this Add
-                    // throws a duplicate-key error out of the catch block, so the whole load
-                    // fails.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -505,9 +505,8 @@ namespace Calranex.Aci {
 				catch (Exception)
 				{
 					// A value that fails to parse, for example out of range for its type, leaves
-					// the field unchanged and stores the raw text under the property name. A
-					// repeated name in xtraProperty may throw here, if it is a dictionary.
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					// the field unchanged and stores the raw text under the property name.
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

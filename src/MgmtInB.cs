@@ -244,17 +244,14 @@ namespace Calranex.Aci
 						default:
 							// Unknown attributes are kept under a name with its first letter
 							// raised, so WriteXml can emit them again after lowering that letter.
-							// Dictionary.Add throws on a repeated key.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					// Any attribute that fails to parse ends up here. If the failing name was
-					// already stored by the default branch, this Add throws again and is not
-					// caught, so the load stops.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Any attribute that fails to parse ends up here.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

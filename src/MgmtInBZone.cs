@@ -442,9 +442,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Any value that fails in the switch, such as a "uid" outside 0-65535 or not a
-                    // number, is kept as a string in xtraProperty and the load goes on. A second
-                    // attribute with the same name would make Add throw here, outside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // number, is kept as a string in xtraProperty and the load goes on.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // an empty element has no children to read

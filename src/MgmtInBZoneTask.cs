@@ -513,16 +513,14 @@ namespace Calranex.Aci
 
                default:
                   // Unknown attributes are kept under their name with the first letter
-                  // upper-cased, so "fooBar" is stored as "FooBar". The same attribute appearing
-                  // twice, or a failed known attribute whose name matches a stored one, depends on
-                  // how xtraProperty.Add treats a duplicate key.
+                  // upper-cased, so "fooBar" is stored as "FooBar".
                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                   break;
                  }
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // A self-closing element has no children and no end tag, so reading further would consume

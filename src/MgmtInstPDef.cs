@@ -668,7 +668,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
 					// A value that cannot be stored is kept in xtraProperty instead.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             

@@ -261,16 +261,13 @@ public class MgmtInstPTask : ManagedObject
                     case "try":            @try = XmlConvert.ToByte(r.Value); break;
                     case "ts":             ts = r.Value; break;
                     // Unknown attribute names are stored with their first letter upper-cased, e.g.
-                    // "newProp" becomes "NewProp". If a name is already present, Dictionary.Add
-                    // throws; this is only true if xtraProperty is a dictionary.
+                    // "newProp" becomes "NewProp".
                     default:               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
             catch
             {
-                // The same key form is used as in the default case, so a converted-value failure
-                // and an unknown attribute look alike to callers.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

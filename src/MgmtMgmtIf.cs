@@ -426,7 +426,7 @@ public static string[] AccessPrivilege = new string[]{"access-connectivity-l1"
 				catch {
 				  // Any exception while assigning a known attribute routes that attribute into
 				  // xtraProperty in the same way, so loading continues with the next attribute.
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes, so the reader must not advance past it.

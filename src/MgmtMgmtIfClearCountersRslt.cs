@@ -409,7 +409,7 @@ namespace Calranex.Aci
 				{
 					// If handling an attribute throws, that attribute is stored in xtraProperty
 					// and the loop moves on to the next attribute instead of ending the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // For an empty element nothing follows the attributes. The reader is left on the last

@@ -354,7 +354,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute that fails to parse is kept as an extra property rather than
                     // aborting the load. This lets the rest of the element still be read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

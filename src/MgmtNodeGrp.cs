@@ -364,9 +364,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {
-                    // Dictionary Add throws on a duplicate key, and this Add is outside the try,
-                    // so a repeated unknown attribute propagates the exception.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

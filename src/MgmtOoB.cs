@@ -372,8 +372,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {
-                    // Runs outside the try, so a repeated key throws out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

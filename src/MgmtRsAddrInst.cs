@@ -391,15 +391,14 @@ UidMeta
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept and written back out later. A repeated
-                            // name throws inside the catch, and that second throw is not caught.
+                            // Unknown attributes are kept and written back out later.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -401,15 +401,13 @@ UidMeta
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A duplicate key throws from Add, including when it is called inside
-                            // the catch.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

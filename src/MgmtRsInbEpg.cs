@@ -255,13 +255,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                              // Attributes without a field of their own are kept so that they are
-                             // written back out later. A name seen twice throws from
-                             // Dictionary.Add inside the catch, and that exception is not caught.
+                             // written back out later.
                              this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }catch(Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child nodes or end tag, so reading on would consume the

@@ -307,7 +307,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any exception raised while storing a known attribute also sends it to the
                     // extra properties under the same upper-cased name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no separate end tag, so reading on would

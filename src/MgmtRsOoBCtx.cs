@@ -262,14 +262,12 @@ public class MgmtRsOoBCtx : ManagedObject {
                               break;
                     default :
                               // Unknown attribute names are kept with an upper-cased first letter,
-                              // so they survive the read. A name seen twice makes Add throw.
+                              // so they survive the read.
                               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                               break;
                 }
             } catch {
-                // Any assignment that throws lands here, but a second Add of a key that is already
-                // there throws again and is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, and reading on would consume the siblings that

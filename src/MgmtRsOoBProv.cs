@@ -332,9 +332,8 @@ public class MgmtRsOoBProv : ManagedObject {
                               break;
                 }
             } catch {
-                // Catches parse failures such as a bad uid. A name that is already present makes
-                // this Add throw, and that exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // Catches parse failures such as a bad uid.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content or end tag, so reading further would consume the

@@ -248,16 +248,14 @@ namespace Calranex.Aci
 
 						default:
 							// Unknown attributes are kept under a name with its first letter
-							// raised so they can be written back out. A repeated name makes Add
-							// throw, and the catch then tries the same Add again, which throws out
-							// of this method.
+							// raised so they can be written back out.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (System.Exception)
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag, so reading on would consume the

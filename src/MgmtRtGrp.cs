@@ -171,7 +171,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch(System.Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

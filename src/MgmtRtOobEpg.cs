@@ -175,7 +175,7 @@ public class MgmtRtOobEpg : ManagedObject
             }
             catch (System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag to consume.

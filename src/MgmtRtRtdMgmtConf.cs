@@ -206,7 +206,7 @@ public class MgmtRtRtdMgmtConf : ManagedObject
             }
             catch (System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Self-closing elements end here, with nothing left to read.

@@ -212,7 +212,7 @@ public class MgmtRtdMgmtIf : ManagedObject
             }
             catch (System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children to read.

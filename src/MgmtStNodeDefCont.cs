@@ -156,9 +156,7 @@ namespace Calranex.Aci
                     }   //switch
                 }   //try
                 catch (Exception) {
-                    // A failing assignment falls back to the extra-property store; a repeated
-                    // attribute name can throw here again, and that is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }   //while
 

@@ -267,9 +267,8 @@ namespace Calranex.Aci {
                 }
                 catch (Exception) {
                    // If storing a known attribute throws, the pair is kept as an extra property
-                   // instead, so one bad attribute does not abort the load. If xtraProperty
-                   // already holds that key, this Add can itself throw out of the handler.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // instead, so one bad attribute does not abort the load.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
     
@@ -539,9 +538,8 @@ namespace Calranex.Aci {
                 }
                 catch (Exception) {
                    // If storing a known attribute throws, the pair is kept as an extra property
-                   // instead, so one bad attribute does not abort the load. If xtraProperty
-                   // already holds that key, this Add can itself throw out of the handler.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // instead, so one bad attribute does not abort the load.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
     

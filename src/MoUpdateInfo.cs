@@ -204,13 +204,11 @@ public class MoUpdateInfo : ManagedObject {
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Dictionary.Add throws on a duplicate key. This happens outside the try,
-                        // so a repeated unknown attribute aborts the load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (empty) return;

@@ -490,7 +490,7 @@ public class EqptExtCh : ManagedObject
                 }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag. Reading on would consume nodes
@@ -983,7 +983,7 @@ public class EqptExtChCPU : ManagedObject
                 }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element ends here so the parent's nodes are not read.

@@ -246,15 +246,12 @@ public class MockCounter : ManagedObject {
                         status = r.Value;
                         break;
                     default:
-                        // A repeated unknown attribute makes Dictionary.Add throw, and that throw
-                        // is outside the try.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch (Exception) {
-                // If a case throws, the raw value is kept as an extra property. A duplicate key
-                // can still throw from here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // If a case throws, the raw value is kept as an extra property.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (empty) return;

@@ -256,9 +256,8 @@ public class MockMockRoot : ManagedObject {
                 break;
             }
             } catch {
-                // If an assignment throws, the raw value is kept as an extra property. A duplicate
-                // key here would throw out of the catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // If an assignment throws, the raw value is kept as an extra property.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

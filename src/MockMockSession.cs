@@ -287,9 +287,8 @@ public class MockMockSession : ManagedObject {
                 break;
             }
             } catch {
-                // If an assignment throws, the attribute is stored as an extra property. Adding a
-                // key that already exists would throw here as well.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // If an assignment throws, the attribute is stored as an extra property.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, so it must not read on into the siblings.

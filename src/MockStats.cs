@@ -308,15 +308,12 @@ namespace Calranex.Aci {
                         break;
 
                     default:
-                        // Unknown attributes are kept with their first letter upper-cased and
-                        // lowered again when written, so they round-trip; a repeated name makes
-                        // Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
 
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -297,7 +297,7 @@ namespace Calranex.Aci {
 				catch{
 					// Any attribute that fails to parse is kept as text under its capitalised
 					// name, so its value is not lost.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (c) {

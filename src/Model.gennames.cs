@@ -286,7 +286,7 @@ namespace Calranex.Aci {
 				catch{
 					// Keeps any value that fails to parse as a capitalised extra property, so it
 					// is written back later.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (c) {

@@ -164,7 +164,7 @@ using System;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the
@@ -429,9 +429,7 @@ using System;
                     }
                 }
                 catch {
-                    // A failed store is retried into xtraProperty; a second failure, such as a
-                    // repeated name, leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the
@@ -677,9 +675,7 @@ using System;
                     }
                 }
                 catch {
-                    // A failed store is retried into xtraProperty; a second failure, such as a
-                    // repeated name, leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -300,9 +300,7 @@ namespace Calranex.Aci {
 
                     }
                 } catch {
-                    // Assignments that fail still keep the attribute as an extra property; a
-                    // second attribute with the same key makes Add throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here; reading further would take sibling nodes as

@@ -304,9 +304,7 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept with their first letter upper-cased, and
-                            // WriteXml lower-cases them again, so they round-trip. Add throws on a
-                            // duplicate key, which the catch turns into a second Add that throws
-                            // out of the method.
+                            // WriteXml lower-cases them again, so they round-trip.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             //add the extra attributes to a list
                             break;
@@ -315,7 +313,7 @@ namespace Calranex.Aci
                 }//try
                  catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }//while
             // An empty element has no child nodes or end tag, so reading further would consume the

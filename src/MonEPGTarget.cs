@@ -356,7 +356,7 @@ namespace Calranex.Aci {
                     // stopping the load. This includes a uid that is not numeric or lies outside 0
                     // to 65535. On the next write it comes back out under its original attribute
                     // name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

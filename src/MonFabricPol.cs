@@ -294,7 +294,7 @@ namespace Calranex.Aci
                 {
                     // An attribute whose value fails to convert, such as a uid of "70000" that
                     // overflows ushort, is kept as an extra property instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -254,7 +254,7 @@ public ushort Uid { get {return uid;}}
                     default:
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                }} catch {this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                }} catch {this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // An element written as <monInfraPol .../> has no content, so the method returns here
             // without reading any further nodes.

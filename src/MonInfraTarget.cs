@@ -237,16 +237,12 @@ namespace Calranex.Aci{
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                         default:
-                        // Adding a key that is already present throws, so a repeated unknown
-                        // attribute name throws out of this loop.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    // Any attribute whose conversion fails is kept as an extra property; if that
-                    // key is already present this Add throws too.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (isEmptyElement) return;
             // Reads until the matching end element; each child element is created by name through

@@ -137,14 +137,12 @@ namespace Calranex.Aci{
                         tDn = (r.Value);
                         break;
                         default:
-                        // Unknown attributes are kept under a name with its first letter raised; a
-                        // duplicate key makes Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (isEmptyElement) return;
             // Child elements are built by name through ClassFactory and loaded recursively until

@@ -192,9 +192,7 @@ namespace Calranex.Aci {
                 }
             }
             catch {
-                // If the default branch throws, most likely on a duplicate key in xtraProperty,
-                // this runs the same Add again and the exception escapes the loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

@@ -192,9 +192,7 @@ namespace Calranex.Aci {
                 }
             }
             catch {
-                // If the default branch throws, this runs the same Add again, so a repeated key
-                // throws out of the loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

@@ -160,15 +160,14 @@ namespace Calranex.Aci {
                             this.tDn = (r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept under a capitalised key. The dictionary
-                            // Add throws if the same name appears twice.
+                            // Unknown attributes are kept under a capitalised key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // An attribute whose assignment throws is stored as an extra property instead
                     // of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty){

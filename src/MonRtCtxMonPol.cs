@@ -156,15 +156,13 @@ namespace Calranex.Aci {
                             this.tDn = (r.Value);
                             break;
                         default:
-                            // Unknown attribute names are capitalised and kept; a repeated name
-                            // makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // On a failed assignment the raw value is kept as an extra property so loading
                     // goes on.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty){

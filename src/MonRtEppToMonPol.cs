@@ -153,15 +153,13 @@ namespace Calranex.Aci {
                             this.tDn = (r.Value);
                             break;
                         default:
-                            // Other attributes are stored with a capitalised key; duplicates make
-                            // Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // A value whose assignment throws is kept as an extra property instead of
                     // failing the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty){

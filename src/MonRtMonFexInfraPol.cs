@@ -155,7 +155,7 @@ namespace Calranex.Aci {
 				catch {
 					// Any failure while storing a known attribute sends it into xtraProperty under
 					// a first-letter-uppercased name instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

@@ -152,7 +152,7 @@ namespace Calranex.Aci {
 				catch {
 					// An exception while storing an attribute falls back to keeping it in
 					// xtraProperty.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 				catch {
 					// If storing a known attribute throws, its value is kept in xtraProperty under
 					// an uppercased-first-letter key.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

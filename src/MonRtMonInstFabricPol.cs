@@ -133,10 +133,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch (System.Exception) {
-					// An attribute whose handling throws is stored as an extra property instead of
-					// ending the load; a second attribute with the same name may throw here,
-					// because this Add is not guarded.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) {

@@ -126,9 +126,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch (System.Exception) {
-					// An attribute whose handling throws is stored as an extra property so the
-					// load continues; a repeated name may throw again here, outside the try.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) {

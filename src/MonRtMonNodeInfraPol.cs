@@ -205,16 +205,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with the first letter
-                            // capitalised. A repeated name would make Add throw, and the catch
-                            // below would then try the same Add again.
+                            // capitalised.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception)
                 {
-                    // If the same key is already present this Add throws again, and nothing here
-                    // catches it, so the exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

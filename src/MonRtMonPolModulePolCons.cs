@@ -193,15 +193,13 @@ namespace Calranex.Aci
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Unknown names are stored capitalised. A repeated name makes Add
-                            // throw, and the catch repeats the same Add.
+                            // Unknown names are stored capitalised.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception)
                 {
-                    // A second failure here is not caught and leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -193,8 +193,7 @@ public class MonRtResMonCommonPol : ManagedObject {
                         break;
 
                     default:
-						// Keys are the attribute names with the first letter raised. A repeated
-						// name throws if xtraProperty is a Dictionary.
+						// Keys are the attribute names with the first letter raised.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -202,7 +201,7 @@ public class MonRtResMonCommonPol : ManagedObject {
                 catch {
 					// A failure while storing a known attribute sends that attribute to
 					// xtraProperty instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -185,7 +185,6 @@ public class MonRtResMonFabricPol : ManagedObject {
 
                     default:
 						// Unknown attributes are kept under the name with its first letter raised.
-						// A duplicate name may throw.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -193,7 +192,7 @@ public class MonRtResMonFabricPol : ManagedObject {
                 catch {
 					// A known attribute that fails while being stored is kept in xtraProperty
 					// instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

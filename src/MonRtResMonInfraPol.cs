@@ -187,7 +187,7 @@ public class MonRtResMonInfraPol : ManagedObject {
 
                     default:
 						// Unrecognised attributes are stored under the name with its first letter
-						// raised. A repeated name throws if the store rejects duplicates.
+						// raised.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -195,7 +195,7 @@ public class MonRtResMonInfraPol : ManagedObject {
                 catch {
 					// On any failure in the switch, the attribute is kept in xtraProperty instead
 					// of being lost.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

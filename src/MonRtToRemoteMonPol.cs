@@ -120,7 +120,7 @@ namespace Calranex.Aci {
                      default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
                   }
                }catch { 
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                }
            }
            // Without this return the loop would read past a self-closing element into its

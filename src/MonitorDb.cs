@@ -102,7 +102,7 @@ namespace Calranex.Aci {
                      default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); break;
                   }
                }catch { 
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                }
            }
            // Self-closing element: no children to read, and reading on would eat the parent's

@@ -284,8 +284,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes this class does not model are kept under a name with its
-                            // first letter raised, such as "foo" becoming "Foo". Adding the same
-                            // name twice can fail if xtraProperty rejects duplicates.
+                            // first letter raised, such as "foo" becoming "Foo".
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -295,7 +294,7 @@ namespace Calranex.Aci
                     // Any exception while storing a known attribute sends the pair to xtraProperty
                     // instead, so one bad value does not stop the rest of the element from
                     // loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             
                 

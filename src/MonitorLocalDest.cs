@@ -212,9 +212,7 @@ public class MonitorLocalDest : ManagedObject {
                     break;
                 }
             } catch (Exception) {
-                // A second attribute with the same key would make this Add throw, and that
-                // exception is not caught here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -194,9 +194,8 @@ namespace Calranex.Aci {
 				}
 				catch
 				{
-					// Any exception from the switch sends the attribute to xtraProperty as well. A
-					// name that is already a key there may throw again from this handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					// Any exception from the switch sends the attribute to xtraProperty as well.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             if (empty) 
@@ -467,7 +466,7 @@ namespace Calranex.Aci {
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no children, and reading further would consume the
@@ -780,7 +779,7 @@ namespace Calranex.Aci {
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             // A self-closing element has no children, so reading further would consume the

@@ -429,7 +429,7 @@ namespace Calranex.Aci
 				{
 					// Any conversion failure, such as a non-numeric "fail" or "runId", lands here.
 					// The typed field keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

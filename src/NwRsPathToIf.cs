@@ -183,7 +183,7 @@ namespace Calranex.Aci {
 				     }
 					} catch (Exception e) {
 					    // If storing an attribute throws, it goes to xtraProperty as well.
-					    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -135,7 +135,7 @@ namespace Calranex.Aci {
 					  default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; 
 				     }
 					} catch (Exception e) {
-					    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 			}
 			// A self-closing element has no end tag, so reading further would swallow the

@@ -237,9 +237,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A second extra property with the same key may throw out of the catch and
-                    // stop the load.
-                    xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -235,9 +235,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Adding a key that already exists can throw again, this time outside any
-                    // handler.
-                    xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -210,8 +210,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A key already in the dictionary makes this add throw out of the handler.
-                    xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -151,14 +151,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name whose first letter is
-                            // upper-cased. A duplicate key makes Add throw, and that throw
-                            // escapes, because it happens outside the try block.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for, so reading

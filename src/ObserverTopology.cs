@@ -278,7 +278,7 @@ namespace Calranex.Aci {
                         break;
                     };
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read. Reading on would consume the caller's

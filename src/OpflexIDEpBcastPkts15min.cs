@@ -450,10 +450,9 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // A value that fails to parse goes to the same extra-property store as unknown
-                    // names. The typed field keeps whatever it held before, which is its default
-                    // on a fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field keeps whatever it held before, which is its default on a
+                    // fresh object.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading further would consume

@@ -510,7 +510,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as "abc" or an out-of-range number for a
                     // ushort, lands here. The typed field keeps whatever it held before, and the
                     // raw text is kept as an extra property under the capitalised name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children. Reading on from here would consume the

@@ -533,7 +533,7 @@ public class OpflexIDEpBcastPkts1h : ManagedObject {
                         break;
                 }
             } catch (Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

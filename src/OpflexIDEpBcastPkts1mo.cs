@@ -753,9 +753,7 @@ namespace Calranex.Aci {
                         default:
                             // Unrecognised attributes are kept by name, with the first letter
                             // upper-cased, so they survive a round trip. A second attribute that
-                            // maps to the same key goes through Add again. If that throws, the
-                            // catch calls Add a second time with the same key, outside any
-                            // handler.
+                            // maps to the same key goes through Add again.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -766,7 +764,7 @@ namespace Calranex.Aci {
                     // attribute name instead of stopping the load. For example, cnt="70000"
                     // overflows ushort, so the field keeps its earlier value and the text lands in
                     // xtraProperty as "Cnt".
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is no end tag to read up to. Reading further here

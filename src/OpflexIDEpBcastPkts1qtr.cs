@@ -567,7 +567,7 @@ namespace Calranex.Aci
                     // non-numeric rate, is kept as text in xtraProperty under the capitalised
                     // attribute name. The typed field then keeps its previous value, and loading
                     // continues with the next attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so reading stops

@@ -494,9 +494,8 @@ namespace Calranex.Aci {
 
                         default:
                             // Unknown attributes are kept under the attribute name with its first
-                            // letter made uppercase. Dictionary.Add throws if that key already
-                            // exists, and the catch below then adds the same key again. Reloading
-                            // into the same instance can therefore throw out of this method.
+                            // letter made uppercase. Reloading into the same instance can
+                            // therefore throw out of this method.
                             this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -504,7 +503,7 @@ namespace Calranex.Aci {
                     // Any conversion failure lands here, for example "abc" for cnt, or "70000" for
                     // a ushort field. The field keeps its earlier value, and the raw text is kept
                     // instead.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // An empty element such as <x/> has no end tag, so reading further would consume the
             // nodes that follow it in the parent.

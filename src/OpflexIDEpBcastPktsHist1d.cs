@@ -490,7 +490,7 @@ namespace Calranex.Aci
                     // which overflows a ushort, or rxRate="abc". The raw text is kept in
                     // xtraProperty under the capitalised name ("Cnt"), and the typed field keeps
                     // whatever value it had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
             if (isEmpty)

@@ -797,7 +797,7 @@ namespace Calranex.Aci
                     // a number, is kept as an extra property under the capitalised attribute name
                     // instead of aborting the load. The typed field keeps whatever value it held
                     // before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -623,9 +623,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Text that fails to convert is stored in xtraProperty under the same name
-                    // scheme as unknown attributes. The typed field is left unchanged.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The typed field is left unchanged.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -335,7 +335,7 @@ public class OpflexIDEpBcastPktsHist1year : ManagedObject {
                         break;
                 }
             } catch(Exception) {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children. Reading further would consume the parent's

@@ -680,7 +680,7 @@ namespace Calranex.Aci{
 					// Any attribute whose value fails to parse is kept as raw text here, so one
 					// malformed number does not abort loading the rest of the element. The typed
 					// field keeps its previous value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

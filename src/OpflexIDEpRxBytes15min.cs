@@ -428,9 +428,7 @@ namespace Calranex.Aci
             }
             catch 
             {
-                // If the same attribute name was already added to xtraProperty, this Add runs
-                // outside the try and its failure leaves LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -650,7 +650,7 @@ SetHandle(Acihandle);
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
          }
-         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
 
          // A self-closing element has no content and no end tag, so returning here keeps the
          // reader from running into sibling or parent nodes.

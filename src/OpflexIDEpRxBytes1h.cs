@@ -570,7 +570,7 @@ namespace Calranex.Aci {
                     // name with the first letter raised. The typed field keeps whatever it held
                     // before. An out-of-range or malformed number therefore never stops the rest
                     // of the attributes from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading further here would consume the

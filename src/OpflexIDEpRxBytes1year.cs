@@ -351,7 +351,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Unknow Property
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -134,7 +134,7 @@ public class OpflexIDEpRxBytesHist15min : ManagedObject {
 				// A value that fails to convert goes here as raw text, and the field keeps its
 				// earlier value. Examples are a malformed number, or a count above 65535 for a
 				// ushort field.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading further would consume the

@@ -382,7 +382,7 @@ public  string RepIntvStart
                 // Any attribute whose value fails to parse, such as a negative number for an
                 // unsigned field or a value above 65535 for a ushort, is kept as a string in
                 // xtraProperty instead of failing the whole load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

@@ -434,7 +434,7 @@ namespace Calranex.Aci
 				// out-of-range bytesSpct, is kept as raw text in xtraProperty under its
 				// capitalised name. One bad value therefore does not stop the rest of the element
 				// from loading.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

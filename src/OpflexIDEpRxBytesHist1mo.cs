@@ -259,7 +259,7 @@ namespace Calranex.Aci
 				break;
 				}} catch (Exception) {
 				// Add the element anyway
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading on from here would consume the

@@ -481,14 +481,12 @@ namespace Calranex.Aci {
         
                         default:
                             // Attributes with no matching field are kept under their name with the
-                            // first letter raised, so "fooBar" is stored as "FooBar". A second
-                            // attribute that maps to the same key will fail on Add if xtraProperty
-                            // is a dictionary.
+                            // first letter raised, so "fooBar" is stored as "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
                     } catch {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children and no end tag, so reading further would

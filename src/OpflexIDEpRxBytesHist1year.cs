@@ -541,7 +541,7 @@ namespace Calranex.Aci {
 						// A value that fails to convert goes into xtraProperty as its raw string,
 						// and the typed field keeps its previous value. For example, cnt="70000"
 						// overflows ushort (max 65535), and "abc" fails any numeric parse.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // A self-closing element has no end tag and no children. Reading on from here would

@@ -204,7 +204,7 @@ namespace Calranex.Aci
 					// A value that fails to convert, such as a negative number for an unsigned
 					// counter, is kept as raw text in the same place instead of aborting the load;
 					// the typed field keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			// A self-closing element has no children and no end tag, so reading further would
 			// consume the parent's nodes.

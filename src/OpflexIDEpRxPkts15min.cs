@@ -723,7 +723,7 @@ namespace Calranex.Aci {
                     // name, and the typed field keeps whatever it held before. For example,
                     // dropAvg="-1" is out of range for ulong, so dropAvg stays unchanged and
                     // "DropAvg" is stored with "-1".
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -468,7 +468,7 @@ namespace Calranex.Aci
 						// upper-cased, the same as an unknown attribute. So "cnt" with a bad value
 						// is kept as "Cnt". A caller has to check xtraProperty to see that a typed
 						// field was not filled.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no content and no end tag. Entering the read loop would

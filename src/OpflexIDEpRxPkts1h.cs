@@ -1922,7 +1922,7 @@ namespace Calranex.Aci {
                     // way as an unknown attribute, under the capitalised name. Reading goes on
                     // with the next attribute, so one bad value does not stop the rest of the
                     // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag. Reading past it would consume

@@ -516,7 +516,7 @@ namespace Calranex.Aci {
                     // number, is not lost. It is kept as the raw string in xtraProperty under the
                     // Utils.FirstCharUpper form of its name, and the property keeps its earlier
                     // value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -812,7 +812,7 @@ namespace Calranex.Aci {
                             break;
                     }
                  } catch (Exception) {
-                     this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                     this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
 

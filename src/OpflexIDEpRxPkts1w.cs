@@ -845,7 +845,7 @@ namespace Calranex.Aci
                 {
                     // A value that failed to convert is stored here under the same upper-cased key
                     // as an unknown attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -1186,7 +1186,7 @@ namespace Calranex.Aci {
 			        // 65535, or a negative value for an unsigned field. The field itself keeps
 			        // whatever it held before, which is zero on a new object. The key has its
 			        // first letter upper-cased, in the same way as unknown attributes.
-			        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content. Returning here stops the reader before it

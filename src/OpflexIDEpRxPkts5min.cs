@@ -443,7 +443,7 @@ namespace Calranex.Aci
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
-                }catch (Exception) {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                }catch (Exception) {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no end tag to wait for.
             if(isEmpty) {

@@ -700,7 +700,7 @@ namespace Calranex.Aci {
           // A value that fails conversion, such as a non-numeric or out-of-range count, is kept as
           // a raw string under the capitalised attribute name, and its typed field keeps its
           // previous value.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           
         }
       }

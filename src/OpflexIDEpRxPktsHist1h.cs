@@ -696,10 +696,7 @@ namespace Calranex.Aci
                 } }
 				catch(Exception)
 				{
-					// Adding a key that is already in xtraProperty may throw from inside this
-					// catch, so a repeated unknown or unparsable attribute name is not absorbed
-					// here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
               }

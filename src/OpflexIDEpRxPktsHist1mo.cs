@@ -850,7 +850,7 @@ namespace Calranex.Aci {
                 catch(System.Exception) {
                     // Parse failures land in the same store as unknown attributes, under the same
                     // uppercased key.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

@@ -879,7 +879,7 @@ namespace Calranex.Aci
           // Examples are cnt "70000", which overflows ushort, or pktsAvg "-1" or "abc" for a
           // ulong. The typed field keeps its previous value, and the raw text is kept under the
           // capitalised attribute name, so one bad value never loses the rest of the object.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (isNavigation)

@@ -1146,7 +1146,7 @@ namespace Calranex.Aci
 					// A value that fails to convert is kept as an extra property instead of
 					// aborting the whole load, and the typed field keeps its earlier value. This
 					// covers bad formats and overflow, for example cnt="70000" against a ushort.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -533,7 +533,7 @@ public class OpflexIDEpRxPktsHist5min : ManagedObject {
                 // field's type, such as a cnt above 65535 for a ushort) is kept as a raw string in
                 // xtraProperty instead of aborting the load; the field it would have set keeps its
                 // previous value.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content; reading on would consume the parent's following

@@ -426,7 +426,7 @@ namespace Calranex.Aci
 					// an unsigned field, or a value beyond the field's type range) is kept as text
 					// under its capitalised name instead of aborting the load; the field keeps its
 					// previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// For a self-closing element the reader is already past the whole record, so reading

@@ -444,7 +444,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		}
 		}
 		catch {
-		      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 

@@ -336,13 +336,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // upper-cased, so "fooBar" is stored as "FooBar". Adding a name twice
-                            // to xtraProperty throws if it is a dictionary.
+                            // upper-cased, so "fooBar" is stored as "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -495,9 +495,7 @@ namespace Calranex.Aci
 
 					}
 				} catch (Exception) {
-					// A second attribute with the same capitalised name makes this Add throw if
-					// xtraProperty rejects duplicate keys, and that exception is not caught here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// read body

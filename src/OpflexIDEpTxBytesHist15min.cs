@@ -380,7 +380,7 @@ namespace Calranex.Aci
                     // OverflowException from XmlConvert, is not dropped. It is kept as text in
                     // xtraProperty under the name with its first letter raised, the same as an
                     // unknown attribute. The field itself keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -548,7 +548,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // isEmpty was read before the reader moved onto the attributes, because IsEmptyElement

@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // On a parse failure the raw text is kept as an extra property and the field
                     // keeps its earlier value, so a single bad attribute does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -555,15 +555,13 @@ namespace Calranex.Aci
                         default:
                         {
                             // Attributes this class does not know are kept rather than dropped,
-                            // keyed by the name with its first letter raised. So a newer
-                            // controller's extra fields survive a load, and a name that appears
-                            // twice makes Add throw outside the try.
+                            // keyed by the name with its first letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
                     }
                 }  catch (Exception) {
-                        xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child nodes and no end tag, so reading on from here would

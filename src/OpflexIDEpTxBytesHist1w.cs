@@ -436,10 +436,8 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 catch (Exception)
                 {
                     // An attribute whose value fails to parse is kept in xtraProperty under its
-                    // capitalised name, and the typed field keeps its previous value. Add throws
-                    // on a duplicate key, and that exception escapes because it is raised inside
-                    // the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // capitalised name, and the typed field keeps its previous value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

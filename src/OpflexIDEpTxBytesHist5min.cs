@@ -616,9 +616,8 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to parse (for example a non-numeric
                     // bytesAvg, or a cnt above 65535 for ushort) is kept as a string in
                     // xtraProperty instead of aborting the load. The typed field keeps its
-                    // previous value. A repeated attribute name would make Dictionary.Add throw
-                    // here, outside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

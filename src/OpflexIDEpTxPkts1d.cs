@@ -1124,7 +1124,7 @@ public class OpflexIDEpTxPkts1d : ManagedObject
         // This catches conversion failures from any case above: bad format, out-of-range numbers,
         // or a minus sign on an unsigned field. The raw text is preserved in xtraProperty, so it
         // is not lost.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

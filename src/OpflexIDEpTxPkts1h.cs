@@ -545,7 +545,7 @@ public class OpflexIDEpTxPkts1h : ManagedObject {
                     default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             } catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no content and no end tag. Reading on from here would walk into the

@@ -844,7 +844,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null)
 			// field, a value above the type's maximum such as 70000 for a ushort, or non-numeric
 			// text. The raw string is stored under the same upper-cased key as an unknown
 			// attribute. The field itself is left unchanged.
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmpty)

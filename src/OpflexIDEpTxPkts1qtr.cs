@@ -700,7 +700,7 @@ namespace Calranex.Aci {
             // number for an unsigned field, or text that is not a number) is kept in xtraProperty
             // under its capitalised name instead of aborting the load. The typed field then keeps
             // its previous value, so one bad attribute never loses the rest of the element.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

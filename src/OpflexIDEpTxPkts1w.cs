@@ -978,7 +978,7 @@ namespace Calranex.Aci
 						// or a number out of range for the field's type (for example "70000" for a
 						// ushort field). The raw text is kept under the capitalised attribute
 						// name, and the typed field keeps whatever value it had before.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
 				}
 			}

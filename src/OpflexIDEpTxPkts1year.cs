@@ -694,10 +694,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // The failed attribute is stored under the same key form as the default case,
-                    // so later consumers cannot tell an unknown attribute from one that failed to
-                    // parse.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no body. Reading further would consume the parent's

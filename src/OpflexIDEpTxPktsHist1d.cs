@@ -906,9 +906,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // xtraProperty.Add is called for unknown names and for failed parses alike, so
-                    // a key that is already present must be handled by that collection.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

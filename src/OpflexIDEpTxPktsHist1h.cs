@@ -572,7 +572,7 @@ public static string[] AccessPrivilege = new string[] {"admin",};
                     // A value that fails to parse, such as "-1" for a ulong or text in a numeric
                     // field, leaves the typed field unchanged and keeps the raw text under the
                     // capitalised attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on here would consume

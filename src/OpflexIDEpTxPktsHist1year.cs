@@ -983,7 +983,7 @@ public class OpflexIDEpTxPktsHist1year : ManagedObject
                 // unsigned counter, or a value too large for UInt16, is kept as an extra property
                 // under its capitalised name. The field keeps its previous value, and loading goes
                 // on.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -843,7 +843,7 @@ namespace Calranex.Aci {
 				catch  {
 					// This is the same store used for unknown names, so a value that failed to
 					// parse cannot be told apart from an unknown attribute by its key alone.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes and no end tag of its own. Reading further

@@ -255,9 +255,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// A value that fails to parse is kept as an extra property; a second attribute
-					// with the same key would make Add throw here, outside any catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to wait for.

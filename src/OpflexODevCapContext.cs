@@ -172,9 +172,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// A failed assignment keeps the raw text as an extra property; a repeated key
-					// here would throw out of the loop.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -270,9 +270,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					// A duplicate key in xtraProperty would make this Add throw and abort the
-					// load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -279,10 +279,8 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // A value that fails to convert is kept as text and is not lost. If the same
-                    // key is already in xtraProperty, a dictionary Add would throw here, outside
-                    // any handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value that fails to convert is kept as text and is not lost.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

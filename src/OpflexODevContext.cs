@@ -178,9 +178,8 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // The raw text is kept under the name with its first letter made upper case. A
-                    // key that is already present would make Add throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The raw text is kept under the name with its first letter made upper case.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

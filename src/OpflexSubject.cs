@@ -219,7 +219,7 @@ namespace Calranex.Aci {
                 {
                     // A failed conversion is stored the same way as an unknown attribute, so id
                     // keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(empty)

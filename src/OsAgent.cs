@@ -228,7 +228,7 @@ namespace Calranex.Aci {
                 catch
                 {
                     // If a conversion fails, uid keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if(empty)

@@ -267,9 +267,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Any attribute that fails to parse, such as a uid outside 0 to 65535, is kept
-                    // as an extra property instead of aborting the load. A repeated attribute name
-                    // makes Add throw here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // as an extra property instead of aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!colonInName) {

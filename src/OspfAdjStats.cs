@@ -195,7 +195,7 @@ namespace Calranex.Aci {
 					}
 				} catch {
 					// keep values that could not be parsed in the xtraProperty map
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes or end tag, so reading further would

@@ -348,8 +348,7 @@ namespace Calranex.Aci
 
                         default:
                             // Unrecognised attributes are kept under a name with its first letter
-                            // upper-cased, so they survive a load. A duplicate key makes Add
-                            // throw.
+                            // upper-cased, so they survive a load.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -357,9 +356,8 @@ namespace Calranex.Aci
                 catch (Exception e)
                 {
                     // A value that fails to parse (e.g. "-1" or "abc" for a counter) is kept as an
-                    // extra property, and the field keeps its previous value. A duplicate name
-                    // here makes Add throw out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // extra property, and the field keeps its previous value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

@@ -264,7 +264,7 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes go to xtraProperty with the first letter
-                            // upper-cased. A repeated name makes Add throw.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -272,8 +272,8 @@ namespace Calranex.Aci
                 catch (Exception e)
                 {
                     // Every field here is a plain string, so this path is reached only if an
-                    // assignment throws. A duplicate name again makes Add throw.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // assignment throws.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 
                 }
             }

@@ -738,9 +738,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // If an assignment throws, the attribute is kept as an extra property instead
-                    // of aborting the load. A second attribute with the same capitalised name
-                    // would make this Add throw outside the try, ending the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // of aborting the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -122,13 +122,11 @@ public class OspfDb : ManagedObject {
                this.type = r.Value;
                break;
             default:
-               // Unknown attributes are kept under a capitalised key instead of being dropped; a
-               // repeated name would make Add throw.
                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                break;
             }
          } catch {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // An empty element has no children or end tag, so reading on would consume the parent's

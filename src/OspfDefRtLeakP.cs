@@ -159,13 +159,11 @@ public class OspfDefRtLeakP : ManagedObject {
                this.status = r.Value;
                break;
             default:
-               // Unrecognised attributes go into xtraProperty with the first letter upper-cased; a
-               // duplicate key makes Add throw.
                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                break;
             }
          } catch {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // Self-closing elements have no content, so the child loop must not run or it would read

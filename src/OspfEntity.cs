@@ -271,7 +271,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Self-closing elements end here so the reader does not run into sibling nodes.

@@ -212,7 +212,7 @@ namespace Calranex.Aci {
                 	// A value that throws while being stored is kept as an extra property under
                 	// its upper-cased name instead of aborting the load, so one odd attribute
                 	// never drops the rest.
-                	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 	continue;
                 }
             }

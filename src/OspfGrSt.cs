@@ -111,7 +111,7 @@ namespace Calranex.Aci
                     // An attribute that fails to convert, such as a helperAge that is not a valid
                     // unsigned 32-bit number, is kept as an extra property instead of aborting the
                     // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, and reading further would consume the

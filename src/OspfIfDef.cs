@@ -342,14 +342,12 @@ public class OspfIfDef : ManagedObject {
 									xmitDelay = (r.Value);
 									break;
 		
-       	        // Unknown attributes are kept under a name with an upper-case first letter; a
-       	        // duplicate name makes Add throw, and that exception is not caught here.
        	        default:
 						xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
 						break;
          }
         }catch {
-            xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

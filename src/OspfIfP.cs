@@ -331,7 +331,7 @@ public class OspfIfP : ManagedObject {
 						break;
          }
         }catch {
-            xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -848,15 +848,13 @@ namespace Calranex.Aci
                     case "xmitDelay" : xmitDelay = r.Value; break;
                         default :
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased, so WriteXml can send them back. An attribute name that
-                            // appears twice throws from Dictionary.Add.
+                            // upper-cased, so WriteXml can send them back.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    // Keeps an attribute that failed conversion rather than dropping it. A key
-                    // already present in xtraProperty makes this Add throw out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Keeps an attribute that failed conversion rather than dropping it.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag. Reading further would consume

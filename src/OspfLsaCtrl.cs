@@ -222,14 +222,11 @@ public class OspfLsaCtrl : ManagedObject {
           this.status = r.Value;
           break;
         default:
-          // Attributes this class does not model are kept in xtraProperty, so attributes the
-          // controller adds later are not lost; a repeated unknown attribute name would throw on
-          // Add.
           this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
           break;
         }
       } catch {
-        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     // A self-closing element has no children and no end tag, so reading on would consume the

@@ -407,9 +407,8 @@ namespace Calranex.Aci
                     }
 }
                 catch{
-                // A failed assignment stores the raw value as an extra property. If that key
-                // already exists, Add throws again and the exception leaves this method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // A failed assignment stores the raw value as an extra property.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
             }
 

@@ -505,9 +505,8 @@ namespace Calranex.Aci
                     }
 }
                 catch{
-                // Adds under the same key that the default branch uses. A second add of the same
-                // key throws, and that exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // Adds under the same key that the default branch uses.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
             }
 

@@ -233,7 +233,7 @@ namespace Calranex.Aci
             } catch {
                         // Failures inside the switch store the attribute as an extra property
                         // instead of stopping the load.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
                 // A self-closing element has no children or end tag, so reading on would consume
                 // the siblings that follow.

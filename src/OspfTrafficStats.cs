@@ -891,7 +891,7 @@ namespace Calranex.Aci {
 				// lost. Examples are a negative number, text such as "abc", or "4294967296", which
 				// is one past the uint maximum. The field keeps whatever value it held before, so
 				// one bad counter does not abort the load of the rest.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading on from here would

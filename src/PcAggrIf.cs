@@ -1639,10 +1639,8 @@ namespace Calranex.Aci{
                 {
                     // A value that fails numeric parsing, for example "abc" for a uint field or
                     // "300" for a byte field, lands here. The typed field keeps its previous value
-                    // and the raw text is stored in xtraProperty instead. Because the key is the
-                    // same one the default branch would use, a second failure on the same name
-                    // reaches Add again.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // and the raw text is stored in xtraProperty instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 	        }
         	// A self-closing element has no content and no end tag to consume. Reading on from

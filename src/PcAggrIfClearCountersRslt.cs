@@ -278,9 +278,8 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // An attribute that throws while being assigned is stored in xtraProperty
-                    // rather than stopping the load. Adding to xtraProperty can itself throw if
-                    // the same name arrives twice, and that exception escapes this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // rather than stopping the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // return if current is an empty element, no child to parse

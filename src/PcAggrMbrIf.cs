@@ -327,17 +327,13 @@ namespace Calranex.Aci
 
 
                         default:
-                            // Unknown attributes are kept under a first-letter-uppercased key. A
-                            // second attribute that maps to the same key would make Add throw, and
-                            // that throw is not caught here.
+                            // Unknown attributes are kept under a first-letter-uppercased key.
                             xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
                             break;
                         }
                     }
                 catch  {
-                    // Add can also throw here if the key already exists, and that exception
-                    // propagates out of LoadFromXml.
-                    xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
                 }     
 

@@ -242,16 +242,14 @@ namespace Calranex.Aci
 
                         default:
                             // Unrecognized attributes are stored with a capitalized first letter.
-                            // A repeated key throws from Add.
                             xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
                             break;
                         }
                     }
                 catch  {
                     // Every case here only assigns a string, so this path catches mainly a
-                    // duplicate key from the default case. Retrying the same Add then throws
-                    // again, outside the try.
-                    xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+                    // duplicate key from the default case.
+                    xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
                 }     
 

@@ -286,7 +286,7 @@ namespace Calranex.Aci
                     }
                 } catch {
                     // something wrong with value. keep it in xtra props
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for. Reading on would

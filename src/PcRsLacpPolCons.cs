@@ -240,7 +240,7 @@ namespace Calranex.Aci
                     }
                 } catch {
                     // something wrong with value. keep it in xtra props
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Calling Read would move past it into the following

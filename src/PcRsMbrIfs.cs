@@ -336,10 +336,8 @@ namespace Calranex.Aci
 				}
 				catch (Exception e) {
 					// A value that fails to convert, such as a pcmCfgState outside 0 to 255, is
-					// kept as a string extra property instead of stopping the load. A repeated
-					// attribute name that the dictionary rejects lands here a second time and may
-					// throw.
-					this.xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+					// kept as a string extra property instead of stopping the load.
+					this.xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) {

@@ -175,9 +175,8 @@ namespace Calranex.Aci
 				}
 				catch (Exception e) {
 					// Values that fail conversion are stored as extra properties, although every
-					// field here is a string. A duplicate attribute name makes the Add in this
-					// handler throw.
-					this.xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+					// field here is a string.
+					this.xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) {

@@ -389,9 +389,6 @@ public class PcRtFexBndlGrpToAggrIf : ManagedObject
 
                     default:
                         {
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; a repeated name makes Add throw, which the catch below
-                            // repeats.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
@@ -399,9 +396,7 @@ public class PcRtFexBndlGrpToAggrIf : ManagedObject
             }
             catch (Exception)
             {
-                // A second Add of the same key here is outside the try, so it propagates out of
-                // LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -432,9 +432,7 @@ public class PcRtVpcConf : ManagedObject
             }
             catch (Exception)
             {
-                // A second Add of the same key here is outside the try, so it propagates out of
-                // LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, so reading on would swallow the parent's

@@ -427,9 +427,7 @@ public class PconsBootStrap : ManagedObject
             }
             catch (Exception)
             {
-                // A duplicate key makes this Add throw outside the try, so it propagates out of
-                // LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, so reading on would consume the parent's

@@ -308,7 +308,7 @@ namespace Calranex.Aci
                 {
                     // Whatever throws while handling an attribute is recorded the same way as an
                     // unknown one.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -183,7 +183,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception e)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -139,7 +139,7 @@ public class PconsDelRef:ManagedObject
 		  }			
 		  }
 		  catch(Exception){
-		    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
 			}
 						if(skipRead) return;

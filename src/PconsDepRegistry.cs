@@ -121,8 +121,6 @@ public class PconsDepRegistry : ManagedObject {
            this.status = r.Value;
       break;
         default:
-          // Unknown attribute names are kept with the first letter upper-cased rather than
-          // dropped; a repeated name in that table may throw, which the catch then retries.
           xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
         break;
       }
@@ -131,7 +129,7 @@ public class PconsDepRegistry : ManagedObject {
       {
         // Any failure while storing a known attribute falls back to the extra-property table, so
         // one bad value never stops the remaining attributes from loading.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     if (IsEmpty) {

@@ -149,7 +149,7 @@ public class PconsDeployCons : ManagedObject {
       }
       catch
       {
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     if (IsEmpty) {

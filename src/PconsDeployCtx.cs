@@ -5766,7 +5766,7 @@ namespace Calranex.Aci {
                         // attribute such as "p:dn" also lands here instead of setting dn.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                }} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                }} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has neither content nor an end tag. The method therefore
             // returns with the reader on the last attribute, or still on the element when it has

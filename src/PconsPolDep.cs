@@ -347,7 +347,7 @@ namespace Calranex.Aci
 			{
 				// Any failure while storing a known attribute sends the name and value to
 				// xtraProperty, so the remaining attributes are still read.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				continue;
 			}
 		}

@@ -346,7 +346,7 @@ namespace Calranex.Aci
 			{
 				// If storing a known attribute throws, its name and value are kept in xtraProperty
 				// and reading goes on with the next attribute.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				continue;
 			}
 		}

@@ -342,7 +342,7 @@ namespace Calranex.Aci
 			{
 				// A failure while storing a known attribute keeps the pair in xtraProperty and
 				// moves on to the next attribute.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				continue;
 			}
 		}

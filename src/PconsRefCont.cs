@@ -165,7 +165,7 @@ public class PconsRefCont : ManagedObject
                   } catch (Exception) {
                      // Any attribute that fails in the switch is also routed to xtraProperty, so
                      // one bad value does not stop the remaining attributes from loading.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
                }
                // A self-closed element has no children and no end tag, so reading on would consume

@@ -147,7 +147,7 @@ public class PconsRefDn : ManagedObject
                   } catch (Exception) {
                      // A failing attribute ends up in xtraProperty, like an unknown one, and the
                      // loop continues.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
                }
                // No child content or end tag follows a self-closed element.

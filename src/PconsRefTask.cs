@@ -301,15 +301,13 @@ namespace Calranex.Aci {
 							break;
 						default:
 							// Unknown attributes are kept under a name with its first letter
-							// upper-cased. A name that is already a key makes Add throw, and that
-							// exception escapes the loop.
+							// upper-cased.
 							xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
                             break;					
 					}
 				} catch {
-                    // This also receives values whose conversion failed. If that key already
-                    // exists, Add throws from inside the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This also receives values whose conversion failed.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}				
 			}
 			// A self-closing element has no children and no end tag to consume, so reading further

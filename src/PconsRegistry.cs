@@ -117,13 +117,12 @@ namespace Calranex.Aci {
 							status = r.Value;
 							break;
 						default:
-							// Unknown attributes go to xtraProperty. A repeated key makes Add
-							// throw.
+							// Unknown attributes go to xtraProperty.
 							xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
                             break;					
 					}
 				} catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}				
 			}
 			// Self-closing element: there are no children and no end tag to read.

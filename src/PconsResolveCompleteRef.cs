@@ -193,8 +193,8 @@ public class PconsResolveCompleteRef : ManagedObject {
                 }
             } catch(Exception ex) {
                 // Unparsable values are kept as extra properties rather than failing the whole
-                // load. A repeated attribute name can still throw here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // load.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (c) {

@@ -371,9 +371,8 @@ public class PconsResolveCompleteRefTask : ManagedObject {
                         break;
                 }
             } catch(Exception ex) {
-                // This stores the raw text of a value that failed to parse. The add can throw
-                // again if the key is already present.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // This stores the raw text of a value that failed to parse.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (c) {

@@ -338,8 +338,6 @@ public class PconsRsClDep : ManagedObject{
 				    break;
 				default:
 				    // Unknown attributes are kept under a name with its first letter capitalised.
-				    // A repeated name would throw if xtraProperty is a dictionary that rejects
-				    // duplicates.
 				    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				    break;
 				}
@@ -347,7 +345,7 @@ public class PconsRsClDep : ManagedObject{
 			catch (Exception) {
 			    // A failure while storing a known attribute sends the raw value to the extra
 			    // property bag, so reading does not stop.
-			    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no child nodes or end tag, so reading further would run into

@@ -321,8 +321,6 @@ public class PconsRsOwner : ManagedObject{
 				    tType = r.Value;
 				    break;
 				default:
-				    // An unrecognised attribute goes into xtraProperty with its first letter
-				    // uppercased; a duplicate key there may throw.
 				    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				    break;
 				}
@@ -330,7 +328,7 @@ public class PconsRsOwner : ManagedObject{
 			catch (Exception) {
 			    // Any exception while handling an attribute stores it as an extra property instead
 			    // of stopping the load.
-			    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has nothing to read; continuing would consume the following

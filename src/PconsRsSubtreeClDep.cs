@@ -201,7 +201,7 @@ childWriteXml(w, option);
                     {
                         // A value that fails to store is kept under its name with the first letter
                         // upper-cased instead of being lost.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "dn":
@@ -211,7 +211,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "forceResolve":
@@ -221,7 +221,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "lcOwn":
@@ -231,7 +231,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "modTs":
@@ -241,7 +241,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rType":
@@ -251,7 +251,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rn":
@@ -263,7 +263,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "state":
@@ -273,7 +273,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "stateQual":
@@ -283,7 +283,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "status":
@@ -293,7 +293,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tCl":
@@ -303,7 +303,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tDn":
@@ -313,7 +313,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tType":
@@ -323,13 +323,13 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                     
                 // Unknown attributes are kept too, so a newer controller schema does not make
                 // loading fail.
-                default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+                default: xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; break;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

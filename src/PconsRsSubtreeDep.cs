@@ -196,7 +196,7 @@ childWriteXml(w, option);
                     {
                         // A value that fails to store is kept under its name with the first letter
                         // upper-cased.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "dn":
@@ -206,7 +206,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "forceResolve":
@@ -216,7 +216,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "lcOwn":
@@ -226,7 +226,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "modTs":
@@ -236,7 +236,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rType":
@@ -246,7 +246,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rn":
@@ -258,7 +258,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "state":
@@ -268,7 +268,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "stateQual":
@@ -278,7 +278,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "status":
@@ -288,7 +288,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tCl":
@@ -298,7 +298,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tDn":
@@ -308,7 +308,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tType":
@@ -318,12 +318,12 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                     
                 // Unknown attributes are kept in xtraProperty rather than rejected.
-                default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+                default: xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; break;
             }
         }
         // A self-closing element has no children or end tag, so stop here.

@@ -141,7 +141,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "dn":
@@ -151,7 +151,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "lcOwn":
@@ -161,7 +161,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "modTs":
@@ -171,7 +171,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "rn":
@@ -183,7 +183,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "status":
@@ -193,7 +193,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tCl":
@@ -203,7 +203,7 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                 case "tDn":
@@ -213,11 +213,11 @@ childWriteXml(w, option);
                     }
                     catch
                     {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                     break;
                     
-                default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
+                default: xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; break;
             }
         }
         // Self-closing element: no children to read and no end tag to wait for.

@@ -383,9 +383,8 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose parse throws, in practice only a uid that is not a valid
                     // 0-65535 number, is kept as an extra property instead of failing the whole
-                    // load. A name that is already present makes Add throw again from inside the
-                    // catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (flag)

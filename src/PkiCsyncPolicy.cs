@@ -490,15 +490,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // capitalised. Dictionary.Add throws on a repeated key, and in the
-                            // catch that second throw would escape.
+                            // capitalised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

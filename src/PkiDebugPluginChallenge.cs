@@ -309,13 +309,13 @@ private ushort uid;
 						this.uid = XmlConvert.ToUInt16(r.Value);
 						break;
 					default:
-						// Dictionary.Add throws on a duplicate key. An unknown attribute whose
-						// upper-cased name collides with an existing key is therefore not caught.
+						// An unknown attribute whose upper-cased name collides with an existing
+						// key is therefore not caught.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				} }
 				catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

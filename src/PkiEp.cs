@@ -247,8 +247,7 @@ private ushort uid;
 						break;
 				} }
 				catch {
-					// A second Add with the same key throws inside catch and escapes LoadFromXml.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children to read.

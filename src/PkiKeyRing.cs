@@ -640,13 +640,12 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // in upper case. Dictionary.Add throws on a duplicate key, and a throw
-                            // inside the catch block is not caught.
+                            // in upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -361,9 +361,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any attribute whose value fails to parse, such as a uid outside 0-65535, is
-                    // kept as an extra property instead of aborting the load. A second attribute
-                    // with the same name makes this Add throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // kept as an extra property instead of aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the siblings that

@@ -251,17 +251,15 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// An unknown attribute is kept with its first letter raised. A second
-							// attribute with the same key makes Dictionary.Add throw, and that
-							// exception is not caught here.
+							// An unknown attribute is kept with its first letter raised.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;		
 					}
 				}
 				catch {
 					// Any failure while reading a known attribute falls back to storing its raw
-					// text. The Add here can itself throw on a duplicate key.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// text.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -208,13 +208,12 @@ namespace Calranex.Aci
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// A repeated unknown attribute key makes Add throw.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;		
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

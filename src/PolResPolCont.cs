@@ -137,7 +137,7 @@ namespace Calranex.Aci {
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// An empty element has no content or end tag, so reading on would consume the parent's
 			// following nodes.

@@ -156,7 +156,7 @@ namespace Calranex.Aci {
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			if (isEmptyElement) return;
 			// Returns at the first EndElement at this level, since each child's LoadFromXml

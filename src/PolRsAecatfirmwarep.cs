@@ -154,7 +154,7 @@ namespace Calranex.Aci {
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// Skips the content loop for a self-closing element, which has no end tag to stop at.
 			if (isEmptyElement) return;

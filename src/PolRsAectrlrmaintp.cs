@@ -284,7 +284,7 @@ namespace Calranex.Aci
 				{
 					// If handling an attribute throws, its raw value is kept in xtraProperty
 					// instead of aborting the whole load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

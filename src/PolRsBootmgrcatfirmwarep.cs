@@ -282,7 +282,7 @@ namespace Calranex.Aci
 				{
 					// An exception while handling one attribute keeps its raw value rather than
 					// stopping the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -306,7 +306,7 @@ namespace Calranex.Aci
                 {
                     // If the switch throws, the raw value is stored as an extra property instead.
                     // An exception thrown by this Add is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -339,9 +339,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment falls back to storing the raw pair. A repeated name
-                    // could throw again in this Add.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed assignment falls back to storing the raw pair.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// An empty element has no closing tag, so returning here keeps the reader from running

@@ -264,7 +264,7 @@ public class PolRsDbgrTechSupDataContRel : ManagedObject {
 				} 
 			}
 			catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading on would consume the

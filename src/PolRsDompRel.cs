@@ -263,7 +263,7 @@ public class PolRsDompRel : ManagedObject {
 				} 
 			}
 			catch (Exception) {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element ends here. Reading further would walk into sibling or parent

@@ -302,15 +302,14 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept so they go out again on a full write. A
-                            // name that repeats makes Add throw, and that exception is not caught.
+                            // Unknown attributes are kept so they go out again on a full write.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty_element)

@@ -269,9 +269,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If an Add throws for a repeated name in the try block, this Add throws the
-                    // same way, and that exception leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty_element)

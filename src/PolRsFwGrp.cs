@@ -220,9 +220,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Any exception while storing an attribute puts it into xtraProperty instead;
-					// a second Add with the same key would throw out of this catch.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -217,9 +217,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Any exception while storing an attribute falls back to xtraProperty; a
-					// duplicate key would throw again here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -218,13 +218,11 @@ case "tType":
 	tType = r.Value;
 	break;
 				default:
-					// Unknown attributes are kept under a capitalized key so they survive a round
-					// trip; a duplicate key makes Add throw, which the catch below retries.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
             } catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -208,14 +208,11 @@ case "tType":
 	tType = r.Value;
 	break;
 				default:
-					// Unrecognized attributes go into xtraProperty with the first letter
-					// upper-cased; a repeated name throws, and the catch then tries the same Add
-					// again.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
             } catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no end tag of its own, so the child loop would run into

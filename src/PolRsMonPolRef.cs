@@ -202,9 +202,8 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch (Exception ex) {
-                    // An attribute that fails to load goes to the extra properties too. If the key
-                    // is already there, Add throws again from inside the catch.
-                    xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute that fails to load goes to the extra properties too.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing tag has no children and no end tag. Reading on would eat the parent's

@@ -199,9 +199,8 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch (Exception ex) {
-                    // A failed attribute is also stored as extra. A repeated key makes Add throw
-                    // again from within the catch.
-                    xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed attribute is also stored as extra.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Reading further would consume the siblings of this

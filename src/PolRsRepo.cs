@@ -301,7 +301,7 @@ public class PolRsRepo : ManagedObject {
         catch (Exception) {
           // Any failure while storing a known attribute also falls back to the extra-property
           // store.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no children and no end tag, so reading further would consume

@@ -309,7 +309,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while storing a known attribute also stores the raw value as an
                     // extra property, so the load goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             //Now read chid objects

@@ -269,7 +269,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no content and no end tag, so reading further would
             // consume the parent's nodes.

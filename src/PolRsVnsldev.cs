@@ -275,7 +275,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // Nothing follows a self-closing element, and the reader must not advance into the
             // parent's content.

@@ -112,7 +112,7 @@ namespace Calranex.Aci
                 {
                     // If assigning an attribute throws, the raw value is stored in xtraProperty
                     // instead, so the loop goes on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there is nothing more to read, so the method returns with

@@ -113,7 +113,7 @@ namespace Calranex.Aci
                 {
                     // If assigning an attribute throws, its raw value goes to xtraProperty and the
                     // loop continues with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, so the method returns with the reader left

@@ -204,9 +204,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (System.Exception) {
-                    // A failed assignment goes into xtraProperty too; a repeated name there raises
-                    // again from inside the catch and ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -176,8 +176,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (System.Exception) {
-                    // A name already present in xtraProperty raises again here and stops the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: there are no children and no end tag to read.

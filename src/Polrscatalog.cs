@@ -275,9 +275,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // An attribute whose handling throws is stored as an extra property; a second
-                    // throw here, such as a duplicate key, escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -181,13 +181,11 @@ public class PresRegistry: ManagedObject {
 
                    default:
                         // Unknown attributes are kept under a name with the first letter raised.
-                        // If the same name is added twice, the catch adds it again, and the second
-                        // Add can throw out of the loop.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                }
            } catch {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
        }
       // A self-closing element has no children and no end tag, so reading on would consume the

@@ -134,12 +134,12 @@ public class PresRegistryCont: ManagedObject {
 
                    default:
                         // Unrecognised attributes go into xtraProperty with the first letter
-                        // raised. A repeated name throws on the second Add.
+                        // raised.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                }
            } catch {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
        }
       // Without this return, a self-closing element would let the loop read into sibling or parent

@@ -193,13 +193,12 @@ public class PresRelnHolder: ManagedObject {
                         break;
 
                    default:
-                        // Kept with the first letter raised. A duplicate key makes the second Add
-                        // throw, and the catch's repeated Add then throws out of the loop.
+                        // Kept with the first letter raised.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                }
            } catch {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
            }
        }
       // A self-closing element ends here, because there are no child nodes or end tag to consume.

@@ -186,9 +186,8 @@ public class PresResolver : ManagedObject
 			catch
 			{
 				// Any attribute whose handling throws is kept as an extra property instead of
-				// being dropped. A second attribute with the same capitalised name would make this
-				// Add throw as well.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// being dropped.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
         }
 

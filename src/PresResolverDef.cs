@@ -166,9 +166,8 @@ public class PresResolverDef : ManagedObject
         	}
 			catch
 			{
-				// An attribute whose handling throws is kept as an extra property. A duplicate
-				// capitalised name makes this Add throw.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// An attribute whose handling throws is kept as an extra property.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
         }
 

@@ -308,14 +308,13 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Attributes with no matching field are kept with the first letter of
-                            // their name upper-cased. A repeated name makes Dictionary.Add throw,
-                            // if xtraProperty is a dictionary.
+                            // their name upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

@@ -206,8 +206,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Any failure while storing an attribute puts the raw value into xtraProperty.
-                    // A duplicate name there can still throw out of the catch block.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the method stops here to avoid reading

@@ -194,15 +194,12 @@ public class PresRsPresClass: ManagedObject {
 						break;
 					default:
 						// Unknown attributes are kept under a name with its first letter
-						// upper-cased. A second attribute that maps to the same key makes Add
-						// throw.
+						// upper-cased.
 						xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
 						break;
 				}
 			} catch (Exception) {
-				// If Add in the default branch throws, this catch calls Add again with the same
-				// key, so the second exception escapes the loop.
-				xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading on from here would

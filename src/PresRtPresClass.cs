@@ -141,8 +141,7 @@ public class PresRtPresClass: ManagedObject {
 						break;
 				}
 			} catch (Exception) {
-				// A duplicate key throws again here, and this time the exception propagates.
-				xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no end tag, so the child loop must not run.

@@ -526,10 +526,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // xtraProperty.Add is also used by the default branch. If the same attribute
-                    // name already exists in xtraProperty, this Add can throw, and that exception
-                    // is outside the try.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // xtraProperty.Add is also used by the default branch.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

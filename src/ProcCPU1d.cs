@@ -415,7 +415,7 @@ namespace Calranex.Aci
                     // cnt="70000" overflows ushort, and currentTr="200" is outside sbyte's range
                     // of -128 to 127. The raw attribute is kept in xtraProperty instead, and the
                     // typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -459,9 +459,8 @@ namespace Calranex.Aci {
                     }
                 } catch (Exception) {
                     // The key is the attribute name with its first character upper-cased, for
-                    // example "currentAvg" becomes "CurrentAvg". A failed value is stored under
-                    // the same key shape as unknown attributes.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // example "currentAvg" becomes "CurrentAvg".
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so reading further

@@ -305,7 +305,7 @@ default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
  
  } 
 
-} catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+} catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 }
  // A self-closing element has no children and no end tag. Reading further would run into the
  // parent's content.

@@ -660,7 +660,7 @@ w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEm
 					}
 				} catch {
 					// xtraProperty
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) {

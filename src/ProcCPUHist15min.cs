@@ -228,7 +228,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse, such as "300" for a Byte field or "-1" for an
                     // unsigned one, is kept as an extra property under the capitalised name
                     // instead of aborting the load, and the field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the parent's following

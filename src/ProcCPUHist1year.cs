@@ -265,7 +265,7 @@ public class ProcCPUHist1year : ManagedObject {
                 // Any value that fails to convert, such as "300" for a byte field or a negative
                 // number for a ushort, is kept in xtraProperty under its capitalised name instead
                 // of aborting the load; the field keeps its previous value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -275,7 +275,7 @@ namespace Calranex.Aci {
                         }
                         default: {
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased. Add throws if the same key comes twice.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
@@ -284,7 +284,7 @@ namespace Calranex.Aci {
                 catch { 
                     // A value that fails conversion is kept as raw text in xtraProperty, and the
                     // typed field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }// try - catch
             }// while
             // A self-closing element has no content or end tag. Reading on would consume the

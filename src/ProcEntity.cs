@@ -227,8 +227,7 @@ namespace Calranex.Aci {
                             break;
                         }
                         default: {
-                            // Keys are stored with the first letter upper-cased. A duplicate key
-                            // makes Add throw.
+                            // Keys are stored with the first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
@@ -236,7 +235,7 @@ namespace Calranex.Aci {
                 }
                 catch { 
                     // A failed conversion keeps the raw text, and the typed field stays unchanged.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }// try - catch
             }// while
             // A self-closing element has no children. Reading past it would pull in sibling nodes.

@@ -410,9 +410,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A value that fails to parse goes to the same extra-property store, so one
-                    // bad attribute does not stop the rest from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -437,7 +437,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails to parse is stored as text so loading continues with the
                     // next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to wait for, so returning here stops the loop

@@ -447,9 +447,8 @@ namespace Calranex.Aci
 				catch {
 					// A value that fails to parse (for example "70000" for the ushort cnt, or a
 					// non-numeric string) is kept as an extra property instead of aborting the
-					// load; the field keeps its previous value. A duplicate key in xtraProperty
-					// would throw from inside this handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// load; the field keeps its previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

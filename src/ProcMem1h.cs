@@ -221,9 +221,7 @@ namespace Calranex.Aci
 							break;
 						default:
                             // Attributes this class does not know are stored under their name with
-                            // the first letter upper-cased, so "fooBar" is kept as "FooBar". A
-                            // name that is already a key makes Add throw, and that throw is not
-                            // caught here.
+                            // the first letter upper-cased, so "fooBar" is kept as "FooBar".
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -232,7 +230,7 @@ namespace Calranex.Aci
                     // negative number for an unsigned field, lands here and is kept as text in
                     // xtraProperty instead of aborting the load; the typed field keeps its earlier
                     // value, zero on a fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content and no end tag; reading on would step into the

@@ -403,7 +403,7 @@ _VersionMeta.Version102j,
               // non-numeric string, is stored as an extra property under the capitalised name. The
               // typed field keeps its previous value, so one bad attribute does not abort the
               // load.
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
           if (e) {

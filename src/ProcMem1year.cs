@@ -349,7 +349,7 @@ namespace Calranex.Aci{
                     // A value that fails to parse, for example "-1" or "70000" for the ushort cnt,
                     // is kept as text under the upper-cased name instead of failing the whole
                     // load; the field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

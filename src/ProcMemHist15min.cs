@@ -735,7 +735,7 @@ namespace Calranex.Aci
                     // cnt="70000" overflows UInt16, so the string goes into xtraProperty and cnt
                     // is unchanged. Because of this catch, one bad attribute never stops the rest
                     // of the element from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag. Reading on from here would

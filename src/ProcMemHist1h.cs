@@ -89,7 +89,7 @@ public class ProcMemHist1h:ManagedObject{public ProcMemHist1h(){}public ProcMemH
 	// an unsigned one, is caught below and kept as a string in xtraProperty, so one bad attribute
 	// never aborts the load.
 	break;		}}	catch{
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}}
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}}
 
 		// Only child elements are turned into objects; text and other nodes are skipped. The loop
 		// returns at the first end element, which is this record's own closing tag, because each

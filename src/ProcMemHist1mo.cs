@@ -345,9 +345,8 @@ namespace Calranex.Aci {
 				catch {
 					// A value that fails to parse, such as "70000" for a ushort field, is kept as
 					// an extra property under the capitalised name, and the field keeps its
-					// previous value. A second attribute under the same extra-property key makes
-					// Add throw, and nothing here catches that.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// previous value.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An element written as <procMemHist1mo .../> has no children and no end tag, so

@@ -454,7 +454,7 @@ namespace Calranex.Aci
                     // Any attribute that fails to parse, such as "70000" for a ushort field or a
                     // non-numeric count, is kept as an extra property instead of aborting the
                     // load; the typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -337,9 +337,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Adding the same name twice to xtraProperty can throw here, outside the try,
-					// so duplicate attribute names are not tolerated.
-					base.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value.ToString());
+					base.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value.ToString();
 				}
 			}
 			if (isEmptyElement)

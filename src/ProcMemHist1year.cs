@@ -295,7 +295,7 @@ namespace Calranex.Aci
      // A value that fails to parse (bad number or one out of range for the field type) is stored
      // as an extra property, not thrown. The typed field keeps its earlier value, zero for a new
      // object, so a parse failure never aborts the load.
-     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
     }
 
    }//end while

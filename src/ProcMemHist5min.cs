@@ -278,8 +278,7 @@ namespace Calranex.Aci{
                             break;
                         default:
                             // Unknown attributes are kept, under their name with the first letter
-                            // upper-cased. A duplicate name there would make Add throw, and that
-                            // exception is not caught.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -288,7 +287,7 @@ namespace Calranex.Aci{
                 {
                     // A value that fails to parse, such as a number out of range, does not stop
                     // loading. Its raw text is kept in xtraProperty instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

@@ -264,9 +264,8 @@ namespace Calranex.Aci{
                 catch (Exception)
                 {
                     // A value that fails to parse is kept as raw text in xtraProperty and does not
-                    // stop loading. A duplicate key there would throw from inside this catch
-                    // block.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // stop loading.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

@@ -1389,7 +1389,7 @@ namespace Calranex.Aci {
                 catch {
                     // The key is built the same way as in the default branch, so a failed known
                     // attribute and an unknown one end up side by side in xtraProperty.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

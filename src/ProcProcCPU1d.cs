@@ -1165,9 +1165,8 @@ namespace Calranex.Aci
 				{
 					// A value that fails conversion, such as text in a numeric field or a number
 					// past the field's range (over 65535 for a ushort), is kept as raw text in
-					// xtraProperty and the field keeps its previous value. If the same name is
-					// already present, Add may throw out of the catch block.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					// xtraProperty and the field keeps its previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 				}
 			}
 			// A self-closing element has no matching end tag, so reading on would consume the

@@ -908,7 +908,7 @@ namespace Calranex.Aci
         {
           // A failed conversion reaches this catch and is stored the same way as an unknown
           // attribute.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (isEmpty)

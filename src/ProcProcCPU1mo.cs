@@ -897,7 +897,7 @@ public class ProcProcCPU1mo : ManagedObject
             {
                 // A failed conversion stores the raw attribute under its capitalised name, the
                 // same as an unknown attribute. The typed getter then does not reflect it.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
     

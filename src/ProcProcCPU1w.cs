@@ -1435,7 +1435,7 @@ public class ProcProcCPU1w : ManagedObject {
                 // ushort, the field keeps its earlier value. The raw text goes into the
                 // extra-property store under the capitalised attribute name instead of stopping
                 // the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag. Reading on from here would consume the following

@@ -528,7 +528,7 @@ namespace Calranex.Aci {
                     // When a value fails to convert, for example a number outside the field's
                     // type, the raw text goes to xtraProperty and the field keeps its previous
                     // value. A ushort field receiving "70000" ends up there.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

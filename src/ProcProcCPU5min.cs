@@ -1045,7 +1045,7 @@ namespace Calranex.Aci {
           // Failed conversions land here, for example a non-numeric value, or a value above 65535
           // for a UInt16 field such as cnt. The stored key uses the same upper-casing as the
           // default branch.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       if (isEmptyElement) {

@@ -981,7 +981,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to parse is kept as raw text under the capitalized
                     // attribute name, so the rest of the record still loads.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

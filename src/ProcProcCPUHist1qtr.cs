@@ -525,7 +525,7 @@ namespace Calranex.Aci {
 					// Examples are "abc" for cnt, or "70000" for a ushort field, which is above
 					// its limit of 65535. One bad attribute therefore never stops the rest of the
 					// element from loading.
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no closing tag, so reading further would

@@ -548,10 +548,6 @@ namespace Calranex.Aci {
                         this.usageTr = XmlConvert.ToDouble(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept by name with the first letter upper-cased,
-                        // so they survive a load even though this class has no field for them; a
-                        // repeated attribute name would make Add throw inside the catch path as
-                        // well.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     };
@@ -559,7 +555,7 @@ namespace Calranex.Aci {
                 catch {
                     // This Add is outside the try, so if the same name already sits in
                     // xtraProperty the exception propagates to the caller.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning here for an empty element leaves the reader positioned on its attributes;

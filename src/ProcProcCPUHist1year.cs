@@ -432,7 +432,7 @@ namespace Calranex.Aci {
                     // aborting the whole load. The typed field keeps its previous value. For
                     // example, a cnt of 70000 is above the ushort limit of 65535, so ToUInt16
                     // throws and the raw text lands here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -680,7 +680,7 @@ namespace Calranex.Aci
                     // raises OverflowException. The raw string goes into xtraProperty under the
                     // capitalised attribute name, and the typed field keeps its previous value.
                     // The loop then continues with the next attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no content and no end tag. Returning here keeps the
             // reader from walking into sibling or parent nodes.

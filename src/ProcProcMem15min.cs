@@ -579,8 +579,7 @@ namespace Calranex.Aci {
 						break;
                     default:
 						// Unknown attribute names go into xtraProperty with the first letter
-						// raised to upper case, so "foo" is stored as "Foo". Add throws if the
-						// same key is already present.
+						// raised to upper case, so "foo" is stored as "Foo".
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
 				}
@@ -590,7 +589,7 @@ namespace Calranex.Aci {
 					// allocedAvg, or "70000" for cnt, which exceeds ushort) is not thrown to the
 					// caller; it is kept as a string in xtraProperty and the field keeps its
 					// previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}	
             // A self-closing element has no children and no end tag, so reading further would

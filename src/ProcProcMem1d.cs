@@ -659,9 +659,8 @@ namespace Calranex.Aci
                     // A value that XmlConvert cannot parse into the field's type leaves the field
                     // at its previous value. The raw string is kept under the capitalised
                     // attribute name instead. For example, allocedSpct="70000" overflows UInt16
-                    // and ends up as the extra property "AllocedSpct" = "70000". The Add call can
-                    // itself throw if that key already exists.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // and ends up as the extra property "AllocedSpct" = "70000".
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -259,7 +259,7 @@ namespace Calranex.Aci {
                 catch {
                     // A value that fails to parse is kept as raw text under the same uppercased
                     // key, while the typed field keeps its old value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content and no end tag. Reading further would consume the

@@ -438,7 +438,7 @@ namespace Calranex.Aci {
                     // "allocedSpct" becomes "AllocedSpct". Typical causes are non-numeric text or
                     // a number above 65535 for a ushort field. The typed field keeps whatever
                     // value it had before, so one bad attribute does not abort the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

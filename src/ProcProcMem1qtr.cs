@@ -597,16 +597,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attribute names are not rejected but stored with the first
-                            // letter upper-cased. Because Add is used, a name that reaches
-                            // xtraProperty twice would make Add throw on the second occurrence,
-                            // and inside the catch there is nothing to absorb it.
+                            // letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the method returns here;

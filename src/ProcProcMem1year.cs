@@ -687,7 +687,7 @@ namespace Calranex.Aci {
                         // name that repeats, or matches a key already stored, goes to Add again.
                         default: xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);break;
                     }
-                } catch { xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);}
+                } catch { xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // An empty element has no children and no end tag of its own, so the method stops here
             // with the reader still on its last attribute.

@@ -211,7 +211,7 @@ namespace Calranex.Aci
                     // A value that fails to parse is kept as an extra property, and the field
                     // keeps its previous value. Examples are "abc" for a ulong field, or "70000"
                     // for a ushort field, whose limit is 65535.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on would consume the parent's

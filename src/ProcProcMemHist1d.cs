@@ -253,7 +253,7 @@ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
               }
               }
               catch (Exception)
-              {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
               }
               // A self-closing element has no content and no end tag. Reading on would consume the

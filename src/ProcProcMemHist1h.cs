@@ -1240,7 +1240,7 @@ namespace Calranex.Aci
 					// which overflows, or "abc" for a number. The raw text is kept under the
 					// capitalised attribute name, and the typed field keeps whatever value it had
 					// before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -766,15 +766,12 @@ namespace Calranex.Aci {
                         break;
 
                     default:
-                        // Attributes this class does not model are kept by name with the first
-                        // letter upper-cased; a repeated attribute name would make Add throw here
-                        // and again in the catch below.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
 
                         }
                     } catch (Exception) {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no content and no end tag, so reading on here would

@@ -792,7 +792,7 @@ kvu.Add("userTtl", 35);
                         // non-numeric "cnt", or an unsigned 16-bit field above 65535, where
                         // XmlConvert throws OverflowException. The raw text is kept under the
                         // capitalised attribute name, and the field keeps its previous value.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
 

@@ -684,7 +684,7 @@ namespace Calranex.Aci
 					// A value that fails to convert, such as a non-numeric cnt, does not stop the
 					// load. Its raw text goes into xtraProperty under the capitalised name, and
 					// the typed field keeps whatever it held before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content, so there is nothing left to read. Returning

@@ -882,7 +882,7 @@ namespace Calranex.Aci
                 {
                 // This is the same store the default case uses, so a malformed known attribute and
                 // an unknown one end up side by side in xtraProperty.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

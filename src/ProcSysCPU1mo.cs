@@ -342,12 +342,9 @@ namespace Calranex.Aci    {
 				case "userTr": userTr = XmlConvert.ToDouble(r.Value); break;
 				case "userTrBase": userTrBase = XmlConvert.ToDouble(r.Value); break;
 				case "userTtl": userTtl = XmlConvert.ToDouble(r.Value); break;
-				// Unknown attributes are kept by name with the first letter upper-cased, so
-				// "fooBar" is stored as "FooBar"; a repeated name reaching Dictionary-style Add
-				// twice would throw, since this sits outside the try.
 				default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 				}}
-				catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 
 			// Attributes are read before this check so a self-closing element still gets its

@@ -359,7 +359,7 @@ break;
 default :xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
 break;
         }
-}catch { xtraProperty.Add(Utils.FirstCharUpper( r.Name ), r.Value); }
+}catch { xtraProperty[Utils.FirstCharUpper( r.Name )] = r.Value; }
 }
             if(c) return;
             while(r.Read()) {

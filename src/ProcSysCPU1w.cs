@@ -614,9 +614,8 @@ public class ProcSysCPU1w : ManagedObject {
 			}catch{
 			    // A value that fails to convert, such as "abc" for cnt or a number too big for
 			    // ushort, goes into xtraProperty as raw text. The field keeps its previous value,
-			    // so one bad attribute never stops the rest from loading. A duplicate key in
-			    // xtraProperty would throw from inside this catch and is not caught here.
-			    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+			    // so one bad attribute never stops the rest from loading.
+			    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 

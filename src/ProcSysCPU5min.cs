@@ -746,7 +746,7 @@ namespace Calranex.Aci
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
-				}catch( Exception){	this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				}catch( Exception){	this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no end tag, so reading on from here would consume the
 			// parent's following siblings or its end tag as if they belonged to this object.

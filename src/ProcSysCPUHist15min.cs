@@ -550,7 +550,7 @@ public class ProcSysCPUHist15min : ManagedObject{
                 {
                         // This is the same store as the default branch, so a malformed known
                         // attribute is kept as text instead of being lost.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag of its own. Reading on from

@@ -519,7 +519,7 @@ namespace Calranex.Aci
                     // attribute name and does not abort the load; the typed field keeps its
                     // earlier value. For example, cnt="70000" exceeds the UInt16 range and lands
                     // here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (rdDone)

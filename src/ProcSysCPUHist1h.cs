@@ -409,7 +409,7 @@ namespace Calranex.Aci
 					// too big for ushort), the load does not abort. The raw text is kept in
 					// xtraProperty under the capitalised name, and the typed field keeps its
 					// previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if(isEmpty)

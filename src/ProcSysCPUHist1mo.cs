@@ -505,7 +505,7 @@ namespace Calranex.Aci {
 
 				} catch {
 					// Don't worry about it
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

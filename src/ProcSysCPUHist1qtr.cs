@@ -406,7 +406,7 @@ public class ProcSysCPUHist1qtr : ManagedObject {
                 // A value that fails to convert goes into xtraProperty under its capitalised name.
                 // The typed field keeps its previous value. For example, cnt="70000" overflows
                 // ToUInt16 and ends up here instead of aborting the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         }
         // A self-closing element has no children and no end tag. Reading on would consume the

@@ -376,7 +376,7 @@ namespace Calranex.Aci
                     // double in a non-XML format, does not abort loading: it is kept as a string
                     // in xtraProperty under the upper-cased attribute name, and the typed field
                     // keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

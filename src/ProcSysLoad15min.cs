@@ -1736,9 +1736,6 @@ public class ProcSysLoad15min : ManagedObject
                         this.totalProcTtl = XmlConvert.ToInt64(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept with their first letter raised, so an
-                        // attribute "fooBar" is stored as "FooBar"; a second attribute mapping to
-                        // the same key goes through Add again, which on a dictionary throws.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -1747,7 +1744,7 @@ public class ProcSysLoad15min : ManagedObject
             {
                 // This Add runs outside the try, so if the key is already present the exception
                 // leaves LoadFromXml and the rest of the attributes are not read.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isElementEmpty)

@@ -626,7 +626,7 @@ namespace Calranex.Aci
                }
                catch
                {
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no matching end tag, so reading further would run into

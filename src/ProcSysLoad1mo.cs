@@ -942,7 +942,7 @@ TotalProcTtlMeta
 					// under the name with its first letter upper-cased, so a newer server field
 					// such as "fooBar" is stored as "FooBar".
 					default: this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  break;
-				}} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				}} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no children and no end tag to wait for.
 			if (isEmptyElement) return;

@@ -482,10 +482,7 @@ namespace Calranex.Aci {
                 }
                 catch (Exception e)
                 {
-                    // A value that fails to convert is kept as text under the same key scheme as
-                    // unknown attributes, and the typed field is left unchanged. Whether a
-                    // repeated key throws depends on xtraProperty's Add.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

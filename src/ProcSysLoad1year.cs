@@ -1079,7 +1079,7 @@ namespace Calranex.Aci
                     // "runProcAvg", is kept as raw text under its capitalised name. The typed
                     // field keeps whatever it held before. One bad attribute never aborts the rest
                     // of the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -521,9 +521,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (System.Exception) {
-                    // The same key scheme as the default case applies, so failed and unknown
-                    // attributes land in one place.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag. Reading further would consume the

@@ -407,7 +407,7 @@ child.Add((AciBase)mo);
                 }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(node.Name), node.Value);
+                    xtraProperty[Utils.FirstCharUpper(node.Name)] = node.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

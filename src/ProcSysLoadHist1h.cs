@@ -764,7 +764,7 @@ namespace Calranex.Aci
                     // Receives the same name and value as the default branch. A bad "cnt"
                     // therefore appears as extra property "Cnt", while the typed field is left
                     // untouched.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name) , r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end-tag node, so reading on would consume

@@ -581,7 +581,7 @@ namespace Calranex.Aci
                 {
                     // This catches any parse failure, including format and overflow errors from
                     // XmlConvert. The raw string is preserved instead of the typed value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

@@ -430,7 +430,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                        xtraProperty.Add(Utils.FirstCharUpper(inner.Name), inner.Value);
+                        xtraProperty[Utils.FirstCharUpper(inner.Name)] = inner.Value;
                 }
             }
             

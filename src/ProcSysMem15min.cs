@@ -488,7 +488,7 @@ namespace Calranex.Aci
 	                // Any attribute whose value fails to parse, for example "70000" for a ushort
 	                // or a negative number for a ulong, is kept as a string in xtraProperty
 	                // instead of aborting the load; the typed field keeps its earlier value.
-	                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+	                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	            }
 	        }
 	        // A self-closing element has no children and no end tag, so reading further would

@@ -1088,10 +1088,8 @@ namespace Calranex.Aci {
                 } catch {
                     // Any value that fails to convert, such as a number out of range for its type
                     // or a non-numeric string, lands here. The raw text is kept in xtraProperty
-                    // under the upper-cased name and the field keeps its previous value. A second
-                    // failure on an attribute name already added to xtraProperty throws out of the
-                    // catch if xtraProperty rejects duplicate keys.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // under the upper-cased name and the field keeps its previous value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content and no end tag, so reading on would consume

@@ -844,7 +844,7 @@ public class ProcSysMem1h: ManagedObject
             {
                 // This is the fallback for any attribute whose conversion threw. The name is
                 // stored with its first letter upper-cased, so "freeAvg" is stored as "FreeAvg".
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag of its own. Reading further here

@@ -661,7 +661,7 @@ using System.Linq;
                 }
                 catch(Exception )
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

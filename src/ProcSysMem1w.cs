@@ -544,13 +544,9 @@ namespace Calranex.Aci {
                     case "usedTr" : this.usedTr = XmlConvert.ToInt64(r.Value); break; 
                     case "usedTrBase" : this.usedTrBase = XmlConvert.ToUInt64(r.Value); break; 
                     case "usedTtl" : this.usedTtl = XmlConvert.ToInt64(r.Value); break; 
-                    // Unknown attributes are stored under their name with the first letter
-                    // upper-cased, so "fooBar" becomes "FooBar"; a repeated name would make Add
-                    // throw, and that exception is then caught by the handler below, which tries
-                    // the same Add again.
                     default : this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;}
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
     }
             // A self-closing element has no children and no end tag, so reading on would run into

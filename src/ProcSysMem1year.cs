@@ -686,7 +686,7 @@ namespace Calranex.Aci
                     // for a ushort field, goes here. It is kept in xtraProperty under its name
                     // with the first letter upper-cased, and the typed field keeps its previous
                     // value. Parsing then moves on to the next attribute.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag. Reading further would

@@ -446,7 +446,7 @@ namespace Calranex.Aci {
 				            break;
 					}
 				} catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content or end tag. Reading further would consume the

@@ -860,7 +860,7 @@ namespace Calranex.Aci {
                 catch(Exception) {
                           // The raw value is kept under the same key scheme as the default case.
                           // The field keeps whatever value it had before.
-                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -538,7 +538,7 @@ namespace Calranex.Aci {
 				// A value that fails XmlConvert lands here under the same capitalised key the
 				// default branch uses. For example, cnt="70000" overflows ushort and is stored as
 				// "Cnt" -> "70000", while Cnt stays 0.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -382,7 +382,7 @@ namespace Calranex.Aci
                     // covers an unparsable number or one too large for its field, for example
                     // "70000" for a ushort such as cnt. The field keeps its previous value, and
                     // the raw text is stored under the capitalised name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -651,7 +651,7 @@ namespace Calranex.Aci {
                     // attribute name instead of aborting the load. Examples are "70000" for a
                     // ushort field, or "-1" or non-numeric text for an unsigned one. The typed
                     // field keeps whatever it held before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here stops the loop

@@ -248,7 +248,7 @@ public class ProcSystem : ManagedObject
                     break;
             }
             }catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element ends here; reading on would consume the parent's following

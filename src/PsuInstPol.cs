@@ -293,9 +293,7 @@ public class PsuInstPol : ManagedObject
                     break;
             }
             }catch {
-                // A value that fails conversion, such as a uid outside 0 to 65535, is kept as an
-                // extra property; a duplicate attribute name would make Add throw.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Without this return the loop below would read into the parent's next siblings.

@@ -193,8 +193,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // If a known attribute fails to be stored, it is kept as an extra property
-                    // instead. Adding a duplicate key here can throw out of the loader.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

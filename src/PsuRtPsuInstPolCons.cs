@@ -177,9 +177,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment falls back to an extra property. A repeated name here
-                    // throws out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A failed assignment falls back to an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -177,9 +177,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure while storing a known attribute files it as an extra property. A
-                    // duplicate name there throws.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failure while storing a known attribute files it as an extra property.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -198,15 +198,14 @@ public partial class QosCong : ManagedObject {
                         this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are stored with the first letter raised. A duplicate
-                        // name makes Add throw outside the try.
+                        // Unknown attributes are stored with the first letter raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch {
                 // Fields are set directly while loading, so values from the fabric are not checked
                 // against the patterns and set no dirty bits.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         if (isEmpty) return;
         // Stops at this element's end tag; each child element is built from its name and reads its

@@ -218,15 +218,14 @@ public partial class QosCustomPol : ManagedObject {
                         break;
                     default:
                         // An attribute not known here is kept under its name with the first letter
-                        // raised. Dictionary.Add throws on a duplicate key, so a repeated unknown
-                        // attribute is not caught.
+                        // raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch {
                 // The setters are not used while loading, so the patterns are not checked and no
                 // dirty bits are set here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         if (isEmpty) return;
         // Reads child elements until the end tag of this element. Each child is built by element

@@ -299,7 +299,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any failure while storing a value sends the attribute to the extra
                     // properties instead, so one bad value does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading on would consume the parent's

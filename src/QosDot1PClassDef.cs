@@ -280,7 +280,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is kept as a raw extra attribute
                     // instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so reading on would consume the parent's

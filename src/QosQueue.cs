@@ -267,9 +267,7 @@ public class QosQueue : ManagedObject {
                     default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  break;
                 }
             } catch {
-                // A duplicate key makes Add throw inside the catch block, and that exception is
-                // not handled.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -232,11 +232,11 @@ public class QosRsDefToCustomPol : ManagedObject {
                     case "tDn":  tDn = r.Value;  break;
                     case "tType":  tType = r.Value;  break;
                     // Unknown attributes are kept in xtraProperty with the first letter in upper
-                    // case. A repeated name makes Add throw.
+                    // case.
                     default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);  break;
                 }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -225,8 +225,7 @@ namespace Calranex.Aci
 		        }
 		        catch 
 		        {
-                    // A name that fails on the first Add is tried a second time here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -211,16 +211,13 @@ namespace Calranex.Aci {
 
             default: {
               // Unknown attribute names are kept in xtraProperty under a first-letter-uppercased
-              // key. A repeated key makes Add throw, which the catch below then hits again with
-              // the same key.
+              // key.
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
             }
           }
         } catch (Exception) {
-          // The same Add that can fail in the default branch runs again here, outside any try, so
-          // a duplicate key escapes this method.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

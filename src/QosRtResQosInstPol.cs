@@ -210,8 +210,7 @@ namespace Calranex.Aci {
             }
           }
         } catch (Exception) {
-          // A second Add with a key that already exists throws here, outside the try block.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -143,7 +143,7 @@ namespace Calranex.Aci {
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+				xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
 			}
 		}
 		if (isEmpty) {
@@ -334,7 +334,7 @@ namespace Calranex.Aci {
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+				xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
 			}
 		}
 		if (isEmpty) {

@@ -291,7 +291,7 @@ public class QosmEgrPkts15min : ManagedObject {
                     }
                 }
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         }
         // Returning early stops the child loop from reading past a self-closing element into its

@@ -336,7 +336,7 @@ namespace Calranex.Aci {
                 catch
                 {
                     // There was some problem with that propert, add it to xtraProperty instead.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
             // A self-closing element has no child nodes, so the loop that reads children is

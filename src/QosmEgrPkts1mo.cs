@@ -296,7 +296,7 @@ namespace Calranex.Aci
                     // the ushort cnt, is kept as raw text under the capitalised attribute name
                     // instead of aborting the whole load. The typed field keeps whatever value it
                     // had before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Only a self-closing element skips the child scan. An element with an explicit end

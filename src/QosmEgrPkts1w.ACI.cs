@@ -231,7 +231,7 @@ public class QosmEgrPkts1w: ManagedObject {
                 }
             }
          catch {
-              xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+              xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
        if (isEmpty) return; 
        // Each child element is built by name through ClassFactory and loads itself recursively,

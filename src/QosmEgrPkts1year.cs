@@ -454,7 +454,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag. Reading on would consume the following

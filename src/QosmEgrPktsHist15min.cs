@@ -384,7 +384,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as a non-numeric cnt, does not stop the
                     // load. The raw string goes into xtraProperty under the capitalised name, and
                     // the typed field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -378,10 +378,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The key is the attribute name with its first letter upper-cased, matching
-                    // the default branch; a second attribute with the same key makes the Add call
-                    // throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -327,14 +327,14 @@ namespace Calranex.Aci {
                             // raised, so "foo" is stored as "Foo". Adding a second attribute with
                             // the same key goes through xtraProperty.Add, whose behaviour on
                             // duplicates decides what happens.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             break;
                     }
                 }
                 #pragma warning disable 0168
                 catch (Exception E) {
                 #pragma warning restore 0168
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag; reading on would consume the

@@ -325,7 +325,7 @@ namespace Calranex.Aci {
                    // A value that fails to convert is kept as an extra property instead of
                    // aborting the load. For example, cnt="70000" overflows ushort; the field keeps
                    // its earlier value and the text is stored under "Cnt".
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
 

@@ -285,7 +285,7 @@ namespace Calranex.Aci
                     // non-number for dropRate, lands here too. The field keeps whatever value it
                     // held before, and the raw text goes to xtraProperty under the upper-cased
                     // name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

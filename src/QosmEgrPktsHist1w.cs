@@ -409,7 +409,7 @@ namespace Calranex.Aci
                 {
                     // Parse failures are kept the same way as unknown attributes. Any exception
                     // from Add itself is not caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -300,12 +300,11 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Attributes with no matching field are kept under a name with its
-                            // first letter capitalised. A repeated attribute name could make Add
-                            // fail.
+                            // first letter capitalised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
-                }catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                }catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing tag has no children and no end element, so reading on from here would
             // consume the parent's nodes.

@@ -662,7 +662,7 @@ namespace Calranex.Aci
                     // A value that fails conversion, such as text in a numeric attribute, is
                     // stored as a string with the unknown attributes instead of ending the whole
                     // load. The typed field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag, so reading on would

@@ -1039,7 +1039,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		}
 		}}
 		catch(Exception) {
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			continue;
 		}
 	}

@@ -538,157 +538,157 @@ namespace Calranex.Aci
                     case "admitAvg": 
                         try {
                         admitAvg = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitCum": 
                         try {
                         admitCum = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitMax": 
                         try {
                         admitMax = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitMin": 
                         try {
                         admitMin = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitPer": 
                         try {
                         admitPer = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitRate": 
                         try {
                         admitRate = System.Xml.XmlConvert.ToDouble(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitSpct": 
                         try {
                         admitSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitThr": 
                         try {
                         admitThr = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "admitTr": 
                         try {
                         admitTr = System.Xml.XmlConvert.ToInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "childAction": 
                         try {
                         childAction = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "cnt": 
                         try {
                         cnt = System.Xml.XmlConvert.ToUInt16(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dn": 
                         try {
                         dn = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropAvg": 
                         try {
                         dropAvg = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropCum": 
                         try {
                         dropCum = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropMax": 
                         try {
                         dropMax = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropMin": 
                         try {
                         dropMin = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropPer": 
                         try {
                         dropPer = System.Xml.XmlConvert.ToUInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropRate": 
                         try {
                         dropRate = System.Xml.XmlConvert.ToDouble(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropSpct": 
                         try {
                         dropSpct = System.Xml.XmlConvert.ToUInt16(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropThr": 
                         try {
                         dropThr = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "dropTr": 
                         try {
                         dropTr = System.Xml.XmlConvert.ToInt64(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "index": 
                         try {
                         index = System.Xml.XmlConvert.ToUInt16(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "lastCollOffset": 
                         try {
                         lastCollOffset = System.Xml.XmlConvert.ToUInt32(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "modTs": 
                         try {
                         modTs = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "repIntvEnd": 
                         try {
                         repIntvEnd = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "repIntvStart": 
                         try {
                         repIntvStart = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "rn": 
@@ -698,16 +698,16 @@ namespace Calranex.Aci
                         // "HDqosmIngrPkts15min-3". This only works when dn came before rn in the
                         // attribute order; otherwise rn stays empty.
                         rn =   string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
 
                     case "status": 
                         try {
                         status = (string)(r.Value);
-                         } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                         } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
                     break;
                                         default:
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
                 }
             }

@@ -493,7 +493,7 @@ namespace Calranex.Aci {
                     // Any attribute whose value fails to parse, for example "-1" for an unsigned
                     // field or text for a number, is kept as a raw string in xtraProperty instead
                     // of aborting the load. The field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

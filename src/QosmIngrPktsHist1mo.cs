@@ -367,7 +367,7 @@ namespace Calranex.Aci {
                     // for ushort, is not thrown back to the caller. The raw text goes into
                     // xtraProperty under the capitalised name, and the typed field keeps its
                     // previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -753,9 +753,8 @@ namespace Calranex.Aci {
                     // A value that fails to parse, for example "-1" or "70000" for a ushort field,
                     // or text in a numeric field, is not rethrown; the raw string is kept in
                     // xtraProperty under the capitalised name and the typed field keeps its
-                    // earlier value. A second attribute with the same capitalised name makes this
-                    // Add throw, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // earlier value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -330,7 +330,7 @@ namespace Calranex.Aci
                 {
                     // The field being parsed keeps its earlier value. The unparsed text goes to
                     // the same bag as unknown attributes, under the same name form.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -1029,10 +1029,8 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to parse, for example a number out of range
                     // for its field type or text that is not a number, is kept as a string in
                     // xtraProperty under its name with the first letter in capitals. The field
-                    // keeps its earlier value, and loading carries on with the next attribute. If
-                    // the same name has already been added to xtraProperty, this Add call runs
-                    // outside the try block and its exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // keeps its earlier value, and loading carries on with the next attribute.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

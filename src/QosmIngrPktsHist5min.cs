@@ -604,13 +604,12 @@ namespace Calranex.Aci
                          break;				                           
                          default:
                             // Attributes this class does not know are kept in xtraProperty with
-                            // the first letter upper-cased instead of being dropped. A second
-                            // attribute that maps to the same key makes Add throw.
+                            // the first letter upper-cased instead of being dropped.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                          }
                      } catch(Exception) {
-                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                         this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      }
              }
 

@@ -172,7 +172,7 @@ namespace Calranex.Aci
 				{
 					// Any value the switch cannot take is kept in xtraProperty instead of aborting
 					// the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children or end tag; reading on would consume the

@@ -276,7 +276,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Self-closing element: nothing more belongs to it, and a further Read would move into

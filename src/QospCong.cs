@@ -183,7 +183,7 @@ namespace Calranex.Aci
 				{
 					// A failing assignment does not stop the load; the attribute goes to
 					// xtraProperty.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// There are no children or end tag to consume; continuing would read the parent's

@@ -188,9 +188,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Dictionary.Add throws on a duplicate key, so an attribute that reaches this
-                    // line twice raises an exception out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

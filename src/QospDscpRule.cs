@@ -178,9 +178,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated attribute name makes Dictionary.Add throw here, and that
-                    // exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

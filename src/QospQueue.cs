@@ -214,7 +214,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails to store falls back to the extra property bag under its
                     // capitalised name instead of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -879,7 +879,7 @@ namespace Calranex.Aci
                 {
                     // The raw text of an attribute that failed to convert is kept as an extra
                     // property, so it is written back unchanged rather than lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 
@@ -1208,7 +1208,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

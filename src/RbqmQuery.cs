@@ -316,10 +316,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If a name is repeated, or if the default case had already added the key
-                    // before throwing, Add throws again inside this catch, and the exception
-                    // leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -305,9 +305,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second Add for a key that already exists throws out of the method, because
-                    // nothing catches it here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -330,7 +330,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			// A self-closing element has no content or end tag, so reading on would consume the
 			// parent's nodes.

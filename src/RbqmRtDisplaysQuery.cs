@@ -181,7 +181,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			// A self-closing element has no children or end tag to read.
 			if(result) return;

@@ -184,7 +184,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception e)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			// A self-closing element has nothing more to read.
 			if(result) return;

@@ -323,15 +323,13 @@ namespace Calranex.Aci
                             this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // An attribute that appears twice lands here or in the catch and can
-                            // make Add throw on the duplicate key, which is not caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -182,15 +182,13 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter made
-                            // upper case, so they are not lost. A name that repeats makes Add
-                            // throw, and the catch below then calls Add again with the same key,
-                            // which can throw out of this method.
+                            // upper case, so they are not lost.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

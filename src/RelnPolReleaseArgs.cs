@@ -166,14 +166,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept with their first letter made upper case.
-                            // A duplicate key throws inside the catch as well, and the exception
-                            // leaves this method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

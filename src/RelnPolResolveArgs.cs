@@ -160,14 +160,11 @@ namespace Calranex.Aci{
                             this.targetRn = r.Value;
                             break;
                         default:
-                            // Attributes this class does not know are kept under a name with an
-                            // upper-case first letter; a repeated name would make Add throw, and
-                            // that exception is not caught here.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch(Exception e) {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the sibling nodes that

@@ -110,7 +110,7 @@ namespace Calranex.Aci{
                             break;
                     }
                 } catch(Exception e) {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag to consume, so reading on would run

@@ -278,7 +278,7 @@ public static string[] AccessPrivilege = new string[] {"admin"};
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isempty) 

@@ -116,8 +116,6 @@ namespace Calranex.Aci {
                         status = r.Value;
                         break;
                     default:
-                        // Unknown attributes go into xtraProperty under a name whose first letter
-                        // is upper-cased; a repeated name there may throw from Add.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -125,7 +123,7 @@ namespace Calranex.Aci {
                 catch {
                     // Attributes whose handling throws are also saved in xtraProperty rather than
                     // stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -205,8 +205,6 @@ namespace Calranex.Aci {
                         validateCons = r.Value;
                         break;
                     default:
-                        // Unlisted attributes are kept with an upper-cased first letter; a
-                        // duplicate key may make Add throw.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -214,7 +212,7 @@ namespace Calranex.Aci {
                 catch {
                     // Failed conversions are saved here by attribute name, so callers must check
                     // xtraProperty for values that did not parse.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: there are no children and no end tag to consume.

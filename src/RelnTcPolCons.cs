@@ -140,7 +140,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // Any attribute whose handling throws is saved as an extra property.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: nothing more to read.

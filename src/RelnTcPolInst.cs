@@ -234,18 +234,14 @@ namespace Calranex.Aci
 						break;
 
 				  default:
-						// Unknown attributes are keyed with their first letter upper-cased. A
-						// repeated key makes Dictionary-style Add throw, and that throw is not
-						// caught here.
+						// Unknown attributes are keyed with their first letter upper-cased.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				   }
 			   }
 			   catch(Exception)
 			   {
-				  // This runs when parsing fails, so a bad value is kept under the same key form
-				  // as an unknown attribute.
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			   }
 		   }
 		   // A self-closing element has no end tag, so reading on would walk into the parent's or

@@ -164,7 +164,7 @@ namespace Calranex.Aci
 			   {
 				  // A value that fails to parse is kept as an extra property rather than aborting
 				  // the load.
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			   }
 		   }
 		   // An empty element has no children and no end tag to consume.

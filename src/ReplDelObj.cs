@@ -196,15 +196,14 @@ namespace Calranex.Aci
 						break;
 
 				  default:
-						// Other attributes go into xtraProperty. A duplicate key throws outside
-						// the catch.
+						// Other attributes go into xtraProperty.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				   }
 			   }
 			   catch(Exception)
 			   {
-				  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			   }
 		   }
 		   // A self-closing element ends here, because there is no end tag to read through.

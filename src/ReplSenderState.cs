@@ -209,15 +209,14 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes are kept by capitalized name; Dictionary.Add
-                            // throws on a repeated name.
+                            // Unknown attributes are kept by capitalized name.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch(Exception exp)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

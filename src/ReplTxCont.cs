@@ -167,15 +167,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Extra attributes go to xtraProperty; a duplicate key makes Add
-                            // throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch(Exception exp)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

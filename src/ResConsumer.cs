@@ -225,17 +225,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes land in xtraProperty; a repeated name makes Add
-                            // throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch(Exception exp)
                 {
-                    // Adds the same key as the default branch, so a throw there is not caught
-                    // here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -345,7 +345,7 @@ public class ResConsumerTask : ManagedObject
             {
                 // Attributes whose value failed to convert are kept as raw text under the same
                 // upper-cased name used for unknown attributes.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

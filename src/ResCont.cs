@@ -142,7 +142,7 @@ namespace Calranex.Aci
                  // so nothing in a response is dropped.
                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break; } }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
              // A self-closing element has no child content. Reading on would consume the parent's
              // following nodes.
              if (IsEmpty)             return;

@@ -147,7 +147,7 @@ namespace Calranex.Aci
                  // first letter.
                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break; } }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
              // A self-closing element has no children. Reading further would pull in sibling
              // nodes.
              if (IsEmpty)             return;

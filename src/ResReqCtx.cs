@@ -195,7 +195,7 @@ namespace Calranex.Aci
                  // upper-cased.
                  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break; } }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
              // A self-closing element has no children to read. Continuing would consume nodes that
              // belong to the parent.
              if (IsEmpty)             return;

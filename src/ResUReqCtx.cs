@@ -264,7 +264,7 @@ namespace Calranex.Aci
                     // A failed assignment stores the attribute as an extra property instead of
                     // aborting the load, so one bad attribute never stops the rest from being
                     // read.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag; reading on would consume the

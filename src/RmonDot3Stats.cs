@@ -459,14 +459,12 @@ public class RmonDot3Stats : ManagedObject
                 default:
                     // Unknown attributes are stored with the first letter made upper case. On
                     // write they are lowered again, so a round trip keeps the original attribute
-                    // name. A name already present in xtraProperty makes Add throw. In the default
-                    // branch that exception is not caught and leaves LoadFromXml. If a parse
-                    // failed and the name is already present, the catch block's Add throws from
-                    // inside the catch.
+                    // name. In the default branch that exception is not caught and leaves
+                    // LoadFromXml.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }} catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);    
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;    
             }
         }
         // A self-closing element has no children and no end tag. If the loop below read on, it

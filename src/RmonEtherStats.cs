@@ -394,7 +394,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
         }
         }
         catch {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
     }
     // A self-closing element has no children and no end tag, so reading further would consume the

@@ -194,17 +194,13 @@ namespace Calranex.Aci {
                             ucastPkts = (ulong) System.Xml.XmlConvert.ToUInt64(r.Value);
                             break;
                         default:
-                            // Dictionary.Add throws on a duplicate key, for example a name
-                            // repeated after its first letter is upper-cased. That exception is
-                            // not caught here.
+                            // That exception is not caught here.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch { // Preserve any unexpected XML in xtraProperty
-                    // A name already stored by the default branch is not re-added here, because
-                    // that path throws inside the catch and leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

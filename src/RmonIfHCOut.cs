@@ -207,14 +207,13 @@ namespace Calranex.Aci {
                             ucastPkts = (ulong) System.Xml.XmlConvert.ToUInt64(r.Value);
                             break;
                         default:
-                            // A duplicate key makes Dictionary.Add throw. If the throw happens
-                            // inside the catch, it leaves the method.
+                            // If the throw happens inside the catch, it leaves the method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch { // Preserve any unexpected XML in xtraProperty
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

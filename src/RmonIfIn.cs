@@ -310,7 +310,7 @@ namespace Calranex.Aci {
 							break;					}				}
 			 			catch {
 				// xtra property
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);			}		}
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;			}		}
 			// A self-closing element has no content and no end tag. Reading on would run past this
 			// object.
 			if (empty) return;

@@ -305,7 +305,7 @@ namespace Calranex.Aci {
 							break;					}				}
 			 			catch {
 				// xtra property
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);			}		}
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;			}		}
 			// A self-closing element has no end tag to stop at, so the loop must not run.
 			if (empty) return;
 			while (r.Read()) {

@@ -254,16 +254,14 @@ namespace Calranex.Aci{
                             break;
                         default:
                             // Unknown attributes are kept with an upper-cased first letter and
-                            // written back with it lowered, so they survive a load and save. Add
-                            // throws on a repeated name.
+                            // written back with it lowered, so they survive a load and save.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    // This Add throws if the same name is already stored, which escapes the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -264,7 +264,7 @@ public RtctrlCtxP(ManagedObject pMo)
                                 {
                               // Any failure while handling an attribute keeps the raw text instead
                               // of aborting the load.
-                              this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                              this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                            }
 

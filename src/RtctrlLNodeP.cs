@@ -300,7 +300,7 @@ public RtctrlLNodeP(ManagedObject pMo)
                                 {
                               // A failure while reading one attribute keeps its raw value and
                               // continues with the next attribute.
-                              this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                              this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                             }
                            }
 

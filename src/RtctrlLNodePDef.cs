@@ -206,7 +206,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is kept in xtraProperty rather than
                     // aborting the load, so one bad value does not lose the rest.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

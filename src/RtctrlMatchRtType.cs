@@ -247,7 +247,7 @@ namespace Calranex.Aci {
                 } catch {
                     // A value that fails to parse, such as a "uid" above 65535 or one that is not
                     // a number, is kept as an extra property instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                         

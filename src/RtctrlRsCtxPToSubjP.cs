@@ -379,9 +379,8 @@ namespace Calranex.Aci
 				catch
 				{
 					// Any attribute whose parse fails is kept as an extra property rather than
-					// stopping the load. A second attribute with the same name would make Add
-					// throw here, outside the try.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// stopping the load.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -238,8 +238,7 @@ namespace Calranex.Aci
 
                         default:
 							// Unknown attributes are kept under a name with its first character
-							// upper-cased. Dictionary.Add throws on a repeated key, and a throw
-							// from the catch block is not caught.
+							// upper-cased.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -248,7 +247,7 @@ namespace Calranex.Aci
                 {
 					// Any attribute whose handling throws lands here, keeping its raw string
 					// value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

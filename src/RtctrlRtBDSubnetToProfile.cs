@@ -139,9 +139,7 @@ namespace Calranex.Aci
                             break;
 
                         default:
-							// Unknown attributes are kept with an upper-cased first character. A
-							// repeated key makes Dictionary.Add throw, including from the catch
-							// block.
+							// Unknown attributes are kept with an upper-cased first character.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -149,7 +147,7 @@ namespace Calranex.Aci
                 catch
                 {
 					// Any attribute whose handling throws is kept as a raw string.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading further would consume sibling

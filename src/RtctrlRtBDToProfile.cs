@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                 catch{
                     // If any assignment above throws, the attribute is stored as an extra property
                     // instead of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes or end tag, so reading further would

@@ -168,7 +168,7 @@ namespace Calranex.Aci {
                 catch{
                     // A throw during assignment turns the attribute into an extra property instead
                     // of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume.

@@ -166,7 +166,7 @@ namespace Calranex.Aci {
                 catch{
                     // A failing assignment stores the attribute as an extra property, and the load
                     // continues.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has nothing more to read, and reading on would step into the

@@ -171,15 +171,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attribute names are kept as extra properties with their
-                            // first letter upper-cased; Dictionary.Add throws on a duplicate key.
+                            // first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    // Any failure while storing an attribute keeps the raw value as an extra
-                    // property instead; a duplicate key thrown from the default branch throws
-                    // again here and escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so reading further would consume the parent's

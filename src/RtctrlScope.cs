@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this return, a self-closing scope element would swallow the sibling elements

@@ -330,16 +330,14 @@ namespace Calranex.Aci
                             this.type = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored with their first letter raised. A
-                            // repeated name throws from Add, and the catch has no guard against
-                            // that.
+                            // Unknown attributes are stored with their first letter raised.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -182,12 +182,10 @@ namespace Calranex.Aci
 						uid = XmlConvert.ToUInt16(r.Value);
 						break;
 					default:
-						// Unknown attributes are kept so they survive a round trip; a name seen
-						// twice makes Add throw, and the catch then fails the same way.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}} catch {
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

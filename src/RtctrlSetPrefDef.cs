@@ -157,7 +157,7 @@ namespace Calranex.Aci
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}} catch {
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Stops here for a self-closing element so the reader does not move past it into the

@@ -233,15 +233,13 @@ namespace Calranex.Aci
                         case "uid":
                             uid = XmlConvert.ToUInt16(r.Value); break;
                         default:
-                            // Dictionary.Add throws on a duplicate key; a second failure inside
-                            // the catch is not caught and aborts the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) 
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -183,16 +183,13 @@ namespace Calranex.Aci
                         case "type":
                             type = r.Value; break;
                         default:
-                            // Unknown attributes are kept under an upper-cased first letter; a
-                            // repeated key makes Add throw, and a throw inside the catch ends the
-                            // load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception) 
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -208,9 +208,7 @@ public class RtctrlSubjP : ManagedObject {
             break;
     }
    } catch {
-    // A duplicate key here would throw out of the catch block, since Add does not accept a
-    // repeated name.
-    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
    }
         }
         if (empty) {

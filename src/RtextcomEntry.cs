@@ -203,7 +203,7 @@ public class RtextcomEntry : ManagedObject {
             break;
     }
    } catch {
-    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
    }
         }
         if (empty) {

@@ -199,9 +199,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If storing a value fails, it is stored in xtraProperty instead; a duplicate
-                    // key there throws again out of this handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
             // An empty element has no children and no end tag, so reading further would consume

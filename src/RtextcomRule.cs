@@ -232,9 +232,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment falls back to xtraProperty, so an attribute that repeats
-                    // there throws from inside this catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
             // Self-closing elements have no end tag, so the child loop must not run for them.

@@ -217,14 +217,13 @@ namespace Calranex.Aci
                         break;
                     default:                    
                         // Unknown attributes are kept under their name with the first letter
-                        // raised. For example, "fooBar" is stored as "FooBar". Adding a duplicate
-                        // key would throw outside the try block.
+                        // raised. For example, "fooBar" is stored as "FooBar".
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                        
                         break;
                     }
                 } 
                             catch{
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);    
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;    
                                }
                 }
             // A self-closing element has no end tag, so reading further would consume the parent's

@@ -197,9 +197,8 @@ namespace Calranex.Aci
                 } 
                             catch{
                                 // Anything that fails in the switch is stored as an extra
-                                // property. A duplicate key would throw here, and this catch has
-                                // no guard against it.
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);    
+                                // property.
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;    
                                }
                 }
             // A self-closing element has no content and no end tag to consume.

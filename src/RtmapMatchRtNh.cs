@@ -165,7 +165,7 @@ public class RtmapMatchRtNh : ManagedObject
             {
                 // Attributes that fail to set are kept in xtraProperty rather than failing the
                 // whole read.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (cE) return;

@@ -182,7 +182,7 @@ public class RtmapMatchRtPervasive : ManagedObject
             {
                 // A failing attribute still goes to xtraProperty, so the rest of the element keeps
                 // loading.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (cE) return;

@@ -170,7 +170,7 @@ namespace Calranex.Aci {
                     catch (Exception ex) {
                         // If assigning a value throws, the raw string is kept as an extra property
                         // and the field keeps its earlier value.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no end tag. Reading on would consume the nodes that

@@ -188,7 +188,7 @@ namespace Calranex.Aci {
                         }
                     }
                     catch (Exception ex) {
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
                 // A self-closing element has no end tag. Reading on would consume the nodes that

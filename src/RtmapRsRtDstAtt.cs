@@ -136,17 +136,14 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept under a name with its first letter in
-                        // capitals. A repeated name makes the Add throw, and the catch below then
-                        // tries the same Add again.
+                        // capitals.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (System.Exception e)
                 {
-                    // Any failure in the switch, including a duplicate key in xtraProperty, ends
-                    // up here. A second failure in this Add is not caught and stops the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
     

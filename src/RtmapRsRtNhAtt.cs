@@ -130,15 +130,14 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept under a name with its first letter in
-                        // capitals. A repeated name makes the Add throw, and the catch below tries
-                        // the same Add again, which is not caught.
+                        // capitals.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (System.Exception e)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
     

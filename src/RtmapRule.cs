@@ -174,9 +174,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second unknown attribute with the same capitalized name throws again here,
-                    // with nothing left to catch it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Returning here keeps the reader from running past a self-closing element into its

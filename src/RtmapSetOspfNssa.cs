@@ -481,7 +481,7 @@ namespace Calranex.Aci
                 {
                     // If assigning a known attribute throws, its raw text goes into the extra
                     // properties and the field keeps its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -515,7 +515,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment threw, such as a localPref that is not a
                     // number, is kept as raw text under its capitalised name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -167,10 +167,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure while storing an attribute also falls back to xtraProperty. An
-                    // attribute name that is already present there makes Add throw out of the
-                    // catch.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    // Any failure while storing an attribute also falls back to xtraProperty.
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

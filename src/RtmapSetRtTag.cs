@@ -165,9 +165,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Also catches the tag parse failure. A duplicate key in xtraProperty throws
-                    // again from here.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    // Also catches the tag parse failure.
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so the child loop must be skipped.

@@ -161,9 +161,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Failed assignments are stored here too. A repeated key throws again from
-                    // this handler.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    // Failed assignments are stored here too.
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read.

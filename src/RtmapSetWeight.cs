@@ -228,7 +228,7 @@ namespace Calranex.Aci
 				} catch (Exception) { 
 					// Any attribute whose handling throws is kept as raw text rather than aborting
 					// the whole load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -212,7 +212,7 @@ namespace Calranex.Aci
 				} catch (Exception) { 
 					// Any failure on an attribute stores its raw value instead of stopping the
 					// load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has nothing more to read.

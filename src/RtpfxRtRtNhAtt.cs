@@ -163,15 +163,14 @@ namespace Calranex.Aci
 
                 default:
                     // Unknown attributes are kept under a name with its first letter upper-cased,
-                    // so they are not lost. A repeated name would make Add throw; that throw goes
-                    // to the catch, which calls Add again.
+                    // so they are not lost.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
               }
               }
               catch
               {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
 
         }

@@ -161,15 +161,14 @@ namespace Calranex.Aci
 
                 default:
                     // Attributes without a field go into xtraProperty with their first letter
-                    // capitalised. A duplicate key makes Add throw, and the catch then retries the
-                    // same Add.
+                    // capitalised.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
               }
               }
               catch
               {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
 
         }

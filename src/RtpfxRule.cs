@@ -147,15 +147,14 @@ namespace Calranex.Aci
                 break;
 
                 default:
-                    // Unknown attributes go into xtraProperty with a capitalised key. If a
-                    // duplicate key makes Add throw, the same Add is retried in the catch.
+                    // Unknown attributes go into xtraProperty with a capitalised key.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
               }
               }
               catch
               {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
 
         }

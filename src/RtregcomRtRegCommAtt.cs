@@ -208,7 +208,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any exception while storing an attribute falls back to keeping the raw value
                     // in xtraProperty.
-                    xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

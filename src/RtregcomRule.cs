@@ -135,7 +135,7 @@ namespace Calranex.Aci
 		            default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 		            }
 		        } catch {
-		            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
 		    }
 		    // A self-closing element has no children and no end tag, so reading on would consume
@@ -453,7 +453,7 @@ namespace Calranex.Aci {
 		            default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 		            }
 		        } catch {
-		            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
 		    }
 		    if (isEmpty) return;

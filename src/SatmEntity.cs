@@ -154,8 +154,6 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Attributes not modelled by this class are kept rather than dropped.
-                        // Adding a key that is already present throws and lands in the catch,
-                        // which adds the same key again.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -163,7 +161,7 @@ namespace Calranex.Aci {
                     // Any attribute whose assignment throws is kept as an extra property under its
                     // name with the first letter upper-cased, so a bad value never aborts the
                     // load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) {

@@ -191,7 +191,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Failed conversions end up here under the attribute name with its first
                     // letter upper-cased.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) {

@@ -133,7 +133,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Values that fail to apply are kept as extra properties under the attribute
                     // name with its first letter upper-cased.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (c) {

@@ -848,7 +848,7 @@ public class SatmRemoteFcot : ManagedObject
                     // A value that fails conversion is kept as raw text under the same capitalised
                     // name. A reader can then still see what the controller sent, while the typed
                     // property keeps its old value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
         

@@ -148,9 +148,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that fails to parse lands in xtraProperty instead of aborting the
-                    // load; a duplicate key there would throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (startTagFound == true)

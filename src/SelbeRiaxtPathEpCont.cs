@@ -152,9 +152,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second failure under the same name, or a name already stored, would make
-                    // Add throw out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (startTagFound == true)

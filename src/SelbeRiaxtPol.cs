@@ -305,7 +305,7 @@ namespace Calranex.Aci
                      // A value XmlConvert cannot parse, such as id "-1" or uid "70000" (above the
                      // ushort limit of 65535), is kept as an extra attribute under its capitalized
                      // name. The field keeps its earlier value.
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isIsEmptyElement) 

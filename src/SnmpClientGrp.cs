@@ -172,10 +172,7 @@ namespace Calranex.Aci
                 }
                 catch(Exception ex)
                 {
-                   // If storing a value throws, the attribute is recorded as an extra property
-                   // instead; a second Add with the same key would throw again here and leave this
-                   // method.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -260,14 +260,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept with their first letter upper-cased, and
-                            // WriteXml lower-cases them again so they round-trip. A repeated name
-                            // makes Add throw.
+                            // WriteXml lower-cases them again so they round-trip.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no child content and no end tag, so reading on would consume

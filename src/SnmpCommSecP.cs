@@ -319,8 +319,7 @@ public class SnmpCommSecP : ManagedObject
                         break;
                     default:
                         // Attributes with no matching field are kept under a capitalized key
-                        // rather than dropped. A repeated unknown name makes Add throw; the catch
-                        // then tries the same Add and throws again.
+                        // rather than dropped.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -329,7 +328,7 @@ public class SnmpCommSecP : ManagedObject
             {
                 // A failure while parsing a known attribute stores the raw value as an extra
                 // property instead, so the rest of the attributes are still read.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

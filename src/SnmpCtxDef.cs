@@ -165,9 +165,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    // Any exception while storing a value sends the raw attribute into
-                    // xtraProperty instead; a duplicate key here would throw out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would consume the parent's content.

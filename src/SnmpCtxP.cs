@@ -196,8 +196,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    // A repeated attribute name would make Add throw here, outside any handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this an empty element would let the loop read into the parent's content.

@@ -223,8 +223,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception ex)
                 {
-                    // A duplicate attribute name would make this Add throw out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children or end tag to read.

@@ -292,9 +292,7 @@ public class SnmpGroup : ManagedObject
 			}
 			catch
 			{
-		        // A repeated attribute name would make this Add throw out of the catch, since the
-		        // dictionary already holds the key.
-		        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
         }
         // A self-closing element has no end tag. Reading on would consume the parent's following

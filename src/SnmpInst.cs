@@ -383,9 +383,7 @@ public class SnmpInst : ManagedObject
 			}
 			catch
 			{
-		        // A duplicate attribute name throws from this Add, because the key is already
-		        // present.
-		        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
         }
         // A self-closing element has no children and no end tag to wait for.

@@ -457,15 +457,13 @@ namespace Calranex.Aci
 							break;
 
 						default:
-							// Keys are stored with the first letter upper-cased; Dictionary.Add
-							// throws if the same key comes twice, and a repeat inside the catch is
-							// not caught.
+							// Keys are stored with the first letter upper-cased.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -329,14 +329,12 @@ namespace Calranex.Aci
 							break;
 
 						default:
-							// Unknown attribute names are kept under an upper-cased first letter;
-							// a second copy of the same name makes Dictionary.Add throw.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

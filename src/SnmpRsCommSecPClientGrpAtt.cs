@@ -276,7 +276,7 @@ namespace Calranex.Aci {
 					} catch (Exception) {
 			            // If any assignment above throws, the attribute is kept as an extra
 			            // property instead, and the whole load is not aborted.
-			            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 	        }
 	        // A self-closing element has no children and no end tag. Reading further would consume

@@ -335,7 +335,7 @@ namespace Calranex.Aci {
 					} catch (Exception) {
 			            // A failed assignment or parse stores the raw attribute as an extra
 			            // property instead of aborting the load.
-			            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 	        }
 	        // A self-closing element has no children or end tag, so reading on would consume the

@@ -309,16 +309,14 @@ namespace Calranex.Aci
 							this.uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept so they can be written back. A repeated
-							// name throws from Add.
+							// Unknown attributes are kept so they can be written back.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					// A value that fails to parse lands here. If the same key already exists, Add
-					// throws again, and this time the exception is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A value that fails to parse lands here.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             if (isEmptyElement)

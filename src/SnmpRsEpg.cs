@@ -283,8 +283,7 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// A duplicate key here throws out of the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
             if (isEmptyElement)

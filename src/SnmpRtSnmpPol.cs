@@ -173,7 +173,7 @@ public class SnmpRtSnmpPol:ManagedObject
 					{
 						// A plain string assignment is not expected to throw; if it does, the raw
 						// value is kept under the capitalised name instead of being lost.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "dn":
@@ -182,7 +182,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "lcOwn":
@@ -191,7 +191,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "modTs":
@@ -200,7 +200,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "rn":
@@ -211,7 +211,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "status":
@@ -220,7 +220,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "tCl":
@@ -229,7 +229,7 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "tDn":
@@ -238,13 +238,11 @@ public class SnmpRtSnmpPol:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 default :
-                    // Unknown attributes are kept under a capitalised key; a repeated unknown name
-                    // would make Add throw on the duplicate key.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

@@ -240,7 +240,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "descr":
@@ -251,7 +251,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "dn":
@@ -260,7 +260,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "incl":
@@ -269,7 +269,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "lcOwn":
@@ -278,7 +278,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "minSev":
@@ -287,7 +287,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "modTs":
@@ -296,7 +296,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "monPolDn":
@@ -305,7 +305,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "name":
@@ -314,7 +314,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "rn":
@@ -325,7 +325,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "status":
@@ -334,7 +334,7 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 case "uid":
@@ -345,13 +345,11 @@ public class SnmpSrc:ManagedObject
                     }
 					catch 
 					{
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					};
                     break;
                 default :
-                    // A duplicate unknown attribute name makes Add throw, because the key is
-                    // already present.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

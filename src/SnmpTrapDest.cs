@@ -437,7 +437,7 @@ namespace Calranex.Aci {
       break;
      }
     } catch (Exception) {
-     this.xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+     this.xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
     }
    }
    // A self-closing element has no children and no end tag to wait for.

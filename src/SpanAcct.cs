@@ -159,9 +159,8 @@ namespace Calranex.Aci
 				{
 					// A value that fails to parse, such as a non-numeric sessionId, is kept as an
 					// extra property instead of aborting the load, and the field keeps its
-					// previous value. Adding the same attribute name twice throws from the
-					// dictionary.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// previous value.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 				// An empty element has no end tag, so calling Read here would move past this

@@ -533,9 +533,6 @@ MemberName = "OwnerTag"
 						}
 						break;
 						default:
-							// The attribute is stored under its name with an uppercase first
-							// letter; a duplicate key would make Add throw, and the catch's second
-							// Add would throw again.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
@@ -547,7 +544,7 @@ MemberName = "OwnerTag"
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

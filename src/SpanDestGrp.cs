@@ -475,9 +475,7 @@ MemberName = "OwnerTag"
 				}
 				catch
 				{
-					// Any attribute that fails to parse is kept as an extra attribute; a second
-					// Add under the same key would throw out of the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -144,7 +144,7 @@ namespace Calranex.Aci
                 {
                     // If an assignment throws, the attribute is still kept as an extra property,
                     // so one bad attribute does not stop the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

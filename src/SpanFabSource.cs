@@ -387,7 +387,7 @@ namespace Calranex.Aci
                 {
                     // If an assignment throws, the attribute is still kept as raw text in
                     // xtraProperty rather than being lost.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -385,7 +385,7 @@ namespace Calranex.Aci
                 }
                 catch (System.Exception)
                 {
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so the loop must not run.

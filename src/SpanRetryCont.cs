@@ -353,7 +353,7 @@ namespace Calranex.Aci
 				{
 					// If assigning a known attribute throws, the value is stored as an extra
 					// property instead, and the loop carries on with the next attribute.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -379,7 +379,7 @@ namespace Calranex.Aci
 				{
 					// A failed assignment stores the raw value as an extra property, and loading
 					// continues.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -372,7 +372,7 @@ namespace Calranex.Aci
 				catch(Exception)
 				{
 					// A failed assignment falls back to storing the value as an extra property.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -189,14 +189,12 @@ namespace Calranex.Aci {
                         // uid outside 0 to 65535 or not a number throws here and is caught below,
                         // leaving uid unchanged and keeping the raw text as an extra attribute.
                         case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
-                        // Unknown attributes are kept so they can be written back; a duplicate key
-                        // throws from Add, which this block does not catch.
                         default: { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } break;
                     }
                 } catch {
                     // Any attribute whose parse fails is stored as an extra property instead of
                     // aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -175,9 +175,7 @@ namespace Calranex.Aci {
                         default: { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } break;
                     }
                 } catch {
-                    // A failed parse is kept as an extra property rather than aborting the load; a
-                    // repeated name makes Add throw again here, uncaught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

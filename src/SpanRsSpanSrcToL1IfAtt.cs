@@ -298,7 +298,7 @@ public class SpanRsSpanSrcToL1IfAtt : ManagedObject
             }
             catch (Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -856,8 +856,7 @@ namespace Calranex.Aci
                     
                     default:
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased. A repeated name would make Add throw here, and that throw
-                        // goes to the catch below.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -867,7 +866,7 @@ namespace Calranex.Aci
                     // A value that fails to parse (e.g. id="70000") is stored as an extra property
                     // instead. The typed field keeps its earlier value. If Add throws here as
                     // well, the exception leaves the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -631,9 +631,8 @@ namespace Calranex.Aci
                 }
                 catch(Exception ex)
                 {
-                    // A uid that fails to parse is kept as text in xtraProperty. A duplicate key
-                    // makes Add throw out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A uid that fails to parse is kept as text in xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -557,15 +557,14 @@ TTypeMeta});
                             break;
                         default:
                             // An unknown attribute is kept under its name with the first letter
-                            // made upper case. A repeated unknown name makes Add throw, and the
-                            // catch then tries the same Add again.
+                            // made upper case.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             // A self-closing element has no child nodes and no end tag, so reading further would

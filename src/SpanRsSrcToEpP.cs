@@ -616,8 +616,7 @@ TTypeMeta            }
                     break;
 
                     default:
-                        // An unknown attribute is kept with its first letter made upper case. A
-                        // duplicate name makes Add throw, and the catch then repeats the same Add.
+                        // An unknown attribute is kept with its first letter made upper case.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
 
@@ -625,7 +624,7 @@ TTypeMeta            }
             }
             catch
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
             // A self-closing element has no content or end tag, so the method must return here and

@@ -239,9 +239,7 @@ namespace Calranex.Aci {
 			}
 		}
 		catch(Exception) {
-			// Dictionary.Add throws again if the same name is already present, and that exception
-			// escapes the loop.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 		}
 			
 		}

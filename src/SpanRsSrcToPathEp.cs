@@ -263,8 +263,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 			}
 		}
 		catch(Exception) {
-			// A second Add under an existing key throws from inside the catch and aborts the load.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 		}
 			
 		}

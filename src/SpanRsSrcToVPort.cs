@@ -301,14 +301,12 @@ namespace Calranex.Aci
 							uid=XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// An attribute name seen twice throws from Add; the catch then calls
-							// Add again with the same key.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -278,14 +278,12 @@ namespace Calranex.Aci
 							uid=XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// A repeated attribute name makes Add throw; the catch then adds the
-							// same key again.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (Exception) {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

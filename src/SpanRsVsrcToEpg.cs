@@ -363,8 +363,6 @@ namespace Calranex.Aci
 							this.uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept under an uppercase-first key; a repeated
-							// name makes Add throw, and that exception is not caught.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -373,7 +371,7 @@ namespace Calranex.Aci
 				{
 					// A value that fails to parse lands in xtraProperty, so it is written back as
 					// its raw string.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} // while 
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -209,15 +209,13 @@ namespace Calranex.Aci
 							this.tDn = r.Value;
 							break;
 						default:
-							// Unknown names are stored uppercase-first; a repeated name makes Add
-							// throw outside the try block.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} // while 
 			// A self-closing element ends here, before any sibling nodes would be consumed.

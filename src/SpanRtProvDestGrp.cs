@@ -206,15 +206,13 @@ namespace Calranex.Aci
 							this.tDn = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept uppercase-first; a duplicate key makes
-							// Add throw, outside the try block.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} // while 
 			// Self-closing elements carry no children, so return before reading further.

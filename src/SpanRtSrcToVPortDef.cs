@@ -189,9 +189,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // Any failure while storing a known attribute falls back to the extra-property
-                    // bag; a duplicate key there would throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -267,15 +267,13 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Unrecognised attributes are kept with the first letter upper-cased;
-                            // the same key seen twice makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -334,9 +334,8 @@ namespace Calranex.Aci
                     }
                 } catch {
                     // If a typed assignment fails, the raw text is kept in xtraProperty rather
-                    // than lost. For string fields this branch is reached only if the attribute
-                    // name is already in xtraProperty, and then this Add throws again.
-                    xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    // than lost.
+                    xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
                 }
             // A self-closing element has no end tag, so reading further would consume the

@@ -251,9 +251,8 @@ namespace Calranex.Aci
                     }
                 } catch {
                     // An unknown attribute, or a uid that fails to parse, is kept under its
-                    // upper-cased name. A repeated name throws here, and that exception escapes
-                    // the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    // upper-cased name.
+                    xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
                 }
             // A self-closing element has no children or end tag to consume.

@@ -345,9 +345,8 @@ namespace Calranex.Aci {
 				catch (System.Exception) {
 					// Any value a known case cannot take, such as a uid outside 0 to 65535 or not
 					// numeric, lands in xtraProperty under its capitalised name instead of failing
-					// the load. A repeated attribute name in xtraProperty makes Add throw here,
-					// which is not caught.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// the load.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -325,7 +325,7 @@ namespace Calranex.Aci
                     // Reached when XmlConvert rejects an unparseable fstateMap or uid value. The
                     // raw text is kept as an extra attribute rather than aborting the load, and is
                     // written back out by WriteXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                  
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                  
                 }
             }
 

@@ -330,14 +330,11 @@ namespace Calranex.Aci {
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are stored under a name with its first letter
-							// raised; a repeated name makes Add throw, and the catch below then
-							// tries the same Add again.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -423,15 +423,11 @@ namespace Calranex.Aci
 						uid = XmlConvert.ToUInt16(r.Value);
 						break;
 					default:
-						// Unknown attributes are kept so they survive a round trip; a repeated
-						// attribute name would make Add throw outside the try-free path.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 				} catch {
-					// This Add can itself throw if the same key already exists, and that exception
-					// is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -259,9 +259,7 @@ namespace Calranex.Aci
 						break;
 				}
 				} catch {
-					// Any value that fails to parse is kept raw; a duplicate name makes this Add
-					// throw uncaught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

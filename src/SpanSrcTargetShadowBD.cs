@@ -210,7 +210,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                         break;
                         default:
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased. A repeated name can throw here.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -219,7 +219,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                 {
                     // A failed assignment is kept as an extra property. If that Add throws too,
                     // the exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isNested) {

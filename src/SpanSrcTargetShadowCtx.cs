@@ -207,16 +207,15 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
                         break;
                         default:
                         // Unrecognised attributes go into the extras store with their first letter
-                        // capitalised. A duplicate key can throw.
+                        // capitalised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                }
                 catch
                 {
-                    // Assignment failures end up as extras. A second failure in Add propagates to
-                    // the caller.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Assignment failures end up as extras.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isNested) {

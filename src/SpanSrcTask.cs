@@ -433,7 +433,7 @@ private const uint FLD_MASK0 = 15;
                  // Any attribute whose value fails to convert, such as a non-numeric fail or
                  // runId, or a try above 255, is kept as an extra property under its capitalised
                  // name instead of aborting the load. The field keeps its earlier value.
-                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
                 
             }

@@ -217,9 +217,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Adding the same key twice to xtraProperty would throw from inside this
-                    // catch, ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -549,15 +549,14 @@ private const uint FLD_MASK0 = 0xfu;
                 break;
 
                  // Attributes this class does not model are kept in xtraProperty with the first
-                 // letter upper-cased. A duplicate attribute name reaching Add here may throw,
-                 // depending on the collection type of xtraProperty.
+                 // letter upper-cased.
                  default:
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                  break;
          
             }}
          catch {
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }}
         if (isEmpty)
         {

@@ -288,14 +288,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a key whose first letter is
-                            // upper-cased. A repeated key would make Add throw from inside the
-                            // catch, and that exception is not caught.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -248,9 +248,8 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // A value that fails conversion is kept as raw text. Add throws on a duplicate
-                    // key, and nothing here catches it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value that fails conversion is kept as raw text.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

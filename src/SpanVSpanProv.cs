@@ -240,7 +240,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // If a conversion or assignment throws, the raw text is kept as an extra
                     // property instead of aborting the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

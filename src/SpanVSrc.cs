@@ -377,7 +377,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // A failed conversion keeps the raw text under the capitalised attribute name,
                     // and the load continues.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

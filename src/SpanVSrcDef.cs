@@ -355,7 +355,7 @@ namespace Calranex.Aci {
 					// A value that fails to parse, such as a non-numeric uid or fstateMap, is kept
 					// as an extra property under its capitalised name. The typed field keeps its
 					// earlier value.
-					xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) 

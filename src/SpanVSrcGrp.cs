@@ -417,7 +417,7 @@ namespace Calranex.Aci {
                  } catch {
                     // Any attribute whose parsing throws goes here, under the same capitalized key
                     // as in the default case.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                  }
             }
             // A self-closing element has no children and no end tag, so reading further would

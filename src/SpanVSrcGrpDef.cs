@@ -391,8 +391,7 @@ public class SpanVSrcGrpDef : ManagedObject
             }
             catch (Exception)
             {
-                // A duplicate key in xtraProperty would make Add throw here, outside the try.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // An empty element has no children or end tag, so reading further would consume the

@@ -262,7 +262,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute whose assignment fails lands here, so loading never stops on a
                     // bad value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

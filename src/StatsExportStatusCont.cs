@@ -136,7 +136,7 @@ namespace Calranex.Aci {
 						// first letter upper-cased, so they are not lost.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no end tag to wait for, so reading on would consume the
 			// parent's following nodes.

@@ -231,7 +231,7 @@ namespace Calranex.Aci {
 						case "adminState": this.adminState = r.Value; break;						case "childAction": this.childAction = r.Value; break;						case "descr": this.descr = r.Value; break;						case "dn": this.dn = r.Value; break;						case "granularity": this.granularity = r.Value; break;						case "histRet": this.histRet = r.Value; break;						case "lcOwn": this.lcOwn = r.Value; break;						case "modTs": this.modTs = r.Value; break;						case "name": this.name = r.Value; break;						case "rn": this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;						case "status": this.status = r.Value; break;						case "uid": this.uid = XmlConvert.ToUInt16(r.Value); break;
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no children or end tag, so reading on would step into the
 			// parent's content.

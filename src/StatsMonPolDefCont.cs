@@ -131,7 +131,7 @@ namespace Calranex.Aci {
 						// out.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
-				} catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// Return at once for a self-closing element, since it has no end tag to stop the child
 			// loop.

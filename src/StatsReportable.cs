@@ -238,15 +238,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter
-                            // upper-cased so they survive a round trip. A duplicate key makes Add
-                            // throw.
+                            // upper-cased so they survive a round trip.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // The catch also calls Add, so if the key already exists this second throw
-                    // leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content or end tag, so reading further would run into

@@ -153,14 +153,12 @@ namespace Calranex.Aci {
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept with their first letter upper-cased. A
-                            // repeated name makes Add throw.
+                            // Unknown attributes are kept with their first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // If the key is already present, this Add throws again and leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no children to read.

@@ -200,10 +200,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Anything that fails while storing an attribute is also kept as an extra
-                    // property; a second failure here, such as the same key added twice, is not
-                    // caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -151,9 +151,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment still keeps the raw attribute; a duplicate key here
-                    // would throw out of LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag of its own, so the child loop must not run.

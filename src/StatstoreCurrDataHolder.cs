@@ -198,9 +198,7 @@ namespace Calranex.Aci
                      uid = XmlConvert.ToUInt16(r.Value);
                      break;
                   default:
-                     // An unknown attribute is kept with an upper-case first letter. If the same
-                     // name appears twice, Add throws, and that exception is not caught in this
-                     // loop.
+                     // An unknown attribute is kept with an upper-case first letter.
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
                }
@@ -209,7 +207,7 @@ namespace Calranex.Aci
             {
                // A conversion failure keeps the raw text, so the value survives a round trip
                // through WriteXml even though the typed field stays unchanged.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // A self-closing element has no children and no end tag, so reading on would consume the

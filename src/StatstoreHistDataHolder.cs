@@ -270,15 +270,14 @@ namespace Calranex.Aci
                      uid = XmlConvert.ToUInt16(r.Value);
                      break;
                   default:
-                     // Unrecognised attributes are preserved for output. A second attribute with
-                     // the same name makes Add throw, and this loop does not catch it.
+                     // Unrecognised attributes are preserved for output.
                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                      break;
                }
             }
             catch
             {
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // A self-closing element has no content to read, and continuing would consume the

@@ -196,9 +196,8 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // Any attribute whose value fails to convert, for example a uid that is not a
                     // number from 0 to 65535, is stored as an extra property rather than stopping
-                    // the load. Because Dictionary.Add throws on a duplicate key, a repeated
-                    // unknown attribute name would throw here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

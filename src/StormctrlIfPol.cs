@@ -317,7 +317,7 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch (Exception ) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this return, a self-closing element would make the loop below read the

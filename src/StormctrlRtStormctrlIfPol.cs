@@ -163,7 +163,7 @@ w.WriteAttributeString("tDn", tDn);
 				catch
 				{
 				// Any attribute whose assignment throws is kept the same way as an unknown one.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
 			}

@@ -174,7 +174,7 @@ w.WriteAttributeString("tSKey", tSKey);
 				{
 				// An attribute whose handling throws is stored the same way as an unknown one, so
 				// reading carries on.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
 			}

@@ -245,7 +245,7 @@ w.WriteAttributeString("to", to);
 				{
 				// This also catches values that fail to parse, such as a bad base, so one bad
 				// attribute does not stop the load.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
 			}

@@ -248,13 +248,11 @@ namespace Calranex.Aci {
 								  uid = System.Xml.XmlConvert.ToUInt16(r.Value);
 								   break;
 							default:
-							   // Adding an attribute name that is already present makes Add throw
-							   // inside the catch block, and that exception is not handled.
 							   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							   break;
 					  }
 				 } catch {
-					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				 }
 			if (empty) return;
 			  // Each child element is built by the factory from its tag name and then parses its

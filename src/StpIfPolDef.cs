@@ -173,13 +173,12 @@ namespace Calranex.Aci {
 								   break;
 							default:
 							   // Unknown attributes are stored with their first letter
-							   // upper-cased. A name that repeats makes Add throw, and the catch
-							   // cannot absorb that.
+							   // upper-cased.
 							   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							   break;
 					  }
 				 } catch {
-					 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					 xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				 }
 			if (empty) return;
 			  // Child elements are created through ClassFactory and each one reads its own

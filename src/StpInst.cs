@@ -210,15 +210,13 @@ public class StpInst : ManagedObject {
 						this.status = r.Value;
 						break;
 					default:
-						// Unknown attributes are kept with a capitalised name; a repeated name
-						// makes the dictionary Add throw.
 						xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 			} catch (Exception) {
 				// A failed assignment stores the raw value as an extra property; if that Add also
 				// throws, the exception leaves this method.
-				this.xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 

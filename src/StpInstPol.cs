@@ -275,7 +275,7 @@ public class StpInstPol : ManagedObject {
 						break;
 				}
 			} catch (Exception) {
-				this.xtraProperty.Add (Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 

@@ -189,11 +189,10 @@ namespace Calranex.Aci {
                         break; 
                         default:
                         // An unknown attribute name is kept under its name with the first letter
-                        // upper-cased. If the same key is added twice, Add throws. The catch below
-                        // then adds it again and throws again, outside the try.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                         break;
-                } } catch {  xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value); }
+                } } catch {  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the
             // sibling nodes that follow it.

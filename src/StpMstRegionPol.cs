@@ -267,15 +267,13 @@ public class StpMstRegionPol : ManagedObject {
                     break;
                 
                 default:
-                    // A duplicate unknown attribute name makes Add throw, and that exception is
-                    // not caught.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
                 
             }
             catch (Exception) {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

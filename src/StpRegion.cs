@@ -182,15 +182,13 @@ public class StpRegion : ManagedObject {
                     break;
                 
                 default:
-                    // A repeated unknown attribute throws from Add; the throw is outside the try,
-                    // so it is not caught.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
                 
             }
             catch (Exception) {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

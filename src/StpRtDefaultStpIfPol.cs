@@ -173,15 +173,13 @@ public class StpRtDefaultStpIfPol : ManagedObject {
                     break;
                 
                 default:
-                    // A repeated unknown attribute name throws from Add; the exception is not
-                    // handled here.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
                 
             }
             catch (Exception) {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

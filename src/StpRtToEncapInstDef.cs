@@ -145,9 +145,7 @@ namespace Calranex.Aci {
 					break;
 			}
 				} catch {
-					// A failing assignment stores the value as an extra property; a name already
-					// present there may throw again from inside the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

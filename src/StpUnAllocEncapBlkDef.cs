@@ -170,13 +170,11 @@ namespace Calranex.Aci {
 					to = XmlConvert.ToUInt32(r.Value);
 					break;
 				default:
-					// Extra attributes are kept with their first letter raised, so a repeated
-					// unknown name throws on the second Add.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

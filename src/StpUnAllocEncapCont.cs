@@ -287,14 +287,13 @@ namespace Calranex.Aci {
 					break;
 					default:
 						// Unknown attributes are kept under the name with its first letter
-						// upper-cased. Adding the same name twice throws out of the loop if
-						// xtraProperty rejects duplicate keys.
+						// upper-cased.
 						this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(reader.Name), reader.Value);
 						break;
 					}
 				}
 				catch   {
-					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(reader.Name), reader.Value);
+					this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(reader.Name)] = reader.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading on would consume the parent's

@@ -179,7 +179,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch   {
-					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(reader.Name), reader.Value);
+					this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(reader.Name)] = reader.Value;
 				}
 			}
 			// Stop here for a self-closing element; reading further would consume the parent's

@@ -162,7 +162,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch   {
-					this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(reader.Name), reader.Value);
+					this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(reader.Name)] = reader.Value;
 				}
 			}
 			// Self-closing element: no children and no end tag to consume.

@@ -185,7 +185,7 @@ namespace Calranex.Aci
                 } catch (Exception) {
                     // Any failure while storing a known attribute falls back to keeping it as an
                     // extra property.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 	    

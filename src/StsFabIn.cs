@@ -218,9 +218,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch(Exception) {
-					// If a duplicate key makes the Add in the default branch throw, this Add
-					// throws again and the exception leaves LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (emptyElement) {

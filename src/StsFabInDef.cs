@@ -206,8 +206,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch(Exception) {
-					// A duplicate key throws again here, and the exception escapes the loader.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (emptyElement) {

@@ -268,8 +268,7 @@ public class StsFabInRev : ManagedObject
                         break;
                     default:
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased instead of being dropped. A second attribute with the same
-                        // key would make Add fail.
+                        // upper-cased instead of being dropped.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                  }
@@ -278,7 +277,7 @@ public class StsFabInRev : ManagedObject
             {
                 // Any failure while storing an attribute sends it to the extra properties, so that
                 // attribute is not lost from this object.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

@@ -257,8 +257,6 @@ public class StsFabInRevDef : ManagedObject
                         this.status = r.Value;
                         break;
                     default:
-                        // Unknown attributes are kept under a name with its first letter
-                        // upper-cased; a duplicate key would make Add fail.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                  }
@@ -266,7 +264,7 @@ public class StsFabInRevDef : ManagedObject
             catch (Exception)
             {
                 // Any failure while storing an attribute sends it to the extra properties.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

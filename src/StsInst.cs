@@ -146,14 +146,11 @@ namespace Calranex.Aci {
                      this.status = r.Value;
                      break;
                         default:
-                          // Unknown attributes are kept under a name with its first letter
-                          // upper-cased, so a repeated unknown attribute throws on Add and falls
-                          // into the catch below.
                           this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                           break;
                }
             }catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          // The flag is read before the attribute loop, because once the reader has moved onto the

@@ -393,9 +393,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failing assignment lands the attribute in xtraProperty instead of aborting
-                    // the load. If the same name is already there, this Add can throw again, and
-                    // that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

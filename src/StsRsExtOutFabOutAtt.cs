@@ -253,9 +253,7 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                            // If the same name was already added, this second Add throws as well,
-                            // and that throw is not caught and leaves the load.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

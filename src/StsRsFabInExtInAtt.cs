@@ -230,17 +230,13 @@ namespace Calranex.Aci {
                                  }
 
                                 default:
-                                    // Unknown attributes are stored with their first letter
-                                    // uppercased; a duplicate key makes Add throw.
                                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                     }
                 }
                 catch
                 {
-                            // A second throw here is not caught and leaves the load with the
-                            // object partly filled.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

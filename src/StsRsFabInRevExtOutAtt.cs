@@ -395,7 +395,7 @@ namespace Calranex.Aci
 		        {
                     // If handling an attribute throws, its raw value still goes into xtraProperty
                     // instead of stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
 		    }
 		    // A self-closing element has no children and no end tag, so reading on would consume

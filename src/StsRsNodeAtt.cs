@@ -208,8 +208,6 @@ namespace Calranex.Aci
                             break;
 
 
-                        // Unrecognised attributes go into extra properties with their first letter
-                        // upper-cased, and a repeated name there throws.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -217,7 +215,7 @@ namespace Calranex.Aci
                 }
                 catch ( Exception )
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // There are no children for a self-closing element, so the method returns before
             // reading on.

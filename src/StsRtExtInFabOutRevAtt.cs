@@ -143,9 +143,7 @@ namespace Calranex.Aci
                 }
                 catch ( Exception )
                 {
-                    // If assignment fails, the raw attribute is kept, but a duplicate
-                    // extra-property key would still throw out of the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (p) return;
             while (r.Read())

@@ -221,7 +221,7 @@ namespace Calranex.Aci {
                     break;
                 }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); // to detect new properties and for error check
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; // to detect new properties and for error check
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -121,7 +121,7 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // If a known attribute fails to load, its raw value goes into the extra
                     // properties instead of aborting the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

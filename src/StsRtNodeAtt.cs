@@ -126,7 +126,7 @@ namespace Calranex.Aci {
                 } catch (Exception) {
                     // A failing known attribute is stored raw in the extra properties rather than
                     // stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading on would consume the following

@@ -140,9 +140,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If a case throws, the value is still kept in xtraProperty. If that Add also
-                    // throws, for instance on a repeated name, the exception leaves this method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If a case throws, the value is still kept in xtraProperty.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

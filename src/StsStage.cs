@@ -126,9 +126,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If a case fails, the value is stored as an extra property. A second failure,
-                    // such as a repeated key, is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // If a case fails, the value is stored as an extra property.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

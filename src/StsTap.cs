@@ -142,9 +142,8 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // On a failure the value still goes to xtraProperty. A repeated key throws out
-                    // of this method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // On a failure the value still goes to xtraProperty.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -540,7 +540,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // ignore bad XML attributes, but save name & value pair for future reference
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -433,17 +433,13 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Unknown attributes are stored with the first letter upper-cased and
-                            // written back with it lower-cased, so they round-trip under their
-                            // original names; a repeated name throws from Dictionary.Add and lands
-                            // in the catch, where adding it again throws out of the method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 
             }

@@ -787,7 +787,7 @@ public class SvccoreNode : ManagedObject {
             }
 
             catch (Exception) {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

@@ -390,9 +390,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // If the same attribute name was already added to xtraProperty, Add throws
-                    // here, and this throw is outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (remote) return;

@@ -303,15 +303,13 @@ namespace Calranex.Aci {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Adding a key that is already present throws, and this line is
-                            // outside the try, so the exception leaves LoadFromXml.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
                     // A value that fails conversion is kept as a string extra property under the
                     // upper-cased name, so it is not lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -207,13 +207,11 @@ namespace Calranex.Aci {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A repeated unknown attribute name makes the Add throw outside the
-                            // try and aborts the load.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -526,7 +526,7 @@ namespace Calranex.Aci {
                     // attribute name with its first letter in upper case, so loading goes on with
                     // the remaining attributes. Examples are non-numeric text for fail, runId or
                     // seqId, or a try above 255.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so stop after the attributes.

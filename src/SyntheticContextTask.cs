@@ -612,7 +612,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert is kept as raw text under the same upper-cased
                     // name, so it is not lost, but it is not typed either.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -289,9 +289,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the same attribute name is already a key in xtraProperty, Add throws and
-                    // the exception leaves the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, so the next sibling's nodes are not read as

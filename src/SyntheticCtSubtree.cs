@@ -254,13 +254,11 @@ namespace Calranex.Aci {
                         break;
 
                     default:
-                        // Unknown attributes are kept and written back later; a repeated name
-                        // makes Add throw, which the catch then tries again and throws.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                        break;
                 } //switch
 	      } catch (Exception e){
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	   }
             } //while
 

@@ -290,7 +290,7 @@ namespace Calranex.Aci {
                        break;
                 } //switch
 	      } catch (Exception e){
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 	   }
             } //while
 

@@ -481,8 +481,7 @@ namespace Calranex.Aci
                         break;
                         default:
                             // An unknown attribute is kept under its name with a capital first
-                            // letter. A repeated name makes Dictionary.Add throw, and that
-                            // exception is not caught here.
+                            // letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
@@ -490,9 +489,7 @@ namespace Calranex.Aci
                     catch
                     {
                         {
-                            // A second Add of the same name, for example an attribute that is both
-                            // unknown and repeated, throws out of LoadFromXml.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                     }
                 }

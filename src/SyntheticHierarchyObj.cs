@@ -376,8 +376,7 @@ namespace Calranex.Aci
                     catch
                     {
                         {
-                            // Adding a name that is already present throws and is not caught.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                     }
                 }

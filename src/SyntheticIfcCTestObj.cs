@@ -669,14 +669,12 @@ case "uid":
 uid = XmlConvert.ToUInt16(r.Value);
 break;
 default:
-// Unknown attributes are kept under a name with its first letter upper-cased so they can be
-// written back out; a repeated name makes Add throw.
 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 break;
 }
 }
 catch (Exception) {
-    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 }
 }
 

@@ -478,7 +478,7 @@ namespace Calranex.Aci {
                     // exception from this attribute, is kept as an extra property under the
                     // upper-cased name instead of aborting the load. Fields assigned earlier keep
                     // their values.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                 

@@ -427,7 +427,7 @@ namespace Calranex.Aci {
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // The flag was read before the attribute loop because moving onto attributes
             // repositions the reader. When the element was self-closing, as in

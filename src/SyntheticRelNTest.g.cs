@@ -231,7 +231,7 @@ public class SyntheticRelNTest : ManagedObject
 			}
 			catch
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty) return;

@@ -386,13 +386,12 @@ namespace Calranex.Aci
                         break;
                         default :
                             // Unknown attributes are kept so they survive a round trip through
-                            // WriteXml. The same unknown name appearing twice throws from
-                            // Dictionary.Add.
+                            // WriteXml.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content to read; going on would read nodes that belong

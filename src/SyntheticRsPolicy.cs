@@ -368,16 +368,13 @@ using System.Collections.Generic;
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written back. A repeated
-                            // name makes Add throw, and that throw is not caught by the catch
-                            // below.
+                            // Unknown attributes are kept so they can be written back.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // Reached when a conversion fails. A second Add under the same key would throw
-                    // and escape this method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Reached when a conversion fails.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -312,9 +312,8 @@ using System.Collections.Generic;
                             break;
                     }
                 } catch {
-                    // Conversion failures land here. A duplicate attribute key would make this Add
-                    // throw as well.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Conversion failures land here.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -368,7 +368,7 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}} catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (!mayChildren) {

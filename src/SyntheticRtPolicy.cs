@@ -214,7 +214,7 @@ public class SyntheticRtPolicy : ManagedObject {
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}} catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (!mayChildren) {

@@ -157,7 +157,7 @@ namespace Calranex.Aci
 				}
 				catch {
 					// If an assignment throws, the attribute is still recorded in xtraProperty.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -142,7 +142,7 @@ namespace Calranex.Aci
 				}
 				catch {
 					// A failed assignment still records the attribute in xtraProperty.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading further would consume the parent's

@@ -153,7 +153,7 @@ namespace Calranex.Aci
 				}
 				catch {
 					// If the assignment throws, the attribute is still recorded in xtraProperty.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so continuing to read would consume the

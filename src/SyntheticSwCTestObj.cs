@@ -611,15 +611,14 @@ namespace Calranex.Aci {
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         // Attributes this class does not know are kept under a name with its first
-                        // character upper-cased, and WriteXml lowers it again on output. A
-                        // repeated attribute name makes Dictionary.Add throw.
+                        // character upper-cased, and WriteXml lowers it again on output.
                         default:
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasEmpty) {

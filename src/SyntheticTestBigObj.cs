@@ -481,8 +481,6 @@ namespace Calranex.Aci
                 case"uid":
                                         this.uid = XmlConvert.ToUInt16( r.Value);
                     break;
-                // Unknown attributes are kept so they round-trip through WriteXml; a repeated name
-                // makes Dictionary.Add throw.
                 default:
               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
@@ -491,7 +489,7 @@ namespace Calranex.Aci
               catch (Exception) {
                 // A value that fails to convert, for example a non-numeric id, is stored as an
                 // extra property instead of stopping the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             }
 

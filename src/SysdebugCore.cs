@@ -306,7 +306,7 @@ public class SysdebugCore : ManagedObject  {
             }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 		}
 		if (empty)

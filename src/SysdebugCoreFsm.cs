@@ -560,9 +560,8 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                     // A value that fails to convert (fail, runId, seqId, try) is stored raw and
-                    // the field keeps its earlier value. A repeated key in xtraProperty can still
-                    // throw if it is a Dictionary.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // the field keeps its earlier value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (skip)

@@ -171,7 +171,7 @@ namespace Calranex.Aci {
                         {
                             // An assignment that throws keeps the raw value under its capitalised
                             // name, so no attribute is lost.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -182,7 +182,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -193,7 +193,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -215,7 +215,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -228,7 +228,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -239,7 +239,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -247,9 +247,7 @@ namespace Calranex.Aci {
                     #endregion
 
                 default:
-                    // Unknown attributes go into xtraProperty under their capitalised name; a name
-                    // seen twice makes Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
                 } // switch (r.Name)
             } // while

@@ -223,7 +223,7 @@ namespace Calranex.Aci {
                         {
                             // An assignment that throws keeps the raw value under its capitalised
                             // name, so no attribute is lost.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     
@@ -234,7 +234,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -245,7 +245,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -256,7 +256,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -267,7 +267,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -278,7 +278,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -289,7 +289,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -300,7 +300,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -313,7 +313,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -324,7 +324,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -335,7 +335,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -343,9 +343,7 @@ namespace Calranex.Aci {
                     #endregion
 
                 default:
-                    // Unknown attributes go into xtraProperty under their capitalised name; a name
-                    // seen twice makes Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
                 } // switch (r.Name)
             } // while

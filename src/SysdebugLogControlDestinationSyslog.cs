@@ -183,7 +183,7 @@ namespace Calranex.Aci {
                         {
                             // An assignment that throws keeps the raw value under its capitalised
                             // name, so no attribute is lost.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -194,7 +194,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -205,7 +205,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -216,7 +216,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -238,7 +238,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -251,7 +251,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -262,7 +262,7 @@ namespace Calranex.Aci {
                         }
                         catch
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
 
@@ -270,9 +270,7 @@ namespace Calranex.Aci {
                     #endregion
 
                 default:
-                    // Unknown attributes go into xtraProperty under their capitalised name; a name
-                    // seen twice makes Add throw.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
                 } // switch (r.Name)
             } // while

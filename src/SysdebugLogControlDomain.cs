@@ -198,9 +198,7 @@ namespace Calranex.Aci {
                     }
 
                 } catch (Exception e) {
-                        // A second attribute with the same key makes Add throw again inside the
-                        // catch, and that exception leaves this method.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -195,9 +195,7 @@ namespace Calranex.Aci {
                     }
 
                 } catch (Exception e) {
-                        // Add throws again on a repeated key here, and that exception reaches the
-                        // caller.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read, and reading further would run into

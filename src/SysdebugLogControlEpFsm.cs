@@ -301,10 +301,8 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // This Add can still throw if the same key is already present, for example
-                    // when one attribute name appears both as unknown and as a failed conversion.
                     // That exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // For a self-closing element there are no children and no end tag, so reading further

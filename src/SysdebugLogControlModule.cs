@@ -202,7 +202,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		} catch (Exception) {
 			// If handling an attribute throws, its raw value goes to xtraProperty instead, and the
 			// typed field keeps its previous value.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmpty) {

@@ -146,7 +146,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		} catch (Exception) {
 			// A failure while storing an attribute keeps the raw text in xtraProperty and leaves
 			// the field unset.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmpty) {

@@ -285,7 +285,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		} catch (Exception) {
 			// This is where every conversion failure above ends up, so a bad numeric attribute
 			// never aborts the whole load.
-			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmpty) {

@@ -256,9 +256,7 @@ namespace Calranex.Aci {
 						break;
                     }
 				} catch {
-                    // Adding to xtraProperty again can itself throw if the same name is already
-                    // there, and that exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -288,17 +288,13 @@ namespace Calranex.Aci
                             this.uid = (ushort)XmlConvert.ToUInt16(r.Value);
                         break;
                         default:
-                            // Dictionary.Add throws on a duplicate key, for example when two names
-                            // differ only in the case of their first letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch 
                 {
-                    // This Add runs outside the try, so if the key is already present, the
-                    // exception escapes LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -257,7 +257,6 @@ namespace Calranex.Aci
                         break;
                         default:
                             // Unknown attributes are kept with an upper-case first letter.
-                            // Dictionary.Add throws if that key is already present.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -266,7 +265,7 @@ namespace Calranex.Aci
                 {
                     // This Add is outside the try, so a repeated key here makes the exception
                     // leave LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -141,15 +141,14 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unrecognised attributes are kept under their name with the first
-							// letter made upper-case. A repeated name makes Add throw.
+							// letter made upper-case.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
 					// Any failure while storing a known attribute falls back to storing it as an
-					// extra property. If this Add also throws, for example on a duplicate key, the
-					// exception escapes LoadFromXml.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// extra property.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children or end tag, so reading further would consume

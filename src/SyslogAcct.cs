@@ -296,9 +296,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Add throws on a duplicate key, and this catch block has no handler of its
-                    // own, so a second failing attribute with the same name escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -356,9 +356,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Add throws on a duplicate key, and this catch block has no handler of its
-                    // own, so a repeated failing attribute escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -274,15 +274,14 @@ public class SyslogFacilityFilter : ManagedObject
 					// the raw text as an extra property and leaves uid unchanged.
 					case "uid" : uid = XmlConvert.ToUInt16(r.Value); break;
 					// Unknown attributes are kept, with the first letter raised, so that WriteXml
-					// can send them back (lowered again). A repeated name makes Add throw, and the
-					// catch below adds the same key again.
+					// can send them back (lowered again).
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 				}
 			}
 			catch(Exception e)
 			{
 				// any exception here is due to failure on get attribute value.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children or end tag, so reading on would consume the

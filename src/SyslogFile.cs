@@ -289,9 +289,8 @@ public class SyslogFile : ManagedObject
       }
       catch
       {
-        // A value that fails to convert is stored as an extra property rather than dropped. If the
-        // same name is already stored, Add throws and this exception is not caught.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        // A value that fails to convert is stored as an extra property rather than dropped.
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
       }
       if (isEmptyElement)

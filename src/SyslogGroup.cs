@@ -225,9 +225,8 @@ public class SyslogGroup : ManagedObject
       }
       catch
       {
-        // A value that fails to convert is stored as an extra property. Adding a name that is
-        // already there throws here.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        // A value that fails to convert is stored as an extra property.
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
       }
       if (isEmptyElement)

@@ -279,17 +279,14 @@ namespace Calranex.Aci {
                                 break;
                             }
                             default: {
-                                // Unknown attributes are kept so they can be written back out. A
-                                // duplicate key makes Add throw.
+                                // Unknown attributes are kept so they can be written back out.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
                     }
                 }
                 catch {
-                    // If this Add throws because the key already exists, the exception leaves
-                    // LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

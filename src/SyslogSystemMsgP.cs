@@ -214,9 +214,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // This Add throws again if the key is already present, and the exception
-                    // propagates.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

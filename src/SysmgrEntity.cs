@@ -244,9 +244,7 @@ StatusMeta});
               break;
           }
         } catch (Exception) {
-          // If the bag already holds a key, this Add can throw again, and nothing catches that
-          // second exception.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children and no end tag, so reading on would consume sibling

@@ -229,8 +229,7 @@ VerMeta});
               break;
           }
         } catch (Exception) {
-          // A duplicate key in the bag makes this Add throw, and nothing catches that exception.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children, so the child loop must not run.

@@ -138,15 +138,12 @@ namespace Calranex.Aci {
                             status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept by name with the first letter
-                            // upper-cased; a repeated name makes Add throw, and the catch below
-                            // then tries the same Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

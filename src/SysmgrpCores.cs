@@ -179,15 +179,12 @@ namespace Calranex.Aci {
                             status = r.Value;
                             break;
                         default:
-                            // Unknown attributes go into xtraProperty keyed with an upper-cased
-                            // first letter; a duplicate key throws and the catch repeats the same
-                            // Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: no children to read, and reading on would step past this

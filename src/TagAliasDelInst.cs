@@ -142,12 +142,12 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;  
                         // Unrecognised attributes are kept under their name with the first letter
-                        // uppercased. A repeated name makes Add throw.
+                        // uppercased.
                         default:
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } 
-                } catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+                } catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
 
             } 
 

@@ -282,13 +282,12 @@ namespace Calranex.Aci {
                             this.ts = r.Value;
                             break;  
                         // Unrecognised attributes are kept under their name with the first letter
-                        // uppercased. A repeated key makes Add throw, and this happens outside the
-                        // try, so the exception escapes the load.
+                        // uppercased.
                         default:
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } 
-                } catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } 
+                } catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } 
 
             } 
 

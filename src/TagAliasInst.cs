@@ -139,15 +139,12 @@ namespace Calranex.Aci {
 							this.status = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept under a name with its first letter
-							// upper-cased; a repeated name makes Add throw, and the catch then
-							// adds it again and throws again.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (hasChild)

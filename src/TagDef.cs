@@ -181,9 +181,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// Also reached for a duplicate extra attribute, where this second Add throws
-					// as well and the exception leaves LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (hasChild)

@@ -519,7 +519,7 @@ namespace Calranex.Aci
                     // being dropped. The typed field then keeps its previous value. Examples:
                     // "fail" of "-1" or "abc", or "try" of "300", which is above the byte range of
                     // 0 to 255.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
                 }
             }
 

@@ -468,7 +468,7 @@ namespace Calranex.Aci
                     // runId, or "256" for try, is kept as a string under the capitalised attribute
                     // name. The typed field keeps whatever it held before, and the rest of the
                     // attributes are still read.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

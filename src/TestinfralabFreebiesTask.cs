@@ -380,9 +380,8 @@ namespace Calranex.Aci
                 {
                     // Any value that fails to convert (for example "fail" that is not an unsigned
                     // 32-bit number, or "try" above 255) is kept as a raw string in xtraProperty
-                    // instead of aborting the load. A repeated attribute name whose key is already
-                    // present would make this Add throw out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // instead of aborting the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: all attributes are read and there is nothing more to consume,

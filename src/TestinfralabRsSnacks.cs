@@ -314,15 +314,13 @@ namespace Calranex.Aci {
                         break;
         
                     	default:
-                    		// Unknown attributes are kept under an upper-cased name; a repeated
-                    		// name makes Dictionary.Add throw, and that throw is not caught.
                     		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     		break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

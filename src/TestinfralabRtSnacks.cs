@@ -177,15 +177,13 @@ namespace Calranex.Aci {
                         break;
         
                     	default:
-                    		// Unknown attributes are stored with an upper-case first letter; a
-                    		// duplicate key makes Dictionary.Add throw outside the try.
                     		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     		break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no content or end tag to read past.

@@ -179,15 +179,13 @@ namespace Calranex.Aci {
                         break;
         
                     	default:
-                    		// Names not listed above are kept with an upper-case first letter; a
-                    		// repeated name throws from Dictionary.Add.
                     		this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     		break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements end here; reading further would run into the next sibling's

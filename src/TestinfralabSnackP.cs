@@ -269,9 +269,7 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written back. A second
-                            // attribute mapping to the same key, including one left after a failed
-                            // parse, makes Add throw.
+                            // Unknown attributes are kept so they can be written back.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -279,7 +277,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // When deserialization error, put into XtraProperty
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      
                 }
             }

@@ -169,8 +169,7 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Keys are stored with the first letter upper-cased. A repeat of the
-                            // same key throws from Add.
+                            // Keys are stored with the first letter upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -178,7 +177,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // When deserialization error, put into XtraProperty
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      
                 }
             }

@@ -216,8 +216,6 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A duplicate key, including one left from a failed parse, makes Add
-                            // throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -225,7 +223,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // When deserialization error, put into XtraProperty
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      
                 }
             }

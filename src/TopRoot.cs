@@ -100,13 +100,13 @@ namespace Calranex.Aci {
                         
                         default: 
                             // Unknown attributes are kept rather than dropped, so they can be
-                            // written out again. A duplicate key makes Add throw.
+                            // written out again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

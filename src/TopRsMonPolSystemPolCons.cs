@@ -202,13 +202,12 @@ namespace Calranex.Aci {
                         
                         default: 
                             // Unrecognised attributes go to xtraProperty under a capitalised key.
-                            // A repeated name throws from Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Empty elements have no content or end tag, so the method stops here.

@@ -217,13 +217,12 @@ namespace Calranex.Aci {
                         
                         default: 
                             // Unknown attributes are stored capitalised for a later write.
-                            // Duplicates make Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, so the parent's following nodes are not consumed.

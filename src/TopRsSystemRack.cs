@@ -220,7 +220,7 @@ namespace Calranex.Aci
 				    break;
 			    }
 			}catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			// Self-closing element: there is no end tag to stop at, so return before reading.
 			if(isEmpty) return;

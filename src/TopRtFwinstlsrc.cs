@@ -153,7 +153,7 @@ namespace Calranex.Aci
 				    break;
 			    }
 			}catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			// Empty element: nothing follows, and reading on would run past this element.
 			if(isEmpty) return;

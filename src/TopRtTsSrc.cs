@@ -311,17 +311,14 @@ maximum size is 256
                         break;
                         default:
                             // Unknown attributes are kept under the name with its first letter
-                            // made upper case. A repeated name makes Add throw, which the catch
-                            // below then repeats, so that exception escapes.
+                            // made upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch
                 {
-                    // Any failure in a known case is retried as an extra property under the same
-                    // key.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

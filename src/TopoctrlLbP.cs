@@ -275,7 +275,7 @@ namespace Calranex.Aci {
 				catch {
 					// Reached when storing an attribute throws, and the attribute is then kept as
 					// an extra property.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no child nodes or end tag, so reading further would

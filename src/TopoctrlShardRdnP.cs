@@ -126,7 +126,7 @@ public class TopoctrlShardRdnP : ManagedObject {
         		    break;
         	}
         } catch(Exception) {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
 
         // A self-closing element has no children, so the child loop is skipped; otherwise reading

@@ -179,16 +179,13 @@ namespace Calranex.Aci
 						udpPort = r.Value;
 						break;
 					default:
-						// Unknown attributes are kept under their name with the first letter
-						// upper-cased; a repeated name makes Add throw, and the catch below tries
-						// the same Add again.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (b)

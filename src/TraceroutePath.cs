@@ -127,14 +127,12 @@ namespace Calranex.Aci {
                             type = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a capitalised key. A repeated name
-                            // makes Add throw inside the catch handler, and that exception
-                            // escapes.
+                            // Unknown attributes are kept under a capitalised key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

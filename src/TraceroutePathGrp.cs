@@ -85,8 +85,7 @@ namespace Calranex.Aci {
                             break;
                         case "id":
                             // Id values that are not 0 to 255 throw here, and the catch stores the
-                            // raw text in xtraProperty instead. A second store under the same key
-                            // throws out of the loop.
+                            // raw text in xtraProperty instead.
                             id = XmlConvert.ToByte(r.Value);
                             break;
                         case "modTs":
@@ -104,7 +103,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -517,9 +517,8 @@ public class TraceroutepTrNode : ManagedObject {
                 catch
                 {
                     // A value that fails to parse, such as a uid outside 0 to 65535 or not
-                    // numeric, is kept as an extra property instead of aborting the load. A name
-                    // already present in xtraProperty makes Add throw here, outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // numeric, is kept as an extra property instead of aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -334,7 +334,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose handling throws is stored as an extra property instead
                     // of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -337,15 +337,13 @@ namespace Calranex.Aci
 							this.uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept so they can be written back. A repeated
-							// name makes Add throw, and the same Add in the catch throws again out
-							// of this method.
+							// Unknown attributes are kept so they can be written back.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch {
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -151,9 +151,8 @@ namespace Calranex.Aci
 					}
 				}
 				catch {
-					// If the value fails to parse, the attribute is kept as an extra property. A
-					// duplicate name throws here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// If the value fails to parse, the attribute is kept as an extra property.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag to read up to, so stop here.

@@ -326,13 +326,11 @@ namespace Calranex.Aci {
                         this.windowDn = (string)r.Value;
                         break;
                     default: // Deal with unknown properties generically
-                        // Dictionary.Add throws on a repeated key, and a throw in the default
-                        // branch goes to the catch, which adds the same key again and so escapes.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

@@ -117,13 +117,11 @@ namespace Calranex.Aci {
                         this.status = (string)r.Value;
                         break;
                     default: // Deal with unknown properties generically
-                        // A repeated unknown attribute throws in Add, the catch adds it again, and
-                        // that second exception escapes.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

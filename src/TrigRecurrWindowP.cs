@@ -385,9 +385,7 @@ namespace Calranex.Aci
                 
                 catch 
                 {
-                    // Dictionary.Add throws on a key that is already present, so a repeated
-                    // unknown attribute name escapes this handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -157,14 +157,12 @@ public class TrigRtExportScheduler : ManagedObject {
                 tDn = r.Value;
                 break;
             default:
-                // Unknown attributes are kept with the first letter uppercased; a duplicate name
-                // makes Add throw and the catch throws again.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // Self-closing elements stop here so the parent's nodes are not consumed.

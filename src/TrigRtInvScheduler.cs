@@ -156,14 +156,12 @@ public class TrigRtInvScheduler : ManagedObject {
                 tDn = r.Value;
                 break;
             default:
-                // Unrecognised attributes go to the extra map for round-tripping; a duplicate key
-                // throws again inside the catch.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no content; returning avoids reading into the parent.

@@ -135,9 +135,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure while storing a known attribute falls back to keeping it as an
-                    // extra property; a duplicate name there can throw again.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -100,7 +100,7 @@ namespace Calranex.Aci {
             case "status":                                    status = r.Value; break;
             case "tCl":                                          tCl = r.Value; break;
             case "tDn":                                          tDn = r.Value; break;
-            default :                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;} } catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+            default :                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;} } catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
             if (useExisting) { return; }
             // Reads forward until this element's end tag. Text, whitespace and other non-element
             // nodes are skipped.

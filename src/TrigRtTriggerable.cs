@@ -98,7 +98,7 @@ namespace Calranex.Aci {
             case "status":                                    status = r.Value; break;
             case "tCl":                                          tCl = r.Value; break;
             case "tDn":                                          tDn = r.Value; break;
-            default :                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;} } catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+            default :                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;} } catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
             if (useExisting) { return; }
             // Each element found before this element's end tag becomes a child built by the
             // factory and loads its own subtree with the same handle.

@@ -392,9 +392,7 @@ public class TrigSched : ManagedObject {
 	            }
             }
             catch (Exception) {
-                // Adding to xtraProperty a second time under a key it already holds would throw
-                // from inside this catch and abort the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (empty) return;

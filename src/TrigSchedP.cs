@@ -328,9 +328,7 @@ public class TrigSchedP : ManagedObject {
 	            }
             }
             catch (Exception) {
-                // If the key is already in xtraProperty, this Add throws from inside the catch and
-                // ends the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (empty) return;

@@ -290,9 +290,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second attribute of the same name makes Add throw again here, and that
-                    // exception leaves this method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

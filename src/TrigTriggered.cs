@@ -266,15 +266,14 @@ namespace Calranex.Aci
 							this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept so they can be written back. A repeated
-							// key makes Dictionary.Add throw.
+							// Unknown attributes are kept so they can be written back.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
 							break;
 					}
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name.ToString())] = r.Value;
 				}
 			}
 

@@ -219,14 +219,13 @@ namespace Calranex.Aci
 							this.windowName = r.Value;
 							break;
 						default:
-							// A duplicate extra attribute name makes Dictionary.Add throw.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
 							break;
 					}
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name.ToString())] = r.Value;
 				}
 			}
 

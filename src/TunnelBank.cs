@@ -142,15 +142,14 @@ namespace Calranex.Aci
 							this.type = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept with their first letter raised. A
-							// repeated name throws from Dictionary.Add.
+							// Unknown attributes are kept with their first letter raised.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
 							break;
 					}
 				}
 				catch (Exception)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name.ToString()), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name.ToString())] = r.Value;
 				}
 			}
 

@@ -179,10 +179,7 @@ namespace Calranex.Aci {
                 }
                 catch (Exception)
                 {
-                    // Any attribute whose value fails to parse, such as a counter that is not a
-                    // valid unsigned 64-bit number, is kept as an extra property rather than
-                    // aborting the load; a duplicate key here would throw from Add.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

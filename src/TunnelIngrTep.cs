@@ -193,17 +193,13 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // An attribute with no matching field is kept so WriteXml can write it
-                            // back; a repeated name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // A second throw, from a key already present, escapes this catch and aborts
-                    // the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -140,15 +140,13 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // An attribute with no matching field is kept; a repeated name makes
-                            // Add throw, and the catch's own Add then throws again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

@@ -271,9 +271,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second throw here, from a duplicate key, leaves the catch and stops the
-                    // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty)

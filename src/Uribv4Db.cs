@@ -166,13 +166,11 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown attributes go into the extra-property bag under their name
-                            // with the first letter upper-cased; a repeated name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // Self-closing elements have no children and no end tag, so reading more would run

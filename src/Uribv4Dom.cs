@@ -169,13 +169,11 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unrecognised attributes are kept with an upper-cased first letter; a
-                            // duplicate name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
 
             // A self-closing element has no children and no end tag to read.

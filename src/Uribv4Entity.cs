@@ -181,7 +181,7 @@ namespace Calranex.Aci
             break;
           }
         }
-        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
       }
       
       // An empty element has no children and no end tag, so reading further would consume the

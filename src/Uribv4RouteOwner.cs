@@ -233,9 +233,8 @@ namespace Calranex.Aci {
 					}
 				} catch {
 					// Any failure while storing a known attribute sends it to xtraProperty as
-					// well. If the same key is already there, Add can throw again, and this second
-					// throw is not caught.
-					this .xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// well.
+					this .xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -402,9 +402,8 @@ namespace Calranex.Aci {
 							break;
 					}
 				} catch {
-					// A failed assignment is stored as an extra property. A key that is already
-					// present makes Add throw outside this catch.
-					this .xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failed assignment is stored as an extra property.
+					this .xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Self-closing elements return here, so the child loop never reads past this element.

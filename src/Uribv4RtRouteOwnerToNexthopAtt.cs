@@ -105,7 +105,7 @@ namespace Calranex.Aci
 				{
 					// A value that fails to parse is kept as an extra property rather than
 					// aborting the load of the remaining attributes.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Read this before moving through the attributes; an empty element has no end tag, so

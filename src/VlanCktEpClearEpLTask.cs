@@ -6163,7 +6163,7 @@ namespace Calranex.Aci
         {
           // When parsing fails, the raw text is stored under the same upper-cased name, so the
           // value is kept rather than lost.
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

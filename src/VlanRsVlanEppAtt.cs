@@ -228,9 +228,8 @@ namespace Calranex.Aci {
                 } catch (Exception e) {
                     // If conversion fails, the raw attribute goes into the extra properties
                     // instead of being lost. This matters for parentSKey when the value is not an
-                    // unsigned 32-bit number. Dictionary.Add throws on a duplicate key, and that
-                    // error is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // unsigned 32-bit number.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

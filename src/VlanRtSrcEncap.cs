@@ -152,8 +152,8 @@ namespace Calranex.Aci {
                 }
                 } catch (Exception e) {
                     // Values that fail conversion, such as a non-numeric parentSKey, are kept as
-                    // extra properties. A duplicate key throws out of the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes or end tag to consume.

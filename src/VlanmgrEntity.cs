@@ -146,9 +146,8 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch (Exception e) {
-                    // Failed attributes go into the extra properties. A duplicate key is not
-                    // caught and throws.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Failed attributes go into the extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Return now for a self-closing element so the parent's following nodes are not

@@ -200,8 +200,6 @@ public class VlanmgrInst : ManagedObject {
                             this.vdcId = XmlConvert.ToUInt16( r.Value );
                             break;
                         default:
-                            // Unknown attributes are kept by name with the first letter
-                            // upper-cased; a repeated name makes Add throw out of the loop.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     
@@ -209,9 +207,7 @@ public class VlanmgrInst : ManagedObject {
                 }
                 catch
                 {
-                    // Keeps an attribute whose value failed to convert; this Add has no try around
-                    // it, so a duplicate key throws out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would run into the following

@@ -196,8 +196,6 @@ public class VmmAttEntityPCont : ManagedObject {
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept by name with the first letter
-                            // upper-cased; a repeated name makes Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     
@@ -205,9 +203,7 @@ public class VmmAttEntityPCont : ManagedObject {
                 }
                 catch
                 {
-                    // Keeps a value that failed to convert; this Add has no try around it, so a
-                    // duplicate key throws out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would run into the following

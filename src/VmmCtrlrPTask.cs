@@ -498,7 +498,7 @@ namespace Calranex.Aci
                     // capitalised name instead of aborting the load. Examples are a non-numeric
                     // "fail" or "runId", or a "try" above 255, which overflows a byte. The field
                     // keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -169,7 +169,7 @@ public class VmmDomPDef : ManagedObject
                         // first letter upper-cased, so nothing read is dropped.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                } } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children, and calling Read here would move past this
         // element into its siblings.

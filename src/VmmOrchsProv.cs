@@ -238,8 +238,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated attribute name would make this Add throw out of the catch block.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasEmpty)

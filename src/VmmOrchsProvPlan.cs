@@ -221,7 +221,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Failed conversions are kept as text under the raised attribute name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (wasEmpty)

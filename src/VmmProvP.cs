@@ -408,14 +408,12 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // An unknown attribute is kept under a name with its first character
-                        // raised. A duplicate name would make the dictionary throw.
+                        // raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception){
-                    // A value that failed to convert is stored under the same key. If that key
-                    // already exists, the exception escapes this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

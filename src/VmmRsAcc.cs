@@ -415,14 +415,13 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Attributes without a field are kept by name, with the first character
-                        // raised. A repeated name throws from Dictionary.Add.
+                        // raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 } catch (Exception){
-                    // A value that failed conversion is kept under its raised name. A duplicate
-                    // key here throws past this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // A value that failed conversion is kept under its raised name.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -206,15 +206,14 @@ namespace Calranex.Aci {
 							break;
 						default:
 							// Unknown attributes go into xtraProperty under a name with its first
-							// letter capitalised. The same attribute appearing twice would make
-							// Add throw.
+							// letter capitalised.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch (Exception) {
 					// Any failure while storing a known attribute also sends it to xtraProperty.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no children and no end tag, so reading on would consume the

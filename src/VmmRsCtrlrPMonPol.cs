@@ -289,14 +289,12 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Dictionary Add throws on a repeated key, and the catch would add the
-                        // same key again and rethrow, so a duplicate attribute name ends the load.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -256,18 +256,18 @@ namespace Calranex.Aci{
 							this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// xtraProperty.Add throws on a duplicate key. Inside the catch blocks
-							// below, that throw would propagate out of LoadFromXml.
+							// Inside the catch blocks below, that throw would propagate out of
+							// LoadFromXml.
 							xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch(FormatException) {
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				catch(Exception)
 				{
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty) {

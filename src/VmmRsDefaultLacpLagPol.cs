@@ -253,18 +253,16 @@ namespace Calranex.Aci{
 							this.uid = System.Xml.XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Add throws if the same key is already present, and a throw from
-							// inside a catch block escapes the loader.
 							xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				}
 				catch(FormatException) {
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				catch(Exception)
 				{
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty) {

@@ -377,7 +377,7 @@ namespace Calranex.Aci {
                 } catch(Exception) {
                     // Any attribute whose parsing throws is kept as raw text instead of aborting
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

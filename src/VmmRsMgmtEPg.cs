@@ -232,9 +232,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch {
-					// Dictionary.Add throws on a key that is already present, so a repeated
-					// attribute name will throw out of this catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to wait for.

@@ -257,9 +257,7 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch {
-					// A duplicate key makes Add throw from inside this catch, so the exception
-					// reaches the caller.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty) return;

@@ -140,11 +140,11 @@ public class VmmRsVxlanNs:ManagedObject
                     // then stores it as an extra property, and uid keeps its old value.
                     case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
                // Unknown attributes are kept under their name with the first letter raised, so
-               // WriteXml can send them back. Dictionary.Add throws on a key it already has.
+               // WriteXml can send them back.
                default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
-            catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children and no end tag to wait for, so reading on would
         // run into the parent's content.

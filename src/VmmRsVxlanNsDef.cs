@@ -118,7 +118,7 @@ public class VmmRsVxlanNsDef:ManagedObject
                default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
             }
-            catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children or end tag, so the method stops here.
         if (isEmptyElement) return;

@@ -179,8 +179,7 @@ namespace Calranex.Aci
                             break;
 
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased. A repeated key would throw inside the catch handler, which
-                        // has no protection of its own.
+                        // upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -188,7 +187,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

@@ -175,7 +175,7 @@ namespace Calranex.Aci
                             break;
 
                         // Unrecognised attributes go into xtraProperty, keyed with an upper-cased
-                        // first letter. A duplicate key throws again inside the catch handler.
+                        // first letter.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -183,7 +183,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so this early return keeps the reader from

@@ -174,8 +174,7 @@ namespace Calranex.Aci
                             tDn = r.Value;
                             break;
 
-                        // Extra attributes are stored with an upper-cased first letter. A
-                        // duplicate name throws even from the catch handler.
+                        // Extra attributes are stored with an upper-cased first letter.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -183,7 +182,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Without this early return, a self-closing element would read past its own end into

@@ -80,12 +80,11 @@ namespace Calranex.Aci {
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;
 						// Unknown attributes go into xtraProperty under a first-letter-uppercased
-						// key. If the add throws, for example on a repeated name, the catch tries
-						// the same add again.
+						// key.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -74,12 +74,11 @@ namespace Calranex.Aci {
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;
 						// Unlisted attributes are kept in xtraProperty with the first letter
-						// uppercased. If the add fails on a duplicate name, the catch attempts the
-						// same add again.
+						// uppercased.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

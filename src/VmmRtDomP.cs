@@ -72,11 +72,10 @@ namespace Calranex.Aci {
 						case "tCl": tCl = r.Value; break;
 						case "tDn": tDn = r.Value; break;
 						// Other attributes go into xtraProperty with the first letter uppercased.
-						// A failed add, such as a duplicate name, is tried again in the catch.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

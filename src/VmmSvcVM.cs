@@ -386,7 +386,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any failure while reading a known attribute keeps the raw value as an extra
                     // property, so the load goes on.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #region Load Child

@@ -573,7 +573,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Any failure in a known case stores the raw text as an extra property, so one
                     // bad attribute does not stop the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #region Load Child

@@ -488,9 +488,7 @@ namespace Calranex.Aci
                         default:
                             // Unknown attributes go into xtraProperty with the first letter
                             // upper-cased. WriteXml lower-cases the first letter again, so they
-                            // round-trip under their original names. A second attribute that maps
-                            // to the same key would make Add throw inside the try, and the catch
-                            // then adds it again.
+                            // round-trip under their original names.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -500,7 +498,7 @@ namespace Calranex.Aci
                     // A value that fails to convert, such as a non-numeric faultCode or a uid
                     // above 65535, is kept as an extra property under its capitalised name instead
                     // of aborting the load. The typed field keeps its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

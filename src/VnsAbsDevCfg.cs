@@ -282,7 +282,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose parsing fails is kept as an extra property, so the load
                     // goes on.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would run

@@ -459,7 +459,7 @@ namespace Calranex.Aci
                 {
                     // Parsing failures end here, so a bad number does not stop the remaining
                     // attributes from loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // An empty element has no children and no end tag, so reading on would consume the
             // parent's content.

@@ -305,16 +305,13 @@ namespace Calranex.Aci {
                                     uid = XmlConvert.ToUInt16(r.Value);
                                     break;
                                 default:
-                                    // xtraProperty.Add throws on a key it already holds, so the
-                                    // same unknown name appearing twice with only a case
-                                    // difference in its first letter fails the load.
                                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                             }
                         }
                         catch (Exception)
                         {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                     }
                     if(!hasChildren)

@@ -348,8 +348,7 @@ namespace Calranex.Aci
 						}
 					}
 					// Unknown attributes are kept under an upper-cased first letter, and WriteXml
-					// lowers that letter again, so a round trip returns the original name. Add
-					// throws on a duplicate key, which then reaches the catch below.
+					// lowers that letter again, so a round trip returns the original name.
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					continue;
 				}
@@ -357,9 +356,8 @@ namespace Calranex.Aci
 				{
 					// Any failure in a known case, such as a uid outside 0 to 65535 or not a
 					// number, stores the raw text as an extra property instead of failing the
-					// whole load. Because this Add can throw on the same duplicate key, such an
-					// exception is not caught here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// whole load.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					continue;
 				}
 			}

@@ -323,7 +323,7 @@ namespace Calranex.Aci {
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 		                break;
                 }}
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	}}
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	}}
             // An empty element has no child content, so reading on would consume the parent's
             // following nodes.
             if (skip) return;

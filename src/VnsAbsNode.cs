@@ -429,7 +429,7 @@ namespace Calranex.Aci
                 {
                 // Any attribute whose assignment threw is kept verbatim in xtraProperty, under its
                 // name with the first character raised to upper case.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) return;

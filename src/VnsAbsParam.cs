@@ -391,10 +391,7 @@ public class VnsAbsParam : ManagedObject {
         }
       }
       catch {
-        // Dictionary.Add throws on a duplicate key, so an attribute that fails a second time under
-        // the same name, or clashes with one already stored, is not caught here and escapes to the
-        // caller.
-        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
     }
     // A self-closing element has no children and no end tag, so reading further would run into the

@@ -506,14 +506,14 @@ namespace Calranex.Aci
 					default:
 						// Unknown attributes are kept with their first letter upper-cased and
 						// written back with it lower-cased, so they survive a read and write
-						// cycle. A repeated name makes Add throw.
+						// cycle.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch
 				{
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -260,7 +260,7 @@ dirtyMask0 |= FLD_MASK0_OWNERTAG;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

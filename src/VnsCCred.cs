@@ -217,9 +217,7 @@ namespace Calranex.Aci {
                 }
                 catch (Exception)
                 {
-                   // If the same name is already in xtraProperty, Add throws again and this
-                   // exception is not caught.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!hasChildren)

@@ -208,9 +208,7 @@ namespace Calranex.Aci {
                 }
                 catch (Exception)
                 {
-                   // A key that is already present makes Add throw again, and that exception is
-                   // not caught.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!hasChildren)

@@ -351,16 +351,14 @@ namespace Calranex.Aci
 							this.status = r.Value; break;
 						default:
 							// Unknown attributes are kept under a name whose first character is
-							// capitalised. Dictionary-style Add throws on a duplicate key, and
-							// that throw lands in the catch below.
+							// capitalised.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break; 
 					}
 				}
 				catch
 				{
-					// This repeats the same Add. If the failure came from a duplicate key in the
-					// default branch, this second Add throws again and escapes the loop.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// This repeats the same Add.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					continue;
 				}
 			}

@@ -364,8 +364,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A repeated key fails again here and propagates out of LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					continue;
 				}
 			}

@@ -161,7 +161,7 @@ public class VnsCIfAtt : ManagedObject
 				catch {
 					// If handling a known attribute throws, the raw value is kept among the extra
 					// properties instead, and reading goes on with the next attribute.
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -251,8 +251,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // upper-cased. If the same key repeats, Dictionary.Add throws, and
-                            // that exception is not caught here.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } // end switch-case
@@ -260,7 +259,7 @@ namespace Calranex.Aci
                 catch (Exception) {
                     // A failed known attribute is stored the same way as an unknown one. A throw
                     // from this Add escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             } // end of while loop

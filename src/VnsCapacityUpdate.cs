@@ -245,16 +245,13 @@ namespace Calranex.Aci
                             value = XmlConvert.ToUInt32(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they are written back unchanged; a
-                            // duplicate key makes Add throw, which the catch then retries and
-                            // rethrows.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if(isEmptyElement)

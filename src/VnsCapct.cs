@@ -220,7 +220,7 @@ namespace Calranex.Aci
                 {
                     // Failed conversions of uid or value land here under their capitalised names
                     // and are written back as raw strings.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			if(isEmptyElement)

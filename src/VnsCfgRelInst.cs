@@ -349,9 +349,8 @@ namespace Calranex.Aci
 				{
 					// Any attribute whose value fails to convert (for example a non-numeric
 					// faultCode or a uid above 65535) is kept as an extra property instead of
-					// failing the whole load. A duplicate key in xtraProperty would throw here,
-					// outside the try.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// failing the whole load.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Attributes have been consumed above; a self-closing element has no children and no

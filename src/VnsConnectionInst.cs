@@ -297,7 +297,7 @@ namespace Calranex.Aci
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} // while (r.MoveToNextAttribute())
 			// An empty element is finished once its attributes are read; reading further would run

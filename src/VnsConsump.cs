@@ -363,10 +363,7 @@ namespace Calranex.Aci
                 }
                 catch 
                 {
-                    // A value that fails to parse, such as a uid above 65535, is kept as an extra
-                    // property and the field keeps its old value; a name already present makes Add
-                    // throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to consume.

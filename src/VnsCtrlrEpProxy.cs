@@ -374,7 +374,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 				break;
 		}
 		} catch {
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	} 
 	

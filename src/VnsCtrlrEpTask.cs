@@ -310,16 +310,13 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Unknown attribute names are stored with their first letter
-                            // upper-cased, so "fooBar" becomes key "FooBar"; a name that appears
-                            // twice makes Add throw, and that exception is not caught here.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyNode) {

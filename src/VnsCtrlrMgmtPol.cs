@@ -351,9 +351,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch(Exception){
-					// A duplicate key in xtraProperty would make this Add throw again, outside any
-					// handler.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (wasEmpty) {

@@ -186,9 +186,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A duplicate attribute name makes Add throw again here, and that throw
-                    // escapes the loop.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

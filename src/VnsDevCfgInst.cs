@@ -214,8 +214,6 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Extra attributes go to xtraProperty with the first letter
-                            // uppercased; a repeated name throws.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -223,7 +221,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Also catches failures from the cases above and stores the raw value instead.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

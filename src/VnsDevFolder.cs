@@ -165,17 +165,15 @@ public class VnsDevFolder : ManagedObject {
                     break;
 
                 default:
-                    // Unknown attributes are kept so that they round-trip. Dictionary.Add throws
-                    // on a duplicate key, and that exception is then caught below.
+                    // Unknown attributes are kept so that they round-trip.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
 
 			    }
             } catch (Exception) {
                 // A value that fails to parse, such as a non-numeric or out-of-range faultCode or
-                // uid, is kept as an extra property instead of aborting the load. A second Add of
-                // the same key here is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // uid, is kept as an extra property instead of aborting the load.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

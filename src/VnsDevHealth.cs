@@ -132,9 +132,7 @@ public VnsDevHealth(ManagedObject pMo, string priKey) { SetParentManagedObject (
 
 			    }
             } catch (Exception) {
-                // Parse failures, such as a bad faultCode, are stored as extra properties; a
-                // repeated key here throws out of the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has nothing more to read; continuing would read past it into the

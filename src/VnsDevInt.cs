@@ -168,15 +168,13 @@ namespace Calranex.Aci {
                             this.status = r.Value;
                             break;
                         
-                        // Unknown attributes are kept under a name with its first letter raised. A
-                        // repeated name makes Add throw, and the catch then tries the same Add
-                        // again.
+                        // Unknown attributes are kept under a name with its first letter raised.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

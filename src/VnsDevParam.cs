@@ -303,16 +303,11 @@ namespace Calranex.Aci {
                             this.value = r.Value;
                             break;
                         default:
-                            // Dictionary Add throws if the same upper-cased name is already
-                            // present, for example when an object is loaded twice, and that
-                            // exception is not caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    // The same Add runs again here, so a duplicate name thrown from the default
-                    // case above ends up rethrown from this catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -235,9 +235,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // A duplicate extra-property name makes this Add throw again, and that
-                    // exception escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -109,15 +109,13 @@ public class VnsDevSlot : ManagedObject {
 					this.status = r.Value;
 					break;
 				default:
-					// Unknown attributes are kept under a first-letter-upper key so new server
-					// fields survive a round trip; a repeated name makes Add throw.
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
 			} catch {
 				// Any failure while storing a known attribute sends the raw value to the
 				// extra-property bag instead.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) {

@@ -155,7 +155,7 @@ public class VnsDeviceScriptBackups : ManagedObject {
 					break;
 				}
 			} catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) {

@@ -190,7 +190,7 @@ public class VnsEPgDef : ManagedObject {
 			} catch {
 				// A failed assignment keeps the value as an extra property, so one bad attribute
 				// does not stop the load.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) {

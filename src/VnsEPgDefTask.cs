@@ -409,9 +409,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					// A repeated attribute name already stored in the extra properties makes Add
-					// throw here, and nothing catches it.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

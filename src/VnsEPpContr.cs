@@ -209,9 +209,7 @@ namespace Calranex.Aci
 				}
 				catch (Exception)
 				{
-					// A duplicate name among the extra properties throws from this Add and escapes
-					// the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -304,7 +304,7 @@ w.WriteAttributeString("triggerSt", triggerSt);
 				} catch (Exception) {
 					// Any attribute whose handling throws is also kept in xtraProperty under the
 					// same upper-cased name.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty) return;

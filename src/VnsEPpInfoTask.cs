@@ -378,8 +378,7 @@ namespace Calranex.Aci
 
                         default:
                             // Attributes this class does not know are kept in xtraProperty under a
-                            // name with its first letter in upper case. Dictionary-style Add
-                            // throws if the same name appears twice.
+                            // name with its first letter in upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -388,7 +387,7 @@ namespace Calranex.Aci
                 {
                     // Values that fail to parse, such as a non-numeric fail or a try above 255, go
                     // into xtraProperty as raw text. The field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -187,8 +187,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any attribute whose handling throws is kept as raw text in xtraProperty.
-                    // Adding a duplicate name there throws out of the catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -266,9 +266,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // A duplicate key makes Add throw again, and that exception escapes this
-                    // catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

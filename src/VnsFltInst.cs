@@ -220,9 +220,8 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // Unknown or failing attributes are kept in xtraProperty. A repeated name
-                    // makes Add throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Unknown or failing attributes are kept in xtraProperty.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

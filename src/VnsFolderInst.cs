@@ -575,10 +575,7 @@ namespace Calranex.Aci
                  }
                 catch
                 {
-                    // xtraProperty.Add throws if the same capitalised name is already present, so
-                    // a repeated unknown attribute, or two names that differ only in the first
-                    // letter, ends the load with an exception.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

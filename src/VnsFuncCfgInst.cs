@@ -283,7 +283,6 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         // Unknown attributes are kept under a capitalised key rather than dropped.
-                        // A repeated name makes Add throw, and the catch then adds it again.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -291,9 +290,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second identical Add here throws out of LoadFromXml. Loading the same
-                    // object twice can do this for any extra attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Loading the same object twice can do this for any extra attribute.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

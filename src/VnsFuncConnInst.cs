@@ -341,8 +341,7 @@ namespace Calranex.Aci
                         case "status":
                             status = r.Value;
                             break;
-                        // Unknown attributes go into xtraProperty. A duplicate key throws, and the
-                        // catch repeats the same Add.
+                        // Unknown attributes go into xtraProperty.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
@@ -350,9 +349,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // This Add throws again on a duplicate key, so the exception leaves
-                    // LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -273,7 +273,7 @@ public class VnsGFolder : ManagedObject {
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
         } catch {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
         if (mIsEmptyElement) return;
         // The loop returns on the first EndElement it meets, which is this element's own end tag,

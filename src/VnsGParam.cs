@@ -552,9 +552,8 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose value fails to convert, such as a faultCode that is not
                     // an unsigned 32-bit number, is kept as an extra property instead of aborting
-                    // the load. Adding the same name twice to xtraProperty can still throw here,
-                    // outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper( r.Name ), r.Value);
+                    // the load.
+                    xtraProperty[Utils.FirstCharUpper( r.Name )] = r.Value;
                 }
             }
            

@@ -347,8 +347,7 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // capitalised. If Add is a Dictionary add, a repeated key throws out
-                            // of this method, because only the switch is inside the try.
+                            // capitalised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -357,7 +356,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose parsing throws falls back to the same raw-text storage,
                     // so loading continues past a malformed value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -194,15 +194,13 @@ namespace Calranex.Aci
                             break;
 
                         default:
-                            // Unknown or failing attributes are stored raw under a capitalised
-                            // key; a duplicate key is not caught.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

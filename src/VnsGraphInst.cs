@@ -460,10 +460,8 @@ namespace Calranex.Aci
 				} catch (Exception) {
 					// A value that XmlConvert cannot parse, such as a count outside 0-65535 or a
 					// non-numeric string, is kept as an extra property rather than failing the
-					// whole load. The typed field keeps its earlier value. A second attribute that
-					// maps to the same extra-property key makes Add throw here, outside the try
-					// block.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// whole load. The typed field keeps its earlier value.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			} 
 			if (isEmpty) {

@@ -192,13 +192,10 @@ namespace Calranex.Aci {
 						// earlier in the element, otherwise dn is still unset and rn stays empty.
 						case "rn": rn = string.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
 						case "status": status = r.Value; break;
-						// Unknown attributes are kept in xtraProperty keyed with an upper-case
-						// first letter; a name seen twice makes Add throw, and the catch below
-						// then throws again out of this method.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -341,9 +341,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated attribute name makes Add throw here, outside the try, ending the
-                    // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -299,8 +299,6 @@ namespace Calranex.Aci
                 	    this.uid = XmlConvert.ToUInt16(r.Value);
                 	    break;
                 	default:
-				// Unknown attributes are kept so they can be written back out; a repeated key
-				// makes Add throw, and the catch then tries the same Add again.
 				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 	    break;
                 	}
@@ -308,7 +306,7 @@ namespace Calranex.Aci
 		}
 		catch
 		{
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
             }
 	    // A self-closing element has no children and no end tag, so reading on would consume the

@@ -434,17 +434,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept with their first letter raised, so they
-                            // can be written back. Dictionary.Add throws on a repeated key, and
-                            // this switch is inside the try.
+                            // can be written back.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // If this Add throws, for example on a duplicate key, the exception leaves
-                    // LoadFromXml, because it is outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

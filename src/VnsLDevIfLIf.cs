@@ -254,16 +254,14 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored with their first letter raised. A
-                            // repeated attribute name throws inside the try, and the catch then
-                            // throws again on the same key.
+                            // Unknown attributes are stored with their first letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // With no content there is no end tag, so returning here keeps the reader from

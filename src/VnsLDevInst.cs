@@ -266,7 +266,7 @@ public class VnsLDevInst : ManagedObject {
             catch {
                 // Any failure while storing a known attribute sends the raw value to the extra
                 // properties instead, so one bad attribute does not stop the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading further would consume

@@ -567,7 +567,7 @@ public class VnsLDevInstTask : ManagedObject {
             catch {
                 // Any exception from a parse or an assignment above ends up here, so the load goes
                 // on with the next attribute.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag to stop at, so reading on would eat into the

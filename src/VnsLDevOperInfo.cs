@@ -429,7 +429,7 @@ public ushort Uid
 			    // Any attribute whose conversion throws is kept as an extra property instead of
 			    // failing the whole load. For example, uid="70000" overflows ushort and is stored
 			    // under "Uid".
-			    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
 
 		}

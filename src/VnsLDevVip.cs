@@ -551,17 +551,15 @@ namespace Calranex.Aci
 
                     default:
                         // Unknown attributes are kept under a name with its first character
-                        // upper-cased. Dictionary.Add throws on a duplicate key, for example when
-                        // the same object is loaded twice into this instance.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } 
             catch
             {
-                // A value that fails conversion is stored the same way as an unknown attribute. If
-                // the key already exists, this Add throws, and that exception is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // A value that fails conversion is stored the same way as an unknown attribute.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
 

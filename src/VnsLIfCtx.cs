@@ -279,9 +279,7 @@ namespace Calranex.Aci {
                 }
                 catch
                 {
-                    // Add throws again if this name is already stored, and that exception leaves
-                    // LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the child loop must not run.

@@ -207,15 +207,14 @@ namespace Calranex.Aci {
 							break;
 						default:
 							// Attributes this class does not know are kept by name, with the first
-							// letter upper-cased. A repeated name makes Add throw, and the catch
-							// below then tries the same Add a second time.
+							// letter upper-cased.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
 					// If storing an attribute fails, its value is kept as an extra property
-					// instead. A second failure here is not caught and leaves the method.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// instead.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -198,14 +198,12 @@ namespace Calranex.Aci {
 							status = r.Value;
 							break;
 						default:
-							// Unknown attributes go into xtraProperty. A duplicate key throws, and
-							// the catch then retries the same Add.
+							// Unknown attributes go into xtraProperty.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					// A second failure at this point is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

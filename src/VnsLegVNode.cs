@@ -212,14 +212,13 @@ namespace Calranex.Aci {
 							status = r.Value;
 							break;
 						default:
-							// Unrecognized attributes are kept with an upper-cased first letter. A
-							// duplicate key throws, and the catch retries the same Add.
+							// Unrecognized attributes are kept with an upper-cased first letter.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
 					// A failure in this fallback is not caught and propagates to the caller.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

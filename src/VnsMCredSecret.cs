@@ -124,15 +124,13 @@ public class VnsMCredSecret : ManagedObject {
                 break;
             default:
                 // Unknown attributes are kept under a name with its first letter upper-cased.
-                // Dictionary Add throws if the same key arrives twice.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 break;
                 }
             }
             catch {
-                // This is the fallback if the switch throws. The same Add can throw again on a
-                // duplicate key, and that exception escapes the loop.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // This is the fallback if the switch throws.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -235,9 +235,7 @@ public class VnsMDev : ManagedObject {
                 }
             }
             catch {
-                // A repeated attribute name here makes Add throw a second time, and that exception
-                // is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

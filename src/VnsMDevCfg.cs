@@ -126,9 +126,8 @@ public class VnsMDevCfg : ManagedObject {
                 }
             }
             catch {
-                // If the switch throws, the attribute is stored raw. A duplicate key causes the
-                // Add to throw again, and that is not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // If the switch throws, the attribute is stored raw.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -97,11 +97,8 @@ namespace Calranex.Aci
                     // the empty value is kept.
                     case "rn": rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty( dn ) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; continue;
                     case "status": status = r.Value; continue;
-                    // Unknown attributes go to xtraProperty under a name with the first letter
-                    // upper-cased; a repeated name that makes Add throw is caught, and the catch
-                    // retries the same Add.
                     default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
-                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+                } } catch { xtraProperty[Utils.FirstCharUpper( r.Name )] = r.Value; }
             }
             if( inEmptyElement ) return;
             while( r.Read() ) { 

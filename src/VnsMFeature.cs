@@ -106,7 +106,7 @@ namespace Calranex.Aci
                     // Unrecognised attributes are kept in xtraProperty with their first letter
                     // upper-cased.
                     default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
-                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+                } } catch { xtraProperty[Utils.FirstCharUpper( r.Name )] = r.Value; }
             }
             // An empty element has no children and no end tag, so reading on would consume the
             // parent's content.

@@ -136,7 +136,7 @@ namespace Calranex.Aci
                     case "status": status = r.Value; continue;
                     // Attributes not listed here are kept in xtraProperty rather than dropped.
                     default: xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); continue;
-                } } catch { xtraProperty.Add( Utils.FirstCharUpper( r.Name ), r.Value ); }
+                } } catch { xtraProperty[Utils.FirstCharUpper( r.Name )] = r.Value; }
             }
             // Self-closing folders return here so the reader is not advanced past the parent's
             // content.

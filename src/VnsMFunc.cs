@@ -161,14 +161,13 @@ namespace Calranex.Aci {
                             status = r.Value;
                             break;
                         // Unknown attributes are kept under a name with the first letter
-                        // upper-cased. A repeated name makes Add throw, which the catch below
-                        // turns into a second Add that throws out of the method.
+                        // upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume.

@@ -147,13 +147,13 @@ namespace Calranex.Aci {
                             status = r.Value;
                             break;
                         // Unrecognised attributes go into xtraProperty under a name with the first
-                        // letter upper-cased. A duplicate key throws out of the catch.
+                        // letter upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag.

@@ -144,14 +144,13 @@ namespace Calranex.Aci {
                         case "status":
                             status = r.Value;
                             break;
-                        // Unknown attributes are stored with the first letter upper-cased. A
-                        // duplicate name causes an exception that escapes the catch.
+                        // Unknown attributes are stored with the first letter upper-cased.
                         default:
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here, with no child loop.

@@ -301,9 +301,8 @@ using Calranex.Aci;
 				}
 				catch (Exception ex)
 				{
-					// A failing assignment stores the raw value as an extra property instead. A
-					// second failure on a key that is already present will throw from here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// A failing assignment stores the raw value as an extra property instead.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

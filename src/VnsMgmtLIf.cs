@@ -289,9 +289,7 @@ using Calranex.Aci;
 				}
 				catch (Exception ex)
 				{
-					// A second failure on the same key is not caught, because the key already
-					// exists in the dictionary.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

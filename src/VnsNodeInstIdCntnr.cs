@@ -227,7 +227,7 @@ namespace Calranex.Aci
                 {
                     // If storing an attribute throws, the attribute is stored here instead of
                     // stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
                 

@@ -240,9 +240,8 @@ namespace Calranex.Aci {
                 }
                 catch (Exception) {
                     // A value that fails to parse, such as a uid outside 0 to 65535, is kept as an
-                    // extra property instead of aborting the load. Add throws if that key already
-                    // exists, and that exception is not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // extra property instead of aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

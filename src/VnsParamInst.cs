@@ -713,7 +713,7 @@ public class VnsParamInst : ManagedObject
             {
                 // Stores the raw attribute under its name with the first character upper-cased, so
                 // it is written back unchanged by the extra-property loop in WriteXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -318,7 +318,7 @@ namespace Calranex.Aci
 			 {
 			  	// Any exception raised while assigning a value sends the attribute into the extra
 			  	// properties, and the typed field keeps its earlier value.
-			  	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			  	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			 }
            }
 
@@ -891,7 +891,7 @@ namespace Calranex.Aci
 			 {
 			  	// Any exception raised while assigning a value sends the attribute into the extra
 			  	// properties, and the typed field keeps its earlier value.
-			  	xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			  	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			 }
            }
 

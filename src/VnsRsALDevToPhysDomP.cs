@@ -213,10 +213,9 @@ namespace Calranex.Aci {
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 } catch {
-                    // A second attribute with a name already present in xtraProperty makes this
-                    // Add throw, and that throw is not caught. Attributes are unique within one
-                    // element, so this happens only when the same object is loaded twice.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Attributes are unique within one element, so this happens only when the
+                    // same object is loaded twice.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -359,7 +359,7 @@ public class VnsRsBDDefToLIf : ManagedObject {
 				}
 			} catch {
 				// If an assignment throws, the raw attribute goes to xtraProperty as well.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag, so reading on would consume the

@@ -361,7 +361,7 @@ public class VnsRsBdConn : ManagedObject {
 			} catch {
 				// Any failure during assignment sends the attribute to xtraProperty instead of
 				// stopping the load.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no end tag, so the child loop would otherwise read past it into

@@ -422,10 +422,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // If setting a field throws, the raw value is still kept under the same key
-                    // form as the default branch, so one bad attribute does not stop the rest from
-                    // loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

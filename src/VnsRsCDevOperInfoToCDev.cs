@@ -421,7 +421,7 @@ namespace Calranex.Aci
                 {
                     // A failure while assigning a known attribute falls back to storing the raw
                     // value, and loading carries on with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -356,15 +356,14 @@ namespace Calranex.Aci
       
                         default:
                             // Unknown attributes are kept under an upper-cased name so they can be
-                            // written back. A duplicate key makes Add throw, and the same Add in
-                            // the catch throws again.
+                            // written back.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read past.

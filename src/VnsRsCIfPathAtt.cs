@@ -338,15 +338,13 @@ namespace Calranex.Aci
                             break;
       
                         default:
-                            // A repeated unknown attribute makes Add throw inside the catch too,
-                            // which ends the load.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // There is nothing to read inside a self-closing element, and no end tag follows it.

@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute that fails to parse is kept as raw text instead of stopping
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element like <x/> has no children and no end tag, so reading on would consume the

@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // A failed parse keeps the attribute as raw text, so loading goes on.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read.

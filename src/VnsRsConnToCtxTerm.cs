@@ -411,7 +411,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
                 default:
                 {
                     // Unrecognised attributes are kept under a name with the first character
-                    // raised. A repeated name makes Add throw.
+                    // raised.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
                 break;
@@ -420,9 +420,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
             }
             catch  // for unknown properties
             {
-                // If adding the extra property here throws again, for example on a duplicate key,
-                // the exception leaves LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         #endregion // Attributes

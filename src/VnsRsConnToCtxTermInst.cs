@@ -365,8 +365,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
 
                 default:
                 {
-                    // Unknown attributes go into xtraProperty with the first character raised. A
-                    // duplicate name throws, and the catch then fails again on the same key.
+                    // Unknown attributes go into xtraProperty with the first character raised.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                 }
                 break;
@@ -375,7 +374,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
             }
             catch  // for unknown properties
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         #endregion // Attributes

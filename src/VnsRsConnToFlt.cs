@@ -235,7 +235,7 @@ using System.Text.RegularExpressions;
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no children or end tag. Reading on would consume the
 			// following sibling's nodes.

@@ -197,7 +197,7 @@ using System.Text.RegularExpressions;
 					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				}
-				} catch { this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+				} catch { this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 			}
 			// A self-closing element has no end tag, so the child loop must not run.
 			if (empty) {

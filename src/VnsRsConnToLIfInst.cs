@@ -223,7 +223,7 @@ namespace Calranex.Aci
 					break;
 				}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// An element written as a self-closing tag has no children and no end tag, so reading

@@ -205,7 +205,7 @@ namespace Calranex.Aci
 					break;
 				}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 			}
 			// A self-closing element has no end tag to wait for, so child reading must be skipped.

@@ -145,15 +145,13 @@ namespace Calranex.Aci {
 						// A uid outside 0..65535 or not numeric throws here and the raw text is
 						// kept as extra property "Uid" instead.
 						case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
-						// Unknown attributes are stored as extra properties; a name repeated in
-						// one element makes the dictionary Add throw.
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 					}
 				}
 				catch {
 					// Any parse failure in the switch lands here, so a bad value never stops the
 					// load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

@@ -124,9 +124,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// Failed parses are kept rather than aborting the load; a repeated attribute
-					// name throws again here from the dictionary.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (empty) return;

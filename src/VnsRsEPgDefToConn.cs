@@ -244,7 +244,7 @@ pMo.AddManagedObject(this);
           catch {
             // A failure while storing a known attribute falls back to keeping it as an extra
             // property instead of ending the load.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
         // A self-closing element has no children and no end tag to wait for.

@@ -240,7 +240,7 @@ pMo.AddManagedObject(this);
           catch {
             // If storing a known attribute throws, the value is kept as an extra property and
             // loading continues.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
           }
         }
         // A self-closing element has nothing more to read.

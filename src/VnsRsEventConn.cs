@@ -226,15 +226,13 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
       this.tType = r.Value; 
       break;
       default:
-       // Unknown attributes are kept under a name with its first letter upper-cased; adding the
-       // same name twice would throw, since the target collection is keyed.
        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
       break;
     }
      } catch{
        // Any failure while storing a known attribute falls back to keeping it as an extra
        // property.
-       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
      }
     }
 

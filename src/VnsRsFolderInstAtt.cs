@@ -216,13 +216,11 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
       this.tType = r.Value; 
       break;
       default:
-       // Unknown attributes are kept with their first letter upper-cased; a repeated name would
-       // make the add throw.
        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
       break;
     }
      } catch{
-       this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+       this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
      }
     }
 

@@ -540,8 +540,7 @@ new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDn
                         break;
                     default:
                         // Unknown attributes are kept, keyed with the first letter raised, so
-                        // WriteXml can send them back. Dictionary.Add throws on a key already
-                        // present.
+                        // WriteXml can send them back.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;    
                 }
@@ -549,7 +548,7 @@ new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDn
             catch (Exception) {
                 // Any attribute whose conversion failed is stored raw under its capitalised name
                 // instead of aborting the whole load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the

@@ -440,15 +440,14 @@ new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMet
                         this.tType = r.Value;
                         break;
                     default:
-                        // Unrecognised attributes are kept under a capitalised key. Dictionary.Add
-                        // throws if that key is already present.
+                        // Unrecognised attributes are kept under a capitalised key.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;    
                 }
             }
             catch (Exception) {
                 // A failed assignment keeps the raw attribute text instead of ending the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag to stop the child loop, so the method returns

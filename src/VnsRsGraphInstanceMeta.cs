@@ -210,7 +210,7 @@ namespace Calranex.Aci
 					break;
 				}
 				} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// There is nothing to read inside a self-closing element.

@@ -332,17 +332,15 @@ namespace Calranex.Aci
 
                         default:
                             // An unknown attribute is kept so it can be written back in a full
-                            // write. Dictionary.Add throws on a duplicate key, for example the
-                            // same name loaded twice into one object.
+                            // write.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    // This Add runs outside the try. A duplicate key here escapes the method with
-                    // the reader part-way through the element.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This Add runs outside the try.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

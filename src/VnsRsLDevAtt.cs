@@ -274,9 +274,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Reached only if a case above throws. A duplicate key in this Add propagates
-                    // out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Reached only if a case above throws.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag, so the child loop must not run.

@@ -383,18 +383,14 @@ public class VnsRsLDevCtxToLDev : ManagedObject
 						break;
 
 					default:
-						// Attribute names not known here are kept so WriteXml can echo them. A
-						// repeated name makes Dictionary.Add throw, and that is not caught in this
-						// block.
+						// Attribute names not known here are kept so WriteXml can echo them.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 			}
 			catch (Exception) 
 			{
-				// If this Add itself throws because the key is already present, the exception
-				// escapes LoadFromXml.
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no children and no end tag. Reading on would consume the

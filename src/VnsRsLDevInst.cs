@@ -341,15 +341,14 @@ public class VnsRsLDevInst : ManagedObject
 						break;
 
 					default:
-						// Unknown attributes are kept for echo on write. A duplicate name throws
-						// from Add, and the catch below would throw again.
+						// Unknown attributes are kept for echo on write.
 						this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 				}
 			}
 			catch (Exception) 
 			{
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// A self-closing element has no end tag to stop the child loop.

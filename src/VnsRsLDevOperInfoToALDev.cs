@@ -302,9 +302,7 @@ namespace Calranex.Aci
               this.tType = r.Value;
               break;
             default:
-              // Unknown attributes go to xtraProperty under a key with a leading capital letter. A
-              // name seen twice makes Add throw, and the catch then calls Add again with the same
-              // key.
+              // Unknown attributes go to xtraProperty under a key with a leading capital letter.
               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
               break;
           }
@@ -313,7 +311,7 @@ namespace Calranex.Aci
         {
           // Any failure while storing a known attribute sends it to xtraProperty instead, keeping
           // the raw text.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // An element written as a single self-closing tag has no children and no end element, so

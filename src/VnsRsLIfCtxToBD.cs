@@ -354,9 +354,7 @@ namespace Calranex.Aci
         }
         catch (Exception)
         {
-          // A repeated attribute name makes this Add throw again, and that exception is not caught
-          // here.
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no children and no end tag to read up to.

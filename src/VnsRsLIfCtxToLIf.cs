@@ -411,14 +411,14 @@ namespace Calranex.Aci {
             break;
         default:
             // Attributes with no dedicated field are kept under a name whose first letter is
-            // upper-cased. A repeated name makes Add throw, and the catch then calls Add again.
+            // upper-cased.
             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
                 } 
               } catch {
                 // A failed parse, such as a bad uid, stores the raw text as an extra property
                 // instead of losing it. If this Add throws too, the exception leaves the method.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             // A self-closing element has no children and no end tag. Reading further would consume
             // the parent's content.

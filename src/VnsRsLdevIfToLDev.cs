@@ -360,14 +360,13 @@ namespace Calranex.Aci {
             break;
         default:
             // Unknown attributes are kept with the first letter upper-cased. This class writes no
-            // extra properties back in WriteXml. A duplicate name makes Add throw, and the catch
-            // repeats the Add.
+            // extra properties back in WriteXml.
             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
                 } 
               } catch {
                 // If this Add fails as well, the exception leaves LoadFromXml.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
             // A self-closing element has no children and no end tag. Reading further would consume
             // the parent's content.

@@ -534,15 +534,14 @@ namespace Calranex.Aci
                         
                         default:
                             // Unknown attributes are kept as extra properties with their first
-                            // letter raised. If the same attribute name is loaded twice, Add
-                            // throws.
+                            // letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -525,15 +525,14 @@ namespace Calranex.Aci
 							break;
                         
                         default:
-                            // Unknown attributes are kept with their first letter raised. If the
-                            // same attribute name is loaded twice, Add throws.
+                            // Unknown attributes are kept with their first letter raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

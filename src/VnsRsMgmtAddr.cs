@@ -291,10 +291,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // An attribute that fails to parse is stored here. If its name is already in
-                    // xtraProperty, Add throws again; this throw is not caught and it ends the
-                    // load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute that fails to parse is stored here.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -232,14 +232,13 @@ namespace Calranex.Aci {
 
                         default:
                             // An attribute with no matching field is kept under an upper-cased
-                            // first letter. If the same name comes twice, Add throws, and that
-                            // throw escapes the catch below.
+                            // first letter.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Reading on would pull in the parent's following

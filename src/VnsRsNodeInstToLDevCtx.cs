@@ -216,9 +216,6 @@ namespace Calranex.Aci
                             this.tType = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with an upper-case first
-                            // letter; a repeated name makes Add throw, and the catch below then
-                            // tries Add again.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -227,7 +224,7 @@ namespace Calranex.Aci
                 {
                     // Any failure in a case is swallowed by storing the raw value as an extra
                     // property; if that Add also throws, the exception escapes the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

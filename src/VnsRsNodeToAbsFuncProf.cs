@@ -250,9 +250,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Failed parses and unknown names both end here; a duplicate key makes this
-                    // Add throw out of the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

@@ -293,14 +293,13 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
       	this.tType = r.Value;
       	break;
          default:
-            // Unknown attributes are stored with the first letter upper-cased. A repeated name
-            // throws on Add, and the catch then adds it again and throws out of the method.
+            // Unknown attributes are stored with the first letter upper-cased.
             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
       }
       }
       catch {
-            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
       }
    }
    // A self-closing element has no children and no end tag, so reading further would consume the

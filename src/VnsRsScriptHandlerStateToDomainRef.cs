@@ -336,7 +336,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute whose conversion fails is kept as raw text instead of stopping
                     // the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -238,7 +238,7 @@ namespace Calranex.Aci {
                 catch {
                     // Any attribute that throws while being stored is kept as raw text instead of
                     // stopping the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

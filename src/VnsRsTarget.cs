@@ -371,8 +371,7 @@ namespace Calranex.Aci
                         default:
                             {
                                 // Attributes not handled above are kept under their name with the
-                                // first letter upper-cased. A repeated name makes Dictionary.Add
-                                // throw.
+                                // first letter upper-cased.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -380,9 +379,8 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    // If Add threw because the key was already present, this second Add with the
-                    // same key throws again. That exception escapes the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // That exception escapes the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -299,8 +299,7 @@ namespace Calranex.Aci
 
                         default:
                             {
-                                // Unknown names are stored with the first letter upper-cased. A
-                                // duplicate key throws from Add.
+                                // Unknown names are stored with the first letter upper-cased.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -308,7 +307,7 @@ namespace Calranex.Aci
                 }
                 catch (Exception)
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

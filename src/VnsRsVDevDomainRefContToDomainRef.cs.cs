@@ -229,9 +229,7 @@ public class VnsRsVDevDomainRefContToDomainRef:ManagedObject
                     break;
                }
             }catch(Exception) { 
-                    // A failing assignment records the attribute as an extra property; if that
-                    // name is already there, Add throws again and this handler does not catch it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         }
         // An empty element has no content or end tag, so reading on would consume the siblings

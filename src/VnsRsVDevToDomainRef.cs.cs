@@ -219,9 +219,7 @@ public class VnsRsVDevToDomainRef:ManagedObject
                     break;
                }
             }catch(Exception) { 
-                    // If the name is already stored, this Add throws again and this handler does
-                    // not catch it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         }
         // An empty element has no end tag, so reading further would take sibling nodes.

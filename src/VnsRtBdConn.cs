@@ -230,9 +230,7 @@ namespace Calranex.Aci
                             }
                         default:
                             {
-                                // Unknown attributes are kept under a capitalized key. A repeated
-                                // name would make Add throw, and the catch would then try the same
-                                // Add again.
+                                // Unknown attributes are kept under a capitalized key.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -240,7 +238,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

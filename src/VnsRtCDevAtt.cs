@@ -220,8 +220,7 @@ namespace Calranex.Aci
                             }
                         default:
                             {
-                                // Unknown attributes are kept as extra properties. A duplicate key
-                                // throws again inside the catch.
+                                // Unknown attributes are kept as extra properties.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -229,7 +228,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -208,8 +208,6 @@ namespace Calranex.Aci
                             }
                         default:
                             {
-                                // A repeated unknown attribute makes Add throw, and the catch
-                                // repeats the same Add.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -217,7 +215,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -222,7 +222,7 @@ namespace Calranex.Aci {
 				catch {
 							// When handling an attribute throws, the raw value is stored in
 							// xtraProperty instead, so loading does not stop.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -223,7 +223,7 @@ namespace Calranex.Aci {
 				catch {
 							// If handling an attribute throws, its raw value is still kept in
 							// xtraProperty.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag, so reading further would run into the

@@ -224,7 +224,7 @@ namespace Calranex.Aci {
 				}
 				catch {
 							// A failed assignment still records the raw attribute value.
-							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+							xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// No children or end tag follow a self-closing element.

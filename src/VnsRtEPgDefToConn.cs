@@ -194,14 +194,13 @@ namespace Calranex.Aci
                                     break;
                                 default:
                                     // Unknown attributes are kept under a name with its first
-                                    // character uppercased. A name that repeats one already stored
-                                    // can throw here, and the catch then retries the same Add.
+                                    // character uppercased.
                                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                             }
                     }
                     catch {
-                                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -194,14 +194,13 @@ namespace Calranex.Aci
                                     break;
                                 default:
                                     // Unrecognised attributes go to xtraProperty under a name with
-                                    // its first character capitalised. A duplicate key can throw
-                                    // here, and the catch repeats the same Add.
+                                    // its first character capitalised.
                                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                             }
                     }
                     catch {
-                                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no content to read.

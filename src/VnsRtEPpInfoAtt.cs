@@ -195,14 +195,13 @@ namespace Calranex.Aci
                                     break;
                                 default:
                                     // Extra attributes are stored with their first character
-                                    // capitalised. A repeated key can throw, and the catch then
-                                    // repeats the same Add.
+                                    // capitalised.
                                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                     break;
                             }
                     }
                     catch {
-                                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // Self-closing elements end here, with no children to read.

@@ -116,14 +116,12 @@ namespace Calranex.Aci {
                         case "status": this.status = r.Value; break;
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;
-                        // Unknown attributes are kept with the first letter upper-cased. A
-                        // repeated name throws from Add inside the catch, which is not itself
-                        // guarded.
+                        // Unknown attributes are kept with the first letter upper-cased.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -118,12 +118,12 @@ namespace Calranex.Aci {
                         case "tCl": this.tCl = r.Value; break;
                         case "tDn": this.tDn = r.Value; break;
                         // Unknown attributes go into xtraProperty with the first letter
-                        // upper-cased. A duplicate name throws again from the catch.
+                        // upper-cased.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag, so the method returns here.

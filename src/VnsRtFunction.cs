@@ -142,9 +142,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception) {
-                    // A failing assignment falls back to the extra-property bag; a second
-                    // attribute with the same raised name would throw here, outside any handler.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -135,9 +135,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception) {
-                    // Catch-all fallback; a repeated key in the bag throws from inside this
-                    // handler and is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

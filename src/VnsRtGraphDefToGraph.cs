@@ -137,9 +137,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch(Exception) {
-                    // On any failure the raw value goes to the bag; a duplicate key here throws
-                    // out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

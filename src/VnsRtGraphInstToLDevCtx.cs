@@ -131,9 +131,7 @@ public class VnsRtGraphInstToLDevCtx : ManagedObject {
                         break;
                 }
             } catch {
-                // A failure while storing a known attribute also lands in xtraProperty; a repeated
-                // name here throws out of the catch if xtraProperty is a dictionary.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, so reading on would consume sibling nodes.

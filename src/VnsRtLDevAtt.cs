@@ -167,15 +167,13 @@ namespace Calranex.Aci
                             this.tDn = r.Value;
                             break;
                         default:
-                            // A duplicate unknown attribute throws here and again in the catch, so
-                            // the exception escapes.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Prevents the loop from reading into the parent's siblings when there is no end tag.

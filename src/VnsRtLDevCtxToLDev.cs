@@ -175,9 +175,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A repeated attribute name throws again here, so the exception propagates to
-                    // the caller.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to wait for.

@@ -226,9 +226,7 @@ namespace Calranex.Aci
                break;
             }
             }catch{
-               // An assignment that throws still leaves the attribute in xtraProperty; a duplicate
-               // key here would throw out of the catch.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isObjEmpty)

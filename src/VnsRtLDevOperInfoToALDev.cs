@@ -208,9 +208,7 @@ namespace Calranex.Aci
                break;
             }
             }catch{
-               // If an assignment throws, the attribute is still kept in xtraProperty; a key
-               // already present throws again.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isObjEmpty)

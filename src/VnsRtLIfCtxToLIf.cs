@@ -217,9 +217,7 @@ namespace Calranex.Aci
                break;
             }
             }catch{
-               // A failed assignment is kept as an extra property; a repeated name throws from
-               // inside the catch.
-               xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isObjEmpty)

@@ -174,7 +174,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); //unknown property to be preserved
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; //unknown property to be preserved
                 }
             }
             // An empty element has no children and no end tag, so reading further would consume

@@ -172,7 +172,7 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
                 } catch {
                     // Any exception while storing an attribute sends that pair to the extra
                     // properties as well.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <x/> has no end tag, so reading on would consume the

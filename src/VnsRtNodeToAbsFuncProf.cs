@@ -164,7 +164,7 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
                 } catch {
                     // Any exception while storing an attribute also sends it to the extra
                     // properties.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so reading on would walk into the parent's content.

@@ -151,9 +151,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // A failing assignment also lands in xtraProperty; a name that is already
-                    // there makes Add throw again, and nothing catches that.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closed element has no children and no end tag, so reading further would

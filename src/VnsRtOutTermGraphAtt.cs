@@ -149,9 +149,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Failed assignments are stored too; a repeated name makes Add throw from
-                    // inside the catch, where nothing handles it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag, so the child loop must not run or it would read the

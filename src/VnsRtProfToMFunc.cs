@@ -149,9 +149,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Failed attributes are stored as extras; if the name is already present, Add
-                    // throws again with no handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no end tag, so stopping here keeps the parent's nodes

@@ -262,9 +262,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Dictionary.Add throws on a duplicate key, and this catch has no guard of its
-                    // own, so a repeated unknown attribute escapes the loop.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

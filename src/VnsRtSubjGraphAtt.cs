@@ -248,9 +248,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Reached when Add throws on a duplicate key. The retry adds the same key and
-                    // throws again.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -245,9 +245,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A duplicate key makes Add throw here too, so that exception propagates to
-                    // the caller.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

@@ -223,7 +223,7 @@ public class VnsRtToLDevForEpToExt : ManagedObject {
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty) {

@@ -222,7 +222,7 @@ public class VnsRtToLDevForEpgToIp : ManagedObject {
 				}
 			}
 			catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (empty) {

@@ -180,9 +180,8 @@ namespace Calranex.Aci
 						break;
 					}
 				} catch {
-					// Any failure while storing a known attribute falls back to xtraProperty. A
-					// duplicate key would throw here, and that exception is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// Any failure while storing a known attribute falls back to xtraProperty.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An element with no content has no end tag, so reading further would consume the

@@ -641,7 +641,7 @@ namespace Calranex.Aci
                     // for a number, or 70000 for a ushort field such as cnt. The raw text is kept
                     // in xtraProperty under the name with its first letter upper-cased, and the
                     // field keeps whatever value it had before.
-                    xtraProperty.Add (Utils.FirstCharUpper (r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further here would

@@ -842,7 +842,7 @@ namespace Calranex.Aci {
                     // instead of failing it.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
-                }  }  catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); };
+                }  }  catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; };
             }
 
             // A self-closing element has no child content, so reading further here would consume

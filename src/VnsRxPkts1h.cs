@@ -757,7 +757,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("VnsRxPkts1h", "vnsRxPkts1
                                         break;
                             }
                         } catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
             }
             // A self-closing element has no children and no end tag to consume. Returning here

@@ -526,10 +526,7 @@ namespace Calranex.Aci
                 }}
                     catch
                     {
-                        // Both the default branch and this handler use Add, so a second entry
-                        // under the same capitalised name is a duplicate key for the collection,
-                        // and that exception is not caught here.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -804,7 +804,7 @@ namespace Calranex.Aci
         }
         catch (Exception)
         {
-          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
       // A self-closing element has no end tag. Reading on from here would walk into the following

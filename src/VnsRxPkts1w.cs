@@ -1067,9 +1067,8 @@ namespace Calranex.Aci {
                 catch (Exception e) {
                     // A value that fails to convert, such as "70000" for the ushort cnt or "abc"
                     // for a long counter, is stored as raw text in xtraProperty and the field
-                    // keeps its earlier value. A second failure under the same name makes Add
-                    // throw out of this handler, and so out of LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // keeps its earlier value.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

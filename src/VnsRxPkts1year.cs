@@ -755,7 +755,7 @@ namespace Calranex.Aci {
 					// When a known attribute fails to parse, it is kept as raw text under its
 					// capitalised name, so no input attribute is dropped. The field keeps its
 					// previous value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children, so reading stops after its attributes.

@@ -847,7 +847,7 @@ namespace Calranex.Aci
                     // field) is kept as a raw string in xtraProperty instead of aborting the load.
                     // The typed field then keeps its earlier value, which is zero or null on a
                     // fresh object.
-                    xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+                    xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
                 }
             }
 

@@ -793,8 +793,7 @@ namespace Calranex.Aci
 							status = r.Value;
 							break;
 						default: 
-							// Unknown attributes are not dropped. They go to xtraProperty under
-							// the same key form that parse failures use.
+							// Unknown attributes are not dropped.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -804,7 +803,7 @@ namespace Calranex.Aci
 					// throws OverflowException, is kept as raw text in xtraProperty under its name
 					// with the first letter upper-cased. The typed field keeps its earlier value
 					// and loading goes on with the next attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no end tag. Reading on from here would walk into sibling nodes

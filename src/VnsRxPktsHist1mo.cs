@@ -560,7 +560,7 @@ namespace Calranex.Aci {
                     	    break;
 						}
 			        }catch(Exception){
-			            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    		}
 				}//Attr
 

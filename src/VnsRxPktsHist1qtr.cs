@@ -623,8 +623,7 @@ namespace Calranex.Aci
 							break;
 						default:
 							// Unknown attributes are kept under their name with the first letter
-							// in upper case. The name "fooBar" becomes "FooBar". Dictionary.Add
-							// throws if that key already exists.
+							// in upper case. The name "fooBar" becomes "FooBar".
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
                     }
@@ -633,7 +632,7 @@ namespace Calranex.Aci
                 {
                     // On a parse failure the raw text goes to xtraProperty, and the typed field
                     // keeps its previous value. The exception itself is dropped.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no children and no end tag. Reading further would consume

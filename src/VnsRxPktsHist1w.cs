@@ -820,7 +820,7 @@ namespace Calranex.Aci
                     // If a value fails to convert, for example "70000" for a ushort field, the raw
                     // text goes into xtraProperty under the capitalised name and the field keeps
                     // its earlier value.
-                    xtraProperty.Add(Utils.FirstCharUpper(rdr.Name), rdr.Value); 
+                    xtraProperty[Utils.FirstCharUpper(rdr.Name)] = rdr.Value; 
                 }
             }
             // A self-closing element has no content or end tag, so reading on would consume the

@@ -560,7 +560,7 @@ public static string[] AccessPrivilege = new string[] {
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
-            } catch {xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+            } catch {xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
         }
         // A self-closing element has no children and no end tag to consume, so parsing stops after
         // the attributes.

@@ -207,15 +207,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept in xtraProperty with the first letter
-                            // upper-cased; Add throws if the same key is seen twice.
+                            // upper-cased.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    // A failure in the switch stores the raw value as an extra property instead; a
-                    // second Add with the same key throws out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (fEmp) {

@@ -189,9 +189,7 @@ namespace Calranex.Aci
                     }
                 }
                 catch {
-                    // A failed parse is kept as an extra property; a duplicate key makes Add throw
-                    // out of the catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (fEmp) {

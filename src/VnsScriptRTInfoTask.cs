@@ -510,9 +510,6 @@ namespace Calranex.Aci
                         break;
 
                     default:
-                        // Unknown attributes are kept under their name with the first letter
-                        // upper-cased, so they survive a later write; a repeated name makes
-                        // Dictionary.Add throw if xtraProperty is a dictionary.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
@@ -521,7 +518,7 @@ namespace Calranex.Aci
             {
                 // This also runs for a known attribute whose value failed conversion, so for
                 // example "fail" is stored as "Fail" and the field keeps its earlier value.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
 

@@ -273,7 +273,7 @@ namespace Calranex.Aci
             catch
             {
                 // A failing attribute is kept as an extra property rather than stopping the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
             }
 

@@ -429,17 +429,13 @@ namespace Calranex.Aci {
                         this.version = r.Value;
                         break;
                     	default:
-                        // Unknown attributes go into xtraProperty. Dictionary Add throws on a
-                        // repeated key, and a duplicate here is not caught by this switch's own
-                        // try.
+                        // Unknown attributes go into xtraProperty.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch (Exception e){
-                    // A second Add with the same key would throw out of this handler and stop the
-                    // load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

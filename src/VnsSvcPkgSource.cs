@@ -493,8 +493,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception e){
-                    // Adding the same key twice throws here, and that exception is not caught.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

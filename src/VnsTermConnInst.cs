@@ -227,7 +227,7 @@ public class VnsTermConnInst : ManagedObject
                 default:
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
             }
-            } catch (Exception) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch (Exception) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         // A self-closing element has no children and no end tag, so reading on would consume the
         // parent's following nodes.

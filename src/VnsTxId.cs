@@ -197,10 +197,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A value that fails to convert, such as a non-numeric or negative transaction
-                    // id, is kept as an extra property instead of failing the load; a repeated
-                    // name makes Add throw here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -1094,7 +1094,7 @@ namespace Calranex.Aci {
                     // A value that fails to parse is kept the same way as an unknown attribute, so
                     // one bad value does not abort the load. The typed field keeps whatever it
                     // held before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -886,7 +886,7 @@ namespace Calranex.Aci
                 {
                     // The raw text is kept, so a value that failed to parse can still be read back
                     // from xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 
             }

@@ -559,7 +559,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
                 // special handling for non-standard attribute or unknown attributes should go here.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, so reading on would consume nodes that belong

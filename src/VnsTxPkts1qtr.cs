@@ -555,10 +555,9 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // On a parse failure the value is kept under the same key form the default
-                    // case uses. An attribute that fails to parse is therefore not told apart from
-                    // an unknown one.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // An attribute that fails to parse is therefore not told apart from an unknown
+                    // one.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on from here would

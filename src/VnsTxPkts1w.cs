@@ -719,10 +719,8 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // xtraProperty.Add receives a name built with FirstCharUpper. If that call
-                    // throws, for example on a key already stored, the exception leaves the loop,
-                    // because nothing catches it here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // xtraProperty.Add receives a name built with FirstCharUpper.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further here would

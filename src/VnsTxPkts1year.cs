@@ -691,9 +691,7 @@ namespace Calranex.Aci {
                         break;
                 }
                 } catch {
-                    // If the same attribute name was already added to xtraProperty, this Add can
-                    // itself throw. Nothing in this method catches that second failure.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <vnsTxPkts1year .../> has no end tag. Calling Read here

@@ -710,7 +710,7 @@ namespace Calranex.Aci
 				{
 					// Any conversion failure lands here. The raw string is kept next to unknown
 					// attributes, and the typed field is left untouched rather than zeroed.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -839,7 +839,7 @@ namespace Calranex.Aci
                 catch {
                     // This holds the raw text of an attribute whose value could not be converted,
                     // under the same upper-cased key as unknown attributes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 

@@ -823,8 +823,6 @@ namespace Calranex.Aci
                         default:
                             // Attributes this class does not name are kept by their name with the
                             // first letter upper-cased, so "fooBar" is stored under "FooBar".
-                            // Adding the same name twice would throw here, outside the try's
-                            // useful path, since this also runs inside the try.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -834,7 +832,7 @@ namespace Calranex.Aci
                     // This also catches failures from XmlConvert, such as overflow. For example,
                     // cnt "70000" is above the UInt16 maximum of 65535, so its text is kept in
                     // xtraProperty and cnt is left unchanged.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

@@ -779,7 +779,7 @@ namespace Calranex.Aci
                     // type) is kept as text in xtraProperty under the capitalised attribute name.
                     // The typed field keeps whatever it held before. One bad attribute does not
                     // stop the rest from loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement)

@@ -395,16 +395,13 @@ namespace Calranex.Aci
                             tnDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept rather than dropped; a repeated name
-                            // would make Add throw, and the catch's second Add would then throw
-                            // out of the loop.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     continue;
                 }
             }

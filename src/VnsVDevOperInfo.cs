@@ -280,12 +280,11 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are kept with their first letter raised so they
-                            // are written back on output. A repeated name throws from
-                            // Dictionary.Add, even inside the catch.
+                            // are written back on output.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
                     }
                 }
-                catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children and no end tag, so reading on would consume
             // the next sibling's nodes.

@@ -222,12 +222,10 @@ namespace Calranex.Aci {
                             vAscRefCnt = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A duplicate unknown attribute throws from Dictionary.Add, and also
-                            // throws inside the catch.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);break;
                     }
                 }
-                catch{xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);}
+                catch{xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children, so reading on would run into sibling
             // content.

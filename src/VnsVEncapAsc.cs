@@ -153,7 +153,7 @@ public class VnsVEncapAsc : ManagedObject {
                 break;
             }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

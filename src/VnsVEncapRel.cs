@@ -114,7 +114,7 @@ public class VnsVEncapRel : ManagedObject {
                 break;
             }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

@@ -96,7 +96,7 @@ public class VnsVEpg : ManagedObject {
                 break;
             }
             } catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
         }

@@ -220,9 +220,8 @@ public class VnsVGrpUpdate : ManagedObject {
                         break;
                 }
             } catch {
-                // A value that fails to parse is kept under its name rather than dropped. A
-                // repeated name throws out of the loop, because Add rejects duplicate keys.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // A value that fails to parse is kept under its name rather than dropped.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmptyElement) {

@@ -203,9 +203,8 @@ public class VnsVIf : ManagedObject {
                         break;
                 }
             } catch {
-                // Unparsed values stay reachable as extra properties. A duplicate attribute name
-                // throws out of the load.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // Unparsed values stay reachable as extra properties.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmptyElement) {

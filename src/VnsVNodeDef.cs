@@ -225,9 +225,8 @@ public class VnsVNodeDef : ManagedObject {
                         break;
                 }
             } catch {
-                // Any failure in the switch keeps the raw attribute as an extra property. A second
-                // attribute with the same name throws, because Add does not overwrite.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // Any failure in the switch keeps the raw attribute as an extra property.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (isEmptyElement) {

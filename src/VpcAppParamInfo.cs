@@ -207,14 +207,13 @@ namespace Calranex.Aci
                     //Not Processed Attributes or Extra Attributes
                     default:
                         // Unknown attribute names are kept with their first letter made upper
-                        // case, e.g. "fooBar" becomes "FooBar". A name seen twice would make Add
-                        // fail inside the try, so the catch adds it again.
+                        // case, e.g. "fooBar" becomes "FooBar".
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
 				}catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // End of Attribute Parsing

@@ -255,15 +255,13 @@ namespace Calranex.Aci
                         break;
                     //Not Processed Attributes or Extra Attributes
                     default:
-                        // Unknown names are kept with their first letter made upper case. If the
-                        // same key comes again, Add throws inside the try, and the catch calls Add
-                        // again.
+                        // Unknown names are kept with their first letter made upper case.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
 				}catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // End of Attribute Parsing

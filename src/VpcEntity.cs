@@ -257,15 +257,12 @@ namespace Calranex.Aci
 						}
 						default:
 							// Unknown attributes are kept under a name with its first letter
-							// upper-cased, so later lookups must use that form. Adding a key twice
-							// would throw from inside the catch below.
+							// upper-cased, so later lookups must use that form.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch (Exception) {
-					// Any failure while storing an attribute sends the raw text here instead; a
-					// second failure here is not caught and leaves LoadFromXml.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -383,15 +383,13 @@ namespace Calranex.Aci
 							break;
 						}
 						default:
-							// Unknown attributes are kept under a name with the first letter
-							// upper-cased; a repeated key would throw from within the catch.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch (Exception) {
 					// Holds any attribute that failed to parse, such as an id above 65535 or a
 					// non-numeric compatQual. An exception raised here is not caught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

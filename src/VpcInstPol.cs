@@ -288,17 +288,13 @@ namespace Calranex.Aci {
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                        default:
-                            // Unknown attributes go into xtraProperty with the first letter
-                            // raised; a repeated attribute name would make Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception e)
                 {
-                    // This Add sits outside the try, so if the failing attribute is already in
-                    // xtraProperty the duplicate exception leaves this method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

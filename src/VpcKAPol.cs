@@ -217,15 +217,14 @@
 
 						 default:
 						 // Unknown attributes are kept with a capitalised first letter so they
-						 // survive a round trip through WriteXml. The same name appearing twice
-						 // makes Dictionary.Add throw.
+						 // survive a round trip through WriteXml.
 						 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
 							 break;
 					 }
 				 } catch (Exception) {
 						 // Any setter or parse failure inside the switch lands here, and the
 						 // attribute is kept as an extra property.
-						 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						 this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				 }
 			 }
 			 // A self-closing element has no children or end tag, so reading further would consume

@@ -205,15 +205,13 @@ public class VpcRsVpcConf : ManagedObject
 				vpcCfgState = XmlConvert.ToByte(r.Value); 
 				break;
 				default:
-					// If an attribute name repeats after case folding, Add throws. That exception
-					// is not caught, because this line is already the fallback path.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				break;
 			}
 		} catch (Exception e){
 				// A value that fails to convert is kept as text under the upper-cased name, so it
 				// is written back verbatim in an All write.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 		}
 		if (empty) {

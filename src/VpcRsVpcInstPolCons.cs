@@ -148,15 +148,14 @@ public class VpcRsVpcInstPolCons : ManagedObject
 				break;
 				default:
 					// Unrecognised attributes are kept under a name whose first letter is
-					// upper-cased. A name that folds to the same key as an earlier one throws from
-					// Add.
+					// upper-cased.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 				break;
 			}
 		} catch (Exception e){
 				// Every case here is a plain string assignment, so this fallback is reached only
 				// if an assignment or the reader itself throws.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 		}
 		if (empty) {

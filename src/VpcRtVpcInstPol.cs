@@ -226,7 +226,7 @@ namespace Calranex.Aci
                 {
                     // If storing a known attribute throws, its value falls back to the extra
                     // property store instead of aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

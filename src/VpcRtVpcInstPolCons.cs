@@ -207,7 +207,7 @@ namespace Calranex.Aci
                 {
                     // If storing a known attribute throws, its value is kept as an extra property
                     // instead.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag. Reading further would run into the parent's

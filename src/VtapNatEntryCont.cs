@@ -119,7 +119,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch (Exception) {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Check this before reading children: an empty element has no end tag, and reading on

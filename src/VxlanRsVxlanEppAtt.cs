@@ -204,7 +204,7 @@ namespace Calranex.Aci {
                     // Any value that fails to parse is kept raw in xtraProperty under its
                     // upper-cased name, and the typed field keeps its earlier value. For example,
                     // a parentSKey that is not a number or does not fit in a uint ends up here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

@@ -459,16 +459,13 @@ namespace Calranex.Aci
                 
                     default:
                     // Unknown attributes are kept under a name with its first letter upper-cased.
-                    // A repeated name would make Dictionary-style Add throw.
                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                     
                 }//switch
             } // try
             catch {
-                    // If the failed Add above was the duplicate-key case, this second Add throws
-                    // again, and that exception escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);     
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;     
             }
             } // while
             // A self-closing element has no content and no end tag, so reading further would

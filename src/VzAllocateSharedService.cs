@@ -215,9 +215,8 @@ namespace Calranex.Aci
                 }//switch
             } // try
             catch {
-                    // Values that fail to load are stored raw. A duplicate name throws a second
-                    // time from here and escapes.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);     
+                    // Values that fail to load are stored raw.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;     
             }
             } // while
             if(wasEmptyElement) {

@@ -324,15 +324,12 @@ namespace Calranex.Aci {
                     break;
                 default:
                     // Attributes with no matching field are kept under their name with the first
-                    // letter made upper case, so WriteXml can send them back. A repeated name
-                    // throws from Dictionary.Add.
+                    // letter made upper case, so WriteXml can send them back.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                 }
                 } catch {
-                    // A second Add with a key already present throws here, outside any handler,
-                    // and that exception leaves LoadFromXml.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no end tag. Reading on would consume the parent's following

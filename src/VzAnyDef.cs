@@ -183,9 +183,7 @@ namespace Calranex.Aci {
                     break;
                 }
                 } catch {
-                    // Adds under the same key as the default branch, so a duplicate name throws
-                    // out of the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) {

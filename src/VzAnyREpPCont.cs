@@ -162,9 +162,7 @@ public class VzAnyREpPCont : ManagedObject {
                }
             }
             catch {
-               // A failed assignment also falls back to the extra properties; a duplicate key
-               // there would throw out of this handler.
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (empty) {

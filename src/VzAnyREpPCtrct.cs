@@ -203,9 +203,7 @@ public class VzAnyREpPCtrct : ManagedObject {
                }
             }
             catch {
-               // Also catches assignment failures; adding a key already present would throw from
-               // here.
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (empty) {

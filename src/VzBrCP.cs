@@ -390,21 +390,13 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // raised, so WriteXml can lower it again and round-trip them; a second
-                            // attribute with the same raised name makes Add throw, and that lands
-                            // in the catch below.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception ex)
                 {
-                        // This catch also receives parse failures such as a uid outside 0 to 65535
-                        // or not numeric, storing the raw text as an extra attribute instead; if
-                        // the key is already present, this Add throws again and the exception
-                        // leaves LoadFromXml.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

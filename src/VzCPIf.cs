@@ -270,7 +270,7 @@ namespace Calranex.Aci {
                 }
 				catch(Exception e)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             if (empty) {

@@ -433,9 +433,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the same name is already in xtraProperty, an Add here can throw, and that
-                    // exception leaves the method because it happens outside the try.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child content and no end tag, so reading further would

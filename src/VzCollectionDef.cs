@@ -263,8 +263,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A duplicate name here can make Add throw outside the try, ending the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no children or end tag to read.

@@ -276,7 +276,7 @@ public class VzConsCtrctLbl : ManagedObject {
         }
         catch
         {
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -219,7 +219,7 @@ public class VzConsCtrctLblDef : ManagedObject {
         }
         catch
         {
-          this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+          this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
         }
       }
 

@@ -352,9 +352,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Dictionary.Add throws if the key is already present, so a repeated unknown
-                    // or unparsable attribute escapes this catch and ends the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

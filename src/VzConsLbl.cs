@@ -309,16 +309,15 @@
 
                       default:
                         // Any attribute this class does not know is kept, so it can be echoed back
-                        // on write. A repeated name makes Add throw, and that is not caught here.
+                        // on write.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                   }
                   catch (Exception)
                   {
-                    // This is reached when a known attribute fails to convert. Add throws again if
-                    // the same key is already present, and that escapes the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // This is reached when a known attribute fails to convert.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
                 }
                 // A self-closing element has no children and no end tag, so reading on would

@@ -202,17 +202,15 @@
                         break;
 
                       default:
-                        // Unknown attributes are kept with the first letter upper-cased. A
-                        // duplicate name throws from Add.
+                        // Unknown attributes are kept with the first letter upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                   }
                   catch (Exception)
                   {
-                    // Only reached if an assignment above throws. A key that is already present
-                    // will throw again from here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Only reached if an assignment above throws.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
                 }
                 // A self-closing element has no children to read, and reading on would run into

@@ -396,9 +396,8 @@ namespace Calranex.Aci {
 				}
 				catch {
 					// Any attribute whose parse throws is kept as an extra property rather than
-					// lost, e.g. a "uid" that is not a valid 0–65535 number. Add throws if that
-					// key is already present, and this throw is not caught here.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// lost, e.g. a "uid" that is not a valid 0–65535 number.
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag. Reading further would consume

@@ -293,9 +293,8 @@ namespace Calranex.Aci {
                     }
                 } catch (Exception e) {
                     // A failing assignment falls back to storing the attribute as an extra
-                    // property. If that key is already present, Add throws again and the exception
-                    // leaves this method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // property.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

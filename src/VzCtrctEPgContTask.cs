@@ -802,7 +802,7 @@ namespace Calranex.Aci
 					// A value that fails conversion, such as "fail" that is not a uint, "try"
 					// above 255, or a negative number, is kept as a string in xtraProperty instead
 					// of stopping the load, so the typed field keeps its previous value.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would

@@ -592,7 +592,7 @@ public class VzCtrctEntityDef : ManagedObject
                     // valid unsigned 32-bit number or exceeds 4294967295, is kept in xtraProperty
                     // under its capitalised name instead of aborting the load, so the field keeps
                     // its previous value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
                         // A self-closing element has no children and no end tag, so reading

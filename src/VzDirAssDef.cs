@@ -254,7 +254,7 @@ namespace Calranex.Aci
 				{
 					// Any exception while handling a known attribute sends that attribute to the
 					// extra properties instead of stopping the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

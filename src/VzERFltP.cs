@@ -266,7 +266,7 @@ namespace Calranex.Aci
 				{
 					// Any exception while handling a known attribute sends it to the extra
 					// properties instead of stopping the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children or end tag, so reading further would consume

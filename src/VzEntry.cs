@@ -586,7 +586,7 @@ namespace Calranex.Aci
                 {
                     // Catches a failed conversion. The attribute is then stored as an extra
                     // property and loading goes on.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

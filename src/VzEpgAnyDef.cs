@@ -433,9 +433,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any value that fails to load is kept in xtraProperty instead of failing the
-                    // whole load. Dictionary.Add throws on a duplicate key, and that second throw
-                    // is not caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // whole load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (!hasChildren)

@@ -583,9 +583,7 @@ w.WriteAttributeString("usesIds", this.usesIds);
                 }
                 catch
                 {
-                    // If the same attribute name was already stored in xtraProperty, Add throws
-                    // again here, and that exception leaves the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
         
             }

@@ -280,10 +280,8 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Adding the same name twice to the extra properties may throw if that
-                    // collection rejects duplicate keys. The exception would come from inside this
-                    // catch, so it is not handled.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The exception would come from inside this catch, so it is not handled.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading further would consume

@@ -424,8 +424,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name starting with a capital
-                            // letter. A name that was already added, for example from a repeated
-                            // attribute, makes the Add call throw.
+                            // letter.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -434,7 +433,7 @@ namespace Calranex.Aci
                 {
                     // This catch covers parse errors, but an exception thrown by this Add itself
                     // is not caught and will leave the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -254,15 +254,15 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // A name that was already added makes Add throw. The catch below does
-                            // not protect against that, because it makes the same call again.
+                            // The catch below does not protect against that, because it makes the
+                            // same call again.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -245,7 +245,7 @@ namespace Calranex.Aci
             {
                     // Any attribute whose assignment throws is kept as an extra property instead
                     // of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                     }
             // A self-closing element has no children and no end tag, so reading further would run

@@ -330,9 +330,7 @@ public class VzOOBBrCP : ManagedObject {
                 }
             }
             catch {
-                // Dictionary.Add throws on a duplicate key. A repeat of a name that failed to
-                // parse would therefore escape this catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 		if (isEmptyType) {

@@ -224,8 +224,7 @@ public class VzOutTerm : ManagedObject {
                 }
             }
             catch {
-                // A duplicate key makes Add throw out of this catch and aborts the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 		if (isEmptyType) {

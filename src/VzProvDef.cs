@@ -528,18 +528,15 @@ using System;using System.Text.RegularExpressions;using System.Xml;using System.
                             break;
                         default:
                             // Attributes this class does not know are kept under the name with its
-                            // first letter raised, so newer controller attributes are not lost. A
-                            // repeated name would make Add throw inside the try, and the catch
-                            // would then try the same Add again.
+                            // first letter raised, so newer controller attributes are not lost.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch{
-                        // The fallback for a failed conversion uses the same key scheme as the
-                        // default case. This second Add sits outside any try, so an exception
-                        // raised here leaves the method.
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        // This second Add sits outside any try, so an exception raised here
+                        // leaves the method.
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

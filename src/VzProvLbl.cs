@@ -273,9 +273,8 @@ public class VzProvLbl : ManagedObject  {
             } catch (Exception) {
                 // Any failure while storing a known attribute, for example a uid that is not a
                 // 0-65535 integer, keeps the raw text in xtraProperty instead of aborting the
-                // load. A repeated unknown attribute name still throws here, because
-                // Dictionary.Add rejects duplicate keys.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // load.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // This check uses IsEmptyElement as it was saved before the attribute loop. After

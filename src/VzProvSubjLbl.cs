@@ -381,8 +381,7 @@ namespace Calranex.Aci
                         default:
                         {
                             // Unknown attribute names are kept with their first letter raised, so
-                            // that WriteXml can send them back. Dictionary.Add throws if the same
-                            // name is added twice.
+                            // that WriteXml can send them back.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                         }
@@ -390,10 +389,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A second Add for the same key throws again, and this time nothing catches
-                    // it. For example, a uid that fails to parse, where an extra "Uid" entry
-                    // already exists, stops the whole load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             // A self-closing element has no children and no end tag. Reading on from here would
             // consume the nodes that come after it.

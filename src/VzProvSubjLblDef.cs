@@ -195,7 +195,7 @@ namespace Calranex.Aci {
                 catch {
                     // If any assignment above throws, the attribute is stored as an extra property
                     // instead, so loading continues with the next attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to wait for.

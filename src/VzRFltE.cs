@@ -227,7 +227,7 @@ namespace Calranex.Aci {
                 catch {
                     // An attribute whose assignment throws is kept as an extra property, and the
                     // remaining attributes are still read.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag.

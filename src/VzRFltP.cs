@@ -174,9 +174,8 @@ public class VzRFltP : ManagedObject {
             }
             catch {
                 // If assigning a known attribute throws, its raw value is kept as an extra
-                // property instead, so loading goes on. A second Add of the same key here can
-                // still throw.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // property instead, so loading goes on.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -283,7 +283,7 @@ public class VzRsAnyToCons : ManagedObject {
             catch {
                 // The catch keeps the raw value whenever the typed assignment fails, so one bad
                 // attribute does not stop the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

@@ -597,16 +597,12 @@ public class VzRsAnyToConsIf : ManagedObject {
                         break;
                     
                     default: 
-                        // Unknown attributes are kept so they can be written back. A repeated name
-                        // would make Add throw, and that throw happens outside the try, so it is
-                        // not caught.
+                        // Unknown attributes are kept so they can be written back.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch (Exception e) {
-                // This Add can throw too, for example when the name is already stored, and such an
-                // exception escapes LoadFromXml.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

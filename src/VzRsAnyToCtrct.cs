@@ -354,17 +354,11 @@ public class VzRsAnyToCtrct : ManagedObject {
                         break;
                     
                     default: 
-                        // An attribute that is not listed above, including any attribute that
-                        // VzRsAnyToConsIf knows, is stored here, and a repeated name throws from
-                        // Add.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch (Exception e) {
-                // Only Add calls remain inside the try, so this path is reached only after the Add
-                // in the default case has already thrown; the same Add then throws again and is
-                // not caught.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         

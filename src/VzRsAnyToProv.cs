@@ -330,9 +330,8 @@ public class VzRsAnyToProv : ManagedObject {
             }             }
             catch(Exception) {
                 // A value that fails to parse, such as a uid outside 0-65535 or not a number, is
-                // kept as an extra attribute rather than aborting the load. Add throws on a
-                // duplicate key, and that exception is not caught here.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                
+                // kept as an extra attribute rather than aborting the load.
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                
             }
         }
         if (isEmptyElm) {

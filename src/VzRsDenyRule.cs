@@ -288,12 +288,10 @@ namespace Calranex.Aci {
                         this.uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept under a name with the first letter raised. A
-                        // second attribute that maps to the same key makes Add throw inside the
-                        // catch, and that exception leaves this method.
+                        // Unknown attributes are kept under a name with the first letter raised.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                }}catch( Exception ) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                }}catch( Exception ) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the siblings that follow it.

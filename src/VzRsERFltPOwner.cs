@@ -200,11 +200,10 @@ namespace Calranex.Aci {
                         break;
                     default:
                         // Unknown attributes are kept with the first letter raised, but this class
-                        // never writes them back out. A repeated key makes Add throw out of the
-                        // catch.
+                        // never writes them back out.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
-                }}catch( Exception ) { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                }}catch( Exception ) { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no end tag, so reading further would consume the siblings
             // that follow it.

@@ -298,7 +298,7 @@ public class VzRsFiltAtt : ManagedObject {
                 {
                     // Any parse failure keeps the attribute as an extra property rather than
                     // aborting the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (empty)
                 return;

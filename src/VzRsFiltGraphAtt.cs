@@ -287,7 +287,7 @@ public class VzRsFiltGraphAtt : ManagedObject {
                 {
                     // A failed parse keeps the attribute as an extra property rather than stopping
                     // the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             if (empty)
                 return;

@@ -338,9 +338,7 @@ namespace Calranex.Aci
                         default:
                             {
                                 // Unknown attributes are kept under a name with its first letter
-                                // in upper case. Adding a name that is already there throws, and
-                                // since this line runs inside the try, the catch retries the same
-                                // Add and that second throw leaves the method.
+                                // in upper case.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             }
                             break;
@@ -350,7 +348,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose assignment throws is kept as an extra property under its
                     // raw string.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to read up to, so the method

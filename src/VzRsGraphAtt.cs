@@ -443,18 +443,12 @@ namespace Calranex.Aci
 
                         case "uid":
                             {
-                                // XmlConvert.ToUInt16 throws on text that is not a number or is
-                                // out of range; the catch then keeps the raw text as an extra
-                                // property named "Uid", uid stays 0, and under All the text is
-                                // written back as a second uid attribute.
                                 uid = XmlConvert.ToUInt16(r.Value);
                             }
                             break;
 		
                         default:
                             {
-                                // A duplicate name throws here and again in the catch, which ends
-                                // the load.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             }
                             break;
@@ -462,7 +456,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no end tag to wait for.

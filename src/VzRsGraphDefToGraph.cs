@@ -365,15 +365,13 @@ public class VzRsGraphDefToGraph : ManagedObject {
                         break;
                     default:
                         // Unknown attributes are kept under a name with its first letter
-                        // upper-cased. Add throws on a duplicate key.
+                        // upper-cased.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 }
             } catch (Exception) {
-                // When a case throws, the raw value is stored as an extra property instead. If the
-                // default case threw on Add, this second Add throws again and the exception leaves
-                // the method.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // When a case throws, the raw value is stored as an extra property instead.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

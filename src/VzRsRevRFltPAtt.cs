@@ -173,7 +173,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             {
                 // Plain string assignment cannot throw, so for string fields this fallback is not
                 // reached in practice.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "dn":
             try
@@ -182,7 +182,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "forceResolve":
             try
@@ -191,7 +191,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "lcOwn":
             try
@@ -200,7 +200,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "modTs":
             try
@@ -209,7 +209,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "rType":
             try
@@ -218,7 +218,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "rn":
             try
@@ -229,7 +229,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "state":
             try
@@ -238,7 +238,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "stateQual":
             try
@@ -247,7 +247,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "status":
             try
@@ -256,7 +256,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tCl":
             try
@@ -265,7 +265,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tDn":
             try
@@ -274,7 +274,7 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tType":
             try
@@ -283,12 +283,12 @@ public class VzRsRevRFltPAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 default:
                     // Unknown attributes are stored under their name with the first letter
                     // capitalised, for example "foo" becomes "Foo".
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

@@ -235,7 +235,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "dn":
             try
@@ -244,7 +244,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "forceResolve":
             try
@@ -253,7 +253,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "lcOwn":
             try
@@ -262,7 +262,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "modTs":
             try
@@ -271,7 +271,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "monPolDn":
             try
@@ -280,7 +280,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "rType":
             try
@@ -289,7 +289,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "rn":
             try
@@ -300,7 +300,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "state":
             try
@@ -309,7 +309,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "stateQual":
             try
@@ -318,7 +318,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "status":
             try
@@ -327,7 +327,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tCl":
             try
@@ -336,7 +336,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tContextDn":
             try
@@ -345,7 +345,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tDn":
             try
@@ -354,7 +354,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tRn":
             try
@@ -363,7 +363,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tType":
             try
@@ -372,7 +372,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "tnVzFilterName":
             try
@@ -383,7 +383,7 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 case "uid":
             try
@@ -395,12 +395,12 @@ public class VzRsSubjFiltAtt : ManagedObject  {
             }
             catch(System.Exception)
             {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }                    break;
                 default:
                     // Unknown attributes are kept with the first letter capitalised and are
                     // written back by WriteXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     break;
             }
         }

@@ -423,16 +423,14 @@ namespace Calranex.Aci
 						break;
 						
 					default:
-						// Unknown attributes are kept so they round-trip on write. Dictionary.Add
-						// throws on a duplicate key, and the same call in the catch would throw
-						// again uncaught.
+						// Unknown attributes are kept so they round-trip on write.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
 						break;
 					}
 				}
 				catch(Exception ex)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	
 				}	
 			}
 			// An empty element has no end tag. Reading on would consume the parent's following

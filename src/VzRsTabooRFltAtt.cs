@@ -381,15 +381,14 @@ namespace Calranex.Aci
 						break;
 						
 					default:
-						// Unrecognised attributes are kept for output. A repeated name makes
-						// Dictionary.Add throw.
+						// Unrecognised attributes are kept for output.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
 						break;
 					}
 				}
 				catch(Exception ex)
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);	
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;	
 				}	
 			}
 			// Returning here stops the reader from walking into the parent's siblings when there

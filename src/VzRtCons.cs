@@ -101,7 +101,7 @@ public class VzRtCons : ManagedObject {
                 // upper-cased, so they are not dropped.
                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         if (isEmpty) return;
         // Each child reads its own subtree through its end tag. The first end element seen here is

@@ -98,7 +98,7 @@ public class VzRtConsIf : ManagedObject {
                 // upper-cased.
                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         if (isEmpty) return;
         // Child loaders consume their own end tags, so returning on the first EndElement stops at

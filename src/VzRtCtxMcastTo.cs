@@ -101,7 +101,7 @@ public class VzRtCtxMcastTo : ManagedObject {
                 // upper-cased.
                 default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }
-            } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
         if (isEmpty) return;
         // Each child reader stops at its own end tag, so the EndElement check here ends at this

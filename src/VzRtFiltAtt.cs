@@ -395,7 +395,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // Keep the attribute as an extra property.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

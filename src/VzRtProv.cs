@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                 } catch {
                     // If an assignment above throws, the raw name and value are still recorded
                     // rather than lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)
@@ -606,7 +606,7 @@ namespace Calranex.Aci {
                     }
                 } catch {
                     // A failed assignment still records the attribute under its capitalised name.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)
@@ -891,7 +891,7 @@ namespace Calranex.Aci {
                 } catch {
                     // Keeps the attribute under its capitalised name when the typed assignment
                     // throws.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty)

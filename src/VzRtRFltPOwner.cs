@@ -233,7 +233,7 @@ namespace Calranex.Aci
 				{
 					// Any exception while storing an attribute sends it to xtraProperty instead of
 					// stopping the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

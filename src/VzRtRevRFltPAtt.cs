@@ -231,7 +231,7 @@ namespace Calranex.Aci
 				{
 					// If storing an attribute throws, the attribute is kept in xtraProperty and
 					// loading continues.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -240,7 +240,7 @@ namespace Calranex.Aci
 				{
 					// Any exception while storing goes to the same xtraProperty path instead of
 					// aborting the load.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

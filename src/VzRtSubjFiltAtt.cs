@@ -184,7 +184,7 @@ namespace Calranex.Aci
                         break;
                 }
             }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
             // An element written as <x/> has no content or end tag. Calling Read() here would move
             // past it into the parent's following nodes.

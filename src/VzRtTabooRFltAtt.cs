@@ -181,7 +181,7 @@ namespace Calranex.Aci
                         break;
                 }
             }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
             // A self-closing element has no children. Reading further would consume nodes that
             // belong to the parent.

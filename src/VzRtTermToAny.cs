@@ -177,7 +177,7 @@ namespace Calranex.Aci
                         break;
                 }
             }
-            catch{ xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch{ xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 
             // A self-closing element has nothing more to read. Reading on would consume the
             // parent's nodes.

@@ -217,7 +217,7 @@ public class VzRtToRemoteAnyDef : ManagedObject
             {
                 // A failing assignment stores the raw value as an extra property and goes on to
                 // the next attribute.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 continue;
             }
             }

@@ -693,7 +693,7 @@ namespace Calranex.Aci
                 {
                     // Any failure while reading a known attribute lands here. The raw attribute is
                     // kept under its first-letter-raised name instead of aborting the whole load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                    
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                    
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

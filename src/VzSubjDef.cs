@@ -543,7 +543,7 @@ namespace Calranex.Aci
                     // raised-first-letter name instead of aborting the load. Every known case here
                     // is a plain string assignment, so in practice this mostly covers a failure
                     // while computing rn.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);                    
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;                    
                 }
             }
             // A self-closing element has no children and no end tag to consume.

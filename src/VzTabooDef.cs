@@ -214,8 +214,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // upper-cased. A name seen twice makes Dictionary-style Add throw,
-                            // which the catch below then repeats.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -224,7 +223,7 @@ namespace Calranex.Aci
                 {
                     // Any failure in the switch stores the raw value as an extra property instead,
                     // so one bad attribute does not stop the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isempty)

@@ -329,17 +329,13 @@ namespace Calranex.Aci
                             this.ts = r.Value;
                             break;
                         default:
-                            // Unmapped attributes go to xtraProperty under a
-                            // first-letter-uppercased key; a repeated key makes Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch (Exception)
                 {
-                    // If this Add also throws, for example on a duplicate key, the exception
-                    // leaves LoadFromXml with the remaining attributes unread.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isempty)

@@ -366,15 +366,14 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are stored under a name whose first character has
-                            // been capitalised. A repeated name makes Add throw, and the same Add
-                            // inside the catch would throw again and leave this method.
+                            // been capitalised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -177,15 +177,14 @@ namespace Calranex.Aci
 
                         default:
                             // Unrecognised attributes go to xtraProperty under a name with its
-                            // first character capitalised. A duplicate name makes Add throw, and
-                            // the catch below cannot absorb that.
+                            // first character capitalised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                     xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                     xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

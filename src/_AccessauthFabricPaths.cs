@@ -250,7 +250,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
 					break;
 			}
 		} catch (Exception e){
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmptyElmt) {
@@ -528,7 +528,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle=null) {
 					break;
 			}
 		} catch (Exception e){
-			xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+			xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		}
 	}
 	if (isEmptyElmt) {

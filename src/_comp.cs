@@ -626,7 +626,7 @@ public class CompTrnsmtdPktsHist1h : ManagedObject {
                 // This is the fallback for unconvertible values. The attribute name is stored with
                 // its first character upper-cased, the same as for unknown attributes, so callers
                 // see one naming scheme for both cases.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

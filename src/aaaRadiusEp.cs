@@ -366,9 +366,8 @@ public class AaaRadiusEp : ManagedObject {
 				}
 			} catch {
 				// Any attribute whose value fails conversion, such as a uid outside 0-65535 or one
-				// that is not a number, is kept as an extra property. The load does not fail. A
-				// duplicate key here or in the default case makes Dictionary.Add throw.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				// that is not a number, is kept as an extra property. The load does not fail.
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		// An empty element has no end tag, so reading on would consume the siblings that follow

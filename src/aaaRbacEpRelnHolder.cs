@@ -172,14 +172,12 @@ namespace Calranex.Aci {
                             break;
 
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased, and a repeated name throws from Add.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -326,9 +326,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Add throws if the same name is already present, for example when the default
-                    // branch has already stored that attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -363,11 +363,10 @@ namespace Calranex.Aci
                     // "rn".
                     case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
-                    // Unknown attributes are kept under an upper-cased name. A duplicate key makes
-                    // Add throw, and the same Add in the catch throws again.
+                    // Unknown attributes are kept under an upper-cased name.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }}
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
                 // A self-closing element has no children, so reading further would consume the
                 // siblings that follow it.
                 if (isEmpty) return;

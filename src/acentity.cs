@@ -383,11 +383,9 @@ namespace Calranex.Aci
                     // input.
                     case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
-                    // Unknown attributes go into the extra properties under an upper-cased name; a
-                    // repeated name throws from Add.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }}
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
                 // A self-closing element has no children, so the child loop must not run for it.
                 if (isEmpty) return;
                 // Child elements are created by tag name and each consumes its own subtree, ending

@@ -353,7 +353,7 @@ public class CompatVmmCtrlrVer : ManagedObject
          }
          catch
          {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no children and no end tag, so reading on would consume the
@@ -813,7 +813,7 @@ public class ConditionNodePolGrp : ManagedObject
          {
             // Any attribute whose conversion throws is kept as raw text under its
             // raised-first-letter name.
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no end tag to wait for.

@@ -579,7 +579,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (emptyElement) {
@@ -1033,7 +1033,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (emptyElement) {

@@ -356,10 +356,9 @@ namespace Calranex.Aci
                     // Depends on "dn" appearing before "rn" in the element.
                     case "rn": rn = string.IsNullOrEmpty (r.Value) && !string.IsNullOrEmpty (dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value; break;
                     case "status": status = r.Value; break;
-                    // A repeated unknown name makes Add throw, both here and in the catch.
                     default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                 }}
-                catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); } }
+                catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; } }
                 // With no children, the loop below would read past this element into its siblings.
                 if (isEmpty) return;
                 // Each child is built from its tag name and reads its own subtree; the loop stops

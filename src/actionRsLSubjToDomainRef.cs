@@ -405,10 +405,7 @@ namespace Calranex.Aci {
 						break;
 					}
 				} catch (Exception){
-				    // Any attribute whose value fails to convert is kept as an extra property
-				    // instead of stopping the load; a second attribute with the same key makes Add
-				    // throw out of this handler.
-				    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -280,7 +280,7 @@ namespace Calranex.Aci
                     // here instead, under the name Utils.FirstCharUpper gives it, so one bad value
                     // does not abort the load. The value is kept as raw text and the typed field
                     // is left as it was.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children to read. Returning here leaves the reader

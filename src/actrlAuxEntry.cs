@@ -201,18 +201,13 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // Attributes this class does not know are kept by name with the first
-                            // letter upper-cased rather than dropped; a repeated name may throw
-                            // from Add.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } //end... switch()
                 }
                 catch (Exception)
                 {
-                    // A failed parse keeps the raw text under the same key as an unknown attribute
-                    // would use.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // end... While()
 

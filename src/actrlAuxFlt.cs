@@ -240,17 +240,13 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // Attributes this class does not know are kept with the first letter
-                            // upper-cased; a name already present may make Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } //end... switch()
                 }
                 catch (Exception)
                 {
-                    // A failed numeric parse keeps the raw text under the same key an unknown
-                    // attribute would use.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // end... While()
 

@@ -263,8 +263,6 @@ namespace Calranex.Aci
                             status = r.Value;
                             break;
                         default:
-                            // Attributes this class does not know are kept with the first letter
-                            // upper-cased; a duplicate key may make Add throw.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     } //end... switch()
@@ -272,7 +270,7 @@ namespace Calranex.Aci
                 catch (Exception)
                 {
                     // Keeps the raw text of an attribute whose value failed to parse.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             } // end... While()
 

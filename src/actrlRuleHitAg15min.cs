@@ -382,7 +382,7 @@ namespace Calranex.Aci
                       // kept as an extra property under the capitalised attribute name, and the
                       // field keeps its earlier value. Reading goes on with the next attribute
                       // instead of stopping.
-                      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on from here would

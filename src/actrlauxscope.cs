@@ -271,15 +271,14 @@ namespace Calranex.Aci
                         
                         default:
                             // Unknown attributes go into xtraProperty, with the first letter of
-                            // the key upper-cased. If a key is added twice, an exception may be
-                            // thrown, and the catch below would then try the same Add again.
+                            // the key upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, so reading further would walk into the

@@ -194,9 +194,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// If the same name is already stored, this Add can throw again, and that
-					// exception is not caught here.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -186,9 +186,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// A failed assignment keeps the raw value; a duplicate key in the extra
-					// properties would throw from here uncaught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Without this return, the read loop would run past a self-closing element into the

@@ -409,7 +409,7 @@ public class ActrlRuleHitPart15min: ManagedObject {
             }
          }
          catch {
-            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
       }
       // A self-closing element has no content and no end tag, so reading on would consume the

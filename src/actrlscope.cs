@@ -362,7 +362,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element such as <actrlScope id="5"/> has no children and no end tag.

@@ -165,9 +165,7 @@ namespace Calranex.Aci {
 					}
 				}
 				catch {
-					// Any exception in the switch stores the raw value; a repeated name would make
-					// this Add throw uncaught.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// Self-closing element: nothing to read as children, and no end tag to stop the loop.

@@ -163,7 +163,7 @@ override void MarkDirty(){
 				}
 				} 
 				catch {
-	   		  	xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+	   		  	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
             }
@@ -480,7 +480,7 @@ override void MarkDirty(){
 				catch {
 	   		  	// Any attribute whose switch case throws is kept as an extra property under its
 	   		  	// name with the first letter upper-cased, so its value is not lost.
-	   		  	xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+	   		  	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
             }
@@ -686,7 +686,7 @@ override void MarkDirty(){
 				}
 				} 
 				catch {
-	   		  	xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+	   		  	xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 
             }

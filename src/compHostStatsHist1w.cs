@@ -549,7 +549,7 @@ namespace Calranex.Aci
 					// Any attribute whose value fails to convert, such as a number out of range
 					// for its field, is kept in xtraProperty under its name with the first letter
 					// raised. The field it was meant for keeps its earlier value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no content to read, and calling Read would move past this

@@ -552,7 +552,7 @@ namespace Calranex.Aci
 					// When a value fails to parse or convert, for example "70000" for a ushort
 					// field or a non-numeric string, the raw text goes into xtraProperty under the
 					// capitalised name. The typed field then keeps whatever value it had before.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 

@@ -352,7 +352,7 @@ namespace Calranex.Aci
                     // A value that fails to convert is stored under its capitalized name, and the
                     // field keeps its previous value. For example, cnt="70000" leaves cnt
                     // unchanged and records Cnt as "70000".
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes or end tag, so reading further would

@@ -373,9 +373,7 @@ namespace Calranex.Aci {
 		                    break;
 		            }		    		        
 		        } catch (Exception) {
-		            // If an attribute name repeats, this Add may throw again from inside the
-		            // catch, and that exception is not caught here.
-		            this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		            this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		        }
             }
 

@@ -683,7 +683,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
         }
         }
-        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
      }
      // A self-closing element has no content and no end tag. Reading on from here would consume
      // the parent's following nodes.

@@ -298,7 +298,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
     }
    }
    catch {
-       xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+       xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
    }
 }
 // A self-closing element has no end tag, so reading on would consume the siblings that follow this

@@ -222,13 +222,11 @@ namespace Calranex.Aci{
                     break;
                 
                  default:
-                   // Dictionary.Add throws if a key is repeated. A repeated unknown attribute
-                   // therefore throws out of this method, including from the catch below.
                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                    break;
             }
             }catch {
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
           }
           // A self-closing element has no children and no end tag. Reading on would consume the

@@ -442,7 +442,7 @@ namespace Calranex.Aci {
 				catch (Exception) {
 					// The field that failed to parse keeps its previous value, so a bad attribute
 					// does not reset it.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty tag such as <x a="1"/> has no end element, so reading on would consume the

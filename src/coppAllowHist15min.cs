@@ -908,7 +908,7 @@ namespace Calranex.Aci
                     // Conversion failures are stored under the same kind of key as unknown
                     // attributes. A caller cannot tell them apart from attributes this class does
                     // not model.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no child nodes and no end tag. Reading further would

@@ -1179,7 +1179,7 @@ using Calranex.Aci;
     			    // A value that fails to parse is stored as an extra property instead of
     			    // throwing. Examples are text in a numeric field, or a value like "70000" for
     			    // a UInt16 field such as cnt. The typed field keeps whatever it held before.
-    			    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+    			    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
     			}
             }
 

@@ -581,7 +581,7 @@ namespace Calranex.Aci
                     // attribute name with the first letter upper-cased. Examples are a negative
                     // number for an unsigned field, a fraction for an integer field, or text that
                     // is not a number. The matching field keeps the value it had before the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Returning here stops the

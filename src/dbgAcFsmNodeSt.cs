@@ -292,9 +292,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// Duplicate names would make Add throw again here, and that would escape the
-					// loop.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -287,9 +287,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					// A second attribute with the same raised name would make Add throw from
-					// inside the catch.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmpty)

@@ -512,15 +512,14 @@ namespace Calranex.Aci
 
                         default:
                             // Unknown attributes are kept with an upper-cased first character and
-                            // written back out on save. Add throws on a duplicate key, for example
-                            // when the same object is loaded twice.
+                            // written back out on save.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

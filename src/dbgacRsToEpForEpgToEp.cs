@@ -308,8 +308,6 @@ namespace Calranex.Aci
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept so they can be written back; a repeated
-                            // name makes Dictionary.Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -318,7 +316,7 @@ namespace Calranex.Aci
 			    {
                     // A value that failed to convert is kept as raw text under its attribute name
                     // instead of stopping the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -714,9 +714,8 @@ public class DbgexpCoreP : ManagedObject {
             } catch {
                 // Any attribute whose value fails to convert, such as a uid outside 0 to 65535 or
                 // one that is not a number, is kept as an extra property instead of failing the
-                // whole load. Because Add is used, a name that is already present there throws out
-                // of the catch.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                // whole load.
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag. Reading on from here would consume the siblings

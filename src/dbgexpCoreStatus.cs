@@ -271,8 +271,6 @@ namespace Calranex.Aci
 							this.uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are kept rather than dropped so a later write can
-							// reproduce them; a repeated name makes Add throw outside this try.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -281,7 +279,7 @@ namespace Calranex.Aci
 				{
 					// A value that fails conversion (for example a non-numeric nodeId or a uid
 					// above 65535) is kept as an extra property instead of aborting the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -132,8 +132,6 @@ namespace Calranex.Aci
 							status = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept under an upper-cased name so nothing in
-							// the input is lost; a duplicate name throws from Add.
 							this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
@@ -142,7 +140,7 @@ namespace Calranex.Aci
 				{
 					// A value that throws while being stored is kept as an extra property rather
 					// than ending the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag to wait for, so returning here keeps the

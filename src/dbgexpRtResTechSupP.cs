@@ -292,9 +292,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                // If an assignment throws, the raw value is kept as an extra property; a name
-                // already present in xtraProperty would make Add throw again.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

@@ -279,9 +279,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             }
             catch
             {
-                // Conversion or assignment failures are kept as extra properties; a repeated key
-                // makes Add throw here, outside the try.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

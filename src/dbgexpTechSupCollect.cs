@@ -463,7 +463,7 @@ public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
             {
                 // The failed attribute is stored by its capitalised name, so for example a bad uid
                 // becomes an extra "Uid" entry.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

@@ -346,10 +346,8 @@ namespace Calranex.Aci
 				catch
 				{
 					// Any exception raised while an attribute is assigned sends that attribute
-					// into xtraProperty as well. A second attribute that maps to the same key
-					// there can throw again from inside this handler, if xtraProperty rejects
-					// duplicate keys.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					// into xtraProperty as well.
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			
@@ -660,7 +658,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			
@@ -1029,7 +1027,7 @@ namespace Calranex.Aci
 				}
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -1216,7 +1216,7 @@ namespace Calranex.Aci
 					// with its first letter upper-cased. The typed field keeps whatever value it
 					// had before, so a bad value can leave a default zero behind without any
 					// error.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no end tag. Reading further here would consume the

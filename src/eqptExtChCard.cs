@@ -197,7 +197,7 @@ case "vendor": vendor = r.Value; break;
 default:
   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 } } catch {
-    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
 }
 // A self-closing element has no children and no end tag; reading on from here would consume
 // siblings of this card instead.

@@ -474,7 +474,7 @@ namespace Calranex.Aci
                     // raw text is stored in xtraProperty instead. This covers text that is not a
                     // number, a negative number for an unsigned field, and a number too large for
                     // its type, for example cnt="70000", which exceeds ushort.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

@@ -201,9 +201,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-	                // Both this and the default branch call Add, so an attribute name that reaches
-	                // here twice on one element will throw from the dictionary.
-	                xtraProperty.Add((Utils.FirstCharUpper(r.Name)), r.Value);
+	                xtraProperty[(Utils.FirstCharUpper(r.Name))] = r.Value;
                 }
 	            
             }

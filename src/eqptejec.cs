@@ -386,7 +386,7 @@ namespace Calranex.Aci
                 } catch (Exception) {
                     // Any exception while assigning sends the attribute into the extra properties
                     // instead of ending the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

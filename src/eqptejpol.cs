@@ -433,15 +433,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under a name with its first letter in
-                            // upper case. If the same key arrives twice, whether Add throws
-                            // depends on the type of xtraProperty.
+                            // upper case.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
                     // Any failure in the switch, not only a conversion failure, drops the value
                     // into the extra properties instead of stopping the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -269,7 +269,7 @@ namespace Calranex.Aci
                 } catch (Exception) {
                     // A failure on any attribute stores its raw text as an extra property instead
                     // of ending the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -756,7 +756,7 @@ namespace Calranex.Aci {
                     // field, is not thrown to the caller. It is kept as raw text in xtraProperty
                     // under the capitalised name, and the typed field keeps whatever value it had
                     // before.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no content, and reading on would consume nodes that

@@ -1033,7 +1033,7 @@ namespace Calranex.Aci
 					// xtraProperty, and the matching field keeps its previous value. For example,
 					// "300" for a byte field such as utilAvg, "-1" for an unsigned field, or "abc"
 					// for a double all land here instead of stopping the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (retainCurrentNode) {

@@ -497,7 +497,7 @@ namespace Calranex.Aci {
 		    catch {
 		      // This is reached for conversion failures on any known attribute. A value that
 		      // cannot be parsed ends up in xtraProperty rather than in its field.
-		      xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+		      xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 		    }
 		  }
 		  if (isElement) {

@@ -353,7 +353,7 @@ namespace Calranex.Aci {
                             // text is kept under the attribute name with its first letter
                             // capitalized. For example, "childAction" is stored as "ChildAction".
                             // The same fallback is used in every case below.
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "cnt":
@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                             cnt = (ushort)(XmlConvert.ToUInt16(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "dn":
@@ -372,7 +372,7 @@ namespace Calranex.Aci {
                             dn = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnAvg":
@@ -380,7 +380,7 @@ namespace Calranex.Aci {
                             drawnAvg = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnLast":
@@ -388,7 +388,7 @@ namespace Calranex.Aci {
                             drawnLast = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnMax":
@@ -396,7 +396,7 @@ namespace Calranex.Aci {
                             drawnMax = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnMin":
@@ -404,7 +404,7 @@ namespace Calranex.Aci {
                             drawnMin = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnSpct":
@@ -412,7 +412,7 @@ namespace Calranex.Aci {
                             drawnSpct = (ushort)(XmlConvert.ToUInt16(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnThr":
@@ -420,7 +420,7 @@ namespace Calranex.Aci {
                             drawnThr = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnTr":
@@ -428,7 +428,7 @@ namespace Calranex.Aci {
                             drawnTr = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnTrBase":
@@ -436,7 +436,7 @@ namespace Calranex.Aci {
                             drawnTrBase = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "drawnTtl":
@@ -444,7 +444,7 @@ namespace Calranex.Aci {
                             drawnTtl = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "lastCollOffset":
@@ -454,7 +454,7 @@ namespace Calranex.Aci {
                             lastCollOffset = (uint)(XmlConvert.ToUInt32(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "modTs":
@@ -462,7 +462,7 @@ namespace Calranex.Aci {
                             modTs = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "repIntvEnd":
@@ -470,7 +470,7 @@ namespace Calranex.Aci {
                             repIntvEnd = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "repIntvStart":
@@ -478,7 +478,7 @@ namespace Calranex.Aci {
                             repIntvStart = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "rn":
@@ -489,7 +489,7 @@ namespace Calranex.Aci {
                             rn = (String.IsNullOrEmpty(r.Value) && !String.IsNullOrEmpty(dn))? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value;
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "status":
@@ -497,7 +497,7 @@ namespace Calranex.Aci {
                             status = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedAvg":
@@ -505,7 +505,7 @@ namespace Calranex.Aci {
                             suppliedAvg = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedLast":
@@ -513,7 +513,7 @@ namespace Calranex.Aci {
                             suppliedLast = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedMax":
@@ -521,7 +521,7 @@ namespace Calranex.Aci {
                             suppliedMax = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedMin":
@@ -529,7 +529,7 @@ namespace Calranex.Aci {
                             suppliedMin = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedSpct":
@@ -537,7 +537,7 @@ namespace Calranex.Aci {
                             suppliedSpct = (ushort)(XmlConvert.ToUInt16(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedThr":
@@ -545,7 +545,7 @@ namespace Calranex.Aci {
                             suppliedThr = (string)(r.Value);
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedTr":
@@ -553,7 +553,7 @@ namespace Calranex.Aci {
                             suppliedTr = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedTrBase":
@@ -561,7 +561,7 @@ namespace Calranex.Aci {
                             suppliedTrBase = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;
                     case "suppliedTtl":
@@ -569,13 +569,13 @@ namespace Calranex.Aci {
                             suppliedTtl = (double)(XmlConvert.ToDouble(r.Value));
                         }
                         catch {
-                            xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                            xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                         break;    
                     default:
                         // Unknown attributes are kept rather than dropped. They are stored with
                         // the same capitalized-key scheme as values that fail to parse.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                 }
             }

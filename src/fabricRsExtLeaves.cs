@@ -197,13 +197,12 @@ public class FabricRsExtLeaves : ManagedObject {
 				// property instead.
 				case "uid": uid = XmlConvert.ToUInt16(r.Value); break;
 				default:
-					// Unknown attributes are kept so they survive a round trip; Add throws if the
-					// same name arrives twice, and that second throw is not caught.
+					// Unknown attributes are kept so they survive a round trip.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (hasChildren) return;

@@ -162,13 +162,11 @@ public class FabricRsFabFw : ManagedObject {
 				case "tDn": tDn = r.Value; break;
 				case "tType": tType = r.Value; break;
 				default:
-					// Unknown attributes are kept for round trips; a repeated name makes Add
-					// throw, and the throw inside the catch is not caught.
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 			}
 			} catch {
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (hasChildren) return;

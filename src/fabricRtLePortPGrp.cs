@@ -225,7 +225,7 @@ namespace Calranex.Aci
               {
                    // If storing a known attribute fails, the raw value is kept in xtraProperty
                    // instead.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
           }
           // A self-closing element has no children and no end tag, so reading on would consume the

@@ -220,7 +220,7 @@ namespace Calranex.Aci
               {
                    // If a known attribute cannot be stored, the value is kept in xtraProperty
                    // instead.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
           }
           // A self-closing element has no end tag, so reading further would run into the parent's

@@ -222,7 +222,7 @@ namespace Calranex.Aci
               {
                    // If a known attribute cannot be stored, the raw value goes to xtraProperty
                    // instead.
-                   this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
               }
           }
           // A self-closing element has no children, so reading further would consume the parent's

@@ -189,7 +189,7 @@ namespace Calranex.Aci {
                 } catch {
                     // An exception while storing a known attribute sends it to xtraProperty
                     // instead, so one bad attribute does not stop the others loading.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

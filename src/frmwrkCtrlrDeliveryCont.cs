@@ -172,7 +172,7 @@ namespace Calranex.Aci {
               break;
           }
         }
-        catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+        catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
       }
 
       // A self-closing element has nothing more to read. Continuing would consume the next

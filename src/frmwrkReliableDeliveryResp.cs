@@ -280,7 +280,7 @@ public class FrmwrkReliableDeliveryResp : ManagedObject {
                     break;
                 }
             }
-            catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+            catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
         }
 
         // A self-closing element has no children and no end tag, so reading further would consume

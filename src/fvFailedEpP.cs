@@ -183,15 +183,14 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept under their name with the first letter
-                            // raised. If the same name appears twice, the Add can throw from
-                            // outside the try.
+                            // raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
             }
             // A self-closing element has no children and no end tag. Reading on would go into the

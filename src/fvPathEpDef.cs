@@ -210,7 +210,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPathEpDef", "fvPathEpDe
                         break;
                     }
                 }catch{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             // A self-closing element has no children and no end tag, so reading further would
@@ -391,7 +391,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDef", "fvPndgAny
                         break;
                     }
                 }catch{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             // Stop here for a self-closing element, which has no child content to read.
@@ -541,7 +541,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("FvPndgAnyDefCont", "fvPnd
                         break;
                     }
                 }catch{
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
             // Stop here for a self-closing element, which has no child content to read.

@@ -272,16 +272,12 @@ namespace Calranex.Aci {
 
                         default:
                         // Attributes with no matching field are kept so they can be written back.
-                        // Add throws on a key that is already present, for example when the same
-                        // object is loaded a second time.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    // If this Add throws too, for example on a duplicate key, the exception is not
-                    // caught and the load stops.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

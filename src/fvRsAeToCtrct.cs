@@ -184,14 +184,13 @@ namespace Calranex.Aci {
                         break;
 
                         default:
-                        // Unknown attributes are kept under a capitalised name. A duplicate key
-                        // makes Add throw, and the catch then throws again on the same Add.
+                        // Unknown attributes are kept under a capitalised name.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (empty) {

@@ -283,15 +283,12 @@ using System.Xml;
 						uid = XmlConvert.ToUInt16(r.Value);
 						break;
 					default:
-						// Unknown attributes are stored by name with an upper first letter; a
-						// duplicate key makes Add throw, and the catch then tries the same Add
-						// again.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

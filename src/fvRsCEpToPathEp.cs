@@ -216,14 +216,12 @@ using System.Xml;
 						tType = r.Value;
 						break;
 					default:
-						// Unknown attributes keep their raw text; a duplicate name throws in Add,
-						// and the catch repeats the same Add.
 						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 						break;
 					}
 				}
 				catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			

@@ -106,15 +106,12 @@ public class FvRtToRemoteBDHolder : ManagedObject
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 
-					// Unknown attributes are kept under a name with its first letter upper-cased;
-					// a repeated name makes Add throw, which the catch below repeats and so lets
-					// escape.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 				}
 			}
 			catch
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) return;

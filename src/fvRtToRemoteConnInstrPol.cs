@@ -94,14 +94,12 @@ public class FvRtToRemoteConnInstrPol : ManagedObject
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 
-					// Extra attributes go into xtraProperty under a capitalised name; a duplicate
-					// key throws out of the catch as well.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 				}
 			}
 			catch
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) return;

@@ -102,14 +102,12 @@ public class FvRtToRemoteCtxDef : ManagedObject
 					case "status": { status = r.Value; break; } 
 					case "tCl": { tCl = r.Value; break; } 
 					case "tDn": { tDn = r.Value; break; } 
-					// Unlisted attributes are stored with the first letter upper-cased; the same
-					// name twice throws and is not caught a second time.
 					default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
 				}
 			}
 			catch
 			{
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 		if (isEmpty) return;

@@ -375,8 +375,7 @@ namespace Calranex.Aci
                         default:
                             {                            
                                 // Unknown attributes are kept with the first letter raised to
-                                // upper case. A repeated unknown name makes Add throw, which the
-                                // catch then handles.
+                                // upper case.
                                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
                             }
@@ -385,10 +384,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // Any exception while storing a known attribute moves the raw value into
-                    // xtraProperty instead of stopping the load. If the failure came from
-                    // xtraProperty.Add itself, the same Add is likely to throw again here, outside
-                    // any catch.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); // Add to xtra Property
+                    // xtraProperty instead of stopping the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; // Add to xtra Property
                 }                
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -215,7 +215,7 @@ while(r.MoveToNextAttribute()) {
       break;
   }
  } catch {
-  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
  }
 }
 // A self-closing element has no child nodes, so reading further would consume the parent's

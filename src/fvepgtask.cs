@@ -561,7 +561,7 @@ using System.Text.RegularExpressions;
                 } catch  {
                         // If the same name reaches xtraProperty twice, the result depends on how
                         // xtraProperty.Add treats duplicates.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

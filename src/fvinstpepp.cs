@@ -388,9 +388,8 @@ namespace Calranex.Aci {
                         // Any value that fails to convert, such as a non-numeric or out-of-range
                         // ctxSeg or l2FDSeg, is kept as an extra property instead of aborting the
                         // load. The typed field keeps its previous value, which is 0 on a fresh
-                        // object. If the same name is added twice, the Add here may throw out of
-                        // the method.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                        // object.
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // A self-closing element has no children and no end tag; reading on would consume the

@@ -444,9 +444,7 @@ namespace Calranex.Aci
                                 break;
                             default:
                                 // Unknown attributes are kept under their name with the first
-                                // letter upper-cased. A name already present in the dictionary
-                                // would make Add throw, and the catch would then throw again out
-                                // of this method.
+                                // letter upper-cased.
                                 this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                                 break;
 
@@ -454,7 +452,7 @@ namespace Calranex.Aci
                     }
                     catch(Exception e)
                     {
-                        this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     }
                 }
 

@@ -218,7 +218,7 @@ namespace Calranex.Aci {
 				} catch {
 					// If storing a known attribute throws, its value is kept in xtraProperty
 					// instead.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would
@@ -575,7 +575,7 @@ namespace Calranex.Aci {
 						    break;
 				    }
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag to stop at.
@@ -906,7 +906,7 @@ namespace Calranex.Aci {
 						    break;
 				    }
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no end tag to stop at.

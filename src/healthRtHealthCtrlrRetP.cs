@@ -266,7 +266,7 @@ namespace Calranex.Aci
                     catch {
                            // If a known case throws, its attribute is kept as an extra property
                            // instead of stopping the load.
-                           this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                           this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     } //end of catch
 
             }   // end of MoveToNext

@@ -261,7 +261,7 @@ namespace Calranex.Aci
                     catch {
                            // A failing known case is kept as an extra property instead of aborting
                            // the load.
-                           this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                           this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     } //end of catch
 
             }   // end of MoveToNext

@@ -260,7 +260,7 @@ namespace Calranex.Aci
                     catch {
                            // A failing known case is stored as an extra property and loading
                            // continues.
-                           this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                           this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                     } //end of catch
 
             }   // end of MoveToNext

@@ -266,17 +266,13 @@ namespace Calranex.Aci
                             this.weight = System.Xml.XmlConvert.ToUInt32(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; a repeated name would make Add throw inside the try,
-                            // and the catch's second Add of the same key would then throw out of
-                            // the method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element like <x/> has no end tag, so reading on would eat the siblings that

@@ -311,10 +311,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any attribute that fails to parse is kept as an extra property so it
-                    // survives a round trip; a second entry under the same key would throw from
-                    // Add here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -424,9 +424,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Unparseable values are kept by name so a full write still carries them; a
-                    // repeated name makes Add throw out of this catch.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -184,10 +184,7 @@ namespace Calranex.Aci
                           break;
                 }
                 } catch (Exception) {
-                   // If an assignment throws, the attribute is stored in xtraProperty instead and
-                   // the loop goes on; a second Add of the same key in here is not caught and ends
-                   // the load.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

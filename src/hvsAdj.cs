@@ -297,16 +297,13 @@ namespace Calranex.Aci
                             this.status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; a repeated name makes Add throw, and the catch's second
-                            // Add of the same key then throws out of the method.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An element like <x/> has no end tag, so reading on would consume the elements that

@@ -400,7 +400,7 @@ namespace Calranex.Aci
                 {
                     // If storing a known attribute throws, its raw value still ends up in
                     // xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

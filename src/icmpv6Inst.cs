@@ -361,7 +361,7 @@ namespace Calranex.Aci
                 {
                     // A failure while storing a known attribute still keeps its value in
                     // xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

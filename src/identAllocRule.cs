@@ -305,7 +305,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A failure while storing an attribute still keeps its raw value.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -506,9 +506,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // If the failing name is already a key in xtraProperty, this second Add throws
-                    // and escapes the method.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading on would consume

@@ -491,7 +491,7 @@ namespace Calranex.Aci
                   // under its name with the first letter upper-cased instead of aborting the load.
                   // A repeated attribute name reaching xtraProperty a second time goes through the
                   // same Add call.
-                  this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                  this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
             }
             // A self-closing element has no children and no end tag, so reading further would

@@ -262,7 +262,7 @@ namespace Calranex.Aci {
 
                     // A value that fails to convert is kept in the same form as an unknown
                     // attribute, so it still round-trips through WriteXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 #pragma warning restore 0168
             }
@@ -666,7 +666,7 @@ namespace Calranex.Aci {
 #pragma warning disable 0168
                 catch (Exception e) {
 
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
 #pragma warning restore 0168
             }

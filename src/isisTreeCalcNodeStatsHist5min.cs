@@ -463,7 +463,7 @@ namespace Calranex.Aci
                     // non-numeric text, throws here. The raw string is then kept under the
                     // capitalised attribute name. The typed field keeps whatever value it had
                     // before.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

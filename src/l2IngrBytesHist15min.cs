@@ -1283,9 +1283,7 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attribute names are kept with their first letter
-                            // upper-cased, so "fooBar" is stored under "FooBar". Adding the same
-                            // name twice to xtraProperty may throw, depending on its collection
-                            // type.
+                            // upper-cased, so "fooBar" is stored under "FooBar".
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
 	            	}
@@ -1295,7 +1293,7 @@ namespace Calranex.Aci
                     // Any attribute whose value fails to parse, such as a number out of range for
                     // its field type or a malformed double, is kept as a string in xtraProperty
                     // instead of aborting the load. The field keeps its earlier value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -582,16 +582,14 @@ namespace Calranex.Aci
                     default:     //Load it as unknown property
                         // Attributes this class does not know are kept by name (first character
                         // upper-cased) with their raw text instead of being dropped.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         break;
                             }//switch
                 }//try
                 catch (Exception)
                 {   //load it as unknown property if element name is invalid which may be caused by version conflict
-                    // Conversion failures end up here under the same key scheme as unknown names:
-                    // the attribute name with its first character upper-cased. The text is stored
-                    // unparsed, so no typed field reflects it.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // The text is stored unparsed, so no typed field reflects it.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }//while
             // A self-closing element has no content and no end tag to consume. Entering the read

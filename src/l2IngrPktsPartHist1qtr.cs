@@ -1298,11 +1298,8 @@ namespace Calranex.Aci{
                 }
                       } catch {
                     // A value that fails to parse, such as an out-of-range number, is kept as a
-                    // raw string in xtraProperty, and the typed field keeps its earlier value. A
-                    // second failing attribute with the same capitalised name, or one that
-                    // collides with a name already added by the default branch, would make the Add
-                    // call throw outside this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // raw string in xtraProperty, and the typed field keeps its earlier value.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                   }
             }
             // An empty element such as <l2IngrPktsPartHist1qtr .../> has no end tag, so the read

@@ -276,8 +276,7 @@ namespace Calranex.Aci
                             break;
                             default:
                             // Unknown attributes are kept by their name with the first letter
-                            // raised, so they still round-trip. A repeated name may make Add
-                            // throw, and the catch below would then add it again.
+                            // raised, so they still round-trip.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -285,7 +284,7 @@ namespace Calranex.Aci
                 {
                     // If a known case throws, the value still lands in xtraProperty instead of
                     // being lost.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children or end tag to read, so reading further would

@@ -252,8 +252,7 @@ namespace Calranex.Aci
                             break;
                             default:
                             // Unrecognised attributes are saved under a name whose first letter is
-                            // raised. A duplicate key can throw, and the catch then tries the same
-                            // Add again.
+                            // raised.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -261,7 +260,7 @@ namespace Calranex.Aci
                 {
                     // Failures while handling a known attribute send the raw value to
                     // xtraProperty.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing element: return now so the reader does not run into the parent's

@@ -1101,9 +1101,8 @@ namespace Calranex.Aci {
                 catch {
                     // This is the same fallback as the default case, so a malformed known
                     // attribute is stored under its upper-cased name, for example "dropAvg"
-                    // becomes "DropAvg". A second Add under an existing key may throw here,
-                    // outside any handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // becomes "DropAvg".
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

@@ -1020,7 +1020,7 @@ public class L2IngrPktsPart1qtr:ManagedObject
                 // ToUInt64. The raw text is kept in xtraProperty under the capitalised name, and
                 // the typed field keeps whatever value it had before, 0 on a fresh object. A bad
                 // value therefore never aborts the load, and the next attribute is still read.
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
 
         }

@@ -176,7 +176,7 @@ namespace Calranex.Aci {
                 catch (Exception) {
                     // A value that fails to assign or parse is also kept as an extra property, so
                     // loading continues.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -199,7 +199,7 @@ namespace Calranex.Aci {
                 catch {
                     // A failure while assigning a known attribute still keeps the raw value, in
                     // xtraProperty.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -160,13 +160,12 @@ namespace Calranex.Aci {
                             break;
                         default:
                             // Unknown attributes are stored under their name with the first letter
-                            // upper-cased. A repeated unknown name makes Add throw, and the catch
-                            // below then tries Add again with the same key.
+                            // upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

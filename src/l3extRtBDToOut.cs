@@ -157,14 +157,12 @@ namespace Calranex.Aci {
                             this.tDn = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept with the first letter upper-cased. A
-                            // duplicate name makes Add throw, and the catch below tries Add again
-                            // with the same key.
+                            // Unknown attributes are kept with the first letter upper-cased.
                             this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch (Exception) {
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

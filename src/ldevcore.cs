@@ -354,9 +354,7 @@ namespace Calranex.Aci
 						default:
 							{
 								// Unknown attribute names are kept as extra properties so they can
-								// be written back. Dictionary.Add throws on a repeated key, and in
-								// that case the catch below adds the same key again and throws
-								// once more.
+								// be written back.
 								xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 								break;
 							}
@@ -365,7 +363,7 @@ namespace Calranex.Aci
 				//This DME allows extra properties to be bound to a container
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading further would
@@ -662,7 +660,7 @@ namespace Calranex.Aci
 				//This DME allows extra properties to be bound to a container
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)
@@ -915,7 +913,7 @@ namespace Calranex.Aci
 				//This DME allows extra properties to be bound to a container
 				catch
 				{
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement)

@@ -382,7 +382,7 @@ private static Dictionary<string, int> kel = GenInit0();
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;							
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An element written as <x/> has no children and no end tag, so reading further would
@@ -564,7 +564,7 @@ private static Dictionary<string, int> kem = GenInit1();
 						default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;							
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (e) return;

@@ -560,9 +560,8 @@ namespace Calranex.Aci
                         {
                                 // A value that fails to convert, such as "300" for a byte field or
                                 // a negative number for an unsigned one, lands in xtraProperty and
-                                // the typed field keeps its earlier value. If that name is already
-                                // in xtraProperty, Add throws, and this throw is outside the try.
-                                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                                // the typed field keeps its earlier value.
+                                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                         }
                     }
             // A self-closing element has no children and no end tag, so reading further would run

@@ -498,7 +498,7 @@ public class MemoryUtilHist1h : ManagedObject {
 				// byte field, is stored under its attribute name in xtraProperty. The typed field
 				// then keeps whatever it held before, so one bad attribute never aborts the whole
 				// load.
-				xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			}
 		}
 

@@ -102,7 +102,7 @@ namespace Calranex.Aci {
                         // WriteXml lowers it again, so they round-trip under their original name.
                         default: xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
                     }
-                } catch { xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); }
+                } catch { xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; }
             }
             // A self-closing element has no children and no end tag, so reading further would
             // consume the parent's following nodes.

@@ -232,7 +232,7 @@ namespace Calranex.Aci
 				{
 					// Any failure while storing a known attribute puts the raw value with the
 					// extra properties, so loading never stops on one bad attribute.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so reading on would consume

@@ -541,7 +541,7 @@ namespace Calranex.Aci
                 {
                     // Any attribute whose value fails to convert is stored the same way as an
                     // unknown one, under its capitalised name.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

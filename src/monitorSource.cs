@@ -710,7 +710,7 @@ namespace Calranex.Aci
                 {
                     // A value that fails to convert is stored like an unknown attribute, and the
                     // field keeps its previous value.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element ends here. Calling Read would move into the parent's

@@ -673,7 +673,7 @@ namespace Calranex.Aci {
 					// If a value fails to parse (for example "abc" or "70000" for a UInt16 field),
 					// the raw text is kept here under the capitalised attribute name, and the
 					// typed field keeps its previous value. Loading does not stop.
-					xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 				
 			}

@@ -593,9 +593,7 @@ namespace Calranex.Aci {
                             break;
                     }
                 } catch {
-                    // Any failed conversion lands here with the same key form as an unknown
-                    // attribute.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // An empty element has no children and no end tag. Reading on from here would consume

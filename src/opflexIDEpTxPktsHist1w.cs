@@ -831,7 +831,7 @@ namespace Calranex.Aci {
                     // type) is kept as a raw string in xtraProperty. The typed field keeps
                     // whatever it held before, so one bad attribute does not stop the rest from
                     // loading.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag of its own. Reading on from

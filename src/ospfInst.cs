@@ -261,13 +261,11 @@ public class OspfInst : ManagedObject
 			break;
 
           default:
-			// Unknown attributes are kept under their name with its first letter upper-cased; a
-			// repeated name makes Add throw.
 			this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
             break;
 				}
 			  } catch {
-				this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+				this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 			  }
 			}
 			// A self-closing element has no children or end tag, so reading on would consume the

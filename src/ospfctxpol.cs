@@ -682,14 +682,14 @@ namespace Calranex.Aci {
 							uid = XmlConvert.ToUInt16(r.Value);
 							break;
 						default:
-							// Unknown attributes are stored with their first letter raised. If
-							// that key is already present, Add throws. When this happens inside
-							// the catch, the exception leaves LoadFromXml.
+							// Unknown attributes are stored with their first letter raised.
+							// When this happens inside the catch, the exception leaves
+							// LoadFromXml.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag, so the child loop must not

@@ -287,8 +287,6 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unknown attributes are kept with their first letter upper-cased.
-                            // Dictionary.Add throws on a repeated key, which the catch then meets
-                            // again.
                             xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
@@ -297,7 +295,7 @@ namespace Calranex.Aci
                 {
                     // Reached when a known attribute fails to parse. The raw string is then kept
                     // as an extra property under the upper-cased name.
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 #endregion
             }

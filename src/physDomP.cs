@@ -406,15 +406,13 @@ namespace Calranex.Aci
                             uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // A name seen a second time makes Add throw inside the catch, and
-                            // nothing catches that.
                             xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 #endregion
             }

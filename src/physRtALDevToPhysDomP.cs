@@ -260,14 +260,13 @@ namespace Calranex.Aci
                             break;
                         default:
                             // Unrecognised attributes are kept with the first letter upper-cased.
-                            // A repeated name throws from Add.
                             xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
                 #endregion
             }

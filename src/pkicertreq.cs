@@ -226,8 +226,6 @@ public partial class PkiCertReq : ManagedObject
                         uid = XmlConvert.ToUInt16(r.Value);
                         break;
                     default:
-                        // Unknown attributes are kept so they can be written back; a repeated name
-                        // makes Add throw, which the catch then repeats and lets escape.
                         xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
                         break;
 
@@ -237,7 +235,7 @@ public partial class PkiCertReq : ManagedObject
             {
                 // Any parse failure falls back to storing the raw attribute as an extra property
                 // rather than aborting the load.
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         if (IsEmptyElement) return;

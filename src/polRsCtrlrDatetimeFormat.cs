@@ -377,7 +377,7 @@ namespace Calranex.Aci
 				{
 						// A failed assignment falls back to storing the raw attribute as an extra
 						// property.
-						xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+						xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
         }
             // A self-closing element has no children and no end tag, so reading on would consume

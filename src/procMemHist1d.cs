@@ -322,7 +322,7 @@ dirtyMask0 = FLD_MASK0;
 
      }
     catch (Exception) {
-        xtraProperty.Add(Utils.FirstCharUpper(reader.Name), reader.Value);
+        xtraProperty[Utils.FirstCharUpper(reader.Name)] = reader.Value;
 }
 }
 

@@ -478,7 +478,7 @@ namespace Calranex.Aci
                     // A value that fails to parse, such as a non-numeric or out-of-range cnt, is
                     // stored as an extra property instead of aborting the load. The typed field
                     // keeps whatever value it held before, which is zero on a fresh object.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // IsEmptyElement was captured before the attribute loop because MoveToNextAttribute

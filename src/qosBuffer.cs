@@ -425,7 +425,7 @@ using System.ComponentModel.DataAnnotations;
          {
              // A value that cannot be parsed is kept under its attribute name rather than aborting
              // the whole load.
-             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+             xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
     }
 

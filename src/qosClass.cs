@@ -537,7 +537,7 @@ using System.ComponentModel.DataAnnotations;
          }
          catch(Exception)
          {
-             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+             xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
          }
     }
 

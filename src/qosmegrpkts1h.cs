@@ -351,14 +351,11 @@ namespace Calranex.Aci {
                             status = r.Value;
                             break;
                         default:
-                            // Unknown attributes are kept rather than dropped, with the first
-                            // letter upper-cased to match property naming; a repeated name would
-                            // make Add throw, and that throw is not caught here.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 } catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

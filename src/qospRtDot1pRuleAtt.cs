@@ -264,8 +264,7 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept under their name with the first letter
-                        // capitalized. If the same key is added twice, Add throws outside the try
-                        // block, so that error reaches the caller.
+                        // capitalized.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -274,7 +273,7 @@ namespace Calranex.Aci
                 {
                     // Any failure from a known attribute lands here. The raw text is stored as an
                     // extra property instead of being lost.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

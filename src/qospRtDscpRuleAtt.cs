@@ -257,8 +257,6 @@ namespace Calranex.Aci
                         this.tSKey = XmlConvert.ToUInt32(r.Value);
                         break;
                     default:
-                        // A repeated unknown attribute name makes Add throw here, outside the try,
-                        // and the exception propagates.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -266,7 +264,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A known attribute that fails to convert is kept as text rather than dropped.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

@@ -264,7 +264,6 @@ namespace Calranex.Aci
                         break;
                     default:
                         // Unknown attributes are kept with their name's first letter capitalized.
-                        // A repeated name throws outside the try.
                         this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
@@ -272,7 +271,7 @@ namespace Calranex.Aci
                 catch
                 {
                     // A known attribute that throws during assignment is kept as raw text.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name),r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             #endregion

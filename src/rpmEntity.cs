@@ -343,7 +343,7 @@ namespace Calranex.Aci {
                 catch {
                     // A value that fails to parse is stored as an extra property instead of
                     // aborting the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag to consume, so the method

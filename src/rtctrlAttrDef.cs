@@ -282,7 +282,7 @@ namespace Calranex.Aci {
                 }
                 catch {
                     // A failed assignment stores the raw value as an extra property.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children, so reading further would consume sibling

@@ -345,9 +345,7 @@ namespace Calranex.Aci {
                     }
                 }
                 catch {
-                    // Duplicate extra-property keys would throw here, because the fallback Add is
-                    // not itself guarded.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // Self-closing elements have no content, so returning avoids reading into siblings.

@@ -245,7 +245,7 @@ namespace Calranex.Aci
                 {
                     // Any exception from a case puts the raw attribute into xtraProperty instead
                     // of aborting the load.
-                    this.xtraProperty.Add(Calranex.Aci.Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Calranex.Aci.Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmpty) return;

@@ -380,16 +380,14 @@ UidMeta
                             this.uid = XmlConvert.ToUInt16(r.Value);
                             break;
                         default:
-                            // Unknown attributes are kept under an upper-first key. A duplicate
-                            // key throws from Dictionary.Add, and the catch adds the same key
-                            // again, so that second exception escapes.
+                            // Unknown attributes are kept under an upper-first key.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

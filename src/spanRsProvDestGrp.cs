@@ -364,16 +364,14 @@ TnSpanDestGrpNameMeta
                             this.tnSpanDestGrpName = r.Value;
                             break;
                         default:
-                            // Unknown attributes are stored with an upper-first name. Adding a
-                            // repeated key throws, and the catch repeats the same Add, which then
-                            // throws out of the method.
+                            // Unknown attributes are stored with an upper-first name.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -163,7 +163,7 @@ namespace Calranex.Aci
 				{
 					// A failed known assignment is kept as an extra property, so the load does not
 					// stop on it.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// exit if no child

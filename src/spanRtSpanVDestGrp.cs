@@ -164,7 +164,7 @@ namespace Calranex.Aci
 				{
 					// If a known field fails to load, its value is kept as an extra property
 					// rather than aborting the load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// exit if no child

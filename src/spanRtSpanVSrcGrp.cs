@@ -161,7 +161,7 @@ namespace Calranex.Aci
 				{
 					// A failing known field is saved as an extra property instead of ending the
 					// load.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// exit if no child

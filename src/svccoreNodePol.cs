@@ -364,7 +364,7 @@ namespace Calranex.Aci {
                     // Any value a case cannot take, for example a uid outside 0-65535 that
                     // XmlConvert.ToUInt16 rejects, is kept as a raw string under the capitalised
                     // attribute name instead of aborting the load.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (isEmptyElement) {

@@ -255,14 +255,12 @@ namespace Calranex.Aci {
                         break;
 
                     default:
-                        // An attribute name seen twice makes Dictionary.Add throw. That exception
-                        // escapes from default and also from the catch that repeats the same Add.
                         xtraProperty.Add(Utils.FirstCharUpper(_xmlReader.Name),_xmlReader.Value);
                         break;
                 }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(_xmlReader.Name),_xmlReader.Value);
+                    xtraProperty[Utils.FirstCharUpper(_xmlReader.Name)] = _xmlReader.Value;
                 }
             }
             // A self-closing element has no content or end tag. Reading on would consume the

@@ -279,14 +279,12 @@ public class TrigRsTriggerable : ManagedObject {
                 uid = System.Xml.XmlConvert.ToUInt16(r.Value);
                 break;
             default:
-                // Unknown attributes are kept so they can be written back; a repeated name makes
-                // Add throw, and the catch then adds the same key again and throws.
                 xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
             }
             }
             catch {
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children or end tag, so reading on would consume the

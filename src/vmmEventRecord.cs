@@ -474,10 +474,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A value that fails to convert, such as "abc" or "-1" for chainId, is kept as
-                    // a text extra property rather than aborting the load. Dictionary.Add throws
-                    // on a duplicate key, so an attribute name that reaches xtraProperty twice is
-                    // not caught here.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // a text extra property rather than aborting the load.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

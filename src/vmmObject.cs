@@ -328,9 +328,8 @@ namespace Calranex.Aci
                 catch
                 {
                     // A value that fails to parse, such as a non-numeric classId or id, is kept as
-                    // text in the extra properties. A repeated key still throws from
-                    // Dictionary.Add.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // text in the extra properties.
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -172,10 +172,8 @@ namespace Calranex.Aci {
 					}
 					catch
 					{
-					        // A failed assignment still keeps the attribute in xtraProperty. If
-					        // the same name was already added there, this Add can throw again out
-					        // of the catch.
-					        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					        // A failed assignment still keeps the attribute in xtraProperty.
+					        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 				}
 
@@ -493,7 +491,7 @@ namespace Calranex.Aci {
 					}
 					catch
 					{
-					        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 					}
 				}
 

@@ -225,9 +225,8 @@ namespace Calranex.Aci {
                    }
                } catch {
                    // A value that fails to convert, such as a uid outside 0-65535, is not dropped;
-                   // it is kept as an extra property under its upper-cased name. A second
-                   // attribute with the same name would make the dictionary Add throw here.
-                   xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                   // it is kept as an extra property under its upper-cased name.
+                   xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                }
            }
            if (isEmpty)

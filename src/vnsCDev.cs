@@ -226,14 +226,12 @@ namespace Calranex.Aci {
 							vmName = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept so they can be written back. A name
-							// repeated on one element makes Add throw, which the catch repeats and
-							// does not handle.
+							// Unknown attributes are kept so they can be written back.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

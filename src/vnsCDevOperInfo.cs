@@ -99,13 +99,12 @@ namespace Calranex.Aci {
 							status = r.Value;
 							break;
 						default:
-							// Unknown attributes are kept with the first letter upper-cased. A
-							// repeated name throws from Add again inside the catch.
+							// Unknown attributes are kept with the first letter upper-cased.
 							xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 							break;
 					}
 				} catch {
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			if (isEmptyElement) return;

@@ -223,18 +223,13 @@ WriteXml(w, "vnsCfgRoot", option);
                             break;
 
                     default:
-                            // Unknown attributes are kept under a name with its first letter
-                            // upper-cased; a second attribute of the same name would make Add
-                            // throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 
                 
                 }
                 } catch {
-                    // If the default branch's Add throws, this retry throws again and the
-                    // exception leaves LoadFromXml.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

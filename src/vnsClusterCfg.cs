@@ -205,16 +205,13 @@ WriteXml(w, "vnsClusterCfg", option);
                             break;
 
                     default:
-                            // Unknown attributes go into the extra-property table keyed by the
-                            // name with its first letter capitalised; duplicates make Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 
                 
                 }
                 } catch {
-                    // A failure from the default branch's Add repeats here and propagates out.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -237,16 +237,13 @@ WriteXml(w, "vnsComparison", option);
                             break;
 
                     default:
-                            // Unrecognised attributes are stored with a capitalised first letter;
-                            // a repeated name makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                 
                 
                 }
                 } catch {
-                    // The same Add is retried here, so its exception escapes the method.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -267,10 +267,7 @@ namespace Calranex.Aci {
                         break;
                     }
                 } catch {
-                    // A second attribute that raises to the same key as an existing extra property
-                    // reaches xtraProperty.Add again, and nothing here catches what that call
-                    // throws.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag, so reading further would

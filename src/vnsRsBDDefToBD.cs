@@ -273,7 +273,7 @@ public class VnsRsBDDefToBD : ManagedObject  {
                 }
             }
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no children and no end tag to wait for, so reading on would

@@ -269,7 +269,7 @@ public class VnsRsBDDefToConn : ManagedObject  {
                 }
             }
             catch {
-                this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
         // A self-closing element has no end tag, so reading further would consume the parent's

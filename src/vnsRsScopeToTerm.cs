@@ -189,7 +189,7 @@ namespace Calranex.Aci{
 				catch {
 					// If this Add throws too, the exception escapes the loop and LoadFromXml
 					// fails.
-					xtraProperty.Add(Utils.FirstCharUpper (r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper (r.Name)] = r.Value;
 				}
 			}
 			// A self-closing element has no children and no end tag to consume, so reading further

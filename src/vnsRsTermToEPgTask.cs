@@ -280,10 +280,8 @@ namespace Calranex.Aci
                 {
                     // When a numeric value fails to convert (fail, runId, try), the raw string
                     // goes into the extra properties and the typed field keeps its earlier value.
-                    // Note that try only holds 0 to 255, so any larger value lands here. If the
-                    // same name was already added to the extra properties, this Add may throw, and
-                    // that exception is not caught.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // Note that try only holds 0 to 255, so any larger value lands here.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (containment)

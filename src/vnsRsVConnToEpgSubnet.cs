@@ -447,7 +447,7 @@ namespace Calranex.Aci
                      } catch {
                         // Any exception while storing a known attribute files it under the extra
                         // properties instead.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      }
                 }
                 // A self-closing element has no children and no end tag. Reading on would consume

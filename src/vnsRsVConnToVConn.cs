@@ -437,7 +437,7 @@ namespace Calranex.Aci
                      } catch {
                         // If handling a known attribute throws, it is filed as an extra property
                         // instead.
-                        xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                        xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                      }
                 }
                 // A self-closing element has no end tag. Reading further would swallow sibling

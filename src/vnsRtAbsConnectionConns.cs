@@ -170,9 +170,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // Any failure above puts the attribute into the extra properties instead; a
-                    // repeated key there can throw out of this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element has no children and no end tag, so reading further would

@@ -172,9 +172,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // The fallback adds to the same dictionary, so a second failure for a name
-                    // already present can escape this handler.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// An empty element has no content to read; continuing would walk into the following

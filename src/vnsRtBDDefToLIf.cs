@@ -179,9 +179,7 @@ namespace Calranex.Aci
                 }
                 catch
                 {
-                    // A failed assignment is stored as an extra property; adding a key that is
-                    // already there can throw again.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 			// A self-closing element ends here with no child content to read.

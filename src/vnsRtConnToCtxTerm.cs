@@ -144,14 +144,13 @@ namespace Calranex.Aci {
                         break;
                   default:
                     // Attributes this class does not know are kept under a name with the first
-                    // letter upper-cased. A repeated name makes Add throw, and the catch below
-                    // then tries the same Add again.
+                    // letter upper-cased.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                }
             }
             catch (Exception) {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isEmpty) {

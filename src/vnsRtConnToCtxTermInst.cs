@@ -138,14 +138,13 @@ namespace Calranex.Aci {
                         this.tDn =  r.Value;
                         break;
                   default:
-                    // Unknown attributes go into xtraProperty. A duplicate name throws, and the
-                    // catch repeats the same Add.
+                    // Unknown attributes go into xtraProperty.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                }
             }
             catch (Exception) {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isEmpty) {

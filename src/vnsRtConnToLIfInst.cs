@@ -137,13 +137,12 @@ namespace Calranex.Aci {
                         this.tDn =  r.Value;
                         break;
                   default:
-                    // A duplicate unknown attribute throws here, and the catch repeats the Add.
                     this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                     break;
                }
             }
             catch (Exception) {
-               this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+               this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
          }
          if (isEmpty) {

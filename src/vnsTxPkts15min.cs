@@ -1237,7 +1237,7 @@ namespace Calranex.Aci
 					// Examples are a cnt above 65535 for ToUInt16, or non-numeric text for
 					// ToInt64. The raw text is kept under the name with its first letter
 					// upper-cased, and the typed field keeps its previous value.
-					this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// A self-closed element has no content and no end tag. Reading on would consume the

@@ -628,7 +628,7 @@ namespace Calranex.Aci
 					// Any value that fails to parse lands here under its uppercased name, and the
 					// typed field keeps its previous value. For example, cnt="70000" overflows
 					// ushort, so it is kept as text under "Cnt" and the load does not fail.
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
 				}
 			}
 			// An empty element has no end tag. Reading on from here would consume the parent's

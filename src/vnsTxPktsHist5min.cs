@@ -587,7 +587,7 @@ namespace Calranex.Aci {
                 catch {
                     // Same key shape as the default case, so a bad value for a known name is
                     // stored exactly like an unknown attribute, as the raw string.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             // A self-closing element has no children and no end tag. Reading on would consume the

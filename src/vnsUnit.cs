@@ -140,15 +140,13 @@ namespace Calranex.Aci
                                 break;
                             }
                         default:
-                            // Unknown attributes are kept under a capitalised name; a repeated
-                            // name would make Add throw inside the catch as well.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

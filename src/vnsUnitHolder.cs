@@ -146,15 +146,13 @@ namespace Calranex.Aci
                                 break;
                             }
                         default:
-                            // Unmatched attributes are kept with a capitalised first letter; a
-                            // duplicate key makes Add throw.
                             xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                             break;
                     }
                 }
                 catch
                 {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -270,7 +270,7 @@ public class VzRsToAnyDef : ManagedObject {
             } catch {
                 // if errors due to version difference, mo will be loaded as a unknown mo
                 // put in dictionary
-                xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
             }
         }
 

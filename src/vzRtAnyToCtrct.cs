@@ -351,7 +351,7 @@ namespace Calranex.Aci
 					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
 					break;
 				} }catch { 
-					xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); 
+					xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value; 
 				}
 			}
             

@@ -172,14 +172,14 @@ namespace Calranex.Aci
                         this.tDn = r.Value;
                         break;
                     // Unknown attributes go into xtraProperty under their name with the first
-                    // letter upper-cased. A duplicate key there throws out of this method.
+                    // letter upper-cased.
                     default:
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

@@ -167,14 +167,13 @@ namespace Calranex.Aci
                         this.tDn = r.Value;
                         break;
                     // Attributes not listed here are kept in xtraProperty with a capitalised key.
-                    // A repeated key throws.
                     default:
                          xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
                         break;
                     }
                 }
                 catch {
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             

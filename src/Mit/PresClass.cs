@@ -247,9 +247,8 @@ namespace Calranex.Aci.Mit
                 catch
                 {
                     // A value that fails to parse, such as a classId that is not a valid UInt32,
-                    // is kept as an extra property instead of stopping the load. Add throws on a
-                    // duplicate key, and that error is not caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    // is kept as an extra property instead of stopping the load.
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -254,9 +254,7 @@ namespace Calranex.Aci.Mit
                 }
                 catch
                 {
-                    // Parse failures end up in the same extra property store. A repeated name
-                    // makes Add throw, and that is not caught here.
-                    this.xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    this.xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
 

@@ -363,7 +363,7 @@ namespace Calranex.Norletec {
                     // above the type's range, lands here. The typed field keeps whatever it held
                     // before, and the raw text is stored under the capitalised attribute name, so
                     // an unreadable value does not abort the rest of the load.
-                    xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value);
+                    xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;
                 }
             }
             if (elemEmpty) {
