@@ -122,9 +122,7 @@ namespace Calranex.Aci
     "0-4294967295"});
 
         /// <summary>
-        /// The pattern here has no anchors; the attribute on the Freq property adds ^ and $. The
-        /// single listed value "one-shot" does not match that anchored pattern, so the setter
-        /// rejects it.
+        /// The pattern here has no anchors; the attribute on the Freq property adds ^ and $.
         /// </summary>
         public static readonly AciPropertyMeta FreqMeta = new AciPropertyMeta("Freq", "freq", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)", new string[]{
             "one-shot"
@@ -135,7 +133,7 @@ namespace Calranex.Aci
         /// The anchors force the whole value to match, not just a substring. The leading digit run
         /// may be empty, and the hour part is limited to 00 through 23.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
         public string Freq {
             get {
                 return this.freq;

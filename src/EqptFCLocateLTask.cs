@@ -72,7 +72,7 @@ namespace Calranex.Aci {
 		/// by exactly three digits. For example, "3:04:05:06.789", "3:04:05:06." and
 		/// ":04:05:06.000" are accepted. "3:04:05:06" and "3:04:05:06.7" are rejected.
 		/// </summary>
-		[RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
 		public string Freq { 
 			get { return freq; }
 			set { 

@@ -99,7 +99,7 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
   /// "1:02:30:00.000" and "0:23:59:59." both match. The dot is required, and hours must be 00 to
   /// 23.
   /// </summary>
-  [System.ComponentModel.DataAnnotations.RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+  [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
   public string Freq {
     get {
       return freq;

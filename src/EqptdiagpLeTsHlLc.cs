@@ -150,10 +150,9 @@ namespace Calranex.Aci {
 
 		/// <summary>
 		/// A duration of days, then hours, minutes and seconds, for example "1:02:30:00." gives 1
-		/// day, 2 hours, 30 minutes. The dot is required and may be followed by three digits. The
-		/// named values listed in the metadata do not match this pattern.
+		/// day, 2 hours, 30 minutes. The dot is required and may be followed by three digits.
 		/// </summary>
-		[RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
 		public string Freq {
 			get {
 				return freq;

@@ -99,10 +99,9 @@ namespace Calranex.Aci {
 
       /// <summary>
       /// Takes a duration of the form days:hh:mm:ss, with a dot after the seconds and then
-      /// optionally three digits, for example "1:00:30:00." or "0:12:00:00.000". The named values
-      /// listed in FreqMeta do not match this pattern, so the setter rejects them.
+      /// optionally three digits, for example "1:00:30:00." or "0:12:00:00.000".
       /// </summary>
-      [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+      [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
       public string Freq { 
          get { 
             return freq; 

@@ -235,7 +235,7 @@ namespace Calranex.Aci
             }
         }
 
-        [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq
         {
             get
@@ -244,9 +244,8 @@ namespace Calranex.Aci
             }
             set
             {
-                // The pattern accepts only a duration of the form days:hh:mm:ss with an optional
-                // fraction, e.g. "0:01:30:00.000"; named values such as "every1hr" listed in
-                // FreqMeta do not match and are rejected here.
+                // The pattern accepts a duration of the form days:hh:mm:ss with an optional
+                // fraction, e.g. "0:01:30:00.000", or a named value listed in FreqMeta.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Freq" });
                 dirtyMask0 = dirtyMask0 | FLD_MASK0_FREQ;
                 this.freq = value;

@@ -163,7 +163,7 @@ namespace Calranex.Aci
         /// The accepted form is days:hh:mm:ss followed by a dot and an optional three-digit
         /// fraction, e.g. "0:12:30:00.000". The day count may be empty, as in ":01:00:00.".
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq
         {
             get

@@ -221,7 +221,7 @@ namespace Calranex.Aci
         /// The pattern requires a trailing dot, which may be followed by three digits. For example,
         /// "0:01:00:00." matches.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq
         {
             get

@@ -106,10 +106,9 @@ namespace Calranex.Aci {
         /// <summary>
         /// The value takes the form days:hh:mm:ss with an optional fraction, for example
         /// "1:02:30:00". The days part may be empty, as in ":00:10:00", and the fraction may be a
-        /// bare "." with no digits. Note that the named values listed in FreqMeta, such as
-        /// "every1hr", do not match this pattern.
+        /// bare "." with no digits.
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq{
 			get {
 			    return freq;

@@ -87,9 +87,8 @@ namespace Calranex.Aci {
         }
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" });
         /// <summary>
-        /// The pattern accepts only a duration such as "0:01:00:00.000"; the named values like
-        /// "every1hr" are listed separately and do not match this pattern, so the setter's
-        /// attribute rejects them.
+        /// The pattern accepts a duration such as "0:01:00:00.000"; the named values like
+        /// "every1hr" are listed separately, and the setter accepts them too.
         /// </summary>
         public static readonly AciPropertyMeta FreqMeta = new AciPropertyMeta("Freq", "freq", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)", new string[] { "defaultValue", "every10mins", "every12hrs", "every1day", "every1hr", "every1week", "every2hrs", "every30mins", "every4hrs", "every4weeks", "every5mins", "every8hrs", "one-shot", }, new string[] { "0-4294967295" });
         const uint FLD_MASK0_FREQ = 0x80u;
@@ -97,7 +96,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Frequency
         /// </summary>
-        [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq { 
             get { return freq; }
             set {

@@ -163,10 +163,9 @@ private static Dictionary<string, int> hwp;
         );
         private string freq;
         /// <summary>
-        /// This pattern accepts an interval such as "0:01:30:00" or "3:00:00:00.". The named values
-        /// listed in FreqMeta, like "every1hr", do not match it, so this setter rejects them.
+        /// This pattern accepts an interval such as "0:01:30:00" or "3:00:00:00.".
         /// </summary>
-        [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq { 
           get { 
          return freq; 

@@ -178,7 +178,7 @@ namespace Calranex.Aci
         /// Constraint:
         /// ([0-9]){0,}:(((0|1)([0-9])):((0|1|2|3|4|5)([0-9])):((0|1|2|3|4|5)([0-9]))){1}(.(((0|1|2|3|4|5|6|7|8|9)){3}((,){1}((0|1|2|3|4|5|6|7|8|9)){3})?)?)?
         /// </summary>
-        [RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|every10mins|every12hrs|every1day|every1hr|every1week|every2hrs|every30mins|every4hrs|every4weeks|every5mins|every8hrs|one-shot)$")]
         public string Freq
         {
             get
@@ -188,8 +188,7 @@ namespace Calranex.Aci
             set 
             {
                 // The format is days:hh:mm:ss with hours 00 to 23 and an optional dot with three
-                // digits, for example "7:00:00:00" or "0:12:30:00.500". The named values listed in
-                // FreqMeta, such as every1day, do not match this pattern and are rejected here.
+                // digits, for example "7:00:00:00" or "0:12:30:00.500".
                 Validator.ValidateProperty(value, new ValidationContext(this) { MemberName = "Freq" });
                 this.dirtyMask0 |= FLD_MASK0_FREQ;
                 this.freq = value;

@@ -243,10 +243,9 @@ public new static readonly AciMoMeta Meta = new AciMoMeta("L1PhysIfClearCounters
    /// milliseconds. Days may be any number of digits or none. Hours run 00 to 23 and minutes and
    /// seconds 00 to 59, each exactly two digits. Examples: "0:00:05:00." and "12:23:59:59.250"
    /// pass. "0:24:00:00.000" fails on the hour, and "0:00:05:00" fails because this pattern
-   /// requires the dot. "one-shot", listed in FreqMeta, does not match, so this setter rejects it,
-   /// while LoadFromXml stores it as read.
+   /// requires the dot.
    /// </summary>
-   [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+   [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
    public string Freq {
       get { return  freq; } 
       set {

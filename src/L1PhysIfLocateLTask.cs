@@ -97,11 +97,9 @@ namespace Calranex.Aci {
         /// <summary>
         /// Accepts a day count followed by hh:mm:ss and an optional fraction, for example
         /// "0:00:05:00.000". The pattern requires the dot, so "0:00:05:00" without it fails, while
-        /// "0:00:05:00." passes because only the three digits after the dot are optional. The
-        /// "one-shot" constant listed in FreqMeta does not match this pattern, so this setter
-        /// rejects it.
+        /// "0:00:05:00." passes because only the three digits after the dot are optional.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
         public string Freq {
             get {
                 return this.freq;
@@ -432,8 +430,7 @@ namespace Calranex.Aci {
         });
 
         /// <summary>
-        /// The same time pattern as the Freq attribute, but without the anchors. "one-shot" is
-        /// listed as a constant although the setter's pattern rejects it.
+        /// The same time pattern as the Freq attribute, but without the anchors.
         /// </summary>
         public static readonly AciPropertyMeta FreqMeta = new AciPropertyMeta("Freq", "freq", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, "[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)", new string[] {
             "one-shot"

@@ -74,7 +74,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Frequency in days, hours, minutes and seconds when action will be scheduled.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
         public string Freq
         {
             get { return this.freq; }

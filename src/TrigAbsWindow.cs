@@ -100,7 +100,7 @@ namespace Calranex.Aci
         /// The value is checked as a string against this pattern. For example, "1:02:30:00.000"
         /// matches, with hours 00 to 23 and minutes and seconds 00 to 59.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|none)$")]
         public string ProcBreak
         {
             get { return procBreak; }
@@ -123,7 +123,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Same format as ProcBreak. For example, "0:12:00:00.000" matches.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|unlimited)$")]
         public string TimeCap
         {
             get { return timeCap; }

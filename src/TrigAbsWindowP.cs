@@ -167,7 +167,7 @@ namespace Calranex.Aci
 		/// "0:01:30:00.000". The dot is required, so "0:01:30:00" is rejected. Keywords such as
 		/// "none" are rejected too.
 		/// </summary>
-		[RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|none)$")]
 		public string ProcBreak {
 			get {
 				return this.procBreak;
@@ -191,7 +191,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|unlimited)$")]
 		public string TimeCap {
 			get {
 				return this.timeCap;

@@ -182,7 +182,7 @@ namespace Calranex.Aci
 		/// Has the form [days]:HH:MM:SS followed by a dot with an optional three-digit fraction,
 		/// for example "0:01:30:00.000". The dot itself is always required.
 		/// </summary>
-		[RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|none)$")]
 		public string ProcBreak
 		{
 			get 
@@ -213,7 +213,7 @@ namespace Calranex.Aci
 			}
 		}		
 		
-		[RegularExpression(@"^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)$")]
+		[RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|unlimited)$")]
 		public string TimeCap
 		{
 			get 

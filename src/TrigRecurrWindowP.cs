@@ -154,7 +154,7 @@ namespace Calranex.Aci
         /// The pattern expects days:hh:mm:ss followed by a dot, with three optional fractional
         /// digits. For example, "0:01:30:00." matches.
         /// </summary>
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|none)$")]
         public string ProcBreak
         {
             get
@@ -184,7 +184,7 @@ namespace Calranex.Aci
                 procCap = value;
             }
         }
-        [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+        [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|defaultValue|unlimited)$")]
         public string TimeCap
         {
             get

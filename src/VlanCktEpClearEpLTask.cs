@@ -5816,7 +5816,7 @@ namespace Calranex.Aci
     /// <summary>
     /// Gets or Sets Freq property. 
     /// </summary>
-    [RegularExpression("^[0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\\.([0-9]{3})?)$")]
+    [RegularExpression(@"^([0-9]*:(([0-1][0-9])|(2[0-3])):([0-5][0-9]):([0-5][0-9])(\.([0-9]{3})?)|one-shot)$")]
     public string Freq
     {
       get
