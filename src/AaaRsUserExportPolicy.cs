@@ -19,13 +19,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Sets the naming field directly and not through the TDn setter, so the new object starts
-        /// with no dirty bits set.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public AaaRsUserExportPolicy(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -49,9 +49,7 @@ namespace Calranex.Aci {
 		{
 			this.SetParentManagedObject(pMo);
 			pMo.AddManagedObject((ManagedObject)this);
-		    // The field is set directly, so the TDn bit stays clear. A Dirty write sends tDn only
-		    // after MarkDirty or the TDn setter.
-		    this.tDn = tDn;
+		    this.TDn = tDn;
 		}
 		/// <summary>
 		/// Sets every field bit, so the next Dirty write sends all writable and naming fields.

@@ -72,14 +72,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Assigns the field rather than the TDn property, so the naming value does not set the tDn
-        /// dirty bit.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public DbgacRsFromEpForEpToEpg(ManagedObject pMo, string tDn) 
             : base() {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         #region Property
         /// <summary>

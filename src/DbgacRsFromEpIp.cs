@@ -68,13 +68,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Assigns the field directly, so TDn is set without setting its dirty bit; only the TDn
-        /// setter marks it.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public DbgacRsFromEpIp(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

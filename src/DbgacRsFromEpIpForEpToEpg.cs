@@ -65,12 +65,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// The direct field assignment leaves the tDn dirty bit clear, unlike the TDn setter.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public DbgacRsFromEpIpForEpToEpg(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -51,15 +51,14 @@ namespace Calranex.Aci
         }
         
         /// <summary>
-        /// Assigns the field directly, so tDn is not marked dirty. A Dirty write then omits tDn
-        /// unless MarkDirty or the setter is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public DbgacRsToEp(ManagedObject pMo, string tDn) : 
                 base()
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

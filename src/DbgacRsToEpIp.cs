@@ -34,9 +34,7 @@ namespace Calranex.Aci {
         public DbgacRsToEpIp(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            // The field is set directly rather than through TDn, so this constructor marks nothing
-            // dirty.
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty() {

@@ -30,8 +30,7 @@ namespace Calranex.Aci {
         public DbgacRsToEpIpForEpToEp(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            // This bypasses the TDn setter, so dirty bit 16 is not set here.
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty() {

@@ -30,7 +30,7 @@ namespace Calranex.Aci
       {
          this.SetParentManagedObject (pMo);
          pMo.AddManagedObject (this);
-         this.tDn = tDn;
+         this.TDn = tDn;
       }
 
       // mark all fields that can be set by user as dirty

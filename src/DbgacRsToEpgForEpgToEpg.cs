@@ -46,13 +46,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Sets the field, not the property, so tDn given here is not marked dirty until MarkDirty
-        /// runs.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public DbgacRsToEpgForEpgToEpg(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

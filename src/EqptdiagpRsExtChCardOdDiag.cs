@@ -32,10 +32,7 @@ namespace Calranex.Aci {
         public EqptdiagpRsExtChCardOdDiag(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            // tDn is assigned to the field directly, so a tDn given to this constructor does not
-            // set FLD_MASK0_TDN. A Dirty write skips it unless MarkDirty is called or TDn is set
-            // through the property.
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         /// <summary>
         /// Marks all properties as dirty.

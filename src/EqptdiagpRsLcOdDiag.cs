@@ -97,13 +97,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Assigns the field directly rather than through the TDn setter, so constructing this
-        /// object does not set the tDn dirty bit.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public EqptdiagpRsLcOdDiag(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -106,12 +106,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Assigns the field directly, bypassing the dirty tracking done by the TDn setter.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public EqptdiagpRsLpOdDiag(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

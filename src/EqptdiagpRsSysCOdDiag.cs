@@ -67,13 +67,12 @@ namespace Calranex.Aci
         }
         
         /// <summary>
-        /// Assigns the field directly rather than through the TDn setter, so the tDn dirty bit is
-        /// not set here.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public EqptdiagpRsSysCOdDiag(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         
         /// <summary>

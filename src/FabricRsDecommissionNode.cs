@@ -70,13 +70,12 @@ public class FabricRsDecommissionNode : ManagedObject {
         }
 
         /// <summary>
-        /// tDn is set on the field, not the property, so the new object is not marked dirty and a
-        /// Dirty write skips tDn until something sets it again.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsDecommissionNode(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty() {

@@ -69,14 +69,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// This sets the field, bypassing the TDn setter, so a freshly built object is not dirty
-        /// until MarkDirty or the setter runs.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsLeCardP (ManagedObject pMo, string tDn) : base()
         {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty()

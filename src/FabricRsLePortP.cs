@@ -48,13 +48,12 @@ namespace Calranex.Aci {
 			pMo.AddManagedObject(this);
 		}
 		/// <summary>
-		/// The field is assigned directly rather than through TDn, so the tDn dirty bit is not set
-		/// here.
+		/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 		/// </summary>
 		public FabricRsLePortP(ManagedObject pMo, string tDn) : base() {
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
         /// <summary>
         /// Flags every dirty-tracked field, so a later Dirty write sends dn, rn, status, tDn and

@@ -44,13 +44,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Only the field is assigned here, not the TDn setter, so the tDn bit stays clear until
-        /// MarkDirty or a later set.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsOosPath(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -42,12 +42,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// The field is set directly, so creating the object this way does not mark tDn dirty.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsOosSlot(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -38,14 +38,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// tDn is assigned to the field, so the tDn dirty bit stays clear until MarkDirty or the
-        /// setter is used.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsSpPortP(ManagedObject pMo, string tDn)
         {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -16,13 +16,12 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Sets the naming field directly, so the dirty bit for tDn stays clear until MarkDirty or
-        /// the TDn setter runs.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FvRsCtxMcastTo(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

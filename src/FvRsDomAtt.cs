@@ -17,13 +17,12 @@ public class FvRsDomAtt : ManagedObject {
            pMo.AddManagedObject(this);
         }
         /// <summary>
-        /// Use this overload when the target is known up front; it assigns the field directly, so
-        /// the object starts with no dirty bits from tDn.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FvRsDomAtt(ManagedObject pMo, string tDn) {
            SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-           this.tDn = tDn;
+           this.TDn = tDn;
         }
         /// <summary>
         /// Sets every tracked bit at once, so a following Dirty write emits dn, rn, status, extra

@@ -50,13 +50,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Sets tDn straight into the field, so the TDn dirty bit is not set. A Dirty write will
-        /// only include tDn after MarkDirty is called or TDn is assigned.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FvRsNodeAtt(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Calranex.Aci {
         public FvRsStCEpToNode(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty() {

@@ -120,14 +120,13 @@ namespace Calranex.Aci
                 pMo.AddManagedObject(this);
             }
         /// <summary>
-        /// The target DN is assigned to the field rather than through TDn, so the dirty mask stays
-        /// as the base constructor left it.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FvRsStCEpToPathEp(ManagedObject pMo, string tDn) : base()
             {
                 this.SetParentManagedObject(pMo);
                 pMo.AddManagedObject(this);
-                this.tDn = tDn;
+                this.TDn = tDn;
             }
 
 

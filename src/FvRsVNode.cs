@@ -44,14 +44,13 @@ namespace Calranex.Aci {
 			pMo.AddManagedObject(this);
 		}
 		/// <summary>
-		/// Assigns the field directly, bypassing the TDn setter, so the tDn dirty bit is not set by
-		/// this constructor.
+		/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 		/// </summary>
 		public FvRsVNode(ManagedObject pMo,string tDn)
 		{
 			this.SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 
         public override void MarkDirty() {

@@ -41,14 +41,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Sets the field directly, so tDn is not flagged dirty here; MarkDirty or the TDn setter
-        /// is needed for a dirty-only write to include it.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public GeoRsNodeLocation(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public override void MarkDirty()

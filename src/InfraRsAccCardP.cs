@@ -32,9 +32,7 @@ namespace Calranex.Aci
 		{
 			this.SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			// Stored straight in the field, so the dirty bit for tDn is not set; a Dirty write
-			// leaves tDn out unless MarkDirty or the TDn setter runs.
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 		/// <summary>
 		/// Leaves the parent unset; used for objects built from XML, where the loader adds them to

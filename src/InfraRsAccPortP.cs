@@ -67,9 +67,7 @@ namespace Calranex.Aci {
             // AddManagedObject tDn is still null and MakeRn would give "rsaccPortP-[]".
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            // This writes the field directly, so tDn is not marked dirty. A Dirty write of this
-            // object leaves tDn out until the property is set or MarkDirty is called.
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         
         /// <summary>Mark all properties in this managed object as dirty.</summary>

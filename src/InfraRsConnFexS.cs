@@ -44,13 +44,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// tDn is assigned to the field directly, so the TDn dirty bit stays clear and a Dirty
-        /// write will not emit it unless MarkDirty is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public InfraRsConnFexS(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject (this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

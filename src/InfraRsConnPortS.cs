@@ -53,14 +53,13 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Sets tDn straight into the field, bypassing the setter, so the new object starts with no
-        /// tDn dirty bit.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public InfraRsConnPortS(ManagedObject pMo, string tDn)
             {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

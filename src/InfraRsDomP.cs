@@ -27,8 +27,7 @@ namespace Calranex.Aci
 		public InfraRsDomP(ManagedObject pMo, string tDn) {
 			this.SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			// Assigns the field, not the property, so a tDn passed here is not marked dirty.
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 
 		private string childAction;

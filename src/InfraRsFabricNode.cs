@@ -32,13 +32,13 @@ namespace Calranex.Aci {
             pMo.AddManagedObject(this);
         }
         /// <summary>
-        /// Sets tDn directly without setting its dirty bit. A Dirty write omits tDn unless
-        /// MarkDirty or the setter runs.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty
+        /// bit.
         /// </summary>
         public InfraRsFabricNode(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-		this.tDn = tDn;
+		this.TDn = tDn;
 		}
         public override void MarkDirty() {
             dirtyMask0 = FLD_MASK0;

@@ -54,7 +54,7 @@ namespace Calranex.Aci
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-           	this.tDn = tDn;
+           	this.TDn = tDn;
         }
 
 

@@ -68,12 +68,12 @@ namespace Calranex.Aci {
         #region class Constructors
         /// <summary>
         /// The object adds itself to pMo before tDn is assigned, so pMo receives it while tDn is
-        /// still null. tDn is set directly to the field, so no dirty bit is raised.
+        /// still null. tDn is assigned through the TDn setter, so it carries its dirty bit.
         /// </summary>
         public IpRsAddrToIpDef(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         #endregion
         /// <summary>

@@ -75,14 +75,14 @@ namespace Calranex.Aci
 
         /// <summary>
         /// tDn is the naming property (see MakeRn and Meta), so this is the usual way to build an
-        /// addressable instance. Assigning the field directly leaves the tDn dirty bit clear,
-        /// unlike the TDn setter.
+        /// addressable instance. tDn is assigned through the TDn setter, so it carries its dirty
+        /// bit.
         /// </summary>
         public IpRsRtDefIpAddr(ManagedObject pMo, string tDn)
         {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

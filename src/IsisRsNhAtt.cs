@@ -70,14 +70,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Assigns the field directly rather than through TDn, so the tDn dirty bit is not set by
-        /// this constructor.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public IsisRsNhAtt(ManagedObject pMo, string tDn) : base()
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         protected internal string ChildAction

@@ -50,13 +50,12 @@ namespace Calranex.Aci {
             pMo.AddManagedObject(this);
         }
         /// <summary>
-        /// tDn is assigned to the field directly, bypassing the setter, so it is not marked dirty;
-        /// a Dirty write omits tDn unless MarkDirty or the setter is used.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public L2extRsPathL2OutAtt(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         /// <summary>
         /// Overwrites rather than ORs the mask, so it can only add bits relative to any partial

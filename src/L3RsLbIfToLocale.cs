@@ -119,13 +119,12 @@ namespace Calranex.Aci {
         }
         
         /// <summary>
-        /// Assigning the field skips the setter, so a tDn given here is not marked dirty and a
-        /// dirty-mode write omits it unless MarkDirty is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public L3RsLbIfToLocale(ManagedObject pMo, string tDn) {
             this.SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         
         /// <summary>

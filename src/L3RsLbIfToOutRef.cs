@@ -141,9 +141,7 @@ namespace Calranex.Aci
 		{
             SetParentManagedObject(pMo);
             pMo.AddManagedObject( (ManagedObject)this );
-            // Assigning the field directly skips the setter, so creating the object does not mark
-            // tDn dirty.
-            this.tDn = tDn; 	
+            this.TDn = tDn; 	
 		}
 		#endregion
 		

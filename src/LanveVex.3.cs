@@ -557,14 +557,13 @@ public class FvRsTnDenyRule : ManagedObject {
         pMo.AddManagedObject(this);
     }
     /// <summary>
-    /// Assigns the field directly and skips the TDn setter, so bit 16 stays clear; call MarkDirty
-    /// or set TDn if a Dirty write has to carry tDn.
+    /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
     /// </summary>
     public FvRsTnDenyRule(ManagedObject pMo, string  tDn) { //Create managed object as parent
         SetParentManagedObject(pMo);
         pMo.AddManagedObject(this);
         
-        this.tDn = tDn;
+        this.TDn = tDn;
     }
     public override void MarkDirty() {
         dirtyMask0 = FLD_MASK0;

@@ -75,8 +75,7 @@ namespace Calranex.Aci
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-             // This is set without its dirty bit, unlike the TDn setter.
-             this.tDn = tDn;
+             this.TDn = tDn;
         }
 
         /// <summary>

@@ -59,15 +59,14 @@ namespace Calranex.Aci
 
         
         /// <summary>
-        /// Sets the backing field directly, not the property, so no dirty bit is raised. A later
-        /// dirty write leaves tDn out unless MarkDirty is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public MgmtRsGrp(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
 
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
  

@@ -45,14 +45,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Sets tDn straight into the field, not through the property, so the relation's target is
-        /// not marked dirty. A Dirty write sends it only after MarkDirty or an assignment to TDn.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public RbqmRsDisplaysQuery(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

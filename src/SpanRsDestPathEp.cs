@@ -38,13 +38,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Sets tDn directly, bypassing the setter, so the dirty bit for tDn stays clear until
-        /// MarkDirty is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public SpanRsDestPathEp(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

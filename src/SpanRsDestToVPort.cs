@@ -36,12 +36,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Assigns the field, not the property, so tDn is not marked dirty by construction.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public SpanRsDestToVPort(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -57,8 +57,7 @@ namespace Calranex.Aci {
 
 	    
 /// <summary>
-/// Sets the field directly, so tDn's dirty bit is not set here; a Dirty write will not include tDn
-/// unless MarkDirty or the setter is used.
+/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 /// </summary>
 public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 	    {
@@ -66,7 +65,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 		    pMo.AddManagedObject(this);
 		    
 				
-		    this.tDn = tDn;
+		    this.TDn = tDn;
 		    
 		    }
 

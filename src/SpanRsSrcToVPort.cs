@@ -51,14 +51,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Assigns the field directly rather than through the TDn setter, so the TDn dirty bit
-        /// stays clear until MarkDirty or the setter sets it.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public SpanRsSrcToVPort(ManagedObject pMo, string tDn)
         {
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         /// <summary>
         /// Replaces the mask with every tracked bit, so the next Dirty write sends dn, rn, status,

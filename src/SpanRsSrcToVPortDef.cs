@@ -50,8 +50,7 @@ namespace Calranex.Aci
         {
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-            // Direct field assignment leaves the TDn dirty bit clear.
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         public override void MarkDirty() {
             // Sets every tracked bit so the next Dirty write sends all writable attributes.

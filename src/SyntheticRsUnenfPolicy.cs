@@ -50,13 +50,12 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 	}
 
 	/// <summary>
-	/// This assigns the field directly, so unlike the TDn setter it does not raise the tDn dirty
-	/// bit.
+	/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 	/// </summary>
 	public SyntheticRsUnenfPolicy(ManagedObject pMo, string tDn) : base() {
 		SetParentManagedObject(pMo);
 		pMo.AddManagedObject(this);
-		this.tDn = tDn;
+		this.TDn = tDn;
 	}
 	
 	/// <summary>

@@ -19,14 +19,13 @@ namespace Calranex.Aci {
             pMo.AddManagedObject(this);
         }
         /// <summary>
-        /// Same as the single-argument form, then assigns the naming field directly, so the TDn
-        /// dirty bit stays clear until the setter is used or MarkDirty is called.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public TestinfralabRsSnacks(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
         // Local Properties
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         public static string[] AccessPrivilege = {

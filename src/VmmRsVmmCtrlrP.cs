@@ -50,14 +50,13 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Sets the field directly without touching dirtyMask0, so a TDn given here is not written
-		/// out by a Dirty write unless MarkDirty is called.
+		/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 		/// </summary>
 		public VmmRsVmmCtrlrP(ManagedObject pMo, String tDn) : base () 
 		{ 
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 	
 		}
 

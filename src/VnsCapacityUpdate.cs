@@ -56,9 +56,7 @@ namespace Calranex.Aci
 		{
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-			// Assigned to the field, not the property, so a freshly built object does not carry
-			// the tDn dirty bit.
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 
         /// <summary>

@@ -246,7 +246,7 @@ namespace Calranex.Aci
             // bit.
             this.SetParentManagedObject(pMo );
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
 

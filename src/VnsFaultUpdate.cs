@@ -61,13 +61,12 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// The parent must not be null, since it is dereferenced at once to register this object as
-        /// its child. tDn is assigned directly, so no dirty bit is set here.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public VnsFaultUpdate(ManagedObject pMo, string tDn) : base() {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
 

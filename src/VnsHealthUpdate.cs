@@ -34,13 +34,12 @@ namespace Calranex.Aci {
 		}
 
 		/// <summary>
-		/// Assigns the field directly, so tDn passed here does not set the tDn dirty bit; only the
-		/// TDn setter does.
+		/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 		/// </summary>
 		public VnsHealthUpdate(ManagedObject pMo, string tDn) {
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 
 		public override void MarkDirty() {

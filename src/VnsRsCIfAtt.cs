@@ -59,7 +59,7 @@ namespace Calranex.Aci
             // constructor leaves dirtyMask0 unchanged.
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>  

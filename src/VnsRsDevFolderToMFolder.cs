@@ -429,14 +429,13 @@ namespace Calranex.Aci {
 		}
 
 		/// <summary>
-		/// tDn is the naming property. It is set on the field, not through the setter, so the tDn
-		/// dirty bit stays clear and a Dirty-mode write skips it until MarkDirty or the setter is
-		/// used.
+		/// tDn is the naming property. tDn is assigned through the TDn setter, so it carries its
+		/// dirty bit.
 		/// </summary>
 		public VnsRsDevFolderToMFolder(ManagedObject pMo, string tDn) : base() {
 			SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 		}
 
 		/// <summary>

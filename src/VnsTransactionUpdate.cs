@@ -49,15 +49,14 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// tDn is assigned to the field directly and does not set its dirty bit; call MarkDirty or
-        /// use the TDn setter before a dirty-only write.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public VnsTransactionUpdate(ManagedObject pMo, string tDn) 
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
 
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
 
         /// <summary>

@@ -84,14 +84,13 @@ public class VnsVGrpUpdate : ManagedObject {
     }
     
     /// <summary>
-    /// The object joins the parent's children before tDn is set. The dirty mask is left untouched
-    /// here, so a dirty-only write skips this tDn until it is set through the property or MarkDirty
-    /// is called.
+    /// The object joins the parent's children before tDn is set. tDn is assigned through the TDn
+    /// setter, so it carries its dirty bit.
     /// </summary>
     public VnsVGrpUpdate(ManagedObject pMo, string tDn) {
         this.SetParentManagedObject(pMo);
         pMo.AddManagedObject(this);
-        this.tDn = tDn;
+        this.TDn = tDn;
     }
     
     public override void MarkDirty() {

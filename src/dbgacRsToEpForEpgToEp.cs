@@ -43,14 +43,13 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Assigns the field directly rather than through the TDn setter, so no dirty bit is set;
-		/// call MarkDirty if a Dirty write should include tDn.
+		/// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
 		/// </summary>
 		public DbgacRsToEpForEpgToEp(ManagedObject pMo, String tDn)
 		{
 			this.SetParentManagedObject(pMo);
 			pMo.AddManagedObject(this);
-			this.tDn = tDn;
+			this.TDn = tDn;
 
 		}
 

@@ -18,7 +18,7 @@ public class FabricRsExtLeaves : ManagedObject {
 	public FabricRsExtLeaves(ManagedObject pMo, string tDn) {
 		SetParentManagedObject(pMo);
 		pMo.AddManagedObject(this);
-		this.tDn = tDn;
+		this.TDn = tDn;
 	}
 	public static string[] AccessPrivilege = new string[2] { "admin", "fabric-connectivity-l1" };
 	const uint FLD_MASK0_TDN = 1 << 4;

@@ -12,13 +12,12 @@ namespace Calranex.Aci {
             pMo.AddManagedObject(this);
         }
         /// <summary>
-        /// tDn is assigned to the field directly, bypassing the setter, so this constructor does
-        /// not set the tDn dirty bit.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public FabricRsSpCardP(ManagedObject pMo, string tDn) {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
         }
         /// <summary>
         /// Setting every bit in FLD_MASK0 makes a Dirty write emit dn, rn, status, tDn and the

@@ -58,14 +58,13 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Sets tDn straight into the field, not through the TDn setter. The dirty bit stays clear,
-        /// so a Dirty write omits tDn until MarkDirty or the setter runs.
+        /// Assigns tDn through the TDn setter, so the new object carries the tDn dirty bit.
         /// </summary>
         public SpanRsDestToVPortDef(ManagedObject pMo, string tDn)
         {
             SetParentManagedObject(pMo);
             pMo.AddManagedObject(this);
-            this.tDn = tDn;
+            this.TDn = tDn;
 
         }
 
