@@ -67,6 +67,10 @@ namespace Calranex.Aci.Tests {
 			Assert.Equal((12u, "bad dn", "yes"), (moError.ErrorCode, moError.ErrorDescr, moError.Response));
 			Assert.IsType<AaaLogin>(new AaaLogin().ErrorResponse(1, "x"));
 
+			var change = (EventMoChangeEvent) Read("<eventMoChangeEvent cookie=\"c1\"><inChanges><configConfig/></inChanges><inSubId><id value=\"7\"/></inSubId></eventMoChangeEvent>");
+			Assert.Equal("7", change.InSubId.GetChild<Id>().Single().Value);
+			Assert.IsType<ConfigConfig>(change.InChanges.GetChild().Single());
+
 			AciBase method = Read("<Method><configConfMo dn=\"uni/tn-web\"/><configResolve/></Method>");
 			Assert.Equal(new[] { typeof(ConfigConfMo), typeof(ConfigResolve) }, method.GetChild().Select(c => c.GetType()));
 		}

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using Calranex.Aci;
 using Xunit;
 
@@ -42,6 +43,10 @@ namespace Calranex.Aci.Tests {
 			Assert.Equal("<fvTenant><fvCtx name=\"vrf2\" /></fvTenant>", tenant.ToXml(WriteXmlOption.Dirty));
 			tenant.MarkClean();
 			Assert.False(tenant.IsDirty());
+
+			var epg = ap.GetChild<FvAEPg>().Single();
+			new FvRsPathAtt(epg, "topology/pod-1/paths-101/pathep-[eth1/1]");
+			Assert.Contains("<fvRsPathAtt tDn=\"topology/pod-1/paths-101/pathep-[eth1/1]\" />", tenant.ToXml(WriteXmlOption.Dirty));
 		}
 
 		[Fact]
@@ -62,6 +67,11 @@ namespace Calranex.Aci.Tests {
 					range.ValidatePropertyValue("100"), range.ValidatePropertyValue("5000"),
 					set.ValidatePropertyValue("on"), set.ValidatePropertyValue("up"),
 					pattern.ValidatePropertyValue("web"), pattern.ValidatePropertyValue("Web1"), pattern.ValidatePropertyValue("") });
+
+			var diag = new EqptdiagpTsHlExtChHP { Freq = "every1hr" };
+			Assert.Throws<ValidationException>(() => diag.Freq = "hourly");
+			Assert.Equal("every1hr", diag.Freq);
+			Assert.Contains("priv=\"\"", new AaaRole { Name = "ops" }.ToXml());
 
 			var stats = new IsisTreeCalcNodeStats5min();
 			Assert.True(stats.AcceptChildAction("delete"));

@@ -64,5 +64,26 @@ namespace Calranex.Aci.Tests {
 			Assert.Null(fromXml.GetAttribute("Descr"));
 			Assert.Null(Assert.IsType<FvCtx>(fromXml.ToManagedObject()).Descr);
 		}
+
+		[Fact]
+		public void ReadObjectsWriteBackBracketedRnsUnparsedNumbersAndReloads() {
+			const string path = "topology/pod-1/paths-101/pathep-[eth1/1]";
+			string dn = "uni/tn-a/ap-b/epg-c/rspathAtt-[" + path + "]";
+			Assert.Contains("rn=\"rspathAtt-[" + path + "]\"", Read<FvRsPathAtt>("<fvRsPathAtt dn=\"" + dn + "\"/>").ToXml());
+			Assert.Contains("rn=\"rspathAtt-[" + path + "]\"", Read<FvRsPathAtt>("<fvRsPathAtt dn=\"" + dn + "\" rn=\"\"/>").ToXml());
+
+			var ctx = Read<FvCtx>("<fvCtx name=\"v\" uid=\"70000\" seg=\"x1\"/>");
+			string xml = ctx.ToXml();
+			Assert.Contains("uid=\"70000\"", xml);
+			Assert.Contains("seg=\"x1\"", xml);
+			Assert.DoesNotContain("uid=\"0\"", xml);
+
+			foreach (string value in new[] { "1", "2" }) {
+				XmlReader r = XmlReader.Create(new StringReader("<fvCtx name=\"v\" colour=\"" + value + "\"/>"));
+				r.MoveToContent();
+				ctx.LoadFromXml(r, null);
+			}
+			Assert.Equal("2", ctx.XtraProperty["Colour"]);
+		}
 	}
 }
