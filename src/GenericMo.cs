@@ -26,6 +26,7 @@ namespace Calranex.Aci
 			if (moMeta == null) {
 				moMeta = Utils.FindMoMetaByClassId(name);
 			}
+			classId = moMeta == null ? name : moMeta.ClassId;
 			this.attrDict = new Dictionary<string, string>();
 
 			// If XML information send in create, use it to create the MO uings the
