@@ -174,10 +174,10 @@ namespace Calranex.Aci
         }
         
         /// <summary>
-        /// The setter validates this against the Range attribute. The metadata above also lists 1
-        /// as allowed, which this attribute does not include.
+        /// The setter validates this against the pattern attribute, which accepts the sizes and
+        /// named values listed in the metadata above.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(3, 16)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(1|[3-9]|1[0-6]|defaultValue|undefined)$")]
         public string Size
         {
             get
