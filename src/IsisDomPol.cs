@@ -40,7 +40,7 @@ public class IsisDomPol : ManagedObject {
 	/// <summary>
 	/// (Write: May be set using a CreateOrModify method only. Can also be set using IMO.Set() method or explicit property assignment followed by a CreateOrModify invocation on the parent object.):Maximum transmission unit.
 	/// </summary>
-	[Range(256, 4352)]
+	[RegularExpression(@"^(25[6-9]|2[6-9][0-9]|[3-9][0-9]{2}|[1-3][0-9]{3}|4[0-2][0-9]{2}|43[0-4][0-9]|435[0-2]|defaultValue)$")]
 	public string Mtu {
 		get { return mtu; }
 		// Mtu keeps the text form, so the value written to XML is exactly what was set.
