@@ -71,11 +71,10 @@ namespace Calranex.Aci
             set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "OwnerTag" }); dirtyMask0 |= FLD_MASK0_OWNERTAG; ownerTag = value; }
         }
         /// <summary>
-        /// Range is applied to a string value here, so the attribute converts the text before
-        /// comparing it with 0..65535. The metadata below also lists named values such as "http"
-        /// for this property.
+        /// The pattern accepts a number from 0 to 65535 or one of the named values, such as
+        /// "http", that the metadata below lists for this property.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(0, 65535)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
         public string UdpPort
         {
             get { return udpPort; }
