@@ -509,9 +509,9 @@ public string MakePDn(
 				{ "status", 19 },
 			};
 	/// <summary>
-	/// Four low bits set; MarkDirty copies this value into dirtyMask0.
+	/// Twenty low bits set, one per klm index; MarkDirty copies this value into dirtyMask0.
 	/// </summary>
-	private const uint FLD_MASK0 = 0xfu;
+	private const uint FLD_MASK0 = 0xfffffu;
 
 	}
 }
