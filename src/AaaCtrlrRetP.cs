@@ -106,7 +106,7 @@ namespace Calranex.Aci
       /// The bounds match the 1000-500000 range in MaxSizeMeta; the value stays a string because it
       /// travels as an XML attribute.
       /// </summary>
-      [Range(1000, 500000)] 
+      [RegularExpression(@"^([1-9][0-9]{3,4}|[1-4][0-9]{5}|500000|defaultValue)$")] 
       public string MaxSize {
           get {return this.maxSize;}
           set {
@@ -152,7 +152,7 @@ namespace Calranex.Aci
       /// <summary>
       /// The bounds match the 100-1000 range in PurgeWinMeta, as with MaxSize.
       /// </summary>
-      [Range(100, 1000)]
+      [RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
       public string PurgeWin {
           get {return this.purgeWin;}
           set {

@@ -287,10 +287,10 @@ namespace Calranex.Aci
 
 
         /// <summary>
-        /// The value is a string, yet the Range check still applies. Only values that fall within 0
-        /// to 5 pass.
+        /// The value is a string, yet the pattern still applies. Only values within 0 to 5, or the
+        /// meta's named value, pass.
         /// </summary>
-        [Range(0, 5)]
+        [RegularExpression(@"^([0-5]|defaultValue)$")]
         public string Retries 
         { 
             get
@@ -326,7 +326,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Allowed range 1 to 60. Zero is rejected by the validator.
         /// </summary>
-        [Range(1, 60)]
+        [RegularExpression(@"^([1-9]|[1-5][0-9]|60|defaultValue)$")]
         public string Timeout 
         { 
             get

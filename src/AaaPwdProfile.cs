@@ -63,10 +63,10 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta ChangeCountMeta = new AciPropertyMeta("ChangeCount", "changeCount", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"0-10"});
 
         /// <summary>
-        /// Range on a string property converts the text to an int before the check, so "10" passes
-        /// and "11" or "abc" fails; a null value is not checked and is accepted.
+        /// The pattern takes a number in range or the meta's named value, so "10" passes and
+        /// "11" or "abc" fails; a null value is not checked and is accepted.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(0, 10)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|10|defaultValue)$")]
         public string ChangeCount {
             get {
                 return this.changeCount;
@@ -100,7 +100,7 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta ChangeIntervalMeta = new AciPropertyMeta("ChangeInterval", "changeInterval", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"1-745"});
 
-        [System.ComponentModel.DataAnnotations.Range(1, 745)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]|[1-6][0-9]{2}|7[0-3][0-9]|74[0-5]|defaultValue)$")]
         public string ChangeInterval {
             get {
                 return this.changeInterval;
@@ -136,7 +136,7 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta ExpirationWarnTimeMeta = new AciPropertyMeta("ExpirationWarnTime", "expirationWarnTime", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"0-30"});
 
-        [System.ComponentModel.DataAnnotations.Range(0, 30)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|[1-2][0-9]|30|defaultValue)$")]
         public string ExpirationWarnTime {
             get {
                 return this.expirationWarnTime;
@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta HistoryCountMeta = new AciPropertyMeta("HistoryCount", "historyCount", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"0-15"});
 
-        [System.ComponentModel.DataAnnotations.Range(0, 15)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|1[0-5]|defaultValue)$")]
         public string HistoryCount {
             get {
                 return this.historyCount;
@@ -198,7 +198,7 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta NoChangeIntervalMeta = new AciPropertyMeta("NoChangeInterval", "noChangeInterval", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] {"1-745"});
 
-        [System.ComponentModel.DataAnnotations.Range(1, 745)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]|[1-6][0-9]{2}|7[0-3][0-9]|74[0-5]|defaultValue)$")]
         public string NoChangeInterval {
             get {
                 return this.noChangeInterval;

@@ -105,7 +105,7 @@ namespace Calranex.Aci
         /// <summary>
         /// MaxSize property.
         /// </summary>
-        [Range(1000,50000)]
+        [RegularExpression(@"^([1-9][0-9]{3}|[1-4][0-9]{4}|50000|defaultValue)$")]
         public string MaxSize
         {
             get 
@@ -198,7 +198,7 @@ namespace Calranex.Aci
         /// <summary>
         /// PurgeWin property.
         /// </summary>
-        [Range(100,1000)]
+        [RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
         public string PurgeWin
         {
             get 
@@ -405,7 +405,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// This is the only metadata here that carries a real numeric range, and it matches the
-        /// Range attribute on MaxSize. The two must be changed together.
+        /// pattern attribute on MaxSize. The two must be changed together.
         /// </summary>
         public static readonly AciPropertyMeta MaxSizeMeta = new AciPropertyMeta("MaxSize", "maxSize", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"  }, new string[] { "1000-50000" });
 
@@ -418,7 +418,7 @@ namespace Calranex.Aci
         public static readonly AciPropertyMeta OwnerTagMeta = new AciPropertyMeta("OwnerTag", "ownerTag", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,64}", new string[] {  }, new string[] { "0-4294967295" });
 
         /// <summary>
-        /// The range 100 to 1000 mirrors the Range attribute on PurgeWin and should be kept in sync
+        /// The range 100 to 1000 mirrors the pattern attribute on PurgeWin and should be kept in sync
         /// with it.
         /// </summary>
         public static readonly AciPropertyMeta PurgeWinMeta = new AciPropertyMeta("PurgeWin", "purgeWin", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"  }, new string[] { "100-1000" });

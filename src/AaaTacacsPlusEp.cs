@@ -191,10 +191,10 @@ namespace Calranex.Aci
 		}
 		
 		/// <summary>
-		/// The range applies to the string value, so text outside 0 to 5 is rejected on set; values
-		/// read from XML bypass this check.
+		/// The pattern applies to the string value, so text other than 0 to 5 or the meta's named
+		/// value is rejected on set; values read from XML bypass this check.
 		/// </summary>
-		[Range(0, 5)]
+		[RegularExpression(@"^([0-5]|defaultValue)$")]
 		public string Retries
 		{
 			get
@@ -214,7 +214,7 @@ namespace Calranex.Aci
 		/// The allowed timeout is 1 to 60, as in TimeoutMeta; XML loading assigns the field
 		/// directly and skips validation.
 		/// </summary>
-		[Range(1, 60)]
+		[RegularExpression(@"^([1-9]|[1-5][0-9]|60|defaultValue)$")]
 		public string Timeout
 		{
 			get

@@ -97,7 +97,7 @@ public partial class BgpCtxPol : ManagedObject
     ///<summary>
     /// Interval for which hold timer should hold before expiring to detect peer failure.
     ///</summary>
-    [Range(3,3600)]
+    [RegularExpression(@"^(0|[3-9]|[1-9][0-9]{1,2}|[1-2][0-9]{3}|3[0-5][0-9]{2}|3600|defaultValue)$")]
     public string HoldIntvl
     {
         get
@@ -114,7 +114,7 @@ public partial class BgpCtxPol : ManagedObject
     ///<summary>
     /// Keepalive interval.
     ///</summary>
-    [Range(0,3600)]
+    [RegularExpression(@"^([0-9]|[1-9][0-9]{1,2}|[1-2][0-9]{3}|3[0-5][0-9]{2}|3600|defaultValue)$")]
     public string KaIntvl
     {
         get
@@ -190,7 +190,7 @@ public partial class BgpCtxPol : ManagedObject
     ///<summary>
     /// Stale Interval. Time for which the restarting BGP speaker will advertise itself to have restarted with routes till End-of-Routing Indication (EoR) marker is received or this interval expires.
     ///</summary>
-    [Range(1,3600)]
+    [RegularExpression(@"^([1-9]|[1-9][0-9]{1,2}|[1-2][0-9]{3}|3[0-5][0-9]{2}|3600|defaultValue)$")]
     public string StaleIntvl
     {
         get

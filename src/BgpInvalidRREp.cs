@@ -73,7 +73,7 @@ namespace Calranex.Aci {
         /// Value Constraint: [1-16000]   <br/>
         /// Meta Details {[Presence : required] [Access Type : read-write] [Creation Type : non-createOnly]} <br/>
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(1, 16000)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
         public string Id {
             get
             {
@@ -81,8 +81,8 @@ namespace Calranex.Aci {
             }
             set
             {
-                // Range(1, 16000) is applied to the string after conversion to a number, so "0" or
-                // "16001" throws here, while null or an empty string passes.
+                // The pattern takes 1 to 16000 or the meta's named value, so "0" or "16001" throws
+                // here, while null or an empty string passes.
                 System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "Id" });
                 dirtyMask0 |= FLD_MASK0_ID;
 

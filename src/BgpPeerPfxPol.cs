@@ -44,10 +44,10 @@ namespace Calranex.Aci{
 			get {return lcOwn;}
 		}
 		/// <summary>
-		/// Range is applied to a string property, so the value is converted to a number before the
-		/// 1 to 300000 check. Setting "0" or "300001" throws and leaves the old value in place.
+		/// The pattern takes a number from 1 to 300000 or the meta's named value. Setting "0" or
+		/// "300001" throws and leaves the old value in place.
 		/// </summary>
-		[Range(1, 300000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,4}|[1-2][0-9]{5}|300000|defaultValue)$")]
 		public string MaxPfx{
 			get {return maxPfx;}
 			set {Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName="MaxPfx"});  dirtyMask0 |= FLD_MASK0_MAXPFX; maxPfx = value;}
@@ -70,7 +70,7 @@ namespace Calranex.Aci{
 			get {return ownerTag;}
 			set {Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName="OwnerTag"});  dirtyMask0 |= FLD_MASK0_OWNERTAG; ownerTag = value;}
 		}
-		[Range(1, 65535)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|infinite)$")]
 		public string RestartTime{
 			get {return restartTime;}
 			set {Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName="RestartTime"});  dirtyMask0 |= FLD_MASK0_RESTARTTIME; restartTime = value;}
@@ -78,7 +78,7 @@ namespace Calranex.Aci{
 		/// <summary>
 		/// Thresh accepts 1 to 100 inclusive; ThreshMeta gives the same range.
 		/// </summary>
-		[Range(1, 100)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
 		public string Thresh{
 			get {return thresh;}
 			set {Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName="Thresh"});  dirtyMask0 |= FLD_MASK0_THRESH; thresh = value;}

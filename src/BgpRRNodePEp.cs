@@ -31,7 +31,7 @@ namespace Calranex.Aci{
 		/// <summary>
 		/// Id is a string checked as a number from 1 to 16000; IdMeta gives the same range.
 		/// </summary>
-		[Range(1, 16000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
 		public string Id{
 			get {return id;}
 			set {Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName="Id"});  dirtyMask0 |= FLD_MASK0_ID; id = value;}

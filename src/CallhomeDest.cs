@@ -165,7 +165,7 @@ namespace Calranex.Aci
         ///  Property for maximum message size (maxSize).
         ///  Mandatory property
         /// </summary>
-        [Range(0, 5000000)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,5}|[1-4][0-9]{6}|5000000|defaultValue)$")]
         public string MaxSize
         {
             get
@@ -175,7 +175,7 @@ namespace Calranex.Aci
 
             set
             {
-                // A null MaxSize is not checked by Range, so it is stored and marked dirty.
+                // A null MaxSize is not checked by the pattern, so it is stored and marked dirty.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "MaxSize" });
                 this.dirtyMask0 |= CallhomeDest.FLD_MASK0_MAXSIZE;
 

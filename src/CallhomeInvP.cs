@@ -168,7 +168,7 @@ namespace Calranex.Aci
         /// The value is a string, but it is checked against 0 to 5, so "6" is rejected. This
         /// matches the "0-5" range in MaximumRetryCountMeta.
         /// </summary>
-        [Range(0,5)]
+        [RegularExpression(@"^([0-5]|defaultValue)$")]
         public string MaximumRetryCount
         {
             get { return maximumRetryCount; }

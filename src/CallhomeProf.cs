@@ -143,7 +143,7 @@ namespace Calranex.Aci {
         /// The metadata below gives the allowed range as 0-65535, with "defaultValue" as the named
         /// value.
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port {
             get { return port; }
             set { Validator.ValidateProperty(value, new ValidationContext(this, null) { MemberName = "Port" });  dirtyMask0 |= FLD_MASK0_PORT; port = value; }

@@ -95,7 +95,7 @@ namespace Calranex.Aci
                 return childAction;
             }
         }
-        [System.ComponentModel.DataAnnotations.Range(1, 16000)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
         public string From_
         {
             get
@@ -148,7 +148,7 @@ namespace Calranex.Aci
                 name = value;
             }
         }
-        [System.ComponentModel.DataAnnotations.Range(1, 16000)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
         public string To_
         {
             get

@@ -128,10 +128,10 @@ namespace Calranex.Aci {
             }
         }
         /// <summary>
-        /// The range check applies to a string property, so the value is converted for comparison
-        /// against 1..65535. A non-numeric string such as "defaultValue" will not pass this setter.
+        /// The pattern applies to a string property; it takes a number from 1 to 65535 or a named
+        /// value from the meta, such as "defaultValue".
         /// </summary>
-        [Range(1, 65535)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port {
             get {
                 return port;

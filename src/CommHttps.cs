@@ -126,10 +126,10 @@ namespace Calranex.Aci {
             }
         }
         /// <summary>
-        /// The range is checked against the string's value. Only values from 1 to 65535 get through
-        /// this setter.
+        /// The pattern is checked against the string's value. Only values from 1 to 65535, or the
+        /// meta's named value, get through this setter.
         /// </summary>
-        [Range(1, 65535)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port {
             get {
                 return port;

@@ -93,7 +93,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// The range 0 to 65535 matches the "0-65535" given in PortMeta.
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port {
             get {
                 return port;

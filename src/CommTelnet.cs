@@ -159,7 +159,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Range: 0-65535
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Range(0, 65535)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port
         {
             get

@@ -82,10 +82,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Range on a string property converts the value to int before comparing. A non-numeric id
-        /// fails validation and an empty id passes.
+        /// The pattern takes a number in range or the meta's named value. Any other non-numeric
+        /// id fails validation and an empty id passes.
         /// </summary>
-        [Range(1,65535)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Id { get {
                 return this.id;
             }

@@ -57,14 +57,14 @@ public string TContextDn { get { return tContextDn; } }
 public string TDn { get { return tDn; } }
 public string TRn { get { return tRn; } }
 public string TType { get { return tType; } }
-[System.ComponentModel.DataAnnotations.Range(1, 65535)]
+[System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
 public string TnDatetimeNtpAuthKeyId
         {
             get { return tnDatetimeNtpAuthKeyId; }
             set
             {
                 // Validation runs before the dirty bit and the field are set, so a value rejected
-                // by the Range check leaves both the mask and the old value unchanged.
+                // by the pattern check leaves both the mask and the old value unchanged.
                 System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) { MemberName = "TnDatetimeNtpAuthKeyId" });
                 // Bit 4 marks the key id as changed, so a dirty write emits the
                 // tnDatetimeNtpAuthKeyId attribute.

@@ -67,10 +67,10 @@ namespace Calranex.Aci {
 		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Descr" }); dirtyMask0 |= FLD_MASK0_DESCR; descr = value; }
 	}
 	/// <summary>
-	/// Range is applied to a string, so the value must convert to a number from 0 to 65535; a named
-	/// port such as "http" from the meta list would fail this check.
+	/// The pattern takes a number from 0 to 65535 or a named port such as "http" from the
+	/// meta list.
 	/// </summary>
-	[Range(0, 65535)]
+	[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
 	public string DstPort {
 		get { return dstPort; }
 		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "DstPort" }); dirtyMask0 |= FLD_MASK0_DSTPORT; dstPort = value; }
@@ -101,15 +101,14 @@ namespace Calranex.Aci {
 		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "OwnerTag" }); dirtyMask0 |= FLD_MASK0_OWNERTAG; ownerTag = value; }
 	}
 	/// <summary>
-	/// Protocol must convert to a number from 0 to 255; names like "tcp" listed in ProtMeta do not
-	/// pass this attribute.
+	/// Protocol is a number from 0 to 255 or a name listed in ProtMeta, such as "tcp".
 	/// </summary>
-	[Range(0, 255)]
+	[RegularExpression(@"^([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue|egp|eigrp|icmp|igmp|igp|l2tp|ospfigp|pim|tcp|udp|unspecified)$")]
 	public string Prot {
 		get { return prot; }
 		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "Prot" }); dirtyMask0 |= FLD_MASK0_PROT; prot = value; }
 	}
-	[Range(0, 65535)]
+	[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
 	public string SrcPort {
 		get { return srcPort; }
 		set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "SrcPort" }); dirtyMask0 |= FLD_MASK0_SRCPORT; srcPort = value; }

@@ -97,15 +97,14 @@ namespace Calranex.Aci
         /// Constraints: min-value=1000,max-value=500000
         /// </p>
         /// </summary>
-        [Range(1000,500000)]
+        [RegularExpression(@"^([1-9][0-9]{3,4}|[1-4][0-9]{5}|500000|defaultValue)$")]
         public string MaxSize {
             get {
                 return maxSize; 
             }
             set { 
-                // Range here applies to a string value, which DataAnnotations converts to a number
-                // before comparing it. A value outside 1000 to 500000, or one that does not
-                // convert, throws, so the documented default of 500 cannot be set.
+                // The pattern takes a number from 1000 to 500000 or "defaultValue", which stands for
+                // the documented default of 500; any other value throws.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "MaxSize" });
                 dirtyMask0 |= FLD_MASK0_MAXSIZE;
                 maxSize = value;
@@ -216,13 +215,13 @@ namespace Calranex.Aci
         /// Constraints: min-value=100,max-value=1000
         /// </p>
         /// </summary>
-        [Range(100,1000)]
+        [RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
         public string PurgeWin {
             get {
                 return purgeWin; 
             }
             set { 
-                // The range is 100 to 1000, so the documented default of 0 is rejected when set
+                // The range is 100 to 1000; the documented default of 0 is set as "defaultValue"
                 // through this property. Loading from XML assigns the field directly and skips
                 // this check.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "PurgeWin" });

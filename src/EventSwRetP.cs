@@ -80,10 +80,10 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Range is applied to a string, so the value has to convert to a number between 1000 and
-		/// 50000; the same bounds appear in MaxSizeMeta.
+		/// The value has to be a number between 1000 and 50000 or a named value; the same bounds
+		/// and names appear in MaxSizeMeta.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Range(1000,50000)]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9][0-9]{3}|[1-4][0-9]{4}|50000|defaultValue)$")]
 		public string MaxSize
 		{
 			get { return this.maxSize; }
@@ -137,10 +137,10 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Range applies to the string, which must convert to a number between 100 and 1000,
-		/// matching PurgeWinMeta.
+		/// The string must be a number between 100 and 1000 or a named value, matching
+		/// PurgeWinMeta.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Range(100,1000)]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
 		public string PurgeWin
 		{
 			get { return this.purgeWin; }

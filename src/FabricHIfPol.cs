@@ -85,10 +85,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Range applies to a string value here, so the text is converted to a number for the
-        /// check; text that is not numeric fails validation.
+        /// The pattern takes a number in range or the meta's named value; other text fails
+        /// validation.
         /// </summary>
-        [Range(0, 5000)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,2}|[1-4][0-9]{3}|5000|defaultValue)$")]
         public string LinkDebounce {
             get { return linkDebounce; }
             set {

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         /// Package: top
         /// Management Access Privilege:  admin, fabric-equipment
         /// </summary>
-        [Range(1, 16000)] 
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")] 
         public string From_ { get { return from_; } set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "From_" }); dirtyMask0 |= FLD_MASK0_FROM_; from_ = value; }}
         /// <summary>
         /// Property meta object for From_.
@@ -122,7 +122,7 @@ namespace Calranex.Aci
         /// Package: top
         /// Management Access Privilege:  admin, fabric-equipment
         /// </summary>
-        [Range(1, 16000)] 
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")] 
         public string To_ { get { return to_; } set { Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "To_" }); dirtyMask0 |= FLD_MASK0_TO_; to_ = value; }}
         /// <summary>
         /// Property meta object for To_.

@@ -56,15 +56,15 @@ namespace Calranex.Aci {
       ///from-card
       ///Type: string.
       ///</summary>
-      [Range(1, 100)]
+      [RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
       public string FromCard {
          get {
             return fromCard;
          }
          set {
-            // The Range check runs before the dirty bit and the field are set, so a rejected value
-            // throws and leaves both as they were; strings are compared as numbers here, 1 to 100
-            // for cards.
+            // The pattern check runs before the dirty bit and the field are set, so a rejected value
+            // throws and leaves both as they were; it takes 1 to 100 for cards, or the meta's
+            // named value.
             Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "FromCard" });
             dirtyMask0 |= FLD_MASK0_FROMCARD;
             fromCard = value;
@@ -75,7 +75,7 @@ namespace Calranex.Aci {
       ///from-port
       ///Type: string.
       ///</summary>
-      [Range(1, 127)]
+      [RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
       public string FromPort {
          get {
             return fromPort;
@@ -123,7 +123,7 @@ namespace Calranex.Aci {
       ///to-card
       ///Type: string.
       ///</summary>
-      [Range(1, 100)]
+      [RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
       public string ToCard {
          get {
             return toCard;
@@ -139,7 +139,7 @@ namespace Calranex.Aci {
       ///to-port
       ///Type: string.
       ///</summary>
-      [Range(1, 127)]
+      [RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
       public string ToPort {
          get {
             return toPort;

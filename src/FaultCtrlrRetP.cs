@@ -82,15 +82,14 @@ namespace Calranex.Aci
         /// <Summary>
         ///Range: 1000-500000
         /// </Summary>
-        [Range(1000, 500000)]
+        [RegularExpression(@"^([1-9][0-9]{3,4}|[1-4][0-9]{5}|500000|defaultValue)$")]
         public string MaxSize {
             get {
                 return maxSize;
             }
             set {
-                // Range(1000, 500000) is applied to a string, so the value is converted to a
-                // number for the check; text that does not convert throws here rather than at the
-                // controller.
+                // The pattern takes 1000 to 500000 or the meta's named value; any other text throws
+                // here rather than at the controller.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null){ MemberName = "MaxSize" });
                 dirtyMask0 |= FLD_MASK0_MAXSIZE;
                 maxSize = value;
@@ -154,14 +153,14 @@ namespace Calranex.Aci
         /// <Summary>
         ///Range: 100-1000
         /// </Summary>
-        [Range(100, 1000)]
+        [RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
         public string PurgeWin {
             get {
                 return purgeWin;
             }
             set {
-                // Same as MaxSize: the string must convert to a number between 100 and 1000
-                // inclusive.
+                // Same as MaxSize: the string must be a number between 100 and 1000 inclusive, or
+                // the named value.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null){ MemberName = "PurgeWin" });
                 dirtyMask0 |= FLD_MASK0_PURGEWIN;
                 purgeWin = value;

@@ -101,7 +101,7 @@ namespace Calranex.Aci
 		/// The value is a string checked against an integer range, from 1000 to 50000. A null value
 		/// passes this check, and so does an empty one.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Range(1000, 50000)]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9][0-9]{3}|[1-4][0-9]{4}|50000|defaultValue)$")]
 		public string MaxSize
 		{
 			get
@@ -183,7 +183,7 @@ namespace Calranex.Aci
 		/// The value is a string checked against an integer range, from 100 to 1000. A null value
 		/// passes this check, as with MaxSize.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Range(100, 1000)]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
 		public string PurgeWin
 		{
 			get

@@ -73,11 +73,11 @@ namespace Calranex.Aci
             dirtyMask0 = FLD_MASK0;
         }
         /// <summary>
-        /// Range is checked against the string when it is assigned. Setting null passes, because
-        /// Range does not check null. The wire format also accepts the named values "defaultValue"
-        /// and "infinite" and the value 0 (see BounceAgeIntvlMeta), and those are rejected here.
+        /// The pattern is checked against the string when it is assigned. Setting null passes,
+        /// because the pattern does not check null. It also takes the named values "defaultValue"
+        /// and "infinite" and the value 0 (see BounceAgeIntvlMeta).
         /// </summary>
-        [Range(150, 65535)]
+        [RegularExpression(@"^(0|1[5-9][0-9]|[2-9][0-9]{2}|[1-9][0-9]{3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|infinite)$")]
         public string BounceAgeIntvl
         {
             get
@@ -137,9 +137,9 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Requires at least 5. The wire form "defaultValue" is not accepted through this setter.
+        /// Requires at least 5, or the wire form "defaultValue".
         /// </summary>
-        [Range(5, 65535)]
+        [RegularExpression(@"^([5-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string HoldIntvl
         {
             get
@@ -162,10 +162,10 @@ namespace Calranex.Aci
             }
         }
         /// <summary>
-        /// The wire format also allows 0 and "infinite" (see LocalEpAgeIntvlMeta). Only 120–65535
-        /// passes this attribute.
+        /// The wire format also allows 0 and "infinite" (see LocalEpAgeIntvlMeta), and this
+        /// attribute takes them along with 120–65535.
         /// </summary>
-        [Range(120, 65535)]
+        [RegularExpression(@"^(0|1[2-9][0-9]|[2-9][0-9]{2}|[1-9][0-9]{3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|infinite)$")]
         public string LocalEpAgeIntvl
         {
             get
@@ -188,10 +188,9 @@ namespace Calranex.Aci
             }
         }
         /// <summary>
-        /// 0 is allowed here, unlike the other intervals. The named value "none" will not pass the
-        /// Range check.
+        /// 0 is allowed here, and so is the named value "none".
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|none)$")]
         public string MoveFreq
         {
             get
@@ -254,7 +253,7 @@ namespace Calranex.Aci
                 ownerTag = value;
             }
         }
-        [Range(120, 65535)]
+        [RegularExpression(@"^(0|1[2-9][0-9]|[2-9][0-9]{2}|[1-9][0-9]{3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|infinite)$")]
         public string RemoteEpAgeIntvl
         {
             get

@@ -161,7 +161,7 @@ namespace Calranex.Aci
         /// <summary>
         /// MaxSize takes values from 1000 to 500000, matching the range in MaxSizeMeta.
         /// </summary>
-        [Range(1000,500000)]
+        [RegularExpression(@"^([1-9][0-9]{3,4}|[1-4][0-9]{5}|500000|defaultValue)$")]
         public string MaxSize
         {
             get
@@ -239,7 +239,7 @@ namespace Calranex.Aci
         /// <summary>
         /// PurgeWin takes values from 100 to 1000, matching the range in PurgeWinMeta.
         /// </summary>
-        [Range(100,1000)]
+        [RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
         public string PurgeWin
         {
             get

@@ -91,10 +91,11 @@ public class HealthEvalP : ManagedObject {
         }
 
         /// <summary>
-        /// The range check applies to the string, so a value such as "40" is converted and checked
-        /// against 0..100. A non-numeric string fails validation here, not later on the controller.
+        /// The pattern applies to the string, so a value such as "40" is checked against 0..100.
+        /// A non-numeric string other than the meta's named value fails validation here, not later on
+        /// the controller.
         /// </summary>
-        [Range(0, 100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public String PnltCrit {
             get {
                 return this.pnltCrit;
@@ -107,7 +108,7 @@ public class HealthEvalP : ManagedObject {
             }
         }
 
-        [Range(0, 100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public String PnltMajor {
             get {
                 return this.pnltMajor;
@@ -120,7 +121,7 @@ public class HealthEvalP : ManagedObject {
             }
         }
 
-        [Range(0, 100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public String PnltMinor {
             get {
                 return this.pnltMinor;
@@ -133,7 +134,7 @@ public class HealthEvalP : ManagedObject {
             }
         }
 
-        [Range(0, 100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public String PnltWarn {
             get {
                 return this.pnltWarn;

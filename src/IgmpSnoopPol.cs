@@ -123,10 +123,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Range is applied to a string, so the value is converted to a number for the check;
-        /// "defaultValue" is listed for the controller but is not numeric.
+        /// The pattern takes a number in range or "defaultValue", which the meta lists for the
+        /// controller.
         /// </summary>
-        [Range(1, 25)]
+        [RegularExpression(@"^([1-9]|1[0-9]|2[0-5]|defaultValue)$")]
         public string LastMbrIntvl
         {
             get { return this.lastMbrIntvl; }
@@ -168,28 +168,28 @@ namespace Calranex.Aci
             set { Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "OwnerTag"}); this.dirtyMask0 |= FLD_MASK0_OWNERTAG; this.ownerTag = value; }
         }
 
-        [Range(1, 18000)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-7][0-9]{3}|18000|defaultValue)$")]
         public string QueryIntvl
         {
             get { return this.queryIntvl; }
             set { Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "QueryIntvl"}); this.dirtyMask0 |= FLD_MASK0_QUERYINTVL; this.queryIntvl = value; }
         }
 
-        [Range(1, 25)]
+        [RegularExpression(@"^([1-9]|1[0-9]|2[0-5]|defaultValue)$")]
         public string RspIntvl
         {
             get { return this.rspIntvl; }
             set { Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "RspIntvl"}); this.dirtyMask0 |= FLD_MASK0_RSPINTVL; this.rspIntvl = value; }
         }
 
-        [Range(1, 10)]
+        [RegularExpression(@"^([1-9]|10|defaultValue)$")]
         public string StartQueryCnt
         {
             get { return this.startQueryCnt; }
             set { Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "StartQueryCnt"}); this.dirtyMask0 |= FLD_MASK0_STARTQUERYCNT; this.startQueryCnt = value; }
         }
 
-        [Range(1, 18000)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-7][0-9]{3}|18000|defaultValue)$")]
         public string StartQueryIntvl
         {
             get { return this.startQueryIntvl; }

@@ -59,10 +59,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// Range on a string property converts the value to an int before comparing, so "100" or
-        /// "165" throws ValidationException and the field keeps its old value.
+        /// The pattern takes 101 to 164 or the meta's named value, so "100" or "165" throws
+        /// ValidationException and the field keeps its old value.
         /// </summary>
-        [Range(101, 164)]
+        [RegularExpression(@"^(10[1-9]|1[1-5][0-9]|16[0-4]|defaultValue)$")]
         public string From
         {
             get
@@ -113,7 +113,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Same 101 to 164 range as From; nothing here checks that To is at least From.
         /// </summary>
-        [Range(101, 164)]
+        [RegularExpression(@"^(10[1-9]|1[1-5][0-9]|16[0-4]|defaultValue)$")]
         public string To
         {
             get

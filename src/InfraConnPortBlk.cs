@@ -73,10 +73,10 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Range on a string property makes the validator convert the text to a number before
-		/// comparing, so "0" or "101" throws ValidationException before the field or mask changes.
+		/// The pattern takes a number in range or the meta's named value, so "0" or "101"
+		/// throws ValidationException before the field or mask changes.
 		/// </summary>
-		[Range(1, 100)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
 		public string FromCard {
 			get { return fromCard; }
 			set {
@@ -88,7 +88,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(1, 127)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
 		public string FromPort {
 			get { return fromPort; }
 			set {
@@ -120,7 +120,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(1, 100)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
 		public string ToCard {
 			get { return toCard; }
 			set {
@@ -130,7 +130,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(1, 127)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
 		public string ToPort {
 			get { return toPort; }
 			set {

@@ -114,10 +114,10 @@ namespace Calranex.Aci {
 
 
             /// <summary>
-            /// Range applies to a string here, so the value must parse as a number from 1 to 16000.
-            /// A value like "16001" or "abc" throws.
+            /// The value must be a number from 1 to 16000 or the meta's named value. A value like
+            /// "16001" or "abc" throws.
             /// </summary>
-            [Range(1, 16000)]
+            [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
             public string Id {
                 get {
                         return this.id;

@@ -79,9 +79,9 @@ namespace Calranex.Aci {
             }
 
             /// <summary>
-            /// Range is checked on each bound alone; nothing here requires From_ to be at most To_.
+            /// The pattern is checked on each bound alone; nothing here requires From_ to be at most To_.
             /// </summary>
-            [Range(1, 16000)]
+            [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
             public string From_ {
                 get {
                         return this.from_;
@@ -129,7 +129,7 @@ namespace Calranex.Aci {
             /// <summary>
             /// Same 1 to 16000 rule as From_, checked when the value is set.
             /// </summary>
-            [Range(1, 16000)]
+            [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
             public string To_ {
                 get {
                         return this.to_;

@@ -22,8 +22,8 @@ namespace Calranex.Aci {
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[]{}, new string[]{"0-4294967295",});
         /// <summary>
-        /// Card and port numbers are held as strings, but the Range attributes on their setters
-        /// check them as numbers: cards 1 to 100, ports 1 to 127.
+        /// Card and port numbers are held as strings, but the pattern attributes on their setters
+        /// check them as numbers: cards 1 to 100, ports 1 to 127, or the named value.
         /// </summary>
         public static readonly AciPropertyMeta FromCardMeta = new AciPropertyMeta("FromCard", "fromCard", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[]{"defaultValue",}, new string[]{"1-100",});
         public static readonly AciPropertyMeta FromPortMeta = new AciPropertyMeta("FromPort", "fromPort", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[]{"defaultValue",}, new string[]{"1-127",});
@@ -49,10 +49,10 @@ namespace Calranex.Aci {
 
         protected internal string ChildAction { get { return this.childAction; } }
         /// <summary>
-        /// ValidateProperty reads this attribute. Range converts the string to an int, so "0" or
-        /// "128" fail, and a non-numeric value also throws.
+        /// ValidateProperty reads this attribute. It takes a number in range or the meta's named
+        /// value, so "0" or "128" fail, and any other non-numeric value also throws.
         /// </summary>
-        [Range(1, 100)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
         public string FromCard { 
             get { 
                 return this.fromCard;
@@ -67,7 +67,7 @@ namespace Calranex.Aci {
                 dirtyMask0 |= FLD_MASK0_FROMCARD;
             }
         }
-        [Range(1, 127)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
         public string FromPort { 
             get { 
                 return this.fromPort;
@@ -96,7 +96,7 @@ namespace Calranex.Aci {
                 dirtyMask0 |= FLD_MASK0_NAME;
             }
         }
-        [Range(1, 100)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]|100|defaultValue)$")]
         public string ToCard { 
             get { 
                 return this.toCard;
@@ -107,7 +107,7 @@ namespace Calranex.Aci {
                 dirtyMask0 |= FLD_MASK0_TOCARD;
             }
         }
-        [Range(1, 127)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-1][0-9]|12[0-7]|defaultValue)$")]
         public string ToPort { 
             get { 
                 return this.toPort;

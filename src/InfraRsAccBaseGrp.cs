@@ -74,7 +74,7 @@ using System.ComponentModel.DataAnnotations;
         /// Checked only by the FexId setter's Validator call. LoadFromXml assigns the field
         /// directly and skips this check.
         /// </summary>
-        [Range(101, 164)]
+        [RegularExpression(@"^(10[1-9]|1[1-5][0-9]|16[0-4]|defaultValue)$")]
         public string FexId
         {
             get

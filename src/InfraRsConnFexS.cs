@@ -72,7 +72,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// The FEX ID
         /// </summary>
-        [Range(101, 164)]
+        [RegularExpression(@"^(10[1-9]|1[1-5][0-9]|16[0-4]|defaultValue)$")]
         public string FexId {
             get {
                 return fexId;

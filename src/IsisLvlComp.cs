@@ -129,11 +129,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// The attribute range applies to a string. RangeAttribute converts the text to an int
-        /// before comparing, so "50" passes and "49" or "abc" throws. The word "defaultValue" that
-        /// the meta lists also fails this check and cannot be assigned through the setter.
+        /// The pattern applies to a string. "50" passes and "49" or "abc" throws; the word
+        /// "defaultValue" that the meta lists passes too.
         /// </summary>
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string LspGenInitIntvl
         {
             get
@@ -148,7 +147,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string LspGenMaxIntvl
         {
             get
@@ -163,7 +162,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string LspGenSecIntvl
         {
             get
@@ -201,7 +200,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string SpfCompInitIntvl
         {
             get
@@ -216,7 +215,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string SpfCompMaxIntvl
         {
             get
@@ -231,7 +230,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(50, 120000)]
+        [RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,4}|1[0-1][0-9]{4}|120000|defaultValue)$")]
         public   string SpfCompSecIntvl
         {
             get

@@ -73,15 +73,15 @@ namespace Calranex.Aci {
         ///
         ///https://api.example.com/ui/html/index.html?class=l2InstPol&property=fabricMtu
         /// </summary>
-        [Range(576, 9000)]
+        [RegularExpression(@"^(57[6-9]|5[8-9][0-9]|[6-9][0-9]{2}|[1-8][0-9]{3}|9000|defaultValue)$")]
         public string FabricMtu {
             get {
                 return fabricMtu;
             }
             set {
                 
-                // The Range(576, 9000) check runs on the string value, converted to a number for
-                // comparison. "1500" passes, "9100" throws. A null value is not range-checked.
+                // The pattern check takes 576 to 9000 or the meta's named value. "1500" passes,
+                // "9100" throws. A null value is not checked.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "FabricMtu" });
                 // Bit 5 (value 32) marks fabricMtu for Dirty writes.
                 dirtyMask0 |= FLD_MASK0_FABRICMTU;
@@ -113,14 +113,14 @@ namespace Calranex.Aci {
         ///
         ///https://api.example.com/ui/html/index.html?class=l2InstPol&property=managementMtu
         /// </summary>
-        [Range(576, 9000)]
+        [RegularExpression(@"^(57[6-9]|5[8-9][0-9]|[6-9][0-9]{2}|[1-8][0-9]{3}|9000|defaultValue)$")]
         public string ManagementMtu {
             get {
                 return managementMtu;
             }
             set {
                 
-                // Same Range check as FabricMtu: 576 through 9000 inclusive, with the value kept
+                // Same pattern check as FabricMtu: 576 through 9000 inclusive, with the value kept
                 // as text.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "ManagementMtu" });
                 dirtyMask0 |= FLD_MASK0_MANAGEMENTMTU;

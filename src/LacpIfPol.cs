@@ -118,17 +118,17 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Range is applied to a string value. Accepted priorities run from 1 to 65535.
+        /// The pattern is applied to a string value. Accepted priorities run from 1 to 65535, or the
+        /// meta's named value.
         /// </summary>
-        [Range(1, 65535)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Prio {
             get {
                 return prio;
             }
 
             set {
-                // The value "defaultValue" listed in the meta is not numeric and so lies outside
-                // this range check.
+                // The value "defaultValue" listed in the meta passes this check as well.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null){MemberName = "Prio"});this.dirtyMask0 |= FLD_MASK0_PRIO;
                 prio = value;
             }

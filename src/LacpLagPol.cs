@@ -260,7 +260,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(1, 16)]
+		[RegularExpression(@"^([1-9]|1[0-6]|defaultValue)$")]
 		public string MaxLinks
 		{
 			get
@@ -278,7 +278,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(1, 16)]
+		[RegularExpression(@"^([1-9]|1[0-6]|defaultValue)$")]
 		public string MinLinks
 		{
 			get

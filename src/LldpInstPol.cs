@@ -107,7 +107,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
         /// <summary>
         /// Property HoldTime.
         /// </summary>
-        [RangeAttribute(10, 255)]
+        [RegularExpression(@"^([1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
         public string HoldTime
         {
             get
@@ -116,9 +116,8 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
             }
             set
             {                 
-                // The Range check turns the string into a number before it compares, so "10" to
-                // "255" pass and "9" or "300" throw; a non-numeric string fails the check instead
-                // of passing it.
+                // The pattern check takes "10" to "255" or the meta's named value, so "9" or "300"
+                // throw; any other non-numeric string fails the check instead of passing it.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "HoldTime" });
                 dirtyMask0 |= FLD_MASK0_HOLDTIME;
                 this.holdTime = value;
@@ -130,7 +129,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
         /// <summary>
         /// Property InitDelayTime.
         /// </summary>
-        [RangeAttribute(1, 10)]
+        [RegularExpression(@"^([1-9]|10|defaultValue)$")]
         public string InitDelayTime
         {
             get
@@ -139,7 +138,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
             }
             set
             {                 
-                // Range 1 to 10: "5" passes, "0" and "11" throw.
+                // 1 to 10: "5" passes, "0" and "11" throw.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "InitDelayTime" });
                 dirtyMask0 |= FLD_MASK0_INITDELAYTIME;
                 this.initDelayTime = value;
@@ -248,7 +247,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
         /// <summary>
         /// Property TxFreq.
         /// </summary>
-        [RangeAttribute(5, 254)]
+        [RegularExpression(@"^([5-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-4]|defaultValue)$")]
         public string TxFreq
         {
             get
@@ -257,7 +256,7 @@ The Apic policies that affect the operation of the Link Layer Discovery Protocol
             }
             set
             {                 
-                // Range 5 to 254; "255" is rejected even though 255 is allowed for HoldTime.
+                // 5 to 254; "255" is rejected even though 255 is allowed for HoldTime.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "TxFreq" });
                 dirtyMask0 |= FLD_MASK0_TXFREQ;
                 this.txFreq = value;

@@ -85,10 +85,10 @@ public class MockMockSession : ManagedObject {
 	}
 	
 	/// <summary>
-	/// The range check applies to the value as it is converted from a string. Values outside 1 to
-	/// 4294967295 throw before the field or the dirty mask changes.
+	/// The pattern check applies to the string value. Numbers outside 1 to 4294967295 throw
+	/// before the field or the dirty mask changes.
 	/// </summary>
-	[Range(1, 4294967295)]
+	[RegularExpression(@"^([1-9]|[1-9][0-9]{1,8}|[1-3][0-9]{9}|4[0-1][0-9]{8}|42[0-8][0-9]{7}|429[0-3][0-9]{6}|4294[0-8][0-9]{5}|42949[0-5][0-9]{4}|429496[0-6][0-9]{3}|4294967[0-1][0-9]{2}|42949672[0-8][0-9]|429496729[0-5]|defaultValue)$")]
 	public string Duration {
 		get {
 			return duration;

@@ -246,7 +246,7 @@ namespace Calranex.Aci
 
 		public static readonly AciPropertyMeta IdMeta = new AciPropertyMeta("Id", "id", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.Naming, null, null, null, new string[] {"defaultValue"}, new string[] {"1-255"});
 
-		[Range(1, 255)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
 		public string Id
 		{
 			get

@@ -29,10 +29,10 @@ public class OspfIfP : ManagedObject {
    public static readonly AciPropertyMeta AuthKeyIdMeta = new AciPropertyMeta("AuthKeyId", "authKeyId", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "defaultValue", }, new string[] { "1-255" });
    
    /// <summary>
-   /// A DataAnnotations Range is applied to a string here; the value is converted before it is
-   /// compared, so "0" or "256" fail validation.
+   /// A DataAnnotations pattern is applied to a string here; it takes a number in range or the
+   /// meta's named value, so "0" or "256" fail validation.
    /// </summary>
-   [System.ComponentModel.DataAnnotations.Range(1,255)]
+   [System.ComponentModel.DataAnnotations.RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
    public string AuthKeyId { 
    	get {  return this.authKeyId; } 
    	set {  

@@ -113,12 +113,12 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 0, 65535 )]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unspecified)$")]
         public string Cost {
             get { return cost; }
             // The value is validated before it is stored. A value outside 0-65535 throws
             // ValidationException, and the field and its dirty bit stay as they were.
-            // RangeAttribute lets null through, so null can be assigned and is marked dirty.
+            // The pattern lets null through, so null can be assigned and is marked dirty.
             set { Validator.ValidateProperty(value, new ValidationContext(this,null,null){MemberName="Cost"}); cost = value; dirtyMask0 |= FLD_MASK0_COST; }
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 1, 65535 )]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string DeadIntvl {
             get { return deadIntvl; }
             // Accepts 1-65535. "0" fails validation, and the field and dirty bit are left
@@ -261,7 +261,7 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 1, 65535 )]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string HelloIntvl {
             get { return helloIntvl; }
             // Same rule as DeadIntvl: 1-65535, checked before storing.
@@ -578,7 +578,7 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 0, 255 )]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
         public string Prio {
             get { return prio; }
             // Accepts 0-255. "256" throws and leaves prio unchanged.
@@ -611,7 +611,7 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 1, 65535 )]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string RexmitIntvl {
             get { return rexmitIntvl; }
             // Accepts 1-65535, checked before storing.
@@ -687,7 +687,7 @@ namespace Calranex.Aci
         /// 
         ///
         /// </summary>
-        [Range( 1, 450 )]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]|[1-3][0-9]{2}|4[0-4][0-9]|450|defaultValue)$")]
         public string XmitDelay {
             get { return xmitDelay; }
             // Narrower range than the other timers: 1-450. "451" throws and leaves the field

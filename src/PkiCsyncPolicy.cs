@@ -128,7 +128,7 @@ namespace Calranex.Aci
         ///__PROP_EXT_END__
         ///</code>
         ///</summary>
-        [Range(30, 600)]
+        [RegularExpression(@"^([3-9][0-9]|[1-5][0-9]{2}|600|defaultValue)$")]
         public string Interval
         {
             get {

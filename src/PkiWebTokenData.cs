@@ -102,11 +102,10 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Range is checked against the string value, so Validator converts it to a number; a null
-        /// or empty value passes, since Range skips those, and "defaultValue" allowed by the meta
-        /// below does not pass this check.
+        /// The pattern is checked against the string value; a null or empty value passes, since
+        /// the pattern skips those, and so does "defaultValue", which the meta below allows.
         /// </summary>
-        [Range(4, 24)]
+        [RegularExpression(@"^([4-9]|1[0-9]|2[0-4]|defaultValue)$")]
         public string MaximumValidityPeriod {
                 get {
                         return maximumValidityPeriod;
@@ -199,9 +198,9 @@ namespace Calranex.Aci {
 
         /// <summary>
         /// Same string-against-number check as MaximumValidityPeriod: "60" through "65525" pass,
-        /// "59" or non-numeric text throws.
+        /// "59" or other non-numeric text throws.
         /// </summary>
-        [Range(60, 65525)]
+        [RegularExpression(@"^([6-9][0-9]|[1-9][0-9]{2,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-1][0-9]|6552[0-5]|defaultValue)$")]
         public string UiIdleTimeoutSeconds {
                 get {
                         return uiIdleTimeoutSeconds;
@@ -226,7 +225,7 @@ namespace Calranex.Aci {
         /// Accepts "300" through "9600" seconds; a set outside this range throws before the dirty
         /// bit or field changes.
         /// </summary>
-        [Range(300, 9600)]
+        [RegularExpression(@"^([3-9][0-9]{2}|[1-8][0-9]{3}|9[0-5][0-9]{2}|9600|defaultValue)$")]
         public string WebtokenTimeoutSeconds {
                 get {
                         return webtokenTimeoutSeconds;

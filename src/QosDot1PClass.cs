@@ -243,10 +243,10 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Range is applied to a string value, so the check depends on the annotation converting
-        /// the text to a number; values outside 0-7 fail.
+        /// The pattern is applied to a string value; it takes 0-7 or the meta's named values, and
+        /// other values fail.
         /// </summary>
-        [Range(0, 7)]
+        [RegularExpression(@"^([0-7]|defaultValue|unspecified)$")]
         public string From {
             get {
                 return this.from;
@@ -312,7 +312,7 @@ namespace Calranex.Aci {
             }
         }
 
-        [Range(0, 7)]
+        [RegularExpression(@"^([0-7]|defaultValue|unspecified)$")]
         public string To {
             get {
                 return this.to;

@@ -95,10 +95,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// From must convert to a whole number from 0 to 63, the six-bit DSCP range; a non-numeric
-        /// string fails validation.
+        /// From must be a whole number from 0 to 63, the six-bit DSCP range, or a name listed in
+        /// FromMeta; any other string fails validation.
         /// </summary>
-        [Range(0, 63)]
+        [RegularExpression(@"^([0-9]|[1-5][0-9]|6[0-3]|AF11|AF12|AF13|AF21|AF22|AF23|AF31|AF32|AF33|AF41|AF42|AF43|CS0|CS1|CS2|CS3|CS4|CS5|CS6|CS7|EF|VA)$")]
         public string From
         {
             get 
@@ -192,7 +192,7 @@ namespace Calranex.Aci
         /// <summary>
         /// To follows the same 0 to 63 rule as From; nothing here checks that To is not below From.
         /// </summary>
-        [Range(0, 63)]
+        [RegularExpression(@"^([0-9]|[1-5][0-9]|6[0-3]|AF11|AF12|AF13|AF21|AF22|AF23|AF31|AF32|AF33|AF41|AF42|AF43|CS0|CS1|CS2|CS3|CS4|CS5|CS6|CS7|EF|VA)$")]
         public string To
         {
             get 

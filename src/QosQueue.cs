@@ -94,11 +94,11 @@ public class QosQueue : ManagedObject {
 
 
     /// <summary>
-    /// Range is applied to a string property, so the value is converted to a number before the
-    /// 1500..9216 check. For example, "9000" passes and "9217" fails. LimitMeta also allows
-    /// "defaultValue", which this attribute rejects.
+    /// The pattern is applied to a string property and takes 1500..9216. For example, "9000"
+    /// passes and "9217" fails. LimitMeta also allows "defaultValue", which this attribute
+    /// takes too.
     /// </summary>
-    [Range(1500, 9216)]
+    [RegularExpression(@"^(1[5-9][0-9]{2}|[2-8][0-9]{3}|9[0-1][0-9]{2}|920[0-9]|921[0-6]|defaultValue)$")]
     public string Limit {
         get {
             return this.limit;

@@ -70,7 +70,7 @@ namespace Calranex.Aci {
     /// <summary>
     /// Bandwidth allocation as a percentage from 0 to 100.
     /// </summary>
-    [Range(0, 100)]
+    [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
     public string Bw { 
         get {
           return this.bw;

@@ -103,7 +103,7 @@ public RtctrlCtxP(ManagedObject pMo)
 		/// <summary>
 		/// The range 0 to 9 matches the "0-9" range given in OrderMeta.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Range(0, 9)]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|defaultValue)$")]
 		public string Order
 		{
 			get

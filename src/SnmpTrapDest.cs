@@ -198,7 +198,7 @@ namespace Calranex.Aci {
     this.notifT = value;
    }
   }
-  [Range(1, 65535)]
+  [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
   public string Port {
    get {
     return this.port;

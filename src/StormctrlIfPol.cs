@@ -65,10 +65,10 @@ namespace Calranex.Aci {
             dirtyMask0=FLD_MASK0;
         }
         /// <summary>
-        /// RangeAttribute converts the string to a number to compare it. Text that does not
-        /// convert, or a value above 4882812, throws. Null passes.
+        /// The pattern takes a number up to 4882812 or the meta's named value. Other text, or a
+        /// value above 4882812, throws. Null passes.
         /// </summary>
-        [Range(0,4882812)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,5}|[1-3][0-9]{6}|4[0-7][0-9]{5}|48[0-7][0-9]{4}|488[0-1][0-9]{3}|4882[0-7][0-9]{2}|488280[0-9]|488281[0-2]|defaultValue|unspecified)$")]
         public string BurstPps {
             get { return burstPps; }
             // Validation runs first, so a rejected value throws before the dirty bit or the field
@@ -78,7 +78,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Allowed values are 0 to 100, for example "50". "101" throws a ValidationException.
         /// </summary>
-        [Range(0,100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public string BurstRate {
             get { return burstRate; }
             set { Validator.ValidateProperty(value,new ValidationContext(this,null,null){MemberName="BurstRate"});dirtyMask0|=FLD_MASK0_BURSTRATE; burstRate = value; }
@@ -121,12 +121,12 @@ namespace Calranex.Aci {
             get { return ownerTag; }
             set { Validator.ValidateProperty(value,new ValidationContext(this,null,null){MemberName="OwnerTag"});dirtyMask0|=FLD_MASK0_OWNERTAG; ownerTag = value; }
         }
-        [Range(0,100)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|100|defaultValue)$")]
         public string Rate {
             get { return rate; }
             set { Validator.ValidateProperty(value,new ValidationContext(this,null,null){MemberName="Rate"});dirtyMask0|=FLD_MASK0_RATE; rate = value; }
         }
-        [Range(0,4882812)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,5}|[1-3][0-9]{6}|4[0-7][0-9]{5}|48[0-7][0-9]{4}|488[0-1][0-9]{3}|4882[0-7][0-9]{2}|488280[0-9]|488281[0-2]|defaultValue|unspecified)$")]
         public string RatePps {
             get { return ratePps; }
             set { Validator.ValidateProperty(value,new ValidationContext(this,null,null){MemberName="RatePps"});dirtyMask0|=FLD_MASK0_RATEPPS; ratePps = value; }

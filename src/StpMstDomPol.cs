@@ -88,7 +88,7 @@ namespace Calranex.Aci {
         /// <remarks>
         /// <para>access: Read-Write </para><para>isConfig: True</para><para>isCreatedOnly: False</para><para>isNaming: False</para><para>isImplicit: False</para><para>range: 1-4094</para><para>default value: defaultValue</para> <para>deprecated: False</para><para/>
         /// </remarks> 
-        [Range(1, 4094)]
+        [RegularExpression(@"^([1-9]|[1-9][0-9]{1,2}|[1-3][0-9]{3}|40[0-8][0-9]|409[0-4]|defaultValue)$")]
         public string Id {
             get {
                 return id;

@@ -121,10 +121,10 @@ public class StpMstRegionPol : ManagedObject {
     public static readonly AciPropertyMeta RegNameMeta = new AciPropertyMeta("RegName", "regName", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, 0, 32, null, new string[] {}, new string[] {"0-4294967295"});
     
     /// <summary>
-    /// Range is applied to a string, so the value is converted to a number for the check; for
-    /// example "70000" throws and "5" passes.
+    /// The pattern takes a number in range or the meta's named value; for example "70000"
+    /// throws and "5" passes.
     /// </summary>
-    [Range(0, 65535)]
+    [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
     public string Rev { 
         get { return this.rev; }
         set {

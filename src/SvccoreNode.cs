@@ -449,11 +449,11 @@ public class SvccoreNode : ManagedObject {
         set { Validator.ValidateProperty(value, (new ValidationContext(this, null, null) { MemberName = "Ack" })); dirtyMask0 |= FLD_MASK0_ACK; this.ack = value; }
     }
 
-    [Range(1, 255)]
+    [RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
     public string CardId {
         get { return this.cardId; }
-        // Range on a string property converts the text to an integer before comparing. Text that
-        // is not a number fails, as does anything outside 1 to 255. On failure the field and mask
+        // The pattern takes a number from 1 to 255 or the meta's named value. Other text fails,
+        // as does anything outside 1 to 255. On failure the field and mask
         // stay unchanged.
         set { Validator.ValidateProperty(value, (new ValidationContext(this, null, null) { MemberName = "CardId" })); dirtyMask0 |= FLD_MASK0_CARDID; this.cardId = value; }
     }
@@ -505,10 +505,10 @@ public class SvccoreNode : ManagedObject {
         get { return this.monPolDn; }
     }
 
-    [Range(1, 16000)]
+    [RegularExpression(@"^([1-9]|[1-9][0-9]{1,3}|1[0-5][0-9]{3}|16000|defaultValue)$")]
     public string NodeId {
         get { return this.nodeId; }
-        // The value must convert to an integer from 1 to 16000. Otherwise an exception is thrown
+        // The value must be an integer from 1 to 16000 or the meta's named value. Otherwise an exception is thrown
         // before any state changes.
         set { Validator.ValidateProperty(value, (new ValidationContext(this, null, null) { MemberName = "NodeId" })); dirtyMask0 |= FLD_MASK0_NODEID; this.nodeId = value; }
     }

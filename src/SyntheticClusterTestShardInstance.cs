@@ -169,10 +169,10 @@ namespace Calranex.Aci {
         }
 
         /// <summary>
-        /// Range on a string property converts the text to a number for the check; a value that
-        /// does not convert fails validation.
+        /// The pattern takes a number in range or a named value from the meta; any other value
+        /// fails validation.
         /// </summary>
-        [Range(0, 32)]
+        [RegularExpression(@"^([0-9]|[1-2][0-9]|3[0-2]|defaultValue|local|undefined)$")]
         public String Shard {
             get {
                 return shard;

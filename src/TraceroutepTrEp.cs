@@ -262,7 +262,7 @@ namespace Calranex.Aci{
             /// <para>Allowed values:</para>
             ///  a) defaultValue 
             /// </summary>
-        [Range ( 20,8904 )] public string PayloadSz
+        [RegularExpression(@"^([2-9][0-9]|[1-9][0-9]{2}|[1-7][0-9]{3}|8[0-8][0-9]{2}|890[0-4]|defaultValue)$")] public string PayloadSz
             {
                 get
                  {
@@ -270,8 +270,8 @@ namespace Calranex.Aci{
                  }
                 set
                  {
-                     // The Range check applies to a string value. A value such as "1500" is
-                     // accepted, and anything outside 20 to 8904 is rejected before the field
+                     // The pattern check applies to a string value. A value such as "1500" or
+                     // "defaultValue" is accepted; a number outside 20 to 8904 is rejected before the field
                      // changes.
                      Validator.ValidateProperty( value, new ValidationContext( this, null, null ) { MemberName = "PayloadSz" } );
                      dirtyMask0 |= FLD_MASK0_PAYLOADSZ;

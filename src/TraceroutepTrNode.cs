@@ -219,10 +219,10 @@ public class TraceroutepTrNode : ManagedObject {
 
 
         /// <summary>
-        /// The range is checked on a string value, so the value must convert to a number between 20
-        /// and 8904; the setter validates it before storing.
+        /// The pattern is checked on a string value, so the value must be a number between 20 and
+        /// 8904 or the meta's named value; the setter validates it before storing.
         /// </summary>
-        [Range(20,8904)]
+        [RegularExpression(@"^([2-9][0-9]|[1-9][0-9]{2}|[1-7][0-9]{3}|8[0-8][0-9]{2}|890[0-4]|defaultValue)$")]
         public string PayloadSz {
             get {
                 return payloadSz;

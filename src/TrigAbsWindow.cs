@@ -44,7 +44,7 @@ namespace Calranex.Aci
         /// The value remains a string. The accepted range of 0 to 65535 is also listed in
         /// ConcurCapMeta.
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
         public string ConcurCap
         {
             get { return concurCap; }
@@ -110,7 +110,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
         public string ProcCap
         {
             get { return procCap; }

@@ -101,19 +101,18 @@ namespace Calranex.Aci
 		}
 
 		/// <summary>
-		/// Range on a string property is checked by Validator after converting the text to a
-		/// number. A keyword such as "unlimited" from the meta list would fail that conversion in
-		/// this setter, yet it can still be loaded from XML.
+		/// The pattern is checked by Validator on the text. It takes a number in range or a keyword
+		/// such as "unlimited" from the meta list, which can also be loaded from XML.
 		/// </summary>
-		[Range(0, 65535)]
+		[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
 		public string ConcurCap {
 			get {
 				return this.concurCap;
 			}
 			set {
 				// Validation runs before the dirty bit and the field are set, so a rejected value
-				// leaves both unchanged. A null value passes, because Range and RegularExpression
-				// treat null as valid.
+				// leaves both unchanged. A null value passes, because RegularExpression treats null
+				// as valid.
 				Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "ConcurCap"});
 				this.dirtyMask0 |= FLD_MASK0_CONCURCAP;
 				this.concurCap = value;
@@ -179,7 +178,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		[Range(0, 65535)]
+		[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
 		public string ProcCap {
 			get {
 				return this.procCap;

@@ -68,10 +68,10 @@ namespace Calranex.Aci
 		}
 		
 		/// <summary>
-		/// Range checks the text value as a number; the meta data also lists "unlimited" and
-		/// "defaultValue" as allowed values, and this attribute rejects them.
+		/// The pattern checks the text value as a number; the meta data also lists "unlimited" and
+		/// "defaultValue" as allowed values, and this attribute takes them too.
 		/// </summary>
-		[Range(0, 65535)]
+		[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
 		public string ConcurCap
 		{
 			get 
@@ -105,7 +105,7 @@ namespace Calranex.Aci
 		}
 
 		
-		[Range(0, 23)]
+		[RegularExpression(@"^([0-9]|1[0-9]|2[0-3]|defaultValue)$")]
 		public string Hour
 		{
 			get 
@@ -136,7 +136,7 @@ namespace Calranex.Aci
 			}
 		}
 		
-		[Range(0, 59)]
+		[RegularExpression(@"^([0-9]|[1-5][0-9]|defaultValue)$")]
 		public string Minute
 		{
 			get 
@@ -198,7 +198,7 @@ namespace Calranex.Aci
 		}
 
 		
-		[Range(0, 65535)]
+		[RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
 		public string ProcCap
 		{
 			get 

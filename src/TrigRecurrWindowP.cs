@@ -46,7 +46,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
         public string ConcurCap
         {
             get
@@ -80,7 +80,7 @@ namespace Calranex.Aci
                 day = value;
             }
         }
-        [Range(0, 23)]
+        [RegularExpression(@"^([0-9]|1[0-9]|2[0-3]|defaultValue)$")]
         public string Hour
         {
             get
@@ -109,7 +109,7 @@ namespace Calranex.Aci
                 return lcOwn;
             }
         }
-        [Range(0, 59)]
+        [RegularExpression(@"^([0-9]|[1-5][0-9]|defaultValue)$")]
         public string Minute
         {
             get
@@ -169,7 +169,7 @@ namespace Calranex.Aci
                 procBreak = value;
             }
         }
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|unlimited)$")]
         public string ProcCap
         {
             get
@@ -419,7 +419,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// The special names listed here ("defaultValue", "unlimited") describe the controller's
-        /// values. The Range attribute on the property does not accept them.
+        /// values. The pattern attribute on the property accepts them too.
         /// </summary>
         public static readonly AciPropertyMeta ConcurCapMeta = new AciPropertyMeta("ConcurCap", "concurCap", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "defaultValue", "unlimited" }, new string[] { "0-65535" });
         public static readonly AciPropertyMeta DayMeta = new AciPropertyMeta("Day", "day", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] { "Friday", "Monday", "Saturday", "Sunday", "Thursday", "Tuesday", "Wednesday", "defaultValue", "even-day", "every-day", "odd-day" }, new string[] { "0-4294967295" });

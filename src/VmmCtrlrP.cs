@@ -200,10 +200,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// RangeAttribute on a string property converts the value to a number before comparing it.
-        /// A non-numeric port therefore fails validation rather than being stored.
+        /// The pattern takes a port number in range or the meta's named value. Any other
+        /// non-numeric port fails validation rather than being stored.
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue)$")]
         public string Port
         {
             get

@@ -46,10 +46,10 @@ public class VnsDeviceScriptBackups : ManagedObject {
 		get { return lcOwn; }
 	}
 	/// <summary>
-	/// The range is checked against the string value, so a non-numeric value fails validation; the
-	/// accepted span matches MaxBackupsMeta's "5-30".
+	/// The pattern is checked against the string value, so a non-numeric value other than the
+	/// meta's named value fails validation; the accepted span matches MaxBackupsMeta's "5-30".
 	/// </summary>
-	[Range(5, 30)]
+	[RegularExpression(@"^([5-9]|[1-2][0-9]|30|defaultValue)$")]
 	public string MaxBackups {
 		get { return maxBackups; }
 		// Validation runs before the dirty bit and the field are set, so a rejected value leaves

@@ -64,15 +64,15 @@ namespace Calranex.Aci {
         /// The dead interval for the virtual port channel when the virtual port channel is deployed on ACI fabric leay switches
         /// Can hold the values: 5-600
         /// </summary>
-        [Range(5,600)]public string DeadIntvl
+        [RegularExpression(@"^([5-9]|[1-9][0-9]|[1-5][0-9]{2}|600|defaultValue)$")]public string DeadIntvl
         {
             get { return deadIntvl; }
             // Validation runs before the bit is set and the field assigned, so a rejected value
             // throws and leaves both the value and the dirty mask unchanged.
             set
             {
-                // The Range attribute applies to a string here, so the value is compared to 5 and
-                // 600 after conversion; a non-numeric string throws instead of passing.
+                // The pattern applies to a string here and takes 5 to 600 or the meta's named value; any
+                // other non-numeric string throws instead of passing.
                 Validator.ValidateProperty(value, new ValidationContext(this, null, null) { MemberName = "DeadIntvl" });
                 dirtyMask0 |= FLD_MASK0_DEADINTVL;
                 deadIntvl = value;

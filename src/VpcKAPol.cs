@@ -32,9 +32,9 @@
 		 /// </summary>
 		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}$")]
 		 public string Descr { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("Descr")}); this.dirtyMask0|=FLD_MASK0_DESCR; this.descr=value; } get { return this.descr; } }
-		 [System.ComponentModel.DataAnnotations.Range(3, 10)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([3-9]|10|defaultValue)$")]
 		 public string FlushTout { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("FlushTout")}); this.dirtyMask0|=FLD_MASK0_FLUSHTOUT; this.flushTout=value; } get { return this.flushTout; } }
-		 [System.ComponentModel.DataAnnotations.Range(400, 10000)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([4-9][0-9]{2}|[1-9][0-9]{3}|10000|defaultValue)$")]
 		 public string Interval { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("Interval")}); this.dirtyMask0|=FLD_MASK0_INTERVAL; this.interval=value; } get { return this.interval; } }
 		 public string LcOwn { get { return this.lcOwn; } }
 		 public string ModTs { get { return this.modTs; } }
@@ -42,17 +42,17 @@
 		 public string Name { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("Name")}); this.dirtyMask0|=FLD_MASK0_NAME; this.name=value; } get { return this.name; } }
 		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^(critical|defaultValue|flash|flash-override|immediate|internet|network|priority|routine)$")]
 		 public string PrecType { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("PrecType")}); this.dirtyMask0|=FLD_MASK0_PRECTYPE; this.precType=value; } get { return this.precType; } }
-		 [System.ComponentModel.DataAnnotations.Range(0, 7)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-7]|defaultValue)$")]
 		 public string PrecValue { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("PrecValue")}); this.dirtyMask0|=FLD_MASK0_PRECVALUE; this.precValue=value; } get { return this.precValue; } }
-		 [System.ComponentModel.DataAnnotations.Range(3, 20)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([3-9]|1[0-9]|20|defaultValue)$")]
 		 public string Timeout { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("Timeout")}); this.dirtyMask0|=FLD_MASK0_TIMEOUT; this.timeout=value; } get { return this.timeout; } }
-		 [System.ComponentModel.DataAnnotations.Range(0, 255)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
 		 public string TosByte { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("TosByte")}); this.dirtyMask0|=FLD_MASK0_TOSBYTE; this.tosByte=value; } get { return this.tosByte; } }
 		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^(defaultValue|noCfg|precedence-type|precedence-value|tos-byte|tos-type|tos-value)$")]
 		 public string TosCfgType { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("TosCfgType")}); this.dirtyMask0|=FLD_MASK0_TOSCFGTYPE; this.tosCfgType=value; } get { return this.tosCfgType; } }
 		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^(defaultValue|max-reliability|max-throughput|min-delay|min-monetary-cost|normal)$")]
 		 public string TosType { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("TosType")}); this.dirtyMask0|=FLD_MASK0_TOSTYPE; this.tosType=value; } get { return this.tosType; } }
-		 [System.ComponentModel.DataAnnotations.Range(0, 15)]
+		 [System.ComponentModel.DataAnnotations.RegularExpression(@"^([0-9]|1[0-5]|defaultValue)$")]
 		 public string TosValue { set { System.ComponentModel.DataAnnotations.Validator.ValidateProperty(value, new System.ComponentModel.DataAnnotations.ValidationContext(this,null,null) {MemberName=("TosValue")}); this.dirtyMask0|=FLD_MASK0_TOSVALUE; this.tosValue=value; } get { return this.tosValue; } }
 		 public ushort Uid { get { return this.uid; } }
 		 /// <summary>

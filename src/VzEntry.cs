@@ -176,10 +176,10 @@ namespace Calranex.Aci
         }
 
         /// <summary>
-        /// The named ports listed in DFromPortMeta are also accepted by the controller. This
-        /// attribute describes only the numeric form.
+        /// The named ports listed in DFromPortMeta are also accepted by the controller, and by this
+        /// attribute.
         /// </summary>
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
         public string DFromPort
         {
             get
@@ -195,7 +195,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
         public string DToPort
         {
             get
@@ -275,7 +275,7 @@ namespace Calranex.Aci
         /// The names listed in ProtMeta, such as "tcp", are the alternative to a number from 0 to
         /// 255.
         /// </summary>
-        [Range(0, 255)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue|egp|eigrp|icmp|igmp|igp|l2tp|ospfigp|pim|tcp|udp|unspecified)$")]
         public string Prot
         {
             get
@@ -290,7 +290,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
         public string SFromPort
         {
             get
@@ -305,7 +305,7 @@ namespace Calranex.Aci
             }
         }
 
-        [Range(0, 65535)]
+        [RegularExpression(@"^([0-9]|[1-9][0-9]{1,3}|[1-5][0-9]{4}|6[0-4][0-9]{3}|65[0-4][0-9]{2}|655[0-2][0-9]|6553[0-5]|defaultValue|dns|ftpData|http|https|pop3|rtsp|smtp|unspecified)$")]
         public string SToPort
         {
             get

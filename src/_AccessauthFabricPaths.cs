@@ -50,10 +50,10 @@ public string LcOwn {
     }
 }
 /// <summary>
-/// The range is checked against the string value through DataAnnotations. The metadata below also
-/// allows "defaultValue" as a named value.
+/// The pattern is checked against the string value through DataAnnotations. It also takes
+/// "defaultValue", which the metadata below allows as a named value.
 /// </summary>
-[Range(1000, 50000)]
+[RegularExpression(@"^([1-9][0-9]{3}|[1-4][0-9]{4}|50000|defaultValue)$")]
 public string MaxSize {
     get {
        return this.maxSize;
@@ -109,7 +109,7 @@ public string OwnerTag {
 /// <summary>
 /// The allowed window is 100 to 1000, matching the "100-1000" range in PurgeWinMeta.
 /// </summary>
-[Range(100, 1000)]
+[RegularExpression(@"^([1-9][0-9]{2}|1000|defaultValue)$")]
 public string PurgeWin {
     get {
        return this.purgeWin;

@@ -155,10 +155,10 @@ public class AaaRadiusEp : ManagedObject {
 	}
 
 	/// <summary>
-	/// Range on a string property has DataAnnotations convert the value to int before comparing it.
-	/// A non-numeric value, such as the meta's "defaultValue", fails validation in the setter.
+	/// The pattern takes a number in range or the meta's "defaultValue"; any other
+	/// non-numeric value fails validation in the setter.
 	/// </summary>
-	[Range(0, 5)]
+	[RegularExpression(@"^([0-5]|defaultValue)$")]
 	public string Retries
 	{
 		get {
@@ -171,7 +171,7 @@ public class AaaRadiusEp : ManagedObject {
 		}
 	}
 
-	[Range(1, 60)]
+	[RegularExpression(@"^([1-9]|[1-5][0-9]|60|defaultValue)$")]
 	public string Timeout
 	{
 		get {

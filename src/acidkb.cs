@@ -174,7 +174,7 @@ namespace Calranex.Aci {
                         @"resolveOnBehalf"},
                 new string[] {
                         @"0-4294967295"});
-        [System.ComponentModel.DataAnnotations.Range(4, 16)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([4-9]|1[0-6]|defaultValue)$")]
         public string MaxPoll {
             get {
                 return maxPoll;
@@ -202,14 +202,14 @@ namespace Calranex.Aci {
                         @"defaultValue"},
                 new string[] {
                         @"4-16"});
-        [System.ComponentModel.DataAnnotations.Range(4, 16)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^([4-9]|1[0-6]|defaultValue)$")]
         public string MinPoll {
             get {
                 return minPoll;
             }
 
             set {
-                // The check uses the Range(4, 16) attribute above, and only then is the value
+                // The check uses the pattern attribute above, and only then is the value
                 // stored and marked as changed.
                 System.ComponentModel.DataAnnotations.Validator.ValidateProperty((object)value, new System.ComponentModel.DataAnnotations.ValidationContext(this, null, null) {
                             MemberName = "MinPoll"});

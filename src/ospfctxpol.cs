@@ -46,7 +46,7 @@ namespace Calranex.Aci {
 		/// </summary>
 		public override void MarkDirty() {dirtyMask0 = FLD_MASK0;}
 
-		[Range(1,4000000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,5}|[1-3][0-9]{6}|4000000|defaultValue)$")]
 		public string BwRef {
 			get {
 					return bwRef;
@@ -102,7 +102,7 @@ namespace Calranex.Aci {
 			new string[] {},
 			new string[]{"0-4294967295"});
 
-		[Range(1,255)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5]|defaultValue)$")]
 		public string Dist {
 			get {
 					return dist;
@@ -177,7 +177,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"},
 			new string[]{"0-4294967295"});
 
-		[Range(10,600000)]
+		[RegularExpression(@"^([1-9][0-9]{1,4}|[1-5][0-9]{5}|600000|defaultValue)$")]
 		public string LsaArrivalIntvl {
 			get {
 					return lsaArrivalIntvl;
@@ -199,7 +199,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"10-600000"});
 
-		[Range(1,1800)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,2}|1[0-7][0-9]{2}|1800|defaultValue)$")]
 		public string LsaGpPacingIntvl {
 			get {
 					return lsaGpPacingIntvl;
@@ -221,7 +221,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"1-1800"});
 
-		[Range(50,30000)]
+		[RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,3}|[1-2][0-9]{4}|30000|defaultValue)$")]
 		public string LsaHoldIntvl {
 			get {
 					return lsaHoldIntvl;
@@ -243,7 +243,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"50-30000"});
 
-		[Range(50,30000)]
+		[RegularExpression(@"^([5-9][0-9]|[1-9][0-9]{2,3}|[1-2][0-9]{4}|30000|defaultValue)$")]
 		public string LsaMaxIntvl {
 			get {
 					return lsaMaxIntvl;
@@ -265,7 +265,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"50-30000"});
 
-		[Range(0,5000)]
+		[RegularExpression(@"^([0-9]|[1-9][0-9]{1,2}|[1-4][0-9]{3}|5000|defaultValue)$")]
 		public string LsaStartIntvl {
 			get {
 					return lsaStartIntvl;
@@ -287,7 +287,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"0-5000"});
 
-		[Range(1,16)]
+		[RegularExpression(@"^([1-9]|1[0-6]|defaultValue)$")]
 		public string MaxEcmp {
 			get {
 					return maxEcmp;
@@ -406,7 +406,7 @@ namespace Calranex.Aci {
 			new string[] {},
 			new string[]{"0-4294967295"});
 
-		[Range(1,600000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,4}|[1-5][0-9]{5}|600000|defaultValue)$")]
 		public string SpfHoldIntvl {
 			get {
 					return spfHoldIntvl;
@@ -428,7 +428,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"1-600000"});
 
-		[Range(1,600000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,4}|[1-5][0-9]{5}|600000|defaultValue)$")]
 		public string SpfInitIntvl {
 			get {
 					return spfInitIntvl;
@@ -450,7 +450,7 @@ namespace Calranex.Aci {
 			new string[] {"defaultValue"},
 			new string[]{"1-600000"});
 
-		[Range(1,600000)]
+		[RegularExpression(@"^([1-9]|[1-9][0-9]{1,4}|[1-5][0-9]{5}|600000|defaultValue)$")]
 		public string SpfMaxIntvl {
 			get {
 					return spfMaxIntvl;

@@ -77,7 +77,7 @@ using System.ComponentModel.DataAnnotations;
         /// Minimum reserved buffer for the specified queue. Based on the system reserve and dynamic algorithm 
         /// </summary>
         /// 
-        [Range(0,3)]
+        [RegularExpression(@"^([0-3]|defaultValue)$")]
         public string Min
         {
             // Holds the value as text, so "defaultValue" from MinMeta can be stored next to the
@@ -86,8 +86,8 @@ using System.ComponentModel.DataAnnotations;
             {
                 return min;
             }
-            // The Range attribute converts the text to a number and accepts only 0 to 3. A null
-            // value passes, because range and pattern checks treat null as valid.
+            // The pattern attribute accepts only 0 to 3 or the meta's named value. A null value
+            // passes, because pattern checks treat null as valid.
             set
             {
                 Validator.ValidateProperty (value, new ValidationContext (this, null, null) { MemberName = "Min" });
@@ -475,7 +475,7 @@ using System.ComponentModel.DataAnnotations;
         public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn", "lcOwn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {"defaultValue", "implicit", "local", "policy", "replica", "resolveOnBehalf"}, new string[] { "0-4294967295" });
         
         /// <summary>
-        /// Allows "defaultValue" or a number from 0 to 3. This matches the Range attribute on Min.
+        /// Allows "defaultValue" or a number from 0 to 3. This matches the pattern attribute on Min.
         /// </summary>
         public static readonly AciPropertyMeta MinMeta = new AciPropertyMeta("Min", "min", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, null, new string[] {"defaultValue"}, new string[] { "0-3" });
         

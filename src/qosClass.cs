@@ -105,15 +105,15 @@ using System.ComponentModel.DataAnnotations;
         /// The maximum transition unit size for this priority class. The value defaults to the maximum value of the tenant's specified priority levels. 
         /// </summary>
         /// 
-        [Range(1500,9216)]
+        [RegularExpression(@"^(1[5-9][0-9]{2}|[2-8][0-9]{3}|9[0-1][0-9]{2}|920[0-9]|921[0-6]|defaultValue)$")]
         public string Mtu
         {
             get
             {
                 return mtu;
             }
-            // The Range attribute converts the text to a number and accepts only 1500 to 9216. A
-            // null value passes, and "defaultValue" from MtuMeta would fail this check.
+            // The pattern attribute accepts only 1500 to 9216 or "defaultValue" from MtuMeta. A
+            // null value passes.
             set
             {
                 Validator.ValidateProperty (value, new ValidationContext (this, null, null) { MemberName = "Mtu" });
