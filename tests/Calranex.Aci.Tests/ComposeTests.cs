@@ -72,6 +72,9 @@ namespace Calranex.Aci.Tests {
 			Assert.Throws<ValidationException>(() => diag.Freq = "hourly");
 			Assert.Equal("every1hr", diag.Freq);
 			Assert.Contains("priv=\"\"", new AaaRole { Name = "ops" }.ToXml());
+			var entry = new VzEntry { DFromPort = "http", SFromPort = "65535" };
+			Assert.Throws<ValidationException>(() => entry.DToPort = "65536");
+			Assert.Equal("1", new InfraClusterPol { Size = "1" }.Size);
 
 			var stats = new IsisTreeCalcNodeStats5min();
 			Assert.True(stats.AcceptChildAction("delete"));

@@ -63,6 +63,9 @@ namespace Calranex.Aci.Tests {
 			Assert.True(fromXml.RemoveAttribute("Descr"));
 			Assert.Null(fromXml.GetAttribute("Descr"));
 			Assert.Null(Assert.IsType<FvCtx>(fromXml.ToManagedObject()).Descr);
+
+			var tree = new GenericMo("fvTenant", "<fvTenant name=\"a\"><fvCtx name=\"v\"/></fvTenant>");
+			Assert.Single(tree.GetChildClassId(FvCtx.Meta.ClassId));
 		}
 
 		[Fact]
