@@ -18,8 +18,6 @@ namespace Calranex.Aci
 		/// </summary>
 		public GenericMo(string name = "GenericMo", string loadXml = null, AciHandle handle = null)
 		{
-			classId = name;
-
 			// Get class information properties using name as XML tag or classId
 			moMeta = Utils.FindMoMetaByXmlTag(name);
 			// This fallback is needed because callers may pass either the tag or the class id.
