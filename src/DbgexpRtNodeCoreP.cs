@@ -102,8 +102,8 @@ public class DbgexpRtNodeCoreP : ManagedObject {
 
                if (option == WriteXmlOption.All) {
                     // Missing rn is taken from the last dn segment, e.g. dn
-                    // "uni/a/rtfabricNodeCoreP-[x]" gives rn "rtfabricNodeCoreP-[x]". A tDn that
-                    // itself contains "/" would be cut at its last slash.
+                    // "uni/a/rtfabricNodeCoreP-[x]" gives rn "rtfabricNodeCoreP-[x]". A "/" inside
+                    // the brackets is kept.
                     w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                }
 

@@ -93,8 +93,8 @@ public class DbgexpRtNodeTechSupP : ManagedObject {
                }
 
                if (option == WriteXmlOption.All) {
-                    // An empty rn falls back to the text after the last "/" in dn, so a tDn
-                    // containing "/" gets truncated.
+                    // An empty rn falls back to the text after the last "/" in dn outside
+                    // brackets, so a tDn containing "/" is kept whole.
                     w.WriteAttributeString("rn", String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn); 
                }
 

@@ -102,7 +102,7 @@ namespace Calranex.Aci {
             if (option == WriteXmlOption.All) w.WriteAttributeString("rType", rType);
             // When rn was never set but dn was, rn is the last dn segment. For example, dn
             // "a/b/rstoRemoteRFltP-[x]" gives rn "rstoRemoteRFltP-[x]". A tDn that itself contains
-            // '/' is cut at its last slash too.
+            // '/' is kept whole.
             if (option == WriteXmlOption.All) w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             if (option == WriteXmlOption.All) w.WriteAttributeString("state", state);
             if (option == WriteXmlOption.All) w.WriteAttributeString("stateQual", stateQual);

@@ -161,7 +161,7 @@ namespace Calranex.Aci {
             }
             if ((option == WriteXmlOption.All)) {
                 // A missing rn is derived from the text after the last slash of dn. For example,
-                // dn "a/b/c" gives rn "c". If tDn itself holds slashes, only its tail survives.
+                // dn "a/b/c" gives rn "c". Slashes inside brackets are kept.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if ((option == WriteXmlOption.All)) {

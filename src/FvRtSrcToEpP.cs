@@ -103,7 +103,7 @@ namespace Calranex.Aci
             if (option == WriteXmlOption.All) {
                 // When rn is unset but dn is known, the last dn segment is used; for dn
                 // "a/b/rtspanSrcToEpP-[x]" this writes "rtspanSrcToEpP-[x]". A tDn holding a slash
-                // would cut the segment short.
+                // is kept whole.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
             }
             if (option == WriteXmlOption.All) {

@@ -56,7 +56,7 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
                 // When rn is missing it falls back to the last dn segment, e.g.
                 // "a/b/rtvmmMcastAddrNs-[x]" gives "rtvmmMcastAddrNs-[x]"; a dn whose target
-                // itself holds "/" is cut at the last slash.
+                // itself holds "/" is kept whole.
                 if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);

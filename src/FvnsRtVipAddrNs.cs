@@ -51,8 +51,8 @@ namespace Calranex.Aci
                 if (option == WriteXmlOption.All) w.WriteAttributeString("dn", dn);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("lcOwn", lcOwn);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("modTs", modTs);
-                // A missing rn is taken from the text after the last "/" in dn; a target dn that
-                // contains "/" gets cut short.
+                // A missing rn is taken from the text after the last "/" in dn outside brackets;
+                // a target dn that contains "/" is kept whole.
                 if (option == WriteXmlOption.All) w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn)) && (!string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
                 if (option == WriteXmlOption.All) w.WriteAttributeString("status", status);
                 if (option == WriteXmlOption.All) w.WriteAttributeString("tCl", tCl);

@@ -232,8 +232,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // If rn is empty but dn is set, the text after the last "/" in dn is used. For
-                // example dn "a/b/rtep-[x]" gives rn "rtep-[x]". Note that a tDn with a "/" in it
-                // would be cut at that "/".
+                // example dn "a/b/rtep-[x]" gives rn "rtep-[x]". A "/" inside the brackets
+                // does not count.
                 w.WriteAttributeString("rn", ((String.IsNullOrEmpty(rn) && !String.IsNullOrEmpty(dn)) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All) {

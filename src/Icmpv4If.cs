@@ -166,8 +166,8 @@ public class Icmpv4If: ManagedObject
 			w.WriteAttributeString("modTs", modTs);
 		if((WriteXmlOption.All == option))
 			w.WriteAttributeString("name", name);
-		// If rn is empty, the last DN segment is used. This split is at the last "/", so an Id
-		// that itself contains "/" would give only its tail.
+		// If rn is empty, the last DN segment is used. This split is at the last "/" outside
+		// brackets, so an Id that itself contains "/" is kept whole.
 		if((WriteXmlOption.All == option))
 			w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if((WriteXmlOption.All == option))

@@ -227,7 +227,7 @@ namespace Calranex.Aci
 				// Read-only property, written only with all properties.
 				w.WriteAttributeString("rType", rType);
 			// An empty rn is taken from the last segment of dn, e.g. "a/rsaccCardP-[x]" gives
-			// "rsaccCardP-[x]"; a tDn that itself holds "/" would be cut off wrong here.
+			// "rsaccCardP-[x]"; a tDn that itself holds "/" is kept whole.
 			if (option != WriteXmlOption.Dirty || (dirtyMask0 & 0x2U) != 0)
 				w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 			if (option == WriteXmlOption.All)

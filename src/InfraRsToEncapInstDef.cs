@@ -209,8 +209,8 @@ namespace Calranex.Aci {
             }
             if (option == WriteXmlOption.All) {
                 // When rn is empty but dn is set, rn is taken as the last segment of dn. For
-                // example, dn "x/rstoEncapInstDef-[y]" gives "rstoEncapInstDef-[y]", so a tDn that
-                // contains a slash gets cut at that slash.
+                // example, dn "x/rstoEncapInstDef-[y]" gives "rstoEncapInstDef-[y]", and a tDn that
+                // contains a slash is kept whole.
                 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)  ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "")  : rn);
             }
             if (option == WriteXmlOption.All) {

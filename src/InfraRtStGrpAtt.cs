@@ -107,7 +107,7 @@ namespace Calranex.Aci {
             }
             if ((WriteXmlOption.All == option)) {
                 // An empty rn falls back to the dn's last "/" segment. "p/q/rtfvStGrpAtt-[r]"
-                // gives "rtfvStGrpAtt-[r]". A tDn containing "/" is cut there.
+                // gives "rtfvStGrpAtt-[r]". A tDn containing "/" is kept whole.
                 w.WriteAttributeString("rn", String.IsNullOrEmpty(this.rn) && !String.IsNullOrEmpty(this.dn) ? System.Text.RegularExpressions.Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
             }
             if ((WriteXmlOption.All == option)) {

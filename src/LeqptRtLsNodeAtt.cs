@@ -101,7 +101,7 @@ namespace Calranex.Aci
                 w.WriteAttributeString("modTs", modTs);
                 // An empty rn falls back to the last slash-separated segment of dn, for example
                 // "p/q/rtfvLsNodeAtt-[t]" gives "rtfvLsNodeAtt-[t]"; a target DN containing
-                // slashes would be truncated.
+                // slashes is kept whole.
                 w.WriteAttributeString("rn", (string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
                 w.WriteAttributeString("status", status);
                 w.WriteAttributeString("tCl", tCl);

@@ -159,8 +159,8 @@ namespace Calranex.Aci
             }
             if (option == WriteXmlOption.All)
             {
-                // Without an rn, the last dn segment is used; a dn whose oDn holds slashes is cut
-                // at its final slash, not at the rn's start.
+                // Without an rn, the last dn segment is used; slashes inside the bracketed oDn
+                // do not count.
                 w.WriteAttributeString("rn",((string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn)) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn));
             }
             if (option == WriteXmlOption.All)
@@ -216,7 +216,7 @@ namespace Calranex.Aci
 
                         case "rn":
                             // Rebuilding from dn needs dn among the earlier attributes, and the
-                            // same slash cut applies.
+                            // same rule applies.
                             this.rn = ((string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn))? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", ""): r.Value);
                             break;
 

@@ -167,7 +167,7 @@ public SpanRsSrcToPathEp(ManagedObject pMo, string tDn)
 		if (option == WriteXmlOption.All)
 			 w.WriteAttributeString("rType", this.rType);
 		 // An empty rn falls back to the text after the last slash in dn; a tDn that itself
-		 // contains slashes would leave only its tail.
+		 // contains slashes is kept whole.
 		 if ((option!= WriteXmlOption.Dirty) ||((dirtyMask0 & 0x02u) != 0 ))
 			 w.WriteAttributeString("rn", string.IsNullOrEmpty(rn) && !string.IsNullOrEmpty(dn) ? Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : rn);
 		if (option == WriteXmlOption.All)

@@ -447,8 +447,8 @@ public override void WriteXml(XmlWriter w, string localName, WriteXmlOption opti
 		w.WriteAttributeString("podId", this.podId);
 	}
 	if (option == WriteXmlOption.All) {
-		// Because a bracketed rn can contain "/", taking the text after the last "/" of dn can
-		// return only the tail inside the brackets rather than the whole rn.
+		// Because a bracketed rn can contain "/", the text after the last "/" of dn outside
+		// brackets is taken, which is the whole rn.
 		w.WriteAttributeString("rn", string.IsNullOrEmpty(this.rn) && !string.IsNullOrEmpty(this.dn) ? Regex.Replace(this.dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : this.rn);
 	}
 	if (option == WriteXmlOption.All) {

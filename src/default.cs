@@ -1011,8 +1011,7 @@ namespace Calranex.Aci
 						
 						case "rn":
 							// An empty rn is filled from the text after the last slash in dn.
-							// Because id values can contain a slash, the derived rn may be cut
-							// short.
+							// A slash inside the bracketed id does not count.
 							this.rn = string.IsNullOrEmpty(r.Value) && !string.IsNullOrEmpty(dn) ? System.Text.RegularExpressions.Regex.Replace(dn, @"^(?:[^\[\]]|\[(?<d>)|\](?<-d>))*(?(d)(?!))/", "") : r.Value;
 							break;
 						
