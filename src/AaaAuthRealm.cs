@@ -389,7 +389,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0x00000001ff;
 
-        private static Dictionary<string, int> fvn;
+        private static Dictionary<string, int> propertyIndex;
 
     }
 }

@@ -533,7 +533,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0_REALM = 0x200;
         private const uint FLD_MASK0 = 0x3ff;
 
-        private static Dictionary<string, int> fvr;
+        private static Dictionary<string, int> propertyIndex;
 
 
         #endregion

@@ -555,7 +555,7 @@ namespace Calranex.Aci
 		/// The union of all ten field bits, equal to the value MarkDirty assigns.
 		/// </summary>
 		private const uint FLD_MASK0=0x3ff;
-		private static Dictionary<string,int> fvt;
+		private static Dictionary<string,int> propertyIndex;
 	}
 
 

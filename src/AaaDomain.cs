@@ -457,7 +457,7 @@ namespace Calranex.Aci
 		private const uint FLD_MASK0_OWNERKEY=0x40;
 		private const uint FLD_MASK0_OWNERTAG=0x80;
 		private const uint FLD_MASK0=0xff;
-		private static Dictionary<string,int> fvu;
+		private static Dictionary<string,int> propertyIndex;
 	}
 
 

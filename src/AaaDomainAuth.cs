@@ -228,7 +228,7 @@ namespace Calranex.Aci
         /// Ten bits, 0x1 to 0x200, one for each tracked value.
         /// </summary>
         const uint FLD_MASK0 = 0x3FF;
-        private static Dictionary<string, int> fvv;
+        private static Dictionary<string, int> propertyIndex;
         private string lcOwn;
         private string modTs;
         private ushort uid;

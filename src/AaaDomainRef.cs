@@ -189,7 +189,7 @@ namespace Calranex.Aci
         /// Eight bits, 0x1 to 0x80, since this class has four editable fields.
         /// </summary>
         const uint FLD_MASK0 = 0xFF;
-        private static Dictionary<string, int> fvw;
+        private static Dictionary<string, int> propertyIndex;
         private string lcOwn;
         private string modTs;
         private string monPolDn;

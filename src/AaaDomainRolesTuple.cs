@@ -119,7 +119,7 @@ namespace Calranex.Aci
         /// MarkDirty will not flag it.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu | FLD_MASK0_DESCR | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG;
-        private static Dictionary<string, int> fvx = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <exclude />
         public AaaDomainRolesTuple() 

@@ -74,7 +74,7 @@ namespace Calranex.Aci
         private string name;
         // @endcond
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> fvy = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <exclude />
         public AaaFabricNodeRelnHolder() 

@@ -39,7 +39,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (FLD_MASK0_CHANGECOUNT | FLD_MASK0_CHANGEDURINGINTERVAL | FLD_MASK0_CHANGEINTERVAL | FLD_MASK0_DESCR | FLD_MASK0_EXPIRATIONWARNTIME | FLD_MASK0_HISTORYCOUNT | FLD_MASK0_NAME | FLD_MASK0_NOCHANGEINTERVAL | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG);
 
-        private static Dictionary<string, int> fwl;
+        private static Dictionary<string, int> propertyIndex;
 
         public AaaPwdProfile() {
         }

@@ -409,7 +409,7 @@ namespace Calranex.Aci {
 
 
         /// Dirty flag bits for DME properties.
-        private static Dictionary<string, int> fws;
+        private static Dictionary<string, int> propertyIndex;
         private enum FLD_MASK0 : uint {
             DN = 1 << 0,
             RN = 1 << 1,

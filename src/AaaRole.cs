@@ -330,6 +330,6 @@ namespace Calranex.Aci {
         private const UInt32 FLD_MASK0_OWNERTAG = (UInt32)0x80U;
         private const UInt32 FLD_MASK0_PRIV = (UInt32)0x100U;
         private const UInt32 FLD_MASK0_RESETTOFACTORY = (UInt32)0x200U;
-        private static Dictionary<String, Int32> fwt;
+        private static Dictionary<String, Int32> propertyIndex;
     }
 }

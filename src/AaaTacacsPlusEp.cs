@@ -73,7 +73,7 @@ namespace Calranex.Aci
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("AaaTacacsPlusEp", "aaaTacacsPlusEp", "tacacsext", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "AaaRtResTacacsPlusEp", "AaaTacacsPlusProvider", "AaaTacacsPlusProviderGroup", "FaultCounts", "FaultDelegate", "HealthInst"  }, new string[] { "aaa", "admin"  }, new AciPropertyMeta[] { DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RetriesMeta, RnMeta, StatusMeta, TimeoutMeta, UidMeta  });
 		
-		private static Dictionary<string, int> fyd;
+		private static Dictionary<string, int> propertyIndex;
 		public AaaTacacsPlusEp()
 		{
 			

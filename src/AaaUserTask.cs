@@ -43,7 +43,7 @@ namespace Calranex.Aci{
             dirtyMask0 = FLD_MASK0;
         }
 	
-		private static System.Collections.Generic.Dictionary<string, int> fym=null;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex=null;
 		private string childAction;
 		private string data;
 		private string descr;

@@ -17,7 +17,7 @@ namespace Calranex.Aci
         /// fields have no bit and are written only with the All option.
         /// </summary>
         private const uint FLD_MASK0 = 0x0Fu;
-        private static Dictionary<string, int> fze;
+        private static Dictionary<string, int> propertyIndex;
 
         public ActionLCont() : base()
         {

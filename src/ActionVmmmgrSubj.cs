@@ -23,7 +23,7 @@ namespace Calranex.Aci
 		private string oCl;
 		private string oDn;
 		
-		private static Dictionary<string, int> fzs;
+		private static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// 0xF is binary 1111, so MarkDirty sets the four low bits of dirtyMask0.
 		/// </summary>

@@ -153,7 +153,7 @@ namespace Calranex.Aci
         /// <summary>
         /// dict for Enums
         /// </summary>
-        private static Dictionary<string, int> gae = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Read Only Property

@@ -170,7 +170,7 @@ namespace Calranex.Aci
 		/// Four low bits set, one per tracked field in dirtyMask0.
 		/// </summary>
 		private const UInt32 FLD_MASK0 = 0x0f;
-		static Dictionary<string, int> gag;
+		static Dictionary<string, int> propertyIndex;
 
 		#endregion
 

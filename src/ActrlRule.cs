@@ -269,7 +269,7 @@ namespace Calranex.Aci
 		/// 0x0F.
 		/// </summary>
 		private const uint FLD_MASK0 = 0x0000000FU;
-		private static Dictionary<string, int> gan;
+		private static Dictionary<string, int> propertyIndex;
 
 		// Simple property accessors 
 		/// <summary>

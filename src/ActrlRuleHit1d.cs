@@ -812,7 +812,7 @@ public class ActrlRuleHit1d: ManagedObject
 
 #region Helper Methods
 
-    private static Dictionary<string, int> gap;
+    private static Dictionary<string, int> propertyIndex;
 #endregion
 
 }

@@ -44,7 +44,7 @@ namespace Calranex.Aci {
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gat;
+        private static Dictionary<string, int> propertyIndex;
         /// <exclude/>
         public static string[] AccessPrivilege = new string[] {"admin", "tenant-security"};
 

@@ -9,7 +9,7 @@ namespace Calranex.Aci
     //mit
     public class ActrlRuleHit1year : ManagedObject
     {
-        private static System.Collections.Generic.Dictionary<string, int> gau;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		//constructor
 
 //begin constructor

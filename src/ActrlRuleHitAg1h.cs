@@ -243,7 +243,7 @@ namespace Calranex.Aci
 
 
         #region -- static declaration ---
-        static Dictionary<string, int> gay = null;
+        static Dictionary<string, int> propertyIndex = null;
         #endregion
 
         public ActrlRuleHitAg1h()

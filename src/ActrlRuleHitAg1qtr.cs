@@ -55,7 +55,7 @@ namespace Calranex.Aci
 		
 		private const uint FLD_MASK0 = 0xfu;
 		
-		private static Dictionary<string, int> gba;
+		private static Dictionary<string, int> propertyIndex;
 		
 		public ActrlRuleHitAg1qtr()
 		{

@@ -53,7 +53,7 @@ namespace Calranex.Aci
         /// changes.
         /// </summary>
         const uint FLD_MASK0 = 0x00000f;
-        static Dictionary<string, int> gbc; 
+        static Dictionary<string, int> propertyIndex; 
         
         string childAction;
         ushort cnt;

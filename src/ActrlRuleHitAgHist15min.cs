@@ -41,7 +41,7 @@ namespace Calranex.Aci
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 0x000000000000000FU;
-        private static Dictionary<string, int> gbe = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Initialize a new instance of object by properties.

@@ -261,7 +261,7 @@ namespace Calranex.Aci
         private string repIntvStart;
         private string childAction;
         
-        private static Dictionary<string, Int32> gbg;
+        private static Dictionary<string, Int32> propertyIndex;
         
         public void AddChild(ManagedObject mo)
         {

@@ -474,6 +474,6 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0xF;
 
-        private static Dictionary<string, int> gbi;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -13,7 +13,7 @@ public class ActrlRuleHitAgHist5min : ManagedObject {
 
     private const uint FLD_MASK0 = 15u;
 
-    private static Dictionary<string, int> gbl;
+    private static Dictionary<string, int> propertyIndex;
 
     public ActrlRuleHitAgHist5min () {
     }

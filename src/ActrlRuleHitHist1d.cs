@@ -49,7 +49,7 @@ namespace Calranex.Aci {
 			pMo.AddManagedObject(this);
 		}
 
-		static Dictionary<string, int> gbn;
+		static Dictionary<string, int> propertyIndex;
 
 		public static string[] AccessPrivilege = { "admin", "tenant-security" };
 		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{}, new string[]{"0-4294967295"});

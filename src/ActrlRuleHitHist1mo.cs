@@ -47,7 +47,7 @@ namespace Calranex.Aci
 		/// new hides the base class's static member of the same name. Code that reaches this type
 		/// through a ManagedObject reference sees the base one instead.
 		/// </summary>
-		private static new Dictionary<string,int> gbp;
+		private static new Dictionary<string,int> propertyIndex;
 		/// <summary>
 		/// These are the same privileges listed in Meta below. Both lists should be changed
 		/// together.

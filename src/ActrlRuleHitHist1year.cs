@@ -30,7 +30,7 @@ namespace Calranex.Aci {
 		/// the other makes them disagree.
 		/// </summary>
 		public static string[] AccessPrivilege = { "admin", "tenant-security" };
-		static Dictionary<string, int> gbs;
+		static Dictionary<string, int> propertyIndex;
 		public override void MarkDirty() {
 			// Marking dirty sets the whole mask to FLD_MASK0, the value 15, so a later write with
 			// the Dirty option is not skipped.

@@ -14,7 +14,7 @@ namespace Calranex.Aci
     {
         private string childAction;
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> gbt;
+        private static Dictionary<string, int> propertyIndex;
         private ushort cnt;
         private ulong egrPktsAvg;
         private ulong egrPktsCum;

@@ -42,7 +42,7 @@ namespace Calranex.Aci
 
         #region AciPropertyMeta
 
-        private static Dictionary<string, int> gbw;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This lists the same three privileges that are passed to Meta below, so a change to one

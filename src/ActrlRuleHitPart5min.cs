@@ -618,6 +618,6 @@ private string repIntvStart;
 /// The value given to dirtyMask0 by MarkDirty.
 /// </summary>
 private const uint FLD_MASK0 = 15;
-private static Dictionary<string, int> gcb;
+private static Dictionary<string, int> propertyIndex;
 } // end class ActrlRuleHitPart5min
 } // end namespace Calranex.Aci

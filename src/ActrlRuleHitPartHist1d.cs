@@ -163,7 +163,7 @@ namespace Calranex.Aci
         );
 
 
-        private static Dictionary<String, Int32> gcd = null;
+        private static Dictionary<String, Int32> propertyIndex = null;
 
 		#region "Property"
 		/// <summary>

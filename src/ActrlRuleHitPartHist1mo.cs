@@ -44,7 +44,7 @@ namespace Calranex.Aci
             | (1 << 2)
             | (1 << 3);
             
-        private static Dictionary<string, int> gcf;
+        private static Dictionary<string, int> propertyIndex;
         public ActrlRuleHitPartHist1mo() {
         }
         

@@ -415,7 +415,7 @@ using System.Xml;
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> gch;
+        private static Dictionary<string, int> propertyIndex;
 
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt",
             "cnt",      // XML attribute

@@ -253,6 +253,6 @@ public class AdcomFnwiCont : ManagedObject {
    private string vMuid;
    private string vTs;
    private const uint FLD_MASK0 = 15U;
-   private static System.Collections.Generic.Dictionary<string, int> gcu;
+   private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 }
 }

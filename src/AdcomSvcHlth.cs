@@ -134,7 +134,7 @@ namespace Calranex.Aci
 		}, new string[] { @"admin" }, new AciPropertyMeta[] { 
 		CtrlrIdMeta, DnMeta, HealthMeta, IdMeta, LcOwnMeta, ModTsMeta, MuidMeta, NameMeta, RnMeta, StatusMeta
 , TsMeta });
-	static Dictionary<string, int> gdf = null;
+	static Dictionary<string, int> propertyIndex = null;
 
 	public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
 		WriteXml(w, "adcomSvcHlth", option);

@@ -522,7 +522,7 @@ namespace Calranex.Aci {
         );
 
         #region Attributes
-        private static Dictionary<string, int> gdr;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Adds the object to the child list without setting its parent, unlike the constructor

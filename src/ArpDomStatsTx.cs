@@ -48,7 +48,7 @@ namespace Calranex.Aci
         /// a whole rather than per field.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string,int> gds ;
+        private static Dictionary<string,int> propertyIndex ;
         public ArpDomStatsTx(){}
         /// <summary>
         /// Attaches to the given parent both ways: the parent reference is set and the parent lists

@@ -298,6 +298,6 @@ namespace Calranex.Aci
 
         private const uint FLD_MASK0 = 0x0fu;
 
-        private static Dictionary<string, int> gdw;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -26,7 +26,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
 
-        private static System.Collections.Generic.Dictionary<string, int> gek;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         
         /// <summary>

@@ -406,7 +406,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const UInt32 FLD_MASK0 = (UInt32) 0xful; 
 
-				private static Dictionary<string, int> gem;
+				private static Dictionary<string, int> propertyIndex;
 				
 				public static readonly AciPropertyMeta BestPathCmpltTsMeta = new AciPropertyMeta(
 			"BestPathCmpltTs",

@@ -418,6 +418,6 @@ if (option == WriteXmlOption.All) w.WriteAttributeString("waitDoneTs", this.wait
         private string ver;
         private string waitDoneTs;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gev;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -204,7 +204,7 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("BgpPeerAfEntry", "bgpPeerAfEntry", "af-{type}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts", "FaultInst", "HealthInst" }, new string[] { "access-protocol-l3", "admin", "fabric-protocol-l3", "tenant-ext-protocol-l3", "tenant-protocol-l3" }, new AciPropertyMeta[] { AcceptedPathsMeta, DnMeta, FirstEorRcvdTsMeta, FlagsMeta, LastEorRcvdTsMeta, MemAccPathsMeta, ModTsMeta, MonPolDnMeta, NameMeta, PeerTblVerMeta, PfxFlushedMeta, PfxSavedMeta, PfxSentMeta, RnMeta, StatusMeta, TblStMeta, TblVerMeta, TypeMeta });
 
-        private static Dictionary<string, int> gfe;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// The argument must be an AciBase, or the cast throws.

@@ -238,7 +238,7 @@ namespace Calranex.Aci{
 		private const uint FLD_MASK0_RESTARTTIME = 1u << 10;
 		private const uint FLD_MASK0_THRESH = 1u << 11;
 		private const uint FLD_MASK0 = 0xFFF;
-		private static Dictionary<string, int> gfm = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		public static readonly AciMoMeta Meta = new AciMoMeta("BgpPeerPfxPol", "bgpPeerPfxPol", "bgpPfxP-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new [] {"BgpRtPeerPfxPol", "FaultDelegate"}, new[] {"admin","tenant-ext-protocol-l3"}, new AciPropertyMeta[] {ActionMeta, DescrMeta, DnMeta, LcOwnMeta, MaxPfxMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RestartTimeMeta, RnMeta, StatusMeta, ThreshMeta, UidMeta});
 	}
 }

@@ -167,7 +167,7 @@ namespace Calranex.Aci{
 		private const uint FLD_MASK0_DESCR = 1u << 4;
 		private const uint FLD_MASK0_ID = 1u << 5;
 		private const uint FLD_MASK0 = 0x3F;
-		private static Dictionary<string, int> gfn = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		public static readonly AciMoMeta Meta = new AciMoMeta("BgpRRNodePEp", "bgpRRNodePEp", "node-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new [] {"BgpInvalidRREp", "FaultCounts", "FaultDelegate", "HealthInst"}, new[] {"admin","fabric-protocol-l3"}, new AciPropertyMeta[] {DescrMeta, DnMeta, IdMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, StatusMeta, UidMeta});
 	}
 }

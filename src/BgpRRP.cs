@@ -30,7 +30,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = ((uint)0xF | FLD_MASK0_DESCR | FLD_MASK0_NAME);
 
-         private static System.Collections.Generic.Dictionary<string, int> gfo;
+         private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {
             "admin",
             "fabric-protocol-l3",

@@ -38,7 +38,7 @@ namespace Calranex.Aci {
         /// status, extra properties and the policy name.
         /// </summary>
         private const uint FLD_MASK0 = 0x1f;
-        private static Dictionary<string, int> gfq = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public BgpRsPeerPfxPol() {
         }
 

@@ -22,7 +22,7 @@ namespace Calranex.Aci {
         /// empty element.
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string, int> gfr = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public BgpRtBgpCtxPol() {
         }
 

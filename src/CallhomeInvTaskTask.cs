@@ -542,7 +542,7 @@ namespace Calranex.Aci
         #endregion
 
         #region MetaClassName
-        static Dictionary<string, int> ggf;
+        static Dictionary<string, int> propertyIndex;
         #endregion
 
         #region MetaProperty

@@ -153,7 +153,7 @@ public class CallhomeInvTrig : ManagedObject {
     /// The cast throws InvalidCastException when mo is not an AciBase.
     /// </summary>
     public void AddChild(ManagedObject mo) { child.Add((AciBase)mo); }
-    private static Dictionary<string, int> ggg = null;
+    private static Dictionary<string, int> propertyIndex = null;
 
     public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
         WriteXml(w, "callhomeInvTrig", option);

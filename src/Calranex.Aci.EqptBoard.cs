@@ -437,7 +437,7 @@ namespace Calranex.Aci
         /// Four low bits set; MarkDirty copies this value into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 0xFu;
-        private static System.Collections.Generic.Dictionary<string, int> hdw;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 
     }

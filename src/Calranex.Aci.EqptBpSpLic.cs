@@ -229,7 +229,7 @@ namespace Calranex.Aci
         }
         private ushort ver;
         private const uint FLD_MASK0 = 0xFu;
-        private static System.Collections.Generic.Dictionary<string, int> hdx;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 
     }

@@ -33,7 +33,7 @@ public class EqptcapacityBDEntryHist1year : ManagedObject
 	}
 
 	/*========== Local Variable Declarations ==========*/  
-	private static Dictionary<string,int> hse;
+	private static Dictionary<string,int> propertyIndex;
 	/// <summary>
 	/// Marking dirty sets the first four mask bits at once rather than tracking individual fields.
 	/// </summary>

@@ -34,7 +34,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 511u;
 
-        private static Dictionary<string, int> imd;
+        private static Dictionary<string, int> propertyIndex;
 
         public FirmwareFwGrp() { }
         public FirmwareFwGrp(ManagedObject pMo)
@@ -414,7 +414,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> ime;
+        private static Dictionary<string, int> propertyIndex;
 
         public FirmwareFwLocal() { }
         public FirmwareFwLocal(ManagedObject pMo)

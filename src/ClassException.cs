@@ -127,7 +127,7 @@ namespace Calranex.Aci
         
         private const uint FLD_MASK0 = 0x0f;
 
-        private static Dictionary<string, int> lpm;
+        private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo)
         {
@@ -474,7 +474,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0x7F;
 
-        private static Dictionary<string, int> lpn;
+        private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo)
         {
@@ -736,7 +736,7 @@ namespace Calranex.Aci
         
         private const uint FLD_MASK0 = 0x0f;
 
-        private static Dictionary<string, int> lpo;
+        private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo)
         {

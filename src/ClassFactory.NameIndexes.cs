@@ -7,6 +7,6 @@ namespace Calranex.Aci
         /// <summary>
         /// Static, so one map per process; null until something assigns it.
         /// </summary>
-        private static Dictionary<string, int> mmz;
+        private static Dictionary<string, int> nameIndexes;
     }
 }

@@ -9,7 +9,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Static, so one map is shared by all callers in the process.
         /// </summary>
-        private static Dictionary<string, int> mmz;
+        private static Dictionary<string, int> nameIndexes;
 
         /// <summary>
         /// Class of each XML tag: Meta.XmlTag where the class has a Meta, else the tag its WriteXml writes.
@@ -75,13 +75,13 @@ namespace Calranex.Aci {
         /// </summary>
         public static Dictionary<string, int> initdict(string name) {
             lock (types) {
-                if (mmz == null) {
-                    mmz = new Dictionary<string, int>();
+                if (nameIndexes == null) {
+                    nameIndexes = new Dictionary<string, int>();
                 }
-                if (!mmz.ContainsKey(name)) {
-                    mmz[name] = mmz.Count;
+                if (!nameIndexes.ContainsKey(name)) {
+                    nameIndexes[name] = nameIndexes.Count;
                 }
-                return mmz;
+                return nameIndexes;
             }
         }
     }

@@ -35,7 +35,7 @@ namespace Calranex.Aci
             | 0x0000040 
             | 0x0000080;
 
-        private static Dictionary<string, int> gib;
+        private static Dictionary<string, int> propertyIndex;
              
         public CommTelnet()
         {

@@ -174,7 +174,7 @@ namespace Calranex.Aci
         {
             child.Add(mo);
         }
-        private static Dictionary<string, int> gif;
+        private static Dictionary<string, int> propertyIndex;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {

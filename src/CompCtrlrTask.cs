@@ -524,6 +524,6 @@ namespace Calranex.Aci
 		
 		private string ts;
 
-		private static Dictionary<string, int> gig = null;
+		private static Dictionary<string, int> propertyIndex = null;
 	}
 }

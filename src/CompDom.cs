@@ -24,7 +24,7 @@ namespace Calranex.Aci
             /// Four bits set, one per dirty flag that MarkDirty turns on together.
             /// </summary>
             private const uint FLD_MASK0 = 0x0f;///< Mask used to mark the properties of this managed object dirty.
-            static Dictionary<string, int> gii;
+            static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = { "admin", "vmm-connectivity" };	///< Array specifying the access privileges required to read or write this managed object. 
 

@@ -31,7 +31,7 @@ namespace Calranex.Aci {
         /// of tracking separate fields.
         /// </summary>
         private const uint FLD_MASK0 = (0x1 << 0) | (0x1 << 1) | (0x1 << 2) | (0x1 << 3);
-        private static Dictionary<string, int> gil;
+        private static Dictionary<string, int> propertyIndex;
         
 
         public CompEpPConnTask() : base() {

@@ -120,7 +120,7 @@ namespace Calranex.Aci
         /// MarkDirty copies this mask whole into dirtyMask0, so every bit set in it is set there.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gip;
+        private static Dictionary<string, int> propertyIndex;
 
     public CompHostStats1d() : base() {}
     /// <summary>

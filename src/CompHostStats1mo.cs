@@ -126,7 +126,7 @@ namespace Calranex.Aci
         public string RepIntvEnd { get { return this.repIntvEnd; } }
         public string RepIntvStart { get { return this.repIntvStart; } }
         #region ACI infra methods
-        private static Dictionary<string,int> gir;
+        private static Dictionary<string,int> propertyIndex;
         public CompHostStats1mo() : base()
         {
         }

@@ -36,7 +36,7 @@ namespace Calranex.Aci
 		private string repIntvEnd;
 		private string repIntvStart;
 		private const uint FLD_MASK0 = 15u;
-		private static Dictionary<string, int> gis;
+		private static Dictionary<string, int> propertyIndex;
 
 		public static string [] AccessPrivilege = new string [] { "admin" };
 		#region Constructors

@@ -57,7 +57,7 @@ namespace Calranex.Aci {
         private string repIntvStart;
 
         private const uint FLD_MASK0 = 0x0000000F;
-        private static System.Collections.Generic.Dictionary<string,int> git = null;
+        private static System.Collections.Generic.Dictionary<string,int> propertyIndex = null;
         
         /// <summary>
         /// This array is passed by reference into Meta, so changing its contents also changes the

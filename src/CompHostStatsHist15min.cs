@@ -86,7 +86,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 15;
         #endregion
 
-        private static Dictionary<string, int> giw;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Meta lists every property in the order the record's attributes are described. The rn
         /// pattern "HDcompHostStats15min-{index}" ties the relative name to IndexMeta, which is the

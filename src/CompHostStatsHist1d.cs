@@ -14,7 +14,7 @@ namespace Calranex.Aci{
         /// assignment rather than per field.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gix;
+        private static Dictionary<string, int> propertyIndex;
 
         public CompHostStatsHist1d() :base()
         {

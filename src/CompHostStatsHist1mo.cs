@@ -296,7 +296,7 @@ public class CompHostStatsHist1mo : ManagedObject {
     /// </summary>
     public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta( "Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}",new string[]{}, new string[] {"0-4294967295"}) ;
     private const uint FLD_MASK0 = 0x000f;
-    private static Dictionary<string, int> giz = null;
+    private static Dictionary<string, int> propertyIndex = null;
     /// <summary>
     /// The object is output-only and needs the "admin" privilege. The property list here defines
     /// what validation sees, so a property added to the class must also be added here.

@@ -107,7 +107,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// The rn pattern "phost-{oid}" must match MakeRn. The child class list here is repeated in
-        /// gjk.
+        /// childClassIndex.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompPhys", "compPhys", "phost-{oid}",
             _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput,
@@ -128,7 +128,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 63u;
 
-        static Dictionary<string, int> gjk = new Dictionary<string, int> {{ "CompPpNic", 1 }, { "CompRtPhys", 1 }, { "FaultCounts", 1 }, { "HealthInst", 1 }};
+        static Dictionary<string, int> childClassIndex = new Dictionary<string, int> {{ "CompPpNic", 1 }, { "CompRtPhys", 1 }, { "FaultCounts", 1 }, { "HealthInst", 1 }};
         /// <summary>
         /// Flags every tracked field, so a Dirty write then sends all of them, not just the ones
         /// changed through setters.

@@ -80,7 +80,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// The rn is the fixed string "polCont", because this class has no naming property. The
-        /// child list is repeated in gjl.
+        /// child list is repeated in childClassIndex.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompPolCont", "compPolCont", "polCont",
             _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly,
@@ -90,7 +90,7 @@ namespace Calranex.Aci
         );
         #endregion
 
-        static Dictionary<string, int> gjl = new Dictionary<string, int> {{ "AaaIDomainRef", 1 }, { "CdpIfPolDef", 1 }, { "CompStatsPol", 1 }, { "FaultCounts", 1 }, { "FaultInst", 1 }, { "HealthInst", 1 }, { "L2InstPolDef", 1 }, { "LacpLagPolDef", 1 }, { "LldpIfPolDef", 1 }, { "SpanVDestGrpDef", 1 }, { "SpanVSrcGrpDef", 1 }, { "StpIfPolDef", 1 }};
+        static Dictionary<string, int> childClassIndex = new Dictionary<string, int> {{ "AaaIDomainRef", 1 }, { "CdpIfPolDef", 1 }, { "CompStatsPol", 1 }, { "FaultCounts", 1 }, { "FaultInst", 1 }, { "HealthInst", 1 }, { "L2InstPolDef", 1 }, { "LacpLagPolDef", 1 }, { "LldpIfPolDef", 1 }, { "SpanVDestGrpDef", 1 }, { "SpanVSrcGrpDef", 1 }, { "StpIfPolDef", 1 }};
         /// <summary>
         /// Sets bits 0 through 3 (15): dn, rn, status and extra properties. There is no writable
         /// field of its own, so no higher bits exist.

@@ -189,7 +189,7 @@ namespace Calranex.Aci{
 			dirtyMask0 = FLD_MASK0;
 		}
 		
-		private static Dictionary<string, int> gka;
+		private static Dictionary<string, int> propertyIndex;
 		
 		public void AddChild(ManagedObject mo) {
 			child.Add((AciBase)mo);

@@ -19,7 +19,7 @@ namespace Calranex.Aci
     private ushort usageSpct;
     private string usageThr;
     private long usageTr;
-    private static Dictionary<string, int> gkb = null;
+    private static Dictionary<string, int> propertyIndex = null;
     private const uint FLD_MASK0 = (uint)0XFU;
 
     public static string[] AccessPrivilege =   {"admin"};

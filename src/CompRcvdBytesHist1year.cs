@@ -321,6 +321,6 @@ using Microsoft.CSharp.RuntimeBinder;
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdBytesHist1year", "compRcvdBytesHist1year", "HDcompRcvdBytes1year-{index}", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsageAvgMeta, UsageMaxMeta, UsageMinMeta, UsageSpctMeta, UsageThrMeta, UsageTrMeta });
 
-        private static Dictionary<string, int> gkd;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -31,7 +31,7 @@ namespace Calranex.Aci
         /// Four mask bits: 0xF is binary 1111.
         /// </summary>
         private const uint FLD_MASK0 = 0XFu;
-        private static Dictionary<string, int> gke;
+        private static Dictionary<string, int> propertyIndex;
         public CompRcvdBytesHist5min() { }
         #region ctor
         /// <summary>

@@ -47,7 +47,7 @@ namespace Calranex.Aci
         /// this record as changed.
         /// </summary>
         private const uint FLD_MASK0 = 0xF;
-	    private static Dictionary<string, int> gkg;
+	    private static Dictionary<string, int> propertyIndex;
 
 		public CompRcvdErrPkts1d()
 		{

@@ -629,6 +629,6 @@ namespace Calranex.Aci {
 		/// Four bits, matching the mask that MarkDirty sets.
 		/// </summary>
 		private const UInt32 FLD_MASK0= 0xfu;
-		private static Dictionary<string, int> gki = null;
+		private static Dictionary<string, int> propertyIndex = null;
 	}
 }

@@ -238,7 +238,7 @@ namespace Calranex.Aci {
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("CompRcvdErrPkts1w", "compRcvdErrPkts1w", "CDcompRcvdErrPkts1w", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] {CntMeta, DnMeta, DropAvgMeta, DropBaseMeta, DropCumMeta, DropLastMeta, DropMaxMeta, DropMinMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, DropTrBaseMeta, ErrorAvgMeta, ErrorBaseMeta, ErrorCumMeta, ErrorLastMeta, ErrorMaxMeta, ErrorMinMeta, ErrorPerMeta, ErrorRateMeta, ErrorSpctMeta, ErrorThrMeta, ErrorTrMeta, ErrorTrBaseMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta});
 
-		static private Dictionary<string, int> gkk = null;
+		static private Dictionary<string, int> propertyIndex = null;
 
 		/// <summary>
 		/// The child is appended without setting its parent, unlike the constructor that takes a

@@ -73,10 +73,10 @@ namespace Calranex.Aci
         private System.String repIntvStart;
         private const System.UInt32 FLD_MASK0 = 15u;
         /// <summary>
-        /// The static dictionary gkm is declared here but never assigned or read anywhere in this
+        /// The static dictionary propertyIndex is declared here but never assigned or read anywhere in this
         /// class.
         /// </summary>
-        private static Dictionary<string, int> gkm;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// A parameterless construction leaves every counter at zero and every string field null

@@ -93,9 +93,9 @@ namespace Calranex.Aci
         private string repIntvEnd;
         private string repIntvStart;
         /// <summary>
-        /// gkn is never set or read anywhere in this class.
+        /// propertyIndex is never set or read anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> gkn;
+        private static Dictionary<string, int> propertyIndex;
 
         public CompRcvdErrPktsHist15min()
         {

@@ -153,7 +153,7 @@ namespace Calranex.Aci {
                 StatusMeta,
             });        
 
-        static Dictionary<string, int> gkr;
+        static Dictionary<string, int> propertyIndex;
 
         public CompRcvdErrPktsHist1qtr() {
         }

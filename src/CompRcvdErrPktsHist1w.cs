@@ -178,7 +178,7 @@ namespace Calranex.Aci {
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 0x0000f;
-        private static Dictionary<string, int> gks;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = {
             "admin",

@@ -101,7 +101,7 @@ namespace Calranex.Aci
         private long totalTr;
         private ulong totalTrBase;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gkv;
+        private static Dictionary<string, int> propertyIndex;
 
         public CompRcvdPkts15min()
         {

@@ -144,7 +144,7 @@ namespace Calranex.Aci {
         /// Covers the low four bits. MarkDirty copies the whole mask into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 0xfU;
-        private static Dictionary<string,int> gky;
+        private static Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// The same privilege is listed in Meta.

@@ -63,7 +63,7 @@ namespace Calranex.Aci
 		 /// <summary>
 		 /// This cache starts out null.
 		 /// </summary>
-		 private static Dictionary<string, int> glc = null;
+		 private static Dictionary<string, int> propertyIndex = null;
 		public CompRcvdPkts5min ()
 		{
 		}

@@ -54,7 +54,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Starts null and is not assigned anywhere in this class.
         /// </summary>
-        static private Dictionary<string, int> gld = null;
+        static private Dictionary<string, int> propertyIndex = null;
 
         static public string[] AccessPrivilege = new string[]{"admin"};
         static public readonly AciPropertyMeta BcastAvgMeta = new AciPropertyMeta("BcastAvg", "bcastAvg", typeof(ulong), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {"0-4294967295"});

@@ -442,7 +442,7 @@ namespace Calranex.Aci
 			w.WriteEndElement();
 		}
 
-		private static Dictionary<string, int> glg;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// Reads one element from the reader, including its children. Each attribute with a known

@@ -329,7 +329,7 @@ public long TotalTr { get { return totalTr; } }
 #region Property Meta Mask
 private const UInt32 FLD_MASK0 = 15u;
 #endregion Property Meta Mask
-private static Dictionary<string, int> gli;
+private static Dictionary<string, int> propertyIndex;
 
 /// <summary>
 /// The argument must derive from AciBase, or the cast throws InvalidCastException.

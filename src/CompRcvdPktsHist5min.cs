@@ -269,7 +269,7 @@ namespace Calranex.Aci {
                     CompRcvdPktsHist5min.BcastAvgMeta, CompRcvdPktsHist5min.BcastCumMeta, CompRcvdPktsHist5min.BcastMaxMeta, CompRcvdPktsHist5min.BcastMinMeta, CompRcvdPktsHist5min.BcastPerMeta, CompRcvdPktsHist5min.BcastRateMeta, CompRcvdPktsHist5min.BcastSpctMeta, CompRcvdPktsHist5min.BcastThrMeta, CompRcvdPktsHist5min.BcastTrMeta, CompRcvdPktsHist5min.CntMeta, CompRcvdPktsHist5min.DnMeta, CompRcvdPktsHist5min.IndexMeta, CompRcvdPktsHist5min.LastCollOffsetMeta, CompRcvdPktsHist5min.McastAvgMeta, CompRcvdPktsHist5min.McastCumMeta, CompRcvdPktsHist5min.McastMaxMeta, CompRcvdPktsHist5min.McastMinMeta, CompRcvdPktsHist5min.McastPerMeta, CompRcvdPktsHist5min.McastRateMeta, CompRcvdPktsHist5min.McastSpctMeta, CompRcvdPktsHist5min.McastThrMeta, CompRcvdPktsHist5min.McastTrMeta, CompRcvdPktsHist5min.ModTsMeta, CompRcvdPktsHist5min.RepIntvEndMeta, CompRcvdPktsHist5min.RepIntvStartMeta, CompRcvdPktsHist5min.RnMeta, CompRcvdPktsHist5min.StatusMeta, CompRcvdPktsHist5min.TotalAvgMeta, CompRcvdPktsHist5min.TotalCumMeta, CompRcvdPktsHist5min.TotalMaxMeta, CompRcvdPktsHist5min.TotalMinMeta, CompRcvdPktsHist5min.TotalPerMeta, CompRcvdPktsHist5min.TotalRateMeta, CompRcvdPktsHist5min.TotalSpctMeta, CompRcvdPktsHist5min.TotalThrMeta, CompRcvdPktsHist5min.TotalTrMeta}
             );
 
-        private static System.Collections.Generic.Dictionary<System.String, System.Int32> glk;
+        private static System.Collections.Generic.Dictionary<System.String, System.Int32> propertyIndex;
 
         public CompRcvdPktsHist5min () {
         }

@@ -290,7 +290,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Static and null; nothing in this class assigns it.
 		/// </summary>
-		private static Dictionary<string, int> glo = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		/// <summary>
 		/// Length limits are 0..512 for data and 0..256 for dn, oDn and rn; null means no limit.

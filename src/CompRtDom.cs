@@ -21,7 +21,7 @@ namespace Calranex.Aci
         private string tCl;
         private string tDn;
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> gma;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Parameterless form used when the object is built from XML. It has no parent and no tDn
         /// until LoadFromXml fills them.

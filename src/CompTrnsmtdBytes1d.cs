@@ -416,6 +416,6 @@ namespace Calranex.Aci {
         public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdBytes1d", "compTrnsmtdBytes1d", "CDcompTrnsmtdBytes1d", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsageAvgMeta, UsageLastMeta, UsageMaxMeta, UsageMinMeta, UsageSpctMeta, UsageThrMeta, UsageTrMeta, UsageTrBaseMeta, UsageTtlMeta });
 
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gmm = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

@@ -388,6 +388,6 @@ public override void MarkDirty() {
     /// 15U sets the low four bits. MarkDirty copies this into dirtyMask0.
     /// </summary>
     private const uint FLD_MASK0 = 15U;
-    private static System.Collections.Generic.Dictionary<string, int> gmn;
+    private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     } // end class CompTrnsmtdBytes1h
 } // end namespace Calranex.Aci

@@ -58,7 +58,7 @@ public class CompTrnsmtdBytes1mo : ManagedObject
     /// This is a four-bit mask, so 0xF sets bits 0 through 3.
     /// </summary>
     private const uint FLD_MASK0 = 0xFU;
-    private static Dictionary<string, int> gmo;
+    private static Dictionary<string, int> propertyIndex;
 
 
     protected internal string ChildAction {

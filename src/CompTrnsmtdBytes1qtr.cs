@@ -178,7 +178,7 @@ namespace Calranex.Aci {
         private long usageTr;
         private ulong usageTrBase;
         private long usageTtl;
-        private static Dictionary<string, int> gmp;
+        private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo) {
             child.Add((AciBase)mo);

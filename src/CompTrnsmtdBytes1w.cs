@@ -75,7 +75,7 @@ namespace Calranex.Aci
 		private long usageTr;
 		private ulong usageTrBase;
 		private long usageTtl;
-        private static System.Collections.Generic.Dictionary<string, int> gmq;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Mask value written by MarkDirty into dirtyMask0.
         /// </summary>

@@ -118,7 +118,7 @@ namespace Calranex.Aci
         /// and round-trip.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdBytes1year", "compTrnsmtdBytes1year", "CDcompTrnsmtdBytes1year", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsageAvgMeta, UsageLastMeta, UsageMaxMeta, UsageMinMeta, UsageSpctMeta, UsageThrMeta, UsageTrMeta, UsageTrBaseMeta, UsageTtlMeta }
-);static Dictionary<string, int> gmr = null;
+);static Dictionary<string, int> propertyIndex = null;
         public void AddChild(ManagedObject mo)
         {
             child.Add((AciBase)mo);

@@ -404,6 +404,6 @@ namespace Calranex.Aci
         /// 15 is binary 1111, the lowest four bits. MarkDirty sets the whole mask to this value.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static System.Collections.Generic.Dictionary<string, int> gms;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     }
 }

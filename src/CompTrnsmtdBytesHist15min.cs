@@ -360,6 +360,6 @@ namespace Calranex.Aci
 		#endregion
 		private const uint FLD_MASK0 = 0xfu;
 		
-		private static Dictionary<string, int> gmt;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

@@ -356,7 +356,7 @@ namespace Calranex.Aci
         private System.UInt16 usageSpct;
         private string usageThr;
         private System.Int64 usageTr;
-        private static Dictionary<string, int> gmv;
+        private static Dictionary<string, int> propertyIndex;
         private const uint FLD_MASK0 = 0xfU;
         }
 }

@@ -75,7 +75,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdBytesHist1qtr", "compTrnsmtdBytesHist1qtr", "HDcompTrnsmtdBytes1qtr-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsageAvgMeta, UsageMaxMeta, UsageMinMeta, UsageSpctMeta, UsageThrMeta, UsageTrMeta });
 
-        static Dictionary<string, int> gmx;
+        static Dictionary<string, int> propertyIndex;
 
         public CompTrnsmtdBytesHist1qtr () : base () 
         { 

@@ -593,6 +593,6 @@ namespace Calranex.Aci
         {
             return String.Format("None");
         }
-        private static Dictionary<string, int> gnd;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

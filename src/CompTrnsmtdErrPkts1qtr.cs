@@ -55,7 +55,7 @@ namespace Calranex.Aci {
     /// Bit mask covering the four dirty-tracking bits used by MarkDirty.
     /// </summary>
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> gnf;
+    private static Dictionary<string, int> propertyIndex;
     /// <summary>
     /// cnt is declared as ushort and parsed with ToUInt16, so the loader only accepts 0 to 65535,
     /// even though the listed range is wider.

@@ -59,7 +59,7 @@ namespace Calranex.Aci {
         private string repIntvStart;
         private new const uint FLD_MASK0 = 0x0fu;
         
-        static  new Dictionary<string, int> gng = null;
+        static  new Dictionary<string, int> propertyIndex = null;
         
         public CompTrnsmtdErrPkts1w() {
         }

@@ -619,6 +619,6 @@ private string repIntvStart;
         }
 
         
-private static Dictionary<string, int> gnh;
+private static Dictionary<string, int> propertyIndex;
 }
 }

@@ -61,7 +61,7 @@ namespace Calranex.Aci
         private string repIntvEnd;
         private string repIntvStart;
         private const UInt32 FLD_MASK0 = 0xfU;
-        private static Dictionary<string, int> gni;
+        private static Dictionary<string, int> propertyIndex;
 
 
         /// <summary>

@@ -151,7 +151,7 @@ namespace Calranex.Aci
             w.WriteEndElement();
         }
 
-        private static Dictionary<String, int> gnj = null;
+        private static Dictionary<String, int> propertyIndex = null;
 
         /// <summary>
         /// Fills this object from the element the reader is on: first its attributes, then any

@@ -239,7 +239,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdErrPktsHist1d", "compTrnsmtdErrPktsHist1d", "HDcompTrnsmtdErrPkts1d-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new[] { CntMeta, DnMeta, DropAvgMeta, DropCumMeta, DropMaxMeta, DropMinMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, ErrorAvgMeta, ErrorCumMeta, ErrorMaxMeta, ErrorMinMeta, ErrorPerMeta, ErrorRateMeta, ErrorSpctMeta, ErrorThrMeta, ErrorTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 
-        private static Dictionary<string, int> gnk;
+        private static Dictionary<string, int> propertyIndex;
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {WriteXml(w, "compTrnsmtdErrPktsHist1d", option);}
         public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option = WriteXmlOption.All)

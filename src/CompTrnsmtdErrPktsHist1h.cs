@@ -58,7 +58,7 @@ using System.ComponentModel.DataAnnotations;
 		{
 		}
 
-		static Dictionary<string, int> gnl;
+		static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// The new object attaches itself to pMo in both directions: the parent link is set, and it

@@ -304,7 +304,7 @@ namespace Calranex.Aci
         /// Four dirty bits, 0xf = binary 1111. MarkDirty sets all of them at once.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-      static Dictionary<string, int> gnn;
+      static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Throws InvalidCastException if mo is not an AciBase.
         /// </summary>

@@ -149,9 +149,9 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = (uint) (0x1U << 0) | (uint) (0x1U << 1) | (uint) (0x1U << 2) | (uint) (0x1U << 3);
 
         /// <summary>
-        /// gns is not used by any code in this file.
+        /// propertyIndex is not used by any code in this file.
         /// </summary>
-        private static Dictionary<string, int> gns;
+        private static Dictionary<string, int> propertyIndex;
 
         public ulong BcastAvg { get { return bcastAvg; } } 
 

@@ -207,7 +207,7 @@ using System.Collections.Generic;
         long totalTr;
         ulong totalTrBase;
 
-        private static Dictionary<string, int> gnu;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public ulong BcastAvg {

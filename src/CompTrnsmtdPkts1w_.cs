@@ -54,9 +54,9 @@ namespace Calranex.Aci {
         private long totalTr;
         private ulong totalTrBase;
         /// <summary>
-        /// gnw is only declared here.
+        /// propertyIndex is only declared here.
         /// </summary>
-        private static Dictionary<string, int> gnw;
+        private static Dictionary<string, int> propertyIndex;
         public CompTrnsmtdPkts1w() {
         }
 

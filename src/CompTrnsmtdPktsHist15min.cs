@@ -1104,6 +1104,6 @@ namespace Calranex.Aci {
         /// This is the full dirty mask that MarkDirty assigns to dirtyMask0.
         /// </summary>
         const uint FLD_MASK0 = 15;
-        static Dictionary<string, int> gnz;
+        static Dictionary<string, int> propertyIndex;
     }
 }

@@ -365,7 +365,7 @@ namespace Calranex.Aci {
         }
 
 
-        private static Dictionary<string, int> goc = null;
+        private static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// Adds to the child list only; the child's parent link is not set here, unlike the
         /// constructor taking a parent.

@@ -252,7 +252,7 @@ namespace Calranex.Aci
         /// the XML attributes.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CompTrnsmtdPktsHist1qtr", "compTrnsmtdPktsHist1qtr", "HDcompTrnsmtdPkts1qtr-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] { BcastAvgMeta, BcastCumMeta, BcastMaxMeta, BcastMinMeta, BcastPerMeta, BcastRateMeta, BcastSpctMeta, BcastThrMeta, BcastTrMeta, CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, McastAvgMeta, McastCumMeta, McastMaxMeta, McastMinMeta, McastPerMeta, McastRateMeta, McastSpctMeta, McastThrMeta, McastTrMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, TotalAvgMeta, TotalCumMeta, TotalMaxMeta, TotalMinMeta, TotalPerMeta, TotalRateMeta, TotalSpctMeta, TotalThrMeta, TotalTrMeta});
-        private static System.Collections.Generic.Dictionary<string, int> god;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All){ WriteXml(w, "compTrnsmtdPktsHist1qtr", option);
 	}

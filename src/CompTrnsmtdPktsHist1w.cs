@@ -292,7 +292,7 @@ public class CompTrnsmtdPktsHist1w : ManagedObject {
 
     public static readonly AciPropertyMeta TotalTrMeta = new AciPropertyMeta("TotalTr", "totalTr", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {"0-4294967295"});
 
-    private static System.Collections.Generic.Dictionary<string, int> goe;
+    private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// The object is stored as AciBase, so a ManagedObject that is not an AciBase throws an invalid

@@ -429,7 +429,7 @@ public class CompTrnsmtdPktsHist1year : ManagedObject
     public long TotalTr { get { return totalTr; } }
     #endregion
 
-    private static Dictionary<string, int> gof;
+    private static Dictionary<string, int> propertyIndex;
 
     #region ' Ctor '
     /// <summary>

@@ -362,7 +362,7 @@ namespace Calranex.Aci
         private string state;
         private string type;
     
-        private static Dictionary<string, int> gol;
+        private static Dictionary<string, int> propertyIndex;
         static CompVm()
         {
             // The description allows at most 128 characters from a fixed printable set; an empty

@@ -313,7 +313,7 @@ namespace Calranex.Aci
         private string releaseDate;
         private string version;
     
-        private static Dictionary<string, int> gom;
+        private static Dictionary<string, int> propertyIndex;
         static CompatCat()
         {
             DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", new string[] {  }, new string[] { "0-4294967295"} );

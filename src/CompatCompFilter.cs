@@ -233,7 +233,7 @@ namespace Calranex.Aci
         /// all at once.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000fu;
-        private static Dictionary<string, int> gon;
+        private static Dictionary<string, int> propertyIndex;
 
         public CompatCompFilter()
         {

@@ -307,7 +307,7 @@ namespace Calranex.Aci
         /// Union of all eight bits: the four unnamed bits plus 0x10, 0x20, 0x40 and 0x80.
         /// </summary>
         private const uint FLD_MASK0 = 0x000000ffu;
-        private static Dictionary<string, int> goo;
+        private static Dictionary<string, int> propertyIndex;
 
         public CompatCtlrFw()
         {

@@ -132,7 +132,7 @@ namespace Calranex.Aci {
 		/// fields.
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("CoopMrtrRec", "coopMrtrRec",  "mrtr-{vnid}" , _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string [] { "CoopRsMrtr2Leaf" }, new string [] { "access-protocol-l3", "admin", "fabric-protocol-l3", "tenant-ext-protocol-l3", "tenant-protocol-l3" }, new AciPropertyMeta[] { DampPenaltyMeta, DnMeta, FlagsMeta, LastDampenMeta, LastPubMeta, ModTsMeta, NameMeta, RecordTsMeta, RnMeta, StatusMeta, VnidMeta});
-		private static Dictionary<string, int> grh = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		private string childAction;
 		private string dampPenalty;
 		private string flags;

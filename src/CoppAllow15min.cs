@@ -21,10 +21,10 @@ namespace Calranex.Aci
     public class CoppAllow15min : ManagedObject
     {
         /// <summary>
-        /// The gsb dictionary is declared but never assigned in this class, so it stays null unless
+        /// The propertyIndex dictionary is declared but never assigned in this class, so it stays null unless
         /// set elsewhere.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> gsb;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         public CoppAllow15min()
         {
         }

@@ -114,7 +114,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Static map from names to integers, shared by every instance of this class.
         /// </summary>
-        private static Dictionary<string, int> gsd;
+        private static Dictionary<string, int> propertyIndex;
         
         public CoppAllow1h()
         {

@@ -60,7 +60,7 @@ public class CoppAllow1mo : ManagedObject {
 	private string repIntvEnd;
 	private string repIntvStart;
 	private const UInt32 FLD_MASK0 = 15U;
-	private static Dictionary<string, int> gse;
+	private static Dictionary<string, int> propertyIndex;
 
 	public CoppAllow1mo() : base() { }
 	/// <summary>

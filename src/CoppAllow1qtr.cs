@@ -1171,6 +1171,6 @@ public  class CoppAllow1qtr : ManagedObject
     /// </summary>
     private const UInt32 FLD_MASK0 = 0xfu;
 
-    private static Dictionary<string, int> gsf = null;
+    private static Dictionary<string, int> propertyIndex = null;
 }
 }

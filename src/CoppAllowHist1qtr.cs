@@ -12,7 +12,7 @@ namespace Calranex.Aci
         /// Covers the bits that MarkDirty copies into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gsn;
+        private static Dictionary<string, int> propertyIndex;
 
     	public CoppAllowHist1qtr() {}
 

@@ -501,7 +501,7 @@ namespace Calranex.Aci
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> gsp;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// These are the low four bits, all of which MarkDirty sets at once.

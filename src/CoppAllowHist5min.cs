@@ -66,7 +66,7 @@ namespace Calranex.Aci
         {
             this.dirtyMask0  = FLD_MASK0;
         }
-        static Dictionary<string, int> gsq;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// These privilege names must match the list passed to Meta.
         /// </summary>

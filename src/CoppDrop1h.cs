@@ -1318,7 +1318,7 @@ namespace Calranex.Aci
         /// Maps each attribute name to an index from 0 to 50, in the same alphabetical order as the
         /// property list in Meta.
         /// </summary>
-        static new System.Collections.Generic.Dictionary<string, int> gsu = Utils.ParseStrnameUnmap(@"<?xml version=""1.0"" encoding=""utf-8""?>
+        static new System.Collections.Generic.Dictionary<string, int> propertyIndex = Utils.ParseStrnameUnmap(@"<?xml version=""1.0"" encoding=""utf-8""?>
 <strnameunmap>
                      <su k=""bytesAvg"" v=""0"" />
                      <su k=""bytesBase"" v=""1"" />
@@ -1374,7 +1374,7 @@ namespace Calranex.Aci
 </strnameunmap>");
 
         /// <summary>
-        /// Meta lists 50 properties in the same order as gsu, which also has rn and status at 49
+        /// Meta lists 50 properties in the same order as propertyIndex, which also has rn and status at 49
         /// and 50. Any property that is added or moved has to be changed in both places.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CoppDrop1h", "coppDrop1h", "CDcoppDrop1h", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"access-qos", "admin"}, new AciPropertyMeta[] { BytesAvgMeta, BytesBaseMeta, BytesCumMeta, BytesLastMeta, BytesMaxMeta, BytesMinMeta, BytesPerMeta, BytesRateMeta, BytesRateAvgMeta, BytesRateLastMeta, BytesRateMaxMeta, BytesRateMinMeta, BytesRateSpctMeta, BytesRateThrMeta, BytesRateTrMeta, BytesRateTrBaseMeta, BytesRateTtlMeta, BytesSpctMeta, BytesThrMeta, BytesTrMeta, BytesTrBaseMeta, CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, PktsAvgMeta, PktsBaseMeta, PktsCumMeta, PktsLastMeta, PktsMaxMeta, PktsMinMeta, PktsPerMeta, PktsRateMeta, PktsRateAvgMeta, PktsRateLastMeta, PktsRateMaxMeta, PktsRateMinMeta, PktsRateSpctMeta, PktsRateThrMeta, PktsRateTrMeta, PktsRateTrBaseMeta, PktsRateTtlMeta, PktsSpctMeta, PktsThrMeta, PktsTrMeta, PktsTrBaseMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta }) ;

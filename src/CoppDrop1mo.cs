@@ -65,7 +65,7 @@ namespace Calranex.Aci {
         #region Constructors
         private const uint FLD_MASK0 = 0xf;
 
-        private static Dictionary<string, int> gsv = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// The parameterless form leaves every counter at zero and every string null until

@@ -938,9 +938,9 @@ public class CoppDrop1w : ManagedObject
     }
 
     /// <summary>
-    /// The gsx dictionary is never assigned in this class.
+    /// The propertyIndex dictionary is never assigned in this class.
     /// </summary>
-    private static Dictionary<string, int> gsx;
+    private static Dictionary<string, int> propertyIndex;
 
     public void AddChild(ManagedObject mo)
     {

@@ -112,7 +112,7 @@ namespace Calranex.Aci {
         
         private string repIntvStart;
         
-        private static System.Collections.Generic.Dictionary<string, int> gsy;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// This list holds the same two privilege names passed to Meta below. A change to one list

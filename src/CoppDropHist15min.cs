@@ -62,7 +62,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xF;
 
-        private static Dictionary<string, int> gta;
+        private static Dictionary<string, int> propertyIndex;
 
         public CoppDropHist15min() : base() 
         {

@@ -203,7 +203,7 @@ namespace Calranex.Aci
                 (uint)(0x1 << 1) |
                 (uint)(0x1 << 2) |
                 (uint)(0x1 << 3);
-        private static Dictionary<string,int> gtb;
+        private static Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// The argument must be an AciBase. Any other ManagedObject throws InvalidCastException at

@@ -11,7 +11,7 @@ namespace Calranex.Aci {
     /// properties are read-only; values reach them only through LoadFromXml.
     /// </summary>
     public class CoppDropHist1mo : ManagedObject {
-        private static Dictionary<string, int> gtd;
+        private static Dictionary<string, int> propertyIndex;
         private const uint FLD_MASK0 = 15u;
         
 

@@ -904,7 +904,7 @@ namespace Calranex.Aci
         new AciPropertyMeta[] {
           CoppDropHist1w.BytesAvgMeta, CoppDropHist1w.BytesCumMeta, CoppDropHist1w.BytesMaxMeta, CoppDropHist1w.BytesMinMeta, CoppDropHist1w.BytesPerMeta, CoppDropHist1w.BytesRateMeta, CoppDropHist1w.BytesRateAvgMeta, CoppDropHist1w.BytesRateMaxMeta, CoppDropHist1w.BytesRateMinMeta, CoppDropHist1w.BytesRateSpctMeta, CoppDropHist1w.BytesRateThrMeta, CoppDropHist1w.BytesRateTrMeta, CoppDropHist1w.BytesSpctMeta, CoppDropHist1w.BytesThrMeta, CoppDropHist1w.BytesTrMeta, CoppDropHist1w.CntMeta, CoppDropHist1w.DnMeta, CoppDropHist1w.IndexMeta, CoppDropHist1w.LastCollOffsetMeta, CoppDropHist1w.ModTsMeta, CoppDropHist1w.PktsAvgMeta, CoppDropHist1w.PktsCumMeta, CoppDropHist1w.PktsMaxMeta, CoppDropHist1w.PktsMinMeta, CoppDropHist1w.PktsPerMeta, CoppDropHist1w.PktsRateMeta, CoppDropHist1w.PktsRateAvgMeta, CoppDropHist1w.PktsRateMaxMeta, CoppDropHist1w.PktsRateMinMeta, CoppDropHist1w.PktsRateSpctMeta, CoppDropHist1w.PktsRateThrMeta, CoppDropHist1w.PktsRateTrMeta, CoppDropHist1w.PktsSpctMeta, CoppDropHist1w.PktsThrMeta, CoppDropHist1w.PktsTrMeta, CoppDropHist1w.RepIntvEndMeta, CoppDropHist1w.RepIntvStartMeta, CoppDropHist1w.RnMeta, CoppDropHist1w.StatusMeta, }
      );
-        static Dictionary<string, int> gtf;
+        static Dictionary<string, int> propertyIndex;
 
     };
 }

@@ -54,7 +54,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 15;
         
-        private static System.Collections.Generic.Dictionary<string, int> gti;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Replaces the mask instead of OR-ing, so every tracked bit is set whatever was set

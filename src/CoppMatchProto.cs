@@ -49,7 +49,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 15;
         
-        private static System.Collections.Generic.Dictionary<string, int> gtj;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Overwrites the whole mask and does not OR new bits into it.

@@ -61,7 +61,7 @@ namespace Calranex.Aci
         
         private ushort uid;
         
-        private static System.Collections.Generic.Dictionary<string, int> gtk;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty()
         {

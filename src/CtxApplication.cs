@@ -53,7 +53,7 @@ namespace Calranex.Aci {
         /// id 7 it yields "svc-web-id-7".
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CtxApplication", "ctxApplication", "svc-{name}-id-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "AaaRbacEpRelnHolder","AaaSecRelnHolder","FabricCtrlrCont","FaultCounts","HealthInst","PolDefRelnHolder","PolUni","RelnSvcCont","StpAllocEncapCont", }, new string[] { "admin","fabric-equipment", }, new AciPropertyMeta[] {DnMeta, IdMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, StatusMeta});
-        private static Dictionary<string, int> gtl;
+        private static Dictionary<string, int> propertyIndex;
         private string childAction;
         private byte id;
         private string modTs;

@@ -48,7 +48,7 @@ namespace Calranex.Aci {
         /// Fixed rn "local"; allowed children include CtxApplication.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("CtxLocal", "ctxLocal", "local", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "CtxApplication","FaultCounts","HealthInst", }, new string[] { "admin","fabric-equipment", }, new AciPropertyMeta[] {DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RnMeta, StatusMeta, UidMeta});
-        private static Dictionary<string, int> gtm;
+        private static Dictionary<string, int> propertyIndex;
         private string childAction;
         private string lcOwn;
         private string modTs;

@@ -19,7 +19,7 @@ public class DatetimeConfIssues : ManagedObject {
     /// Four low bits set; MarkDirty copies this whole value into dirtyMask0.
     /// </summary>
     private const uint FLD_MASK0 = 0xfu;
-    private static Dictionary<string, int> gtp;
+    private static Dictionary<string, int> propertyIndex;
 
     public DatetimeConfIssues() {
     }

@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         string srcPortId;
         string srcSlotId;
         private const uint FLD_MASK0 = 0x0FU;
-        static Dictionary<string, int> gus = null;
+        static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// This list must match the privileges given to Meta below, since both describe who may
         /// read this class.

@@ -53,7 +53,7 @@ public class DbgAcLinkS2TTx : ManagedObject  {
     /// property.
     /// </summary>
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int > gut;
+    private static Dictionary<string, int > propertyIndex;
 
     public DbgAcLinkS2TTx() {
         this.childAction = null;

@@ -299,7 +299,7 @@ namespace Calranex.Aci {
             }
         );
 
-        private static Dictionary<string, int> gux;
+        private static Dictionary<string, int> propertyIndex;
 
         public DbgAcPath() {
         }

@@ -29,7 +29,7 @@ namespace Calranex.Aci
         private string srcNodeId;
         private string srcNodeId2;
         private const UInt32 FLD_MASK0 = 0x0FU;
-        private static Dictionary<string, int> guy;
+        private static Dictionary<string, int> propertyIndex;
 
         public DbgAcPathRx() { }
 

@@ -563,7 +563,7 @@ namespace Calranex.Aci {
 			return string.Format("pathTx-{0}-to-{1}",this.srcNodeId,this.dstNodeId);
 		}
 
-		private static Dictionary<string, int> guz;
+		private static Dictionary<string, int> propertyIndex;
 		public string MakePDn() {
  			return string.Format("None");
 		}

@@ -211,7 +211,7 @@ public class DbgAcTrailRx : ManagedObject {
 	public static readonly AciMoMeta Meta = new AciMoMeta("DbgAcTrailRx", "dbgAcTrailRx", "trailRx-{transitNodeId}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {"DbgAcLinkS2TRx", "DbgAcLinkT2DRx"}, AccessPrivilege, new AciPropertyMeta[] {AdmitBMeta,AdmitPMeta,AdmitTotBMeta,AdmitTotPMeta,DnMeta,DropBMeta,DropPMeta,DropTotBMeta,DropTotPMeta,DstNodeIdMeta,DstNodeId2Meta,FirstCollTsMeta,LastCollTsMeta,LcOwnMeta,ModTsMeta,PathDnMeta,PathTypeMeta,RnMeta,SeqNoMeta,SrcNodeIdMeta,SrcNodeId2Meta,StatusMeta,TransitNodeIdMeta});
 	
 	private const uint FLD_MASK0 = 0xFu;
-	private static Dictionary<string, int> gvb;
+	private static Dictionary<string, int> propertyIndex;
 	public DbgAcTrailRx() {
 	}
 	

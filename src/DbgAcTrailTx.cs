@@ -135,9 +135,9 @@ public class DbgAcTrailTx : ManagedObject
     private const UInt32 FLD_MASK0 = 0xf;
 
     /// <summary>
-    /// gvc is a class-wide dictionary shared by all instances.
+    /// propertyIndex is a class-wide dictionary shared by all instances.
     /// </summary>
-    private static Dictionary<string, int> gvc;
+    private static Dictionary<string, int> propertyIndex;
 
     public DbgAcTrailTx() 
     {        

@@ -107,7 +107,7 @@ namespace Calranex.Aci
         private string ts;
         private ulong txPkt;
 		 
-        private static Dictionary<string, int> gvh;
+        private static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// Bits 0 to 3 are set, so the value is 15. MarkDirty copies this whole value into
 		/// dirtyMask0.

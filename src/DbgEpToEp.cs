@@ -575,7 +575,7 @@ namespace Calranex.Aci
 		#endregion // Accessors
 
 		const UInt32 FLD_MASK0 = (UInt32) 15;
-		private static Dictionary<string, int> gvn = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		#region override inherit class methods
 		/// <summary>

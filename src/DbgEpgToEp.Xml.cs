@@ -48,7 +48,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = (uint)0xF;
 
-        static Dictionary<string, int> gvt = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         public ulong AdmitRxB { get { return admitRxB; } }
         public ulong AdmitRxP { get { return admitRxP; } }

@@ -41,7 +41,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15U;
 
-        private static Dictionary<string, int> gvu;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[]{ "admin","tenant-connectivity-mgmt","tenant-connectivity-util" };
 

@@ -858,6 +858,6 @@ namespace Calranex.Aci
         /// The four low bits form the full dirty mask used by MarkDirty.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000F;
-        private static System.Collections.Generic.Dictionary<string, int> gvv;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     }
 }

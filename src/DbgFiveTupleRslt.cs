@@ -563,6 +563,6 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly Calranex.Aci.AciMoMeta Meta = new Calranex.Aci.AciMoMeta("DbgFiveTupleRslt", "dbgFiveTupleRslt", "fiveTuple-{userName}", _VersionMeta.Version102j, Calranex.Aci.AciMoMeta.AccessType.OutputOnly, new string[] {"FaultCounts","FaultInst","HealthInst"}, new string[] {"admin","tenant-connectivity-mgmt","tenant-connectivity-util"}, new Calranex.Aci.AciPropertyMeta[] {DnMeta, DropPMeta, ExssPMeta, FiltEntMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, PercentDropPMeta, PercentExssPMeta, PercentTotDropPMeta, PercentTotExssPMeta, RnMeta, RxPMeta, SeqNoMeta, StatusMeta, SuspectMeta, TotDropPMeta, TotExssPMeta, TotRxPMeta, TotTxPMeta, TsMeta, TxPMeta, UserNameMeta});
     
-        static Dictionary<string, int> gwc;
+        static Dictionary<string, int> propertyIndex;
     }
 }

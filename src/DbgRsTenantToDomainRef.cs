@@ -39,7 +39,7 @@ namespace Calranex.Aci
 	    /// </summary>
 	    private const uint FLD_MASK0 = 0x1fu;
 
-	    static Dictionary<String, int> gws;
+	    static Dictionary<String, int> propertyIndex;
 
 	    public DbgRsTenantToDomainRef() {
 	    }

@@ -23,7 +23,7 @@ namespace Calranex.Aci
 	    /// </summary>
 	    private const uint FLD_MASK0 = 0x0fu;
 
-	    static Dictionary<String, int> gwt;
+	    static Dictionary<String, int> propertyIndex;
 
 	    public DbgRtAcLinkS2T() {
 	    }

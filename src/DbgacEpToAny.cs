@@ -289,7 +289,7 @@ namespace Calranex.Aci
         /// <summary>
         /// No member of this class reads this field.
         /// </summary>
-        private static Dictionary<string,int> gxe = null;
+        private static Dictionary<string,int> propertyIndex = null;
 
         public void AddChild(ManagedObject mo)
         {

@@ -408,6 +408,6 @@ namespace Calranex.Aci {
                 return this.useEncap;
             }
         }
-        static System.Collections.Generic.Dictionary<string, int> gxf;
+        static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     }
 }

@@ -33,7 +33,7 @@ namespace Calranex.Aci
         /// This sets four low bits. MarkDirty sets all of them at once and never clears any.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> gxi;
+        private static Dictionary<string, int> propertyIndex;
 
         public DbgacEpgSummaryTask()
         {

@@ -308,7 +308,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This field is static and starts out null.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> gzp = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
 
         public DbgexpTechSupOnD() 
         {

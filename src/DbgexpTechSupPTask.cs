@@ -548,7 +548,7 @@ namespace Calranex.Aci
         
         
         // ### PROP ###
-        private static Dictionary<string, int> gzs;
+        private static Dictionary<string, int> propertyIndex;
         protected internal string ChildAction
         { get { return childAction; } } 
         //Variables initalization

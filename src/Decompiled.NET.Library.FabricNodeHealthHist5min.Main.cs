@@ -494,6 +494,6 @@ namespace Calranex.Aci
 
 		private const uint FLD_MASK0 = 15u;
 
-		private static Dictionary<string, int> ibs;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

@@ -271,7 +271,7 @@ namespace Calranex.Aci
         );
         #endregion
         #region private static
-        private static Dictionary<string, int> haa;
+        private static Dictionary<string, int> propertyIndex;
        #endregion
     }
 }

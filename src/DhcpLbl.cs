@@ -143,7 +143,7 @@ namespace Calranex.Aci {
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
             WriteXml(w, "dhcpLbl", option);
         }
-        static Dictionary<string, int> han;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Dirty mode writes only the fields whose bit is set in dirtyMask0 and skips the element
         /// entirely when nothing changed. All mode also writes the read-only fields (childAction,

@@ -664,7 +664,7 @@ namespace Calranex.Aci {
 
         #endregion
 
-        private static Dictionary<string, int> has;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This is the same privilege list that is passed to Meta below; the two should be kept in

@@ -522,7 +522,7 @@ namespace Calranex.Aci {
 
         #endregion
 
-        private static Dictionary<string, int> hat;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] {
             "access-protocol-l3",

@@ -37,7 +37,7 @@ namespace Calranex.Aci
 
 		private const uint FLD_MASK0 = 0xfu;
 
-		private static Dictionary<string,int> hbf = null;
+		private static Dictionary<string,int> propertyIndex = null;
 
 		public DhcpRelayAddrStats()
 		{

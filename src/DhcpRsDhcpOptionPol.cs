@@ -667,7 +667,7 @@ namespace Calranex.Aci
         /// This table lists each XML attribute name with a position in the same order as the
         /// attributes are written.
         /// </summary>
-        private static Dictionary<string, int> hbm = new Dictionary<string, int>()
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
             {"childAction", 1},
             {"dn", 2},

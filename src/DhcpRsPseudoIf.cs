@@ -37,7 +37,7 @@ namespace Calranex.Aci {
 			"tenant-ext-protocol-l3",
 			"tenant-protocol-l3"
 		};
-        private static Dictionary<string, int> hbr;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// For each property, the metadata records the wire name, type, access kind, length bounds,
         /// validation pattern and allowed constants. The last array is a numeric range shared by

@@ -46,7 +46,7 @@ namespace Calranex.Aci {
 			"access-protocol-l2",
 			"admin"
 		};
-        private static Dictionary<string, int> hbs;
+        private static Dictionary<string, int> propertyIndex;
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0U, 256U, null, new string[] {
 		}, new string[] {
 			"0-4294967295"

@@ -43,7 +43,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Stays null in this class and is never filled here.
         /// </summary>
-        static Dictionary<string, int> hdc = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         public DnsRsDnsProfile()
         { }

@@ -545,7 +545,7 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("DnsDom", "dnsDom", "dom-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"access-protocol-l3", "access-protocol-mgmt", "admin", "fabric-protocol-l3", "fabric-protocol-mgmt", "tenant-ext-protocol-l3", "tenant-protocol-l3"}, new AciPropertyMeta[] {DescrMeta, DnMeta, IsDefaultMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta, UidMeta});
         
-        private static System.Collections.Generic.Dictionary<System.String, int> hct;
+        private static System.Collections.Generic.Dictionary<System.String, int> propertyIndex;
 
     }
 

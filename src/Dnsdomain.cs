@@ -516,7 +516,7 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("DnsDomain", "dnsDomain", "dom-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] {}, new string[] {"admin", "fabric-protocol-mgmt"}, new AciPropertyMeta[] {DescrMeta, DnMeta, IsDefaultMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta, UidMeta});
         
-        private static System.Collections.Generic.Dictionary<System.String, int> hcu;
+        private static System.Collections.Generic.Dictionary<System.String, int> propertyIndex;
 
     }
 

@@ -16,7 +16,7 @@ public class DrawInst : ManagedObject
    private string modTs;
    private string oDn;
    private ushort uid;
-   private static Dictionary<string, int> hdi;
+   private static Dictionary<string, int> propertyIndex;
    public DrawInst() {}
    /// <summary>
    /// Attaches to the parent in both directions: the parent link is set and the parent's child list

@@ -14,7 +14,7 @@ public class EpmDb : ManagedObject
    private string modTs;
    private string name;
    private string type;
-   private static Dictionary<string, int> hdi;
+   private static Dictionary<string, int> propertyIndex;
    public EpmDb() {}
    public EpmDb(ManagedObject pMo) {
       SetParentManagedObject(pMo);

@@ -37,7 +37,7 @@ namespace Calranex.Aci
         /// Covers all six dirty bits, 0x1 through 0x20.
         /// </summary>
         private const uint FLD_MASK0 = (uint)0x3f;
-        private static Dictionary<string, int> hdr;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {"admin", "fabric-protocol-util", "tenant-ext-connectivity-util", "tenant-protocol-util"};
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version103n, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});
 

@@ -74,7 +74,7 @@ namespace Calranex.Aci {
         /// This mask covers four bits, 15 = 0b1111. MarkDirty uses the same value.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> heq;
+        private static Dictionary<string, int> propertyIndex;
         public EqptEgrBytes1mo() { }
         /// <summary>
         /// The link is made both ways: the parent is recorded here and this object is added to the

@@ -181,9 +181,9 @@ namespace Calranex.Aci
 
 
         /// <summary>
-        /// her starts null and is not touched anywhere in this class.
+        /// propertyIndex starts null and is not touched anywhere in this class.
         /// </summary>
-        static Dictionary<string, int> her = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         #endregion
 

@@ -745,6 +745,6 @@ namespace Calranex.Aci
         /// </summary>
         const uint FLD_MASK0=(uint)15;
 
-        static Dictionary<string, int> hes = null;
+        static Dictionary<string, int> propertyIndex = null;
     }
 }

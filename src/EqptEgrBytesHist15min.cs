@@ -291,7 +291,7 @@ public class EqptEgrBytesHist15min : ManagedObject {
 		dirtyMask0 = FLD_MASK0;
 	}
 
-	private static Dictionary<string, int> hev;
+	private static Dictionary<string, int> propertyIndex;
 
 	/// <summary>
 	/// The child is appended with no check for duplicates, and its parent is not set. Use the

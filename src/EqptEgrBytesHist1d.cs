@@ -82,7 +82,7 @@ namespace Calranex.Aci {
             dirtyMask0 = FLD_MASK0;
         }
         
-        private static System.Collections.Generic.Dictionary<string, int> hew;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     
         /// <summary>
         /// ChildAction is read from and written to XML but is not exposed publicly. It is also

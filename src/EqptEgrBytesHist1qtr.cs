@@ -62,7 +62,7 @@ namespace Calranex.Aci {
         public EqptEgrBytesHist1qtr() {
         }
 
-        static Dictionary<string, int> hez;
+        static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {
           "admin"
         };

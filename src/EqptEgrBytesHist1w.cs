@@ -66,7 +66,7 @@ private string unicastThr;
 private long unicastTr; 
     public static string[] AccessPrivilege = new string[] {"admin"};
 
-    private static Dictionary<string, int> hfa;
+    private static Dictionary<string, int> propertyIndex;
     public EqptEgrBytesHist1w() {
     }
 

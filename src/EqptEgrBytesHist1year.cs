@@ -63,7 +63,7 @@ namespace Calranex.Aci {
         /// field group is treated as changed.
         /// </summary>
         private const uint FLD_MASK0 = 0xFu;
-        private static Dictionary<string, int> hfb;
+        private static Dictionary<string, int> propertyIndex;
         public EqptEgrBytesHist1year() {
         }
         /// <summary>

@@ -65,7 +65,7 @@ namespace Calranex.Aci
         private string unicastThr;
         private long unicastTr;
 
-        private static Dictionary<string, int> hfc;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptEgrBytesHist5min() { }
 

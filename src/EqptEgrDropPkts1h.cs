@@ -236,7 +236,7 @@ namespace Calranex.Aci {
 		 /// so every tracked bit is flagged at once.
 		 /// </summary>
 		 private const uint FLD_MASK0 = 15u;
-		private static Dictionary<string, int> hff = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		public EqptEgrDropPkts1h() {
 		}
 		/// <summary>

@@ -65,7 +65,7 @@ public class EqptEgrDropPkts1qtr : ManagedObject
     /// </summary>
     private const uint FLD_MASK0 = 15;
 
-    private static Dictionary<string, int> hfh;
+    private static Dictionary<string, int> propertyIndex;
     
 
     public EqptEgrDropPkts1qtr() { }

@@ -71,7 +71,7 @@ namespace Calranex.Aci
         /// Hides the base-class table of the same name with an empty per-class instance. Lookups
         /// made through this type therefore see no entries unless something fills it.
         /// </summary>
-        new private static Dictionary<string, int> hfi = new Dictionary<string, int>{};
+        new private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>{};
 
         public EqptEgrDropPkts1w()
         {

@@ -21,7 +21,7 @@ public class EqptEgrDropPktsHist15min : ManagedObject {
     /// every tracked field counts as dirty together.
     /// </summary>
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> hfl;
+    private static Dictionary<string, int> propertyIndex;
 
     public EqptEgrDropPktsHist15min() {
     }

@@ -550,6 +550,6 @@ namespace Calranex.Aci
 		/// Dirty marking sets every bit of this mask at once.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xfu;
-		private static Dictionary<string, int> hfm;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

@@ -85,7 +85,7 @@ namespace Calranex.Aci
 
         private const uint FLD_MASK0 = (uint)0xfu;
 
-        private static Dictionary<string, int> hfp;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public EqptEgrDropPktsHist1qtr()

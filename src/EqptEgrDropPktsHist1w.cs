@@ -806,7 +806,7 @@ namespace Calranex.Aci
                     return string.Format("None");
         }
 
-        private static System.Collections.Generic.Dictionary<string, int> hfq;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The mask is all ones in its low four bits only. MarkDirty sets just those bits, and
         /// IsDirty in the base class decides what they mean.

@@ -66,7 +66,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This is declared static, so it is shared by every instance of the class.
         /// </summary>
-        private static Dictionary<string, int> hfr;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptEgrDropPktsHist1year()
         {

@@ -126,7 +126,7 @@ public class EqptEgrDropPktsHist5min : ManagedObject
 
 #endregion End Property info
 
-    private static Dictionary<string, int> hfs;
+    private static Dictionary<string, int> propertyIndex;
 
     public ulong AfdWredAvg { get { return afdWredAvg; } }
     public ulong AfdWredCum { get { return afdWredCum; } }

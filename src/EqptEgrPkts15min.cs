@@ -58,7 +58,7 @@ public class EqptEgrPkts15min : ManagedObject
 /// Four low bits are set, and MarkDirty copies all of them into the first dirty mask at once.
 /// </summary>
 private const uint FLD_MASK0 = 0xf;
-    private static Dictionary<string, int> hft;
+    private static Dictionary<string, int> propertyIndex;
 
     public EqptEgrPkts15min() { }
 
@@ -1032,11 +1032,11 @@ private const uint FLD_MASK0 = 0xf;
 
 
 /// <summary>
-/// The static constructor runs once per type, before the first use, and leaves hft as an empty map
+/// The static constructor runs once per type, before the first use, and leaves propertyIndex as an empty map
 /// with an initial capacity of zero.
 /// </summary>
 static EqptEgrPkts15min() {
-        hft = new Dictionary<string, int>(0);
+        propertyIndex = new Dictionary<string, int>(0);
     }
 
 }

@@ -60,7 +60,7 @@ namespace Calranex.Aci
         /// set rather than combining with them.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> hfu = new Dictionary<string, int> {};
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {};
         public EqptEgrPkts1d()
         {
         }

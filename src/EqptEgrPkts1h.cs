@@ -561,10 +561,10 @@ namespace Calranex.Aci
 		 /// </summary>
 		 private const UInt32 FLD_MASK0 = 0xF;
 		 /// <summary>
-		 /// The name of this map is kept as it stands. It hides the base member of the same name
+		 /// It hides the base member of the same name
 		 /// with new, so lookups made through this class see these entries. The numeric values are
 		 /// used as they are given.
 		 /// </summary>
-		 new private static Dictionary<string, Int32> hfv = new Dictionary<string, Int32>(){{"eqptEgrPkts1d",0},{"eqptEgrPkts1h",1},{"eqptEgrPkts1mo",2},{"eqptEgrPkts1qtr",3},{"eqptEgrPkts1w",4},{"eqptEgrPkts1y",5},{"eqptEgrPkts5min",6},{"eqptEgrPkts8h",7},{"zzHierarchicalRnVec",36},{"zzRnUnknown-mo",118},{"zzRnUnknown-req",119},};
+		 new private static Dictionary<string, Int32> tagIndex = new Dictionary<string, Int32>(){{"eqptEgrPkts1d",0},{"eqptEgrPkts1h",1},{"eqptEgrPkts1mo",2},{"eqptEgrPkts1qtr",3},{"eqptEgrPkts1w",4},{"eqptEgrPkts1y",5},{"eqptEgrPkts5min",6},{"eqptEgrPkts8h",7},{"zzHierarchicalRnVec",36},{"zzRnUnknown-mo",118},{"zzRnUnknown-req",119},};
 	}
 }

@@ -642,7 +642,7 @@ namespace Calranex.Aci
         #endregion Methods
 
         #region Fields
-        private static Dictionary<String, int> hfy;
+        private static Dictionary<String, int> propertyIndex;
 
         private const uint FLD_MASK0 = 15u;
 

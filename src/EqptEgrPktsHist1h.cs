@@ -52,7 +52,7 @@ public class EqptEgrPktsHist1h : ManagedObject
     private string unicastThr;
     private long unicastTr;
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> hgd;
+    private static Dictionary<string, int> propertyIndex;
 
     public EqptEgrPktsHist1h()
     {

@@ -218,7 +218,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 = (uint)15;
 
-		private static Dictionary<string, int> hge;
+		private static Dictionary<string, int> propertyIndex;
 
 		public void AddChild(ManagedObject mo)
 		{

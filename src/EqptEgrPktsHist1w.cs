@@ -129,7 +129,7 @@ namespace Calranex.Aci
         /// in step with the attributes handled in WriteXml and LoadFromXml.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptEgrPktsHist1w", "eqptEgrPktsHist1w", "HDeqptEgrPkts1w-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] {CntMeta, DnMeta, FloodAvgMeta, FloodCumMeta, FloodMaxMeta, FloodMinMeta, FloodPerMeta, FloodRateMeta, FloodSpctMeta, FloodThrMeta, FloodTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, MulticastAvgMeta, MulticastCumMeta, MulticastMaxMeta, MulticastMinMeta, MulticastPerMeta, MulticastRateMeta, MulticastSpctMeta, MulticastThrMeta, MulticastTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UnicastAvgMeta, UnicastCumMeta, UnicastMaxMeta, UnicastMinMeta, UnicastPerMeta, UnicastRateMeta, UnicastSpctMeta, UnicastThrMeta, UnicastTrMeta});
-        private static System.Collections.Generic.Dictionary<string, int> hgg = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
 
         public EqptEgrPktsHist1w()
         {

@@ -59,7 +59,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0x0f;
 
-        private static Dictionary<string, int> hgi;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Leaves every counter at its default (0 or null) until LoadFromXml fills it in.

@@ -18,7 +18,7 @@ public class EqptEgrTotal1h : ManagedObject
 
     private const uint FLD_MASK0 = 15u;
 
-    static Dictionary<string, int> hgl;
+    static Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// Only the admin privilege is listed, matching the privilege list given to Meta.

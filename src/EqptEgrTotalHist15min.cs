@@ -82,7 +82,7 @@ namespace Calranex.Aci {
         /// 1111).
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hgr;
+        private static Dictionary<string, int> propertyIndex;
 
         // constructor
         public EqptEgrTotalHist15min() {

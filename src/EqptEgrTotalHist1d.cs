@@ -127,7 +127,7 @@ namespace Calranex.Aci
         /// whole object as changed rather than single fields.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000F;
-        private static System.Collections.Generic.Dictionary<string, int> hgs  = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex  = null;
         public EqptEgrTotalHist1d() {
         }
         /// <summary>

@@ -525,6 +525,6 @@ namespace Calranex.Aci
         string type;
         string vendor;
         const uint FLD_MASK0 = 0xfu;
-        static Dictionary<string, int> hhl;
+        static Dictionary<string, int> propertyIndex;
     }
 }

@@ -6044,7 +6044,7 @@ namespace Calranex.Aci {
 		/// </summary>
 		private const uint FLD_MASK0 = 0xFF;
 
-		private static Dictionary<string, int> hhr;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// Setting every bit in FLD_MASK0 makes the next Dirty write send every attribute that

@@ -120,7 +120,7 @@ public class EqptFCSlot: ManagedObject
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("EqptFCSlot", "eqptFCSlot", "fcslot-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "EqptFC" , "EqptRtOosSlot" , "FaultCounts" , "FaultInst" , "HealthInst" , "SyshistCardRstRec"}, new string[] { "access-equipment", "admin", "fabric-equipment" }, new AciPropertyMeta[] { CardOperStMeta , DescrMeta , DnMeta , IdMeta , LocMeta , ModTsMeta , MonPolDnMeta , OperStMeta , PhysIdMeta , RnMeta , StatusMeta , TypeMeta}); 
 
-    static Dictionary<string, int> hhv;
+    static Dictionary<string, int> propertyIndex;
 
     public void AddChild(ManagedObject mo)
     {

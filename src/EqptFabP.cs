@@ -88,7 +88,7 @@ public class EqptFabP: ManagedObject
 
     public static readonly AciMoMeta Meta = new AciMoMeta("EqptFabP", "eqptFabP", "fabport-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "DbgRemotePort" , "EqptIndLed" , "EqptLPort" , "EqptLocLed" , "EqptRsIoPPhysConf" , "EqptRtFpOdDiag" , "FaultCounts" , "HealthInst" , "TagAliasDelInst" , "TagAliasInst" , "TagInst"}, new string[] { "access-equipment", "admin", "fabric-equipment" }, new AciPropertyMeta[] { DescrMeta , DnMeta , IdMeta , ModTsMeta , MonPolDnMeta , RnMeta , SpeedMeta , StatusMeta , TypeMeta}); 
 
-    static Dictionary<string, int> hhw;
+    static Dictionary<string, int> propertyIndex;
 
     public void AddChild(ManagedObject mo)
     {

@@ -55,7 +55,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
 
-        private static Dictionary<string, int> hia;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>Default constructor.</summary>
         public EqptFanStats1h ()

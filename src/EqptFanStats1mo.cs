@@ -619,7 +619,7 @@ namespace Calranex.Aci
         private Int32 speedTr;
         private UInt32 speedTrBase;
         private Int64 speedTtl;
-        static Dictionary<string, int> hib = new Dictionary<string, int>()
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
         };
     }

@@ -1051,6 +1051,6 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0x0F;
         
-        private static Dictionary<string, int> hic;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -479,6 +479,6 @@ namespace Calranex.Aci
 
 
 		private const uint FLD_MASK0 = (uint)0xf;
-		private static Dictionary<string, int> hid;
+		private static Dictionary<string, int> propertyIndex;
     }
 }

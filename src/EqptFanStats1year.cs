@@ -183,7 +183,7 @@ public class EqptFanStats1year : ManagedObject {
 
 	private const uint FLD_MASK0 = 0x0u | 0xFu;
 
-	private static Dictionary<string, int> hie;
+	private static Dictionary<string, int> propertyIndex;
 
 	public void AddChild(ManagedObject mo) { child.Add(mo); }
 

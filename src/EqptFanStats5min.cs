@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         private uint speedTrBase;
         private long speedTtl;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hif;
+        private static Dictionary<string, int> propertyIndex;
         public EqptFanStats5min() {
         }
         /// <summary>

@@ -32,7 +32,7 @@ namespace Calranex.Aci
 	private string speedThr;
 	private int speedTr;
 	private const uint FLD_MASK0 = 15u;
-	private static Dictionary<string, int> hih;
+	private static Dictionary<string, int> propertyIndex;
 
 	public EqptFanStatsHist1d() {
 

@@ -411,7 +411,7 @@ namespace Calranex.Aci
         private string speedThr;
         private int speedTr;
 
-        private static Dictionary<string, int> hik = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Appends the object as given, with no check for duplicates or null.

@@ -516,7 +516,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptFanStatsHist1w", "eqptFanStatsHist1w", "HDeqptFanStats1w-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "access-equipment", "admin", "fabric-equipment" }, new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, PwmAvgMeta, PwmMaxMeta, PwmMinMeta, PwmSpctMeta, PwmThrMeta, PwmTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, SpeedAvgMeta, SpeedMaxMeta, SpeedMinMeta, SpeedSpctMeta, SpeedThrMeta, SpeedTrMeta, StatusMeta });
 
-        private static System.Collections.Generic.Dictionary<string, int> hil;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// All bits used by MarkDirty for this record's dirty mask.

@@ -347,7 +347,7 @@ namespace Calranex.Aci
 				"admin",
 				"fabric-equipment"
 			}, new AciPropertyMeta[] {CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, PwmAvgMeta, PwmMaxMeta, PwmMinMeta, PwmSpctMeta, PwmThrMeta, PwmTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, SpeedAvgMeta, SpeedMaxMeta, SpeedMinMeta, SpeedSpctMeta, SpeedThrMeta, SpeedTrMeta, StatusMeta});
-		private static Dictionary<string, int> hin;
+		private static Dictionary<string, int> propertyIndex;
 	}
 	#endregion
 }

@@ -36,7 +36,7 @@ namespace Calranex.Aci
         /// MarkDirty assigns this whole value to dirtyMask0, replacing any bits set before.
         /// </summary>
         private const uint FLD_MASK0 = 15U;
-        private static Dictionary<string, int> hiq;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] { "admin" };
         /// <summary>
         /// The size and value lists in these metas describe the properties for validation and

@@ -79,7 +79,7 @@ namespace Calranex.Aci{
         private const uint FLD_MASK0 = 15u;
         public static string[] AccessPrivilege = new string[]{"admin"};
 
-        private static Dictionary<string, int> hir;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public EqptFruPower1d () : base() {

@@ -442,7 +442,7 @@ public class EqptFruPower1h : ManagedObject
     {
       child.Add((AciBase)mo);
     }
-    private static System.Collections.Generic.Dictionary<string, int> his;
+    private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     public override void WriteXml(System.Xml.XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
     {
       WriteXml(w, "eqptFruPower1h", option);

@@ -18,7 +18,7 @@ public class EqptFruPower1mo : ManagedObject{
     private string repIntvEnd;
     private string repIntvStart;
 
-    private static Dictionary<string, int> hit;
+    private static Dictionary<string, int> propertyIndex;
 
     private const uint FLD_MASK0 = 0x0000000FU;
 

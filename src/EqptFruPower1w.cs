@@ -240,7 +240,7 @@ namespace Calranex.Aci {
             dirtyMask0 = FLD_MASK0;
         }
         
-        private static Dictionary<string, int> hiv;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Constructor for MO's that are MO's children.

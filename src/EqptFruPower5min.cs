@@ -550,7 +550,7 @@ namespace Calranex.Aci
         {
             return string.Format("None");
         }
-        static Dictionary<string, int> hix = null;
+        static Dictionary<string, int> propertyIndex = null;
 
     }
 }

@@ -148,7 +148,7 @@ namespace Calranex.Aci {
 		}
 
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string, int> hjc;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string [] AccessPrivilege = {"admin"};
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});

@@ -351,7 +351,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 15u;
         
-        private static System.Collections.Generic.Dictionary<string, int> hjw;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         public EqptIngrBytesHist1mo() {
         }

@@ -177,7 +177,7 @@ namespace Calranex.Aci
         /// every tracked bit is marked dirty at once.
         /// </summary>
         private const uint FLD_MASK0 = (0u | 0xfu);
-        private static Dictionary<string, int> hkd;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptIngrDropPkts1h() { }
 

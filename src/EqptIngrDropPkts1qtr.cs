@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> hkf;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Meta Definitions 
             /// <summary>
@@ -184,7 +184,7 @@ namespace Calranex.Aci {
 				// Each index matches the position of the same property in Meta's property array.
 				// For example, "Cnt" is 12 and CntMeta is the 13th entry. Adding, removing or
 				// reordering a property must keep both lists in step.
-				hkf = new Dictionary<string, int>
+				propertyIndex = new Dictionary<string, int>
 				(){
 				{ "BufferAvg", 0 },
 				{ "BufferBase", 1 },

@@ -59,7 +59,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared here but never assigned or read in this class.
         /// </summary>
-        static Dictionary<string, int> hkk;
+        static Dictionary<string, int> propertyIndex;
 
         public EqptIngrDropPktsHist1d()
         {

@@ -62,9 +62,9 @@ public class EqptIngrDropPktsHist1h : ManagedObject
     private const uint FLD_MASK0 = 15U;
 
     /// <summary>
-    /// hkl is never assigned or read by the members of this class.
+    /// propertyIndex is never assigned or read by the members of this class.
     /// </summary>
-    private static Dictionary<string, int> hkl = null;
+    private static Dictionary<string, int> propertyIndex = null;
 
     /// <summary>
     /// WriteXml's dirty-bit test: true when any of the given bits is set in the mask.

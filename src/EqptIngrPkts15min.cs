@@ -865,7 +865,7 @@ namespace Calranex.Aci
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> hkr;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

@@ -306,7 +306,7 @@ namespace Calranex.Aci {
                     UnicastTrMeta,
                     UnicastTrBaseMeta});
         
-        private static System.Collections.Generic.Dictionary<string, int> hks;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// Creates a detached object with no parent and every field at its default: zero for

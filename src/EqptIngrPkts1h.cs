@@ -13,7 +13,7 @@ public class EqptIngrPkts1h : ManagedObject
 	/// This is binary 1111, the low four bits of the first dirty mask.
 	/// </summary>
 	private const uint FLD_MASK0 = 15u;
-	private static Dictionary<string, int> hkt;
+	private static Dictionary<string, int> propertyIndex;
 
 	public EqptIngrPkts1h()
 	{

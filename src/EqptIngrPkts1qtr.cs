@@ -338,7 +338,7 @@ namespace Calranex.Aci
         private ulong unicastTrBase;
 
         private const uint FLD_MASK0 = (uint)15u;
-        private static Dictionary<string, int> hkv = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// A parameterless construction leaves the object unattached. A parent is only set through

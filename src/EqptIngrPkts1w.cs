@@ -70,7 +70,7 @@ public class EqptIngrPkts1w : ManagedObject {
 		pMo.AddManagedObject(this);
 	}
 
-	static Dictionary<string, int> hkw;
+	static Dictionary<string, int> propertyIndex;
 
 	public override void MarkDirty() {
 		// Flags four properties as changed at once, since FLD_MASK0 is 0xf (binary 1111). Whatever

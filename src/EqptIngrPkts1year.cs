@@ -127,7 +127,7 @@ namespace Calranex.Aci
         private long unicastTr;
         private ulong unicastTrBase;
         private const UInt32 FLD_MASK0 = (UInt32)1 << 0 | (UInt32)1 << 1 | (UInt32)1 << 2 | (UInt32)1 << 3;
-        private static Dictionary<string, int> hkx;
+        private static Dictionary<string, int> propertyIndex;
         public EqptIngrPkts1year(){}
         /// <summary>
         /// The parent is recorded first and this object is then added to the parent's list, so the

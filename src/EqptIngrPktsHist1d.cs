@@ -55,7 +55,7 @@ namespace Calranex.Aci
         /// FLD_MASK0 is the value MarkDirty copies into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> hla = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public EqptIngrPktsHist1d()
         {

@@ -105,7 +105,7 @@ namespace Calranex.Aci
         /// bits are never set one at a time here.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000fu;
-        private static Dictionary<string, int> hlb = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public void AddChild(ManagedObject mo)
         {

@@ -460,7 +460,7 @@ namespace Calranex.Aci {
         /// The same privilege list as in Meta.
         /// </summary>
         public static string[] AccessPrivilege = new string[] {"admin"};
-        private static Dictionary<string, int> hlc;
+        private static Dictionary<string, int> propertyIndex;
         #endregion // Mo Doc
     }
 }

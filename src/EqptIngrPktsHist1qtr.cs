@@ -314,7 +314,7 @@ namespace Calranex.Aci {
         public string UnicastThr { get { return unicastThr; } }
         public long UnicastTr { get { return unicastTr; } }
 
-        private static Dictionary<string, int> hld;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptIngrPktsHist1qtr()  : base() {}
         /// <summary>

@@ -227,7 +227,7 @@ public class EqptIngrPktsHist5min : ManagedObject {
     public static string[] AccessPrivilege = new string[] {
             "admin"};
 
-    private static System.Collections.Generic.Dictionary<string,int> hlg;
+    private static System.Collections.Generic.Dictionary<string,int> propertyIndex;
     
     public EqptIngrPktsHist5min() {
     }

@@ -160,7 +160,7 @@ namespace Calranex.Aci
         public string ModTs { get { return modTs; } }
         public string RepIntvEnd { get { return repIntvEnd; } }
         public string RepIntvStart { get { return repIntvStart; } }
-        static Dictionary<string, int> hli = new Dictionary<string, int>
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>
         {
         };
         public EqptIngrStorm1d()

@@ -62,7 +62,7 @@ namespace Calranex.Aci
 		/// Dirty mask covering bits 0 to 3; MarkDirty copies it whole into dirtyMask0.
 		/// </summary>
 		private const uint FLD_MASK0 = 15u;
-		private static System.Collections.Generic.Dictionary<string, int> hll;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		#region Simple Properties
 		protected internal string ChildAction{
 			get { return this.childAction; }

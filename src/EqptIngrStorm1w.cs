@@ -123,7 +123,7 @@ public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status"
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000F; //Compressed Mask
 
-        private static Dictionary<string, int> hlm;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Property and Method
 

@@ -460,7 +460,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint)0xf;
 
-        private static System.Collections.Generic.Dictionary<string, int> hln;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Adds a child directly to the child list. The argument must be an AciBase, or the cast

@@ -303,7 +303,7 @@ namespace Calranex.Aci
  
         private const uint FLD_MASK0 = 0xfu;
 
-        private static Dictionary<string, int> hlp;
+        private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo)
         {

@@ -46,7 +46,7 @@ namespace Calranex.Aci
 			| (1 << 3)
 			;
 
-		private static System.Collections.Generic.Dictionary<string, int> hlr;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 		public EqptIngrStormHist1h()
 		{

@@ -290,7 +290,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptIngrStormHist1qtr", "eqptIngrStormHist1qtr", "HDeqptIngrStorm1qtr-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, DropBytesAvgMeta, DropBytesCumMeta, DropBytesMaxMeta, DropBytesMinMeta, DropBytesPerMeta, DropBytesRateMeta, DropBytesRateAvgMeta, DropBytesRateMaxMeta, DropBytesRateMinMeta, DropBytesRateSpctMeta, DropBytesRateThrMeta, DropBytesRateTrMeta, DropBytesSpctMeta, DropBytesThrMeta, DropBytesTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta }); 
 #endregion
 
-        static Dictionary<string, int> hlt;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The child is added with no check for duplicates and no link back to this object as its
         /// parent.

@@ -371,6 +371,6 @@ public partial class EqptIngrStormHist1w : ManagedObject{
 		return (string.Format("None"));
 	}
 
-	private static Dictionary<string, int> hlu;
+	private static Dictionary<string, int> propertyIndex;
 }
 }

@@ -573,9 +573,9 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)15;
         /// <summary>
-        /// hlx is declared but has no reads or writes in this class.
+        /// propertyIndex is declared but has no reads or writes in this class.
         /// </summary>
-        private static Dictionary<string, Int32> hlx;
+        private static Dictionary<string, Int32> propertyIndex;
  
 
         public ulong BytesAvg {

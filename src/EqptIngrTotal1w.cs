@@ -72,7 +72,7 @@ namespace Calranex.Aci {
         /// This is the mask that MarkDirty stores in dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hmc;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Creates a detached object with no parent. It is usually filled through LoadFromXml.

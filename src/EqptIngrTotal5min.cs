@@ -156,7 +156,7 @@ namespace Calranex.Aci
         /// field.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> hme;
+        private static Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// The property list must name each Meta field once; it is what describes this object's

@@ -19,7 +19,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Stays null within this class and is not read by the shown code.
         /// </summary>
-        private static Dictionary<string, int> hmf = null;
+        private static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// Value 15 sets the low four bits of the dirty mask, so MarkDirty flags those bit
         /// positions.

@@ -150,7 +150,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			this.dirtyMask0 = FLD_MASK0;
 		}
-		private static Dictionary<string, int> hmh;
+		private static Dictionary<string, int> propertyIndex;
 		public EqptIngrTotalHist1h() {
 		}
 		/// <summary>

@@ -1000,7 +1000,7 @@ namespace Calranex.Aci
         /// 98 will be "critical"
         /// To make this work, this lists need to be populated with static array along with the property
         /// </summary>
-        private static Dictionary<String, int> hmi;
+        private static Dictionary<String, int> propertyIndex;
         /// <summary>
         /// Managed Object Information
         /// </summary>

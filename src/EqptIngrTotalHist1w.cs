@@ -69,7 +69,7 @@ namespace Calranex.Aci {
         /// marking each bit it covers as dirty at once.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hmk;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// A public static array, so its single entry can be replaced by any caller and the change
         /// is seen by all users of the class.

@@ -165,7 +165,7 @@ namespace Calranex.Aci {
 			dirtyMask0 = FLD_MASK0;
 		}
 
-		private static System.Collections.Generic.Dictionary<string,int> hmm = null;
+		private static System.Collections.Generic.Dictionary<string,int> propertyIndex = null;
 
 
 		public ulong BytesAvg {

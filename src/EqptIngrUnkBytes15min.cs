@@ -880,7 +880,7 @@ namespace Calranex.Aci
         private long unicastTr;
         private ulong unicastTrBase;
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> hmn;
+        private static Dictionary<string, int> propertyIndex;
     }
 
 }

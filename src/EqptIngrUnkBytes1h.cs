@@ -48,7 +48,7 @@ public class EqptIngrUnkBytes1h : ManagedObject
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
 
-        new private static Dictionary<string, int> hmp;
+        new private static Dictionary<string, int> propertyIndex;
 
         public EqptIngrUnkBytes1h() : base() { }
 

@@ -62,7 +62,7 @@ public class EqptIngrUnkBytes1mo : ManagedObject {
     /// it, so every tracked field counts as dirty afterwards.
     /// </summary>
     private const uint FLD_MASK0 = 0x0fu;
-    private static Dictionary<string, int> hmq;
+    private static Dictionary<string, int> propertyIndex;
     protected internal string ChildAction {
         get { return childAction; }
     }

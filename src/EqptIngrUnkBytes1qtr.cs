@@ -176,7 +176,7 @@ public class EqptIngrUnkBytes1qtr : ManagedObject {
     /// Every threshold state named in the Thr property patterns maps to 0 here, so this lookup
     /// gives all of them the same rank.
     /// </summary>
-    private static Dictionary<string, int> hmr = new Dictionary<string, int>()
+    private static Dictionary<string, int> valueIndex = new Dictionary<string, int>()
                                               {
                                                   {
                                                       "defaultValue",

@@ -309,7 +309,7 @@ namespace Calranex.Aci
 			pMo.AddManagedObject(this);
 		}
 		
-		private static Dictionary<string, int> hms;
+		private static Dictionary<string, int> propertyIndex;
 		
 		/// <summary>
 		/// The child is stored as AciBase, so it must be an AciBase at run time or the cast throws.

@@ -38,7 +38,7 @@ namespace Calranex.Aci
         private long unicastTr;
         private ulong unicastTrBase;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hmu;
+        private static Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// This list must stay in step with the privilege list in the class metadata, which also

@@ -43,7 +43,7 @@ public class EqptIngrUnkBytesHist15min : ManagedObject {
     /// </summary>
     private const uint FLD_MASK0 = 0x0fu;
 
-    private static Dictionary<string, int> hmv;
+    private static Dictionary<string, int> propertyIndex;
 
 #region Property Info
     public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta (

@@ -34,7 +34,7 @@ namespace Calranex.Aci
         private string unicastThr;
         private long unicastTr;
         private const uint FLD_MASK0 = 0xFu;
-        private static Dictionary<string, int> hmx;
+        private static Dictionary<string, int> propertyIndex;
         public EqptIngrUnkBytesHist1h() { }
         /// <summary>
         /// The parent link is set before this object registers itself with the parent, so the

@@ -40,7 +40,7 @@ namespace Calranex.Aci {
     /// reports dirty in Dirty-mode writes.
     /// </summary>
     private const uint FLD_MASK0 = 15U;
-    private static Dictionary<string, int> hmy;
+    private static Dictionary<string, int> propertyIndex;
 
     public static string[] AccessPrivilege = new string[] {"admin"};
     public EqptIngrUnkBytesHist1mo() {

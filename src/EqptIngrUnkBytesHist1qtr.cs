@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         /// 15 is binary 1111, the four low bits of dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hmz;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Keep this in step with the privilege list passed to Meta.

@@ -599,7 +599,7 @@ public class EqptIngrUnkBytesHist1year : ManagedObject {
     /// Four low bits make up the full dirty mask MarkDirty uses.
     /// </summary>
     const uint FLD_MASK0 =  15U;
-  static Dictionary<string,int> hnb;
+  static Dictionary<string,int> propertyIndex;
 }
 //**************************** END CLASS DEFINITION **************************************
 }

@@ -47,7 +47,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Starts as null and is assigned nowhere in this class.
         /// </summary>
-        private static Dictionary<string,int> hnc = null;
+        private static Dictionary<string,int> propertyIndex = null;
     
     public static string[] AccessPrivilege = new string[] { "admin" };
 

@@ -893,7 +893,7 @@ namespace Calranex.Aci {
         /// Value 15 sets the low four bits of the dirty mask; MarkDirty assigns it whole.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static System.Collections.Generic.Dictionary<string, int> hnd;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

@@ -30,7 +30,7 @@ namespace Calranex.Aci
             pMo.AddManagedObject(this);
         }
 
-        private static Dictionary<string, int> hne = null;
+        private static Dictionary<string, int> propertyIndex = null;
         //---------------------------------------------------------------------------
         //---------------------------- Properties  ----------------------------------
         //---------------------------------------------------------------------------

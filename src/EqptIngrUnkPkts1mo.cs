@@ -256,7 +256,7 @@ ushort unicastSpct;
 string unicastThr;
 long unicastTr;
 ulong unicastTrBase;
-static Dictionary<string, int> hng = null;
+static Dictionary<string, int> propertyIndex = null;
 
 /// <summary>
 /// Fills this object from the element the reader is on: first its attributes, then any child

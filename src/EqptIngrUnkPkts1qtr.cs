@@ -291,7 +291,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0b1111;
 
-        private static Dictionary<string, int> hnh;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Parameterless form used when the object is filled from XML, for example by ClassFactory,

@@ -623,6 +623,6 @@ namespace Calranex.Aci {
 		/// Four bits, matching the value MarkDirty assigns.
 		/// </summary>
 		private const uint FLD_MASK0 = 0x00F;
-		private static Dictionary<string, int> hnk = null;
+		private static Dictionary<string, int> propertyIndex = null;
 	}
 }

@@ -39,7 +39,7 @@ namespace Calranex.Aci
 			private string unicastThr;
 			private long unicastTr;
 			private const uint FLD_MASK0 = 15u;
-			private static Dictionary<string, int> hnl;
+			private static Dictionary<string, int> propertyIndex;
 
 			public EqptIngrUnkPktsHist15min()
 				: base()

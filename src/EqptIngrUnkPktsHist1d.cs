@@ -570,7 +570,7 @@ namespace Calranex.Aci {
                 childAciBase.LoadFromXml(r, Acihandle);
             }
         }
-        static Dictionary<string, int> hnm;
+        static Dictionary<string, int> propertyIndex;
 
         public override string MakeRn() {
         // The relative name is the prefix plus the naming property index, so index 7 gives

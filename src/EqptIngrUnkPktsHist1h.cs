@@ -410,7 +410,7 @@ namespace Calranex.Aci{
         /// <summary>
         /// Declared here, but never assigned or read in this class.
         /// </summary>
-        private static Dictionary<string, int> hnn;
+        private static Dictionary<string, int> propertyIndex;
 
         // To add mo as child of current object
         public void AddChild(ManagedObject mo){

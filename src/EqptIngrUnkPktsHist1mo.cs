@@ -276,7 +276,7 @@ namespace Calranex.Aci {
                         UnicastTrMeta}
             );
         
-        private static System.Collections.Generic.Dictionary<string, int> hno;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] {"admin"};
 

@@ -696,7 +696,7 @@ public class EqptIngrUnkPktsHist1qtr : ManagedObject
     #endregion
 
     #region PropertyDictionary
-    private static Dictionary<string, int> hnp;
+    private static Dictionary<string, int> propertyIndex;
     #endregion
 }
 #endregion

@@ -45,7 +45,7 @@ namespace Calranex.Aci
                 "admin"
         };
         private const uint FLD_MASK0 = 0x0f;
-        private static Dictionary<string, int> hnq;
+        private static Dictionary<string, int> propertyIndex;
         public EqptIngrUnkPktsHist1w()
         {
         }

@@ -516,7 +516,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This static field is shared by every instance of the class.
         /// </summary>
-        private static Dictionary<string, int> hnr;
+        private static Dictionary<string, int> propertyIndex;
         #pragma warning disable 414
         /// <summary>
         /// The value 0xf has four bits set, one bit per dirty-tracked field in the first mask word.

@@ -552,7 +552,7 @@ public class EqptLC: ManagedObject {
   w.WriteEndElement();
  }
  private const uint FLD_MASK0 = 0xFu;
- private static Dictionary<string,int> hnt;
+ private static Dictionary<string,int> propertyIndex;
  public override void MarkDirty() {
     // This sets the four low dirty bits, 0xF. Any bit set makes the object count as dirty for
     // WriteXmlOption.Dirty.

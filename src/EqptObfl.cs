@@ -410,7 +410,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptObfl", "eqptObfl", "obfl", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] {"access-equipment", "admin", "fabric-equipment"},new AciPropertyMeta[] { DescrMeta, DnMeta, IdMeta, LogTMeta, MfgTmMeta, ModTsMeta, ModelMeta, RevMeta, RnMeta, SerMeta, StatusMeta, VendorMeta });
 #endregion
 
-        private static Dictionary<string, int> hof;
+        private static Dictionary<string, int> propertyIndex;
     }
 
 

@@ -14,11 +14,11 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Filled nowhere in the shown code; the static constructor only creates it empty.
 		/// </summary>
-		private static Dictionary<string, int> hoh;
+		private static Dictionary<string, int> propertyIndex;
 
 		static EqptPsPower1d()
 		{
-			hoh = new Dictionary<string, int>();
+			propertyIndex = new Dictionary<string, int>();
 		}
 
 		public EqptPsPower1d() {}

@@ -41,7 +41,7 @@ namespace Calranex.Aci {
         /// Covers the low four bits of the dirty mask.
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)0x0000F;
-        private static Dictionary<string, int> hoi;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// The same three privileges are repeated in Meta below, so a change to one list should be

@@ -463,7 +463,7 @@ public class EqptPsPower1mo : ManagedObject
     private double suppliedTrBase;
     private double suppliedTtl;
 
-    private static Dictionary<string, int> hoj;
+    private static Dictionary<string, int> propertyIndex;
     const uint FLD_MASK0 = 15 ;
 
     public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All)

@@ -640,7 +640,7 @@ namespace Calranex.Aci
 		);		public static readonly AciPropertyMeta SuppliedTrMeta = new AciPropertyMeta("SuppliedTr", "suppliedTr", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(UInt32?), default(UInt32?), default(string), new string[]{ }, new string[]{"0-4294967295" }
 		);		public static readonly AciPropertyMeta SuppliedTrBaseMeta = new AciPropertyMeta("SuppliedTrBase", "suppliedTrBase", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(UInt32?), default(UInt32?), default(string), new string[]{ }, new string[]{"0-4294967295" }
 		);		public static readonly AciPropertyMeta SuppliedTtlMeta = new AciPropertyMeta("SuppliedTtl", "suppliedTtl", typeof(double), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, default(UInt32?), default(UInt32?), default(string), new string[]{ }, new string[]{"0-4294967295" }
-		);		private static Dictionary<string, int> hol;
+		);		private static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// The property list sets which metadata entries describe this class. A property added to
 		/// the fields, WriteXml and LoadFromXml needs a matching entry here too. The class is

@@ -547,7 +547,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0xFu;
         
-        private static System.Collections.Generic.Dictionary<string, int> hom;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// childAction is only filled in by LoadFromXml; nothing in this class sets it in any other

@@ -35,7 +35,7 @@ namespace Calranex.Aci {
         private double suppliedTrBase;
         private double suppliedTtl;
         private const uint FLD_MASK0 = (uint)0xf;
-        private static Dictionary<string, int> hon;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// These privileges match the list given to Meta below, so a change to one should be made
         /// to the other.

@@ -43,7 +43,7 @@ namespace Calranex.Aci
 		/// </summary>
 		new public static string[] AccessPrivilege = { "access-equipment", "admin", "fabric-equipment"  };
 
-		private static Dictionary<String, int> hoo;
+		private static Dictionary<String, int> propertyIndex;
         public EqptPsPowerHist15min()
         {
         }

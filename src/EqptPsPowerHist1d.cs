@@ -232,7 +232,7 @@ namespace Calranex.Aci {
         public double SuppliedTr { get { return suppliedTr; } }
 
 
-        private static Dictionary<string, int> hop;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Add a (or multiple) ManagedObject as child MO

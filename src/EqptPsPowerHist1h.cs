@@ -714,6 +714,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
 
-        private static Dictionary<string, int> hoq = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

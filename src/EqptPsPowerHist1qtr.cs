@@ -33,7 +33,7 @@ namespace Calranex.Aci {
 		private double suppliedTr;
 		private const uint FLD_MASK0 = 15;
 
-      static Dictionary<string,int> hos;
+      static Dictionary<string,int> propertyIndex;
 
       /// <summary>
       /// Default constructor

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         private string suppliedThr;
         private double suppliedTr;
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> hot;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptPsPowerHist1w() {
         }

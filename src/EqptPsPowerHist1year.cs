@@ -121,7 +121,7 @@ namespace Calranex.Aci
 			SetParentManagedObject( aciMo);
 			aciMo.AddManagedObject(this);
         }
-        private static Dictionary<string, int> hou;
+        private static Dictionary<string, int> propertyIndex;
         public override void MarkDirty()
         {
             // 15 is binary 1111, so all four low bits of the first dirty mask are set.

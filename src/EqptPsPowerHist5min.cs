@@ -76,7 +76,7 @@ namespace Calranex.Aci {
         /// field counts as changed at once.
         /// </summary>
         internal const uint FLD_MASK0 = (uint)15;
-        private static Dictionary<string,int> hov = null;
+        private static Dictionary<string,int> propertyIndex = null;
         
         /// <summary>
         /// This replaces the dirty mask rather than OR-ing into it, so calling it repeatedly has

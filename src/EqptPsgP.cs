@@ -297,7 +297,7 @@ public class EqptPsgP : ManagedObject {
     private uint rsdPwr;
     private uint tc;
 
-    static Dictionary<string, int> how;
+    static Dictionary<string, int> propertyIndex;
     #endregion
 }
 

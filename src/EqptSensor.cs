@@ -217,6 +217,6 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptSensor", "eqptSensor", "sensor-{id}", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new[] {"EqptTemp15min", "EqptTemp1d", "EqptTemp1h", "EqptTemp1mo", "EqptTemp1qtr", "EqptTemp1w", "EqptTemp1year", "EqptTemp5min", "EqptTempHist15min", "EqptTempHist1d", "EqptTempHist1h", "EqptTempHist1mo", "EqptTempHist1qtr", "EqptTempHist1w", "EqptTempHist1year", "EqptTempHist5min", "FaultCounts", "FaultInst", "HealthInst"}, new[] {"access-equipment", "admin", "fabric-equipment"}, new[] {DescrMeta, DnMeta, IdMeta, MajorThreshMeta, MfgTmMeta, MinorThreshMeta, ModTsMeta, ModelMeta, MonPolDnMeta, OperStMeta, RevMeta, RnMeta, SerMeta, StatusMeta, TypeMeta, VendorMeta});
         #endregion
-        private static Dictionary<string, int> hpl;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

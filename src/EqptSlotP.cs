@@ -172,6 +172,6 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptSlotP", "eqptSlotP", "slot-{type}-{id}", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[0], new[] {"access-equipment", "admin", "fabric-equipment"}, new[] {CtrlMeta, DescrMeta, DnMeta, IdMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta, TypeMeta});
         #endregion
-        private static Dictionary<string, int> hpm;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0b00001111u;
 
-        private static Dictionary<string, int> hpr;
+        private static Dictionary<string, int> propertyIndex;
 
         /// 
         /// Default constructor, should only be used by generated code.

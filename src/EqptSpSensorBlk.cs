@@ -20,7 +20,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0b00001111u;
 
-        private static Dictionary<string, int> hps;
+        private static Dictionary<string, int> propertyIndex;
 
         /// 
         /// Default constructor, should only be used by generated code.

@@ -44,7 +44,7 @@ namespace Calranex.Aci{
         /// <summary>
         /// Declared but never read or written in this class.
         /// </summary>
-        private static Dictionary<string, int> hpv = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
         static  EqptSpromFan(){}
         public EqptSpromFan() {}
         /// <summary>

@@ -40,7 +40,7 @@ namespace Calranex.Aci{
         /// <summary>
         /// Declared but never read or written in this class.
         /// </summary>
-        private static Dictionary<string, int> hpw = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
         static  EqptSpromFanBlk(){}
         public EqptSpromFanBlk() {}
         /// <summary>

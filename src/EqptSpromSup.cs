@@ -281,7 +281,7 @@ namespace Calranex.Aci {
                     EqptSpromSup.TypeMeta,
                     EqptSpromSup.VendorMeta});
         
-        private static Dictionary<string, int> hqc;
+        private static Dictionary<string, int> propertyIndex;
         
         public EqptSpromSup() {
         }

@@ -29,7 +29,7 @@ namespace Calranex.Aci {
     private string upTs;
     private string vendor;
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> hqf;
+    private static Dictionary<string, int> childClassIndex;
     private static Dictionary<string, Dictionary<string, int>> ChildClasses = new Dictionary<string, Dictionary<string, int>>();
 
 
@@ -592,51 +592,51 @@ namespace Calranex.Aci {
         /// ChildClasses a second time would throw, since Dictionary.Add rejects duplicate keys.
         /// </summary>
         static EqptSupC() {    
-          hqf = new Dictionary<string, int>();
+          childClassIndex = new Dictionary<string, int>();
           // Each child class listed in Meta gets the same value 3 here; keep this list in step
           // with the child list in Meta.
-          hqf.Add("EqptAsic", 3);
-          hqf.Add("EqptCPU", 3);
-          hqf.Add("EqptConsP", 3);
-          hqf.Add("EqptCpuP", 3);
-          hqf.Add("EqptDimm", 3);
-          hqf.Add("EqptEjec", 3);
-          hqf.Add("EqptEobcP", 3);
-          hqf.Add("EqptEpcP", 3);
-          hqf.Add("EqptFlash", 3);
-          hqf.Add("EqptFpga", 3);
-          hqf.Add("EqptFruPower15min", 3);
-          hqf.Add("EqptFruPower1d", 3);
-          hqf.Add("EqptFruPower1h", 3);
-          hqf.Add("EqptFruPower1mo", 3);
-          hqf.Add("EqptFruPower1qtr", 3);
-          hqf.Add("EqptFruPower1w", 3);
-          hqf.Add("EqptFruPower1year", 3);
-          hqf.Add("EqptFruPower5min", 3);
-          hqf.Add("EqptFruPowerHist15min", 3);
-          hqf.Add("EqptFruPowerHist1d", 3);
-          hqf.Add("EqptFruPowerHist1h", 3);
-          hqf.Add("EqptFruPowerHist1mo", 3);
-          hqf.Add("EqptFruPowerHist1qtr", 3);
-          hqf.Add("EqptFruPowerHist1w", 3);
-          hqf.Add("EqptFruPowerHist1year", 3);
-          hqf.Add("EqptFruPowerHist5min", 3);
-          hqf.Add("EqptIndLed", 3);
-          hqf.Add("EqptLocLed", 3);
-          hqf.Add("EqptMgmtP", 3);
-          hqf.Add("EqptObfl", 3);
-          hqf.Add("EqptRsMonPolModulePolCons", 3);
-          hqf.Add("EqptRtSupCOdDiag", 3);
-          hqf.Add("EqptSensor", 3);
-          hqf.Add("EqptSpromSup", 3);
-          hqf.Add("FaultCounts", 3);
-          hqf.Add("FaultInst", 3);
-          hqf.Add("FirmwareCardRunning", 3);
-          hqf.Add("HealthInst", 3);
-          hqf.Add("TagAliasDelInst", 3);
-          hqf.Add("TagAliasInst", 3);
-          hqf.Add("TagInst", 3);
-          ChildClasses.Add("EqptSupC", hqf);
+          childClassIndex.Add("EqptAsic", 3);
+          childClassIndex.Add("EqptCPU", 3);
+          childClassIndex.Add("EqptConsP", 3);
+          childClassIndex.Add("EqptCpuP", 3);
+          childClassIndex.Add("EqptDimm", 3);
+          childClassIndex.Add("EqptEjec", 3);
+          childClassIndex.Add("EqptEobcP", 3);
+          childClassIndex.Add("EqptEpcP", 3);
+          childClassIndex.Add("EqptFlash", 3);
+          childClassIndex.Add("EqptFpga", 3);
+          childClassIndex.Add("EqptFruPower15min", 3);
+          childClassIndex.Add("EqptFruPower1d", 3);
+          childClassIndex.Add("EqptFruPower1h", 3);
+          childClassIndex.Add("EqptFruPower1mo", 3);
+          childClassIndex.Add("EqptFruPower1qtr", 3);
+          childClassIndex.Add("EqptFruPower1w", 3);
+          childClassIndex.Add("EqptFruPower1year", 3);
+          childClassIndex.Add("EqptFruPower5min", 3);
+          childClassIndex.Add("EqptFruPowerHist15min", 3);
+          childClassIndex.Add("EqptFruPowerHist1d", 3);
+          childClassIndex.Add("EqptFruPowerHist1h", 3);
+          childClassIndex.Add("EqptFruPowerHist1mo", 3);
+          childClassIndex.Add("EqptFruPowerHist1qtr", 3);
+          childClassIndex.Add("EqptFruPowerHist1w", 3);
+          childClassIndex.Add("EqptFruPowerHist1year", 3);
+          childClassIndex.Add("EqptFruPowerHist5min", 3);
+          childClassIndex.Add("EqptIndLed", 3);
+          childClassIndex.Add("EqptLocLed", 3);
+          childClassIndex.Add("EqptMgmtP", 3);
+          childClassIndex.Add("EqptObfl", 3);
+          childClassIndex.Add("EqptRsMonPolModulePolCons", 3);
+          childClassIndex.Add("EqptRtSupCOdDiag", 3);
+          childClassIndex.Add("EqptSensor", 3);
+          childClassIndex.Add("EqptSpromSup", 3);
+          childClassIndex.Add("FaultCounts", 3);
+          childClassIndex.Add("FaultInst", 3);
+          childClassIndex.Add("FirmwareCardRunning", 3);
+          childClassIndex.Add("HealthInst", 3);
+          childClassIndex.Add("TagAliasDelInst", 3);
+          childClassIndex.Add("TagAliasInst", 3);
+          childClassIndex.Add("TagInst", 3);
+          ChildClasses.Add("EqptSupC", childClassIndex);
         }
 
     #endregion

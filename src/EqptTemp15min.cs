@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         /// The low four bits of dirtyMask0, which MarkDirty sets together.
         /// </summary>
         private const uint FLD_MASK0 = (uint) 0X0000000f;
-        private static Dictionary<string,int> hqr;
+        private static Dictionary<string,int> propertyIndex;
         public EqptTemp15min() : base() {}
         
         /// <summary>

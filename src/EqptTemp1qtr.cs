@@ -43,7 +43,7 @@ namespace Calranex.Aci
 		/// type is EqptTemp1qtr.
 		/// </summary>
 		new  const uint FLD_MASK0 = 15u;
-		static Dictionary<string, int> hqv;
+		static Dictionary<string, int> propertyIndex;
 
 		public EqptTemp1qtr() : base()
 		{

@@ -40,7 +40,7 @@ namespace Calranex.Aci
             /// <summary>
             /// This is declared but never filled or read in the code shown.
             /// </summary>
-            private static Dictionary<string, int> hra = null;
+            private static Dictionary<string, int> propertyIndex = null;
             //Constructors //
             public EqptTempHist1d()
             {

@@ -76,7 +76,7 @@ namespace Calranex.Aci {
         /// marked Naming, and its privilege list repeats AccessPrivilege.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptTempHist1mo", "eqptTempHist1mo", "HDeqptTemp1mo-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"access-equipment", "admin", "fabric-equipment"}, new AciPropertyMeta[]{CntMeta, CurrentAvgMeta, CurrentMaxMeta, CurrentMinMeta, CurrentSpctMeta, CurrentThrMeta, CurrentTrMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta}); 
-        private static Dictionary<string, int> hrc;
+        private static Dictionary<string, int> propertyIndex;
 
 	// Constructor
 	public EqptTempHist1mo() : base() {

@@ -37,7 +37,7 @@ namespace Calranex.Aci
         /// The bit set applied by MarkDirty. It has four bits, 0 through 3.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> hrd;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// These privileges are the same three listed in Meta. Keep both in step when editing.

@@ -30,7 +30,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Declared but never assigned in this class, so it stays null unless set elsewhere.
         /// </summary>
-        private static Dictionary<string,int> hrq;
+        private static Dictionary<string,int> propertyIndex;
         /// <summary>
         /// Public and mutable static array; changing its contents affects every user of this class.
         /// </summary>

@@ -401,6 +401,6 @@ namespace Calranex.Aci {
         private string repIntvStart;
 
         private const UInt32 FLD_MASK0 = 15u;
-        static Dictionary<string, int> hrr;
+        static Dictionary<string, int> propertyIndex;
     }
 }

@@ -436,6 +436,6 @@ public class EqptcapacityBDEntry1h : ManagedObject
     /// Four low bits set; this is the full mask MarkDirty applies.
     /// </summary>
     private const uint FLD_MASK0 = 0xFU;
-    private static Dictionary<string, int> hrs;
+    private static Dictionary<string, int> propertyIndex;
 }
 }

@@ -552,6 +552,6 @@ namespace Calranex.Aci
         /// metadata in attribute order, without childAction.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityBDEntry1mo", "eqptcapacityBDEntry1mo", "CDeqptcapacityBDEntry1mo", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedLastMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, NormalizedTrBaseMeta, NormalizedTtlMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
-        private static Dictionary<string, int> hrt;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

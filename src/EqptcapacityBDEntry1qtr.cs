@@ -70,7 +70,7 @@ namespace Calranex.Aci
 		/// WriteXml. ChildAction has no meta entry but is still read and written.
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityBDEntry1qtr","eqptcapacityBDEntry1qtr","CDeqptcapacityBDEntry1qtr", _VersionMeta.Version102j,  AciMoMeta.AccessType.OutputOnly,new string[] {},new string[] { "admin" },new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedLastMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, NormalizedTrBaseMeta, NormalizedTtlMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
-		private static	Dictionary<string,int> hru;
+		private static	Dictionary<string,int> propertyIndex;
 
 		public EqptcapacityBDEntry1qtr() {
 		}

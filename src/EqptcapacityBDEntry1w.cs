@@ -27,7 +27,7 @@ namespace Calranex.Aci {
         private string repIntvStart;
         private const uint FLD_MASK0 = 0xfU;
 
-        private static Dictionary<string, int> hrv;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptcapacityBDEntry1w() {
             // empty

@@ -25,7 +25,7 @@ public class EqptcapacityBDEntryHist15min : ManagedObject
     private sbyte normalizedTr;
     private string repIntvEnd;
     private string repIntvStart;
-    private static Dictionary<string, int> hry;
+    private static Dictionary<string, int> propertyIndex;
     private const uint FLD_MASK0 = 0x0000000F;
 
     public EqptcapacityBDEntryHist15min()

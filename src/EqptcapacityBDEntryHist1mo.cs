@@ -19,7 +19,7 @@ namespace Calranex.Aci {
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string,int> hsb;
+        private static Dictionary<string,int> propertyIndex;
         public EqptcapacityBDEntryHist1mo() {}
         /// <summary>
         /// The new object both points at its parent and is added to the parent's children, so each

@@ -28,7 +28,7 @@ namespace Calranex.Aci
         private string repIntvEnd;
         private string repIntvStart;
         private const UInt32 FLD_MASK0 = 0xfu;
-        static Dictionary<string, int> hsf;
+        static Dictionary<string, int> propertyIndex;
 
         public EqptcapacityBDEntryHist5min()
         {

@@ -20,7 +20,7 @@ namespace Calranex.Aci
         private string monPolDn;
         private string name;
         private const UInt32 FLD_MASK0 = 0xfu;
-        static Dictionary<string, int> hsg;
+        static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// The parameterless constructor leaves the object detached; LoadFromXml fills it from a

@@ -235,7 +235,7 @@ namespace Calranex.Aci{
         private long normalizedTtl;
         private string repIntvEnd;
         private string repIntvStart;
-        static Dictionary<string, int> hsh;
+        static Dictionary<string, int> propertyIndex;
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {
             // The default element name used when none is given. It matches the class name under

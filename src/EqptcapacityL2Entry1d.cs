@@ -452,6 +452,6 @@ namespace Calranex.Aci
         private string repIntvStart;
         private const uint FLD_MASK0 = 15U;
         #endregion
-        private static Dictionary<string, int> hsi;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -152,7 +152,7 @@ namespace Calranex.Aci {
         /// This maps each XML attribute name to a fixed index from 0 to 18. The names must match
         /// those used in WriteXml and LoadFromXml.
         /// </summary>
-        private static Dictionary<string, int> hsk = new Dictionary<string, int>() 
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() 
         {
     	    {"childAction", 0},
     	    {"cnt", 1},

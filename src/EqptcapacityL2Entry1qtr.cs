@@ -27,7 +27,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// This name-to-index table starts as null at class level and is shared by every instance.
         /// </summary>
-        static Dictionary<string, int> hsl = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         public EqptcapacityL2Entry1qtr()
             : base()

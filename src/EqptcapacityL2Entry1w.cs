@@ -30,7 +30,7 @@ namespace Calranex.Aci
 
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> hsm;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptcapacityL2Entry1w()
         {

@@ -177,7 +177,7 @@ namespace Calranex.Aci
 		private long normalizedTtl;
 		private string repIntvEnd;
 		private string repIntvStart;
-		private static Dictionary<string, int> hso;
+		private static Dictionary<string, int> propertyIndex;
 
 		public EqptcapacityL2Entry5min() { }
 

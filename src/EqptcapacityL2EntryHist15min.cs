@@ -279,7 +279,7 @@ namespace Calranex.Aci
 			}
 		}
 
-		private static Dictionary<string, int> hsp = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public EqptcapacityL2EntryHist15min()
 		{

@@ -312,6 +312,6 @@ namespace Calranex.Aci {
         /// bits clear.
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)0x0+0x1+0x2+0x4+0x8;
-        static Dictionary<string, int> hsr;
+        static Dictionary<string, int> propertyIndex;
       }
 }

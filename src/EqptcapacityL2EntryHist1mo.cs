@@ -481,6 +481,6 @@ namespace Calranex.Aci
                     EqptcapacityL2EntryHist1mo.StatusMeta,
                 });
         
-        private static Dictionary<string, int> hss;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

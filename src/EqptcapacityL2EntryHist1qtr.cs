@@ -30,7 +30,7 @@ namespace Calranex.Aci
             /// </summary>
             private const uint FLD_MASK0 = 15;
 
-            private static Dictionary<string, int> hst = null;
+            private static Dictionary<string, int> propertyIndex = null;
 
             public EqptcapacityL2EntryHist1qtr()
             {

@@ -11,7 +11,7 @@ namespace Calranex.Aci
         /// Four low bits, 0b1111, are assigned to dirtyMask0 by MarkDirty.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hsv;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptcapacityL2EntryHist1year() : base()
         { }

@@ -286,7 +286,7 @@ namespace Calranex.Aci {
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> hsw;
+        private static Dictionary<string, int> propertyIndex;
         public System.UInt16 Cnt {
             get {
                 return this.cnt;

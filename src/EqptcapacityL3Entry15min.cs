@@ -59,7 +59,7 @@ namespace Calranex.Aci {
 
         
         private const uint FLD_MASK0 = 0xfu;
-        private static System.Collections.Generic.Dictionary<string, int> hsx;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 

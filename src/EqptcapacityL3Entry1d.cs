@@ -246,7 +246,7 @@ namespace Calranex.Aci {
 		/// <summary>
 		/// Maps each property name to its position in the Meta property array, for lookup by name.
 		/// </summary>
-		private static Dictionary<string, int> hsy = new Dictionary<string, int>() {
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() {
 			{ "Cnt", 0 },
 			{ "Dn", 1 },
 			{ "LastCollOffset", 2 },

@@ -284,6 +284,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint)0b1111;
         
-        private static Dictionary<string, int> hsz;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

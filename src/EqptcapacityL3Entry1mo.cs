@@ -42,7 +42,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// This map is declared here but nothing in this class reads or fills it.
         /// </summary>
-        private static Dictionary<string, int> hta;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Constructor for EqptcapacityL3Entry1mo

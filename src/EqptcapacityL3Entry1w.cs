@@ -27,7 +27,7 @@ namespace Calranex.Aci {
 		/// Low four bits set; MarkDirty copies this whole value into dirtyMask0.
 		/// </summary>
 		private new const uint FLD_MASK0 = 0x0fu;
-		private static Dictionary<string, int> htc;
+		private static Dictionary<string, int> propertyIndex;
 		public EqptcapacityL3Entry1w() {}
         /// <summary>
         /// Attaches the new object to pMo in both directions: the parent link is set here and the

@@ -27,7 +27,7 @@ namespace Calranex.Aci
 		private string repIntvEnd;
 		private string repIntvStart;
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> htd;
+        private static Dictionary<string, int> propertyIndex;
         
         public EqptcapacityL3Entry1year() {
         }

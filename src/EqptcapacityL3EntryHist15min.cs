@@ -32,7 +32,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Shared across all instances because it is static.
         /// </summary>
-        static Dictionary<string, int> htf = new Dictionary<string, int>();
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
         private string childAction;
         public static string[] AccessPrivilege = { "admin" };
         private ushort cnt;

@@ -26,7 +26,7 @@ namespace Calranex.Aci {
 		private string repIntvStart ;
 		private const uint FLD_MASK0 = 0xfu;
 
-		private static Dictionary<string, int> hti = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		public static new string[] AccessPrivilege = {"admin"}	;
 		public EqptcapacityL3EntryHist1mo() {
 

@@ -448,7 +448,7 @@ namespace Calranex.Aci {
         }
     
         // Define it to be consistent to UCS SDK
-        private static Dictionary<string, int> htj;
+        private static Dictionary<string, int> propertyIndex;
     
         
         /// <summary>

@@ -28,7 +28,7 @@ public class EqptcapacityL3EntryHist1w : ManagedObject
     private string repIntvStart;
     private const uint FLD_MASK0 = 0b1111;
 
-	private static Dictionary<string, int> htk;
+	private static Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// The parameterless form leaves the object unattached, as needed when it is created by name

@@ -364,7 +364,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Declared but not assigned in this class.
         /// </summary>
-        private static Dictionary<string, int> htl;
+        private static Dictionary<string, int> propertyIndex;
 
         private string childAction;
 

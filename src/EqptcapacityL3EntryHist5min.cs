@@ -99,7 +99,7 @@ namespace Calranex.Aci
 
         private const uint FLD_MASK0 = 0xfu;
 
-        private static Dictionary<string, int> htm;
+        private static Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty()
         {

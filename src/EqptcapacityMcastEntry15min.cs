@@ -125,19 +125,19 @@ namespace Calranex.Aci
 
         protected internal string ChildAction { get { return childAction; } }
 
-	private static Dictionary<string, int> htn = null;
+	private static Dictionary<string, int> propertyIndex = null;
 
 	internal static int GetTypeByName(string name)
 	{
 		// The map is created empty on first use and nothing adds to it here, so any lookup throws
 		// KeyNotFoundException. Lazy creation without a lock is also not thread-safe.
-		if (htn == null)
+		if (propertyIndex == null)
 		{
-			 htn = new Dictionary<string, int>();
+			 propertyIndex = new Dictionary<string, int>();
 
 		}
 
-		return htn[name];
+		return propertyIndex[name];
 	}
 
         public void AddChild(ManagedObject mo)

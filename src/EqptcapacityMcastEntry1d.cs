@@ -258,7 +258,7 @@ namespace Calranex.Aci
         /// here even though Meta has no property for it, so indexes run to 17 while Meta holds 17
         /// properties.
         /// </summary>
-        private static Dictionary<string, int> hto = new Dictionary<string, int>()
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
             { "childAction", 0 },
             { "cnt", 1 },

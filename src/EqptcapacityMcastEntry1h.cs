@@ -356,7 +356,7 @@ namespace Calranex.Aci {
       /// <summary>
       /// Shared by all instances because it is static.
       /// </summary>
-      private static Dictionary<string, int> htp;
+      private static Dictionary<string, int> propertyIndex;
 
       /// <summary>
       /// String fields stay null until loaded; WriteAttributeString then writes them as empty

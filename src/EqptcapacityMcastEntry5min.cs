@@ -26,7 +26,7 @@ namespace Calranex.Aci
     private string repIntvEnd;
     private string repIntvStart;
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> htu;
+    private static Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// Constructor

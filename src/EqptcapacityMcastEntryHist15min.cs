@@ -23,7 +23,7 @@ namespace Calranex.Aci
         private sbyte normalizedTr;
         private string repIntvEnd;
         private string repIntvStart;
-        private static Dictionary<string, int> htv;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = {"admin"};
         /// <summary>

@@ -251,7 +251,7 @@ namespace Calranex.Aci
         {
             child.Add(mo);
         }
-        private static Dictionary<string, int> htw;
+        private static Dictionary<string, int> propertyIndex;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {

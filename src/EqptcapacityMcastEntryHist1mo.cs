@@ -339,7 +339,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityMcastEntryHist1mo", "eqptcapacityMcastEntryHist1mo", "HDeqptcapacityMcastEntry1mo-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 
         #pragma warning disable 219
-        private static Dictionary<string, int> hty = null;
+        private static Dictionary<string, int> propertyIndex = null;
         #pragma warning restore 219
 
         /// <summary>

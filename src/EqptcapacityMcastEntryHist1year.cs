@@ -169,7 +169,7 @@ public class EqptcapacityMcastEntryHist1year : ManagedObject {
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityMcastEntryHist1year", "eqptcapacityMcastEntryHist1year", @"HDeqptcapacityMcastEntry1year-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] {CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta});
 
-    private static Dictionary<string, int> hub;
+    private static Dictionary<string, int> propertyIndex;
 
     public void AddChild(ManagedObject mo) {
         this.child.Add(mo);

@@ -395,6 +395,6 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
 
-        private static Dictionary<string, int> huc;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

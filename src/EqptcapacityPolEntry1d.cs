@@ -331,7 +331,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptcapacityPolEntry1d", "eqptcapacityPolEntry1d", "CDeqptcapacityPolEntry1d", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, NormalizedAvgMeta, NormalizedLastMeta, NormalizedMaxMeta, NormalizedMinMeta, NormalizedSpctMeta, NormalizedThrMeta, NormalizedTrMeta, NormalizedTrBaseMeta, NormalizedTtlMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta}
         );
 
-        private static Dictionary<string, int> hue;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

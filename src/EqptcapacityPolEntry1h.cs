@@ -322,7 +322,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 0xF;
 
         #region PropertyFieldCountAndMask
-        private static Dictionary<string, int> huf;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion PropertyFieldCountAndMask
         #endregion Fields

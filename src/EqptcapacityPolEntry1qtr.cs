@@ -418,7 +418,7 @@ public class EqptcapacityPolEntry1qtr: ManagedObject {
         /// The mask sets the low four bits. MarkDirty copies it into dirtyMask0 as it stands.
         /// </summary>
         new private const uint FLD_MASK0 = 0x0fu;
-        private static Dictionary<string, int> huh = null;
+        private static Dictionary<string, int> propertyIndex = null;
         private string childAction;
         private UInt16 cnt;
         private UInt32 lastCollOffset;

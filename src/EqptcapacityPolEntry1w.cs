@@ -50,7 +50,7 @@ namespace Calranex.Aci
     private string repIntvEnd;
     private string repIntvStart;
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> hui;
+    private static Dictionary<string, int> propertyIndex;
 
     public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295", });
     public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), Calranex.Aci._VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {  }, new string[] { "0-4294967295", });

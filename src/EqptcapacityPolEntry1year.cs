@@ -350,7 +350,7 @@ public class EqptcapacityPolEntry1year : ManagedObject {
     #endregion
 
     #region pack
-    private static Dictionary<string, int> huj;
+    private static Dictionary<string, int> propertyIndex;
     #endregion
 }
 }

@@ -337,7 +337,7 @@ namespace Calranex.Aci
             ,@"HDeqptcapacityPolEntry15min-{index}", _VersionMeta.Version102j , AciMoMeta.AccessType.OutputOnly, new string[]{}, new []{@"admin",}, new AciPropertyMeta[]{CntMeta,DnMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,NormalizedAvgMeta,NormalizedMaxMeta,NormalizedMinMeta,NormalizedSpctMeta,NormalizedThrMeta,NormalizedTrMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta,});
         #endregion
         #region MoDatabase
-        static Dictionary<string, int> hul;
+        static Dictionary<string, int> propertyIndex;
         #endregion Mo_Database
     }
 }

@@ -36,7 +36,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Static and never assigned here, so it stays null; nothing in this file reads it.
         /// </summary>
-        private static Dictionary<string, int> hup;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Constructors
 

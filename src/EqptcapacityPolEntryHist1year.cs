@@ -149,7 +149,7 @@ namespace Calranex.Aci {
         /// only and must stay in step with that switch. Names absent here fall into the catch and
         /// end up in xtraProperty.
         /// </summary>
-        static Dictionary<string, int> hur = new Dictionary<string, int> {
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
            {"cnt", 0},
            {"childAction", 1},
            {"dn", 2},
@@ -242,12 +242,12 @@ namespace Calranex.Aci {
             SetHandle(Acihandle);
             while (r.MoveToNextAttribute()) {
                 try {
-                     // An attribute name missing from hur throws KeyNotFoundException here, and a
+                     // An attribute name missing from propertyIndex throws KeyNotFoundException here, and a
                      // value out of range for its field type (for example normalizedAvg above 255,
                      // or normalizedTr outside -128..127) makes XmlConvert throw; both land in the
                      // catch below, so the raw text is kept in xtraProperty and the typed field
                      // keeps its previous value.
-                     switch (hur[r.Name]) {
+                     switch (propertyIndex[r.Name]) {
                         case 0:
                             this.cnt = XmlConvert.ToUInt16(r.Value);
                             break;

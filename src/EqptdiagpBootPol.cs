@@ -496,7 +496,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 = FLD_MASK0_ADMINST | FLD_MASK0_DESCR | FLD_MASK0_LVL | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG
 | (uint) 0xFu;
-		private static System.Collections.Generic.Dictionary<string, int> hvc;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 	}
 
 }

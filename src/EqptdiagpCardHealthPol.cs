@@ -230,7 +230,7 @@ namespace Calranex.Aci
             w.WriteEndElement();
         }
 
-        static Dictionary<string, int> hvd;
+        static Dictionary<string, int> propertyIndex;
 
         public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
             // Read the flag before walking attributes, because MoveToNextAttribute moves the

@@ -387,6 +387,6 @@ public class EqptdiagpLeTsHlEcc : ManagedObject {
   private const uint FLD_MASK0 = 4095;
 
   // Dictionary.
-  private static Dictionary<string, int> hvi;
+  private static Dictionary<string, int> propertyIndex;
 }
 }

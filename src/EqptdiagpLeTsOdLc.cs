@@ -474,7 +474,7 @@ public static string[] AccessPrivilege = new string[] { "admin", "fabric-connect
         const uint FLD_MASK0_OWNERKEY = 1024U;
         const uint FLD_MASK0_OWNERTAG = 2048U;
 
-        private static Dictionary<string, int> hvm = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         private string actnFailBm;
         private string adminSt;

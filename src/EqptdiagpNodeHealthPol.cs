@@ -108,7 +108,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Mo constants class.
 		/// </summary>
-		private static Dictionary<string, int> hvo;
+		private static Dictionary<string, int> propertyIndex;
 		
 		/// <summary>
 		/// Property instances

@@ -302,7 +302,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (0x0FU | FLD_MASK0_ADMINST | FLD_MASK0_DESCR | FLD_MASK0_DIAGSBM | FLD_MASK0_FULLBM | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG);
 
-        private static Dictionary<string, int> hvx;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -653,7 +653,7 @@ private const uint FLD_MASK0 = (uint)0xF | FLD_MASK0_ADMINST | FLD_MASK0_DESCR |
 #endregion FilterBuilder
 
 #region LocalFactory
-        static Dictionary<string, int>  hvy = null;
+        static Dictionary<string, int>  propertyIndex = null;
 #endregion LocalFactory
     }
 }

@@ -170,7 +170,7 @@ public class EqptdiagpSpTsBtSc : ManagedObject
             }
 										  );
 
-	private static Dictionary<string, int> hvz;
+	private static Dictionary<string, int> propertyIndex;
 
 	public EqptdiagpSpTsBtSc () 
 	{

@@ -49,7 +49,7 @@ namespace Calranex.Aci
         private string ownerTag;
         private ushort uid;
 
-        private static Dictionary<string, int> hwc;
+        private static Dictionary<string, int> propertyIndex;
 
 #pragma warning disable 219
         /// <summary>

@@ -40,7 +40,7 @@ namespace Calranex.Aci
         /// needs a bit here as well as its own constant.
         /// </summary>
         private const uint FLD_MASK0 = FLD_MASK0_ADMINST | FLD_MASK0_DESCR | FLD_MASK0_DIAGSBM | FLD_MASK0_FREQ | FLD_MASK0_FULLBM | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | 1 << 0 | 1 << 1 | 1 << 2 | 1 << 3;
-        private static Dictionary<String, int> hwd;
+        private static Dictionary<String, int> propertyIndex;
         public static readonly AciPropertyMeta ActnFailBmMeta =
             new AciPropertyMeta("ActnFailBm", "actnFailBm", typeof(string),
             _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null,

@@ -404,7 +404,7 @@ namespace Calranex.Aci {
         public static readonly AciMoMeta Meta = new AciMoMeta("EqptdiagpSpTsHlScc", "eqptdiagpSpTsHlScc", "spHlSccDiags-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] {"FaultDelegate"}, new string[] {"admin", "fabric-connectivity-mgmt", "fabric-equipment", "fabric-protocol-ops", "ops"}, new AciPropertyMeta[] {ActnFailBmMeta, AdminStMeta, DescrMeta, DiagsBmMeta, DnMeta, FreqMeta, FullBmMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta, UidMeta});
 
 
-        private static Dictionary<string, int> hwe = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// The result is "spHlSccDiags-" followed by the name, for example "spHlSccDiags-weekly"

@@ -544,7 +544,7 @@ namespace Calranex.Aci {
         private string triggerTS;
         private ushort uid;
 
-        private static Dictionary<string, int> hwf;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Bits 0 to 3 are held for dn, rn, status and the extra properties, which WriteXml tests

@@ -547,6 +547,6 @@ public static readonly AciMoMeta Meta = new AciMoMeta("EqptdiagpSpTsOdLc", "eqpt
         private const UInt32 FLD_MASK0 = 0xfff;
 
 
-static Dictionary<string, int> hwg;
+static Dictionary<string, int> propertyIndex;
 }
 }

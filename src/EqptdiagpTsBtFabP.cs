@@ -436,6 +436,6 @@ namespace Calranex.Aci
         {
             return string.Format("None");
         }
-        static Dictionary<string, int> hwl;
+        static Dictionary<string, int> propertyIndex;
     }
 }

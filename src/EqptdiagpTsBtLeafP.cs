@@ -488,7 +488,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Not used anywhere in this class.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> hwm = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
 
         // //////////////////////////////////////////////////
         // End of Private Fields

@@ -72,7 +72,7 @@ namespace Calranex.Aci
         /// class. Any new field bit must stay inside this mask, or MarkDirty will not cover it.
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)0xfffu;
-        private static Dictionary<string, int> hwo;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptdiagpTsHlExtChHP() : base()
         {

@@ -27,7 +27,7 @@ private const uint FLD_MASK0_OWNERTAG = 2048u;
 private const uint FLD_MASK0 = 4095u;
 
 
-private static Dictionary<string, int> hwp;
+private static Dictionary<string, int> propertyIndex;
 
         public static readonly AciPropertyMeta ActnFailBmMeta =
          new AciPropertyMeta("ActnFailBm", "actnFailBm",

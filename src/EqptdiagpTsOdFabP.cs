@@ -505,7 +505,7 @@ public class EqptdiagpTsOdFabP : ManagedObject
     /// </summary>
     private const uint FLD_MASK0 = (1 << (int)12)-1;
 
-    private static Dictionary<string, int> hwr;
+    private static Dictionary<string, int> propertyIndex;
 #endregion
 }
 }

@@ -174,7 +174,7 @@ namespace Calranex.Aci {
             dirtyMask0 =FLD_MASK0;
         }
 
-        private static Dictionary<string, int> hws;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Properties
 

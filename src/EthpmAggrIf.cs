@@ -139,7 +139,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static System.Collections.Generic.Dictionary<string, int> hwt;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         private string accessVlan;
         private string activeMbrs;

@@ -15,7 +15,7 @@ namespace Calranex.Aci
 		private string recover;
 		private new const uint FLD_MASK0 = 0xfu;
 		
-		private static Dictionary<string, int> hww;
+		private static Dictionary<string, int> propertyIndex;
 		
 		public EthpmErrDisRecover()
 		{}

@@ -35,7 +35,7 @@ namespace Calranex.Aci
 	private string pacerTrunkCredits;
 	private string systemJumboMtu;
 	private string vlanTagNative;
-	private static Dictionary<string, int> hwz;
+	private static Dictionary<string, int> propertyIndex;
 
     public EthpmInst() : base() {
     }

@@ -70,7 +70,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0b0000000000000000000000000001111;
 
-        private static Dictionary<string, int> hxd;
+        private static Dictionary<string, int> propertyIndex;
 
         public EthpmPhysIf()
         {

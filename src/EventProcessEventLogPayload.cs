@@ -18,7 +18,7 @@ namespace Calranex.Aci
         private ulong timestamp;
         private string type;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> hxh;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

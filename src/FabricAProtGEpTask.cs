@@ -292,7 +292,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
 
-        private static System.Collections.Generic.Dictionary<string, int> hxt;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -78,7 +78,7 @@ namespace Calranex.Aci
         /// The mask is four bits wide, binary 1111. MarkDirty copies it whole into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0  = 0xfu;
-        private static Dictionary<string, int> hyd;
+        private static Dictionary<string, int> propertyIndex;
 
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, 
             new string[] {}, new string[] { "0-4294967295"})

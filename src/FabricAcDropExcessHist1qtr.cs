@@ -125,7 +125,7 @@ namespace Calranex.Aci
         /// declared above.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FabricAcDropExcessHist1qtr", "fabricAcDropExcessHist1qtr", "HDfabricAcDropExcess1qtr-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] { "admin" }, new AciPropertyMeta[] { CntMeta,DnMeta,DropPktAvgMeta,DropPktCumMeta,DropPktMaxMeta,DropPktMinMeta,DropPktPerMeta,DropPktPercentageAvgMeta,DropPktPercentageMaxMeta,DropPktPercentageMinMeta,DropPktPercentageSpctMeta,DropPktPercentageThrMeta,DropPktPercentageTrMeta,DropPktRateMeta,DropPktSpctMeta,DropPktThrMeta,DropPktTrMeta,ExcessPktAvgMeta,ExcessPktCumMeta,ExcessPktMaxMeta,ExcessPktMinMeta,ExcessPktPerMeta,ExcessPktPercentageAvgMeta,ExcessPktPercentageMaxMeta,ExcessPktPercentageMinMeta,ExcessPktPercentageSpctMeta,ExcessPktPercentageThrMeta,ExcessPktPercentageTrMeta,ExcessPktRateMeta,ExcessPktSpctMeta,ExcessPktThrMeta,ExcessPktTrMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta } );
-        private static Dictionary<string, int> hyg = null;
+        private static Dictionary<string, int> propertyIndex = null;
         private const uint FLD_MASK0 = 15;
 
 

@@ -507,7 +507,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This field starts as null, and no code in this class assigns it.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> hyn = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
         public FabricAcTxRx1mo() { }
         /// <summary>
         /// Links both ways, with this object's parent set first and then the object registered in

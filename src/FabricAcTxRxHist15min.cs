@@ -1503,6 +1503,6 @@ namespace Calranex.Aci
             }
         }
 
-        private static Dictionary<string, int> hys = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

@@ -67,7 +67,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint) 0b1111;
 
-        private static Dictionary<string, int> hyt;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricAcTxRxHist1d() {
         }

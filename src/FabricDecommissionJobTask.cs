@@ -40,7 +40,7 @@ namespace Calranex.Aci
         private string startTs;
         private byte tryVal;
         private string ts;
-        private static Dictionary<string, int> hzm;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricDecommissionJobTask()
         {

@@ -14,7 +14,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 15u;
         
-        private static Dictionary<string, int> ibd;
+        private static Dictionary<string, int> propertyIndex;
         
         public static string[] AccessPrivilege  = { "admin" };
         

@@ -770,7 +770,7 @@ namespace Calranex.Aci
 			}
 		);
 		#pragma warning disable 0169
-				private static Dictionary<string, int> ibf;
+				private static Dictionary<string, int> propertyIndex;
 		#pragma warning restore 0169
 		#endregion
 		#region Private Fields

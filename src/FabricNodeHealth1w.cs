@@ -531,6 +531,6 @@ namespace Calranex.Aci
 
 
 
-        private static Dictionary<string, int> ibi;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -200,7 +200,7 @@ namespace Calranex.Aci
             
         }
 
-        private static Dictionary<string, int> ibk;
+        private static Dictionary<string, int> propertyIndex;
 
 		//Constructor
 		

@@ -25,7 +25,7 @@ namespace Calranex.Aci
 		private string repIntvEnd;
 		private string repIntvStart;
 
-	    private static Dictionary<string, int> ibl = null;
+	    private static Dictionary<string, int> propertyIndex = null;
 
 		public FabricNodeHealthHist15min()
 		{

@@ -25,7 +25,7 @@ namespace Calranex.Aci
         /// Four low bits set, so MarkDirty flags the first four tracked fields at once.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000Fu;
-        private static Dictionary<string, int> ibm;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricNodeHealthHist1d() {
         }

@@ -46,7 +46,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Lookup table shared by all instances. It starts empty until something assigns it.
 		/// </summary>
-		private static Dictionary<string, int> ibo = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public FabricNodeHealthHist1mo() { }
 		/// <summary>

@@ -60,7 +60,7 @@ namespace Calranex.Aci
         /// output-only and needs the admin privilege.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FabricNodeHealthHist1qtr", "fabricNodeHealthHist1qtr", "HDfabricNodeHealth1qtr-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[0], new string[1] { "admin" }, new AciPropertyMeta[15] { FabricNodeHealthHist1qtr.CntMeta, FabricNodeHealthHist1qtr.DnMeta, FabricNodeHealthHist1qtr.HealthAvgMeta, FabricNodeHealthHist1qtr.HealthMaxMeta, FabricNodeHealthHist1qtr.HealthMinMeta, FabricNodeHealthHist1qtr.HealthSpctMeta, FabricNodeHealthHist1qtr.HealthThrMeta, FabricNodeHealthHist1qtr.HealthTrMeta, FabricNodeHealthHist1qtr.IndexMeta, FabricNodeHealthHist1qtr.LastCollOffsetMeta, FabricNodeHealthHist1qtr.ModTsMeta, FabricNodeHealthHist1qtr.RepIntvEndMeta, FabricNodeHealthHist1qtr.RepIntvStartMeta, FabricNodeHealthHist1qtr.RnMeta, FabricNodeHealthHist1qtr.StatusMeta });
-        private static Dictionary<string, int> ibp;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricNodeHealthHist1qtr()
         {

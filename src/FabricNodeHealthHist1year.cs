@@ -36,7 +36,7 @@ public class FabricNodeHealthHist1year : ManagedObject {
     
     private string repIntvStart;
     
-    private static System.Collections.Generic.Dictionary<string, int> ibr;
+    private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     
     public FabricNodeHealthHist1year() {
     }

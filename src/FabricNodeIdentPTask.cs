@@ -450,7 +450,7 @@ using System;
         /// MakeRn.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FabricNodeIdentPTask", "fabricNodeIdentPTask", "fabricNodeIdentPTask-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string []{}, new string []{"admin"}, new AciPropertyMeta []{DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta});
-		private static Dictionary<string, int> ibu = new Dictionary<string, int>();
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
 		private string childAction;
         private string data;
         private string descr;

@@ -30,7 +30,7 @@ namespace Calranex.Aci
         private string modTs;
         private string repIntvEnd;
         private string repIntvStart;
-        static Dictionary<string, int> icf;
+        static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {
                 "admin",
 };

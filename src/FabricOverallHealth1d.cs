@@ -173,7 +173,7 @@ namespace Calranex.Aci {
 		public static readonly AciMoMeta Meta = new AciMoMeta("FabricOverallHealth1d", "fabricOverallHealth1d", "CDfabricOverallHealth1d", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]
 		{
 		}, new string[]{"admin"}, new AciPropertyMeta[]{CntMeta, DnMeta, HealthAvgMeta, HealthLastMeta, HealthMaxMeta, HealthMinMeta, HealthSpctMeta, HealthThrMeta, HealthTrMeta, HealthTrBaseMeta, HealthTtlMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta});
-		private static System.Collections.Generic.Dictionary<string, int> icg;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		public void AddChild(ManagedObject mo) {
 			this.child.Add((AciBase)mo);
 		}

@@ -25,7 +25,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> ich;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricOverallHealth1h() {}
 

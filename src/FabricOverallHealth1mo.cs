@@ -34,7 +34,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 = (uint) 15;
 
-		private static Dictionary<string, int> ici;
+		private static Dictionary<string, int> propertyIndex;
 
 
 			public FabricOverallHealth1mo() : base() {

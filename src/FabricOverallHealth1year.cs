@@ -306,6 +306,6 @@ namespace Calranex.Aci {
 			return string.Format("topology");
 		}
 
-		static Dictionary<string, int> icl = null;
+		static Dictionary<string, int> propertyIndex = null;
 	}
 }

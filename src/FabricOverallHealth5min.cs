@@ -327,6 +327,6 @@ public class FabricOverallHealth5min : ManagedObject {
 	private string modTs;
 	private string repIntvEnd;
 	private string repIntvStart;
-	private static Dictionary<string, int> icm;
+	private static Dictionary<string, int> propertyIndex;
 }
 }

@@ -662,7 +662,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Static and shared by all instances.
         /// </summary>
-        private static Dictionary<string , int> ico;
+        private static Dictionary<string , int> propertyIndex;
 
     }
 

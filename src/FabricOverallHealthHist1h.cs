@@ -174,7 +174,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This lookup table is left null in this class.
         /// </summary>
-        private static Dictionary<string, int> icp = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public void AddChild(ManagedObject mo)
         {

@@ -65,7 +65,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = ((uint)((((1 << 0) | (1 << 1)) | (1 << 2)) | (1 << 3)));
 
-        private static Dictionary<string, int> icq;
+        private static Dictionary<string, int> propertyIndex;
 
         // Constructor
         public FabricOverallHealthHist1mo()

@@ -31,9 +31,9 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 0xfu;
 
         /// <summary>
-        /// icr is never assigned in this class, so it stays null here.
+        /// propertyIndex is never assigned in this class, so it stays null here.
         /// </summary>
-        static Dictionary<string, int> icr = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         public static string[] AccessPrivilege = { "admin" };
 

@@ -59,7 +59,7 @@ namespace Calranex.Aci {
         private const UInt32 FLD_MASK0 = 15u;
 
         /// <summary>Map of Naming Properties (a unique id for objects on the system, i.e key)</summary>
-        private static Dictionary<string, int> ics;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>Methods</summary>
         public void AddChild(ManagedObject mo) { child.Add(mo); }

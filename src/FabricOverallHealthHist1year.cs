@@ -236,6 +236,6 @@ public class FabricOverallHealthHist1year : ManagedObject {
 	public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[0], new string[] {"0-4294967295"});
 	public static readonly AciMoMeta Meta = new AciMoMeta("FabricOverallHealthHist1year", "fabricOverallHealthHist1year", "HDfabricOverallHealth1year-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[0], new string[] {"admin"}, new AciPropertyMeta[] {CntMeta, DnMeta, HealthAvgMeta, HealthMaxMeta, HealthMinMeta, HealthSpctMeta, HealthThrMeta, HealthTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta}); 
 	public static string[] AccessPrivilege = {"admin"};
-	static Dictionary<string, int> ict;
+	static Dictionary<string, int> propertyIndex;
 }
 }

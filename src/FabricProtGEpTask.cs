@@ -12,7 +12,7 @@ namespace Calranex.Aci {
   /// </summary>
   public class FabricProtGEpTask : ManagedObject {
     public static string[] AccessPrivilege = new string[] { "admin"};
-    static Dictionary<string, int> idg;
+    static Dictionary<string, int> propertyIndex;
     public FabricProtGEpTask()
     {
     }

@@ -12,7 +12,7 @@ namespace Calranex.Aci {
   /// </summary>
   public class FabricProtLink : ManagedObject {
     public static string[] AccessPrivilege = new string[] { "admin"};
-    static Dictionary<string, int> idh;
+    static Dictionary<string, int> propertyIndex;
     public FabricProtLink()
     {
     }

@@ -294,7 +294,7 @@ namespace Calranex.Aci
 				/// 511 = (1 &lt;&lt; 9) - 1, every bit from 0 through 8.
 				/// </summary>
 				private const uint FLD_MASK0 = (uint)511U;
-				private static Dictionary<string, int> idl = null;
+				private static Dictionary<string, int> propertyIndex = null;
 				public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 				{
 						WriteXml(w, "fabricProtPol", option);

@@ -236,7 +236,7 @@ namespace Calranex.Aci
 				new AciPropertyMeta[] {DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TTypeMeta}
 				);
 				private const uint FLD_MASK0 = (uint)15U;
-				private static Dictionary<string, int> idm = null;
+				private static Dictionary<string, int> propertyIndex = null;
 				public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 				{
 						WriteXml(w, "fabricRsAcLinkS2T", option);

@@ -44,7 +44,7 @@ namespace Calranex.Aci
         /// both.
         /// </summary>
         public static string[] AccessPrivilege = new string[] {"admin", "fabric-connectivity-l1", "fabric-connectivity-l2", "fabric-connectivity-l3", "fabric-equipment", "fabric-protocol-l1", "fabric-protocol-l2", "fabric-protocol-l3"};
-        static Dictionary<string, int> idr = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// FabricRsApplMonPol constructor

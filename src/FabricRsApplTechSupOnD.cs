@@ -125,7 +125,7 @@ namespace Calranex.Aci{
         /// </summary>
         private const uint FLD_MASK0 = 0x1fU; 
 
-        private static Dictionary<string, int> ids;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Adds only to this object's child list; it does not set the child's parent.

@@ -43,7 +43,7 @@ namespace Calranex.Aci
 		/// </summary>
 		const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY | FLD_MASK0_TNDBGEXPTECHSUPPNAME;
 
-		private static Dictionary<string, int> idt;
+		private static Dictionary<string, int> propertyIndex;
 		#endregion
 
 		#region constructor

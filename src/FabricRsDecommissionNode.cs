@@ -55,7 +55,7 @@ public class FabricRsDecommissionNode : ManagedObject {
     public static readonly AciPropertyMeta TargetIdMeta = new AciPropertyMeta("TargetId", "targetId", typeof(uint), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{}, new string[]{"0-4294967295"});
     public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{}, new string[]{"0-4294967295"});
     public static readonly AciMoMeta Meta = new AciMoMeta("FabricRsDecommissionNode", "fabricRsDecommissionNode", "rsdecommissionNode-{[TDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultCounts", "FaultInst", "HealthInst"}, new string[]{"admin"}, new AciPropertyMeta[]{ DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, RemoveFromControllerMeta, RetriesMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TTypeMeta, TargetIdMeta, UidMeta })       ;
-        private static Dictionary<string, int> idz;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricRsDecommissionNode() {
         }

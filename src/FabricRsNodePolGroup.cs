@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// once.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> iep;
+        private static Dictionary<string, int> propertyIndex;
         
         public FabricRsNodePolGroup() {
         }

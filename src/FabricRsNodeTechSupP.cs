@@ -34,7 +34,7 @@ namespace Calranex.Aci {
         /// MarkDirty flags every field that Dirty mode can write.
         /// </summary>
         private const uint FLD_MASK0 = 31u;
-        private static Dictionary<string, int> ieq;
+        private static Dictionary<string, int> propertyIndex;
         
         public FabricRsNodeTechSupP() {
         }

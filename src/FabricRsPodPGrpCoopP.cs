@@ -110,7 +110,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Maps this class's XML element name to -1.
         /// </summary>
-        private static Dictionary<string, int> iev = new Dictionary<string, int>() { {"fabricRsPodPGrpCoopP" , -1} };
+        private static Dictionary<string, int> tagIndex = new Dictionary<string, int>() { {"fabricRsPodPGrpCoopP" , -1} };
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {

@@ -18,7 +18,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 = 0x0000000fu;
 
-        private static Dictionary<string, int> ihs;
+        private static Dictionary<string, int> propertyIndex;
 
         public FabricRtObsCtrlrSRel() {
         }

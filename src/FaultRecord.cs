@@ -428,7 +428,7 @@ namespace Calranex.Aci
             }
         }
 
-        private static  Dictionary<string, int> ikc = null;
+        private static  Dictionary<string, int> propertyIndex = null;
 
         public override string MakeRn()
         {

@@ -225,7 +225,7 @@ namespace Calranex.Aci
 
 		public static readonly AciMoMeta Meta = new AciMoMeta("FaultSwRetP", "faultSwRetP", "swfretp-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultDelegate", "FaultRtNodeFaultRecRetP", "FaultRtResFaultSwRetP" }, new string[] { "admin" }, new AciPropertyMeta[] { DescrMeta, DnMeta, LcOwnMeta, MaxSizeMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, PurgeWinMeta, RnMeta, StatusMeta, UidMeta } );
 
-		private static System.Collections.Generic.Dictionary<string, int> iku;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 		public void AddChild(ManagedObject mo)
 		{

@@ -34,7 +34,7 @@ namespace Calranex.Aci
 		private const UInt32 FLD_MASK0_VERSION = 0x400;
 		private const UInt32 FLD_MASK0_VERSIONCHECKOVERRIDE = 0x800;
 		private const UInt32 FLD_MASK0 = 0xFFF;
-		private static Dictionary<string, int> ilr;
+		private static Dictionary<string, int> propertyIndex;
 
 		public FirmwareCatFwP() : base()
 		{

@@ -338,6 +338,6 @@ namespace Calranex.Aci
 			// The parent dn is fixed and does not depend on any field of this object.
 			return string.Format("uni/fabric/fwrepop");
 		}
-		private static Dictionary<string, int> ils = null;
+		private static Dictionary<string, int> propertyIndex = null;
 	}
 }

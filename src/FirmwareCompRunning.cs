@@ -224,6 +224,6 @@ namespace Calranex.Aci
 			// Returns the fixed text "None" rather than a path built from this object's fields.
 			return string.Format("None");
 		}
-		private static Dictionary<string, int> ilt = null;
+		private static Dictionary<string, int> propertyIndex = null;
 	}
 } // Calranex.Aci

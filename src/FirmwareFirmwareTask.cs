@@ -578,7 +578,7 @@ namespace Calranex.Aci {
         /// property rule array in Meta. A property added to one should be added to the other at the
         /// matching place.
         /// </summary>
-        static Dictionary<string,int> imc = new Dictionary<string,int> {
+        static Dictionary<string,int> propertyIndex = new Dictionary<string,int> {
                     {"Data",1},
                     {"Descr",2},
                     {"Dn",3},

@@ -470,6 +470,6 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FirmwareOSource", "firmwareOSource", "osrc-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultInst", "FirmwareDownload", "HealthInst" }, new string[] { "admin" }, new AciPropertyMeta[] { AuthPassMeta, DescrMeta, DnMeta, LcOwnMeta, LoadCatalogIfExistsAndNewerMeta, ModTsMeta, MonPolDnMeta, NameMeta, PasswordMeta, PollingIntervalMeta, ProtoMeta, RnMeta, StatusMeta, UidMeta, UrlMeta, UserMeta});
 
-        private static Dictionary<string, int> imi = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

@@ -174,6 +174,6 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FirmwareRepo", "firmwareRepo", "fwrepo", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts", "FirmwareDownload", "FirmwareFirmware", "FirmwareFwLocal", "HealthInst" }, new string[] { "admin" }, new AciPropertyMeta[] { DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta});
 
-        private static Dictionary<string, int> imi = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

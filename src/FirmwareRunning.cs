@@ -377,7 +377,7 @@ namespace Calranex.Aci
         /// Four field bits, so MarkDirty sets dirtyMask0 to 0xf.
         /// </summary>
         const uint FLD_MASK0 = 0xfu;
-        static Dictionary<string, int> imv = null;
+        static Dictionary<string, int> propertyIndex = null;
         
         
         

@@ -24,7 +24,7 @@ namespace Calranex.Aci
         private byte systemType;
 
         private const uint FLD_MASK0 = (1u << 0) | (1u << 1) | (1u << 2) | (1u << 3);
-        private static Dictionary<string, int> ink;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public FrmwrkPEDeliveryDest()

@@ -407,7 +407,7 @@ public void AddChild(ManagedObject mo) {
   child.Add(mo);
 }
 
-static Dictionary<string, int> inl = null;
+static Dictionary<string, int> propertyIndex = null;
 
 
 

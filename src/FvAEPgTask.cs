@@ -33,7 +33,7 @@ public class FvAEPgTask : ManagedObject
 	private string ts;
 	private const UInt32 FLD_MASK0 = 0xfU;
 
-	private static Dictionary<string, int> inp;
+	private static Dictionary<string, int> propertyIndex;
 
 
 	#region Constructors

@@ -89,7 +89,7 @@ namespace Calranex.Aci
         /// <summary>
         /// class local type id
         /// </summary>
-        private static Dictionary<string, int> ins = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Initializes a new instance of the FvAccP class.

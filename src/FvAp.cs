@@ -94,7 +94,7 @@ namespace Calranex.Aci
         /// <summary>
         /// class local type id
         /// </summary>
-        private static Dictionary<string, int> inu = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Initializes a new instance of the FvAp class.

@@ -35,7 +35,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 0x0000000f;
 
 
-        private static Dictionary<string, int> inz;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Constructor for FvBDConfigIssues class. 

@@ -36,7 +36,7 @@ namespace Calranex.Aci {
         /// the four settable fields above, so MarkDirty makes a Dirty write emit all of them.
         /// </summary>
         private const uint FLD_MASK0 = 0xff;
-        private static Dictionary<string, int> iof = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Constructs a new MO instance of the FvCCg class that is not linked to any parent MO.

@@ -53,7 +53,7 @@ namespace Calranex.Aci {
         //	 End of All Properites.
 
 
-        static Dictionary<string, int> ioi;
+        static Dictionary<string, int> propertyIndex;
 
         //		============================================		
         //  The Getter Area Begins

@@ -56,7 +56,7 @@ namespace Calranex.Aci
 					private string ownerTag;
 					private string pathName;
 					private string targetDn;
-					private static Dictionary<string, int> ioz = null;
+					private static Dictionary<string, int> propertyIndex = null;
 
 			public FvDyPathAtt()
 			{

@@ -34,7 +34,7 @@ private const uint FLD_MASK0_NAME = 0x000040U;
 /// </summary>
 private const uint FLD_MASK0 = 0x00007fU;
 
-private static Dictionary<string, int> ipb;
+private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {"admin", "tenant-connectivity-l2"};
         
         public FvEncap() {

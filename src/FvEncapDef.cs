@@ -25,7 +25,7 @@ private string name;
 /// </summary>
 private const uint FLD_MASK0 = 0x00000fU;
 
-private static Dictionary<string, int> ipc;
+private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {"admin"};
         
         public FvEncapDef() {

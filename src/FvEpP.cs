@@ -42,7 +42,7 @@ namespace Calranex.Aci
 		private string tName;
 		private const UInt32 FLD_MASK0 = 0x0fu;
 
-		private static Dictionary<string, int> ipj;
+		private static Dictionary<string, int> propertyIndex;
 
 		public FvEpP() { }
 		/// <summary>

@@ -50,7 +50,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 16383U;
 
-        private static Dictionary<string, int> ipm;
+        private static Dictionary<string, int> propertyIndex;
 
         public FvEpRetPol() 
         {

@@ -25,7 +25,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15U;	
 
-        private static Dictionary<string, int> ipn;
+        private static Dictionary<string, int> propertyIndex;
 
         public FvEpTaskAggr() 
         {

@@ -64,7 +64,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0_OWNERKEY = (uint)64;
         private const uint FLD_MASK0_OWNERTAG = (uint)128;
         private const uint FLD_MASK0 = (uint)255;
-        private static Dictionary<string, int> ipo;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The default constructor leaves the object unattached, for example when it is created by
         /// ClassFactory during loading.

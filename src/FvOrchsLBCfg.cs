@@ -325,6 +325,6 @@ namespace Calranex.Aci
             | FLD_MASK0_PROT
         ;
 
-        private static System.Collections.Generic.Dictionary<String, int> iqt = null;
+        private static System.Collections.Generic.Dictionary<String, int> propertyIndex = null;
     }
 }

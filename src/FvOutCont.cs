@@ -231,7 +231,7 @@ namespace Calranex.Aci
 		
 		public static string[] AccessPrivilege = { "admin"};
 		
-		private static Dictionary<string,int> iqu;	  
+		private static Dictionary<string,int> propertyIndex;	  
 		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn","dn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly ,(uint?)(0u) ,(uint?)(256u),null, new string[]{}, new string[]{"0-4294967295"});
 		
 		public static readonly AciPropertyMeta LcOwnMeta = new AciPropertyMeta("LcOwn","lcOwn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly ,null,null,null, new string[]{"defaultValue","implicit","local","policy","replica","resolveOnBehalf"}, new string[]{"0-4294967295"});

@@ -429,7 +429,7 @@ namespace Calranex.Aci
 		
 		public static string[] AccessPrivilege = { "admin"};
 		
-		private static Dictionary<string,int> iqv;	  
+		private static Dictionary<string,int> propertyIndex;	  
 		public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt","cnt",typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly ,null,null,null, new string[]{}, new string[]{"0-4294967295"});
 		
 		public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn","dn",typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly ,(uint?)(0u) ,(uint?)(256u),null, new string[]{}, new string[]{"0-4294967295"});

@@ -332,7 +332,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> irb = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public static readonly AciMoMeta Meta = new AciMoMeta("FvOverallHealth1year", @"fvOverallHealth1year", @"CDfvOverallHealth1year", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {
                         @"admin"
                         }, new AciPropertyMeta[] {

@@ -67,7 +67,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Starts null and is not assigned anywhere in this class.
         /// </summary>
-        static Dictionary<string, int> irc = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// cnt is stored as ushort although its listed range runs to 4294967295. An attribute above

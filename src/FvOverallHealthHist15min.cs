@@ -129,9 +129,9 @@ public class FvOverallHealthHist15min : ManagedObject  {
     private const UInt32 FLD_MASK0 = 15u;
 
     /// <summary>
-    /// ird is declared but never assigned or read in this class.
+    /// propertyIndex is declared but never assigned or read in this class.
     /// </summary>
-    private static Dictionary<string, int> ird;
+    private static Dictionary<string, int> propertyIndex;
 
     public FvOverallHealthHist15min()  {
         #region MO_CTOR 

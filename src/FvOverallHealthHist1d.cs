@@ -386,6 +386,6 @@ namespace Calranex.Aci
         /// 15 sets the low four bits, the value MarkDirty copies into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> ire;
+        private static Dictionary<string, int> propertyIndex;
     } 
 }

@@ -103,7 +103,7 @@ using System.ComponentModel.DataAnnotations;
         private string modTs;
         private string repIntvEnd;
         private string repIntvStart;
-        private static Dictionary<string, int> irf;
+        private static Dictionary<string, int> propertyIndex;
 
         protected internal string ChildAction {
             get { return childAction; }

@@ -343,7 +343,7 @@ namespace Calranex.Aci {
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FvOverallHealthHist1mo", "fvOverallHealthHist1mo", "HDfvOverallHealth1mo-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[]{ "admin" }, new AciPropertyMeta[] { CntMeta, DnMeta, HealthAvgMeta, HealthMaxMeta, HealthMinMeta, HealthSpctMeta, HealthThrMeta, HealthTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta } );
 
-        static Dictionary<string, int> irg;
+        static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Appends without checking for duplicates or setting the child's parent.

@@ -28,7 +28,7 @@ namespace Calranex.Aci
         /// Mask of the dirty bits used by MarkDirty.
         /// </summary>
         private const uint FLD_MASK0 = 0xFu;
-        private static Dictionary<string, int> irh;
+        private static Dictionary<string, int> propertyIndex;
 
         public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] { }, new string[] { "0-4294967295" }); 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] { }, new string[] { "0-4294967295" }); 

@@ -225,7 +225,7 @@ namespace Calranex.Aci {
             }
         }
 
-        private static Dictionary<String, int> irs;
+        private static Dictionary<String, int> propertyIndex;
 
         public override String MakeRn() {
             // Both naming values are wrapped in brackets, because DNs contain '/' and must not

@@ -219,7 +219,7 @@ namespace Calranex.Aci {
             }
         }
 
-        private static Dictionary<String, int> irt;
+        private static Dictionary<String, int> propertyIndex;
 
         public override String MakeRn() {
             // This uses the same "pctrct" prefix as the contract record, and the naming template

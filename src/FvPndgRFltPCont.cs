@@ -197,7 +197,7 @@ namespace Calranex.Aci {
             }
         }
 
-        private static Dictionary<String, int> iru;
+        private static Dictionary<String, int> propertyIndex;
 
         /// <summary>
         /// Fixed parent path. The full DN is this path followed by "/pndgRFltPCont".

@@ -83,7 +83,7 @@ namespace Calranex.Aci
         private string tnL3extOutName;
         private string tnRtctrlProfileName;
         private ushort uid;
-        private static Dictionary<string, int> isl;
+        private static Dictionary<string, int> propertyIndex;
 		                
 
         public FvRsBDToProfile() {

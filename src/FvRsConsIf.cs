@@ -341,7 +341,7 @@ namespace Calranex.Aci
         /// This is the union of all six dirty bits, 0x1 through 0x20.
         /// </summary>
         private const uint FLD_MASK0 = 0x3F;
-        static Dictionary<string, int> isu;
+        static Dictionary<string, int> propertyIndex;
         #endregion Static Class Info ************
     }
 }

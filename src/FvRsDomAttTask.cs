@@ -286,7 +286,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("FvRsDomAttTask", "fvRsDomAttTask", "fvRsDomAttTask-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin" }, new AciPropertyMeta[] { DataMeta, DescrMeta, DnMeta, EndTsMeta, FailMeta, IdMeta, InvErrCodeMeta, InvErrDescrMeta, InvRsltMeta, LcOwnMeta, ModTsMeta, ODnMeta, OperStMeta, OriginMinorityMeta, RnMeta, RunIdMeta, StartTsMeta, StatusMeta, TryMeta, TsMeta });
 
-        private static Dictionary<string, int> itb;
+        private static Dictionary<string, int> propertyIndex;
         public void AddChild(ManagedObject mo)
         {
             // The cast throws InvalidCastException for a ManagedObject that is not also an

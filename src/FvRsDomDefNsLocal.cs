@@ -65,7 +65,7 @@ namespace Calranex.Aci
       /// </summary>
       private const uint FLD_MASK0 = 0x1f;
 
-      private static Dictionary<string, int> itd = new Dictionary<string, int>() 
+      private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() 
       {
         { "Empty", 0},
         { "root", 1},

@@ -271,7 +271,7 @@ namespace Calranex.Aci {
 			}
 		}
 
-		static Dictionary<string, int> its;
+		static Dictionary<string, int> propertyIndex;
 		private string childAction;
 		private string forceResolve;
 		private string lcOwn;

@@ -197,7 +197,7 @@ namespace Calranex.Aci {
 			}
 		}
 
-		static Dictionary<string, int> itt;
+		static Dictionary<string, int> propertyIndex;
 		private string childAction;
 		private string forceResolve;
 		private string lcOwn;

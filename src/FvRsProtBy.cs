@@ -38,7 +38,7 @@ namespace Calranex.Aci
 		/// must grow to include it, or MarkDirty will not cover the new field.
 		/// </summary>
 		private const uint FLD_MASK0 = 31u;
-        private static Dictionary<string, int> iub;
+        private static Dictionary<string, int> propertyIndex;
 
 		public FvRsProtBy()
 		{

@@ -26,7 +26,7 @@ namespace Calranex.Aci
         /// dirty for WriteXmlOption.Dirty.
         /// </summary>
         const uint FLD_MASK0 = 0x0fu;
-        private static Dictionary<string, int> ixb;
+        private static Dictionary<string, int> propertyIndex;
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage"
             , "CA2214:DoNotCallOverridableMethodsInConstructors")]

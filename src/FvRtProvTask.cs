@@ -43,7 +43,7 @@ namespace Calranex.Aci
         /// Same low-four-bit dirty mask as the other classes. MarkDirty sets it wholesale.
         /// </summary>
         const uint FLD_MASK0 = 0x0fu;
-        private static Dictionary<string, int> ixc;
+        private static Dictionary<string, int> propertyIndex;
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage"
             , "CA2214:DoNotCallOverridableMethodsInConstructors")]

@@ -225,7 +225,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
         
-        static  Dictionary<string, int> ixd;
+        static  Dictionary<string, int> propertyIndex;
 
     }
 }

@@ -208,7 +208,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
         
-        static  Dictionary<string, int> ixe;
+        static  Dictionary<string, int> propertyIndex;
 
     }
 }

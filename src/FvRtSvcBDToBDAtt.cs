@@ -26,7 +26,7 @@ namespace Calranex.Aci
         /// per changed property.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> ixm;
+        private static Dictionary<string, int> propertyIndex;
         public FvRtSvcBDToBDAtt(): base() {
         }
     

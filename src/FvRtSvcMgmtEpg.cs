@@ -25,7 +25,7 @@ namespace Calranex.Aci
         /// Every field bit this class tracks; MarkDirty sets all of them together.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> ixn;
+        private static Dictionary<string, int> propertyIndex;
         public FvRtSvcMgmtEpg(): base() {
         }
     

@@ -23,7 +23,7 @@ public class FvSvcDepl : ManagedObject
 
 	private const uint FLD_MASK0 = 0xfu;
 
-	private static Dictionary<string,int> ize = new Dictionary<string,int>();
+	private static Dictionary<string,int> propertyIndex = new Dictionary<string,int>();
 
 	public FvSvcDepl()
 	{

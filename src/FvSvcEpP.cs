@@ -31,7 +31,7 @@ namespace Calranex.Aci {
 	private string prio;
 	private string scopeId;
 	private const uint FLD_MASK0 = 15;
-	private static System.Collections.Generic.Dictionary<string, int> izf;
+	private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 
 		public FvSvcEpP() {

@@ -34,7 +34,7 @@ namespace Calranex.Aci{
         /// 255 is the OR of all eight bits from 1 to 128, so MarkDirty flags every field at once.
         /// </summary>
         private const uint FLD_MASK0 = 255;
-        private static Dictionary<string, int> izi; 
+        private static Dictionary<string, int> propertyIndex; 
 // With this constructor no need to associate managed object right after instantiation  
 public FvTenant() {
 } 
@@ -305,9 +305,9 @@ public override void MarkDirty() {
             if (r.NodeType == XmlNodeType.EndElement) return;
             if (r.NodeType != XmlNodeType.Element) continue;
 //  If you reach here that means there comes a chid
-            AciBase izi = ClassFactory.CreateObject(r.Name);
-            child.Add(izi);
-            izi.LoadFromXml(r, Acihandle);
+            AciBase childMo = ClassFactory.CreateObject(r.Name);
+            child.Add(childMo);
+            childMo.LoadFromXml(r, Acihandle);
         }
     }  /* end of LoadFromXml()*/
 

@@ -396,7 +396,7 @@ namespace Calranex.Aci
 		private const uint FLD_MASK0 = 0xf;
 		# endregion
 		#region "JAN data"
-		private static Dictionary<string, int> jan;
+		private static Dictionary<string, int> propertyIndex;
 		#endregion
 	}
 	#endregion

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         /// properties.
         /// </summary>
         private const uint FLD_MASK0 = 0xffu;
-        private static Dictionary<string, int> jap = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public new static string[] AccessPrivilege = { "access-connectivity-l1", "access-connectivity-l2", "admin" };
 

@@ -383,7 +383,7 @@ public class GeoSite : ManagedObject
 	/// </summary>
 	private const uint FLD_MASK0 = FLD_MASK0_DESCR | FLD_MASK0_DN | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY;
 	#pragma warning disable 472
-	private static Dictionary<string, int> jbb;
+	private static Dictionary<string, int> propertyIndex;
 	#pragma warning restore 472
 	private string childAction;
 	private string descr;

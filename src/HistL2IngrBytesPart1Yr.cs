@@ -263,7 +263,7 @@ public class L2IngrBytesPartHist1year : ManagedObject
     /// </summary>
     private const uint FLD_MASK0 = ((uint)0x1<<0)|((uint)0x1<<1)|((uint)0x1<<2)|((uint)0x1<<3);
 
-    private static Dictionary<string, int> jva;
+    private static Dictionary<string, int> propertyIndex;
     /// <summary>
     /// A parameterless constructor is needed for creating the object by name. LoadFromXml creates
     /// children the same way through ClassFactory before filling them.

@@ -609,6 +609,6 @@ private string ts;
 private const uint FLD_MASK0 = 0xFu;
 
 
-        private static Dictionary<string, int> jcd;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

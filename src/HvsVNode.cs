@@ -27,7 +27,7 @@ namespace Calranex.Aci {
         /// write of it carries just the element and its children.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000FU;
-        private static Dictionary<string, int> jcr;
+        private static Dictionary<string, int> propertyIndex;
         
         public HvsVNode() {
         }

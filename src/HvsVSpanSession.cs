@@ -33,7 +33,7 @@ namespace Calranex.Aci {
         /// The union of all eight bits, 0x01 through 0x80.
         /// </summary>
         private const uint FLD_MASK0 = 0x000000FFU;
-        private static Dictionary<string, int> jcs;
+        private static Dictionary<string, int> propertyIndex;
         
         public HvsVSpanSession() {
         }

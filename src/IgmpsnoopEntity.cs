@@ -54,7 +54,7 @@ namespace Calranex.Aci{
 		private string operSt;
 		private new const UInt32 FLD_MASK0 = 0x0fu;
 
-		private static Dictionary<string, int> jet = new Dictionary<string, int>(){};
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>(){};
 
 		public IgmpsnoopEntity()
 		{

@@ -37,7 +37,7 @@ namespace Calranex.Aci
 		private uint vpcZmqPktsSent;
 		private uint vpcZmqPktsSentFail;
 
-		private static Dictionary<string, int> jex = new Dictionary<string, int>();
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
 
 		/// <summary>
 		/// Mask value that MarkDirty sets in dirtyMask0.

@@ -20,7 +20,7 @@ namespace Calranex.Aci
         /// One bit per tracked field; MarkDirty sets all of them.
         /// </summary>
         private const uint FLD_MASK0 = 0xFu;
-        private static Dictionary<string,int> jfl;
+        private static Dictionary<string,int> propertyIndex;
 
         public ImPortInfo()
         {

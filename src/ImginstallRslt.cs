@@ -29,7 +29,7 @@ namespace Calranex.Aci
         /// This mask value is the same as the one MarkDirty sets.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> jfn;
+        private static Dictionary<string, int> propertyIndex;
         public ImginstallRslt()
         {
         }

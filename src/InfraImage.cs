@@ -191,7 +191,7 @@ namespace Calranex.Aci
         {
             return String.Format("None");
         }
-        private static Dictionary<string, int> jhr;
+        private static Dictionary<string, int> propertyIndex;
         #region Meta Information
 
         public static string[] AccessPrivilege = new string[] {

@@ -292,7 +292,7 @@ namespace Calranex.Aci
 #pragma warning restore 429, 219
 
         [NonSerialized]
-        private static Dictionary<string, int> jhw;
+        private static Dictionary<string, int> propertyIndex;
 
     }
 }

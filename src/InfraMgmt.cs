@@ -293,7 +293,7 @@ namespace Calranex.Aci
 #pragma warning restore 429, 219
 
         [NonSerialized]
-        private static Dictionary<string, int> jhx;
+        private static Dictionary<string, int> propertyIndex;
 
     }
 }

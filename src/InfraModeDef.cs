@@ -214,7 +214,7 @@ namespace Calranex.Aci
 #pragma warning restore 429, 219
 
         [NonSerialized]
-        private static Dictionary<string, int> jhy;
+        private static Dictionary<string, int> propertyIndex;
 
     }
 }

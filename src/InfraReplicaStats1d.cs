@@ -287,7 +287,7 @@ namespace Calranex.Aci
 				return;
 
 			w.WriteStartElement(localName);
-			// Attributes are written in the same order as the keys in jir, from childAction
+			// Attributes are written in the same order as the keys in propertyIndex, from childAction
 			// through status. Keep the two lists aligned when adding a property.
 			if (option == WriteXmlOption.All) w.WriteAttributeString("childAction", childAction);
 			if (option == WriteXmlOption.All) w.WriteAttributeString("cnt", XmlConvert.ToString(cnt));
@@ -505,7 +505,7 @@ namespace Calranex.Aci
 		/// and index 32 is status, matching the write order above. Adding or renaming a property
 		/// means updating this map together with the loader switch and the writer.
 		/// </summary>
-		private static Dictionary<string, int> jir = new Dictionary<string, int>()
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
 		{
 			{ "childAction", 0 },
 			{ "cnt", 1 },

@@ -843,7 +843,7 @@ namespace Calranex.Aci {
             /// </summary>
             public static readonly AciMoMeta Meta = new AciMoMeta("InfraReplicaStats1h", "infraReplicaStats1h", "CDinfraReplicaStats1h", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin", "fabric-equipment" }, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, PersTAvgMeta, PersTBaseMeta, PersTCumMeta, PersTLastMeta, PersTMaxMeta, PersTMinMeta, PersTPerMeta, PersTRateMeta, PersTSpctMeta, PersTThrMeta, PersTTrMeta, PersTTrBaseMeta, RepIntvEndMeta, RepIntvStartMeta, ReplTAvgMeta, ReplTBaseMeta, ReplTCumMeta, ReplTLastMeta, ReplTMaxMeta, ReplTMinMeta, ReplTPerMeta, ReplTRateMeta, ReplTSpctMeta, ReplTThrMeta, ReplTTrMeta, ReplTTrBaseMeta, RnMeta, StatusMeta});
             
-            private static System.Collections.Generic.Dictionary<string, int> jis;
+            private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     }
     
 }

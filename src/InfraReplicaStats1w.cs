@@ -160,7 +160,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Shared across all instances because the field is static.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> jiv;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo){
             child.Add((AciBase)mo);

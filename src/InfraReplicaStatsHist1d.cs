@@ -354,7 +354,7 @@ public class InfraReplicaStatsHist1d : ManagedObject{
         w.WriteEndElement();
     }
 
-    static Dictionary<string, int> jiz = null;
+    static Dictionary<string, int> propertyIndex = null;
 
     /// <summary>
     /// Reads attributes into fields, then loads nested elements as children until this element's

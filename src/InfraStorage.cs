@@ -28,7 +28,7 @@ using System.Text.RegularExpressions;
         /// changed at once.
         /// </summary>
         const uint FLD_MASK0  = 0x0f;
-        static Dictionary<string, int> jmk;
+        static Dictionary<string, int> propertyIndex;
 
         // constructors
         public InfraStorage()

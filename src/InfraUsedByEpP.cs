@@ -25,7 +25,7 @@ using System.Text.RegularExpressions;
         /// together.
         /// </summary>
         const uint FLD_MASK0  = 0x0f;
-        static Dictionary<string, int> jml;
+        static Dictionary<string, int> propertyIndex;
 
         // constructors
         public InfraUsedByEpP()

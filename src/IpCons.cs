@@ -82,7 +82,7 @@ namespace Calranex.Aci
 		private string childAction;
     
 
-        private static Dictionary<string, int> jmn;
+        private static Dictionary<string, int> propertyIndex;
 
         
         public string ConsDn { get { return this.consDn; } }

@@ -18,7 +18,7 @@ namespace Calranex.Aci
         
         private const UInt32 FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> jnb;
+        private static Dictionary<string, int> propertyIndex;
         public IpRtRtDefIpAddr()
         {
         }

@@ -203,7 +203,7 @@ namespace Calranex.Aci {
 
         private const UInt32 FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> jnr;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// The argument must derive from AciBase, or the cast throws InvalidCastException.

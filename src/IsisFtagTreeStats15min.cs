@@ -75,7 +75,7 @@ namespace Calranex.Aci
       | ((UInt32)(1) << (int)(1))
       | ((UInt32)(1) << (int)(2))
       | ((UInt32)(1) << (int)(3)));
-    static Dictionary<string, int> jog = null;
+    static Dictionary<string, int> propertyIndex = null;
     
     
     /// <summary>

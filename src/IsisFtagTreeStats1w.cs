@@ -1506,6 +1506,6 @@ namespace Calranex.Aci {
         /// <summary>
         /// This is a static dictionary whose value is never assigned anywhere, so it stays null.
         /// </summary>
-        private static Dictionary<string, int> jol = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

@@ -189,7 +189,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Declared but not assigned anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> jot;
+        private static Dictionary<string, int> propertyIndex;
         public IsisFtagTreeStatsHist1w() {
         }
 

@@ -863,6 +863,6 @@ namespace Calranex.Aci {
         /// Only the low four bits are set here. MarkDirty copies this whole mask into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 0x0f;
-        private static Dictionary<string, int> jou = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

@@ -233,7 +233,7 @@ namespace Calranex.Aci
         // ---- End of custom code block 
 
 
-		private static Dictionary<string,int> jow = null;
+		private static Dictionary<string,int> propertyIndex = null;
 
 		public override void MarkDirty() {
 			// MarkDirty sets all four bits of FLD_MASK0, which is 15 (binary 1111).

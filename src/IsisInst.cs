@@ -453,6 +453,6 @@ namespace Calranex.Aci
         
         private const uint FLD_MASK0 = 0xFU;
         
-        private static Dictionary<string, int> jpc;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

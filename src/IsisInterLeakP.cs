@@ -328,7 +328,7 @@ namespace Calranex.Aci
         
         private const uint FLD_MASK0 = 0xFU;
         
-        private static Dictionary<string, int> jpd;
+        private static Dictionary<string, int> propertyIndex;
         
     }
 }

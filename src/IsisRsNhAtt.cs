@@ -47,7 +47,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (uint)(0xFU | FLD_MASK0_TDN);
 
-        private static Dictionary<string, int> jpu = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public override void MarkDirty()
         {

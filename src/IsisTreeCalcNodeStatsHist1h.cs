@@ -147,7 +147,7 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 
         0x0f;
 
-        static Dictionary<string, int> jqk;
+        static Dictionary<string, int> propertyIndex;
         public IsisTreeCalcNodeStatsHist1h() {
         }
 

@@ -42,7 +42,7 @@ namespace Calranex.Aci
         /// The four low bits (0xf) cover every tracked field group of this class in dirtyMask0.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> jqm;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This must stay equal to the privilege list given to Meta below.

@@ -749,7 +749,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> jqs;
+        private static Dictionary<string, int> propertyIndex;
 
     }
 }

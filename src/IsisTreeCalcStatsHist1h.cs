@@ -448,7 +448,7 @@ namespace Calranex.Aci {
             }
         }
 
-        private static Dictionary<string,int> jra;
+        private static Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// Builds the relative name from the fixed prefix and the naming property index. For

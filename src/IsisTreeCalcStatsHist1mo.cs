@@ -175,7 +175,7 @@ RunsTrMeta,
 StatusMeta,
 } );
 
-        static Dictionary<string, int> jrb;
+        static Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -130,7 +130,7 @@ namespace Calranex.Aci
         /// 15 is binary 1111, so MarkDirty sets the lowest four bits of the first dirty mask.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static System.Collections.Generic.Dictionary<string, int> jrd;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This marks the object dirty by setting exactly the bits in FLD_MASK0, so a later Dirty

@@ -606,7 +606,7 @@ namespace Calranex.Aci {
         /// from created, modified and deleted, for example "created,modified".
         /// </summary>
         public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite,  null, null, "((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {}, new string[] { "0-4294967295" }  );
-        private static Dictionary<string, int> jre;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The class is OutputOnly, and every property except Status is ReadOnly, which is why the
         /// public properties have getters only.

@@ -177,6 +177,6 @@ public class L1EeeP : ManagedObject
     /// except childAction.
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("L1EeeP", "l1EeeP", "eeep", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{@"access-connectivity-l1", @"admin"}, new AciPropertyMeta[]{DescrMeta, DnMeta, EeeLatMeta, EeeLpiMeta, EeeStateMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, StatusMeta});
-    static Dictionary<string, int> jro;
+    static Dictionary<string, int> propertyIndex;
 }
 }

@@ -34,7 +34,7 @@ namespace Calranex.Aci
         /// Bit mask for the dirty state; MarkDirty sets all these bits at once.
         /// </summary>
         private const uint  FLD_MASK0 = 15;
-        static Dictionary<string, int> jrr = null;
+        static Dictionary<string, int> propertyIndex = null;
 
 
         public override void MarkDirty()

@@ -136,9 +136,9 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 = 15;
 		/// <summary>
-		/// jrs is never assigned or used in this class.
+		/// propertyIndex is never assigned or used in this class.
 		/// </summary>
-		private static Dictionary<string, int> jrs = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 
 		public override void MarkDirty() {

@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         /// order here must match that list exactly; index 9 is the catch-all that stores unknown
         /// names in xtraProperty.
         /// </summary>
-        private static Dictionary<string, int> jsl = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 } };
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 } };
 
         public L1RtIoPPhysConf() {
         }
@@ -143,7 +143,7 @@ namespace Calranex.Aci {
                     () => { status  = r.Value; },
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },
-                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsl.ContainsKey(r.Name)?jsl[r.Name]:9])();
+                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[propertyIndex.ContainsKey(r.Name)?propertyIndex[r.Name]:9])();
                  }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // Without this early return a self-closing element would have the loop read past it

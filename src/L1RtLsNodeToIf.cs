@@ -28,7 +28,7 @@ namespace Calranex.Aci {
         /// The order here must match the action list in LoadFromXml; names not listed fall through
         /// to index 9, which files them in xtraProperty.
         /// </summary>
-        private static Dictionary<string, int> jsm = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 } };
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 } };
 
         public L1RtLsNodeToIf() {
         }
@@ -125,7 +125,7 @@ namespace Calranex.Aci {
                     () => { status  = r.Value; },
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },
-                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsm.ContainsKey(r.Name)?jsm[r.Name]:9])();
+                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[propertyIndex.ContainsKey(r.Name)?propertyIndex[r.Name]:9])();
                  }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // A self-closing element has no children or end tag, so reading on would consume the

@@ -28,7 +28,7 @@ namespace Calranex.Aci {
         /// tSKey takes index 9, which moves the catch-all to 10; the action list below must keep
         /// this order.
         /// </summary>
-        private static Dictionary<string, int> jsn = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 }, { "tSKey", 9 } };
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>{                { "childAction", 0 }, { "dn", 1 }, { "lcOwn", 2 }, { "modTs", 3 }, { "parentSKey", 4 }, { "rn", 5 }, { "status", 6 }, { "tCl", 7 }, { "tDn", 8 }, { "tSKey", 9 } };
 
         public L1RtMbrIfs() {
         }
@@ -130,7 +130,7 @@ namespace Calranex.Aci {
                     () => { tCl  = r.Value; },
                     () => { tDn  = r.Value; },
                     () => { tSKey  = r.Value; },
-                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[jsn.ContainsKey(r.Name)?jsn[r.Name]:10])();
+                    () => { xtraProperty.Add( Utils.FirstCharUpper(r.Name), r.Value); return;}}[propertyIndex.ContainsKey(r.Name)?propertyIndex[r.Name]:10])();
                  }catch{  xtraProperty[Utils.FirstCharUpper(r.Name)] = r.Value;}
             }
             // Returns here for a self-closing element, because no end tag will follow.

@@ -233,7 +233,7 @@ namespace Calranex.Aci
         private string modTs;
         private string monPolDn;
         private string name;
-        static Dictionary<string, int> jtf;
+        static Dictionary<string, int> propertyIndex;
         const uint FLD_MASK0 = (uint)(1u <<0)| (uint)(1u <<1)| (uint)(1u <<2)| (uint)(1u <<3);
     }
 }

@@ -1034,7 +1034,7 @@ namespace Calranex.Aci {
         /// L2IngrBytes15min access privileges.
         /// </summary>
         public static string[] AccessPrivilege = { "admin" };
-        private static Dictionary<string, int> jtg = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Every property below is declared ReadOnly apart from status. Values reach this object

@@ -177,7 +177,7 @@ namespace Calranex.Aci
         /// </summary>
         new  const uint FLD_MASK0 = 0xfu;
 
-        static Dictionary<string, int> jtn;
+        static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Produces an object with no parent and default statistics, which is the state the loader

@@ -52,7 +52,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Declared but never assigned or read in this class.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> jto;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Accepts a comma-separated list of up to 58 threshold flag names. The final item is

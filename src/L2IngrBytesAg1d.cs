@@ -562,7 +562,7 @@ namespace Calranex.Aci
 		private const uint FLD_MASK0 = (uint)0xFU;
 
 
-		static Dictionary<string, int> jtp;
+		static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// A parameterless constructor lets ClassFactory create instances by element name before
 		/// LoadFromXml fills them.

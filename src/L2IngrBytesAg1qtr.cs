@@ -371,7 +371,7 @@ break;
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("L2IngrBytesAg1qtr", "l2IngrBytesAg1qtr", "CDl2IngrBytesAg1qtr", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin", }, new AciPropertyMeta[] { CntMeta, DnMeta, DropCumMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, DropTrBaseMeta, FloodCumMeta, FloodPerMeta, FloodRateMeta, FloodSpctMeta, FloodThrMeta, FloodTrMeta, FloodTrBaseMeta, LastCollOffsetMeta, ModTsMeta, MulticastCumMeta, MulticastPerMeta, MulticastRateMeta, MulticastSpctMeta, MulticastThrMeta, MulticastTrMeta, MulticastTrBaseMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UnicastCumMeta, UnicastPerMeta, UnicastRateMeta, UnicastSpctMeta, UnicastThrMeta, UnicastTrMeta, UnicastTrBaseMeta });
  		private const uint FLD_MASK0 = 0x0000000f;
-		private static Dictionary<string, int> jts;
+		private static Dictionary<string, int> propertyIndex;
 		public L2IngrBytesAg1qtr() { }
 		/// <summary>
 		/// This constructor links the new object to the given parent and registers it with that

@@ -655,6 +655,6 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> jtt;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

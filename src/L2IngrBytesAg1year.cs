@@ -954,7 +954,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
 
-        private static Dictionary<String, int> jtu;
+        private static Dictionary<String, int> propertyIndex;
 
         /// <summary>
         /// Creates a detached object with no parent and all counters at their defaults. This is the

@@ -131,7 +131,7 @@ namespace Calranex.Aci
         /// Four low bits set, so the value is 15.
         /// </summary>
         private const uint FLD_MASK0 = (uint) (0x1 << 0) | (0x1 << 1) | (0x1 << 2) | (0x1 << 3);
-        private static Dictionary<string, int> jtx;
+        private static Dictionary<string, int> propertyIndex;
 
         public L2IngrBytesAgHist1d()
         {

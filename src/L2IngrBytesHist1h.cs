@@ -207,7 +207,7 @@ public  class L2IngrBytesHist1h : ManagedObject
     /// The mask covers four bits, binary 1111, and MarkDirty uses it to mark everything at once.
     /// </summary>
     private const uint FLD_MASK0 = (uint)0xF;
-    private static Dictionary<string, int> jug;
+    private static Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// This constructor creates a detached object with no parent. LoadFromXml and the class factory

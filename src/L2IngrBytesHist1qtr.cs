@@ -1216,7 +1216,7 @@ namespace Calranex.Aci
         private string unicastThr;
         private long unicastTr;
 
-        private static System.Collections.Generic.Dictionary<string, int> jui = null;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
     }
     
 }

@@ -79,7 +79,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15U;
 
-        private static Dictionary<string, int> juk;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This is a single-entry privilege list with the same "admin" value given to Meta.

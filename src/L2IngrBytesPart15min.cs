@@ -77,7 +77,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const UInt32 FLD_MASK0 = 0xFu;
 
-		private static Dictionary<string, int> jum;
+		private static Dictionary<string, int> propertyIndex;
 
 
         public L2IngrBytesPart15min()

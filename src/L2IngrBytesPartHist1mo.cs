@@ -57,7 +57,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)0xfL;
 
-        static Dictionary<string, int> jux;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Builds an unattached record; its fields keep their defaults until LoadFromXml runs.
         /// </summary>

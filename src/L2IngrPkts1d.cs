@@ -810,7 +810,7 @@ public class L2IngrPkts1d : ManagedObject {
         /// of the same name.
         /// </summary>
         new private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<String, int> jvd;
+        private static Dictionary<String, int> propertyIndex;
 
     }
 }

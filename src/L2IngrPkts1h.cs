@@ -767,7 +767,7 @@ namespace Calranex.Aci
         /// Maps attribute names to indexes 0 through 56. Each index must stay unique if an entry is
         /// added.
         /// </summary>
-        private static Dictionary<string, int> jve = new Dictionary<string,int>() {
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string,int>() {
             {"admin", 0},
             {"dn", 1},
             {"lastCollOffset", 2},

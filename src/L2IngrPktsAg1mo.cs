@@ -542,7 +542,7 @@ namespace Calranex.Aci {
             w.WriteEndElement();
         }
         
-        private static Dictionary<string, int> jvn;
+        private static Dictionary<string, int> propertyIndex;
         
         public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
             // Must be read before moving to the attributes. Once the reader sits on an attribute,

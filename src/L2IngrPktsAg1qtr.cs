@@ -81,7 +81,7 @@ internal ulong unicastTrBase;
 /// the same name.
 /// </summary>
 internal new const uint FLD_MASK0 = 0xfu;
-internal static System.Collections.Generic.Dictionary<string, int> jvo;
+internal static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 /// <summary>
 /// This must stay consistent with the privilege list passed to Meta below.
 /// </summary>

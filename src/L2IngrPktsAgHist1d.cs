@@ -742,6 +742,6 @@ namespace Calranex.Aci
         /// 15 sets the low four bits. MarkDirty uses this as the "everything changed" mask.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> jvt;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -217,7 +217,7 @@ namespace Calranex.Aci
         private string unicastThr;
         private Int64 unicastTr;
         private UInt64 unicastTrBase;
-        private static Dictionary<string, int> jwk;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// The accessors below only read back what LoadFromXml stored. Nothing on this type sets

@@ -61,7 +61,7 @@ namespace Calranex.Aci {
         /// The bit set that MarkDirty stores into dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000fu;
-        private static System.Collections.Generic.Dictionary<string, int> jws;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = {"admin"};
         /// <summary>
         /// Each property's meta gives its wire name, its .NET type and its access. The parse in

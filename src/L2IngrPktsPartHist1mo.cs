@@ -133,7 +133,7 @@ namespace Calranex.Aci {
         /// 15 is binary 1111, so MarkDirty sets the four lowest bits of dirtyMask0.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> jwt;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The constructor that takes a parent links the two objects both ways. It records the
         /// parent on this object and adds this object to the parent's collection, so pMo must not

@@ -955,6 +955,6 @@ namespace Calranex.Aci
 			return String.Format("None");
 		}
 
-		private static Dictionary<string,int> jwx;
+		private static Dictionary<string,int> propertyIndex;
 	}
 }

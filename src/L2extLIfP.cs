@@ -43,7 +43,7 @@ namespace Calranex.Aci
         /// the OR of every bit from 0x1 to 0x100, which is 0x1ff.
         /// </summary>
         private const uint FLD_MASK0 = 0x000001ff;
-        static Dictionary<string, int> jxx;
+        static Dictionary<string, int> propertyIndex;
         public L2extLIfP() {
             
         }
@@ -541,7 +541,7 @@ namespace Calranex.Aci
         /// the base fields use, 0x1 to 0x8, and this class's WriteXml never checks them.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000f;
-        static Dictionary<string, int> jxy;
+        static Dictionary<string, int> propertyIndex;
         public L2extLIfPDef() {
             
         }

@@ -38,7 +38,7 @@ namespace Calranex.Aci
         
         private ushort uid;
         
-        private static Dictionary<string, int> jzs;
+        private static Dictionary<string, int> propertyIndex;
         
         private const uint FLD_MASK0_DESCR = 16;
         

@@ -609,7 +609,7 @@ namespace Calranex.Aci
 		private string tType;
 		private string tnRtctrlProfileName;
 		private ushort uid;
-		private static Dictionary<string, int> kal;
+		private static Dictionary<string, int> propertyIndex;
 
 #pragma warning disable 0169
 

@@ -346,7 +346,7 @@ namespace Calranex.Aci
 		private string modTs;
 		private string tCl;
 		private string tDn;
-		private static Dictionary<string, int> kam;
+		private static Dictionary<string, int> propertyIndex;
 
 #pragma warning disable 0169
 

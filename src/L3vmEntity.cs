@@ -11,7 +11,7 @@ using Calranex.Aci;
 
 namespace Calranex.Aci {
 public class L3vmEntity : ManagedObject {
-    private static new Dictionary<string, int> kas;
+    private static new Dictionary<string, int> propertyIndex;
 
 
     public L3vmEntity() {

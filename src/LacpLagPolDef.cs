@@ -159,7 +159,7 @@ namespace Calranex.Aci
         /// field is not defined here.
         /// </summary>
         private static uint FLD_MASK0 = (1 << 0) | (1 << 1) | (1 << 2) | (1 << 3);
-        private static Dictionary<string, int> kbe;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Marks exactly the four bits of FLD_MASK0 dirty, replacing any previous mask rather than
         /// adding to it.

@@ -29,7 +29,7 @@ public class LacpRtResLacpLagPol : ManagedObject
     /// 0xf.
     /// </summary>
     private const uint FLD_MASK0 = 0xfu;
-    private static Dictionary<string, int> kbn;
+    private static Dictionary<string, int> propertyIndex;
 
     public LacpRtResLacpLagPol(): base()
     {

@@ -41,7 +41,7 @@ public class LbpPol : ManagedObject
     /// not used here; for example 0x10 | 0x400 = 0x410 falls inside it.
     /// </summary>
     private const uint FLD_MASK0 = 0x7ffu;
-    private static Dictionary<string, int> kbo;
+    private static Dictionary<string, int> propertyIndex;
 
     public LbpPol(): base()
     {

@@ -705,7 +705,7 @@ namespace Calranex.Aci
 
         
 
-        static Dictionary<string, int> kbr;
+        static Dictionary<string, int> propertyIndex;
 
         #endregion
     }

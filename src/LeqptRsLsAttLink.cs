@@ -344,7 +344,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("LeqptRsLsAttLink", "leqptRsLsAttLink", "rsLsAttLink", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultInst", "HealthInst" }, new string[] { "admin" }, new AciPropertyMeta[] {DnMeta,ForceResolveMeta,LcOwnMeta,ModTsMeta,MonPolDnMeta,RTypeMeta,RnMeta,StateMeta,StateQualMeta,StatusMeta,TClMeta,TDnMeta,TTypeMeta,UidMeta}); 
         #endregion
         #region fast lookup dictionary
-        private static Dictionary<string,int> kbs;
+        private static Dictionary<string,int> propertyIndex;
         #endregion
 
 

@@ -322,7 +322,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("LeqptRsLsNodeToIf", "leqptRsLsNodeToIf", "rslsNodeToIf-{[TDn]}", Calranex.Aci._VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {   }, new string[] { "admin" }, new AciPropertyMeta[] {DnMeta,ForceResolveMeta,LcOwnMeta,ModTsMeta,RTypeMeta,RnMeta,StateMeta,StateQualMeta,StatusMeta,TClMeta,TDnMeta,TSKeyMeta,TTypeMeta}); 
         #endregion
         #region fast lookup dictionary
-        private static Dictionary<string,int> kbt;
+        private static Dictionary<string,int> propertyIndex;
         #endregion
 
 

@@ -85,7 +85,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Empty map: this class declares no child-class keys.
         /// </summary>
-        static Dictionary<string, int> kcl = new Dictionary<string, int>()
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
 	    
         };

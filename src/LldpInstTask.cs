@@ -61,7 +61,7 @@ public class LldpInstTask : ManagedObject {
     /// </summary>
     private const UInt32 FLD_MASK0 = 15u;
 
-    private static Dictionary<String, Int32> kcm;
+    private static Dictionary<String, Int32> propertyIndex;
 
     public LldpInstTask() {
     }

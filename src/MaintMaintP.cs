@@ -636,6 +636,6 @@ namespace Calranex.Aci
             new string[] { "admin", "fabric-protocol-util" },
             new AciPropertyMeta[] { AdminStMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, NotifCondMeta, RnMeta, RunModeMeta, SeqNumMeta, StatusMeta, TriggerTimeMeta, UidMeta }
         );
-        private static Dictionary<string, int> kds = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

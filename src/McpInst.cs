@@ -96,7 +96,7 @@ namespace Calranex.Aci
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("McpInst", "mcpInst", "inst", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{ "McpIf" }, new string[]{ "access-protocol-l2", "admin", "fabric-protocol-l2", "tenant-ext-protocol-l2", "tenant-protocol-l2" }, new AciPropertyMeta[] {AdminStMeta, CtrlMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OperErrMeta, RnMeta, StatusMeta });
 
-        static private Dictionary<string, int> ket;
+        static private Dictionary<string, int> propertyIndex;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {

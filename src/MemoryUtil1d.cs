@@ -141,7 +141,7 @@ UsedTtlMeta,
         /// includes childAction, which has no property metadata entry; Dictionary.Add would throw
         /// on a duplicate key.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> kev = _InitKev();
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = _InitKev();
 
         private static System.Collections.Generic.Dictionary<string, int> _InitKev()
         {
@@ -363,7 +363,7 @@ UsedTtlMeta,
         }
 
         /// <summary>
-        /// Attributes are written in a fixed alphabetical order that matches the keys in kev. A
+        /// Attributes are written in a fixed alphabetical order that matches the keys in propertyIndex. A
         /// string field that is null may be written as an empty attribute or omitted, depending on
         /// how the XmlWriter handles null values.
         /// </summary>

@@ -283,7 +283,7 @@ namespace Calranex.Aci
 		   return usedTtl;
 		}
 	}
-	private static Dictionary<string, int> kez;
+	private static Dictionary<string, int> propertyIndex;
 	/// <summary>
 	/// Maps each XML attribute name to a fixed index, in the same alphabetical order as the
 	/// property list in Meta. Dictionary.Add throws on a duplicate name, so a repeated key would
@@ -291,33 +291,33 @@ namespace Calranex.Aci
 	/// </summary>
 	static MemoryUtil1qtr()
 	{ 
-		kez = new Dictionary<string, int>();
-		kez.Add("cnt", 0);
-		kez.Add("dn", 1);
-		kez.Add("lastCollOffset", 2);
-		kez.Add("modTs", 3);
-		kez.Add("percentageAvg", 4);
-		kez.Add("percentageLast", 5);
-		kez.Add("percentageMax", 6);
-		kez.Add("percentageMin", 7);
-		kez.Add("percentageSpct", 8);
-		kez.Add("percentageThr", 9);
-		kez.Add("percentageTr", 10);
-		kez.Add("percentageTrBase", 11);
-		kez.Add("percentageTtl", 12);
-		kez.Add("repIntvEnd", 13);
-		kez.Add("repIntvStart", 14);
-		kez.Add("rn", 15);
-		kez.Add("status", 16);
-		kez.Add("usedAvg", 17);
-		kez.Add("usedLast", 18);
-		kez.Add("usedMax", 19);
-		kez.Add("usedMin", 20);
-		kez.Add("usedSpct", 21);
-		kez.Add("usedThr", 22);
-		kez.Add("usedTr", 23);
-		kez.Add("usedTrBase", 24);
-		kez.Add("usedTtl", 25);
+		propertyIndex = new Dictionary<string, int>();
+		propertyIndex.Add("cnt", 0);
+		propertyIndex.Add("dn", 1);
+		propertyIndex.Add("lastCollOffset", 2);
+		propertyIndex.Add("modTs", 3);
+		propertyIndex.Add("percentageAvg", 4);
+		propertyIndex.Add("percentageLast", 5);
+		propertyIndex.Add("percentageMax", 6);
+		propertyIndex.Add("percentageMin", 7);
+		propertyIndex.Add("percentageSpct", 8);
+		propertyIndex.Add("percentageThr", 9);
+		propertyIndex.Add("percentageTr", 10);
+		propertyIndex.Add("percentageTrBase", 11);
+		propertyIndex.Add("percentageTtl", 12);
+		propertyIndex.Add("repIntvEnd", 13);
+		propertyIndex.Add("repIntvStart", 14);
+		propertyIndex.Add("rn", 15);
+		propertyIndex.Add("status", 16);
+		propertyIndex.Add("usedAvg", 17);
+		propertyIndex.Add("usedLast", 18);
+		propertyIndex.Add("usedMax", 19);
+		propertyIndex.Add("usedMin", 20);
+		propertyIndex.Add("usedSpct", 21);
+		propertyIndex.Add("usedThr", 22);
+		propertyIndex.Add("usedTr", 23);
+		propertyIndex.Add("usedTrBase", 24);
+		propertyIndex.Add("usedTtl", 25);
 	}
 	public MemoryUtil1qtr()
 	{

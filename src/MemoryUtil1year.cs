@@ -50,7 +50,7 @@ namespace Calranex.Aci
         private Int64 usedTtl;
         #endregion
         private const uint FLD_MASK0 = 0x0000fu;
-        private static System.Collections.Generic.Dictionary<string, Int32> kfb = null;
+        private static System.Collections.Generic.Dictionary<string, Int32> propertyIndex = null;
         public MemoryUtil1year() 
         {
         }

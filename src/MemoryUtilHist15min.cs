@@ -78,7 +78,7 @@ namespace Calranex.Aci
 		"admin",
 		};
 
-        static Dictionary<String, int> kfd;
+        static Dictionary<String, int> propertyIndex;
 
 		public void AddChild(ManagedObject mo)
 		{

@@ -411,7 +411,7 @@ using System.Text.RegularExpressions;
         /// </summary>
         private const uint FLD_MASK0 = 0b00000000000000000000000000001111;
 
-        private static System.Collections.Generic.Dictionary<string, int> kfe;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Every property shares the range string "0-4294967295", even those whose field type, such
         /// as ushort or byte, holds a smaller range.

@@ -80,7 +80,7 @@ public class MemoryUtilHist1mo : ManagedObject  {
         /// <summary>
         /// Lookup table shared by all instances of this class.
         /// </summary>
-        private static Dictionary<string, int> kfg;
+        private static Dictionary<string, int> propertyIndex;
 
         public MemoryUtilHist1mo() {
         }

@@ -483,6 +483,6 @@ namespace Calranex.Aci
         private string usedThr;
         private int usedTr;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> kfi;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

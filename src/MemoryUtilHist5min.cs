@@ -34,7 +34,7 @@ namespace Calranex.Aci {
 		/// <summary>
 		/// Starts null and is never assigned in this class.
 		/// </summary>
-		private static Dictionary<string, int> kfk = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public static string[] AccessPrivilege = new string[]{
 			"admin",

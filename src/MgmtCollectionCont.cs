@@ -134,7 +134,7 @@ namespace Calranex.Aci {
         ///The MO counstructors
         ///</summary>
         private const UInt32 FLD_MASK0 = 0xFu;
-        private static Dictionary<string, int> kfl;
+        private static Dictionary<string, int> propertyIndex;
         public MgmtCollectionCont() {
         }
         /// <summary>

@@ -455,7 +455,7 @@ namespace Calranex.Aci {
         ///The MO counstructors
         ///</summary>
         private const UInt32 FLD_MASK0 = 0xFu;
-        private static Dictionary<string, int> kfm;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The parameterless form leaves the task unattached. LoadFromXml or the parent's child
         /// loop fills it in.

@@ -29,7 +29,7 @@ namespace Calranex.Aci
 		private const uint FLD_MASK0_NAME = 0x80;
 		private const uint FLD_MASK0_PRIO = 0x100;
 		private const uint FLD_MASK0 = 0x1ff;
-		private static Dictionary<string, int> kfp = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public MgmtInB()
 		{

@@ -306,7 +306,7 @@ namespace Calranex.Aci {
         #endregion
 
         
-        private static Dictionary<string, int> kfq;
+        private static Dictionary<string, int> propertyIndex;
         
         public void AddChild (ManagedObject mo) {
             // The cast fails at run time if mo is not an AciBase.

@@ -120,7 +120,7 @@ namespace Calranex.Aci
       private const uint FLD_MASK0 = 15u;
       #endregion
 
-      private static Dictionary<string, int> kfr;
+      private static Dictionary<string, int> propertyIndex;
 
 
       #region class constructors

@@ -14,7 +14,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// KFS: (key,index of property)
         /// </summary>
-        private static Dictionary<string, int> kfs;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// FLD Mask

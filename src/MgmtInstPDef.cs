@@ -13,7 +13,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// KFS: (key,index of property)
         /// </summary>
-        private static Dictionary<string, int> kft;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// FLD Mask

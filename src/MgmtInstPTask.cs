@@ -160,7 +160,7 @@ public class MgmtInstPTask : ManagedObject
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("MgmtInstPTask" , "mgmtInstPTask" , "mgmtInstPTask-{id}" , _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly , new string[] {  } , new string[] { "admin" }, new AciPropertyMeta[] { DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta});
 
-	private static Dictionary<string,int> kfu;
+	private static Dictionary<string,int> propertyIndex;
 
     /// <summary>
     /// The cast throws if mo is not an AciBase.

@@ -243,7 +243,7 @@ public static string[] AccessPrivilege = new string[]{"access-connectivity-l1"
 		/// IsDirty sees after MarkDirty.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xfu;
-		private static Dictionary<string,int> kfv;
+		private static Dictionary<string,int> propertyIndex;
 
 		public MgmtMgmtIf() { }
 

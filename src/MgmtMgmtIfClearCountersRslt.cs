@@ -60,7 +60,7 @@ namespace Calranex.Aci
         /// mask.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0x0000000Fu;
-        static Dictionary<string,int> kfx;
+        static Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// Holds the single privilege "admin", the same list Meta receives at the bottom of the

@@ -426,7 +426,7 @@ namespace Calranex.Aci
         private string ownerKey;
         private string ownerTag;
         private ushort uid;
-        private static Dictionary<string, int> kfy;
+        private static Dictionary<string, int> propertyIndex;
 
 
         /// <summary>

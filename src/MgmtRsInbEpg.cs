@@ -21,7 +21,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 =
             0x1F;
-        private static Dictionary<string, int> kgi;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = {
             "access-connectivity-l1",

@@ -324,6 +324,6 @@ namespace Calranex.Aci{
 		/// expected under this object.
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("MgmtRsOoBCons", "mgmtRsOoBCons", "rsooBCons-{tnVzOOBBrCPName}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput,new string[]{"FaultCounts","FaultInst","HealthInst","MgmtCollectionCont"}, new string[]{"admin","tenant-connectivity-mgmt","tenant-epg","tenant-network-profile"}, new AciPropertyMeta[]{DeplInfoMeta, DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, PrioMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TContextDnMeta, TDnMeta, TRnMeta, TTypeMeta, TnVzOOBBrCPNameMeta, TriggerStMeta, UidMeta});
-		private static Dictionary<string, int> kgl;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

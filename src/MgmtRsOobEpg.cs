@@ -333,6 +333,6 @@ namespace Calranex.Aci
 		public static readonly AciMoMeta Meta = new AciMoMeta("MgmtRsOobEpg", "mgmtRsOobEpg", "rsoobEpg",  _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts","FaultInst","HealthInst" }, new string[] { "access-connectivity-l1","access-connectivity-mgmt","admin" },
 			new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TDnMeta, TTypeMeta, UidMeta });
 
-		static System.Collections.Generic.Dictionary<string, int> kgp = new System.Collections.Generic.Dictionary<string, int>();
+		static System.Collections.Generic.Dictionary<string, int> propertyIndex = new System.Collections.Generic.Dictionary<string, int>();
     }
 }

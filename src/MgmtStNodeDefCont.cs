@@ -36,7 +36,7 @@ namespace Calranex.Aci
 
         private const uint FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> kgx;
+        private static Dictionary<string, int> propertyIndex;
 
         protected internal string ChildAction
         {

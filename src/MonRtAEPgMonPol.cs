@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Not read or written anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> khp;
+        private static Dictionary<string, int> propertyIndex;
         public MonRtAEPgMonPol() {
 
         }

@@ -243,6 +243,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint)15u;
 
-        private static Dictionary<string, int> khs;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

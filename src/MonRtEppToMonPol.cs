@@ -237,6 +237,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint)15u;
 
-        private static Dictionary<string, int> khu;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -328,7 +328,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (uint)0xF;
     
-        static Dictionary<string, int> kjt = null;
+        static Dictionary<string, int> propertyIndex = null;
         public static string[] AccessPrivilege = { "admin" };
     
         /// <summary>

@@ -53,7 +53,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Not read or written anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> kkb;
+        private static Dictionary<string, int> propertyIndex;
 
         public OpflexIDEpBcastPktsHist1w()
         {

@@ -45,7 +45,7 @@ public class OpflexIDEpBcastPktsHist1year : ManagedObject {
     /// </summary>
     private const uint FLD_MASK0 = 0xfu;
 
-    static Dictionary<string, int> kkc;
+    static Dictionary<string, int> propertyIndex;
 
     public OpflexIDEpBcastPktsHist1year() {
     }

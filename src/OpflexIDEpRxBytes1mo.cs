@@ -32,7 +32,7 @@ namespace Calranex.Aci
         private string repIntvStart;
         private const uint FLD_MASK0 = 0xf;
 
-        private static Dictionary<string, int> kki;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = { "admin" };
         public OpflexIDEpRxBytes1mo() { }
         /// <summary>

@@ -460,7 +460,7 @@ namespace Calranex.Aci {
         /// Four dirty bits; MarkDirty sets all of them at once.
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
-        static Dictionary<string, int> kkj;
+        static Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

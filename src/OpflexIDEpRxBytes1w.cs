@@ -439,7 +439,7 @@ namespace Calranex.Aci
         /// casing is mixed: the Bytes entries start upper case, while the rest match the XML
         /// attribute names.
         /// </summary>
-        private static Dictionary<String, int> kkk = new Dictionary<String, int>() {{ "BytesAvg", 0 }, { "BytesBase", 1 }, { "BytesCum", 2 }, { "BytesLast", 3 }, { "BytesMax", 4 }, { "BytesMin", 5 }, { "BytesPer", 6 }, { "BytesRate", 7 }, { "BytesSpct", 8 }, { "BytesThr", 9 }, { "BytesTr", 10 }, { "BytesTrBase", 11 }, { "childAction", 12 }, { "cnt", 13 }, { "dn", 14 }, { "lastCollOffset", 15 }, { "modTs", 16 }, { "repIntvEnd", 17 }, { "repIntvStart", 18 }, { "rn", 19 }, { "status", 20 }, { "OpflexIDEpRxBytes1w", 21 }, };
+        private static Dictionary<String, int> propertyIndex = new Dictionary<String, int>() {{ "BytesAvg", 0 }, { "BytesBase", 1 }, { "BytesCum", 2 }, { "BytesLast", 3 }, { "BytesMax", 4 }, { "BytesMin", 5 }, { "BytesPer", 6 }, { "BytesRate", 7 }, { "BytesSpct", 8 }, { "BytesThr", 9 }, { "BytesTr", 10 }, { "BytesTrBase", 11 }, { "childAction", 12 }, { "cnt", 13 }, { "dn", 14 }, { "lastCollOffset", 15 }, { "modTs", 16 }, { "repIntvEnd", 17 }, { "repIntvStart", 18 }, { "rn", 19 }, { "status", 20 }, { "OpflexIDEpRxBytes1w", 21 }, };
         #endregion
         public override void MarkDirty() {
             // This sets all four low bits of the first dirty mask (15 is binary 1111), so IsDirty

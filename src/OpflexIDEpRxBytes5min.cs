@@ -633,7 +633,7 @@ namespace Calranex.Aci
 
 		private string repIntvStart;
 
-		static Dictionary<string, int> kkm;
+		static Dictionary<string, int> propertyIndex;
 
 
 		/// <summary>

@@ -230,6 +230,6 @@ public class OpflexIDEpRxBytesHist15min : ManagedObject {
 	private string modTs;
 	private string repIntvEnd;
 	private string repIntvStart;
-	private static Dictionary<string, int> kkn ;
+	private static Dictionary<string, int> propertyIndex ;
 } // EOC
 }// EON

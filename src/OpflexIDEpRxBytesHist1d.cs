@@ -492,7 +492,7 @@ public  string RepIntvStart
     /// </summary>
     public static readonly AciMoMeta Meta = new AciMoMeta("OpflexIDEpRxBytesHist1d","opflexIDEpRxBytesHist1d","HDopflexIDEpRxBytes1d-{index}", _VersionMeta.Version102j,AciMoMeta.AccessType.OutputOnly, new string[]{},new string[]{"admin"},new AciPropertyMeta[]{BytesAvgMeta,BytesCumMeta,BytesMaxMeta,BytesMinMeta,BytesPerMeta,BytesRateMeta,BytesSpctMeta,BytesThrMeta,BytesTrMeta,CntMeta,DnMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta});
     private const uint FLD_MASK0 = 0x0000000fu;
-    private static Dictionary<string, int> kko = null;
+    private static Dictionary<string, int> propertyIndex = null;
 }
 //===================PROPERTY CLASS GENERATION ENDS=====================
 

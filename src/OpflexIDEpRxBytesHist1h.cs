@@ -36,7 +36,7 @@ namespace Calranex.Aci
 		private string repIntvEnd;
 		private string repIntvStart;
 		new private const uint FLD_MASK0 = (uint) 0x0f;
-		private static Dictionary<string, int> kkp;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// Only the admin privilege is listed for this class. The same list is passed to Meta.

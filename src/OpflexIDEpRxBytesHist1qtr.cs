@@ -387,6 +387,6 @@ namespace Calranex.Aci
         /// Bits 0 through 3, so the mask is 0xF (15); the trailing zero adds nothing.
         /// </summary>
         private const uint FLD_MASK0 = (1 << 0) | (1 << 1) | (1 << 2) | (1 << 3) | 0; 
-        static private Dictionary<string, int> kkr;
+        static private Dictionary<string, int> propertyIndex;
     }
 }

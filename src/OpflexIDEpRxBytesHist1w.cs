@@ -523,6 +523,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 15; // 4 bits
 
-        private static Dictionary<string, int> kks;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -45,7 +45,7 @@ namespace Calranex.Aci {
         /// constant widened.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000F;
-        private static Dictionary<string, int> kkt;
+        private static Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// default constructor for OpflexIDEpRxBytesHist1year

@@ -76,7 +76,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Initialised to null and not used by the code in this class.
         /// </summary>
-        private static Dictionary<string, int> kkv = 
+        private static Dictionary<string, int> propertyIndex = 
         null;
         /// <summary>
         /// The parameterless constructor is used when objects are created by XML name, as in the

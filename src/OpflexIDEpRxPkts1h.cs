@@ -109,7 +109,7 @@ namespace Calranex.Aci {
         /// Maps the ModTs constants to their codes: "defaultValue" is 0 and "never" is 1, as filled
         /// in by the static constructor.
         /// </summary>
-        private static Dictionary<string, int> kkx = new Dictionary<string, int>();
+        private static Dictionary<string, int> valueIndex = new Dictionary<string, int>();
 
         /// <summary>
         /// childAction is stored and written back as loaded, but is only visible inside the
@@ -952,8 +952,8 @@ namespace Calranex.Aci {
         /// codes in the same order as the consts list in ModTsMeta.
         /// </summary>
         static OpflexIDEpRxPkts1h() {
-            kkx.Add("defaultValue", 0);
-            kkx.Add("never", 1);
+            valueIndex.Add("defaultValue", 0);
+            valueIndex.Add("never", 1);
         }
         new public static readonly AciPropertyMeta PktsAvgMeta = new AciPropertyMeta(
             /* clsName*/ "PktsAvg",

@@ -72,7 +72,7 @@ namespace Calranex.Aci
         /// 15 is binary 1111, which sets the four low bits of the first dirty mask at once.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> klc;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] { "admin" };
         public OpflexIDEpRxPkts5min()
         {

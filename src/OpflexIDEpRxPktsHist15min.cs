@@ -52,7 +52,7 @@ namespace Calranex.Aci {
     private string ucastThr;
     private long ucastTr;
     private const uint FLD_MASK0 = 15u;
-    private static Dictionary<string, int> kld;
+    private static Dictionary<string, int> propertyIndex;
 
     public OpflexIDEpRxPktsHist15min() {
     }

@@ -34,7 +34,7 @@ namespace Calranex.Aci
 		/// bits.
 		/// </summary>
 		private const uint FLD_MASK0 = 0x0000000f;
-		private static Dictionary<string, int> kll;
+		private static Dictionary<string, int> propertyIndex;
 
 
 		public OpflexIDEpTxBytes15min() { }

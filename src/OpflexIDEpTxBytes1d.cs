@@ -184,7 +184,7 @@ namespace Calranex.Aci
 
 	}
 	/// <summary>
-	/// childAction has no entry in Meta or klm, yet it is still written and read like the other
+	/// childAction has no entry in Meta or propertyIndex, yet it is still written and read like the other
 	/// attributes.
 	/// </summary>
 	private string childAction;
@@ -284,7 +284,7 @@ namespace Calranex.Aci
 
 	/// <summary>
 	/// Class-level description: output-only, readable with the admin privilege, listing all twenty
-	/// properties in the order the klm indices follow.
+	/// properties in the order the propertyIndex indices follow.
 	/// </summary>
 	public static readonly AciMoMeta Meta = new AciMoMeta("OpflexIDEpTxBytes1d", "opflexIDEpTxBytes1d", "CDopflexIDEpTxBytes1d", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {
     }, new string[] {
@@ -485,7 +485,7 @@ public string MakePDn(
 	/// Maps each XML attribute name to a field index from 0 to 19, in the same order as the
 	/// property list in Meta.
 	/// </summary>
-	private static Dictionary<string, int> klm = new Dictionary<string, int>
+	private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>
 			{
 				{ "bytesAvg", 0 },
 				{ "bytesBase", 1 },
@@ -509,7 +509,7 @@ public string MakePDn(
 				{ "status", 19 },
 			};
 	/// <summary>
-	/// Twenty low bits set, one per klm index; MarkDirty copies this value into dirtyMask0.
+	/// Twenty low bits set, one per propertyIndex index; MarkDirty copies this value into dirtyMask0.
 	/// </summary>
 	private const uint FLD_MASK0 = 0xfffffu;
 

@@ -420,6 +420,6 @@ namespace Calranex.Aci {
         /// Maps the key "_cnt" to 13, the position of CntMeta in Meta's property list counting from
         /// zero.
         /// </summary>
-        private static Dictionary<string, int> klp = new Dictionary<string,int>() { {"_cnt",13} };
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string,int>() { {"_cnt",13} };
     }
 }

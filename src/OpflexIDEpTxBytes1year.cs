@@ -503,7 +503,7 @@ public void AddChild(ManagedObject mo)
 
 	// **********  META INFORMATON ******************
 
-		private static Dictionary<string, int> klr = new Dictionary<string, int>()
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
 		{
 			{ "BytesAvg", 0 },
 			{ "BytesBase", 1 },

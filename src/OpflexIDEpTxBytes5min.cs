@@ -42,7 +42,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This static table is shared by all instances.
         /// </summary>
-        private static Dictionary<string, int> kls;
+        private static Dictionary<string, int> propertyIndex;
 
         private ulong bytesAvg;
 

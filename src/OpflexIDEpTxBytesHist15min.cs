@@ -32,7 +32,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0x0f;
         public static string[] AccessPrivilege = new string[] { "admin" };
-        private static Dictionary<string, int> klt;
+        private static Dictionary<string, int> propertyIndex;
 
         // Constructors
         public OpflexIDEpTxBytesHist15min()

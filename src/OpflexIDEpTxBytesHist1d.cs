@@ -254,7 +254,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("OpflexIDEpTxBytesHist1d", "opflexIDEpTxBytesHist1d", "HDopflexIDEpTxBytes1d-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { }, new string[] { "admin"},
 		                                                       new AciPropertyMeta [] {BytesAvgMeta,BytesCumMeta,BytesMaxMeta,BytesMinMeta,BytesPerMeta,BytesRateMeta,BytesSpctMeta,BytesThrMeta,BytesTrMeta,CntMeta,DnMeta,IndexMeta,LastCollOffsetMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,StatusMeta});
         
-        private static Dictionary<string, int> klu;
+        private static Dictionary<string, int> propertyIndex;
 
 
                 

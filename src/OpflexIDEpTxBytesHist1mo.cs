@@ -409,7 +409,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// dictionary of class name versus order in which the class should appear in Xml/Json outputs
         /// </summary>
-        private static Dictionary<string, int> klw;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Meta Information of class OpflexIDEpTxBytesHist1mo.

@@ -721,7 +721,7 @@ namespace Calranex.Aci
         new string[] { "admin" }, 
 	new AciPropertyMeta[] { BytesAvgMeta, BytesCumMeta, BytesMaxMeta, BytesMinMeta, BytesPerMeta, BytesRateMeta, BytesSpctMeta, BytesThrMeta, BytesTrMeta, CntMeta, DnMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta });
 
-        static Dictionary<string, int> klx;
+        static Dictionary<string, int> propertyIndex;
         #endregion
     }
     

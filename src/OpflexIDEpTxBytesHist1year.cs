@@ -298,7 +298,7 @@ namespace Calranex.Aci
             dirtyMask0 = FLD_MASK0;
          }
 
-		private static Dictionary<string, int> klz;
+		private static Dictionary<string, int> propertyIndex;
 
         public void AddChild(ManagedObject mo) {
             // The cast requires mo to be an AciBase; any other ManagedObject throws

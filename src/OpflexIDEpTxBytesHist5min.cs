@@ -669,7 +669,7 @@ namespace Calranex.Aci
         #endregion
 
         #region Static functions
-        private static Dictionary<string, int> kma;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -122,7 +122,7 @@ public class OpflexIDEpTxPkts1h : ManagedObject {
     /// </summary>
     private const uint FLD_MASK0 = 15u;
 
-    private static Dictionary<string, int> kmd;
+    private static Dictionary<string, int> propertyIndex;
 
     public OpflexIDEpTxPkts1h() {
     }

@@ -61,7 +61,7 @@ namespace Calranex.Aci
         /// Mask with the low four bits set, written into dirtyMask0 by MarkDirty.
         /// </summary>
         private const uint FLD_MASK0 = 0xFU;
-        private static Dictionary<string, int> kmk;
+        private static Dictionary<string, int> propertyIndex;
 
         // constructor
         public OpflexIDEpTxPktsHist1d()

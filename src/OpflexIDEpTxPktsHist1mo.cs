@@ -300,7 +300,7 @@ namespace Calranex.Aci {
 		private string ucastThr;
 		private long ucastTr;
 
-        private static Dictionary<string, int> kmm;
+        private static Dictionary<string, int> propertyIndex;
 
         public OpflexIDEpTxPktsHist1mo() {
         }

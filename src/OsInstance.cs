@@ -153,7 +153,7 @@ namespace Calranex.Aci {
         #endregion
         
         #region "PropertyMap"
-        private static Dictionary<string, int> kna;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -304,13 +304,13 @@ namespace Calranex.Aci {
 
 		#region static field initialization
 		/// <summary>
-		/// The static constructor creates an empty knc map once for the type, before first use.
+		/// The static constructor creates an empty propertyIndex map once for the type, before first use.
 		/// </summary>
 		static OspfAdjStats() { 
-			knc = new System.Collections.Generic.Dictionary<string, int>();
+			propertyIndex = new System.Collections.Generic.Dictionary<string, int>();
 		}
 
-		static Dictionary<string, int> knc;
+		static Dictionary<string, int> propertyIndex;
 
 		#endregion
 	}

@@ -861,7 +861,7 @@ namespace Calranex.Aci
         private string spfInitIntvl;
         private string spfMaxIntvl;
 
-        private static Dictionary<String, int> kng;
+        private static Dictionary<String, int> propertyIndex;
     }
 
 }

@@ -187,6 +187,6 @@ namespace Calranex.Aci
              | (1 << 3)
         );
 
-        private static Dictionary<string, int> knq = new Dictionary<string, int>(0);
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>(0);
     }
 }

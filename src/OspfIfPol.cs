@@ -50,7 +50,7 @@ namespace Calranex.Aci
         /// 16 to 32768. MarkDirty relies on this to cover every writable attribute.
         /// </summary>
         private const uint FLD_MASK0 = 65535u;
-        static Dictionary<string, int> knu;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         ///<div><p>A class that represents the OSPF interface policy.</p><p>The attributes of the OSPF interface policy, including the retransmit interval, totalinterval, interface cost, and network types, can be applied to a Layer 3 Outside.</p> </div>
         /// </summary>

@@ -23,7 +23,7 @@ namespace Calranex.Aci
         private string rtMap;
         private string scope;
         private const uint FLD_MASK0 = 0x0F;
-        private static Dictionary<string, int> knx;
+        private static Dictionary<string, int> propertyIndex;
 		        
 		public OspfInterLeakP()
         {

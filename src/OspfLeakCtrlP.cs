@@ -22,7 +22,7 @@ namespace Calranex.Aci
         private string retries;
         private string thresh;
         private const uint FLD_MASK0 = 0x0F;
-        private static Dictionary<string, int> kny;
+        private static Dictionary<string, int> propertyIndex;
 		        
 		public OspfLeakCtrlP()
         {

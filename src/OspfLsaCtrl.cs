@@ -29,7 +29,7 @@ public class OspfLsaCtrl : ManagedObject {
   private string name;
   private string startIntvl;
   private const uint FLD_MASK0 = 0xfu;
-  private static Dictionary<string, int> knz;
+  private static Dictionary<string, int> propertyIndex;
 
   
   public OspfLsaCtrl() {

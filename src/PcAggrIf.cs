@@ -624,7 +624,7 @@ namespace Calranex.Aci{
                                                                   }
                                                                   );
 
-        private static System.Collections.Generic.Dictionary<string,int> kon;
+        private static System.Collections.Generic.Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// Creates an unattached object. LoadFromXml fills in its fields.

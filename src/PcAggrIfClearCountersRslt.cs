@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 15u; // FLD_MASK bitmask for all local properties of the MO
         
         // Children names hash to index
-        private static System.Collections.Generic.Dictionary<string, int> kop;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         
         public PcAggrIfClearCountersRslt() {
         }

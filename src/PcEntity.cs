@@ -331,7 +331,7 @@ _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> kor;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
 
 		public string MakePDn ()

@@ -39,7 +39,7 @@ namespace Calranex.Aci
         private byte pcntChannels;
         private uint usedChannels;
         private const uint FLD_MASK0 = (uint)0xf;
-        private static Dictionary<string, int> kos;
+        private static Dictionary<string, int> propertyIndex;
 
         // constructors
         public PcInst() : base() {}

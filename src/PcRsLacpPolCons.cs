@@ -35,7 +35,7 @@ namespace Calranex.Aci
         private string tDn;
         private string tType;
         private const uint FLD_MASK0 = (uint)0xf;
-        private static Dictionary<string, int> kot;
+        private static Dictionary<string, int> propertyIndex;
 
         // constructors
         public PcRsLacpPolCons() : base() {}

@@ -13,7 +13,7 @@ namespace Calranex.Aci
         /// <summary>
         /// keyPropKeys
         /// </summary>
-        private static Dictionary<string, int> kpn;
+        private static Dictionary<string, int> propertyIndex;
 
         ///<summary>
         /// The access privilege for template - DO NOT EDIT

@@ -682,6 +682,6 @@ public static readonly AciPropertyMeta TsMeta = new AciPropertyMeta(
         /// This is the full set of bits used by MarkDirty for the first dirty mask.
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> kpw;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

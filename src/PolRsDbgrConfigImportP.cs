@@ -54,9 +54,9 @@ namespace Calranex.Aci
         }
         
         static PolRsDbgrConfigImportP() {
-            krs = new Dictionary<string, int>();
-            krs.Add("polRsDbgrConfigImportP", 0);
-            krs.Add("rsDbgrConfigImportP", 1);
+            tagIndex = new Dictionary<string, int>();
+            tagIndex.Add("polRsDbgrConfigImportP", 0);
+            tagIndex.Add("rsDbgrConfigImportP", 1);
         }
         
         protected internal string ChildAction {
@@ -383,6 +383,6 @@ namespace Calranex.Aci
                 TTypeMeta, 
                 TnConfigImportPNameMeta});
         
-        private static Dictionary<string, int> krs;
+        private static Dictionary<string, int> tagIndex;
     }
 }

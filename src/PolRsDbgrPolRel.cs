@@ -50,9 +50,9 @@ namespace Calranex.Aci
         }
         
         static PolRsDbgrPolRel() {
-            krt = new Dictionary<string, int>();
-            krt.Add("polRsDbgrPolRel", 0);
-            krt.Add("rsdbgrPolRel", 1);
+            tagIndex = new Dictionary<string, int>();
+            tagIndex.Add("polRsDbgrPolRel", 0);
+            tagIndex.Add("rsdbgrPolRel", 1);
         }
         
         protected internal string ChildAction {
@@ -311,6 +311,6 @@ namespace Calranex.Aci
                 TDnMeta, 
                 TTypeMeta});
         
-        private static Dictionary<string, int> krt;
+        private static Dictionary<string, int> tagIndex;
     }
 }

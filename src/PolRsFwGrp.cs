@@ -378,7 +378,7 @@ namespace Calranex.Aci
 
 		private const uint FLD_MASK0 = (uint)0x0F;
 
-		static Dictionary<string, int> ksc;
+		static Dictionary<string, int> propertyIndex;
 
 	}
 

@@ -371,6 +371,6 @@ namespace Calranex.Aci
 
 		private const uint FLD_MASK0 = (uint)0x0F;
 
-		static Dictionary<string, int> ksd;
+		static Dictionary<string, int> propertyIndex;
 	}
 }

@@ -28,7 +28,7 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 15U;
 
         // KeySignature
-        private static Dictionary<string, int> ksg = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public PolRsMonPolRef()
             : base() {}

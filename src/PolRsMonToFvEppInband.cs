@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 15U;
 
         // KeySignature
-        private static Dictionary<string, int> ksh = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public PolRsMonToFvEppInband()
             : base() {}

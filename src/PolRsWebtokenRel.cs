@@ -244,7 +244,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Empty, so this class has no naming-key properties.
         /// </summary>
-        private static Dictionary<string,int> kss = new Dictionary<string, int>() {
+        private static Dictionary<string,int> propertyIndex = new Dictionary<string, int>() {
         };
         
         // mark-dirty mask 

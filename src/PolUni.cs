@@ -210,7 +210,7 @@ namespace Calranex.Aci {
         /// </summary>
         private UInt16 uid;
         
-        private static Dictionary<string,int> kst = new Dictionary<string, int>() {
+        private static Dictionary<string,int> propertyIndex = new Dictionary<string, int>() {
         };
         
         // mark-dirty mask 

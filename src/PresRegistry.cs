@@ -45,7 +45,7 @@ public class PresRegistry: ManagedObject {
     /// <summary>
     /// Maps attribute names to small indexes. Nothing shown in this class reads the table.
     /// </summary>
-    private static Dictionary<String, int> ksx = new Dictionary<String, int>() {
+    private static Dictionary<String, int> propertyIndex = new Dictionary<String, int>() {
         { "0", 0 },
         { "childAction", 1 },
         { "id", 2 },

@@ -40,7 +40,7 @@ public class PresRelnHolder: ManagedObject {
     /// be written.
     /// </summary>
     private const UInt32 FLD_MASK0 = 0x1fu;
-    private static Dictionary<String, int> ksy = new Dictionary<String, int>() {
+    private static Dictionary<String, int> propertyIndex = new Dictionary<String, int>() {
         { "0", 0 },
         { "childAction", 1 },
         { "lcOwn", 2 },

@@ -68,7 +68,7 @@ namespace Calranex.Aci {
         /// </summary>
         const uint FLD_MASK0 = 0b1111;
         
-        static Dictionary<string, int> ktb;
+        static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Marks the record dirty by overwriting the mask, not by combining with it. Bits outside

@@ -50,7 +50,7 @@ namespace Calranex.Aci {
         /// </summary>
         const uint FLD_MASK0 = 0b1111;
         
-        static Dictionary<string, int> ktc;
+        static Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty() {
             dirtyMask0 = FLD_MASK0;

@@ -121,7 +121,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// This static map is shared by all instances.
         /// </summary>
-        private static Dictionary<string, int> kti;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary> Class constructor </summary>
         public ProcCPU1mo() {
         }

@@ -140,7 +140,7 @@ namespace Calranex.Aci
 		private System.String repIntvEnd;
 		private System.String repIntvStart;
 		private const UInt32 FLD_MASK0 = 0xfu;
-		static private System.Collections.Generic.Dictionary<string, int> ktk = null;
+		static private System.Collections.Generic.Dictionary<string, int> propertyIndex = null;
 		/// <summary>
 		/// Setting the mask makes IsDirty report true, so a Dirty-only write includes this object.
 		/// </summary>

@@ -29,9 +29,9 @@ namespace Calranex.Aci {
 		private string repIntvStart;
 		private const uint FLD_MASK0 = 15u;
 		/// <summary>
-		/// ktl is declared but never set or read in this class.
+		/// propertyIndex is declared but never set or read in this class.
 		/// </summary>
-		private static Dictionary<string, int> ktl;
+		private static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// Constructor.
 		/// </summary>

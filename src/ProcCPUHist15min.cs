@@ -22,7 +22,7 @@ namespace Calranex.Aci {
         private string      repIntvStart;
 
         private const UInt32 FLD_MASK0              = 0xfU;
-        private static Dictionary <string, int> ktn;
+        private static Dictionary <string, int> propertyIndex;
         public ProcCPUHist15min() {
         }
 

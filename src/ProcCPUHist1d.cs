@@ -132,7 +132,7 @@ namespace Calranex.Aci
 			RnMeta, 
 			StatusMeta, 
 		});
-		private static Dictionary<string, int> kto;
+		private static Dictionary<string, int> propertyIndex;
 		public ProcCPUHist1d() 
 		{
 		}

@@ -29,7 +29,7 @@ namespace Calranex.Aci
       /// <summary>
       /// Maps each XML attribute name to a position number.
       /// </summary>
-      static Dictionary<string, int> ktr = new Dictionary<string, int>() { { "childAction", 0 }, { "cnt", 1 }, { "currentAvg", 2 }, { "currentMax", 3 }, { "currentMin", 4 }, { "currentSpct", 5 }, { "currentThr", 6 }, { "currentTr", 7 }, { "dn", 8 }, { "index", 9 }, { "lastCollOffset", 10 }, { "modTs", 11 }, { "repIntvEnd", 12 }, { "repIntvStart", 13 }, { "rn", 14 }, { "status", 1 } };
+      static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() { { "childAction", 0 }, { "cnt", 1 }, { "currentAvg", 2 }, { "currentMax", 3 }, { "currentMin", 4 }, { "currentSpct", 5 }, { "currentThr", 6 }, { "currentTr", 7 }, { "dn", 8 }, { "index", 9 }, { "lastCollOffset", 10 }, { "modTs", 11 }, { "repIntvEnd", 12 }, { "repIntvStart", 13 }, { "rn", 14 }, { "status", 1 } };
       private const uint FLD_MASK0 = 0xf;
 
 

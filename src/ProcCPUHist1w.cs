@@ -559,6 +559,6 @@ namespace Calranex.Aci
 			return string.Format("None");
 		}
 
-		private static System.Collections.Generic.Dictionary<string, int> kts;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 	}
 }

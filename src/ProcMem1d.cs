@@ -249,7 +249,7 @@ namespace Calranex.Aci
             dirtyMask0 = FLD_MASK0;
         }
 
-        private static Dictionary<string, int> kty = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
 
         /// Default Constructor.
         public ProcMem1d()

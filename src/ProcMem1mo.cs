@@ -223,7 +223,7 @@ _VersionMeta.Version102j,
         #endregion
 
         #region KnownUnknownChildren
-        private static Dictionary<string, int> kua;
+        private static Dictionary<string, int> propertyIndex;
 		#endregion
 		
 		private string childAction;

@@ -10,7 +10,7 @@ namespace Calranex.Aci{
         /// 0xf is four bits; MarkDirty copies this into dirtyMask0 to flag every field at once.
         /// </summary>
         private static uint FLD_MASK0 = (uint)0xfu;
-        private static Dictionary<string, int> kud = null;
+        private static Dictionary<string, int> propertyIndex = null;
         private string childAction;
         private ushort cnt;
         private ulong currentAvg;

@@ -23,7 +23,7 @@ namespace Calranex.Aci {
 		/// Value 15 sets the low four bits of dirty mask 0.
 		/// </summary>
 		private const uint FLD_MASK0 = (uint)15U;
-		private static Dictionary<string, int> kui;
+		private static Dictionary<string, int> propertyIndex;
 
 		public ProcMemHist1mo() {
 		}

@@ -24,7 +24,7 @@ namespace Calranex.Aci
   private string repIntvEnd;
   private string repIntvStart;
   private const uint FLD_MASK0 = 0xf;
-  private static Dictionary<string, int> kul;
+  private static Dictionary<string, int> propertyIndex;
   public ProcMemHist1year()
   {
   }

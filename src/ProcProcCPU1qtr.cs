@@ -68,7 +68,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = (uint)(0xfUL << 0);
 
-        private static Dictionary<string, int> kus;
+        private static Dictionary<string, int> propertyIndex;
 
         public ProcProcCPU1qtr() {
         }

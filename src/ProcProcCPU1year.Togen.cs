@@ -78,7 +78,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0x0fu;
 
-        private static Dictionary<string, int> kuu;
+        private static Dictionary<string, int> propertyIndex;
         public ProcProcCPU1year(){  }
 
         /// <summary>

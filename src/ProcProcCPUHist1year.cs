@@ -24,7 +24,7 @@ namespace Calranex.Aci {
         /// 15 is binary 1111, which covers the four bits that MarkDirty sets.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> kvc;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// These match the accessPrivilege list in Meta.
         /// </summary>

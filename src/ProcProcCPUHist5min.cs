@@ -67,7 +67,7 @@ namespace Calranex.Aci
         /// </summary>
         const uint FLD_MASK0 = 0xf;
 
-        static Dictionary<string, int> kvd;
+        static Dictionary<string, int> propertyIndex;
 
         public ProcProcCPUHist5min()
         {

@@ -350,7 +350,7 @@ namespace Calranex.Aci {
         #pragma warning restore 0169
         
         #pragma warning disable 0169
-                private static Dictionary<string, int> kvg;
+                private static Dictionary<string, int> propertyIndex;
         #pragma warning restore 0169
     }
 }

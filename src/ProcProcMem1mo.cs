@@ -530,7 +530,7 @@ namespace Calranex.Aci {
         public static readonly AciPropertyMeta UsedTtlMeta = new AciPropertyMeta("UsedTtl", "usedTtl", typeof(long), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {"0-4294967295"});
 
         /// <summary>
-        /// The property metas are listed in the same order as the indices in kvh, 0 to 25. Adding,
+        /// The property metas are listed in the same order as the indices in propertyIndex, 0 to 25. Adding,
         /// removing or reordering one needs the same change in both places. The class is marked
         /// OutputOnly, and its privileges match AccessPrivilege.
         /// </summary>
@@ -542,7 +542,7 @@ namespace Calranex.Aci {
         /// to 10 and "UsedTtl" to 25. ChildAction has no entry, so only the 26 properties that have
         /// metas are indexed.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> kvh = new System.Collections.Generic.Dictionary<string, int>()
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = new System.Collections.Generic.Dictionary<string, int>()
             {
                 {"AllocedAvg", 0},
                 {"AllocedLast", 1},

@@ -35,7 +35,7 @@ namespace Calranex.Aci
         /// assigns.
         /// </summary>
         private const uint FLD_MASK0 = 15U;
-        private static Dictionary<string, int> kvi;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin", "ops" };
 

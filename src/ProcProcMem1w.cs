@@ -365,7 +365,7 @@ namespace Calranex.Aci
             }
 
         }
-        private static Dictionary<string, int> kvj = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
         public void AddChild(ManagedObject mo)
         {
             // The cast assumes every ManagedObject passed in is also an AciBase; any other type

@@ -334,7 +334,7 @@ namespace Calranex.Aci
 
         /// <summary>
         /// Class meta marks the object as output-only, with write privileges admin and ops. The
-        /// order of the property array matches the indexes in kvl.
+        /// order of the property array matches the indexes in propertyIndex.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("ProcProcMem5min", "procProcMem5min", "CDprocProcMem5min", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"admin", "ops"}, new AciPropertyMeta[] {AllocedAvgMeta, AllocedLastMeta, AllocedMaxMeta, AllocedMinMeta, AllocedSpctMeta, AllocedThrMeta, AllocedTrMeta, AllocedTrBaseMeta, AllocedTtlMeta, CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UsedAvgMeta, UsedLastMeta, UsedMaxMeta, UsedMinMeta, UsedSpctMeta, UsedThrMeta, UsedTrMeta, UsedTrBaseMeta, UsedTtlMeta});
 
@@ -462,7 +462,7 @@ namespace Calranex.Aci
         /// Maps each property name to its position in Meta's property array. An added property
         /// needs an entry in both places, with the same index.
         /// </summary>
-        private static Dictionary<string, int> kvl = new Dictionary<string, int> {
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
             {"AllocedAvg",0}, {"AllocedLast",1}, {"AllocedMax",2}, {"AllocedMin",3}, {"AllocedSpct",4}, {"AllocedThr",5}, {"AllocedTr",6}, {"AllocedTrBase",7}, {"AllocedTtl",8}, {"Cnt",9}, {"Dn",10}, {"LastCollOffset",11}, {"ModTs",12}, {"RepIntvEnd",13}, {"RepIntvStart",14}, {"Rn",15}, {"Status",16}, {"UsedAvg",17}, {"UsedLast",18}, {"UsedMax",19}, {"UsedMin",20}, {"UsedSpct",21}, {"UsedThr",22}, {"UsedTr",23}, {"UsedTrBase",24}, {"UsedTtl",25},
          };
         /// <summary>

@@ -31,7 +31,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 = 0x0Fu;
 
-		private static System.Collections.Generic.Dictionary<string, int> kvm;  
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;  
 
 		/// <summary>
 		/// Default constructor

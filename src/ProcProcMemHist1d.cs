@@ -98,7 +98,7 @@ public override void MarkDirty() {dirtyMask0=0xF;}
 /// Maps each XML attribute name to a fixed slot from 0 to 21 in alphabetical order. childAction has
 /// a slot here although it has no property meta in Meta.
 /// </summary>
-static Dictionary<string, int> kvn = new Dictionary<string,int>() { {"allocedAvg",0},{"allocedMax",1},{"allocedMin",2},{"allocedSpct",3},{"allocedThr",4},{"allocedTr",5},{"childAction",6},{"cnt",7},{"dn",8},{"index",9},{"lastCollOffset",10},{"modTs",11},{"repIntvEnd",12},{"repIntvStart",13},{"rn",14},{"status",15},{"usedAvg",16},{"usedMax",17},{"usedMin",18},{"usedSpct",19},{"usedThr",20},{"usedTr",21},};
+static Dictionary<string, int> propertyIndex = new Dictionary<string,int>() { {"allocedAvg",0},{"allocedMax",1},{"allocedMin",2},{"allocedSpct",3},{"allocedThr",4},{"allocedTr",5},{"childAction",6},{"cnt",7},{"dn",8},{"index",9},{"lastCollOffset",10},{"modTs",11},{"repIntvEnd",12},{"repIntvStart",13},{"rn",14},{"status",15},{"usedAvg",16},{"usedMax",17},{"usedMin",18},{"usedSpct",19},{"usedThr",20},{"usedTr",21},};
 /// <summary>
 /// The rn pattern is filled from the naming property index. Access is output-only, so the
 /// controller produces these records and a client only reads them.

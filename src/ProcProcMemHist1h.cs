@@ -926,7 +926,7 @@ namespace Calranex.Aci
 		#endregion
 
 		#region private data members
-		private static Dictionary<string, int> kvo;
+		private static Dictionary<string, int> propertyIndex;
 		#endregion
 
 		#region access privileges

@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         private string usedThr;
         private long usedTr;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> kvp;
+        private static Dictionary<string, int> propertyIndex;
 
         public ProcProcMemHist1mo() {}
 

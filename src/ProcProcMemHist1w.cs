@@ -567,7 +567,7 @@ namespace Calranex.Aci {
         #endregion
 
         #region Rudder Meta
-        private static Dictionary<string, int> kvr;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion
 

@@ -144,7 +144,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000F; 
 
-		private static Dictionary<string, int> kvs;
+		private static Dictionary<string, int> propertyIndex;
 
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Calranex.Aci
                 /// This maps each XML attribute name to a fixed index from 0 to 35. It is filled
                 /// once by the static constructor and never changed afterwards.
                 /// </summary>
-                private static Dictionary<string, int> kvu;
+                private static Dictionary<string, int> propertyIndex;
 
                 public static string[] AccessPrivilege = new string[]{"admin", "ops"};
                 public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[]{}, new string[]{"0-4294967295"});
@@ -111,53 +111,53 @@ namespace Calranex.Aci
                 /// <summary>
                 /// This describes the class to the framework. The object is output-only, readable
                 /// by the admin and ops privileges, and its property list is in the same
-                /// alphabetical order as kvu except that childAction is absent. CDprocSysCPU15min
+                /// alphabetical order as propertyIndex except that childAction is absent. CDprocSysCPU15min
                 /// is the class-id name used by the controller.
                 /// </summary>
                 public static readonly AciMoMeta Meta = new AciMoMeta("ProcSysCPU15min", "procSysCPU15min", "CDprocSysCPU15min", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[]{}, new string[]{"admin", "ops"}, new AciPropertyMeta[]{CntMeta, DnMeta, IdleAvgMeta, IdleLastMeta, IdleMaxMeta, IdleMinMeta, IdleSpctMeta, IdleThrMeta, IdleTrMeta, IdleTrBaseMeta, IdleTtlMeta, KernelAvgMeta, KernelLastMeta, KernelMaxMeta, KernelMinMeta, KernelSpctMeta, KernelThrMeta, KernelTrMeta, KernelTrBaseMeta, KernelTtlMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta, UserAvgMeta, UserLastMeta, UserMaxMeta, UserMinMeta, UserSpctMeta, UserThrMeta, UserTrMeta, UserTrBaseMeta, UserTtlMeta});
                 /// <summary>
-                /// This fills kvu in alphabetical order of attribute name, starting at 0 for
+                /// This fills propertyIndex in alphabetical order of attribute name, starting at 0 for
                 /// childAction. Dictionary.Add throws on a repeated name, so adding a duplicate key
                 /// here would make the type fail to initialise.
                 /// </summary>
                 static ProcSysCPU15min()
                 {
-                kvu = new Dictionary<string, int>();kvu.Add("childAction", 0);
-kvu.Add("cnt", 1);
-kvu.Add("dn", 2);
-kvu.Add("idleAvg", 3);
-kvu.Add("idleLast", 4);
-kvu.Add("idleMax", 5);
-kvu.Add("idleMin", 6);
-kvu.Add("idleSpct", 7);
-kvu.Add("idleThr", 8);
-kvu.Add("idleTr", 9);
-kvu.Add("idleTrBase", 10);
-kvu.Add("idleTtl", 11);
-kvu.Add("kernelAvg", 12);
-kvu.Add("kernelLast", 13);
-kvu.Add("kernelMax", 14);
-kvu.Add("kernelMin", 15);
-kvu.Add("kernelSpct", 16);
-kvu.Add("kernelThr", 17);
-kvu.Add("kernelTr", 18);
-kvu.Add("kernelTrBase", 19);
-kvu.Add("kernelTtl", 20);
-kvu.Add("lastCollOffset", 21);
-kvu.Add("modTs", 22);
-kvu.Add("repIntvEnd", 23);
-kvu.Add("repIntvStart", 24);
-kvu.Add("rn", 25);
-kvu.Add("status", 26);
-kvu.Add("userAvg", 27);
-kvu.Add("userLast", 28);
-kvu.Add("userMax", 29);
-kvu.Add("userMin", 30);
-kvu.Add("userSpct", 31);
-kvu.Add("userThr", 32);
-kvu.Add("userTr", 33);
-kvu.Add("userTrBase", 34);
-kvu.Add("userTtl", 35);
+                propertyIndex = new Dictionary<string, int>();propertyIndex.Add("childAction", 0);
+propertyIndex.Add("cnt", 1);
+propertyIndex.Add("dn", 2);
+propertyIndex.Add("idleAvg", 3);
+propertyIndex.Add("idleLast", 4);
+propertyIndex.Add("idleMax", 5);
+propertyIndex.Add("idleMin", 6);
+propertyIndex.Add("idleSpct", 7);
+propertyIndex.Add("idleThr", 8);
+propertyIndex.Add("idleTr", 9);
+propertyIndex.Add("idleTrBase", 10);
+propertyIndex.Add("idleTtl", 11);
+propertyIndex.Add("kernelAvg", 12);
+propertyIndex.Add("kernelLast", 13);
+propertyIndex.Add("kernelMax", 14);
+propertyIndex.Add("kernelMin", 15);
+propertyIndex.Add("kernelSpct", 16);
+propertyIndex.Add("kernelThr", 17);
+propertyIndex.Add("kernelTr", 18);
+propertyIndex.Add("kernelTrBase", 19);
+propertyIndex.Add("kernelTtl", 20);
+propertyIndex.Add("lastCollOffset", 21);
+propertyIndex.Add("modTs", 22);
+propertyIndex.Add("repIntvEnd", 23);
+propertyIndex.Add("repIntvStart", 24);
+propertyIndex.Add("rn", 25);
+propertyIndex.Add("status", 26);
+propertyIndex.Add("userAvg", 27);
+propertyIndex.Add("userLast", 28);
+propertyIndex.Add("userMax", 29);
+propertyIndex.Add("userMin", 30);
+propertyIndex.Add("userSpct", 31);
+propertyIndex.Add("userThr", 32);
+propertyIndex.Add("userTr", 33);
+propertyIndex.Add("userTrBase", 34);
+propertyIndex.Add("userTtl", 35);
 
             }
             /// <summary>
@@ -477,7 +477,7 @@ kvu.Add("userTtl", 35);
 
             /// <summary>
             /// Writes this object under the given tag name. The attribute order is alphabetical and
-            /// matches the kvu indices.
+            /// matches the propertyIndex indices.
             /// </summary>
             public override void WriteXml(XmlWriter w, string localName, WriteXmlOption option=WriteXmlOption.All)
             {

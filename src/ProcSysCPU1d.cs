@@ -49,7 +49,7 @@ namespace Calranex.Aci
 		private double userTtl;
 		private const uint FLD_MASK0 = 0xfu;
 
-		private static Dictionary<string, int> kvv;
+		private static Dictionary<string, int> propertyIndex;
 
 		public ProcSysCPU1d()
 		{

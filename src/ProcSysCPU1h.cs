@@ -1125,6 +1125,6 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 15U;
 
-        private static System.Collections.Generic.Dictionary<string, int> kvw;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
     }
 }

@@ -112,7 +112,7 @@ namespace Calranex.Aci    {
 		/// Maps the names of the threshold and offset properties to fixed integer keys; the keys
 		/// must stay unique and unchanged because other code may look them up by number.
 		/// </summary>
-		private static Dictionary<string, int> kvx = new Dictionary<string, int>() {
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() {
 			{ "idleThr", 94 },
 			{ "kernelThr", 95 },
 			{ "lastCollOffset", 96 },

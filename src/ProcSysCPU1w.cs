@@ -50,7 +50,7 @@ public class ProcSysCPU1w : ManagedObject {
 
 	private const uint FLD_MASK0 = 15u;
 
-	private static Dictionary<string, int> kvz;
+	private static Dictionary<string, int> propertyIndex;
 
         public ProcSysCPU1w () {}
 

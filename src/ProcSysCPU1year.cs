@@ -82,7 +82,7 @@ namespace Calranex.Aci {
         /// This maps keywords to small integer codes. The values are consecutive from 0 in key
         /// order, so inserting a key means renumbering every entry after it.
         /// </summary>
-        static Dictionary<string, int> kwa = new Dictionary<string, int>
+        static Dictionary<string, int> valueIndex = new Dictionary<string, int>
         {
             {
                 "access", 0

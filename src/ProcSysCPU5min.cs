@@ -45,7 +45,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Not used by the code in this class.
 		/// </summary>
-		private static Dictionary<string, int> kwb;
+		private static Dictionary<string, int> propertyIndex;
 
 		//module name: proc
 		//doc: The Statistical data about system CPU for the current five minute interval

@@ -168,7 +168,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        static Dictionary<string,int> kwd;
+        static Dictionary<string,int> propertyIndex;
 
         private string childAction;
         private ushort cnt;

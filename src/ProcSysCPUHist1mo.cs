@@ -366,7 +366,7 @@ namespace Calranex.Aci {
 			w.WriteEndElement();
 		}
 
-		static Dictionary<string, int> kwf = null;
+		static Dictionary<string, int> propertyIndex = null;
 		public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null)
 		{
 			// This must be read before the attribute loop. Once the reader moves onto an

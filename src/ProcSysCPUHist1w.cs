@@ -47,7 +47,7 @@ namespace Calranex.Aci
 
         public static string[] AccessPrivilege = {"admin","ops"};
 
-        private static Dictionary<string, int> kwh;
+        private static Dictionary<string, int> propertyIndex;
 
 
 		public ProcSysCPUHist1w() {

@@ -511,6 +511,6 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = (UInt32)0xf;
 
-        static Dictionary<string, int> kwi;
+        static Dictionary<string, int> propertyIndex;
     }
 }

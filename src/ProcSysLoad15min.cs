@@ -1788,6 +1788,6 @@ public class ProcSysLoad15min : ManagedObject
     /// <summary>
     /// Not used by any code in this class.
     /// </summary>
-    private static Dictionary<string, int> kwk = null;
+    private static Dictionary<string, int> propertyIndex = null;
 }
 }

@@ -393,7 +393,7 @@ namespace Calranex.Aci {
                         TotalProcTrBaseMeta,
                         TotalProcTtlMeta});
         
-        private static Dictionary<string, int> kwl;
+        private static Dictionary<string, int> propertyIndex;
         
          
         /// <summary>

@@ -84,7 +84,7 @@ public class ProcSysLoad1mo : ManagedObject {
 		/// The mask has four bits set, and MarkDirty copies it whole.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xf;
-		private static Dictionary<string, int> kwn;
+		private static Dictionary<string, int> propertyIndex;
 
 				/// <summary>
 				/// cnt is stored as a ushort, so although the listed range reaches 4294967295, a

@@ -115,7 +115,7 @@ namespace Calranex.Aci
 
         private const UInt32 FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> kwr;
+        private static Dictionary<string, int> propertyIndex;
 
         public ProcSysLoad5min()
         {

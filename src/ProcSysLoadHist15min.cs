@@ -794,6 +794,6 @@ namespace Calranex.Aci {
         /// in it.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> kws;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

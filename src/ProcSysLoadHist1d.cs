@@ -119,7 +119,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Left null here; nothing in this class fills or reads it.
         /// </summary>
-        private static Dictionary<string, int> kwt = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         protected internal string ChildAction { get { return this.childAction; }        }
         public ushort Cnt { get { return this.cnt; } }

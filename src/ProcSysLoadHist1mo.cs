@@ -21,7 +21,7 @@ namespace Calranex.Aci
     {
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> kwv;
+        private static Dictionary<string, int> propertyIndex;
 
         public ProcSysLoadHist1mo()
         {

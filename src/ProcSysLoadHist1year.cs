@@ -612,7 +612,7 @@ namespace Calranex.Aci {
         public static readonly AciMoMeta Meta = new AciMoMeta("ProcSysLoadHist1year", "procSysLoadHist1year", "HDprocSysLoad1year-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new[] {"admin","ops"}, new AciPropertyMeta[] {CntMeta,DnMeta,IndexMeta,LastCollOffsetMeta,LoadAverage15mAvgMeta,LoadAverage15mMaxMeta,LoadAverage15mMinMeta,LoadAverage15mSpctMeta,LoadAverage15mThrMeta,LoadAverage15mTrMeta,LoadAverage1mAvgMeta,LoadAverage1mMaxMeta,LoadAverage1mMinMeta,LoadAverage1mSpctMeta,LoadAverage1mThrMeta,LoadAverage1mTrMeta,LoadAverage5mAvgMeta,LoadAverage5mMaxMeta,LoadAverage5mMinMeta,LoadAverage5mSpctMeta,LoadAverage5mThrMeta,LoadAverage5mTrMeta,ModTsMeta,RepIntvEndMeta,RepIntvStartMeta,RnMeta,RunProcAvgMeta,RunProcMaxMeta,RunProcMinMeta,RunProcSpctMeta,RunProcThrMeta,RunProcTrMeta,StatusMeta,TotalProcAvgMeta,TotalProcMaxMeta,TotalProcMinMeta,TotalProcSpctMeta,TotalProcThrMeta,TotalProcTrMeta}
         );
 
-        private static Dictionary<string, int> kwy = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 
 }

@@ -69,7 +69,7 @@ namespace Calranex.Aci {
         private ushort totalProcSpct;
         private string totalProcThr;
         private int totalProcTr;
-        private static Dictionary<string, int> kwz = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// 0xf covers the four lowest bits of dirtyMask0.

@@ -40,7 +40,7 @@ namespace Calranex.Aci {
 
 		private const uint FLD_MASK0 = 0x0000000F;
 
-		private static Dictionary<string, int> kxl = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public ProcSysMemHist1mo() {
 		}

@@ -40,7 +40,7 @@ namespace Calranex.Aci {
         /// object.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000fu;
-        private static Dictionary<string, int> kxn = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public static string[] AccessPrivilege = new string[] {
             "admin",
             "ops"

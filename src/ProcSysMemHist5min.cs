@@ -220,7 +220,7 @@ namespace Calranex.Aci {
                     UsedThrMeta,
                     UsedTrMeta});
 
-        private static System.Collections.Generic.Dictionary<string, int> kxp;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         //constructor
         public ProcSysMemHist5min() {

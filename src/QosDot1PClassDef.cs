@@ -44,7 +44,7 @@ namespace Calranex.Aci
         #endregion
 
         #region Property names and fields
-        static Dictionary<string, int> kyb;
+        static Dictionary<string, int> propertyIndex;
 
         const uint FLD_MASK0 = 15;
 

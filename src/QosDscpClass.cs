@@ -45,7 +45,7 @@ namespace Calranex.Aci
         #endregion
 
         #region Property names and fields
-        static Dictionary<string, int> kyc;
+        static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Bits 0x1, 0x2, 0x4 and 0x8 are tested directly in WriteXml for dn, rn, status and extra

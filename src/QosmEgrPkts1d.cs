@@ -40,7 +40,7 @@ namespace Calranex.Aci {
         private string repIntvEnd;
         private string repIntvStart;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> kys;
+        private static Dictionary<string, int> propertyIndex;
 
         public QosmEgrPkts1d() {
 

@@ -333,7 +333,7 @@ namespace Calranex.Aci
         }
 
 
-        private static Dictionary<string, int> kyu;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = { "access-qos", "admin" };
 
 

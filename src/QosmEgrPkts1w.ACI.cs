@@ -322,7 +322,7 @@ public class QosmEgrPkts1w: ManagedObject {
     private string modTs;
     private string repIntvEnd;
     private string repIntvStart;
-    private static Dictionary<string, int> kyw;
+    private static Dictionary<string, int> propertyIndex;
     private const uint FLD_MASK0 = 0x0000Fu;
 }
 }

@@ -154,7 +154,7 @@ namespace Calranex.Aci
         /// is output-only, and its privileges match AccessPrivilege.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("QosmEgrPktsHist15min", "qosmEgrPktsHist15min", "HDqosmEgrPkts15min-{index}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {}, new string[] {"access-qos", "admin"}, new AciPropertyMeta[] {CntMeta, DnMeta, DropAvgMeta, DropCumMeta, DropMaxMeta, DropMinMeta, DropPerMeta, DropRateMeta, DropSpctMeta, DropThrMeta, DropTrMeta, IndexMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, StatusMeta} );
-        private static Dictionary<string, int> kyz = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 

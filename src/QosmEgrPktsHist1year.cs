@@ -153,9 +153,9 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 0xf;
 
         /// <summary>
-        /// kzf is not referenced anywhere in this class.
+        /// propertyIndex is not referenced anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> kzf;
+        private static Dictionary<string, int> propertyIndex;
 
         /**
         <summary>

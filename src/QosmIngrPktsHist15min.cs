@@ -97,7 +97,7 @@ namespace Calranex.Aci
         /// FLD_MASK0 and MarkDirty both use 0xf; keep the two values equal if fields are added.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu
-;        private static Dictionary<string, int> kzs;
+;        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = {
         "access-qos", "admin"

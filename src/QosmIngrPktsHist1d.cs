@@ -621,6 +621,6 @@ namespace Calranex.Aci {
         /// Covers bits 0 to 3, which is the value MarkDirty assigns.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000f;
-        private static Dictionary<string,int> kzt;
+        private static Dictionary<string,int> propertyIndex;
     }
 }

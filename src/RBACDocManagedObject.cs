@@ -758,7 +758,7 @@ namespace Calranex.Aci
             w.WriteEndElement();
         }
 
-        static Dictionary<string, int> lne;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Reads the attributes of the current element, then its child elements, and stops on this
         /// element's end tag. On return the reader is left on that end tag, or still on the element
@@ -1039,7 +1039,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 0xFu;
 
 
-        private static Dictionary<string, int> lnf;
+        private static Dictionary<string, int> propertyIndex;
         public SyntheticContextContext()
         {
         }

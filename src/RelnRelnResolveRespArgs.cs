@@ -22,7 +22,7 @@ namespace Calranex.Aci
         /// Covers dirty bits 1, 2, 4 and 8, the same value MarkDirty assigns.
         /// </summary>
         private const uint FLD_MASK0 = 15U;
-        private static Dictionary<string, int> lbe;
+        private static Dictionary<string, int> propertyIndex;
 
         public RelnRelnResolveRespArgs()
         {

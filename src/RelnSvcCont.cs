@@ -21,7 +21,7 @@ namespace Calranex.Aci
         /// Dirty bits 1, 2, 4 and 8. MarkDirty uses the same value.
         /// </summary>
         private const uint FLD_MASK0 = 15U;
-        private static Dictionary<string, int> lbf;
+        private static Dictionary<string, int> propertyIndex;
 
         public RelnSvcCont()
         {

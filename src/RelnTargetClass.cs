@@ -24,7 +24,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0_ID = 16U;
         private const uint FLD_MASK0 = 31U;
-        private static Dictionary<string, int> lbg;
+        private static Dictionary<string, int> propertyIndex;
 
         public RelnTargetClass()
         {

@@ -339,7 +339,7 @@ namespace Calranex.Aci {
 			}
 		}
 
-		static Dictionary<string, int> lbh;
+		static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// A null ResolverDn yields "tcr-[]" because String.Format writes null arguments as empty.
 		/// </summary>

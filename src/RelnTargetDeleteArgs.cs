@@ -289,7 +289,7 @@ namespace Calranex.Aci {
 			}
 		}
 
-		static Dictionary<string, int> lbi;
+		static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// For example, ResolverDn "r1" gives "tdel-[r1]" and null gives "tdel-[]".
 		/// </summary>

@@ -33,7 +33,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> lbk;
+        private static Dictionary<string, int> propertyIndex;
         
         public RelnTaskRefDn()
         {

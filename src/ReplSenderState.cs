@@ -20,7 +20,7 @@ namespace Calranex.Aci
         private byte shardId;
         private uint svcId;
         private ulong termId;
-        private static Dictionary<string, int> lbp;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

@@ -17,7 +17,7 @@ namespace Calranex.Aci
         private string lcOwn;
         private string modTs;
         private ulong txId;
-        private static Dictionary<string, int> lbq;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

@@ -21,7 +21,7 @@ namespace Calranex.Aci
         private string modTs;
         private string monPolDn;
         private string oDn;
-        private static Dictionary<string, int> lbr;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

@@ -606,7 +606,7 @@ public class RmonDot3Stats : ManagedObject
     private const uint FLD_MASK0 = 15u;
     #endregion
     #region Lca dictionary
-    private static Dictionary<string, int> lca = null;
+    private static Dictionary<string, int> propertyIndex = null;
     #endregion
     #endregion
 }

@@ -360,6 +360,6 @@ namespace Calranex.Aci {
 		/// mask and giving the field its own bit in WriteXml.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xfu;
-		private static Dictionary<string, int> lce;
+		private static Dictionary<string, int> propertyIndex;
     }
 }

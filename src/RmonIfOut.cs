@@ -350,6 +350,6 @@ namespace Calranex.Aci {
 		/// own bit test in WriteXml.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xfu;
-		private static Dictionary<string, int> lcf;
+		private static Dictionary<string, int> propertyIndex;
     }
 }

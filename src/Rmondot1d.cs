@@ -15,7 +15,7 @@ namespace Calranex.Aci{
         private ulong tpPortInFrames;
         private ulong tpPortOutFrames;
         private const uint FLD_MASK0 = 0x0FU;
-        private static Dictionary<string, int> lbz = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public static string[] AccessPrivilege = { "" };
 

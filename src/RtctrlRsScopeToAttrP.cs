@@ -39,7 +39,7 @@ namespace Calranex.Aci
         /// every tracked field.
         /// </summary>
         private const uint FLD_MASK0 = 31U;
-        private static Dictionary<string, int> ldb;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public RtctrlRsScopeToAttrP()

@@ -24,7 +24,7 @@ namespace Calranex.Aci
         /// object writes only an empty element and its children.
         /// </summary>
         private const uint FLD_MASK0 = 15U;
-        private static Dictionary<string, int> ldc;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public RtctrlRtBDSubnetToProfile()

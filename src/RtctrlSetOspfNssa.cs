@@ -25,7 +25,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Indexes the settable attributes. Uid is read-only and is not in the table.
         /// </summary>
-        private static new Dictionary<String, int> ldo = new Dictionary<String, int> {{ "ChildAction", 0 }, { "Descr", 1 }, { "Name", 2 }, { "Type", 3 } };
+        private static new Dictionary<String, int> propertyIndex = new Dictionary<String, int> {{ "ChildAction", 0 }, { "Descr", 1 }, { "Name", 2 }, { "Type", 3 } };
         private const uint FLD_MASK0_DESCR = 0x00010;
         private const uint FLD_MASK0_NAME = 0x00020;
         private const uint FLD_MASK0_TYPE = 0x00040;

@@ -23,7 +23,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Unlike the editable form, this index also lists LcOwn, ModTs, Rn and Status.
         /// </summary>
-        private static new Dictionary<String, int> ldp = new Dictionary<String, int> {{ "ChildAction", 0 }, { "Descr", 1 }, { "LcOwn", 2 }, { "ModTs", 3 }, { "Name", 4 }, { "Rn", 5 }, { "Status", 6 }, { "Type", 7 } };
+        private static new Dictionary<String, int> propertyIndex = new Dictionary<String, int> {{ "ChildAction", 0 }, { "Descr", 1 }, { "LcOwn", 2 }, { "ModTs", 3 }, { "Name", 4 }, { "Rn", 5 }, { "Status", 6 }, { "Type", 7 } };
         /// <summary>
         /// Sets four bits, but WriteXml here never tests dirtyMask0. A Dirty write only uses
         /// IsDirty to decide whether to write at all.

@@ -292,7 +292,7 @@ namespace Calranex.Aci {
         /// field's bit must be added here too, or MarkDirty will not include it.
         /// </summary>
         private const uint FLD_MASK0 = 0xFF;
-        private static System.Collections.Generic.Dictionary<string, int> lds;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         #endregion
     }
     /// <summary>
@@ -487,7 +487,7 @@ namespace Calranex.Aci {
         private string name;
         private string type;
         private const uint FLD_MASK0 = 0xF;
-        private static System.Collections.Generic.Dictionary<string, int> ldt;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

@@ -130,7 +130,7 @@ namespace Calranex.Aci
             }
 
             // Bits 0-3 (1u, 2u, 4u, 8u) are the base fields dn, rn, status and the extra
-            // properties; bits 4-7 are this class's own fields, as the ldu table also lists.
+            // properties; bits 4-7 are this class's own fields, as the propertyBits table also lists.
             if (((option != WriteXmlOption.Dirty)) || ((dirtyMask0 & 1u) != 0))
             {
                 w.WriteAttributeString("dn", dn);
@@ -270,7 +270,7 @@ namespace Calranex.Aci
 
         public static string[] AccessPrivilege = { "admin", "tenant-ext-connectivity-l3" };
         /// <summary>
-        /// Bit positions must stay 4-7 and match ldu; bits 0-3 belong to the base fields.
+        /// Bit positions must stay 4-7 and match propertyBits; bits 0-3 belong to the base fields.
         /// </summary>
         private const uint FLD_MASK0_DESCR = (uint)1 << 4;
         private const uint FLD_MASK0_NAME = (uint)1 << 5;
@@ -292,7 +292,7 @@ namespace Calranex.Aci
         /// Maps each XML attribute to its dirty-mask bit; uint.MaxValue-1 marks fields with no bit
         /// that are written only with All, and uint.MaxValue-2 the extra-property bag.
         /// </summary>
-        private static Dictionary<string, int> ldu = new Dictionary<string, int> {
+        private static Dictionary<string, int> propertyBits = new Dictionary<string, int> {
 {"childAction",unchecked((int)(uint.MaxValue-1))},
 {"descr",4},
 {"dn",0},

@@ -234,7 +234,7 @@ namespace Calranex.Aci
         /// Every own field maps to uint.MaxValue-1 (no dirty bit, written only with All); only dn,
         /// rn and status have the bits 0-2.
         /// </summary>
-        private static Dictionary<string, int> ldv = new Dictionary<string, int> {
+        private static Dictionary<string, int> propertyBits = new Dictionary<string, int> {
 {"childAction",unchecked((int)(uint.MaxValue-1))},
 {"descr",unchecked((int)(uint.MaxValue-1))},
 {"dn",0},

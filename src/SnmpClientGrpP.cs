@@ -39,7 +39,7 @@ namespace Calranex.Aci
 
 
 
-        private static Dictionary<string, int> lfv;
+        private static Dictionary<string, int> propertyIndex;
 
         public SnmpClientGrpP() : base() { }
 

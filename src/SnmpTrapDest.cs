@@ -46,7 +46,7 @@ namespace Calranex.Aci {
   /// </summary>
   private const UInt32 FLD_MASK0 = (1 << 12 ) - 1;
 
-  private static Dictionary<string, int> lgr;
+  private static Dictionary<string, int> propertyIndex;
 
   public static readonly AciPropertyMeta DescrMeta = new AciPropertyMeta("Descr", "descr", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"[ !#$%&\(\)\*\+,\-\./:;\?@\\_\{\|\}~a-zA-Z0-9]{0,128}", new string[] {}, 
  new string[] { "0-4294967295"});

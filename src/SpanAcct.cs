@@ -236,7 +236,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint FLD_MASK0 =
 							15u;
-		private static Dictionary<string, int> lgu = new Dictionary<string, int>() {{ "session-id", 0 }, { "adminSt", 1 }, { "name", 2 }, { "mon-pol-dn", 3 }, { "session-num", 4 }, { "oper-err", 5 }, { "operSt", 6 }, { "lc-own", 7 }, { "child-action", 8 }, { "mod-ts", 9 }, { "source-id", 10 } };
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() {{ "session-id", 0 }, { "adminSt", 1 }, { "name", 2 }, { "mon-pol-dn", 3 }, { "session-num", 4 }, { "oper-err", 5 }, { "operSt", 6 }, { "lc-own", 7 }, { "child-action", 8 }, { "mod-ts", 9 }, { "source-id", 10 } };
 		#endregion
 	}
 }

@@ -22,7 +22,7 @@ namespace Calranex.Aci
             // children.
             pMo.AddManagedObject(this);
         }
-        static Dictionary<string, int> lhb;
+        static Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty() 
         {

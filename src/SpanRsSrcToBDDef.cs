@@ -62,7 +62,7 @@ namespace Calranex.Aci
         private string tType;
         private const uint FLD_MASK0 = 0xfu;
 
-        private static Dictionary<string, int> lht = new Dictionary<string, int>()
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
             {"dn", 16},
             {"forceResolve", 31},

@@ -72,7 +72,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0_TDN = 0x10u;
         private const uint FLD_MASK0 = 0x1fu;
 
-        private static Dictionary<string, int> lhu = new Dictionary<string, int>()
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
         {
             {"dn", 16},
             {"forceResolve", 31},

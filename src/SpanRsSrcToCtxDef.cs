@@ -417,7 +417,7 @@ TTypeMeta});
         /// Keys are XML attribute names. The value 3 is not used, so numbering goes straight from 2
         /// to 4.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> lhv = new System.Collections.Generic.Dictionary<string, int>
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = new System.Collections.Generic.Dictionary<string, int>
         {
             { "childAction", 1 },
             { "dn", 2 },

@@ -456,7 +456,7 @@ TTypeMeta            }
         /// <summary>
         /// Keys are XML attribute names. The value 3 is not used.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string,Int32> lhw =
+        private static System.Collections.Generic.Dictionary<string,Int32> propertyIndex =
                 new System.Collections.Generic.Dictionary<string,Int32>
         {
             {"childAction", 1},

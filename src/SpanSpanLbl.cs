@@ -26,7 +26,7 @@ namespace Calranex.Aci {
 		/// and extra properties, so MarkDirty flags all writable attributes at once.
 		/// </summary>
 		private const uint FLD_MASK0 = 0x1ff;
-		private static System.Collections.Generic.Dictionary<string, int> lim;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		
 		public SpanSpanLbl() {
 		}

@@ -737,7 +737,7 @@ namespace Calranex.Aci {
 		public static string[] AccessPrivilege = { "admin", "tenant-protocol-l2" };
 		#endregion	
      	
-        private static Dictionary<string, int> lip = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
 
 

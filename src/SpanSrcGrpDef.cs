@@ -59,7 +59,7 @@ namespace Calranex.Aci
 
 		private const UInt32 FLD_MASK0 = 0x1ffu;
 
-		static Dictionary<string, int> lis = null;
+		static Dictionary<string, int> propertyIndex = null;
 
 		//class constructor
 		public SpanSrcGrpDef()

@@ -39,7 +39,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const UInt32 FLD_MASK0 = 0xfu;
 
-		static Dictionary<string, int> lit = null;
+		static Dictionary<string, int> propertyIndex = null;
 
 		//class constructor
 		public SpanSrcTargetShadow()

@@ -106,7 +106,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xFu;
 
-        private static Dictionary<string, int> lix = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// OutputOnly object; the listed class names are the child kinds it may contain and the

@@ -61,7 +61,7 @@ namespace Calranex.Aci
             pMo.AddManagedObject(this);
         }
 
-        private static Dictionary<string, int> liz;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Forces a later Dirty write to emit every attribute that Dirty mode can emit. Read-only

@@ -62,7 +62,7 @@ namespace Calranex.Aci {
 		/// (511).
 		/// </summary>
 		private const uint FLD_MASK0 = (uint)1UL << 0|(uint)1UL << 1|(uint)1UL << 2|(uint)1UL << 3|FLD_MASK0_DESCR|FLD_MASK0_DIR|FLD_MASK0_NAME|FLD_MASK0_OWNERKEY|FLD_MASK0_OWNERTAG;
-		static Dictionary<string, int> ljh;
+		static Dictionary<string, int> propertyIndex;
 		public SpanVSrcDef() { }
 		/// <summary>
 		/// Links both ways: this object records its parent, and the parent adds this object to its

@@ -136,7 +136,7 @@ namespace Calranex.Aci {
         /// </summary>
         const uint FLD_MASK0 = 0x0001ffu;
 
-        private static Dictionary<string, int> lji;
+        private static Dictionary<string, int> propertyIndex;
 
 
         string adminSt;

@@ -38,7 +38,7 @@ namespace Calranex.Aci
       /// <summary>
       /// kind is child to this identifier,it is used to determine the type of child to parse.
       /// </summary>
-      private static Dictionary<string, int> lkg;
+      private static Dictionary<string, int> propertyIndex;
 
       /// <summary>
       /// default constructor.

@@ -5679,6 +5679,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0_OBSCLASS = (uint) (1U << 4);
         private const uint FLD_MASK0 = 31u;
-        static Dictionary<string, int> lki;
+        static Dictionary<string, int> propertyIndex;
     }
 }

@@ -30,7 +30,7 @@ namespace Calranex.Aci {
         /// is added.
         /// </summary>
         private const uint   FLD_MASK0=0x1f<<0;
-        private static Dictionary<string,int> lkj;
+        private static Dictionary<string,int> propertyIndex;
         
         public StatstoreObsHolder():base() 
         {

@@ -45,7 +45,7 @@ namespace Calranex.Aci {
         /// it with any new field bit.
         /// </summary>
         private const uint   FLD_MASK0=0x1fff<<0;
-        private static Dictionary<string,int> lkk;
+        private static Dictionary<string,int> propertyIndex;
         
         public StormctrlIfPol():base() 
         {

@@ -299,7 +299,7 @@ public class StsFabInRev : ManagedObject
     }
 #endregion Reading MO attributes from the document
 
-        private static Dictionary<string, int> llr = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
     public override string MakeRn()
     {

@@ -284,7 +284,7 @@ public class StsFabInRevDef : ManagedObject
     }
 #endregion Reading MO attributes from the document
 
-        private static Dictionary<string, int> lls = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
     public override string MakeRn()
     {

@@ -18,7 +18,7 @@ namespace Calranex.Aci {
       /// </summary>
       private const uint FLD_MASK0 = 15u;
 
-      private static Dictionary<string, int> llx;
+      private static Dictionary<string, int> propertyIndex;
       public StsInst() {
     
       }

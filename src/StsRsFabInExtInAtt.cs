@@ -34,7 +34,7 @@ namespace Calranex.Aci {
 
         // Declarations for required private variables in class.
         private  string childAction;
-        private static  System.Collections.Generic.Dictionary<string, int> lmb;
+        private static  System.Collections.Generic.Dictionary<string, int> propertyIndex;
         private  string forceResolve;
         private  string lcOwn;
         private  string modTs;

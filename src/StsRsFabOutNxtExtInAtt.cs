@@ -422,7 +422,7 @@ namespace Calranex.Aci
 		}
 		#endregion
 		#region [PRIVATE]
-		private static Dictionary<string, int> lmd = null;
+		private static Dictionary<string, int> propertyIndex = null;
 		#endregion
 		#region [MAKE PARENT DN]
 		public string MakePDn()

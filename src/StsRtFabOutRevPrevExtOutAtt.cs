@@ -30,7 +30,7 @@ namespace Calranex.Aci {
         private string tCl;
         private string tDn;
         private const uint FLD_MASK0 = 0x00000fU;
-        static Dictionary<string, int> lml = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Marks every field bit in FLD_MASK0 as changed, so that a Dirty write treats the object

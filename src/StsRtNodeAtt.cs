@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         private string tDn;
         private string tSKey;
         private const uint FLD_MASK0 = 0x00000fU;
-        static Dictionary<string, int> lmm = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// Marks every field bit in FLD_MASK0 as changed, so that a Dirty write treats the object

@@ -58,7 +58,7 @@ namespace Calranex.Aci
 
         private const UInt32 FLD_MASK0 = 0xfU;
 
-        private static System.Collections.Generic.Dictionary<string, int> lmr;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty()
         {

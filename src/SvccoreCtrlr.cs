@@ -95,7 +95,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared with "new", so this class keeps its own table, separate from the base class's.
         /// </summary>
-        new private static Dictionary<string, int> lms;
+        new private static Dictionary<string, int> propertyIndex;
 
         public SvccoreCtrlr()         {
         }

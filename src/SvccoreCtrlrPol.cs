@@ -501,6 +501,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = (0x0000000F | FLD_MASK0_ADMINST | FLD_MASK0_DESCR | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG); 
 
-    static readonly Dictionary<string, int> lmt = null;
+    static readonly Dictionary<string, int> propertyIndex = null;
     }
 }

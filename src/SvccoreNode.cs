@@ -421,7 +421,7 @@ public class SvccoreNode : ManagedObject {
     /// <summary>
     /// This is a static table shared by all instances.
     /// </summary>
-    static Dictionary<string, int> lmu;
+    static Dictionary<string, int> propertyIndex;
 
     public SvccoreNode() {
     }

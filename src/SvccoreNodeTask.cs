@@ -35,7 +35,7 @@ namespace Calranex.Aci {
         private byte @try;
         private string ts;
 
-        private static Dictionary<string, int> lmw;
+        private static Dictionary<string, int> propertyIndex;
 
         public static string[] AccessPrivilege = new string[] {
             "admin"

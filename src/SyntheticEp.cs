@@ -65,7 +65,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Stores a reverse lookup dictionary, where keys are the MO names and values are their classIds
         /// </summary>
-        private static Dictionary<string, int> lnl;
+        private static Dictionary<string, int> propertyIndex;
 
         public SyntheticEp()
             : base()

@@ -453,7 +453,7 @@ namespace Calranex.Aci
         /// constant. A new property needs a new bit here, or MarkDirty will not include it.
         /// </summary>
         private const uint FLD_MASK0 = 0x1FFFF;
-        private static Dictionary<string, int> lnp = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
 
         public void AddChild(ManagedObject mo)

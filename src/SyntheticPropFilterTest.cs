@@ -70,9 +70,9 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 0xffff;
 
         /// <summary>
-        /// lnt is a static dictionary shared by every instance of this class.
+        /// propertyIndex is a static dictionary shared by every instance of this class.
         /// </summary>
-        private static Dictionary<string, int> lnt;
+        private static Dictionary<string, int> propertyIndex;
 
         public SyntheticPropFilterTest() : base() {}
 

@@ -41,7 +41,7 @@ using System.Collections.Generic;
         /// </summary>
         private const uint FLD_MASK0 = 31U;
 
-        private static Dictionary<string, int> lny = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public static string[] AccessPrivilege = new string[] {
             "admin",
         };

@@ -30,7 +30,7 @@ public class SyntheticRsUnenfPolicy : ManagedObject {
 	/// every one of those attributes.
 	/// </summary>
 	private const uint FLD_MASK0 = 31;
-	private static Dictionary<string, int> loa = null;
+	private static Dictionary<string, int> propertyIndex = null;
 
 
 	public static string[] AccessPrivilege = { "admin" };

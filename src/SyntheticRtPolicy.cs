@@ -20,7 +20,7 @@ public class SyntheticRtPolicy : ManagedObject {
 	/// IsDirty lets a Dirty write through.
 	/// </summary>
 	private const uint FLD_MASK0 = 15;
-	private static Dictionary<string, int> lob = null;
+	private static Dictionary<string, int> propertyIndex = null;
 
 
 	public static string[] AccessPrivilege = { "admin" };

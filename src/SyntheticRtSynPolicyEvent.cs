@@ -20,7 +20,7 @@ public class SyntheticRtSynPolicyEvent : ManagedObject {
 	/// on Dirty writes.
 	/// </summary>
 	private const uint FLD_MASK0 = 15;
-	private static Dictionary<string, int> lod = null;
+	private static Dictionary<string, int> propertyIndex = null;
 
 
 	public static string[] AccessPrivilege = { "admin" };

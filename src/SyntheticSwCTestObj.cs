@@ -654,6 +654,6 @@ namespace Calranex.Aci {
             return string.Format("None");
         }
         
-        private static Dictionary<string, int> loh;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

@@ -46,7 +46,7 @@ namespace Calranex.Aci {
         /// </summary>
         const uint FLD_MASK0 = 131071u;
 
-        static Dictionary<string, int> loi = null;
+        static Dictionary<string, int> propertyIndex = null;
 
         public static string[] AccessPrivilege = new string[] { "admin" };
 

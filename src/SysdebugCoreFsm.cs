@@ -40,7 +40,7 @@ namespace Calranex.Aci
         private string startTs;
         private byte _try;
         private string ts;
-        private static Dictionary<string, int> lop;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Links both ways: records pMo as this object's parent and adds this object to pMo's

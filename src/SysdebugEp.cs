@@ -80,7 +80,7 @@ namespace Calranex.Aci {
         private string modTs;
         private string monPolDn;
 
-        private static Dictionary<string, int> loq = null;
+        private static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// 0xF sets the four low dirty bits at once, so MarkDirty flags every tracked field rather
         /// than one.

@@ -106,7 +106,7 @@ namespace Calranex.Aci {
         private string modTs;
         private string size;
 
-        private static Dictionary<string, int> lor = null;
+        private static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// 0xF sets the four low dirty bits at once, though this class holds more than four
         /// writable fields.

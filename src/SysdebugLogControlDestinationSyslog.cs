@@ -85,7 +85,7 @@ namespace Calranex.Aci {
         private string level;
         private string modTs;
 
-        private static Dictionary<string, int> los = null;
+        private static Dictionary<string, int> propertyIndex = null;
         /// <summary>
         /// 0xF sets the four low dirty bits at once, so MarkDirty flags every tracked field rather
         /// than one.

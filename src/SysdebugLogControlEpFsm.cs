@@ -37,7 +37,7 @@ namespace Calranex.Aci
         private string ts;
         private const uint FLD_MASK0 = 0x0000000Fu;
 
-        private static Dictionary<string, int> lov = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public SysdebugLogControlEpFsm() { }
 

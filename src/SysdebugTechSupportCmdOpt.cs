@@ -16,7 +16,7 @@ namespace Calranex.Aci {
         private string rackServerAdapterId;
         private string rackServerId;
         private const uint FLD_MASK0 = 0xfu;
-        static Dictionary<string, int> lpa = new Dictionary<string, int>();
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
 
 
         public SysdebugTechSupportCmdOpt() {

@@ -44,7 +44,7 @@ namespace Calranex.Aci
 		/// Four-bit mask, 0xf, used by MarkDirty for the whole first dirty word.
 		/// </summary>
 		private const uint FLD_MASK0 = 0xf;
-		private static Dictionary<string, int> lpb;
+		private static Dictionary<string, int> propertyIndex;
 		#region Constructors
 		public SysdebugTechSupportFsm()
 		{

@@ -334,6 +334,6 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (uint) 0xf | (1 << 4) | (1 << 5);
         
-        private static Dictionary<string, int> lpc = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
     }
 }

@@ -314,6 +314,6 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (uint) 0xf;
         
-        private static Dictionary<string, int> lpd = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
     }
 }

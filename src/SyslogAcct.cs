@@ -32,7 +32,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Declared but never read or written in this class.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> lpg;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {
                              "admin"
         };

@@ -349,7 +349,7 @@ public class SyslogFile : ManagedObject
         public static readonly AciMoMeta Meta = new AciMoMeta(
             "SyslogFile", "syslogFile", @"file", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput,
             new string[] {}, new string[] {"admin"}, new AciPropertyMeta[] {AdminStateMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, RnMeta, SeverityMeta, SizeMeta, StatusMeta, UidMeta});
-        private static Dictionary<string, int> lpk = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
 }
 }

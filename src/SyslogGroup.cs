@@ -282,7 +282,7 @@ public class SyslogGroup : ManagedObject
         public static readonly AciMoMeta Meta = new AciMoMeta(
             "SyslogGroup", "syslogGroup", @"slgroup-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput,
             new string[] {"FaultCounts", "HealthInst", "SyslogConsole", "SyslogFile", "SyslogProf", "SyslogRemoteDest", "SyslogRtDestGroup"}, new string[] {"admin"}, new AciPropertyMeta[] {DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, StatusMeta, UidMeta});
-        private static Dictionary<string, int> lpl = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
 }
 }

@@ -34,7 +34,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = 31;
         
-        private static Dictionary<string, int> lpq;
+        private static Dictionary<string, int> propertyIndex;
         
         public new static string[] AccessPrivilege = new string[] {
                 "admin"};
@@ -457,7 +457,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = 15;
         
-        private static Dictionary<string, int> lpr;
+        private static Dictionary<string, int> propertyIndex;
         
         public new static string[] AccessPrivilege = new string[] {
                 "admin"};

@@ -13,7 +13,7 @@ namespace Calranex.Aci {
     /// to and from the controller's XML element "syslogSrc".
     /// </summary>
     public class SyslogSrc : ManagedObject {
-        private static Dictionary<string, int> lps;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Access Privilege
 		public static string[] AccessPrivilege = new string[] {"admin"};

@@ -13,7 +13,7 @@ namespace Calranex.Aci {
     /// writable.
     /// </summary>
     public class SyslogSystemMsgP : ManagedObject {
-        private static Dictionary<string, int> lpt;
+        private static Dictionary<string, int> propertyIndex;
 
         #region Access Privilege
 		public static string[] AccessPrivilege = new string[] {"admin", "ops"};

@@ -146,7 +146,7 @@ StatusMeta});
     /// Property names map to fixed indices, with properties 0 to 7 first and child classes from 8
     /// onward; keep existing numbers stable when adding entries.
     /// </summary>
-    private static Dictionary<string, int> lpu = new Dictionary<string, int> {
+    private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
           {"AdminSt", 0},
           {"Dn", 1},
           {"ModTs", 2},

@@ -139,7 +139,7 @@ VerMeta});
     /// Unlike the entity map, this one starts with ChildAction and lists no child classes, and its
     /// indices are not aligned with the other classes'.
     /// </summary>
-    private static Dictionary<string, int> lpv = new Dictionary<string, int> {
+    private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
           {"ChildAction", 0},
           {"Dn", 1},
           {"ModTs", 2},

@@ -140,7 +140,7 @@ TypeMeta});
     /// <summary>
     /// Indices follow alphabetical order with ChildAction at 0; this class lists no child classes.
     /// </summary>
-    private static Dictionary<string, int> lpw = new Dictionary<string, int> {
+    private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
           {"ChildAction", 0},
           {"Dn", 1},
           {"ModTs", 2},

@@ -60,7 +60,7 @@ namespace Calranex.Aci {
         const uint FLD_MASK0 = 0x0fU;
         public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 
-		static Dictionary<string, int> lpy;
+		static Dictionary<string, int> propertyIndex;
 
         protected internal string ChildAction { get { return childAction; }}
         public string Descr { get { return descr; }}

@@ -51,7 +51,7 @@ namespace Calranex.Aci {
         const uint FLD_MASK0 = 0x1fU;
         public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 
-		static Dictionary<string, int> lpz;
+		static Dictionary<string, int> propertyIndex;
 
         protected internal string ChildAction { get { return childAction; }}
         public string LcOwn { get { return lcOwn; }}

@@ -147,7 +147,7 @@ namespace Calranex.Aci
         public byte Try { get { return  this.@try; } }
         public string Ts { get { return  this.ts; } }
 
-        private static System.Collections.Generic.Dictionary<string, int> lql;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Appends without checking for duplicates; adding the same object twice writes it twice.

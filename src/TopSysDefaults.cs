@@ -276,7 +276,7 @@ namespace Calranex.Aci
 
 		public static readonly AciMoMeta Meta = new AciMoMeta ("TopSysDefaults", "topSysDefaults", "sysdefaults", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{}, new string[]{"admin"}, new AciPropertyMeta[]{DnMeta, LcOwnMeta, ModTsMeta, RnMeta, StatusMeta, UidMeta});
 
-		private static Dictionary<string, int> lra = new Dictionary <string, int>()	
+		private static Dictionary<string, int> tagIndex = new Dictionary <string, int>()	
 		{		
 			{ "topSysDefaults", 0 },	
 		};

@@ -52,7 +52,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 = 15u;
 
-        private static Dictionary<string, int> lre;
+        private static Dictionary<string, int> propertyIndex;
 
         public TopSystemTask() : base() {
         }

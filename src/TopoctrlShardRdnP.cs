@@ -153,6 +153,6 @@ public class TopoctrlShardRdnP : ManagedObject {
     public static string[] AccessPrivilege = {"admin", "fabric-connectivity-util"};
     private const uint FLD_MASK0 = 15U;
 
-    private static Dictionary<string, int> lrk;
+    private static Dictionary<string, int> propertyIndex;
 }
 } // namespace Calranex.Aci

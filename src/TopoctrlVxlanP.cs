@@ -255,7 +255,7 @@ namespace Calranex.Aci
 		private string udpPort;
 
 
-		private static Dictionary<string, int> lrm;
+		private static Dictionary<string, int> propertyIndex;
 
 	}
 

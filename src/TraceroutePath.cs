@@ -22,7 +22,7 @@ namespace Calranex.Aci {
         /// emits this element even though no field here has its own setter.
         /// </summary>
         private const uint FLD_MASK0 = 0x0fu;
-        private static Dictionary<string, int> lrq; 
+        private static Dictionary<string, int> propertyIndex; 
 
         /// <summary>
         /// Lists the same privileges as Meta.priv below, and the two lists must be kept in step by

@@ -595,7 +595,7 @@ namespace Calranex.Aci{
             private string payloadSz;
             private string tenantName;
             private ushort uid;
-            private static Dictionary< string, int > lrz;
+            private static Dictionary< string, int > propertyIndex;
             private const uint FLD_MASK0_ADMINST = 16u;
             private const uint FLD_MASK0_DESCR = 32u;
             private const uint FLD_MASK0_NAME = 64u;

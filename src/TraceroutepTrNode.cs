@@ -38,7 +38,7 @@ public class TraceroutepTrNode : ManagedObject {
         /// WriteXml.
         /// </summary>
         private const uint FLD_MASK0 = 0x3FF;
-        private static Dictionary<string, int> lsa;
+        private static Dictionary<string, int> propertyIndex;
 
         public TraceroutepTrNode() {
         }

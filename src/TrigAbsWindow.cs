@@ -455,6 +455,6 @@ namespace Calranex.Aci
             // Flags every field as changed, so a Dirty write then emits every writable attribute.
             dirtyMask0 = FLD_MASK0;
         }
-        static private Dictionary<string, int> lsb;
+        static private Dictionary<string, int> propertyIndex;
     }
 }

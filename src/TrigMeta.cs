@@ -492,7 +492,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Not used by any of the code in this file.
         /// </summary>
-        private static Dictionary<string, int> lsd;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Bit positions must stay distinct; a shared bit would write two attributes whenever

@@ -487,7 +487,7 @@ namespace Calranex.Aci
         const uint FLD_MASK0_TIMECAP = 2048;
         const uint FLD_MASK0 = 4095;
 
-        private static Dictionary<string, int> lsf;
+        private static Dictionary<string, int> propertyIndex;
 
         #endregion
     }

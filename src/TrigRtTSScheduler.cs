@@ -22,7 +22,7 @@ namespace Calranex.Aci {
         /// Maps property names to small indexes. Several names share index 0, so an index does not
         /// identify a single property.
         /// </summary>
-        private static Dictionary<string, int> lsm = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
 
         public TrigRtTSScheduler() {
         }

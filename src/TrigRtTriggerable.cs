@@ -22,7 +22,7 @@ namespace Calranex.Aci {
         /// Maps property names to small indexes. CreateTimeStamp, TChildActions and
         /// TExtChildActions all map to 0.
         /// </summary>
-        private static Dictionary<string, int> lsn = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
 
         public TrigRtTriggerable() {
         }

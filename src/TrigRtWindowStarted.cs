@@ -21,7 +21,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Maps property names to small indexes. Index 0 is shared by three names.
         /// </summary>
-        private static Dictionary<string, int> lso = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {{"CreateTimeStamp", 0},{"Dn", 1},{"LcOwn", 2},{"ModTs", 3},{"Rn", 4},{"Status", 5},{"TCl", 6},{"TChildActions", 0},{"TExtChildActions", 0},{"TDn", 7}};
         public TrigRtWindowStarted() {
         }
 

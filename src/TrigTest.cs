@@ -69,7 +69,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Not read or written anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> lsr;        
+        private static Dictionary<string, int> propertyIndex;        
         /// <summary>
         /// Enum for AdminState property
         /// </summary>

@@ -443,6 +443,6 @@ namespace Calranex.Aci
 
 		private ushort uid;
 
-		private static Dictionary<string, int> lss;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

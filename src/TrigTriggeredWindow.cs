@@ -357,6 +357,6 @@ namespace Calranex.Aci
 
 		private string windowName;
 
-		private static Dictionary<string, int> lst;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

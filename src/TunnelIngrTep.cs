@@ -312,7 +312,7 @@ StatusMeta}
         /// <summary>
         /// Declared but never read in the code shown here.
         /// </summary>
-        private static Dictionary<string, int> lsy;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

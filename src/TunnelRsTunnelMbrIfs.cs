@@ -420,7 +420,7 @@ TTypeMeta}
         /// <summary>
         /// Declared but never read in the code shown here.
         /// </summary>
-        private static Dictionary<string, int> lsz;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
     }
 }

@@ -21,7 +21,7 @@ namespace Calranex.Aci {
 		/// tracked property would need this mask widened.
 		/// </summary>
 		const UInt32 FLD_MASK0 = 0xfu;
-		static Dictionary<string, int> ltg;
+		static Dictionary<string, int> propertyIndex;
 
         ///<summary>
         ///Constructor.

@@ -29,7 +29,7 @@ namespace Calranex.Aci {
 		/// not cover one bit per property.
 		/// </summary>
 		const UInt32 FLD_MASK0 = 0xfu;
-		static Dictionary<string, int> lth;
+		static Dictionary<string, int> propertyIndex;
 
         ///<summary>
         ///Constructor.

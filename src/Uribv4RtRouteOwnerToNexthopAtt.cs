@@ -149,6 +149,6 @@ namespace Calranex.Aci
 		private string tDn;
 		private const uint FLD_MASK0 = 0xFU;
 
-		private static Dictionary<string, int> lti = new Dictionary<string, int>();
+		private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>();
 	}
 }

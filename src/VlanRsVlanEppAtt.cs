@@ -18,7 +18,7 @@ namespace Calranex.Aci {
         private string tDn;
         private string tType;
         private const uint FLD_MASK0 = (0x00000001u) | (0x00000002u) | (0x00000004u) | (0x00000008u);
-        private static Dictionary<string,int> ltn;
+        private static Dictionary<string,int> propertyIndex;
         /// <summary>
         /// The parameterless constructor is the one used when the class factory builds the object
         /// from XML.

@@ -13,7 +13,7 @@ namespace Calranex.Aci {
         private string operErr;
         private string operSt;
         private const uint FLD_MASK0 = (0x00000001u) | (0x00000002u) | (0x00000004u) | (0x00000008u);
-        private static Dictionary<string,int> ltp;
+        private static Dictionary<string,int> propertyIndex;
         public VlanmgrEntity() {
         }
         public VlanmgrEntity(ManagedObject pMo) {

@@ -35,12 +35,12 @@ public class VlanmgrInst : ManagedObject {
         /// Maps the two adminSt words to small integers; it is filled once by the static
         /// constructor and nothing here reads it.
         /// </summary>
-        private static Dictionary<string, int> ltq;
+        private static Dictionary<string, int> valueIndex;
 
         static VlanmgrInst() {
-            ltq = new Dictionary<string, int>();
-            ltq["disabled"] = 1;
-            ltq["enabled"] = 2;
+            valueIndex = new Dictionary<string, int>();
+            valueIndex["disabled"] = 1;
+            valueIndex["enabled"] = 2;
         }
 
         #endregion

@@ -35,7 +35,7 @@ public class VmmAccGrpCont : ManagedObject {
         /// <summary>
         /// Declared but never assigned, so it stays null.
         /// </summary>
-        private static Dictionary<string, int> ltr;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
 
 

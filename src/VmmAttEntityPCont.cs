@@ -34,7 +34,7 @@ public class VmmAttEntityPCont : ManagedObject {
         /// <summary>
         /// Declared but never assigned, so it stays null.
         /// </summary>
-        private static Dictionary<string, int> lts;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
 
 

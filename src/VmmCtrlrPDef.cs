@@ -298,7 +298,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0x000f; // 4 bits.
 
-        private static System.Collections.Generic.Dictionary<string,int> ltu;
+        private static System.Collections.Generic.Dictionary<string,int> propertyIndex;
 
         public static readonly AciPropertyMeta ConfigIssuesMeta = new AciPropertyMeta("ConfigIssues", "configIssues", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, @"((defaultValue|not-applicable|invalid-mcastAddr|invalid-usraccp|missing-ns-ctrlr-assoc|invalid-statsP|missing-infra-vlan|invalid-CtrlrAssoc|domain-not-deployable|invalid-vxlanNs),){0,9}(defaultValue|not-applicable|invalid-mcastAddr|invalid-usraccp|missing-ns-ctrlr-assoc|invalid-statsP|missing-infra-vlan|invalid-CtrlrAssoc|domain-not-deployable|invalid-vxlanNs){0,1}", new string[] {}, new string[] {"0-4294967295"});
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta("Dn", "dn", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, 0, 256, null, new string[] {}, new string[] {"0-4294967295"});

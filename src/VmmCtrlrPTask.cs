@@ -158,7 +158,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> ltv;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Data is limited to 0 to 512 characters. Dn, ODn and Rn below are limited to 0 to 256.

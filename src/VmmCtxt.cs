@@ -444,7 +444,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This is an empty table that nothing in this class reads.
         /// </summary>
-        private static Dictionary<string, int> ltw = new Dictionary<string, int>() {
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>() {
 		};
 	}
 }

@@ -236,7 +236,7 @@ public class VmmDomPDef : ManagedObject
     private string ownerTag = null;
 
     private const uint FLD_MASK0 = 0xFu;
-    static Dictionary<string, int> lty = null;
+    static Dictionary<string, int> propertyIndex = null;
 
 }
 }

@@ -44,7 +44,7 @@ namespace Calranex.Aci
             (1u << 3) |
             0;
 
-        private static Dictionary<string, int> luc = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public override void MarkDirty()
         {
             // Overwrites the mask rather than or-ing into it, so the result is the same however

@@ -40,7 +40,7 @@ namespace Calranex.Aci
             (1u << 3) |
             0;
 
-        private static Dictionary<string, int> lud = null;
+        private static Dictionary<string, int> propertyIndex = null;
         public override void MarkDirty()
         {
             // Sets every field bit at once so the next Dirty write sends the whole object.

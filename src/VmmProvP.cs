@@ -61,7 +61,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// Meta data specific to code generation for fields of this MO 
         /// </summary>
-        private static  Dictionary<string, int> luf;
+        private static  Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// List of applicable privilege

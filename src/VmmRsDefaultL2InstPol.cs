@@ -49,7 +49,7 @@ namespace Calranex.Aci{
 		// Group
 		public static readonly AciMoMeta Meta = new AciMoMeta("VmmRsDefaultL2InstPol", "vmmRsDefaultL2InstPol", "rsdefaultL2InstPol", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultInst", "HealthInst" }, new string[] { "admin", "vmm-policy" }, new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TContextDnMeta, TDnMeta, TRnMeta, TTypeMeta, TnL2InstPolNameMeta, UidMeta });
 		public static string[] AccessPrivilege = { "admin", "vmm-policy" };
-		private static System.Collections.Generic.Dictionary<string, int> lul;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		// Property member variables
 		private string childAction;
 		private string forceResolve;

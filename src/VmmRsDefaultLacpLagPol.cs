@@ -46,7 +46,7 @@ namespace Calranex.Aci{
 		// Group
 		public static readonly AciMoMeta Meta = new AciMoMeta("VmmRsDefaultLacpLagPol", "vmmRsDefaultLacpLagPol", "rsdefaultLacpLagPol", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultInst", "HealthInst" }, new string[] { "admin", "vmm-policy" }, new AciPropertyMeta[] { DnMeta, ForceResolveMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, RTypeMeta, RnMeta, StateMeta, StateQualMeta, StatusMeta, TClMeta, TContextDnMeta, TDnMeta, TRnMeta, TTypeMeta, TnLacpLagPolNameMeta, UidMeta });
 		public static string[] AccessPrivilege = { "admin", "vmm-policy" };
-		private static System.Collections.Generic.Dictionary<string, int> lum;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		// Property member variables
 		private string childAction;
 		private string forceResolve;

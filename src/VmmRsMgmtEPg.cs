@@ -35,7 +35,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Declared but never read or written in this class.
 		/// </summary>
-		private static Dictionary<string, int> lur = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public VmmRsMgmtEPg() : base() { }
 

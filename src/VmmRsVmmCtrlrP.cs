@@ -39,7 +39,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Declared but never read or written in this class.
 		/// </summary>
-		private static Dictionary<string, int> lus = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public VmmRsVmmCtrlrP() : base() { }
 

@@ -255,6 +255,6 @@ public class VmmRsVxlanNs:ManagedObject
     private const uint FLD_MASK0_TDN = 0x00000010;
     private const uint FLD_MASK0     = 0x0000001f;
  
-    private static Dictionary<string, int> lut;
+    private static Dictionary<string, int> propertyIndex;
 }
 }

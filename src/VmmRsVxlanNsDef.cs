@@ -211,6 +211,6 @@ public class VmmRsVxlanNsDef:ManagedObject
     /// </summary>
     private const uint FLD_MASK0     = 0x0000000f;
  
-    private static Dictionary<string, int> luu;
+    private static Dictionary<string, int> propertyIndex;
 }
 }

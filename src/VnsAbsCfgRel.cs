@@ -62,7 +62,7 @@ namespace Calranex.Aci
         /// </summary>
         public static string[] AccessPrivilege = new string[]{"admin","nw-svc-device","nw-svc-policy" };
         
-        private static Dictionary<string,int> lvh=null;
+        private static Dictionary<string,int> propertyIndex=null;
 
         public override void MarkDirty()
         {

@@ -61,7 +61,7 @@ namespace Calranex.Aci
 
 		public static readonly AciMoMeta Meta = new AciMoMeta("VnsAbsConnection", "vnsAbsConnection", "AbsConnection-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] { "FaultCounts", "FaultDelegate", "HealthInst", "VnsRsAbsConnectionConns" }, new string[] { "admin", "nw-svc-policy" }, new AciPropertyMeta[] { AdjTypeMeta, ConfigIssuesMeta, ConfigStMeta, ConnTypeMeta, DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta, UidMeta, UnicastRouteMeta });
 
-		private static Dictionary<string, int> lvi;
+		private static Dictionary<string, int> propertyIndex;
 
 
 		public VnsAbsConnection() {

@@ -493,7 +493,7 @@ namespace Calranex.Aci
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> lvk = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         /// <summary>
         /// The allowed values here must match the regular expression on Cardinality. Change both

@@ -175,7 +175,7 @@ namespace Calranex.Aci {
 				new private const uint FLD_MASK0_NAME = (uint) 1u << 6;
 				new private const uint FLD_MASK0_OWNERKEY = (uint) 1u << 7;
 				new private const uint FLD_MASK0_OWNERTAG = (uint) 1u << 8;
-				private static Dictionary<String, int> lvn;
+				private static Dictionary<String, int> propertyIndex;
 
 				public void AddChild(ManagedObject mo) {
 					child.Add(mo);

@@ -27,7 +27,7 @@ namespace Calranex.Aci
 		private const uint FLD_MASK0_OWNERKEY = 64u;
 		private const uint FLD_MASK0_OWNERTAG = 128u;
 		private const uint FLD_MASK0 = 255u;
-		private static Dictionary<string, int> lvo;
+		private static Dictionary<string, int> propertyIndex;
 		public VnsAbsFuncProf()
 		{
 		}

@@ -36,7 +36,7 @@ namespace Calranex.Aci {
 		/// </summary>
 		private const uint FLD_MASK0 = 511u;
 #pragma warning restore 0414
-		private static Dictionary<string, int> lvr;
+		private static Dictionary<string, int> propertyIndex;
 
 		public static string[] AccessPrivilege = {
 			"admin",

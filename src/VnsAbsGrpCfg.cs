@@ -300,7 +300,7 @@ public class VnsAbsGrpCfg : ManagedObject {
     }
 
 
-    static Dictionary<string,int> lvs;
+    static Dictionary<string,int> propertyIndex;
 }
 #endregion  //VnsAbsGrpCfg
 }

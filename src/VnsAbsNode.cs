@@ -307,7 +307,7 @@ namespace Calranex.Aci
         private const uint FLD_MASK0 = 0x1ffu;
         #endregion Bitmask Fields
 
-        private static Dictionary<string, int> lvt;
+        private static Dictionary<string, int> propertyIndex;
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
         {

@@ -466,7 +466,7 @@ public class VnsAbsParam : ManagedObject {
   #endregion
 
   #region "Meta Information"
-  private static Dictionary<string, int> lvu = null;
+  private static Dictionary<string, int> propertyIndex = null;
   #endregion "Meta Information"
 }
 }

@@ -58,7 +58,7 @@ public static string[] AccessPrivilege = {
 			pMo.AddManagedObject(this);
 		}
 
-        private static System.Collections.Generic.Dictionary <string, int> lvx = null;
+        private static System.Collections.Generic.Dictionary <string, int> propertyIndex = null;
 
         /// <summary>
         /// Sets every bit, including dn, rn, status and extra attributes, so the next Dirty write

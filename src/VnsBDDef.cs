@@ -16,7 +16,7 @@ namespace Calranex.Aci
         private string ownerKey;
         private string ownerTag;
         private const uint FLD_MASK0 = 0x0fU;
-        private static Dictionary<string, int> lvz = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public static string[] AccessPrivilege = new string[] {
 			"admin",

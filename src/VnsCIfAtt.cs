@@ -19,7 +19,7 @@ public class VnsCIfAtt : ManagedObject
 		private string childAction;
 		private string lcOwn;
 		private string modTs;
-		private static Dictionary<string, int> lwh;
+		private static Dictionary<string, int> propertyIndex;
 		#endregion
 
 		// Method to mark all the properties as "already set", if the value is set.

@@ -338,7 +338,7 @@ namespace Calranex.Aci
         #endregion
 
 #region LocalWhiteList
-        private static Dictionary<string,int> lwl;
+        private static Dictionary<string,int> propertyIndex;
 #endregion
     }
 }

@@ -357,7 +357,7 @@ namespace Calranex.Aci
         #endregion
 
 #region LocalWhiteList
-        private static Dictionary<string,int> lwm;
+        private static Dictionary<string,int> propertyIndex;
 #endregion
     }
 }

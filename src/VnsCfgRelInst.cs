@@ -193,7 +193,7 @@ namespace Calranex.Aci
 		public VnsCfgRelInst()
 		{
 		}
-		private static Dictionary<string,int> lwp = null;
+		private static Dictionary<string,int> propertyIndex = null;
 		public override void WriteXml(XmlWriter w,WriteXmlOption option= WriteXmlOption.All)
 		{
 			WriteXml(w,"vnsCfgRelInst",option);

@@ -76,7 +76,7 @@ namespace Calranex.Aci {
         private string startTs;
         private byte _try;
         private string ts;
-        private static Dictionary<string, int> lwz;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
 
         #region Constructors

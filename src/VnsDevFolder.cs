@@ -221,7 +221,7 @@ public class VnsDevFolder : ManagedObject {
     public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] {"0-4294967295"});
 
     public static readonly AciMoMeta Meta = new AciMoMeta("VnsDevFolder", "vnsDevFolder", "devFolder-{name}-key-{key}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] {@"FaultCounts", @"FaultDelegate", @"FaultInst", @"HealthInst", @"VnsDevFolder", @"VnsDevParam", @"VnsRsDevFolderToMFolder" }, new string[] {@"admin", @"nw-svc-device" }, new AciPropertyMeta[] { ConfigIssuesMeta, ConfigStMeta, DnMeta, FaultCodeMeta, FaultMessageMeta, FaultSeverityMeta, KeyMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, RnMeta, StatusMeta, UidMeta });
-    static Dictionary<string, int> lxf;
+    static Dictionary<string, int> propertyIndex;
     private const uint FLD_MASK0_KEY = 0x00000010u;
     private const uint FLD_MASK0_NAME = 0x00000020u;
     /// <summary>

@@ -172,7 +172,7 @@ public VnsDevHealth(ManagedObject pMo, string priKey) { SetParentManagedObject (
     public static readonly AciPropertyMeta StatusMeta = new AciPropertyMeta("Status", "status", typeof(string), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadWrite, null, null, @"((created|modified|deleted),){0,2}(created|modified|deleted){0,1}", new string[] {  }, new string[] {"0-4294967295"});
 
     public static readonly AciMoMeta Meta = new AciMoMeta("VnsDevHealth", "vnsDevHealth", "devHealth-{[PriKey]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {@"FaultCounts", @"FaultDelegate", @"FaultInst", @"HealthInst" }, new string[] {@"admin", @"nw-svc-device" }, new AciPropertyMeta[] { DnMeta, FaultCodeMeta, FaultMessageMeta, FaultSeverityMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, PriKeyMeta, RnMeta, StatusMeta });
-    static Dictionary<string, int> lxg;
+    static Dictionary<string, int> propertyIndex;
     /// <summary>
     /// Only the four base bits (dn, rn, status, extra properties) exist, since this class declares
     /// no field masks of its own.

@@ -586,7 +586,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint  FLD_MASK0 = (uint)15;
 
-		private static Dictionary<string,int> lxr;
+		private static Dictionary<string,int> propertyIndex;
 		
 
 		// property variable Declaration

@@ -315,7 +315,7 @@ namespace Calranex.Aci
 		/// </summary>
 		private const uint  FLD_MASK0 = (uint)15;
 
-		private static Dictionary<string,int> lxs;
+		private static Dictionary<string,int> propertyIndex;
 		
 
 		// property variable Declaration

@@ -165,7 +165,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("VnsNodeInstDef", "vnsNodeInstDef", "NodeInstDef-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts", "FaultDelegate", "HealthInst", "VnsDevCfgInst", "VnsFuncCfgInst", "VnsGrpCfgInst", "VnsLegVNode", "VnsRsDefaultScopeToTerm", "VnsStsVNode", "VnsVNodeDef" }, new string[] { "admin", "nw-svc-device", "nw-svc-policy" }, new AciPropertyMeta[] { ConfigIssuesMeta, ConfigStMeta, DescrMeta, DnMeta, FuncTypeMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, ShareEncapMeta, StatusMeta, UnkMacUcastActMeta });
 
         private const UInt32 FLD_MASK0 = 0xfu;
-        static private Dictionary<String,int> lzs = null;
+        static private Dictionary<String,int> propertyIndex = null;
 
         /// <summary>
         /// No type check is made beyond the cast. A child that is not an AciBase throws

@@ -102,7 +102,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("VnsNodeInstIdCntnr", "vnsNodeInstIdCntnr", "NodeInstIdCntnr", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultDelegate" }, new string[] { "admin", "nw-svc-device", "nw-svc-policy" }, new AciPropertyMeta[] { DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta });
 
         private const UInt32 FLD_MASK0 = 0xfu;
-        static private Dictionary<String,int> lzt = null;
+        static private Dictionary<String,int> propertyIndex = null;
 
         public void AddChild(ManagedObject mo) {
             child.Add((AciBase)mo);

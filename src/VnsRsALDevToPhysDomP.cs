@@ -31,7 +31,7 @@ namespace Calranex.Aci {
         /// Any new gated field must get a new bit and be added here.
         /// </summary>
         private const uint FLD_MASK0 = 31;
-        private static Dictionary<string, int> maa;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>vnsRsALDevToPhysDomP constructor</summary>
         public VnsRsALDevToPhysDomP() {

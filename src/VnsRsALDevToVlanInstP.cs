@@ -23,7 +23,7 @@ namespace Calranex.Aci {
         /// IsDirty in the base class is affected.
         /// </summary>
         private const uint FLD_MASK0 = 15;
-        private static Dictionary<string, int> mab;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>vnsRsALDevToVlanInstP constructor</summary>
         public VnsRsALDevToVlanInstP() {

@@ -32,7 +32,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared but never read in this file.
         /// </summary>
-        private static Dictionary<string, int> mam;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary> 
         /// Default Constructor.

@@ -31,7 +31,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared but never read in this file.
         /// </summary>
-        private static Dictionary<string, int> man;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary> 
         /// Default Constructor.

@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         private string tDn;
         private string tType;
         private ushort uid;
-        private static Dictionary<string, int> mao;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsRsCfgToConn() {
         }

@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         private string tType;
         private string tnVnsVConnName;
         private ushort uid;
-        private static Dictionary<string, int> map;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsRsCfgToVConn() {
         }

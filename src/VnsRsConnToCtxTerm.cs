@@ -202,7 +202,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
     /// <exclude>
     /// Exclude documenting the internals of this class, the below is C# implementation.
     /// </exclude>
-    private static Dictionary<string, int> maq = new Dictionary<string, int>()
+    private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
     {
         {"UnknownProperty", 17},
         {"ChildAction", 1},

@@ -178,7 +178,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
     /// <exclude>
     /// Exclude documenting the internals of this class, the below is C# implementation.
     /// </exclude>
-    private static Dictionary<string, int> mar = new Dictionary<string, int>()
+    private static Dictionary<string, int> propertyIndex = new Dictionary<string, int>()
     {
         {"UnknownProperty", 15},
         {"ChildAction", 1},

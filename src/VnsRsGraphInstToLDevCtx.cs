@@ -68,7 +68,7 @@ namespace Calranex.Aci
 		private string tCl;
 		private string tDn;
 		private string tType;
-		private static Dictionary<string,int> mbl;
+		private static Dictionary<string,int> propertyIndex;
 		/// <summary>
 		/// The new modifier hides the base ChildAction, so code that holds this object as its base
 		/// type reads the base member and not this field.

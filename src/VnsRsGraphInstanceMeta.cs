@@ -66,7 +66,7 @@ namespace Calranex.Aci
 		private string tCl;
 		private string tDn;
 		private string tType;
-		private static Dictionary<string,int> mbm;
+		private static Dictionary<string,int> propertyIndex;
 		/// <summary>
 		/// This hides the base member rather than overriding it, so the value seen depends on the
 		/// static type used for the access.

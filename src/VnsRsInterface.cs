@@ -36,7 +36,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0x1F;
 
-        private static Dictionary<string, int> mbn = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public VnsRsInterface()
         {

@@ -29,7 +29,7 @@ namespace Calranex.Aci
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xF;
 
-        private static Dictionary<string, int> mbo = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public VnsRsLDevAtt()
         {

@@ -362,7 +362,7 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = 15u;
 
 
-        private static Dictionary<string, int> mbr;
+        private static Dictionary<string, int> propertyIndex;
     }
 
 }

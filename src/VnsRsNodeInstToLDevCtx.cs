@@ -116,7 +116,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared but never read or assigned in this class.
         /// </summary>
-        private static Dictionary<string, int> mcc;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// The cast throws InvalidCastException if mo is not an AciBase.
         /// </summary>

@@ -133,7 +133,7 @@ namespace Calranex.Aci
         /// <summary>
         /// Declared but never read or assigned in this class.
         /// </summary>
-        private static Dictionary<string, int> mcd;
+        private static Dictionary<string, int> propertyIndex;
         public void AddChild(ManagedObject mo) { child.Add((AciBase)mo); }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) { WriteXml(w, "vnsRsNodeToAbsFuncProf", option); }

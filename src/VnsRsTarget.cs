@@ -475,7 +475,7 @@ namespace Calranex.Aci
 
         private string tType;
 
-        private static System.Collections.Generic.Dictionary<string, int> mck;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         private ushort uid;
 

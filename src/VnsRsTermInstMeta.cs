@@ -398,7 +398,7 @@ namespace Calranex.Aci
 
         private string tType;
 
-        private static System.Collections.Generic.Dictionary<string, int> mcl;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         private const uint FLD_MASK0 = 15u;
     }

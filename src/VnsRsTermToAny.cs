@@ -12,7 +12,7 @@ namespace Calranex.Aci
 	/// </summary>
 	public class VnsRsTermToAny: ManagedObject
     {
-	    private static Dictionary<string, int> mcm;
+	    private static Dictionary<string, int> propertyIndex;
         public VnsRsTermToAny()
         {
             /* No Argument Constructor*/

@@ -35,7 +35,7 @@ namespace Calranex.Aci
             dirtyMask0 = FLD_MASK0;
         }
     
-        private static Dictionary<string,int> mcn;
+        private static Dictionary<string,int> propertyIndex;
     
         private string childAction;
         private string data;

@@ -90,7 +90,7 @@ namespace Calranex.Aci
 		/// The value 15 &lt;&lt; 0 equals 15, which covers bits 0 through 3.
 		/// </summary>
 		private const uint FLD_MASK0 = 15 << 0;
-		private static Dictionary<string, int> mco;
+		private static Dictionary<string, int> propertyIndex;
 
 		public VnsRsTermToEPg()
 		{

@@ -52,7 +52,7 @@ namespace Calranex.Aci
                     dirtyMask0 = FLD_MASK0;
                 }
 
-                static Dictionary<string, int> mdo;
+                static Dictionary<string, int> propertyIndex;
                 public VnsRtEPgDefToConn()
                 {
                 }

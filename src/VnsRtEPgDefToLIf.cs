@@ -48,7 +48,7 @@ namespace Calranex.Aci
                     dirtyMask0 = FLD_MASK0;
                 }
 
-                static Dictionary<string, int> mdp;
+                static Dictionary<string, int> propertyIndex;
                 public VnsRtEPgDefToLIf()
                 {
                 }

@@ -49,7 +49,7 @@ namespace Calranex.Aci
                     dirtyMask0 = FLD_MASK0;
                 }
 
-                static Dictionary<string, int> mdq;
+                static Dictionary<string, int> propertyIndex;
                 public VnsRtEPpInfoAtt()
                 {
                 }

@@ -23,7 +23,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
         
-        private static Dictionary<string, int> mdx = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
         public VnsRtFunction() {
         }

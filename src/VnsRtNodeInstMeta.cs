@@ -203,6 +203,6 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> mep;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

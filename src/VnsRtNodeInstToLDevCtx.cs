@@ -198,6 +198,6 @@ if (option == WriteXmlOption.Dirty && !IsDirty()) return;
             return string.Format("None");
         }
 
-        private static Dictionary<string, int> meq;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

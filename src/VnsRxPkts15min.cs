@@ -109,7 +109,7 @@ namespace Calranex.Aci
             ( 8 ) |
             0x00;
 
-        private static Dictionary<string,int> mfg;
+        private static Dictionary<string,int> propertyIndex;
 
         /// <summary>
         /// This holds the same privilege list that Meta declares.

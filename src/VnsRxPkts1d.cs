@@ -240,7 +240,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const UInt32 FLD_MASK0 = 15U;
 
-        private static System.Collections.Generic.Dictionary<string, int> mfh;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// childAction is read from the XML and written back only through WriteXml with the All

@@ -389,7 +389,7 @@ public static readonly AciMoMeta Meta = new AciMoMeta("VnsRxPkts1h", "vnsRxPkts1
                             /// Bit set used by MarkDirty: 0xf covers bits 0 to 3.
                             /// </summary>
                             const uint FLD_MASK0 = 0xfu;
-                            private static Dictionary<string, int> mfi;
+                            private static Dictionary<string, int> propertyIndex;
 
     /// <summary>
     /// Leaves every field at its default: numbers at zero and strings at null. WriteXml under All

@@ -64,7 +64,7 @@ namespace Calranex.Aci
     /// </summary>
     public static string[] AccessPrivilege = new string[] {"admin"};
 
-    static Dictionary<string, int> mfk = null;
+    static Dictionary<string, int> propertyIndex = null;
     public static readonly AciPropertyMeta CntMeta = new AciPropertyMeta("Cnt", "cnt", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {}, new string[] {"0-4294967295"});
     /// <summary>
     /// Dn is limited to a length between 0 and 256 characters. Rn has the same limit.

@@ -1126,9 +1126,9 @@ namespace Calranex.Aci {
         private const uint FLD_MASK0 = ((uint) 15);
 
         /// <summary>
-        /// mfl is declared but never set in this class, so it stays null here.
+        /// propertyIndex is declared but never set in this class, so it stays null here.
         /// </summary>
-        private static Dictionary <string, int> mfl;
+        private static Dictionary <string, int> propertyIndex;
 
         #endregion
     }

@@ -412,7 +412,7 @@ namespace Calranex.Aci {
 		/// </summary>
 		public static readonly AciMoMeta Meta = new AciMoMeta("VnsRxPkts1year", "vnsRxPkts1year", "CDvnsRxPkts1year", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string [] { }, new string[] { "admin"}, new AciPropertyMeta[] { CntMeta, DnMeta, LastCollOffsetMeta, ModTsMeta, RepIntvEndMeta, RepIntvStartMeta, RnMeta, RxdropsAvgMeta, RxdropsBaseMeta, RxdropsCumMeta, RxdropsLastMeta, RxdropsMaxMeta, RxdropsMinMeta, RxdropsPerMeta, RxdropsRateMeta, RxdropsSpctMeta, RxdropsThrMeta, RxdropsTrMeta, RxdropsTrBaseMeta, RxerrorsAvgMeta, RxerrorsBaseMeta, RxerrorsCumMeta, RxerrorsLastMeta, RxerrorsMaxMeta, RxerrorsMinMeta, RxerrorsPerMeta, RxerrorsRateMeta, RxerrorsSpctMeta, RxerrorsThrMeta, RxerrorsTrMeta, RxerrorsTrBaseMeta, RxpacketsAvgMeta, RxpacketsBaseMeta, RxpacketsCumMeta, RxpacketsLastMeta, RxpacketsMaxMeta, RxpacketsMinMeta, RxpacketsPerMeta, RxpacketsRateMeta, RxpacketsSpctMeta, RxpacketsThrMeta, RxpacketsTrMeta, RxpacketsTrBaseMeta, StatusMeta }
 		);
-		private static System.Collections.Generic.Dictionary<string, int> mfm;
+		private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// The argument is cast to AciBase, so passing a ManagedObject that is not an AciBase
 		/// throws. No parent link is set here, unlike the constructor that takes a parent.

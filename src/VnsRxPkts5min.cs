@@ -59,7 +59,7 @@ namespace Calranex.Aci
 		private long rxpacketsTr;
 		private long rxpacketsTrBase;
 		private const uint FLD_MASK0 = 15u;
-		private static Dictionary<string, int> mfn;
+		private static Dictionary<string, int> propertyIndex;
 	  #endregion
 	  #region Constructors
 	/// <summary>

@@ -54,7 +54,7 @@ namespace Calranex.Aci
 		/// </summary>
 		public static new string[] AccessPrivilege = {"admin"};
 
-		private static Dictionary<string, int> mfq = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 		public VnsRxPktsHist1h() {
 		}

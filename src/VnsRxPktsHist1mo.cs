@@ -61,7 +61,7 @@ namespace Calranex.Aci {
         /// the base class expects.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> mfr;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsRxPktsHist1mo() {
         }

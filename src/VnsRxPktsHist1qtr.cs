@@ -775,7 +775,7 @@ namespace Calranex.Aci
 		private string rxpacketsThr;
 		private long rxpacketsTr;
 
-		private static Dictionary<string, int> mfs;
+		private static Dictionary<string, int> propertyIndex;
 		/// <summary>
 		/// The naming pattern "HDvnsRxPkts1qtr-{index}" must match MakeRn. The class is OutputOnly,
 		/// and the property list here must name every Meta field above so that it can be described

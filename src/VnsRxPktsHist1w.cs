@@ -77,7 +77,7 @@ namespace Calranex.Aci
         private string rxpacketsThr;
         private long rxpacketsTr;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> mft;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// child action
         /// </summary>

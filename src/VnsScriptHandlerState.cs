@@ -22,7 +22,7 @@ namespace Calranex.Aci
         /// 0b1111 equals 1 + 2 + 4 + 8.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0b1111;
-        private static Dictionary<string, int> mfw;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsScriptHandlerState()
         {

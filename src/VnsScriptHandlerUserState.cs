@@ -21,7 +21,7 @@ namespace Calranex.Aci
         /// sets all four.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0b1111;
-        private static Dictionary<string, int> mfx;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsScriptHandlerUserState()
         {

@@ -363,10 +363,10 @@ namespace Calranex.Aci {
         }
 
       /// <summary>
-      /// mgi is never assigned in this class, so it stays null unless set elsewhere through
+      /// propertyIndex is never assigned in this class, so it stays null unless set elsewhere through
       /// reflection.
       /// </summary>
-      private static System.Collections.Generic.Dictionary<string, int> mgi;
+      private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
 
     

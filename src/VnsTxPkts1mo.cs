@@ -218,7 +218,7 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 1 << 0 | 1 << 1 | 1 << 2 | 1 << 3;
 
-        static Dictionary<string, int> mgk;
+        static Dictionary<string, int> propertyIndex;
 
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Calranex.Aci
         /// Mask used by MarkDirty for dirtyMask0. 15 sets the four lowest bits.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> mgl;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Matches the privilege list given to Meta below.

@@ -113,7 +113,7 @@ namespace Calranex.Aci {
 
         private const uint FLD_MASK0 = 15;
 
-        private static Dictionary<string, int> mgm;
+        private static Dictionary<string, int> propertyIndex;
 
         protected internal string ChildAction {
             get {

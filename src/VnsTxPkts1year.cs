@@ -59,7 +59,7 @@ namespace Calranex.Aci {
         /// <summary>
         /// This static dictionary is declared here, but no code in this class fills it or reads it.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> mgn;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// This is the privilege list for the record. It matches the "admin" entry given in Meta.

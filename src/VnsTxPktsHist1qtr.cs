@@ -57,7 +57,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This map is static, so it is shared by every instance of the class.
         /// </summary>
-        private static Dictionary<string, int> mgt;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsTxPktsHist1qtr()
         {

@@ -155,7 +155,7 @@ namespace Calranex.Aci
         /// <summary>
         /// This field is declared but is not read or written anywhere in this class.
         /// </summary>
-        private static Dictionary<string, int> mgu;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
         /// <summary>
         /// This mask covers bits 0 to 3 of dirtyMask0 and is used only by MarkDirty.

@@ -48,7 +48,7 @@ namespace Calranex.Aci
         private string txpacketsThr;
         private long txpacketsTr;
         private const UInt32 FLD_MASK0 = (UInt32)15;
-        private static Dictionary<string, int> mgv;
+        private static Dictionary<string, int> propertyIndex;
 
         public VnsTxPktsHist1year() : base()
         {

@@ -400,7 +400,7 @@ namespace Calranex.Aci {
 
         #endregion
         #region MarkReadOrUnread Support
-        private static Dictionary<string, int> mhs = null;
+        private static Dictionary<string, int> propertyIndex = null;
 
          public static readonly AciMoMeta Meta = new AciMoMeta("VpcInstPol", "vpcInstPol", "vpcInst-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[]{"FaultDelegate", "VpcKAPol", "VpcRtVpcInstPol", "VpcRtVpcInstPolCons"}, new string[]{"admin", "fabric-connectivity-l1"}, new AciPropertyMeta[]{DeadIntvlMeta, DescrMeta,DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta,RnMeta, StatusMeta, UidMeta});
 

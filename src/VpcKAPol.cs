@@ -322,7 +322,7 @@
 		 #endregion
 
 		 #region Class Factory
-		 private static System.Collections.Generic.Dictionary<string, int> mht;
+		 private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
 		 #endregion
 	  }
  }

@@ -27,7 +27,7 @@ namespace Calranex.Aci
         public static readonly AciPropertyMeta UidMeta = new AciPropertyMeta("Uid", "uid", typeof(ushort), _VersionMeta.Version102j, AciPropertyMeta.AccessType.ReadOnly, null, null, null, new string[] {  }, new string[] { "0-4294967295" });
 	public static readonly AciMoMeta Meta = new AciMoMeta("VsvcConsLbl", "vsvcConsLbl", "cons-{type}-{name}", _VersionMeta.Version102j, AciMoMeta.AccessType.InputOutput, new string[] {"FaultDelegate"}, new string[] { "admin" }, new AciPropertyMeta[] { DescrMeta, DnMeta, LcOwnMeta, ModTsMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, RnMeta, StatusMeta, TagMeta, TypeMeta, UidMeta});
 
-        private static Dictionary<string, int> mhz;
+        private static Dictionary<string, int> propertyIndex;
 
         public VsvcConsLbl()
         {

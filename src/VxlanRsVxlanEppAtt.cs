@@ -18,7 +18,7 @@ namespace Calranex.Aci {
         private string tDn;
         private string tType;
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> mif;
+        private static Dictionary<string, int> propertyIndex;
 
         public VxlanRsVxlanEppAtt() { }
         /// <summary>

@@ -42,7 +42,7 @@ namespace Calranex.Aci {
         /// Maps child class names to indexes 0 to 12. The list matches the child classes named in
         /// Meta, so a class added to one list needs adding to the other.
         /// </summary>
-        private static Dictionary<string, int> mii = new Dictionary<string, int> {
+        private static Dictionary<string, int> childClassIndex = new Dictionary<string, int> {
             { "FaultCounts", 0 },
             { "FaultInst", 1 },
             { "HealthInst", 2 },

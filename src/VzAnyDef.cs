@@ -29,7 +29,7 @@ namespace Calranex.Aci {
         /// Empty because this class's own map lists no child classes, even though Meta names
         /// several.
         /// </summary>
-        private static Dictionary<string, int> mij = new Dictionary<string, int> {
+        private static Dictionary<string, int> propertyIndex = new Dictionary<string, int> {
         };
 
         public VzAnyDef() {

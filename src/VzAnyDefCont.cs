@@ -23,7 +23,7 @@ namespace Calranex.Aci {
         /// VzAnyDef is the only child class indexed here, while Meta also lists FaultCounts and
         /// HealthInst.
         /// </summary>
-        private static Dictionary<string, int> mik = new Dictionary<string, int> {
+        private static Dictionary<string, int> childClassIndex = new Dictionary<string, int> {
             { "VzAnyDef", 0 },
         };
 

@@ -34,7 +34,7 @@ namespace Calranex.Aci
         /// constant must start at bit 10 or it will collide with them.
         /// </summary>
         private const uint FLD_MASK0 = FLD_MASK0_DESCR | 0x1 | FLD_MASK0_NAME | FLD_MASK0_OWNERKEY | FLD_MASK0_OWNERTAG | FLD_MASK0_PRIO | 0x2 | 0x4 | 0x8 | FLD_MASK0_SCOPE;
-        private static Dictionary<string, int> mio;
+        private static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[] {
             "admin",
             "tenant-security"

@@ -146,7 +146,7 @@ namespace Calranex.Aci{
 
 		private const uint FLD_MASK0 = 0xf;
 
-		private static Dictionary<string, int> mip;
+		private static Dictionary<string, int> propertyIndex;
 
 		public VzBrCPTask()
 		{

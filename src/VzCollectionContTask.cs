@@ -215,7 +215,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("VzCollectionContTask", "vzCollectionContTask", "vzCollectionContTask-{id}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {  }, new string[] {
 	"admin"
 	}, new AciPropertyMeta[] {DataMeta,DescrMeta,DnMeta,EndTsMeta,FailMeta,IdMeta,InvErrCodeMeta,InvErrDescrMeta,InvRsltMeta,LcOwnMeta,ModTsMeta,ODnMeta,OperStMeta,OriginMinorityMeta,RnMeta,RunIdMeta,StartTsMeta,StatusMeta,TryMeta,TsMeta});
-        private static Dictionary<string, int> mis;
+        private static Dictionary<string, int> propertyIndex;
         public void AddChild(ManagedObject mo)
         {
             this.child.Add(mo);

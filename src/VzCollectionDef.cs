@@ -119,7 +119,7 @@ namespace Calranex.Aci
         public static readonly AciMoMeta Meta = new AciMoMeta("VzCollectionDef", "vzCollectionDef", "cdef-{[CollDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] { "FaultCounts","FaultDelegate","HealthInst","VzCtrctEPgCont" }, new string[] {
 	"admin"
 	}, new AciPropertyMeta[] {CollDnMeta,DescrMeta,DnMeta,LcOwnMeta,ModTsMeta,MonPolDnMeta,NameMeta,OwnerKeyMeta,OwnerTagMeta,RnMeta,StatusMeta});
-        private static Dictionary<string, int> mit;
+        private static Dictionary<string, int> propertyIndex;
         public void AddChild(ManagedObject mo)
         {
             this.child.Add(mo);

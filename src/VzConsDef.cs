@@ -44,7 +44,7 @@ namespace Calranex.Aci
         /// </summary>
         new private const uint FLD_MASK0 = 0x0000000FU;
 
-        private static Dictionary<string, int> miw;
+        private static Dictionary<string, int> propertyIndex;
 
         public VzConsDef() { }
 

@@ -848,6 +848,6 @@ namespace Calranex.Aci
 				);
 		}
 
-		private static Dictionary< string , int > mjd=null;
+		private static Dictionary< string , int > propertyIndex=null;
     }
 }

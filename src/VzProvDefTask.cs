@@ -135,7 +135,7 @@ namespace Calranex.Aci {
         private byte @try;
         private string ts;
 
-        private static Dictionary<string, int> mka;
+        private static Dictionary<string, int> propertyIndex;
         #endregion
         public VzProvDefTask() {
         }

@@ -341,7 +341,7 @@ public class VzProvLbl : ManagedObject  {
     /// it.
     /// </summary>
     private const uint FLD_MASK0 = 0x3ff;
-    private static Dictionary<string, int> mkb;
+    private static Dictionary<string, int> propertyIndex;
 }
 
 }

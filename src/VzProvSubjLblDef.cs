@@ -23,7 +23,7 @@ namespace Calranex.Aci {
         /// any bits that were set before.
         /// </summary>
         const uint FLD_MASK0 = 0x0f;
-        private static Dictionary<string, int> mke;
+        private static Dictionary<string, int> propertyIndex;
         public VzProvSubjLblDef() { }
         /// <summary>
         /// Links in both directions: this object records its parent, and the parent lists it as a

@@ -27,7 +27,7 @@ namespace Calranex.Aci {
         /// The low four bits of the first dirty mask, set all at once by MarkDirty.
         /// </summary>
         const uint FLD_MASK0 = 0x0f;
-        private static Dictionary<string, int> mkf;
+        private static Dictionary<string, int> propertyIndex;
         public VzRFltE() { }
         /// <summary>
         /// Registers this object with its parent in both directions. pMo must not be null.

@@ -432,6 +432,6 @@ public class VzRsAnyToProv : ManagedObject {
     /// </summary>
     private const uint FLD_MASK0 = 127u;
 
-    private static Dictionary<string, int> mkk;
+    private static Dictionary<string, int> propertyIndex;
 }
 }

@@ -406,7 +406,7 @@ namespace Calranex.Aci {
         const uint FLD_MASK0_TNVZFILTERNAME = 1 << 5;
         ushort uid;
 
-        private static Dictionary<string, int> mkl;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Setting the whole mask makes the next Dirty write emit dn, rn, status, extra attributes,
         /// directives and tnVzFilterName.

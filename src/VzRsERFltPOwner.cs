@@ -285,7 +285,7 @@ namespace Calranex.Aci {
         string tDn;
         string tType;
 
-        private static Dictionary<string, int> mkm;
+        private static Dictionary<string, int> propertyIndex;
         public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
     }
 

@@ -34,7 +34,7 @@ namespace Calranex.Aci
       /// field changed.
       /// </summary>
       private const uint FLD_MASK0 = 0xf;
-      private static Dictionary<string, int> mkv;
+      private static Dictionary<string, int> propertyIndex;
       
       public VzRsRFltAtt() 
       {

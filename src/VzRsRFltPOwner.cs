@@ -28,7 +28,7 @@ namespace Calranex.Aci
       private string tDn;		/*optional key*/
       private string tType;		/*optional*/
       private const uint FLD_MASK0 = 0xf;
-      private static Dictionary<string, int> mkw;
+      private static Dictionary<string, int> propertyIndex;
       
       public VzRsRFltPOwner() 
       {

@@ -22,7 +22,7 @@ namespace Calranex.Aci
         private string tCl;
         private string tDn;
 
-        private static Dictionary <string,int> mmc; //MemberMap
+        private static Dictionary <string,int> propertyIndex; //MemberMap
 
         /// <summary>
         /// Sets the four low bits (0x0000000F) of the dirty mask at once. IsDirty() is then true,

@@ -22,7 +22,7 @@ namespace Calranex.Aci
         private string tCl;
         private string tDn;
 
-        private static Dictionary <string,int> mme; //MemberMap
+        private static Dictionary <string,int> propertyIndex; //MemberMap
 
         /// <summary>
         /// Sets all four low bits (0x0000000F), marking the object dirty for Dirty-mode writes.

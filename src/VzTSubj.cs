@@ -37,7 +37,7 @@ namespace Calranex.Aci
         /// a Dirty write emit every editable attribute.
         /// </summary>
         private const uint FLD_MASK0 = 63u;
-        private static Dictionary <String, int> mms = null;
+        private static Dictionary <String, int> propertyIndex = null;
         public VzTSubj() {}
         /// <summary>
         /// Creating a subject with a parent links it both ways, so the parent's childWriteXml will

@@ -43,7 +43,7 @@ namespace Calranex.Aci
         /// MarkDirty marks every editable attribute.
         /// </summary>
         private const uint FLD_MASK0 = 255u;
-        private static Dictionary <String, int> mmt = null;
+        private static Dictionary <String, int> propertyIndex = null;
         public VzTaboo() {}
         /// <summary>
         /// The taboo links itself into its parent's children and records that parent, so a parent

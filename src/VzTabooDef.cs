@@ -27,7 +27,7 @@ namespace Calranex.Aci
         /// tracked field at once.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> mmu;
+        private static Dictionary<string, int> propertyIndex;
         
         public VzTabooDef() : base()
         {

@@ -43,7 +43,7 @@ namespace Calranex.Aci
         /// properties.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
-        private static Dictionary<string, int> mmv;
+        private static Dictionary<string, int> propertyIndex;
         
         public VzTabooTask() : base()
         {

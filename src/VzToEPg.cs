@@ -552,6 +552,6 @@ namespace Calranex.Aci
         /// gives the child classes it may hold.
         /// </summary>
         public static readonly AciMoMeta Meta = new AciMoMeta("VzToEPg", "vzToEPg", "to-{[EpgDefDn]}", _VersionMeta.Version102j, AciMoMeta.AccessType.OutputOnly, new string[] {"FaultCounts", "FaultDelegate", "FvCompIssues", "FvNwIssues", "FvRsEPgDefToL2Dom", "FvRsEPgDefToL3Dom", "FvStorageIssues", "HealthInst", "L3extSubnetDef", "VzLToEPg", "VzRsRFltAtt", "VzRsToAnyDef", "VzRtToEpgConn"}, new string[] {"admin"}, new AciPropertyMeta[] { BdDefDnMeta, BdDefStQualMeta, CtxDefDnMeta, CtxDefStQualMeta, CtxPcTagMeta, CtxSegMeta, DescrMeta, DnMeta, EpgDefDnMeta, EpgDnMeta, IsCtxPcTagInUseForRulesMeta, IsGraphMeta, L3CtxEncapMeta, LcOwnMeta, ModTsMeta, MonPolDnMeta, NameMeta, OwnerKeyMeta, OwnerTagMeta, PcTagMeta, RnMeta, ScopeIdMeta, StatusMeta});
-        private static Dictionary<string, int> mmw = null;
+        private static Dictionary<string, int> propertyIndex = null;
     }
 }

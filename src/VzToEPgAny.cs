@@ -31,7 +31,7 @@ namespace Calranex.Aci
         private string pcTag;
         private string scopeId;
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string, int> mmx;
+        private static Dictionary<string, int> propertyIndex;
 
         public VzToEPgAny()
         {

@@ -18,7 +18,7 @@ namespace Calranex.Aci
         private string modTs;
         private string name;
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string, int> mmy;
+        private static Dictionary<string, int> propertyIndex;
 
         public VzTrigCollectionCont()
         {

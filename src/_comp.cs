@@ -387,7 +387,7 @@ public class CompTrnsmtdPktsHist1h : ManagedObject {
     /// </summary>
     const uint FLD_MASK0 = 0xfu; // Defaults to 15
 
-    private static Dictionary<string, int> gob;
+    private static Dictionary<string, int> propertyIndex;
 
     public override void MarkDirty() {
         // Marking dirty sets all four low bits of the mask at once (0xf = 15). Clearing or testing

@@ -404,7 +404,7 @@ public class AaaRadiusEp : ManagedObject {
 		return String.Format("uni/userext");
 	}
 
-	static Dictionary<string, int> fwm;
+	static Dictionary<string, int> propertyIndex;
 
 }
 }

@@ -85,7 +85,7 @@ public class CompatVmmCtrlrVer : ManagedObject
    );
 
 
-   private static Dictionary<string, int> gps;
+   private static Dictionary<string, int> propertyIndex;
 
    
    public CompatVmmCtrlrVer()
@@ -494,7 +494,7 @@ public class ConditionNodePolGrp : ManagedObject
    );
 
 
-   private static Dictionary<string, int> gpt;
+   private static Dictionary<string, int> propertyIndex;
 
    
    public ConditionNodePolGrp()

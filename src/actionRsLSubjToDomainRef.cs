@@ -81,7 +81,7 @@ namespace Calranex.Aci {
 		private string tnAaaDomainRefName;
 		private ushort uid;
 
-		private static Dictionary<string, int> fzo;
+		private static Dictionary<string, int> propertyIndex;
 		const uint FLD_MASK0_TNAAADOMAINREFNAME = 1 << 4;
 		/// <summary>
 		/// Covers bits 1, 2, 4, 8 and 16: dn, rn, status, extra properties and tnAaaDomainRefName,

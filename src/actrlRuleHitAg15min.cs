@@ -207,7 +207,7 @@ namespace Calranex.Aci
         /// low bits.
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000fu;
-        static private Dictionary<string, int> gaw;
+        static private Dictionary<string, int> propertyIndex;
         #endregion
 
         #region Public Methods

@@ -20,7 +20,7 @@ namespace Calranex.Aci {
 			dirtyMask0 = FLD_MASK0;
 		}
 
-		private static Dictionary<string, int> gbm = null;
+		private static Dictionary<string, int> propertyIndex = null;
 
 
 

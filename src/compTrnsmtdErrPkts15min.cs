@@ -46,7 +46,7 @@ namespace Calranex.Aci
         /// Equals 15, binary 1111; MarkDirty assigns this as the entire dirty mask.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> gnb;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Leaves every numeric field at zero and every string field at null until LoadFromXml

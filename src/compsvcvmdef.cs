@@ -40,7 +40,7 @@ namespace Calranex.Aci{
         private const uint FLD_MASK0_VMNAME = 32u;
         private const uint FLD_MASK0 = 63u;
 
-        static Dictionary<string, int> gmk;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Sets every flag bit so that a Dirty write emits dn, name, rn, status, vmName and the
         /// extra attributes.

@@ -45,7 +45,7 @@ namespace Calranex.Aci{
         /// </summary>
         private const uint FLD_MASK0 = 15u;
 
-        static Dictionary<string, int> gml;
+        static Dictionary<string, int> propertyIndex;
         /// <summary>
         /// Sets every base bit. Even so, WriteXml below writes every attribute only with All, so a
         /// Dirty write of a dirty object emits an element with no attributes of its own.

@@ -440,7 +440,7 @@ using Calranex.Aci;
         /// </summary>
         const uint FLD_MASK0 = 15u;
 		
-        private static Dictionary<string, int> gsm;
+        private static Dictionary<string, int> propertyIndex;
 
         public CoppAllowHist1mo()
         {

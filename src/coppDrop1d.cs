@@ -824,7 +824,7 @@ namespace Calranex.Aci
         }
         #endregion
         #region public string ChildAction
-        private static Dictionary<string, int> gst;
+        private static Dictionary<string, int> propertyIndex;
         #region ChildAction (childAction)
         /// <summary>
         /// ChildAction is visible only within the assembly and to derived types. It is read from

@@ -417,7 +417,7 @@ private string vendor;
 /// fields one by one.
 /// </summary>
 private const UInt32 FLD_MASK0 = 0xfu;
-static Dictionary<string, int> hhh = null;
+static Dictionary<string, int> propertyIndex = null;
 /// <summary>
 /// Marks every tracked field dirty so a later write with the Dirty option does not skip this card.
 /// </summary>

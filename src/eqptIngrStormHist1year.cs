@@ -39,7 +39,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = 0xfu;
 
-        private static System.Collections.Generic.Dictionary< string, int> hlv;
+        private static System.Collections.Generic.Dictionary< string, int> propertyIndex;
 
         public EqptIngrStormHist1year() {}
 

@@ -30,7 +30,7 @@ namespace Calranex.Aci
         /// Four low bits marking the object fully dirty; MarkDirty sets them all at once.
         /// </summary>
         private const uint FLD_MASK0 = 0xf;
-        private static Dictionary<string, int> htb; 
+        private static Dictionary<string, int> propertyIndex; 
 
         public static string[] AccessPrivilege = new string[] {"admin"};
         /// <summary>

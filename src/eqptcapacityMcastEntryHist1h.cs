@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// dirty together.
         /// </summary>
         private const uint FLD_MASK0 = 0x000000000000000fu;
-        static Dictionary<string, int> htx;
+        static Dictionary<string, int> propertyIndex;
         public static string[] AccessPrivilege = new string[]{"admin"};
         public EqptcapacityMcastEntryHist1h() {}
         /// <summary>

@@ -26,7 +26,7 @@ namespace Calranex.Aci
         /// flagged at once.
         /// </summary>
         private const uint FLD_MASK0 = (uint)0x000f;
-        private static Dictionary<string, int> hum;
+        private static Dictionary<string, int> propertyIndex;
 
         public EqptcapacityPolEntryHist1d()
         {

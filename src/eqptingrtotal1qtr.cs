@@ -74,7 +74,7 @@ namespace Calranex.Aci
 		private byte utilTrBase;
 		private long utilTtl;
 
-		private static Dictionary<string, int> hmb;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// Read access to this record is limited to the admin privilege, matching the privilege

@@ -528,6 +528,6 @@ namespace Calranex.Aci {
 			// This always returns the literal text "None", whatever the object's dn or parent.
 			return String.Format("None");
 		}
-		private static Dictionary<string, int> hnj;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

@@ -31,7 +31,7 @@ public class FrmwrkReliableDeliveryResp : ManagedObject {
     /// </summary>
     private const uint FLD_MASK0 = (1u << 6) - 1;
 
-    private static Dictionary<string, int> inm;
+    private static Dictionary<string, int> propertyIndex;
 
     public FrmwrkReliableDeliveryResp() {
     }

@@ -16,7 +16,7 @@ namespace Calranex.Aci
     { 
             private const uint FLD_MASK0 = 15u;
 
-            private static Dictionary<string, int> ivs;
+            private static Dictionary<string, int> propertyIndex;
 
             /* Constructor */
             public FvRtDestEpgTask()

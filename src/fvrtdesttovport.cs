@@ -15,7 +15,7 @@ namespace Calranex.Aci
     { 
             private const uint FLD_MASK0 = 15u;
 
-            private static Dictionary<string, int> ivt;
+            private static Dictionary<string, int> propertyIndex;
 
             /* Constructor */
             public FvRtDestToVPort()

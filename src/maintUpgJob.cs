@@ -321,7 +321,7 @@ namespace Calranex.Aci {
 			w.WriteEndElement();
 		}
 
-private static Dictionary<string, int> kel = GenInit0();
+private static Dictionary<string, int> propertyIndex = GenInit0();
 
 		/// <summary>
 		/// Maps each Meta property name to its position in Meta's property list.
@@ -529,7 +529,7 @@ private static Dictionary<string, int> kel = GenInit0();
 			w.WriteEndElement();
 		}
 
-private static Dictionary<string, int> kem = GenInit1();
+private static Dictionary<string, int> propertyIndex = GenInit1();
 
 		/// <summary>
 		/// Maps each Meta property name to its position in Meta's property list.

@@ -41,7 +41,7 @@ namespace Calranex.Aci
         /// This is the full dirty mask that MarkDirty applies.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0x0fU;
-        private static Dictionary<string, int> keu;
+        private static Dictionary<string, int> propertyIndex;
 
         /// <summary>
         /// Each property meta gives the property name, the XML attribute name, the CLR type, the

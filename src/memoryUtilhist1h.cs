@@ -294,7 +294,7 @@ public class MemoryUtilHist1h : ManagedObject {
 	/// instead of flagging single fields.
 	/// </summary>
 	private const uint FLD_MASK0 = 15U /* <<  0x00000f */;
-	private static Dictionary<string, int> kff;
+	private static Dictionary<string, int> propertyIndex;
 	public override void MarkDirty() {
 		// This replaces the previous mask rather than OR-ing into it.
 		dirtyMask0 = FLD_MASK0;

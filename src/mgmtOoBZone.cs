@@ -19,7 +19,7 @@ namespace Calranex.Aci {
         /// extra properties are included so MarkDirty flags them too.
         /// </summary>
         private const uint FLD_MASK0 = FLD_MASK0_DN | FLD_MASK0_RN | FLD_MASK0_STATUS | FLD_MASK0_XTRAPROPERTY | FLD_MASK0_DESCR | FLD_MASK0_NAME;
-        static Dictionary<string, int> kgd;
+        static Dictionary<string, int> propertyIndex;
 
         public MgmtOoBZone() { }
         /// <summary>

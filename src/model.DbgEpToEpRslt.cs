@@ -134,7 +134,7 @@ namespace Calranex.Aci
         /// Covers the four low bits of dirtyMask0. MarkDirty sets all of them at once.
         /// </summary>
         private const uint FLD_MASK0 = 0x0FU;
-        private static Dictionary<string, int> gvo;
+        private static Dictionary<string, int> propertyIndex;
 
         public DbgEpToEpRslt()
         {

@@ -71,7 +71,7 @@ namespace Calranex.Aci {
         /// dirtyMask0, so every tracked bit is flagged at once.
         /// </summary>
         private const uint FLD_MASK0 = 15u;
-        private static Dictionary<string, int> kmi;
+        private static Dictionary<string, int> propertyIndex;
         /// <summary>Default constructor.</summary>
         public OpflexIDEpTxPkts5min() {}
         /// <summary>Constructor for creation of a new subordinate ManagedObject.</summary>

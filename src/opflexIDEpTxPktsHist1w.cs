@@ -1194,6 +1194,6 @@ namespace Calranex.Aci {
         /// </summary>
         private const uint FLD_MASK0 = 0x0000000f;
         
-        private static Dictionary<string, int> kmo;
+        private static Dictionary<string, int> propertyIndex;
     }
 }

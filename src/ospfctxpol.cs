@@ -759,7 +759,7 @@ namespace Calranex.Aci {
 				UidMeta
 			});
 
-		private static Dictionary<string, int> knh;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// Each settable field has one bit, from 1 &lt;&lt; 4 to 1 &lt;&lt; 19. Bits 0 to 3 stay

@@ -186,7 +186,7 @@ public class PolRsFabricmacexpg : ManagedObject {
 		w.WriteEndElement();
 	}
 
-	private static Dictionary<string, int> kry = ClassFactory.initdict("relnholder");
+	private static Dictionary<string, int> nameIndexes = ClassFactory.initdict("relnholder");
 	public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		// Read before the attribute loop, because moving the reader onto attributes changes what
 		// IsEmptyElement reports.

@@ -149,7 +149,7 @@ public class PolRsFirmware : ManagedObject {
 		w.WriteEndElement();
 	}
 
-	private static Dictionary<string, int> krz = ClassFactory.initdict("relnholder");
+	private static Dictionary<string, int> nameIndexes = ClassFactory.initdict("relnholder");
 	public override void LoadFromXml(XmlReader r, AciHandle Acihandle = null) {
 		// Must be captured before MoveToNextAttribute repositions the reader.
 		bool isEmpty = r.IsEmptyElement;

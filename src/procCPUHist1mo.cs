@@ -118,7 +118,7 @@ RnMeta,
 StatusMeta,
 });
 
-    private static Dictionary<string, int> ktq;
+    private static Dictionary<string, int> propertyIndex;
 
     protected internal string ChildAction {
       get {

@@ -501,7 +501,7 @@ namespace Calranex.Aci {
             return string.Format("None");
         }
         
-        private static Dictionary<string, int> lax;
+        private static Dictionary<string, int> propertyIndex;
         
         /// <summary>
         /// Privilege list repeated in Meta below. Both should be kept in step.

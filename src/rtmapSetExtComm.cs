@@ -293,7 +293,7 @@ namespace Calranex.Aci
         private string setCriteria;
         private string type;
 
-        static Dictionary<string, int> leu = new Dictionary<string, int>
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>
         {
             {"DN", 0}
             , {"lcOwn", 2}

@@ -276,7 +276,7 @@ namespace Calranex.Aci
         private string name;
         private string type;
 
-        static Dictionary<string, int> lev = new Dictionary<string, int>
+        static Dictionary<string, int> propertyIndex = new Dictionary<string, int>
         {
             {"DN", 0}
             , {"lcOwn", 2}

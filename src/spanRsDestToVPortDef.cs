@@ -38,7 +38,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (0x1U | 0x2U | 0x4U | 0x8U | FLD_MASK0_TDN);
 
-        private static System.Collections.Generic.Dictionary<string, int> lhm;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         #region конструкторы
         public SpanRsDestToVPortDef()
             : base()

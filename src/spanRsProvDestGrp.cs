@@ -34,7 +34,7 @@ namespace Calranex.Aci
         /// </summary>
         private const uint FLD_MASK0 = (0x1U | 0x2U | 0x4U | 0x8U);
 
-        private static System.Collections.Generic.Dictionary<string, int> lhn;
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex;
         #region конструкторы
         public SpanRsProvDestGrp()
             : base()

@@ -19,16 +19,16 @@ namespace Calranex.Aci {
         private string lcOwn;
         private string modTs;
         private ushort uid;
-        private static Dictionary<string, int> lol = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyMasks = new Dictionary<string, int>();
         private const UInt32 FLD_MASK0 = 1 << 0 | 1 << 1 | 1 << 2 | 1 << 3;
         static SyntheticUniverse() {
-            lol.Add("childAction", 1 << 0);
-            lol.Add("dn", 1 << 1);
-            lol.Add("lcOwn", 1 << 2);
-            lol.Add("modTs", 1 << 3);
-            lol.Add("rn", 1 << 4);
-            lol.Add("status", 1 << 5);
-            lol.Add("uid", 1 << 6);
+            propertyMasks.Add("childAction", 1 << 0);
+            propertyMasks.Add("dn", 1 << 1);
+            propertyMasks.Add("lcOwn", 1 << 2);
+            propertyMasks.Add("modTs", 1 << 3);
+            propertyMasks.Add("rn", 1 << 4);
+            propertyMasks.Add("status", 1 << 5);
+            propertyMasks.Add("uid", 1 << 6);
         }
 
         public SyntheticUniverse() {

@@ -30,7 +30,7 @@ namespace Calranex.Aci {
         /// MarkDirty will not resend that field.
         /// </summary>
         private const uint FLD_MASK0 = 0x000000ff;
-        private static Dictionary<string, int> lnr     = null;
+        private static Dictionary<string, int> propertyIndex     = null;
 
         public static string[] AccessPrivilege = new string[] {
             "admin"

@@ -52,27 +52,27 @@ namespace Calranex.Aci {
         /// <summary>
         /// One bit per attribute, in alphabetical order from action (bit 0) to user (bit 13).
         /// </summary>
-        private static Dictionary<string, int> lom = new Dictionary<string, int>();
+        private static Dictionary<string, int> propertyMasks = new Dictionary<string, int>();
         /// <summary>
         /// Same value as in other classes (15). No attribute writer in this class tests dirtyMask0,
         /// so the bits have no effect on the output here.
         /// </summary>
         private const UInt32 FLD_MASK0 = 1 << 0 | 1 << 1 | 1 << 2 | 1 << 3;
         static SysdebugBackupBehavior() {
-            lom.Add("action", 1 << 0);
-            lom.Add("childAction", 1 << 1);
-            lom.Add("clearOnBackup", 1 << 2);
-            lom.Add("dn", 1 << 3);
-            lom.Add("format", 1 << 4);
-            lom.Add("hostname", 1 << 5);
-            lom.Add("interval", 1 << 6);
-            lom.Add("lcOwn", 1 << 7);
-            lom.Add("modTs", 1 << 8);
-            lom.Add("proto", 1 << 9);
-            lom.Add("pwd", 1 << 10);
-            lom.Add("rn", 1 << 11);
-            lom.Add("status", 1 << 12);
-            lom.Add("user", 1 << 13);
+            propertyMasks.Add("action", 1 << 0);
+            propertyMasks.Add("childAction", 1 << 1);
+            propertyMasks.Add("clearOnBackup", 1 << 2);
+            propertyMasks.Add("dn", 1 << 3);
+            propertyMasks.Add("format", 1 << 4);
+            propertyMasks.Add("hostname", 1 << 5);
+            propertyMasks.Add("interval", 1 << 6);
+            propertyMasks.Add("lcOwn", 1 << 7);
+            propertyMasks.Add("modTs", 1 << 8);
+            propertyMasks.Add("proto", 1 << 9);
+            propertyMasks.Add("pwd", 1 << 10);
+            propertyMasks.Add("rn", 1 << 11);
+            propertyMasks.Add("status", 1 << 12);
+            propertyMasks.Add("user", 1 << 13);
         }
 
         public SysdebugBackupBehavior() {

@@ -30,7 +30,7 @@ namespace Calranex.Aci {
        /// </summary>
        private const uint FLD_MASK0 = 511u;
 
-       private static Dictionary<string, int> lvv;
+       private static Dictionary<string, int> propertyIndex;
 
        public VnsAbsTermConn() {
        }

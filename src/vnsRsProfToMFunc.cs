@@ -347,6 +347,6 @@ namespace Calranex.Aci{
 		/// they make 31.
 		/// </summary>
 		private const uint FLD_MASK0 = (uint)1 << 0 | (uint)1 << 1 | (uint)1 << 2 | (uint)1 << 3 | (uint)1 << 4;
-		private static Dictionary<string, int> mcg;
+		private static Dictionary<string, int> propertyIndex;
 	}
 }

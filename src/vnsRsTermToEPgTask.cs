@@ -17,7 +17,7 @@ namespace Calranex.Aci
     /// </summary>
     public class VnsRsTermToEPgTask : ManagedObject
     {
-        private static Dictionary<string, int> mcp;
+        private static Dictionary<string, int> propertyIndex;
 
         public override void MarkDirty()
         {

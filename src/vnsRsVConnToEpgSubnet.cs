@@ -61,7 +61,7 @@ namespace Calranex.Aci
         /// </summary>
         const uint FLD_MASK0 = 0xfu;
 /* 15 */
-        private static Dictionary<string, int> mcs;
+        private static Dictionary<string, int> propertyIndex;
 
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace Calranex.Aci
         /// </summary>
         const uint FLD_MASK0 = 0xfu;
 /* 15 */
-        private static Dictionary<string, int> mct;
+        private static Dictionary<string, int> propertyIndex;
 
 
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta (

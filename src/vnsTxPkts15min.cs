@@ -526,7 +526,7 @@ namespace Calranex.Aci
 		/// <summary>
 		/// Created empty by the static constructor and never filled anywhere in this class.
 		/// </summary>
-		private static Dictionary<string, int> mgh;
+		private static Dictionary<string, int> propertyIndex;
 
 		/// <summary>
 		/// 15 is binary 1111, the low four bits of the first mask word. MarkDirty sets exactly
@@ -542,7 +542,7 @@ namespace Calranex.Aci
 					"cnt", typeof(ushort), _VersionMeta.Version102j,
 					AciPropertyMeta.AccessType.ReadOnly,
 					null, null,
-					null, new string[] { }, new string[] { "0-4294967295"});static VnsTxPkts15min() {mgh = new Dictionary<string, int>();
+					null, new string[] { }, new string[] { "0-4294967295"});static VnsTxPkts15min() {propertyIndex = new Dictionary<string, int>();
 		}
 
 		/// <summary>

@@ -52,7 +52,7 @@ namespace Calranex.Aci
 		/// 15 is binary 1111, which covers the low four bits of the first dirty mask.
 		/// </summary>
 		private const uint FLD_MASK0 = 15u;
-		private static Dictionary<string, int> mgs;
+		private static Dictionary<string, int> propertyIndex;
 
 		#region Constructors
 		public VnsTxPktsHist1mo() { }

@@ -136,7 +136,7 @@ namespace Calranex.Norletec {
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfu;
 
-        private static System.Collections.Generic.Dictionary<String, int> gvm;
+        private static System.Collections.Generic.Dictionary<String, int> propertyIndex;
 
         public DbgEpToAnyRslt() { }
 
