@@ -141,9 +141,9 @@ UsedTtlMeta,
         /// includes childAction, which has no property metadata entry; Dictionary.Add would throw
         /// on a duplicate key.
         /// </summary>
-        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = _InitKev();
+        private static System.Collections.Generic.Dictionary<string, int> propertyIndex = _InitPropertyIndex();
 
-        private static System.Collections.Generic.Dictionary<string, int> _InitKev()
+        private static System.Collections.Generic.Dictionary<string, int> _InitPropertyIndex()
         {
             System.Collections.Generic.Dictionary<string, int> kt = new System.Collections.Generic.Dictionary<string, int>();
             kt.Add("childAction", 0);

@@ -605,7 +605,7 @@ public class RmonDot3Stats : ManagedObject
     private ulong symbolErrors;
     private const uint FLD_MASK0 = 15u;
     #endregion
-    #region Lca dictionary
+    #region propertyIndex dictionary
     private static Dictionary<string, int> propertyIndex = null;
     #endregion
     #endregion
