@@ -355,9 +355,9 @@ namespace Calranex.Aci
                 continue;
               // Each child element is built by its tag name and adds itself to child before its
               // own attributes are loaded.
-              AciBase self = ClassFactory.CreateObject(r.Name);
-              this.child.Add(self);
-              self.LoadFromXml(r, Acihandle);
+              AciBase childMo = ClassFactory.CreateObject(r.Name);
+              this.child.Add(childMo);
+              childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -500,9 +500,9 @@ namespace Calranex.Aci
                 // Text, comments and whitespace between children are skipped.
                 if (r.NodeType != XmlNodeType.Element) continue;
 
-                AciBase asdf = ClassFactory.CreateObject(r.Name);
-                child.Add(asdf);
-                asdf.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -426,9 +426,9 @@ namespace Calranex.Aci
 
                 // The element name selects the concrete class. Each child then reads its own
                 // subtree from the shared reader.
-                AciBase moco = ClassFactory.CreateObject(r.Name);
-                child.Add(moco);
-                moco.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
             #endregion
         }

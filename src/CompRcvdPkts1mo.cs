@@ -995,11 +995,11 @@ namespace Calranex.Aci {
 
                 // The element name chooses the class. A result that is not an AciBase throws
                 // InvalidCastException at this cast.
-                AciBase asdf = (AciBase)ClassFactory.CreateObject(r.Name);
+                AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
                 // The child is added before it loads. If its own load throws partway, it is
                 // already in the list, partly filled.
-                child.Add(asdf);
-                asdf.LoadFromXml(r, Acihandle);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

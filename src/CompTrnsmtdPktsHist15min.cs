@@ -1080,8 +1080,8 @@ namespace Calranex.Aci {
                }
                // Each child is created by element name through ClassFactory and added before it
                // loads. A child whose load throws is therefore still left in the collection.
-               AciBase asd = ClassFactory.CreateObject(r.Name); child.Add(asd);
-               asd.LoadFromXml(r, Acihandle);
+               AciBase childMo = ClassFactory.CreateObject(r.Name); child.Add(childMo);
+               childMo.LoadFromXml(r, Acihandle);
             }
         }
         

@@ -211,9 +211,9 @@ namespace Calranex.Aci {
 				}
 				// The child type is chosen from the tag name, and the child is added before it
 				// loads, so it stays in the list even if its loading throws.
-				AciBase del = ClassFactory.CreateObject(r.Name);
-				child.Add(del);
-				del.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
             }
         }
         public string MakePDn() {

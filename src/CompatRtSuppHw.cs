@@ -218,9 +218,9 @@ namespace Calranex.Aci {
 				}
 				// The object type comes from the tag name; the child is listed before it loads its
 				// own attributes and children with the same handle.
-				AciBase del = ClassFactory.CreateObject(r.Name);
-				child.Add(del);
-				del.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
             }
         }
         public override string MakeRn() {

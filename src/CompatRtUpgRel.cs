@@ -214,9 +214,9 @@ namespace Calranex.Aci {
 				}
 				// The tag name picks the class, and the child joins the list before loading with
 				// the same handle.
-				AciBase del = ClassFactory.CreateObject(r.Name);
-				child.Add(del);
-				del.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
             }
         }
         public override string MakeRn() {

@@ -1125,9 +1125,9 @@ public class CoppDrop5min : ManagedObject {
 
             // The element name alone picks the concrete class. The child is added to the list
             // before it loads, so it is kept even if its own loading later throws.
-            AciBase asd = ClassFactory.CreateObject(r.Name);
-            this.child.Add(asd);
-            asd.LoadFromXml(r, Acihandle);
+            AciBase childMo = ClassFactory.CreateObject(r.Name);
+            this.child.Add(childMo);
+            childMo.LoadFromXml(r, Acihandle);
 		}
     }
     #endregion

@@ -262,9 +262,9 @@ namespace Calranex.Aci {
 		while (r.Read()) {
 			if (r.NodeType == XmlNodeType.EndElement) return;
 			if (r.NodeType != XmlNodeType.Element) continue;
-			AciBase abc = ClassFactory.CreateObject(r.Name);
-						child.Add(abc);
-						abc.LoadFromXml(r, Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+						child.Add(childMo);
+						childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 	public  override string MakeRn() {

@@ -320,9 +320,9 @@ namespace Calranex.Aci {
 
                 // The element name selects the class to create. The cast throws if the factory
                 // returns something that is not AciBase.
-                AciBase asd = (AciBase)ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -274,9 +274,9 @@ namespace Calranex.Aci {
 
                 // The child class is chosen by element name. A result that is not AciBase fails
                 // the cast.
-                AciBase asd = (AciBase)ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -179,11 +179,11 @@ public class DbgexpRtDbgrTechSupDataContRel : ManagedObject
 			if (r.NodeType != XmlNodeType.Element)
 				continue;
 
-			AciBase asd = ClassFactory.CreateObject(r.Name);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
 			// The child is added before it is loaded, so it stays in the list even if loading it
 			// throws.
-			child.Add(asd);
-			asd.LoadFromXml(r, Acihandle);
+			child.Add(childMo);
+			childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 

@@ -165,11 +165,11 @@ public class DbgexpRtExportPRel : ManagedObject
 			if (r.NodeType != XmlNodeType.Element)
 				continue;
 
-			AciBase asd = ClassFactory.CreateObject(r.Name);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
 			// The child is registered before loading, so a failed load can leave a partially read
 			// child in the list.
-			child.Add(asd);
-			asd.LoadFromXml(r, Acihandle);
+			child.Add(childMo);
+			childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 

@@ -155,9 +155,9 @@ public class DbgexpRtExportPol : ManagedObject
 			if (r.NodeType != XmlNodeType.Element)
 				continue;
 
-			AciBase asd = ClassFactory.CreateObject(r.Name);
-			child.Add(asd);
-			asd.LoadFromXml(r, Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+			child.Add(childMo);
+			childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 

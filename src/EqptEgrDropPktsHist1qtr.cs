@@ -828,9 +828,9 @@ namespace Calranex.Aci
                 }
                 // The class is chosen by element name, so any child type the factory knows can
                 // appear here. The child is added to the list before it is loaded.
-                AciBase abl = ClassFactory.CreateObject(r.Name);
-                this.child.Add(abl);
-                abl.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

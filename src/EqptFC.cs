@@ -544,9 +544,9 @@ namespace Calranex.Aci
 
                 // The element name picks the child type through the factory, and the child is
                 // added before it loads so partial children stay attached if loading throws.
-                AciBase asm = ClassFactory.CreateObject(r.Name);
-                child.Add(asm);
-                asm.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

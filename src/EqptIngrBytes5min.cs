@@ -1003,9 +1003,9 @@ namespace Calranex.Aci {
                 }
                 // The child is added to the list before it is loaded. It stays in the list even if
                 // its load throws partway through.
-                AciBase setup = ClassFactory.CreateObject(r.Name);
-                this.child.Add(((AciBase)(setup)));
-                setup.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(((AciBase)(childMo)));
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         

@@ -785,11 +785,11 @@ namespace Calranex.Aci
                 {
                     continue;
                 }
-                AciBase moo = ClassFactory.CreateObject(r.Name);
-                child.Add(moo);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
                 // The child reads its own subtree, so when it returns the reader sits at that
                 // child's end, and the next Read moves to the next sibling.
-                moo.LoadFromXml(r, Acihandle);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -905,11 +905,11 @@ while (r.MoveToNextAttribute()) {
 
                 // The element name alone chooses the class, so every child element name must be
                 // one the ClassFactory can build; the result is cast to AciBase without a check.
-                AciBase asd = (AciBase)ClassFactory.CreateObject(r.Name);
+                AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
                 // The child is added before it is loaded, so if its LoadFromXml throws, a partly
                 // filled child stays in the list.
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -322,9 +322,9 @@ namespace Calranex.Aci {
                     return;
                 }
                 if (r.NodeType == System.Xml.XmlNodeType.Element) {
-                    AciBase asimo = (AciBase) ClassFactory.CreateObject(r.Name);
-                    this.child.Add(asimo);
-                    asimo.LoadFromXml(r, Acihandle);
+                    AciBase childMo = (AciBase) ClassFactory.CreateObject(r.Name);
+                    this.child.Add(childMo);
+                    childMo.LoadFromXml(r, Acihandle);
                 }
             }
         }

@@ -288,9 +288,9 @@ namespace Calranex.Aci
 
                 // The element name picks the class from the factory; text, comments and whitespace
                 // are skipped above so only elements reach this point.
-                AciBase buf = (AciBase) ClassFactory.CreateObject(r.Name);
-                this.child.Add(buf);
-                buf.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase) ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
 
         }

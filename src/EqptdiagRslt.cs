@@ -236,8 +236,8 @@ namespace Calranex.Aci {
                             if(r.NodeType != XmlNodeType.Element) continue;
                             // Each child element is built by tag name and loaded recursively with
                             // the same handle, so the whole subtree shares it.
-                            AciBase asd = ClassFactory.CreateObject(r.Name);
-                            AciBase child = (AciBase) asd;
+                            AciBase childMo = ClassFactory.CreateObject(r.Name);
+                            AciBase child = (AciBase) childMo;
                             this.child.Add(child);
                             child.LoadFromXml(r, Acihandle);
                         }

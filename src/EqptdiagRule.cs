@@ -266,8 +266,8 @@ namespace Calranex.Aci {
                             // through its own end tag first.
                             if(r.NodeType == XmlNodeType.EndElement) return;
                             if(r.NodeType != XmlNodeType.Element) continue;
-                            AciBase asd = ClassFactory.CreateObject(r.Name);
-                            AciBase child = (AciBase) asd;
+                            AciBase childMo = ClassFactory.CreateObject(r.Name);
+                            AciBase child = (AciBase) childMo;
                             this.child.Add(child);
                             child.LoadFromXml(r, Acihandle);
                         }

@@ -372,9 +372,9 @@ public class FvOverallHealth1h : ManagedObject {
             }
             // The child type is chosen by ClassFactory from the element name. The child is added
             // before it loads, so it is already listed even if its loading throws partway.
-            AciBase abb = ClassFactory.CreateObject(r.Name);
-            child.Add(abb);
-            abb.LoadFromXml(r, Acihandle);
+            AciBase childMo = ClassFactory.CreateObject(r.Name);
+            child.Add(childMo);
+            childMo.LoadFromXml(r, Acihandle);
         }
     }
 

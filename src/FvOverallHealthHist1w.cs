@@ -279,9 +279,9 @@ namespace Calranex.Aci {
                 }
                 // The element name picks the concrete type through ClassFactory, and the child is
                 // added to the list before it loads, so the list keeps document order.
-                AciBase asd = (AciBase)ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         

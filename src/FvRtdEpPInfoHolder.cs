@@ -264,9 +264,9 @@ namespace Calranex.Aci {
 				if (r.NodeType != XmlNodeType.Element) {
 					continue;
 				}
-				AciBase se = ClassFactory.CreateObject((r.Name != null) ? r.Name : String.Empty);
-				child.Add(se);
-				se.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject((r.Name != null) ? r.Name : String.Empty);
+				child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
 			}
 		}
 		public override string MakeRn() {

@@ -475,9 +475,9 @@ namespace Calranex.Aci {
                 // The element name selects the concrete class through ClassFactory. The new child
                 // is added before it loads, so it stays in the child list even if its own load
                 // throws part way.
-                AciBase asd = (AciBase) ClassFactory.CreateObject(r.Name);
-                this.child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase) ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -215,9 +215,9 @@ namespace Calranex.Aci {
                 if (XmlNodeType.Element != r.NodeType) {
                     continue;
                 }
-                AciBase asd = (AciBase) ClassFactory.CreateObject(r.Name);
-                this.child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = (AciBase) ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

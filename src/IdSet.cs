@@ -80,9 +80,9 @@ namespace Calranex.Aci
                 {
                 // Only "id" elements become children. Everything else is skipped with its subtree.
                 case "id":
-                        AciBase Id = ClassFactory.CreateObject(r.Name);
-                        this.child.Add(Id);
-                        Id.LoadFromXml(r, Acihandle);
+                        AciBase childMo = ClassFactory.CreateObject(r.Name);
+                        this.child.Add(childMo);
+                        childMo.LoadFromXml(r, Acihandle);
                         break;
 
 

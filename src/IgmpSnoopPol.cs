@@ -308,9 +308,9 @@ namespace Calranex.Aci
                     return;
                 if (r.NodeType != XmlNodeType.Element)
                     continue;
-                AciBase asu = ClassFactory.CreateObject(r.Name);
-                this.child.Add(asu);
-                asu.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         /// <summary>

@@ -443,9 +443,9 @@ public class InfraPEPg : ManagedObject
 			if (r.NodeType != XmlNodeType.Element) continue;
 			// Each child element is built by its tag name and reads its own subtree; the loop ends
 			// at this element's end tag.
-			AciBase moco = ClassFactory.CreateObject(r.Name);
-			child.Add(moco);
-			moco.LoadFromXml(r, Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+			child.Add(childMo);
+			childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 	

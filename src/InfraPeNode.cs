@@ -247,9 +247,9 @@ public class InfraPeNode : ManagedObject
 		while (r.Read()) {
 			if (r.NodeType == XmlNodeType.EndElement) break;
 			if (r.NodeType != XmlNodeType.Element) continue;
-			AciBase moco = ClassFactory.CreateObject(r.Name);
-			child.Add(moco);
-			moco.LoadFromXml(r, Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+			child.Add(childMo);
+			childMo.LoadFromXml(r, Acihandle);
 		}
 	}
 	

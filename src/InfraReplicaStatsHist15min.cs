@@ -220,9 +220,9 @@ namespace Calranex.Aci
 			while (r.Read()) {
 			if (r.NodeType == XmlNodeType.EndElement) break;
 			if (r.NodeType != XmlNodeType.Element) continue;
-				AciBase asdf = ClassFactory.CreateObject(r.Name);
-				child.Add(asdf);
-				asdf.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
 			} /* while */
 		}
 		/// <summary>

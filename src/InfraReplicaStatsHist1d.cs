@@ -492,9 +492,9 @@ public class InfraReplicaStatsHist1d : ManagedObject{
                 continue; }
             // The child's type is chosen by its element name. The child is added before it is
             // loaded, so it stays in the list even if loading it throws.
-            AciBase muc = ClassFactory.CreateObject(r.Name) ;
-            child.Add(muc);
-             muc.LoadFromXml(r, Acihandle);
+            AciBase childMo = ClassFactory.CreateObject(r.Name) ;
+            child.Add(childMo);
+             childMo.LoadFromXml(r, Acihandle);
             continue;
         }
     }

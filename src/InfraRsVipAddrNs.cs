@@ -264,11 +264,11 @@ public class InfraRsVipAddrNs : ManagedObject {
                 if (r.NodeType != XmlNodeType.Element) continue;
                 // The child type is chosen by element name. The child is added before it is
                 // loaded, so it is already listed even if its load fails partway.
-                AciBase abb = ClassFactory.CreateObject(r.Name);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
     
     
-                child.Add(abb);
-                abb.LoadFromXml(r, Acihandle);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             
             }
         }

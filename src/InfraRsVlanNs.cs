@@ -255,11 +255,11 @@ public class InfraRsVlanNs : ManagedObject {
                 if (r.NodeType != XmlNodeType.Element) continue;
                 // The element name selects the class to create. The child is listed before its own
                 // attributes and children are loaded.
-                AciBase abb = ClassFactory.CreateObject(r.Name);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
     
     
-                child.Add(abb);
-                abb.LoadFromXml(r, Acihandle);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             
             }
         }

@@ -2101,10 +2101,10 @@ namespace Calranex.Aci
 
             // The child type is chosen from the element name alone, and each child is added before
             // it loads so it is attached even if its load stops early.
-            AciBase asd =    ClassFactory.CreateObject(r.Name);
-            this.child.Add(asd);
+            AciBase childMo =    ClassFactory.CreateObject(r.Name);
+            this.child.Add(childMo);
             // The same handle is passed down so that the whole loaded tree shares it.
-            asd.LoadFromXml(r, Acihandle);
+            childMo.LoadFromXml(r, Acihandle);
         }
     }
     

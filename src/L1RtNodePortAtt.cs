@@ -279,9 +279,9 @@ namespace Calranex.Aci
 				
 				// The element name picks the child class; the child is added before loading so it
 				// stays in the list even if its load stops early.
-				AciBase ClassName = ClassFactory.CreateObject(r.Name);
-				child.Add(ClassName);
-				ClassName.LoadFromXml(r,Acihandle);	
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r,Acihandle);	
 			}
 			
 		}

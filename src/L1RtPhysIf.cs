@@ -262,9 +262,9 @@ namespace Calranex.Aci
 				
 				// The element name picks the child class, which then loads its own subtree from
 				// the same reader.
-				AciBase ClassName = ClassFactory.CreateObject(r.Name);
-				child.Add(ClassName);
-				ClassName.LoadFromXml(r,Acihandle);	
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
+				childMo.LoadFromXml(r,Acihandle);	
 			}
 			
 		}

@@ -404,9 +404,9 @@ namespace Calranex.Aci
                     continue;
                 // The element name chooses which class is built. The child is added to the list
                 // before it loads its own subtree from the same reader.
-                AciBase moo = ClassFactory.CreateObject(r.Name);
-                child.Add(moo);
-                moo.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

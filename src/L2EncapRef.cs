@@ -250,9 +250,9 @@ namespace Calranex.Aci
                     continue;
                 // The class is chosen by element name, and the child is added to the list before
                 // its subtree is loaded.
-                AciBase moo = ClassFactory.CreateObject(r.Name);
-                child.Add(moo);
-                moo.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

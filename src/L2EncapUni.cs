@@ -199,9 +199,9 @@ namespace Calranex.Aci
                     continue;
                 // Children such as L2EncapRef are built from their element name and then load
                 // their own subtrees.
-                AciBase moo = ClassFactory.CreateObject(r.Name);
-                child.Add(moo);
-                moo.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

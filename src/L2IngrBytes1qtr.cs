@@ -904,9 +904,9 @@ namespace Calranex.Aci
                     // Each child element is built by the factory from its tag name and parsed with
                     // the same handle, so the whole subtree ends up tied to one session. A child
                     // tag is expected to map to an AciBase type for the cast to hold.
-                    AciBase abbc = (AciBase)ClassFactory.CreateObject(r.Name);
-                    child.Add(abbc);
-                    abbc.LoadFromXml(r, Acihandle);
+                    AciBase childMo = (AciBase)ClassFactory.CreateObject(r.Name);
+                    child.Add(childMo);
+                    childMo.LoadFromXml(r, Acihandle);
                 }
             }
         }

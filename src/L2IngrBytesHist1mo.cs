@@ -797,11 +797,11 @@ namespace Calranex.Aci
 				if (r.NodeType != System.Xml.XmlNodeType.Element) continue;
 				// Children are added in document order, and each is added before it is loaded. A
 				// child whose load throws therefore stays in the list, partly filled.
-				AciBase CurrDn = ClassFactory.CreateObject(r.Name);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
 				// The child is added before its load, so the child list order follows the XML even
 				// if a later child fails.
-				this.child.Add(CurrDn);
-				CurrDn.LoadFromXml(r, Acihandle);
+				this.child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
 			}
 		}
 

@@ -594,9 +594,9 @@ namespace Calranex.Aci {
 				}
 				// The child type is chosen by element name. The child is added to the tree before
 				// it loads, and it loads with the same handle.
-				AciBase asdasd = ClassFactory.CreateObject(r.Name);
-				this.child.Add(asdasd);
-				asdasd.LoadFromXml(r, Acihandle);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				this.child.Add(childMo);
+				childMo.LoadFromXml(r, Acihandle);
 			}
 		}
 

@@ -325,9 +325,9 @@ namespace Calranex.Aci
                 if ((r.NodeType != XmlNodeType.Element))continue;
                 // The child's type comes from the element name through ClassFactory. The child is
                 // attached before it loads, so it is listed even if its own load stops early.
-                AciBase asd = ClassFactory.CreateObject((r.Name));
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject((r.Name));
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
             }
 

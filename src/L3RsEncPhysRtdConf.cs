@@ -329,9 +329,9 @@ namespace Calranex.Aci
                 if ((r.NodeType != XmlNodeType.Element))continue;
                 // The object type is chosen by element name. The child is added before its load
                 // runs.
-                AciBase asd = ClassFactory.CreateObject((r.Name));
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject((r.Name));
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
             }
 

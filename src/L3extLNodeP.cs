@@ -345,9 +345,9 @@ namespace Calranex.Aci
                     return;
                 if (r.NodeType != XmlNodeType.Element)
                     continue;
-                AciBase abc = ClassFactory.CreateObject(r.Name);
-                child.Add(abc);
-                abc.LoadFromXml( r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml( r, Acihandle);
             }
         }
 

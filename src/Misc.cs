@@ -286,9 +286,9 @@ namespace Calranex.Aci {
                 // Each child element is turned into an object by its element name and added before
                 // it loads, so it keeps its document position. The child's own load consumes its
                 // subtree up to its end tag, which is why the loop only sees direct children.
-                AciBase ved = ClassFactory.CreateObject(r.Name);
-                child.Add(ved);
-                ved.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
     
@@ -557,9 +557,9 @@ namespace Calranex.Aci {
                 // Each child element is turned into an object by its element name and added before
                 // it loads, so it keeps its document position. The child's own load consumes its
                 // subtree up to its end tag, which is why the loop only sees direct children.
-                AciBase ved = ClassFactory.CreateObject(r.Name);
-                child.Add(ved);
-                ved.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
     

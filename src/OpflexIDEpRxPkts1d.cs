@@ -485,11 +485,11 @@ namespace Calranex.Aci
                 // tag, so nested end tags do not reach this check.
                 if (r.NodeType == XmlNodeType.EndElement) break;
                 if (r.NodeType != XmlNodeType.Element) continue;
-                AciBase asdf = ClassFactory.CreateObject(r.Name);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
                 // The child is added to the list before it is loaded. If its LoadFromXml throws,
                 // the partly loaded object stays in child.
-                child.Add(asdf);
-                asdf.LoadFromXml(r, Acihandle);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -323,9 +323,9 @@ public class PolRsObsCtrlrSRel : ManagedObject {
           continue;
         }
         // Children are created by element name and loaded recursively with the same handle.
-        AciBase asd = ClassFactory.CreateObject(r.Name);
-        child.Add((AciBase)asd);
-        asd.LoadFromXml(r, Acihandle);
+        AciBase childMo = ClassFactory.CreateObject(r.Name);
+        child.Add((AciBase)childMo);
+        childMo.LoadFromXml(r, Acihandle);
       }
     }
     public string MakePDn(

@@ -316,10 +316,10 @@ default:  xtraProperty.Add(Utils.FirstCharUpper(r.Name), r.Value); break;
  if (r.NodeType == System.Xml.XmlNodeType.EndElement) { return; } 
  // Text, whitespace and comments between child elements are skipped.
  if (r.NodeType != System.Xml.XmlNodeType.Element) { continue; } 
-AciBase asd = ClassFactory.CreateObject(r.Name);;
-child.Add(asd);
+AciBase childMo = ClassFactory.CreateObject(r.Name);;
+child.Add(childMo);
 // The child gets the same handle, so the whole loaded tree shares one handle.
-asd.LoadFromXml(r, Acihandle);
+childMo.LoadFromXml(r, Acihandle);
  };
  }
  /// <summary>

@@ -544,11 +544,11 @@ namespace Calranex.Aci {
 					continue;
 				// The tag name alone picks the type to build, so the child's element name must be
 				// one ClassFactory knows.
-				AciBase asd = ClassFactory.CreateObject(r.Name);
-				child.Add(asd);
+				AciBase childMo = ClassFactory.CreateObject(r.Name);
+				child.Add(childMo);
 				// The same handle is passed down so that every object loaded from this document
 				// shares it with the parent.
-				asd.LoadFromXml(r, Acihandle);
+				childMo.LoadFromXml(r, Acihandle);
 			}
 		}
 

@@ -352,9 +352,9 @@ namespace Calranex.Aci {
                 if ((r.NodeType != System.Xml.XmlNodeType.Element)) {
                     continue;
                 }
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                this.child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         

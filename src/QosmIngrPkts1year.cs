@@ -327,9 +327,9 @@ namespace Calranex.Aci
                 if (r.NodeType != System.Xml.XmlNodeType.Element) { continue; }
                 // The element name picks the concrete class to create. The child is added to the
                 // list before it loads, so it is attached even if its own load stops early.
-                AciBase asz = ClassFactory.CreateObject(r.Name);
-                child.Add(asz);
-                asz.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

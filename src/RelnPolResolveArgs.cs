@@ -177,9 +177,9 @@ namespace Calranex.Aci{
                 if(r.NodeType != System.Xml.XmlNodeType.Element) continue;
                 // Each child element becomes the class the factory maps its tag to, and receives
                 // the same handle as this object.
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle );
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle );
             }
         }
         //This method can generate RN for classes with 1 RN,Ignores intermediate containment details

@@ -121,9 +121,9 @@ namespace Calranex.Aci{
                 // closes this element.
                 if (r.NodeType == XmlNodeType.EndElement) break;
                 if(r.NodeType != System.Xml.XmlNodeType.Element) continue;
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle );
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle );
             }
         }
         //This method can generate RN for classes with 1 RN,Ignores intermediate containment details

@@ -222,9 +222,9 @@ namespace Calranex.Aci {
                     continue; 
                 // The factory is keyed by the XML element name, so child element names must match
                 // registered class names.
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r,Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r,Acihandle);
             }
         }
 

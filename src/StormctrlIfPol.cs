@@ -334,9 +334,9 @@ namespace Calranex.Aci {
                     continue; 
                 // The element name selects the class through the factory. Each child is added
                 // before it loads, so the order matches the document.
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r,Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r,Acihandle);
             }
         }
 

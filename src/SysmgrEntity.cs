@@ -257,9 +257,9 @@ StatusMeta});
         if (r.NodeType != XmlNodeType.Element) continue;
         // The child object is added before it loads, so it stays in the list even if its own
         // loading throws.
-        AciBase asd = ClassFactory.CreateObject(r.Name);
-        child.Add(asd);
-        asd.LoadFromXml(r, Acihandle);
+        AciBase childMo = ClassFactory.CreateObject(r.Name);
+        child.Add(childMo);
+        childMo.LoadFromXml(r, Acihandle);
       }
     }
 

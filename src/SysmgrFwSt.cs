@@ -239,9 +239,9 @@ VerMeta});
         if (r.NodeType != XmlNodeType.Element) continue;
         // Each nested element is built by its tag name and loads recursively, consuming its own
         // end tag.
-        AciBase asd = ClassFactory.CreateObject(r.Name);
-        child.Add(asd);
-        asd.LoadFromXml(r, Acihandle);
+        AciBase childMo = ClassFactory.CreateObject(r.Name);
+        child.Add(childMo);
+        childMo.LoadFromXml(r, Acihandle);
       }
     }
 

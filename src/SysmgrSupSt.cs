@@ -239,9 +239,9 @@ TypeMeta});
         if (r.NodeType != XmlNodeType.Element) continue;
         // The child is listed before loading, so a partly loaded child stays in the list if its
         // loading throws.
-        AciBase asd = ClassFactory.CreateObject(r.Name);
-        child.Add(asd);
-        asd.LoadFromXml(r, Acihandle);
+        AciBase childMo = ClassFactory.CreateObject(r.Name);
+        child.Add(childMo);
+        childMo.LoadFromXml(r, Acihandle);
       }
     }
 

@@ -238,9 +238,9 @@
 				 if (r.NodeType != System.Xml.XmlNodeType.Element) continue;
 				 // The object type is chosen from the element name. The child is added before it
 				 // loads, so it is kept in the list even if its load throws.
-				 AciBase asd = ClassFactory.CreateObject(r.Name);
-				 child.Add(asd);
-				 asd.LoadFromXml(r,Acihandle);
+				 AciBase childMo = ClassFactory.CreateObject(r.Name);
+				 child.Add(childMo);
+				 childMo.LoadFromXml(r,Acihandle);
 			 }
 		 }
 

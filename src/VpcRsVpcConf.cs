@@ -228,9 +228,9 @@ public class VpcRsVpcConf : ManagedObject
 			}
 			// The element name picks the child's concrete type. The child is added before it
 			// loads, so it stays in the list even if its load throws.
-			AciBase asd = ClassFactory.CreateObject(r.Name);
-			child.Add(asd);
-			asd.LoadFromXml(r,Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+			child.Add(childMo);
+			childMo.LoadFromXml(r,Acihandle);
 		}
 	}
 	public string MakePDn()

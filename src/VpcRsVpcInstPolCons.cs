@@ -170,9 +170,9 @@ public class VpcRsVpcInstPolCons : ManagedObject
 			}
 			// Child creation and load order match VpcRsVpcConf: the child is added before it
 			// loads.
-			AciBase asd = ClassFactory.CreateObject(r.Name);
-			child.Add(asd);
-			asd.LoadFromXml(r,Acihandle);
+			AciBase childMo = ClassFactory.CreateObject(r.Name);
+			child.Add(childMo);
+			childMo.LoadFromXml(r,Acihandle);
 		}
 	}
 	public string MakePDn()

@@ -347,9 +347,9 @@ namespace Calranex.Aci {
                 if (r.NodeType != System.Xml.XmlNodeType.Element) {
                     continue;
                 }
-                AciBase dummy = ClassFactory.CreateObject(r.Name);
-                this.child.Add(dummy);
-                dummy.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -437,9 +437,9 @@ namespace Calranex.Aci {
                 // The object type comes from the element name through ClassFactory. The new object
                 // is added to child before it loads, so it is kept even if its loading stops
                 // partway.
-                AciBase asd = ClassFactory.CreateObject(r.Name);
-                child.Add(asd);
-                asd.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         #endregion

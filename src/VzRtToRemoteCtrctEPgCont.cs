@@ -253,9 +253,9 @@ namespace Calranex.Aci {
                                 }
                             // The child type is chosen from the element name, and the child loads
                             // with the same handle as its parent.
-                            AciBase dn = ClassFactory.CreateObject(r.Name);
-                            child.Add(dn);
-                            dn.LoadFromXml(r, Acihandle);
+                            AciBase childMo = ClassFactory.CreateObject(r.Name);
+                            child.Add(childMo);
+                            childMo.LoadFromXml(r, Acihandle);
                         }
                 }
 

@@ -248,9 +248,9 @@ namespace Calranex.Aci {
                                 }
                             // ClassFactory picks the child type from the tag name, and the child
                             // shares this object's handle.
-                            AciBase dn = ClassFactory.CreateObject(r.Name);
-                            child.Add(dn);
-                            dn.LoadFromXml(r, Acihandle);
+                            AciBase childMo = ClassFactory.CreateObject(r.Name);
+                            child.Add(childMo);
+                            childMo.LoadFromXml(r, Acihandle);
                         }
                 }
 

@@ -247,9 +247,9 @@ namespace Calranex.Aci {
                                 }
                             // Creates the child from its element name and loads it with the same
                             // handle.
-                            AciBase dn = ClassFactory.CreateObject(r.Name);
-                            child.Add(dn);
-                            dn.LoadFromXml(r, Acihandle);
+                            AciBase childMo = ClassFactory.CreateObject(r.Name);
+                            child.Add(childMo);
+                            childMo.LoadFromXml(r, Acihandle);
                         }
                 }
 

@@ -296,9 +296,9 @@ namespace Calranex.Aci
                 }
                 // The child's class comes from its tag name, and each child reads its own subtree,
                 // so the loop resumes after that subtree.
-                AciBase console = ClassFactory.CreateObject(r.Name);
-                this.child.Add(console);
-                console.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

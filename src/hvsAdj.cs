@@ -326,9 +326,9 @@ namespace Calranex.Aci
                     continue;
                 }
                 // The child's class comes from its tag name, and each child reads its own subtree.
-                AciBase console = ClassFactory.CreateObject(r.Name);
-                this.child.Add(console);
-                console.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

@@ -182,9 +182,9 @@ namespace Calranex.Aci {
                 if (r.NodeType != System.Xml.XmlNodeType.Element) {
                     continue;
                 }
-                AciBase dido = ClassFactory.CreateObject(r.Name);
-                this.child.Add(dido);
-                dido.LoadFromXml(r, Acihandle);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                this.child.Add(childMo);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
         
