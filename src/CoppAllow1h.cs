@@ -430,14 +430,9 @@ namespace Calranex.Aci
             }
         }
         
-        /// <summary>
-        /// The cast throws InvalidCastException for a ManagedObject that is not an AciBase. Nothing
-        /// is added in that case.
-        /// </summary>
         public void AddChild(ManagedObject mo)
         {
-            AciBase b = (AciBase)mo;
-            base.child.Add(b);
+            base.child.Add(mo);
         }
         
         public override void WriteXml(XmlWriter w, WriteXmlOption option=WriteXmlOption.All)

@@ -236,8 +236,7 @@ namespace Calranex.Aci {
                             if(r.NodeType != XmlNodeType.Element) continue;
                             // Each child element is built by tag name and loaded recursively with
                             // the same handle, so the whole subtree shares it.
-                            AciBase childMo = ClassFactory.CreateObject(r.Name);
-                            AciBase child = (AciBase) childMo;
+                            AciBase child = ClassFactory.CreateObject(r.Name);
                             this.child.Add(child);
                             child.LoadFromXml(r, Acihandle);
                         }

@@ -266,8 +266,7 @@ namespace Calranex.Aci {
                             // through its own end tag first.
                             if(r.NodeType == XmlNodeType.EndElement) return;
                             if(r.NodeType != XmlNodeType.Element) continue;
-                            AciBase childMo = ClassFactory.CreateObject(r.Name);
-                            AciBase child = (AciBase) childMo;
+                            AciBase child = ClassFactory.CreateObject(r.Name);
                             this.child.Add(child);
                             child.LoadFromXml(r, Acihandle);
                         }

@@ -155,13 +155,9 @@ namespace Calranex.Aci
 		} 
 		#endregion
 		#region Methods
-		/// <summary>
-		/// The cast throws InvalidCastException when mo is not an AciBase.
-		/// </summary>
 		public void AddChild(ManagedObject mo)
 		{
-			AciBase ab = (AciBase)mo;
-			this.child.Add(ab);
+			this.child.Add(mo);
 		}
 		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
 		{

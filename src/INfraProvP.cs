@@ -340,10 +340,8 @@ public class InfraProvP : ManagedObject
 			{
 				continue;
 			}
-			// The child's type comes from the element name. The direct cast fails if the factory
-			// returns something that is not an AciBase.
-			var loadResult = ClassFactory.CreateObject(r.Name);
-			AciBase child = (AciBase)loadResult;
+			// The child's type comes from the element name.
+			AciBase child = ClassFactory.CreateObject(r.Name);
 			this.child.Add(child);
 			child.LoadFromXml(r,Acihandle);
 	    }

@@ -269,10 +269,8 @@ public class InfraReplica : ManagedObject
 			{
 				continue;
 			}
-			// The child's type comes from the element name. The direct cast fails if the factory
-			// returns something that is not an AciBase.
-			var loadResult = ClassFactory.CreateObject(r.Name);
-			AciBase child = (AciBase)loadResult;
+			// The child's type comes from the element name.
+			AciBase child = ClassFactory.CreateObject(r.Name);
 			this.child.Add(child);
 			child.LoadFromXml(r,Acihandle);
 	    }

@@ -238,10 +238,7 @@ namespace Calranex.Aci
 		}
 		public void AddChild(ManagedObject mo)
 		{
-			// The cast throws InvalidCastException when the object is not an AciBase, and then
-			// nothing is added.
-			AciBase aBase = (AciBase)mo;
-			child.Add(aBase);
+			child.Add(mo);
 		} 
 
 		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

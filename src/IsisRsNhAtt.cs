@@ -307,8 +307,7 @@ namespace Calranex.Aci
                 {
                     continue;
                 }
-                AciBase cc = ClassFactory.CreateObject((string)r.Name);
-                AciBase c = (AciBase)cc;
+                AciBase c = ClassFactory.CreateObject(r.Name);
                 child.Add(c);
                 c.LoadFromXml(r, Acihandle);
             }

@@ -1401,8 +1401,7 @@ namespace Calranex.Aci
 
                 // The element name picks the class to build. The child is added to the container
                 // before it is loaded, so it is present even if its own load stops partway.
-                dynamic v = ClassFactory.CreateObject(r.Name);
-                AciBase b = (AciBase) v;
+                AciBase b = ClassFactory.CreateObject(r.Name);
                 child.Add(b);
                 b.LoadFromXml(r, Acihandle);
             }

@@ -226,10 +226,8 @@ public class L2capRule : ManagedObject
             // up to its own end tag, so nested end tags do not end this loop early.
             if (r.NodeType == XmlNodeType.EndElement) break;
             if (r.NodeType != XmlNodeType.Element) continue;
-            // The child type is chosen from the element name. The cast throws if the factory
-            // returns something that is not an AciBase.
-            var fac = ClassFactory.CreateObject(r.Name);
-            AciBase ba = (AciBase) fac;
+            // The child type is chosen from the element name.
+            AciBase ba = ClassFactory.CreateObject(r.Name);
 			// The child is attached before it is loaded, so it stays in the list even if its load
 			// throws partway through.
 			child.Add(ba);

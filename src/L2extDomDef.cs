@@ -206,8 +206,7 @@ public class L2extDomDef : ManagedObject
             // through its own end tag.
             if (r.NodeType == XmlNodeType.EndElement) break;
             if (r.NodeType != XmlNodeType.Element) continue;
-            var fac = ClassFactory.CreateObject(r.Name);
-            AciBase ba = (AciBase) fac;
+            AciBase ba = ClassFactory.CreateObject(r.Name);
 			// The child is added to the list before it is loaded, so it stays attached even if its
 			// load throws.
 			child.Add(ba);

@@ -550,15 +550,11 @@ namespace Calranex.Aci
                     continue;
                 }
 
-                // The object comes back as dynamic, and the cast below throws if the element name
-                // maps to a type that is not AciBase.
-                dynamic childMo = ClassFactory.CreateObject(r.Name);
-
-                AciBase ManagedObject = (AciBase)childMo;
-                child.Add(ManagedObject);
+                AciBase childMo = ClassFactory.CreateObject(r.Name);
+                child.Add(childMo);
                 // The child LoadFromXml reads up to and including its own end tag. That leaves the
                 // reader positioned so this loop's next Read continues with the following sibling.
-                ManagedObject.LoadFromXml(r, Acihandle);
+                childMo.LoadFromXml(r, Acihandle);
             }
         }
 

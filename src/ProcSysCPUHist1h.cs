@@ -429,10 +429,8 @@ namespace Calranex.Aci
 				{
 					continue;
 				}
-				// The child type is chosen by element name. The cast throws if the created object
-				// is not an AciBase.
-				dynamic obj = ClassFactory.CreateObject(r.Name);
-				AciBase mo = (AciBase)obj;
+				// The child type is chosen by element name.
+				AciBase mo = ClassFactory.CreateObject(r.Name);
 				// The child is added before it is loaded, so it stays in the list even if its own
 				// load throws partway through.
 				child.Add(mo);

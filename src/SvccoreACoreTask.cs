@@ -568,11 +568,9 @@ namespace Calranex.Aci
                     continue;
                 }
                 
-                // The element name selects the concrete class, and the object must derive from
-                // AciBase for the cast to succeed. The child is added to the list before it loads,
-                // so it is kept even if its own load stops early.
-                Object o = ClassFactory.CreateObject(r.Name);
-                AciBase cmo = (AciBase)o;
+                // The element name selects the concrete class. The child is added to the list
+                // before it loads, so it is kept even if its own load stops early.
+                AciBase cmo = ClassFactory.CreateObject(r.Name);
                 child.Add(cmo);
                 cmo.LoadFromXml(r, Acihandle);
             }

@@ -419,8 +419,7 @@ namespace Calranex.Aci {
                 // The first end tag met at this level belongs to this element and ends the load.
                 if (r.NodeType == XmlNodeType.EndElement) return;
                 if (r.NodeType != XmlNodeType.Element) continue;
-                var managedObject = ClassFactory.CreateObject(r.Name);
-                AciBase child = (AciBase)managedObject;
+                AciBase child = ClassFactory.CreateObject(r.Name);
                 this.child.Add(child);
                 child.LoadFromXml(r,Acihandle);
             }

@@ -377,8 +377,7 @@ namespace Calranex.Aci
                 }
                 // The child type is chosen from the element name. The child is added to the list
                 // before it loads, so it stays attached even if its loading throws part way.
-                AciBase aciBaseObj = ClassFactory.CreateObject(r.Name);
-                AciBase child = (AciBase)aciBaseObj;
+                AciBase child = ClassFactory.CreateObject(r.Name);
                 this.child.Add(child);
                 child.LoadFromXml(r, Acihandle);
             }
