@@ -35,7 +35,7 @@ namespace Calranex.Aci
 		/// emits every maskable attribute. The top bit, 0x200, must stay equal to FLD_MASK0_REALM.
 		/// </summary>
 		public override void MarkDirty() {
-			dirtyMask0 = 0x3ff; }
+			dirtyMask0 = FLD_MASK0; }
 		protected internal string ChildAction { get {
 				return childAction;
 			}

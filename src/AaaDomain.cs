@@ -32,7 +32,7 @@ namespace Calranex.Aci
 		public override void MarkDirty() {
 			// 0xff covers bits 0x1 to 0x80, because this class has no fields beyond OwnerTag. If a
 			// field is added, its bit must be added here and to FLD_MASK0.
-			dirtyMask0 = 0xff; }
+			dirtyMask0 = FLD_MASK0; }
 		protected internal string ChildAction { get {
 				return childAction;
 			}

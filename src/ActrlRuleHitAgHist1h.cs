@@ -32,7 +32,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // Sets the low four bits, the same bits as FLD_MASK0.
-            this.dirtyMask0 = 0x0000000f;
+            this.dirtyMask0 = FLD_MASK0;
         }
         
         protected internal string ChildAction

@@ -76,7 +76,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = 0x0000000f;
+            dirtyMask0 = FLD_MASK0;
         }
 
         //////////////////////////////////////////////////

@@ -12,7 +12,7 @@ public class AdcomFnwiCont : ManagedObject {
    }
    public override void MarkDirty() {
       // 15U matches FLD_MASK0 and sets the low four bits of the dirty mask.
-      this.dirtyMask0 = 15U;
+      this.dirtyMask0 = FLD_MASK0;
    }
    protected internal string ChildAction {
       get { return this.childAction; }

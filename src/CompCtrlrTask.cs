@@ -25,7 +25,7 @@ namespace Calranex.Aci
 		{
 			// 15 matches FLD_MASK0, which marks every tracked field as changed. Any WriteXml with
 			// the Dirty option then emits this element.
-			this.dirtyMask0 = 15U;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		protected internal string ChildAction

@@ -22,7 +22,7 @@ public class CompHostStatsHist1mo : ManagedObject {
     /// counts as changed.
     /// </summary>
     public override void MarkDirty() {
-        dirtyMask0 = 0x000f;
+        dirtyMask0 = FLD_MASK0;
     }
     protected internal string ChildAction {
         get { return childAction; }

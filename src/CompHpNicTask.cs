@@ -175,7 +175,7 @@ namespace Calranex.Aci {
 		/// WriteXml call with the Dirty option then emits the element instead of skipping it.
 		/// </summary>
 		public override void MarkDirty() {
-			dirtyMask0 = 15U;
+			dirtyMask0 = FLD_MASK0;
 		}
 		
 

@@ -51,7 +51,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = 0xfu;
+            dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction
         {

@@ -54,7 +54,7 @@ namespace Calranex.Aci
 		}
 		public override void MarkDirty() {
 			// Sets every bit covered by FLD_MASK0, 0xf, so the mask has four flag bits in use.
-			dirtyMask0 = 0xf;
+			dirtyMask0 = FLD_MASK0;
 		}
 		private string childAction;
 		private ushort cnt;

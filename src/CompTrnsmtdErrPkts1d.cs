@@ -22,7 +22,7 @@ public class CompTrnsmtdErrPkts1d : ManagedObject {
     public override void MarkDirty() {
         // Sets the same four low bits as FLD_MASK0, so the whole object is reported dirty for a
         // Dirty-mode write.
-        dirtyMask0 = 0xf;
+        dirtyMask0 = FLD_MASK0;
     }
 
     private const uint FLD_MASK0 = 0xf;

@@ -70,7 +70,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = 0xfU;
+            dirtyMask0 = FLD_MASK0;
 
         }
         //End MarkDirty()

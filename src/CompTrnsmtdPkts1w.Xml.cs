@@ -74,7 +74,7 @@ namespace Calranex.Aci {
         /// treats the object as changed and a Dirty-mode WriteXml will emit it.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 0x0000000F;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public ulong BcastAvg {

@@ -411,7 +411,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // This sets the same four bits as FLD_MASK0. After the call, IsDirty makes WriteXml
             // with the Dirty option emit the element.
-            this.dirtyMask0 = 15U;
+            this.dirtyMask0 = FLD_MASK0;
         }
         
         public ulong BytesAvg {

@@ -71,7 +71,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0xfU;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public ulong BytesAvg

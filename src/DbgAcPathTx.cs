@@ -52,7 +52,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			// Sets the four bits covered by FLD_MASK0, so IsDirty reports true and a Dirty-mode
 			// write will emit this element.
-			this.dirtyMask0=0x0000000f;
+			this.dirtyMask0=FLD_MASK0;
 		}
 		/// <summary>
 		/// AdmitB

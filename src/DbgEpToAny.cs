@@ -628,7 +628,7 @@ namespace Calranex.Aci
         {
             // Sets every bit covered by FLD_MASK0, which marks all properties dirty so that
             // IsDirty reports a change.
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         /// <summary>

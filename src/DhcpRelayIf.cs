@@ -47,7 +47,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			// Sets every bit in FLD_MASK0, but this class's WriteXml tests only IsDirty and never
 			// reads individual bits.
-			dirtyMask0 = 0x0f;
+			dirtyMask0 = FLD_MASK0;
 		}
 		
 				///<summary>

@@ -39,7 +39,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			// Marks dn, rn, status and the extra properties for the next Dirty write, while the
 			// counters stay All-only.
-			dirtyMask0 = 0x0f;
+			dirtyMask0 = FLD_MASK0;
 		}
 		
 				///<summary>

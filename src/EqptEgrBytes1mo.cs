@@ -88,7 +88,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // This sets all four low bits, the same value as FLD_MASK0, so every field counts as
             // changed for a Dirty write.
-            this.dirtyMask0 = 0xFu;
+            this.dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction { get { return childAction; } }
         public ushort Cnt { get { return cnt; } }

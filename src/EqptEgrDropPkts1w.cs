@@ -62,8 +62,8 @@ namespace Calranex.Aci
         private  string repIntvEnd;
         private  string repIntvStart;
         /// <summary>
-        /// Dirty-mask value covering this class's field group. MarkDirty assigns the same 0xf to
-        /// dirtyMask0, so the two must stay equal if fields are added.
+        /// Dirty-mask value covering this class's field group. MarkDirty assigns it to
+        /// dirtyMask0.
         /// </summary>
         private const UInt32 FLD_MASK0 = 0xfU;
 
@@ -94,7 +94,7 @@ namespace Calranex.Aci
         /// </summary>
         override public void MarkDirty()
         {
-            dirtyMask0 = 0xfU;
+            dirtyMask0 = FLD_MASK0;
         }
         public ulong AfdWredAvg
         {

@@ -110,7 +110,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
 

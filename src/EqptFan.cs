@@ -378,7 +378,7 @@ namespace Calranex.Aci
         {
             // Sets the low four bits, the same value as FLD_MASK0, so IsDirty reports true and a
             // Dirty write includes this object.
-            dirtyMask0 = 0x0000000Fu;
+            dirtyMask0 = FLD_MASK0;
         }
 
 

@@ -21,7 +21,7 @@ namespace Calranex.Aci
 
 		public EqptFanStats1w(ManagedObject pMo) : base() { SetParentManagedObject(pMo); pMo.AddManagedObject(this); }
 
-		public override void MarkDirty() { dirtyMask0 = 0xf; }
+		public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 
 		private string childAction;
 

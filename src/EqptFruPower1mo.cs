@@ -35,7 +35,7 @@ public class EqptFruPower1mo : ManagedObject{
     }
     public override void MarkDirty() {
         // Sets all four bits that FLD_MASK0 covers, so everything is treated as changed.
-        dirtyMask0 = 0x0000000FU;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

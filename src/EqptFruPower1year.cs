@@ -27,7 +27,7 @@ namespace Calranex.Aci {
 
 		public override void MarkDirty() {
             // All four bits covered by FLD_MASK0 are set, so the whole object counts as dirty.
-            this.dirtyMask0 = 0xFU;
+            this.dirtyMask0 = FLD_MASK0;
           }
         /// <summary>
         /// The same privilege appears in Meta. The two should be kept in step when changed.

@@ -151,7 +151,7 @@ namespace Calranex.Aci {
         /// IsDirty is expected to report true, so a Dirty write emits this object.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = 15U;
+            this.dirtyMask0 = FLD_MASK0;
         }
         
         /// <summary>

@@ -272,7 +272,7 @@ namespace Calranex.Aci {
 						// 0xF equals FLD_MASK0, so every field of this record's single mask word
 						// is marked changed. Any other value would leave some fields out of dirty
 						// tracking.
-						dirtyMask0 =0xF;
+						dirtyMask0 =FLD_MASK0;
                 } 
 
             #region Property Accessors

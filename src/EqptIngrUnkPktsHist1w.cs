@@ -66,7 +66,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0x0f;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         /// <summary>

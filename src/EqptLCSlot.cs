@@ -140,7 +140,7 @@ namespace Calranex.Aci
             // This sets the low four dirty bits, the same value as FLD_MASK0. WriteXml here writes
             // every attribute only for All, so the mask only decides whether a Dirty write emits
             // the element at all.
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
         }
         #endregion
 

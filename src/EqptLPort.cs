@@ -102,7 +102,7 @@ namespace Calranex.Aci
         {
             // All four bits are set, so a Dirty write emits dn, rn, status and the extra
             // properties.
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
         }
         #endregion
 

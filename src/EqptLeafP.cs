@@ -112,7 +112,7 @@ namespace Calranex.Aci
         {
             // Dirty mode writes no single attribute of this class, so this only makes a Dirty
             // write emit the element and its children.
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
         }
         #endregion
 

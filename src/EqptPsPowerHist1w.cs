@@ -48,7 +48,7 @@ namespace Calranex.Aci
         public override void MarkDirty() {
             // All four bits of the first mask are set, which is the same value as FLD_MASK0. After
             // this call IsDirty reports true, so a Dirty write emits the element.
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

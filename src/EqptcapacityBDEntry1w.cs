@@ -44,7 +44,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // Sets the four bits of FLD_MASK0, marking every tracked field changed so the next
             // Dirty-mode write includes this record.
-            this.dirtyMask0 = 0xfU;
+            this.dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction {
             get {

@@ -46,7 +46,7 @@ public class EqptcapacityBDEntryHist15min : ManagedObject
     {
         // This sets the four bits covered by FLD_MASK0, which is 0xF or 15, marking every tracked
         // field as changed.
-        this.dirtyMask0 = 15;
+        this.dirtyMask0 = FLD_MASK0;
 
     }
 

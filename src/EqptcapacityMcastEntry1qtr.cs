@@ -52,7 +52,7 @@ namespace Calranex.Aci
         /// <summary>
         /// A method to set the dirty mask for this MO
         /// </summary>
-        public override void MarkDirty() { this.dirtyMask0 = 0x0f; }
+        public override void MarkDirty() { this.dirtyMask0 = FLD_MASK0; }
 
 
         /// <summary>

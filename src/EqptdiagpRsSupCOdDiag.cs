@@ -80,7 +80,7 @@ namespace Calranex.Aci
         /// properties. Read-only attributes still appear only in an All write.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 0x1F;
+            dirtyMask0 = FLD_MASK0;
         }
         
         public static string[] AccessPrivilege = new string[] {

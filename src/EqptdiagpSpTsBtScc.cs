@@ -48,10 +48,7 @@ namespace Calranex.Aci
       pMo.AddManagedObject(this);
     }
 
-    /// <summary>
-    /// The literal 2047 must stay equal to FLD_MASK0 if another field bit is added.
-    /// </summary>
-    public override void MarkDirty() { dirtyMask0 = 2047u; }
+    public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 
     public string ActnFailBm { get { return actnFailBm; } }
 

@@ -106,7 +106,7 @@ namespace Calranex.Aci
         {
             // Sets the four low bits, the same value as FLD_MASK0, so IsDirty reports the object
             // as changed and Dirty writes include it.
-            dirtyMask0 = 15U;
+            dirtyMask0 = FLD_MASK0;
         }
         
         public void AddChild(ManagedObject mo)

@@ -37,7 +37,7 @@ namespace Calranex.Aci {
         {
             // Setting all four low bits marks every tracked property dirty at once, matching
             // FLD_MASK0.
-            dirtyMask0 =  0x0F;
+            dirtyMask0 =  FLD_MASK0;
         }
 
         private string childAction;

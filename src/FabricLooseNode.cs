@@ -195,7 +195,7 @@ namespace Calranex.Aci
         {
             // Sets the four low bits, the same as FLD_MASK0, so every tracked field counts as
             // changed.
-            this.dirtyMask0 = 0x0000000F;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

@@ -177,7 +177,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // Marks every field in the low four bits as changed.
-            this.dirtyMask0 = 0x0000000F;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

@@ -29,7 +29,7 @@ namespace Calranex.Aci
 		public override void MarkDirty()
 		{
 			// Sets every bit of FLD_MASK0 so that IsDirty reports the whole record as changed.
-			dirtyMask0 = 15u;
+			dirtyMask0 = FLD_MASK0;
 		}
 
 		protected internal string ChildAction

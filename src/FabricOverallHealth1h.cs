@@ -43,7 +43,7 @@ namespace Calranex.Aci {
         /// object as changed.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = 15u;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction {

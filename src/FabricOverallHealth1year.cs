@@ -157,7 +157,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			// Marks all four dirty bits covered by FLD_MASK0 at once, so the next Dirty-mode write
 			// includes this object.
-			dirtyMask0 = 0xF;
+			dirtyMask0 = FLD_MASK0;
 		}
 
 		//BEGIN GENERIC ADD child

@@ -36,7 +36,7 @@ namespace Calranex.Aci
 				public override void MarkDirty()
 				{
 						// Set the dirty mask for all non-naming and changeable properties.
-						dirtyMask0 = 511;
+						dirtyMask0 = FLD_MASK0;
 				}
 				private string childAction;
 				protected internal string ChildAction {

@@ -256,7 +256,7 @@ namespace Calranex.Aci
         {
             // Setting every bit of the mask covers each field tracked by FLD_MASK0, so IsDirty
             // reports true and a Dirty write will emit this element.
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

@@ -132,7 +132,7 @@ namespace Calranex.Aci
         {
             // Sets all five tracked bits: 0x1 dn, 0x2 rn, 0x4 status, 0x8 extra attributes and
             // 0x10 tDn. A Dirty write then emits all of them.
-            dirtyMask0 = 0x1f;
+            dirtyMask0 = FLD_MASK0;
 
         }
 

@@ -41,7 +41,7 @@ namespace Calranex.Aci
 		{
 			// 127 sets every tracked bit, so a Dirty write emits dn, rn, status, the extra
 			// attributes, ack, code and type.
-			this.dirtyMask0 = 127U;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
         

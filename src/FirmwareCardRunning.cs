@@ -118,7 +118,7 @@ namespace Calranex.Aci
           {
            // Every tracked field is marked dirty at once, so a later Dirty write will include this
            // object.
-           dirtyMask0 = 0xfU;
+           dirtyMask0 = FLD_MASK0;
           }
 
 

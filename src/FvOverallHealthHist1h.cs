@@ -74,7 +74,7 @@ using System.ComponentModel.DataAnnotations;
         public override void MarkDirty() {
             // This sets every bit covered by FLD_MASK0 (0xf), so the whole field set is treated as
             // changed.
-            dirtyMask0 = 0xf;
+            dirtyMask0 = FLD_MASK0;
         }
 
         #region ' Meta '

@@ -46,7 +46,7 @@ namespace Calranex.Aci
 		{
 			// Marks every field in the 0x0f mask as changed, so a Dirty write will not skip this
 			// object.
-			dirtyMask0 = 0x0fu;
+			dirtyMask0 = FLD_MASK0;
 		}
 	#region PROPS
 		 protected internal string ChildAction{

@@ -57,7 +57,7 @@ namespace Calranex.Aci
 		public override void MarkDirty()
 		{
 			// Sets every bit of the 0x0f mask, so the next Dirty write includes this object.
-			dirtyMask0 = 0x0fu;
+			dirtyMask0 = FLD_MASK0;
 		}
 	#region PROPS
 		 protected internal string ChildAction{

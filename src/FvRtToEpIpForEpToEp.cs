@@ -52,7 +52,7 @@ namespace Calranex.Aci
 
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

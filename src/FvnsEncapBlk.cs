@@ -269,7 +269,7 @@ namespace Calranex.Aci
 		{
 			// Marks every field, including dn, rn, status and extra attributes, so a Dirty write
 			// emits the full attribute set.
-			dirtyMask0 = 0xff;
+			dirtyMask0 = FLD_MASK0;
 
 		}
 		

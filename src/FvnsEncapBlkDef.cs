@@ -272,7 +272,7 @@ namespace Calranex.Aci
 		{
 			// Sets all eight bits, so a following Dirty write includes dn, rn, status, every field
 			// and the extra attributes.
-			dirtyMask0 = 0xff;
+			dirtyMask0 = FLD_MASK0;
 
 		}
 		

@@ -36,7 +36,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-             dirtyMask0 = 0x7F;
+             dirtyMask0 = FLD_MASK0;
         }
         private string childAction;
         private string descr;

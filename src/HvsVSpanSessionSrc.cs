@@ -34,7 +34,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-             dirtyMask0 = 0x1FF;
+             dirtyMask0 = FLD_MASK0;
         }
         private string childAction;
         private string descr;

@@ -45,7 +45,7 @@ namespace Calranex.Aci
 		/// </summary>
 		public override void MarkDirty()
 		{
-			this.dirtyMask0 = 15u;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 		private const uint FLD_MASK0 = 15u;
 		protected internal string ChildAction

@@ -133,7 +133,7 @@ namespace Calranex.Aci
         {
             // 0xf equals FLD_MASK0, so every tracked field bit is set at once and IsDirty then
             // reports this object as modified.
-            dirtyMask0 = 0xf;
+            dirtyMask0 = FLD_MASK0;
         } // end of IdentRUni.MarkDirty()
 
 

@@ -38,7 +38,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // Sets all four bits of FLD_MASK0, marking every tracked field as changed.
-            base.dirtyMask0 = 0xFu;
+            base.dirtyMask0 = FLD_MASK0;
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace Calranex.Aci
         {
             // MarkDirty sets the dirty mask to FLD_MASK0's value, so WriteXml with the Dirty
             // option will then emit this object.
-            this.dirtyMask0 = 15u;
+            this.dirtyMask0 = FLD_MASK0;
         }
         public string Ack
         {

@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// and all four writable fields, as if each had been set.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 255u;
+            dirtyMask0 = FLD_MASK0;
         }
 
 

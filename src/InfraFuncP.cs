@@ -50,7 +50,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = 0xffu;
+            dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

@@ -16,7 +16,7 @@ namespace Calranex.Aci {
         }        public override void MarkDirty() {
             // Sets all five dirty bits (0x1F = 1+2+4+8+16): dn, rn, status, extra properties and
             // tnLldpIfPolName, so a Dirty write emits every writable attribute.
-            dirtyMask0 = 0x1F;
+            dirtyMask0 = FLD_MASK0;
         }
         public static string[] AccessPrivilege = { "access-connectivity-l1", "access-connectivity-l2", "admin" };
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(

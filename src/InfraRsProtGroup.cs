@@ -21,7 +21,7 @@ namespace Calranex.Aci {
         }        public override void MarkDirty() {
             // Sets the four bits dn, rn, status and extra properties (0xF = 1+2+4+8). WriteXml
             // here never checks these bits, so the mask only affects IsDirty.
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
         }
         public static string[] AccessPrivilege = { "access-connectivity-l1", "admin" };
         public static readonly AciPropertyMeta DnMeta = new AciPropertyMeta(

@@ -154,7 +154,7 @@ StatusMeta,
 
 		public override void MarkDirty ()
 		{
-			dirtyMask0 = 15u;
+			dirtyMask0 = FLD_MASK0;
 		}
 
 		private uint avgAvgPenaltyAvg;

@@ -548,7 +548,7 @@ using System.ComponentModel.DataAnnotations;
     /// </summary>
     public override void MarkDirty()
     {
-        dirtyMask0 = 0xfU;
+        dirtyMask0 = FLD_MASK0;
     }
     public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)
     {

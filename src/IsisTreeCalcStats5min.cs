@@ -14,11 +14,7 @@ namespace Calranex.Aci {
         /// Setting all four bits matches FLD_MASK0 (15 = 0xf). Every tracked field then counts as
         /// changed, and a Dirty write will emit the element.
         /// </summary>
-        public override void MarkDirty() { dirtyMask0=0xf; }
-        /// <summary>
-        /// Keep this equal to the value MarkDirty assigns. Both describe the same four-bit field
-        /// mask.
-        /// </summary>
+        public override void MarkDirty() { dirtyMask0=FLD_MASK0; }
         private const uint FLD_MASK0 = 15u ;
         private uint avgCalcEffAvg;
         public uint AvgCalcEffAvg { get { return avgCalcEffAvg; } }

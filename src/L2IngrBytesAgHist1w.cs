@@ -71,7 +71,7 @@ namespace Calranex.Aci
             /// <summary>
             /// Marking dirty sets the same four low bits held in FLD_MASK0, 15 being binary 1111.
             /// </summary>
-            public override void MarkDirty() { dirtyMask0 = 15u; }
+            public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
             private string childAction = null;
             private ushort cnt;
             private ulong dropCum;

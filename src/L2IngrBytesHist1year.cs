@@ -847,7 +847,7 @@ namespace Calranex.Aci
         {
             // This sets the four low bits, the same value as FLD_MASK0, so that a later Dirty-mode
             // write sees the object as changed.
-            this.dirtyMask0 = 15U;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

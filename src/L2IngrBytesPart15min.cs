@@ -99,7 +99,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
 
         }
         /// <summary>

@@ -120,7 +120,7 @@ public class L2IngrPktsHist1d : ManagedObject{
 		{
 			// Setting all four bits marks the object dirty, so a dirty-only WriteXml will emit it.
 			// The value matches FLD_MASK0.
-			this.dirtyMask0 = 15U;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		protected internal string ChildAction

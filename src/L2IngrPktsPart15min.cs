@@ -166,7 +166,7 @@ namespace Calranex.Aci
 
 			// Sets the same four bits as FLD_MASK0, flagging every tracked field as changed for a
 			// later Dirty-mode write.
-			dirtyMask0 = 0xf;
+			dirtyMask0 = FLD_MASK0;
 
 
 		}

@@ -90,7 +90,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // Sets every bit covered by FLD_MASK0 (15 = binary 1111). A Dirty-mode WriteXml then
             // emits this element instead of skipping it.
-            dirtyMask0 = 15;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public static string[] AccessPrivilege = new string[] { "admin" };

@@ -48,7 +48,7 @@ namespace Calranex.Aci {
     /// IsDirty check.
     /// </summary>
     public override void MarkDirty() {
-      this.dirtyMask0 = 15u;
+      this.dirtyMask0 = FLD_MASK0;
     }
     
     protected internal string ChildAction {

@@ -404,7 +404,7 @@ namespace Calranex.Aci
 		{
 			// Marks all twelve tracked attributes as changed so a Dirty write sends the full
 			// object.
-			this.dirtyMask0 = 4095;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		public void AddChild(ManagedObject mo)

@@ -41,7 +41,7 @@ public class LldptlvpolUInt64 : ManagedObject
     /// <summary>
     /// Sets the four low bits, the same bits as FLD_MASK0.
     /// </summary>
-    public override void MarkDirty() { dirtyMask0 = 15; }
+    public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
     public void AddChild(ManagedObject mo) { child.Add(mo); }
     public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All) {
         WriteXml(w, "lldptlvpolUInt64", option);

@@ -356,8 +356,7 @@ public class MaintCtrlrMaintP : ManagedObject
     /// </summary>
     public override void MarkDirty()
     {
-        // Equal to FLD_MASK0; if a field bit is added, both values must grow together.
-        dirtyMask0 = 0x3ff;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

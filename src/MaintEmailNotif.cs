@@ -153,7 +153,7 @@ public class MaintEmailNotif : ManagedObject
     {
         // Marks all five bits that are in use, so a Dirty write emits dn, rn, status, to and the
         // extra attributes.
-        dirtyMask0 = 0x1f;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

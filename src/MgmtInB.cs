@@ -51,7 +51,7 @@ namespace Calranex.Aci
 			// 0x1ff sets every bit up to PRIO: 0x1 dn, 0x2 rn, 0x4 status, 0x8 extra properties,
 			// and the four settable field bits, so a Dirty write then sends every writable
 			// attribute.
-			this.dirtyMask0 = 0x1ff;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		protected internal string ChildAction { get { return this.childAction; } }

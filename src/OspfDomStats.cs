@@ -311,7 +311,7 @@ namespace Calranex.Aci
 		{
 			// Sets all four mask bits at once, so IsDirty reports true after any call regardless
 			// of which field changed.
-			dirtyMask0 = 15u;
+			dirtyMask0 = FLD_MASK0;
 		}
 
 		public void AddChild(ManagedObject mo)

@@ -148,7 +148,7 @@ namespace Calranex.Aci
 
 		public override void MarkDirty()
 		{
-			dirtyMask0 = 15u;
+			dirtyMask0 = FLD_MASK0;
 		}
 
 		public void AddChild(ManagedObject mo)

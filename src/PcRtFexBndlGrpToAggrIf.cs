@@ -198,7 +198,7 @@ public class PcRtFexBndlGrpToAggrIf : ManagedObject
     {
         // Sets bits 0 to 3 (15 = binary 1111), matching FLD_MASK0, so IsDirty reports a change and
         // a Dirty write emits this element.
-        dirtyMask0 = 15u;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

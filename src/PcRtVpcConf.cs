@@ -214,7 +214,7 @@ public class PcRtVpcConf : ManagedObject
     {
         // Sets bits 0 to 3 (15 = binary 1111), matching FLD_MASK0, so IsDirty is true after the
         // call.
-        dirtyMask0 = 15u;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

@@ -217,7 +217,7 @@ public class PconsBootStrap : ManagedObject
     public override void MarkDirty()
     {
         // Sets bits 0 to 3 (15 = binary 1111) so IsDirty reports a change for Dirty writes.
-        dirtyMask0 = 15u;
+        dirtyMask0 = FLD_MASK0;
     }
 
     /// <summary>

@@ -238,7 +238,7 @@ namespace Calranex.Aci
         {
             // Sets every bit covered by FLD_MASK0, which is 0xf, that is four bits, so the whole
             // object counts as dirty for a Dirty write.
-            dirtyMask0 = 0xf;
+            dirtyMask0 = FLD_MASK0;
         }
 
         /// <summary>

@@ -263,7 +263,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // Sets all four bits of FLD_MASK0, so the object counts as dirty for a Dirty write.
-            dirtyMask0 = 0xf;
+            dirtyMask0 = FLD_MASK0;
         }
 
         /// <summary>

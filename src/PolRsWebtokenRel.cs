@@ -25,7 +25,7 @@ namespace Calranex.Aci {
         /// object as changed.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 0xFu;
+            dirtyMask0 = FLD_MASK0;
         } 
 
         protected internal string ChildAction {

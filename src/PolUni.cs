@@ -19,7 +19,7 @@ namespace Calranex.Aci {
         /// Sets all four dirty bits: 0x1 dn, 0x2 rn, 0x4 status, 0x8 extra properties.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 0xFu;
+            dirtyMask0 = FLD_MASK0;
         } 
 
         protected internal string ChildAction {

@@ -137,7 +137,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // 15U sets the four lowest bits, the same value as FLD_MASK0, so every tracked field
             // counts as dirty.
-            this.dirtyMask0 = 15U;
+            this.dirtyMask0 = FLD_MASK0;
         }
         #region Properties
         /// <summary> 

@@ -152,7 +152,7 @@ namespace Calranex.Aci
         {
             // Sets the same four low bits as FLD_MASK0, 15 being binary 1111, so the whole object
             // counts as changed for the next Dirty-mode write.
-            dirtyMask0 = 15U;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public ulong AllocedAvg

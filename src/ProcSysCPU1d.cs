@@ -439,7 +439,7 @@ namespace Calranex.Aci
 		{
 			// Marks the four bits 0xf as dirty, which is the same value as FLD_MASK0. IsDirty then
 			// reports true, so a Dirty-mode write is no longer skipped.
-			this.dirtyMask0 = 0xfu;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

@@ -42,7 +42,7 @@ namespace Calranex.Aci
 		{
 			// Sets the same bits as FLD_MASK0, which marks every field group of this class dirty
 			// at once.
-			dirtyMask0 = 0x000000F;
+			dirtyMask0 = FLD_MASK0;
 		}
 		#region Constructors
 		public ProcSysCPUHist1h() 

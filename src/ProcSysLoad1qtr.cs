@@ -24,7 +24,7 @@ public class ProcSysLoad1qtr :ManagedObject {
 	/// Dirty option then sees this object as changed.
 	/// </summary>
 	public override void MarkDirty() {
-		this.dirtyMask0 = 0x0fU;
+		this.dirtyMask0 = FLD_MASK0;
 	}
 
 	/// <summary>

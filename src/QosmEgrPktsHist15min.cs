@@ -14,7 +14,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // This sets every bit covered by FLD_MASK0 (0xF), so the whole object counts as dirty.
-            dirtyMask0 = 0xF;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public QosmEgrPktsHist15min() 

@@ -66,7 +66,7 @@ namespace Calranex.Aci {
 		public override void MarkDirty() {
 			// Sets the low four bits, the same set as FLD_MASK0, so IsDirty reports this record as
 			// changed.
-			dirtyMask0 = 0xF;
+			dirtyMask0 = FLD_MASK0;
 		}
 		
 		public ulong AdmitAvg 			{ get { return admitAvg; } }

@@ -124,7 +124,7 @@ namespace Calranex.Aci
         public override void MarkDirty() {
             // This sets every dirty bit, so the next WriteXml with the Dirty option writes the
             // record again.
-            dirtyMask0 = 0xfu;
+            dirtyMask0 = FLD_MASK0;
 }
 
         public UInt64 AdmitAvg

@@ -44,7 +44,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // Sets every bit in FLD_MASK0 so that IsDirty reports the object as changed.
-            this.dirtyMask0 = 15U;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

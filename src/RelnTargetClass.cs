@@ -40,7 +40,7 @@ namespace Calranex.Aci
         {
             // Sets all five bits, including id, so a Dirty write sends dn, id, rn, status and the
             // extra properties.
-            this.dirtyMask0 = 31U;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

@@ -105,7 +105,7 @@ namespace Calranex.Aci{
         /// dn, rn, status and every extra property.
         /// </summary>
         public override void MarkDirty() {
-            dirtyMask0 = 0x0FU;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public void AddChild(ManagedObject mo)

@@ -47,7 +47,7 @@ namespace Calranex.Aci
         {
             // Sets all four bits of FLD_MASK0 (15 = 0b1111), so IsDirty reports a change and a
             // Dirty-mode write emits this element.
-            this.dirtyMask0 = 15;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)

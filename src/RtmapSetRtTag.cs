@@ -45,7 +45,7 @@ namespace Calranex.Aci
         public override void MarkDirty()
         {
             // All four FLD_MASK0 bits (15) are set, so a Dirty-mode write includes this object.
-            this.dirtyMask0 = 15;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)

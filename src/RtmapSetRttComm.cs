@@ -46,7 +46,7 @@ namespace Calranex.Aci
         {
             // 15 sets every FLD_MASK0 bit, so IsDirty is true and a Dirty-mode write emits this
             // element.
-            this.dirtyMask0 = 15;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public override void WriteXml(XmlWriter w, Calranex.Aci.WriteXmlOption option = Calranex.Aci.WriteXmlOption.All)

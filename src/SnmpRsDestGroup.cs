@@ -149,7 +149,7 @@ namespace Calranex.Aci
         /// field.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = 31U;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public void AddChild(ManagedObject mo) {

@@ -134,7 +134,7 @@ namespace Calranex.Aci
         /// 31 covers all five bits, 1+2+4+8+16.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = 31U;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         public void AddChild(ManagedObject mo) {

@@ -29,7 +29,7 @@ public class VmmDomPDef : ManagedObject
     /// </summary>
     public override void MarkDirty()
     {
-        dirtyMask0 = 0xFu;
+        dirtyMask0 = FLD_MASK0;
     }
     protected internal string ChildAction { get { return childAction; } }
 

@@ -44,7 +44,7 @@ namespace Calranex.Aci
 		{
 			// 255 sets the base bits and all of this class's bits, so a Dirty write sends every
 			// settable field again.
-			this.dirtyMask0 = 255u;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 		protected internal string ChildAction
 		{

@@ -348,7 +348,7 @@ namespace Calranex.Aci
 		public override void MarkDirty()
 		{
 			// MarkDirty replaces the whole mask rather than adding bits to it.
-			this.dirtyMask0 = 255u;
+			this.dirtyMask0 = FLD_MASK0;
 		}
 
 		public override void WriteXml(XmlWriter w, WriteXmlOption option = WriteXmlOption.All)

@@ -64,7 +64,7 @@ public static string[] AccessPrivilege = {
         /// Sets every bit, including dn, rn, status and extra attributes, so the next Dirty write
         /// sends all writable attributes.
         /// </summary>
-        public override void MarkDirty() { dirtyMask0 = 0xff; }
+        public override void MarkDirty() { dirtyMask0 = FLD_MASK0; }
 
         protected internal string ChildAction { get { return childAction; } }
 

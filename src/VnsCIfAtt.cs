@@ -25,7 +25,7 @@ public class VnsCIfAtt : ManagedObject
 		// Method to mark all the properties as "already set", if the value is set.
 		override public void MarkDirty()
 		{
-				dirtyMask0 = 0xFu;
+				dirtyMask0 = FLD_MASK0;
 		}
 		
 		#region Constructors

@@ -64,7 +64,7 @@ namespace Calranex.Aci
         {
             // Setting every bit 0 through 12 makes Dirty-mode writes emit all writable attributes,
             // including dn (bit 0), rn (bit 1), status (bit 2) and extra properties (bit 3).
-            this.dirtyMask0 = 0x1FFFU;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
 		

@@ -238,7 +238,7 @@ public class VnsRsConnToCtxTerm : ManagedObject
     /// </summary>
     public override void MarkDirty() 
     {
-        dirtyMask0 = 0x1f;
+        dirtyMask0 = FLD_MASK0;
     }
 
 	#region factory's children methods

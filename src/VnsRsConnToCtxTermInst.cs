@@ -213,7 +213,7 @@ public class VnsRsConnToCtxTermInst : ManagedObject
     /// </summary>
     public override void MarkDirty() 
     {
-        dirtyMask0 = 0xf;
+        dirtyMask0 = FLD_MASK0;
     }
 
 

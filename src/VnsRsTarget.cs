@@ -29,7 +29,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0x1fu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

@@ -24,7 +24,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            this.dirtyMask0 = 0xfu;
+            this.dirtyMask0 = FLD_MASK0;
         }
 
         protected internal string ChildAction

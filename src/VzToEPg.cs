@@ -36,7 +36,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty() 
         {
-            dirtyMask0 = 15u;
+            dirtyMask0 = FLD_MASK0;
         }
         private string bdDefDn;
         private string bdDefStQual;

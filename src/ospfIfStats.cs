@@ -83,7 +83,7 @@ public class OspfIfStats : ManagedObject
 		public override void MarkDirty() {
 				// Marks all four bits at once so a write with WriteXmlOption.Dirty does not skip
 				// this object.
-				this.dirtyMask0 = 0xfu;
+				this.dirtyMask0 = FLD_MASK0;
 		}
 		
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Calranex.Aci
         {
             // This sets every bit in FLD_MASK0 (0x0f). The whole object counts as changed, which
             // is what makes a Dirty write go past its early return.
-            dirtyMask0 = 0x0fu;
+            dirtyMask0 = FLD_MASK0;
         }
 
         private const uint FLD_MASK0 = 0x0fu;
