@@ -36,7 +36,7 @@ namespace Calranex.Aci {
         public override void MarkDirty() {
             // This assigns rather than ORs, so after the call every tracked bit is set whatever
             // the mask held before.
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction {
             get { return childAction; }

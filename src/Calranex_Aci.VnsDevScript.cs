@@ -54,7 +54,7 @@ namespace Calranex.Aci {
             pMo.AddManagedObject(this);
         }
         public override void MarkDirty() {
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction {
             get { return childAction; }

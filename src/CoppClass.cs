@@ -112,7 +112,7 @@ namespace Calranex.Aci
         }
         #endregion //Properties
         public override void MarkDirty()
-        {dirtyMask0 = (uint)FLD_MASK0;}
+        {dirtyMask0 = FLD_MASK0;}
         /// <summary>
         /// FLD_MASK0 sets the low four bits of the dirty mask.
         /// </summary>

@@ -151,7 +151,7 @@ namespace Calranex.Aci
         /// </summary>
         public override void MarkDirty()
         {
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
 
         public ulong BytesAvg { get { return bytesAvg; } }

@@ -103,7 +103,7 @@ namespace Calranex.Aci
         {
             // Overwrites rather than ORs, so every bit in FLD_MASK0 is set at once regardless of
             // earlier state.
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
         #endregion
 

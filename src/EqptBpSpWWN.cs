@@ -100,7 +100,7 @@ namespace Calranex.Aci
 
         public override void MarkDirty()
         {
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
         #endregion
 

@@ -37,7 +37,7 @@ public HvsRtLNode(ManagedObject pMo,string tDn)
     public override void MarkDirty() {
       // Sets every bit of the first dirty mask at once, so IsDirty reports this object as changed
       // whatever field was touched.
-      dirtyMask0 = (uint) FLD_MASK0;
+      dirtyMask0 = FLD_MASK0;
 }
 
 protected internal string ChildAction {get {return childAction;}}

@@ -36,7 +36,7 @@ public HvsRtMgmtPol(ManagedObject pMo,string tDn)
 
     public override void MarkDirty() {
       // Marks every field in the first mask as changed, so IsDirty is true afterwards.
-      dirtyMask0 = (uint) FLD_MASK0;
+      dirtyMask0 = FLD_MASK0;
 }
 
 protected internal string ChildAction {get {return childAction;}}

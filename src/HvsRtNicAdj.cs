@@ -35,7 +35,7 @@ public HvsRtNicAdj(ManagedObject pMo,string tDn)
 
     public override void MarkDirty() {
       // Sets all bits of the first dirty mask, so IsDirty reports a change.
-      dirtyMask0 = (uint) FLD_MASK0;
+      dirtyMask0 = FLD_MASK0;
 }
 
 protected internal string ChildAction {get {return childAction;}}

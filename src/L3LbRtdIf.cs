@@ -71,7 +71,7 @@ namespace Calranex.Aci
         {
             // This sets the low four bits of the first mask, which flags every field that the mask
             // covers.
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
 
         ///<summary><Property Class Def="l3LbRtdIf" Hierarchy="L3LbRtdIf">

@@ -52,7 +52,7 @@ namespace Calranex.Aci {
         /// will not skip this element.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = (uint)FLD_MASK0;
+            this.dirtyMask0 = FLD_MASK0;
             return;
 		}
         

@@ -73,7 +73,7 @@ namespace Calranex.Aci {
         /// rn, status and the extra properties.
         /// </summary>
         public override void MarkDirty() {
-            this.dirtyMask0 = (uint)FLD_MASK0;
+            this.dirtyMask0 = FLD_MASK0;
             return;
 		}
         

@@ -51,7 +51,7 @@ namespace Calranex.Aci {
         {
             // Sets every bit in this class's FLD_MASK0, so IsDirty reports the object as changed
             // and WriteXml with the Dirty option will emit it.
-            this.dirtyMask0 = (uint)FLD_MASK0;
+            this.dirtyMask0 = FLD_MASK0;
         }
         protected internal string ChildAction
         {

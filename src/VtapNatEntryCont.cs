@@ -26,7 +26,7 @@ namespace Calranex.Aci {
         
         public override void MarkDirty() {
             // Marks all four fields as changed at once.
-            dirtyMask0 = (uint)FLD_MASK0;
+            dirtyMask0 = FLD_MASK0;
         }
         
         protected internal string ChildAction { get {
